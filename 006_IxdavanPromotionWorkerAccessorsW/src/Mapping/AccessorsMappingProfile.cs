@@ -1,0 +1,20 @@
+using AutoMapper;
+using Ixdavan.PromotionWorker.Accessors.WorkUnits.Mapping.Converters;
+using Abstractions = Ixdavan.PromotionWorker.Accessors.Abstractions.Models;
+using Models = Ixdavan.PromotionWorker.Accessors.WorkUnits.Models;
+
+namespace Ixdavan.PromotionWorker.Accessors.WorkUnits.Mapping
+{
+    /// <summary>
+    /// Maps server work units inward and worker results outward; each direction is a full custom
+    /// conversion, so no members are mapped by name.
+    /// </summary>
+    internal class AccessorsMappingProfile : Profile
+    {
+        public AccessorsMappingProfile()
+        {
+            CreateMap<Models.WorkUnit, Abstractions.WorkUnit>().ConvertUsing<WorkUnitRequestResponseToWorkUnitConverter>();
+            CreateMap<Abstractions.WorkUnitResult, Models.WorkUnitResult>().ConvertUsing<WorkUnitResultConverter>();
+        }
+    }
+}

@@ -1,0 +1,278 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+using LorvaRio.Srm.Model;
+
+namespace LorvaRio.Srm.Model
+{
+    /// <summary>
+    /// NetworkMapping.
+    /// </summary>
+        [DataContract(Name = "NetworkMapping")]
+        public class NetworkMapping : IEquatable<NetworkMapping>, IValidatableObject
+    {
+        /// <summary>
+        /// Type of reverse mapping supported by recovery infrastructure for given virtual machine container mapping. YES means reverse mapping is supported and is same as forward mapping network DIFFERENT means reverse mapping is supported but is different as per requirement NO means reverse mapping is not supported 
+        /// </summary>
+        /// <value>Type of reverse mapping supported by recovery infrastructure for given virtual machine container mapping. YES means reverse mapping is supported and is same as forward mapping network DIFFERENT means reverse mapping is supported but is different as per requirement NO means reverse mapping is not supported </value>
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+        public enum ReverseMappingTypeEnum
+        {
+            /// <summary>
+            /// Enum YES for value: YES
+            /// </summary>
+            [EnumMember(Value = "YES")]
+            YES = 1,
+
+            /// <summary>
+            /// Enum DIFFERENT for value: DIFFERENT
+            /// </summary>
+            [EnumMember(Value = "DIFFERENT")]
+            DIFFERENT = 2,
+
+            /// <summary>
+            /// Enum NO for value: NO
+            /// </summary>
+            [EnumMember(Value = "NO")]
+            NO = 3
+        }
+
+        /// <summary>
+        /// Type of reverse mapping supported by recovery infrastructure for given virtual machine container mapping. YES means reverse mapping is supported and is same as forward mapping network DIFFERENT means reverse mapping is supported but is different as per requirement NO means reverse mapping is not supported 
+        /// </summary>
+        /// <value>Type of reverse mapping supported by recovery infrastructure for given virtual machine container mapping. YES means reverse mapping is supported and is same as forward mapping network DIFFERENT means reverse mapping is supported but is different as per requirement NO means reverse mapping is not supported </value>
+        [DataMember(Name = "reverse_mapping_type", IsRequired = true, EmitDefaultValue = false)]
+        public ReverseMappingTypeEnum ReverseMappingType { get; set; }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="NetworkMapping" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public NetworkMapping() { }
+
+        /// <summary>
+        /// Identifier of a network_mapping. Since vSphere 6.5.0.
+        /// </summary>
+        /// <value>Identifier of a network_mapping. Since vSphere 6.5.0.</value>
+        [DataMember(Name = "id", IsRequired = true, EmitDefaultValue = false)]
+        public Guid Id { get; set; }
+            
+        /// <summary>
+        /// Identifier of the source virtual network. Since vSphere 6.5.0.
+        /// </summary>
+        /// <value>Identifier of the source virtual network. Since vSphere 6.5.0.</value>
+        [DataMember(Name = "primary_object", EmitDefaultValue = false)]
+        public string PrimaryObject { get; set; }
+
+        /// <summary>
+        /// Identifier of the destination virtual network. Since vSphere 6.5.0.
+        /// </summary>
+        /// <value>Identifier of the destination virtual network. Since vSphere 6.5.0.</value>
+        [DataMember(Name = "secondary_object", EmitDefaultValue = false)]
+        public string SecondaryObject { get; set; }
+
+        /// <summary>
+        /// Name of the source virtual network. Since vSphere 6.5.0.
+        /// </summary>
+        /// <value>Name of the source virtual network. Since vSphere 6.5.0.</value>
+        [DataMember(Name = "primary_object_name", EmitDefaultValue = false)]
+        public string PrimaryObjectName { get; set; }
+
+        /// <summary>
+        /// Name of the destination virtual network. Since vSphere 6.5.0.
+        /// </summary>
+        /// <value>Name of the destination virtual network. Since vSphere 6.5.0.</value>
+        [DataMember(Name = "secondary_object_name", EmitDefaultValue = false)]
+        public string SecondaryObjectName { get; set; }
+
+        /// <summary>
+        /// Object to be used for reverse mapping when reverse mapping type is DIFFERENT Since vSphere 7.0
+        /// </summary>
+        /// <value>Object to be used for reverse mapping when reverse mapping type is DIFFERENT Since vSphere 7.0</value>
+        [DataMember(Name = "reverse_recovery_object", EmitDefaultValue = true)]
+        public string ReverseRecoveryObject { get; set; }
+
+        /// <summary>
+        /// Name of the object used for reverse mapping. Since vSphere 7.0
+        /// </summary>
+        /// <value>Name of the object used for reverse mapping. Since vSphere 7.0</value>
+        [DataMember(Name = "reverse_recovery_object_name", EmitDefaultValue = true)]
+        public string ReverseRecoveryObjectName { get; set; }
+
+        /// <summary>
+        /// Test network mapping. Since vSphere 7.0.0
+        /// </summary>
+        /// <value>Test network mapping. Since vSphere 7.0.0</value>
+        [DataMember(Name = "test_network_mapping", EmitDefaultValue = true)]
+        public TestNetworkMapping TestNetworkMapping { get; set; }
+
+        /// <summary>
+        /// Ip override mapping information
+        /// </summary>
+        /// <value>Ip override mapping information</value>
+        [DataMember(Name = "ip_mapping", EmitDefaultValue = false)]
+        public IPMapping IpMapping { get; set; }
+
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// </summary>
+        /// <returns>JSON presentation</returns>
+        public virtual string ToJson()
+        {
+            // Newtonsoft honours the DataContract and DataMember attributes, so keys use the
+            // snake_case names such as "reverse_mapping_type" and "primary_object". Members marked
+            // EmitDefaultValue = false are left out when they hold their default: a null string,
+            // Guid.Empty for Id, or 0 for ReverseMappingType, which is not a defined member.
+            // Members marked EmitDefaultValue = true, such as reverse_recovery_object and
+            // test_network_mapping, are written as an explicit null when unset. The enum is
+            // written as its EnumMember text, "YES", "DIFFERENT" or "NO", not as 1, 2 or 3.
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
+        {
+            // The "as" cast gives null for null or for any other type, so such input compares
+            // unequal instead of throwing.
+            return this.Equals(input as NetworkMapping);
+        }
+
+        /// <summary>
+        /// Returns true if NetworkMapping instances are equal
+        /// </summary>
+        /// <param name="input">Instance of NetworkMapping to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(NetworkMapping input)
+        {
+            // A null argument is never equal to an instance, which keeps Equals(null) false.
+            if (input == null)
+                return false;
+
+            // Fields are compared in declaration order and stop at the first difference. Two null
+            // reference fields count as equal. Id and ReverseMappingType are value types, so ==
+            // already decides them. Strings compare by ordinal value.
+            return 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                        this.Id.Equals(input.Id)
+                    )
+                ) && 
+                (
+                    this.PrimaryObject == input.PrimaryObject ||
+                    (this.PrimaryObject != null &&
+                        this.PrimaryObject.Equals(input.PrimaryObject)
+                    )
+                ) && 
+                (
+                    this.SecondaryObject == input.SecondaryObject ||
+                    (this.SecondaryObject != null &&
+                        this.SecondaryObject.Equals(input.SecondaryObject)
+                    )
+                ) && 
+                (
+                    this.PrimaryObjectName == input.PrimaryObjectName ||
+                    (this.PrimaryObjectName != null &&
+                        this.PrimaryObjectName.Equals(input.PrimaryObjectName)
+                    )
+                ) && 
+                (
+                    this.SecondaryObjectName == input.SecondaryObjectName ||
+                    (this.SecondaryObjectName != null &&
+                        this.SecondaryObjectName.Equals(input.SecondaryObjectName)
+                    )
+                ) && 
+                (
+                    this.ReverseMappingType == input.ReverseMappingType ||
+                    (this.ReverseMappingType != null &&
+                        this.ReverseMappingType.Equals(input.ReverseMappingType)
+                    )
+                ) && 
+                (
+                    this.ReverseRecoveryObject == input.ReverseRecoveryObject ||
+                    (this.ReverseRecoveryObject != null &&
+                        this.ReverseRecoveryObject.Equals(input.ReverseRecoveryObject)
+                    )
+                ) && 
+                (
+                    this.ReverseRecoveryObjectName == input.ReverseRecoveryObjectName ||
+                    (this.ReverseRecoveryObjectName != null &&
+                        this.ReverseRecoveryObjectName.Equals(input.ReverseRecoveryObjectName)
+                    )
+                ) && 
+                (
+                    this.TestNetworkMapping == input.TestNetworkMapping ||
+                    (this.TestNetworkMapping != null &&
+                        this.TestNetworkMapping.Equals(input.TestNetworkMapping)
+                    )
+                ) && 
+                (
+                    this.IpMapping == input.IpMapping ||
+                    (this.IpMapping != null &&
+                        this.IpMapping.Equals(input.IpMapping)
+                    )
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Repeated multiplication can overflow int. Wrapping keeps the result deterministic
+            // rather than throwing when the project builds with overflow checking on.
+            unchecked // Overflow is fine, just wrap
+            {
+                // Each present field folds in as hash = hash * 59 + fieldHash, in field order.
+                // With only one field present, whose hash is 7, the result is 41 * 59 + 7 = 2426.
+                // Reordering these lines changes every hash value.
+                int hashCode = 41;
+                // Suitable nullity checks etc, of course :)
+                    if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                    // A null field adds nothing to the hash, so it matches the rule in Equals that
+                    // two nulls are equal.
+                    if (this.PrimaryObject != null)
+                    hashCode = hashCode * 59 + this.PrimaryObject.GetHashCode();
+                    if (this.SecondaryObject != null)
+                    hashCode = hashCode * 59 + this.SecondaryObject.GetHashCode();
+                    if (this.PrimaryObjectName != null)
+                    hashCode = hashCode * 59 + this.PrimaryObjectName.GetHashCode();
+                    if (this.SecondaryObjectName != null)
+                    hashCode = hashCode * 59 + this.SecondaryObjectName.GetHashCode();
+                    if (this.ReverseMappingType != null)
+                    hashCode = hashCode * 59 + this.ReverseMappingType.GetHashCode();
+                    if (this.ReverseRecoveryObject != null)
+                    hashCode = hashCode * 59 + this.ReverseRecoveryObject.GetHashCode();
+                    if (this.ReverseRecoveryObjectName != null)
+                    hashCode = hashCode * 59 + this.ReverseRecoveryObjectName.GetHashCode();
+                    if (this.TestNetworkMapping != null)
+                    hashCode = hashCode * 59 + this.TestNetworkMapping.GetHashCode();
+                    if (this.IpMapping != null)
+                    hashCode = hashCode * 59 + this.IpMapping.GetHashCode();
+                // Because the hash is built from mutable properties, changing one after the object
+                // is stored in a hash set or dictionary loses it there.
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Perform extended validation on the object. This function is temporarily used to
+        /// execute validations that are not attribute-based.
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // This yields an empty sequence, so callers always receive zero validation results for
+            // this type.
+            yield break;
+        }
+    }
+}

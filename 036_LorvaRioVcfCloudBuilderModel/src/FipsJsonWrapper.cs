@@ -1,0 +1,87 @@
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+
+namespace LorvaRio.Vcf.CloudBuilder.Model
+{
+    /// <summary>
+    /// Stands in for a Fips that carries raw JSON text. Its property throws, and serialization and
+    /// equality use only the stored text.
+    /// </summary>
+    public class FipsJsonWrapper : Fips, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        public FipsJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+
+        /// <summary>
+        /// Hidden with new, so code that reads Enabled through a Fips reference gets the base
+        /// default of false instead of an exception.
+        /// </summary>
+        public new virtual bool Enabled
+        {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary> 
+        /// Supporting GetJson is the only reason to wrap the JSON here.
+        ///           This is the only property that should be accessible.
+        /// </summary>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as Fips);
+        }
+
+
+        /// <summary>
+        /// Check to see if other is equal to this
+        /// </summary>
+        /// <return>true if they are the same</return>
+        public bool Equals(Fips input)
+        {
+            // Compares ordinally while ignoring case, against the other object's ToJson.
+            // Whitespace and key order must therefore match that output.
+            if (input == null)
+                return false;
+
+
+            // For the purposes of this wrapper only the _jsonString is important
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+
+
+        /// <summary>
+        /// Nobody should be calling this, so not sure why it is here.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // Throws when the wrapped text is null.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <return>Validation Result</return>
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

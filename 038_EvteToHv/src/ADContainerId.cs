@@ -1,0 +1,13 @@
+namespace EvteTo.Hv {
+using EvteTo.Binding.WsTrust;
+using EvteTo.Binding.Vim;
+using EvteTo.Hv;
+using Evteto.Hv;
+using Vim = EvteTo.Binding.Vim;
+using EvteTo.Vim;
+/// <summary>
+///  <para>Unique identifier for a container for managing an Active Directory domain.</para>
+/// </summary>
+public class ADContainerId : EntityId {
+}
+}

@@ -1,0 +1,17 @@
+namespace EvteTo.Hv
+{
+   using System.Security.Cryptography;
+   using System.Security;
+   using System.Net.Security;
+   using System.Xml.Serialization;
+   using System.ServiceModel;
+
+   using EvteTo.Hv;
+
+   /// <summary>
+   /// Typed id for a connection server, inheriting everything from EntityId.
+   /// </summary>
+   public class ConnectionServerId : EntityId
+   {
+   }
+}

@@ -1,0 +1,30 @@
+extern alias ref_System_Management_Automation;
+extern alias ref_EvteTo_Vcf_CloudBuilder;
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using Model = ref_EvteTo_Vcf_CloudBuilder::LorvaRio.Vcf.CloudBuilder.Model;
+using SM = ref_System_Management_Automation::System.Management.Automation;
+
+namespace EvteTo.Sdk.Vcf.CloudBuilder.Api.SDDCApi {
+    /// <summary>
+    /// Gets the status of all the bringup tasks in the system.
+    /// </summary>
+    [SM.Cmdlet("Invoke", "VcfCbGetBringupTasks", ConfirmImpact = SM.ConfirmImpact.High)]
+    [SM.OutputType(typeof(Model.PageOfSddcTask))]
+    public class InvokeVcfCbGetBringupTasks : OpenApiInvokeCmdlet<Bindings.Vcf.CloudBuilder.Api.SDDCApi, IServerConnection> {
+
+        protected override Bindings.Vcf.CloudBuilder.Api.SDDCApi CreateApiProxy(IServerConnection server) 
+            => new Bindings.Vcf.CloudBuilder.Api.SDDCApi(server.GetClient(), server.GetConfiguration(), null);
+        /// <summary>
+        /// The whole result comes back as one page object, yielded as a single item rather than
+        /// enumerated into separate tasks.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(Bindings.Vcf.CloudBuilder.Api.SDDCApi api) {
+            yield return api.GetBringupTasks();
+        }
+        /// <summary> Gets the name of the default connections. </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultCloudBuilderConnections";
+    }
+}

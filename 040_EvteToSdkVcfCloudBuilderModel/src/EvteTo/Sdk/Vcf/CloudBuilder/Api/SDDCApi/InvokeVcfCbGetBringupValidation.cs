@@ -1,0 +1,41 @@
+extern alias ref_System_Management_Automation;
+extern alias ref_EvteTo_Vcf_CloudBuilder;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using Model = ref_EvteTo_Vcf_CloudBuilder::LorvaRio.Vcf.CloudBuilder.Model;
+using SM = ref_System_Management_Automation::System.Management.Automation;
+
+namespace EvteTo.Sdk.Vcf.CloudBuilder.Api.SDDCApi {
+    /// <summary>
+    /// Gets information about a validation.
+    /// </summary>
+    [SM.Cmdlet("Invoke", "VcfCbGetBringupValidation", ConfirmImpact = SM.ConfirmImpact.High)]
+    [SM.OutputType(typeof(Model.Validation))]
+    public class InvokeVcfCbGetBringupValidation : OpenApiInvokeCmdlet<Bindings.Vcf.CloudBuilder.Api.SDDCApi, IServerConnection> {
+
+        /// <summary>
+        /// Unique identifier of a bringup validation request
+        /// </summary>
+        [SM.Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public String Id {
+            get;
+            set;
+        }
+        protected override Bindings.Vcf.CloudBuilder.Api.SDDCApi CreateApiProxy(IServerConnection server) 
+            => new Bindings.Vcf.CloudBuilder.Api.SDDCApi(server.GetClient(), server.GetConfiguration(), null);
+        /// <summary>
+        /// Yields the one Validation returned for this Id; unlike the list command it does not
+        /// return a page.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(Bindings.Vcf.CloudBuilder.Api.SDDCApi api) {
+            yield return api.GetBringupValidation(
+                this.Id
+            );
+        }
+        /// <summary> Gets the name of the default connections. </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultCloudBuilderConnections";
+    }
+}

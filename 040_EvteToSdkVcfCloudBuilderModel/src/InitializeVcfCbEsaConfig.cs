@@ -1,0 +1,78 @@
+namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using LorvaRio.Vcf.CloudBuilder.Model;
+    
+    /// <summary>
+    /// Builds an EsaConfig whose single Enabled flag is mandatory.
+    /// </summary>
+    [System.Management.Automation.OutputTypeAttribute(typeof(EsaConfig))]
+    [System.Management.Automation.Cmdlet(
+        System.Management.Automation.VerbsCommon.Initialize, "VcfCbEsaConfig", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    public class InitializeVcfCbEsaConfig : System.Management.Automation.PSCmdlet
+    {
+
+        #region Properties
+
+        /// <summary>
+        /// Gets or sets the property Enabled.
+        /// </summary>
+        [System.Management.Automation.Parameter (
+            Mandatory = true)]
+        public bool Enabled {
+            get {
+                return _Enabled;
+            }
+            // Because Enabled is mandatory, PowerShell always binds it, so the flag is always true
+            // when ProcessRecord runs.
+            set {
+                _Enabled = value;
+                _EnabledSpecified = true;
+            }
+        }
+        private bool _Enabled;
+
+        /// <summary>
+        /// Flag variable to know if the Parameter under property Enabled was specified. 
+        /// </summary>
+        private bool _EnabledSpecified;
+        #endregion
+        #region Cmdlet Overrides
+
+        /// <summary>
+        /// Construct the object and validate it
+        /// </summary>
+        protected override void ProcessRecord() {
+            // Create the Local Object to be used as the Workspace variable
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.CloudBuilder => LorvaRio.Vcf.CloudBuilder.Model.EsaConfig");
+            // A new object for each record.
+            var workspace = new LorvaRio.Vcf.CloudBuilder.Model.EsaConfig();
+            // Check each parameter and add the valid ones to the relevant body components.
+            if (_EnabledSpecified) {
+                workspace.Enabled = Enabled;
+            }
+            // Any problems come only from the model's own rules.
+            IEnumerable<IValidationResult> validationErrors = workspace.Validate();
+
+            if (validationErrors != null && validationErrors.Any()) {
+                foreach (var validationError in validationErrors) {
+                    WriteError(new System.Management.Automation.ErrorRecord(
+                        new System.ArgumentException(validationError.ErrorMessage),
+                        string.Empty,
+                        System.Management.Automation.ErrorCategory.InvalidArgument,
+                        validationError
+                    ));
+                }
+                // Stops after writing the errors, so an invalid config is never output.
+                throw new System.ArgumentException();
+            }
+
+            WriteObject(workspace);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,10 @@
+namespace Ixdavan.HostCommandExecuter.DataModel.DataModels
+{
+    /// <summary>
+    /// Password set by SetKeycloakCredentials.
+    /// </summary>
+    public class KeycloakCredentials
+    {
+        public string Password { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace PreUpgradeValidations.Validations.Infra;
+
+public interface IUpgradeValidation
+{
+    /// <summary>
+    /// Runs one pre-upgrade check.
+    /// </summary>
+    void Validate();
+}

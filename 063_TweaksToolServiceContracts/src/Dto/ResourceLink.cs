@@ -1,0 +1,6 @@
+namespace TweaksTool.ServiceContracts.Dto;
+
+public class ResourceLink
+{
+    public string Identifier { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace TweaksTool.ServiceContracts.Dto;
+
+public class ZvmLocalSiteApiDto
+{
+    public ResourceLink Link { get; set; }
+    public string SiteType { get; set; }
+}

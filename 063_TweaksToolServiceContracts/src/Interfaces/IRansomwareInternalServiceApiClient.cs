@@ -1,0 +1,6 @@
+namespace TweaksTool.ServiceContracts.Interfaces;
+
+public interface IRansomwareInternalServiceApiClient
+{
+    Task UpdateIsRansomwareDetectionEnabled(bool isRansomwareDetectionEnabled);
+}

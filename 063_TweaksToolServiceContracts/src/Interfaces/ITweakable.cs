@@ -1,0 +1,7 @@
+namespace TweaksTool.ServiceContracts.Interfaces;
+
+public interface ITweakable
+{
+    string Name { get; set; }
+    string Value { get; set; }
+}

@@ -1,0 +1,9 @@
+namespace TweaksTool.ServiceContracts.Models.VRA;
+
+public class VraTweaksMetadataApi
+{
+    /// <summary>
+    /// List of per-tweak metadata, with no version attached at this level.
+    /// </summary>
+    public List<VraSingleTweakMetadataApi> TweaksMetadata { get; set; }
+}

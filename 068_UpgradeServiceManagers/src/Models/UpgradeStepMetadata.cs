@@ -1,0 +1,6 @@
+namespace UpgradeService.Managers.Models;
+
+/// <summary>
+/// Value equality: steps match only when Name, Number and Progress all match.
+/// </summary>
+public record UpgradeStepMetadata(string Name, int Number, int Progress);

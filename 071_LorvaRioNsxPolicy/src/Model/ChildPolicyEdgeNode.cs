@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Nsx.Policy.Model {
+    /// <summary>
+    /// Wraps one PolicyEdgeNode child for a hierarchical update; the resource_type field in the
+    /// JSON selects the concrete subtype when deserializing.
+    /// </summary>
+    [DataContract(Name = "ChildPolicyEdgeNode")]
+    [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
+    public class ChildPolicyEdgeNode : ChildPolicyConfigResource, IEquatable<ChildPolicyEdgeNode>, IValidatableObject {
+
+        private PolicyEdgeNode _PolicyEdgeNode;
+
+        /// <summary>
+        /// Set by the property setter even when the value is null, so an explicit null still
+        /// reaches the JSON while a never-set child is left out.
+        /// </summary>
+        private bool _flagPolicyEdgeNode;
+
+        /// <summary>
+        /// Default Constructor
+        /// </summary>
+        [JsonConstructor]
+        public ChildPolicyEdgeNode() {
+        }
+
+        // <summary>
+        // Child
+        // </summary>
+        [DataMember(Name = "PolicyEdgeNode", IsRequired = true, EmitDefaultValue = true)]
+        public virtual PolicyEdgeNode PolicyEdgeNode {
+            get {
+                return _PolicyEdgeNode;
+            }
+            set {
+                // Assigning null still marks the field as set, and ShouldSerialize then emits it
+                // as null.
+                _PolicyEdgeNode = value;
+                _flagPolicyEdgeNode = true;
+            }
+        }
+
+        /// <summary>
+        /// Returns a boolean value indicating whether the optional or required field is initialized
+        /// </summary>
+        /// <returns>true if field is initialized; false otherwise</returns>
+        public bool ShouldSerializePolicyEdgeNode() {
+            // Newtonsoft calls this by name convention, so renaming the property without renaming
+            // this method changes what gets serialized.
+            return _flagPolicyEdgeNode;
+        }
+
+        /// <summary>
+        /// Get the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson() {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            return this.Equals(input as ChildPolicyEdgeNode);
+        }
+
+        /// <summary>
+        /// Returns true if ChildPolicyEdgeNode instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ChildPolicyEdgeNode to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ChildPolicyEdgeNode input) {
+            if (input == null)
+                return false;
+
+            // Both children null counts as equal; a null child on this side against a non-null one
+            // is unequal.
+            return base.Equals(input) &&
+                (
+                    this.PolicyEdgeNode == input.PolicyEdgeNode ||
+                    (this.PolicyEdgeNode != null &&
+                     this.PolicyEdgeNode.Equals(input.PolicyEdgeNode))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            int hashCode = base.GetHashCode();
+            // Multiplying by 59 may overflow; unchecked lets it wrap rather than throw.
+            unchecked {
+                // A null child leaves the base hash unchanged, which matches Equals treating two
+                // nulls as equal.
+                if (this.PolicyEdgeNode != null) {
+                    hashCode = (hashCode * 59) + this.PolicyEdgeNode.GetHashCode();
+                }
+            }
+            return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // No rules of its own; only the results from the base class are passed on.
+            foreach (var x in base.Validate())
+                yield return x;
+        }
+    }
+
+    /// <summary>
+    /// Carries raw JSON text in place of a typed child and returns that text unchanged from ToJson.
+    /// </summary>
+    public class ChildPolicyEdgeNodeJsonWrapper : ChildPolicyEdgeNode, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+        private readonly string _jsonString;
+        public ChildPolicyEdgeNodeJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Hides the typed property without overriding it, so access through a base-class reference
+        /// reaches the base accessors.
+        /// </summary>
+        public new PolicyEdgeNode PolicyEdgeNode {
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        public override string ToJson() {
+            return _jsonString;
+        }
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        public override bool Equals(object input) {
+            return Equals(input as ChildPolicyEdgeNode);
+        }
+        public new bool Equals(ChildPolicyEdgeNode input) {
+            if (input == null)
+                return false;
+            // Case-insensitive text comparison against the other object's JSON, so different
+            // whitespace or key order makes two equal objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode() {
+            // A null JSON string passed to the constructor makes this throw.
+            return _jsonString.GetHashCode();
+        }
+        public override IEnumerable<IValidationResult> Validate() {
+            // Raw text is never checked.
+            yield break;
+        }
+    }
+}

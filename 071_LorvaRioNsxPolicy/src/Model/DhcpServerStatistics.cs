@@ -1,0 +1,135 @@
+using System;
+using System.Runtime.Serialization;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Serialization;
+using Newtonsoft.Json.Linq;
+using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Core.OpenAPIDateConverter;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Adds no fields to DhcpStatistics and serializes only the inherited counters.
+    /// </summary>
+    [DataContract(Name = "DhcpServerStatistics")]
+    public class DhcpServerStatistics :  DhcpStatistics, IEquatable<DhcpServerStatistics>, IValidatableObject
+    {
+        [JsonConstructorAttribute]
+        public DhcpServerStatistics() : base() { }
+
+        public override string ToJson() {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as DhcpServerStatistics);
+        }
+
+        /// <summary>
+        /// Returns true if DhcpServerStatistics instances are equal
+        /// </summary>
+        /// <param name="input">Instance of DhcpServerStatistics to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(DhcpServerStatistics input)
+        {
+            if (input == null)
+                return false;
+
+            // Equality rests only on the DhcpStatistics counters, server id and pool usage.
+            return base.Equals((DhcpStatistics) input);
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Uses the base hash, so it agrees with Equals.
+            return base.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            foreach(var x in base.Validate()) { yield return x; }
+        }
+    }
+
+    /// <summary>
+    /// Holds a JSON text for DhcpServerStatistics without parsing it. None of the counter
+    /// properties are overridden here.
+    /// </summary>
+    public class DhcpServerStatisticsJsonWrapper : DhcpServerStatistics, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    {
+        private readonly string _jsonString;
+        public DhcpServerStatisticsJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        public override string ToJson()
+        {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as DhcpServerStatistics);
+        }
+
+        /// <summary>
+        /// Returns true if DhcpServerStatistics instances are equal
+        /// </summary>
+        /// <param name="input">Instance of DhcpServerStatistics to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(DhcpServerStatistics input)
+        {
+            if (input == null)
+                return false;
+            // Case-insensitive comparison of the raw text with the other side's ToJson. Formatting
+            // differences make the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hash of the exact text, while Equals ignores case.
+            return this.ToJson().GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never validated.
+            yield break;
+        }
+    }
+}

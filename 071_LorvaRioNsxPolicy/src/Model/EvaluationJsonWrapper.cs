@@ -1,0 +1,114 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Json Wrapper for Evaluation object
+    /// </summary>
+    public class EvaluationJsonWrapper : Evaluation, IJsonWrapper
+    {
+        /// <summary>
+        /// Holds the caller's text as given; it is never parsed.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        public override Evaluation.ResourceTypeEnum ResourceType
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+
+            set
+            { 
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the EvaluationJsonWrapper class.
+        /// </summary>  
+        /// <param name="jsonString">Json string from user. It will be not validated and simply returned on the wire.</param>
+        public EvaluationJsonWrapper(string jsonString)
+        {
+            // A null string is stored as is, and GetHashCode will then throw.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Returns the json as string.
+        /// </summary>
+        /// <returns>Json string</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text exactly as the caller gave it.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the json as string. 
+        /// This method is required as part of nsx c# bindings. 
+        /// <see cref="EvteTo.Binding.Contracts.IStructureValue.GetJson" />.
+        /// </summary>
+        /// <returns>Returns the json as string</returns>
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as Evaluation);
+        }
+
+        /// <summary>
+        /// Returns true if Evaluation instances are equal
+        /// </summary>
+        /// <param name="input">Instance of Evaluation to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(Evaluation input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // Compares raw text ignoring case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // The hash is case-sensitive while Equals ignores case.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The wrapped text is never checked, so this yields nothing.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using JsonSubTypes;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace  LorvaRio.Nsx.Policy.Model
+{
+
+
+
+
+
+    /// <summary>
+    /// Stores a json string and wraps it around a GatewayPolicyListResult object
+    /// </summary>
+    public class GatewayPolicyListResultJsonWrapper : GatewayPolicyListResult, IJsonWrapper
+    {
+        /// <summary>
+        /// The raw JSON that stands in for the Results list.
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="GatewayPolicyListResultJsonWrapper"/> class.
+        /// </summary>
+        /// <param name="jsonString">Deserialized json string</param>
+        public GatewayPolicyListResultJsonWrapper(string jsonString)
+            : base()
+        {
+            // Stored as given, with no parsing.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Gets or Sets Results, wrapper is not designed to provide this kind of information due to performance reason. As a work around, one should unwrap this string into a raw object and access attributes directly. 
+        /// </summary>
+        public List<GatewayPolicy> Results
+        {
+            // Always throws through the wrapper type. Parse the JSON into a
+            // GatewayPolicyListResult to read the results.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Returns the stored string as is.
+        /// </summary>
+        /// <returns>Stored json string</returns>
+        public override string ToJson()
+        {
+            // Returns the original text unchanged.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns the stored string as is.
+        /// </summary>
+        /// <returns>Stored json string</returns>
+        public string GetJson()
+        {
+            // Same as ToJson, for IJsonWrapper.
+            return _jsonString;
+        }
+
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Non-GatewayPolicyListResult inputs give false.
+            return this.Equals(input as GatewayPolicyListResult);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(GatewayPolicyListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Case-insensitive textual comparison with the other object's ToJson.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Hash is taken from the stored text only.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // Never yields validation results.
+            yield break;
+        }
+    }
+}

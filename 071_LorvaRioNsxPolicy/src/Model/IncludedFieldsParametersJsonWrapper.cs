@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model;
+
+namespace LorvaRio.Nsx.Policy.Model {
+    /// <summary>
+    /// A concrete implementation of the IncludedFieldsParameters that just wraps a JSON string
+    /// </summary>                                        
+    public class IncludedFieldsParametersJsonWrapper : IncludedFieldsParameters, IJsonWrapper {
+
+        /// <summary>
+        /// Holds the JSON text as given; it is never parsed or checked.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public IncludedFieldsParametersJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// This parameter is used to filter/restrict the fields returned in API response for ex: ?included_fields&#x3D;display_name
+        /// </summary>
+        /// <value>This parameter is used to filter/restrict the fields returned in API response for ex: ?included_fields&#x3D;display_name</value>
+        public new string IncludedFields {
+            // Throws only through a wrapper-typed reference; through the base type the value stays
+            // null.
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Returns the wrapped text with no changes.
+        /// </summary>
+        public override string ToJson() {
+            return _jsonString;
+        }
+
+        public string GetJson() {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input) {
+            // Null and other types become null, so Equals returns false.
+            return Equals(input as IncludedFieldsParameters);
+        }
+
+        /// <summary>
+        /// Returns true if IncludedFieldsParametersJsonWrapper instances are equal
+        /// </summary>
+        /// <param name="input">Instance of IncludedFieldsParametersJsonWrapper to be compared</param>
+        /// <returns>Boolean</returns>
+        public new bool Equals(IncludedFieldsParameters input) {
+            if (input == null)
+                return false;
+
+            // Ignores case, unlike the base class, so field names differing only in case compare
+            // equal here.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode() {
+            // Case-sensitive hash, while Equals ignores case; throws if the wrapped text is null.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate() {
+            // No validation is done on the wrapped text.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,135 @@
+using System.Linq;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+#pragma warning disable CS1591
+
+namespace LorvaRio.Nsx.Policy.Model
+{
+    /// <summary>
+    /// The single clusters field serializes only after it has been assigned.
+    /// </summary>
+    [DataContract(Name = "PolicyGroupAntreaEgressList")]
+    public class PolicyGroupAntreaEgressList : System.IEquatable<PolicyGroupAntreaEgressList>, IValidatableObject
+    {
+
+       /// <summary>
+       /// Initializes a new instance of the <see cref="PolicyGroupAntreaEgressList" /> class
+       /// for deserialization.
+       /// </summary>
+       [JsonConstructor]
+       public PolicyGroupAntreaEgressList() { }
+
+        /// <summary>
+        /// The list reference is stored as given.
+        /// </summary>
+        private List<PolicyGroupAntreaEgressCluster> _Clusters;
+        /// <summary>
+        /// This flag records any assignment, null included.
+        /// </summary>
+        private bool _flagClusters;
+
+        /// <summary>
+        /// List of clusters on which traffic from source to the antrea-egress on destination will be forwarded
+        /// </summary>
+        /// <value>List of clusters on which traffic from source to the antrea-egress on destination will be forwarded</value>
+        [DataMember(Name="clusters", IsRequired=true, EmitDefaultValue=true)]
+        public virtual List<PolicyGroupAntreaEgressCluster> Clusters {
+            get {
+              return this._Clusters;
+            }
+            set {
+              this._Clusters = value;
+              // The flag is never reset, so a field once assigned is always written.
+              this._flagClusters = true;
+            }
+        }
+        /// <summary>
+        /// Returns true if Clusters has been set and should be serialized.
+        /// </summary>
+        /// <returns>Whether Clusters has been set (boolean).</returns>
+
+        public bool ShouldSerializeClusters()
+        {
+            // Newtonsoft.Json looks this method up by name to decide whether "clusters" is
+            // written.
+            return this._flagClusters;
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            // The text is indented, which matters for wrapper equality.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Another type or null becomes null here and is unequal.
+            return this.Equals(input as PolicyGroupAntreaEgressList);
+        }
+
+        /// <summary>
+        /// Returns true if PolicyGroupAntreaEgressList instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PolicyGroupAntreaEgressList to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PolicyGroupAntreaEgressList input)
+        {
+            // A null input is unequal.
+            if (input == null)
+                return false;
+
+            // The lists are equal if they are the same reference, both null, or equal element by
+            // element in order. A null list is not equal to an empty one.
+            return 
+                (
+                    this.Clusters == input.Clusters ||
+                    this.Clusters != null &&
+                    input.Clusters != null &&
+                    this.Clusters.SequenceEqual(input.Clusters)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Wrapping on overflow is allowed.
+            unchecked // Overflow is fine, just wrap
+            {
+                // The result is 41 when Clusters is null. Otherwise it is 2419 plus the list's
+                // hash.
+                int hashCode = 41;
+                if (this.Clusters != null)
+                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // This always yields no results.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using RestApiValidationFormat = EvteTo.Binding.OpenApi.Server.RestApiValidationFormat;
+
+namespace LorvaRio.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Results list for Policy Group IPMembers API
+    /// </summary>
+    public class PolicyGroupIPMembersListResultJsonWrapper : PolicyGroupIPMembersListResult, IJsonWrapper
+    {
+        /// <summary>
+        /// The wrapped JSON text, kept exactly as passed in.
+        /// </summary>
+        private readonly string _jsonString;
+
+        public PolicyGroupIPMembersListResultJsonWrapper(string jsonString)
+        {
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Throws for both get and set, so code holding this wrapper type cannot treat it as a
+        /// typed result.
+        /// </summary>
+        public new List<string> Results
+        {
+            get
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set
+            {
+                throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the stored text with no re-serialization.
+            return _jsonString;
+        }
+
+        public string GetJson()
+        {
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Inputs of any other type fall to null and compare unequal.
+            return this.Equals(input as PolicyGroupIPMembersListResult);
+        }
+
+        /// <summary>
+        /// Returns true if PolicyGroupIPMembersListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PolicyGroupIPMembersListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PolicyGroupIPMembersListResult input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+
+            // This is the trick here that makes this object works as a wrapper. Always compare the underlying Json string
+            // If they are the same, then the two objects representing the same underlying Json
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws for a null string; it is case sensitive while Equals is not.
+            return _jsonString.GetHashCode();
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        // disable warning that this function does not use await as undefined yield implies it has been implemented
+#pragma warning disable 1998
+        public override IEnumerable<IValidationResult> Validate()
+#pragma warning restore 1998
+        {
+            //Empty block is to overwrite the base class auto-generated implementation to 
+            //avoid over-loading and inconsistent validation
+            yield break;
+        }
+    }
+}

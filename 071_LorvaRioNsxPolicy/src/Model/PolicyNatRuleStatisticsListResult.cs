@@ -1,0 +1,114 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Nsx.Policy.Model
+{
+    /// <summary>
+    /// A page of per-enforcement-point statistics built on the shared list result base.
+    /// </summary>
+    [DataContract(Name = "PolicyNatRuleStatisticsListResult")]
+    public class PolicyNatRuleStatisticsListResult : ListResult, IEquatable<PolicyNatRuleStatisticsListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PolicyNatRuleStatisticsListResult" /> class
+        /// with the parameters that are required or has default values
+        /// </summary>
+        [JsonConstructorAttribute]
+        public PolicyNatRuleStatisticsListResult()
+        {
+            // no validation rules for this class
+        }
+
+        /// <summary>
+        /// Gets or Sets Results
+        /// </summary>
+        // Backing field for Property
+        private List<PolicyNatRuleStatisticsPerEnforcementPoint> _Results;
+        /// <summary>
+        /// The results key is omitted until Results is assigned, even though it is required.
+        /// </summary>
+        private bool _flagResults;
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = true)]
+        public virtual List<PolicyNatRuleStatisticsPerEnforcementPoint> Results
+        {
+            get { return this._Results; }
+            set
+            {
+                this._Results = value;
+                this._flagResults = true;
+            }
+        }
+        public bool ShouldSerializeResults() => this._flagResults;
+
+        /// <summary>
+        /// To JSON string
+        /// </summary>
+        /// <returns>JSON string</returns>
+        override public string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as PolicyNatRuleStatisticsListResult);
+        }
+
+        /// <summary>
+        /// Returns true if PolicyNatRuleStatisticsListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PolicyNatRuleStatisticsListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PolicyNatRuleStatisticsListResult input)
+        {
+            if (input == null)
+                return false;
+
+            // Elements are compared in order with their own Equals. Both being null counts as
+            // equal.
+            return base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            int hashCode = base.GetHashCode();
+                // The List's reference hash, so equal lists in separate instances can hash
+                // differently.
+                if (this.Results != null)
+                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+            return hashCode;
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation Result</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            foreach(var x in base.Validate()) {
+                yield return x;
+            }
+            yield break;
+        }
+
+    }
+}

@@ -1,0 +1,116 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using EvteTo.Binding.OpenApi.Model;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+// Suppress warnings that are raised about member fields. Developers MUST make sure that their implementation
+// of the interface members does not introduce race conditions or other multithreading related misbehavior
+#pragma warning disable CS0649
+#pragma warning disable CS0414
+#pragma warning disable CS3008 
+#pragma warning disable CS1591 
+
+namespace LorvaRio.Nsx.Policy.Model
+{
+    /// <summary>
+    /// One page of tunnels. Paging fields and their validation come from ListResult.
+    /// </summary>
+    [DataContract(Name = "PolicyTunnelListResult")]
+    
+    public class PolicyTunnelListResult : ListResult, IEquatable<PolicyTunnelListResult>, IValidatableObject
+    {
+        private List<Tunnel> _Results;
+
+        /// <summary>
+        /// True after any assignment, so a Results set to null is still written out.
+        /// </summary>
+        private bool _flagResults;
+        
+        /// <summary>
+        /// Default constructor, mainly for JSON Serialization
+        /// </summary>
+        [Newtonsoft.Json.JsonConstructorAttribute]
+        public PolicyTunnelListResult(){}
+
+        /// <summary>List of tunnels</summary>
+        /// <value>List of tunnels</value>
+        [DataMember(Name="results", IsRequired=true, EmitDefaultValue=true)]
+        public virtual List<Tunnel> Results
+        { 
+            get
+            { 
+                return _Results;
+            }
+            set
+            {
+                _Results = value;
+                _flagResults = true;
+            }
+        }
+        /// <summary>
+        /// Check for empty evaluation for Results
+        /// </summary>
+        /// <returns></returns>
+        public bool ShouldSerializeResults()
+        { 
+            return _flagResults;
+        }
+        public override string ToJson() 
+        {
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+    
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as PolicyTunnelListResult);
+        }
+    
+        /// <summary>
+        /// Returns true if PolicyTunnelListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PolicyTunnelListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PolicyTunnelListResult input)
+        {
+            if (input == null)
+                return false;
+            // Order matters: the same tunnels in a different order are not equal.
+            return 
+                base.Equals((ListResult)input) && 
+                (
+                    Results == input.Results ||
+                    (Results != null &&
+                    input.Results != null &&
+                    Results.SequenceEqual(input.Results))
+                );
+        }
+    
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Uses the list reference's hash, so equal-content lists usually hash differently.
+            int hashCode = base.GetHashCode();
+                if (Results != null)
+                    hashCode = hashCode * 59 + Results.GetHashCode();
+                return hashCode;
+        }
+    
+        /// <summary>
+        /// Passes on only what ListResult.Validate yields.
+        /// </summary>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            foreach(var x in base.Validate())
+            {
+                yield return x;
+            }
+        }
+    }
+}

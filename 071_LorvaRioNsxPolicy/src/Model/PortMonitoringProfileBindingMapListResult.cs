@@ -1,0 +1,223 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Nsx.Policy.Model
+{
+    /// <summary>
+    /// The result from GET Port Monitoring Profile Binding Map is a PortMonitoringProfileBindingMapListResult object.
+    /// </summary>
+    [DataContract(Name = "PortMonitoringProfileBindingMapListResult")]
+    public class PortMonitoringProfileBindingMapListResult : ListResult, IEquatable<PortMonitoringProfileBindingMapListResult>, IValidatableObject
+    {
+        /// <summary>
+        /// Used by Newtonsoft.Json before it assigns the fields present in the JSON.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public PortMonitoringProfileBindingMapListResult()
+        {
+        }
+
+                /// <summary>
+        /// Array of PortMonitoringProfileBindingMap
+        /// </summary>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = true)]
+        public virtual List<PortMonitoringProfileBindingMap> Results
+        {
+            get
+            {
+                return _Results;
+            }
+
+            // Assigning, even null, flags Results for serialization.
+            set
+            {
+                _Results = value;
+                _flagResults = true;
+            }
+        }
+
+        private List<PortMonitoringProfileBindingMap> _Results;
+        private bool _flagResults;
+
+        /// <summary>
+        /// Returns whether Results has been set and should be serialized.
+        /// </summary>
+        /// <returns>true if set (boolean)</returns>
+        public bool ShouldSerializeResults()
+        {
+            // Read by Newtonsoft.Json by naming convention to skip a Results that was never set.
+            return _flagResults;
+        }
+
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as PortMonitoringProfileBindingMapListResult);
+        }
+
+        /// <summary>
+        /// Returns true if PortMonitoringProfileBindingMapListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PortMonitoringProfileBindingMapListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PortMonitoringProfileBindingMapListResult input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Element order matters in SequenceEqual, and each element is compared through
+            // PortMonitoringProfileBindingMap.Equals.
+            return base.Equals(input) && 
+                (
+                    Results == input.Results ||
+                    (
+                        Results != null &&
+                        input.Results != null &&
+                        Results.SequenceEqual(input.Results)
+                    )
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            int hashCode = base.GetHashCode();
+            // Based on the list reference, not its contents, so equal lists built separately may
+            // hash apart.
+            if (Results != null)
+                hashCode = hashCode * 59 + Results.GetHashCode();
+            return hashCode;
+        }
+
+        
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            return base.Validate();
+        }
+
+    }
+
+    /// <summary>
+    /// Carries unparsed JSON text for a list result.
+    /// </summary>
+    public class PortMonitoringProfileBindingMapListResultJsonWrapper : PortMonitoringProfileBindingMapListResult, IJsonWrapper
+    {
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PortMonitoringProfileBindingMapListResultJsonWrapper" /> class.
+        /// </summary>
+        /// <param name="jsonString">The JSON string to be wrapped by this PortMonitoringProfileBindingMapListResult instance.</param>
+        public PortMonitoringProfileBindingMapListResultJsonWrapper(string jsonString)
+        {
+            this._jsonString = jsonString;
+        }
+
+        /// <summary>
+        /// Getter and setter wrapper for Results property.
+        /// </summary>
+        public List<PortMonitoringProfileBindingMap> Results
+        {
+            // Hides the base Results; reading through the base type returns the base field instead
+            // of throwing.
+            get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+        }
+
+        
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <returns>Validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // The text is never parsed, so validation always yields nothing.
+            return Enumerable.Empty<IValidationResult>();
+        }
+
+        /// <summary>
+        /// Gets the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Gets the JSON string presentation of the wrapped PortMonitoringProfileBindingMapListResult object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public string GetJson()
+        {
+            return this._jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return Equals(input as PortMonitoringProfileBindingMapListResult);
+        }
+
+        /// <summary>
+        /// Returns true if PortMonitoringProfileBindingMapListResult instances are equal
+        /// </summary>
+        /// <param name="input">Instance of PortMonitoringProfileBindingMapListResult to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(PortMonitoringProfileBindingMapListResult input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            // Case-insensitive comparison of raw text against the other side's ToJson output;
+            // layout differences make the results unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Throws if constructed with null; the hash is case-sensitive while Equals is not.
+            return this._jsonString.GetHashCode();
+        }
+
+        
+    }
+
+}

@@ -1,0 +1,58 @@
+using EvteTo.Binding.OpenApi.Model;
+
+using System; 
+using System.Collections.Generic;
+namespace LorvaRio.Nsx.Policy.Model {
+    /// <summary>
+    /// Wraps raw JSON text in place of a parsed RestoreConfiguration, which may carry the
+    /// passphrase as given.
+    /// </summary>
+    public class RestoreConfigurationJsonWrapper : RestoreConfiguration, IJsonWrapper {
+        private readonly string _jsonString;
+        public RestoreConfigurationJsonWrapper(string jsonString) {
+            _jsonString = jsonString;
+        }
+        /// <summary>
+        /// Hidden with new only; a base-type reference reaches the unset base field.
+        /// </summary>
+        public new System.String Passphrase {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public new RemoteFileServer RemoteFileServer {
+            get {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+            set {
+                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            }
+        }
+        public override string ToJson() {
+            return _jsonString;
+        }
+        public string GetJson() {
+            return _jsonString;
+        }
+        public override bool Equals(object input) {
+            return Equals(input as RestoreConfiguration);
+        }
+        public bool Equals(RestoreConfiguration input) {
+            if (input == null) {
+                return false;
+            }
+            // Equality is text equality ignoring case.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        }
+        public override int GetHashCode() {
+            // Case-sensitive hash versus case-insensitive Equals.
+            return _jsonString.GetHashCode();
+        }
+        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,119 @@
+namespace LorvaRio.Nsx.Policy.Model
+{
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Linq;
+    using System;
+    using EvteTo.Binding.OpenApi.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Carries raw JSON text for the alarms monitor config in place of a parsed one.
+    /// </summary>
+    public class ShaEsxObsrvAlarmsMonitorConfigJsonWrapper : ShaEsxObsrvAlarmsMonitorConfig, IJsonWrapper
+    {
+        /// <summary>
+        /// String to store the JSON content
+        /// </summary>
+        private readonly string _jsonString;
+
+        /// <summary>
+        /// Class constructor that takes JSON formatted string content.
+        /// </summary>
+        /// <param name="jsonString">JSON content in string form</param>
+        public ShaEsxObsrvAlarmsMonitorConfigJsonWrapper(string jsonString)
+        {
+            // Stored verbatim and never parsed.
+            _jsonString = jsonString;
+        }
+
+        /// <summary>
+        ///  This class is used to wrap the JSON string in the base class. Once the base class is created and submitted to the calling function,
+        ///  use ToJson() method to access the underlying  JSON string.
+        /// </summary>
+        ///<remarks>
+        /// Some SDK functions can take objects of base types and in some cases the caller want to pass the JSON as string to the underlying infrastructure.
+        /// </remarks>
+        public new long CheckInterval
+        {
+            // Always throws. A base-typed reference reads the base value, which stays 0 here.
+            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            // Throws on write.
+            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        }
+
+        /// <summary>
+        /// Convert the wrapping class to JSON 
+        /// </summary>
+        /// <returns>JSON string representation of the object</returns>
+        public override string ToJson()
+        {
+            // Returns the text unchanged, so check_interval is kept if the text contains it.
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Convert the wrapping class to JSON intermediate type
+        /// </summary>
+        /// <returns>JSON object representation of the wrapping type</returns>
+        public string GetJson()
+        {
+            // Same as ToJson().
+            return _jsonString;
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            // Null or another type is unequal.
+            return this.Equals(input as ShaEsxObsrvAlarmsMonitorConfig);
+        }
+
+        /// <summary>
+        /// Returns true if ShaEsxObsrvAlarmsMonitorConfig instances are equal.
+        /// </summary>
+        /// <param name="input">Instance of ShaEsxObsrvAlarmsMonitorConfig to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ShaEsxObsrvAlarmsMonitorConfig input)
+        {
+            // Null input gives false.
+            if (input == null)
+            {
+                return false;
+            }
+
+            // We are not parsing the JSON string to evaluate the object. Instead, we are comparing the JSON strings.
+            // This comparison must be case insensitive
+            var result = String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // A case-insensitive text match. A plain instance never emits check_interval, so a
+            // wrapped text containing it will not match one.
+            return result == 0;
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // We are just using the hash code of the JSON string.
+            var hashCode = this._jsonString.GetHashCode();
+            // Throws when the stored text is null.
+            return hashCode;
+        }
+
+        /// <summary>
+        /// Evaluate the input for any possible violations of the data rules 
+        /// </summary>
+        /// <returns>List of validation messages</returns>
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            // No validation runs for the wrapped text.
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace LorvaRio.Nsx.Policy.Model
+{
+    /// <summary>
+    /// X509Certificate
+    /// </summary>
+    [DataContract(Name = "X509Certificate")]
+    public partial class X509Certificate : IEquatable<X509Certificate>, IValidatableObject
+    {
+        /// <summary>
+        /// Gets EcdsaPublicKeySeed
+        /// </summary>
+        [DataMember(Name = "ecdsa_public_key_seed", EmitDefaultValue = true)]
+        public virtual List<string> EcdsaPublicKeySeed { get; private set; }
+
+        /// <summary>
+        /// Returns false as EcdsaPublicKeySeed should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeEcdsaPublicKeySeed()
+        {
+            // Newtonsoft.Json checks this before writing, so "ecdsa_public_key_seed" is always
+            // omitted from output. The list keeps the element order of the response, and that
+            // order matters to Equals. It stays null when absent.
+            return false;
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace LorvaRio.Nsx.Policy.Model
+{
+    /// <summary>
+    /// X509Certificate
+    /// </summary>
+    [DataContract(Name = "X509Certificate")]
+    public partial class X509Certificate : IEquatable<X509Certificate>, IValidatableObject
+    {
+        /// <summary>
+        /// Gets SubjectCn
+        /// </summary>
+        [DataMember(Name = "subject_cn", EmitDefaultValue = true)]
+        public virtual string SubjectCn { get; private set; }
+
+        /// <summary>
+        /// Returns false as SubjectCn should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeSubjectCn()
+        {
+            // Newtonsoft.Json checks this before writing, so "subject_cn" is always omitted from
+            // output. The private setter, reached through the DataMember attribute, lets a
+            // response fill the value while callers cannot change it.
+            return false;
+        }
+    }
+}

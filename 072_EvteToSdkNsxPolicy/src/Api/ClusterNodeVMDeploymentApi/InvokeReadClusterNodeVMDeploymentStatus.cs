@@ -1,0 +1,40 @@
+using Newtonsoft.Json;
+using System.Net.Http;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+using EvteTo.Sdk.Nsx.Policy;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi
+{
+    /// <summary>
+    /// Cmdlet that reads the deployment status report of one cluster node VM.
+    /// </summary>
+    [OutputType(typeof(ClusterNodeVMDeploymentStatusReport))]
+    public class InvokeReadClusterNodeVMDeploymentStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterNodeVMDeploymentApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
+    {
+        /// <summary>
+        /// The node id is mandatory and may come from the pipeline, which gives one report for each
+        /// id.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true, ValueFromPipelineByPropertyName = false)]
+        public string NodeId { get; set; }
+
+        protected override string DefaultConnectionsVarName { get; } = @"global:defaultNsxConnections";
+
+        protected override LorvaRio.Nsx.Policy.Api.ClusterNodeVMDeploymentApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection server)
+        {
+            return new LorvaRio.Nsx.Policy.Api.ClusterNodeVMDeploymentApi(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.ClusterNodeVMDeploymentApi api)
+        {
+            // One status report is yielded for each node id.
+            yield return api.ReadClusterNodeVMDeploymentStatus(NodeId);
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using Newtonsoft.Json;
+using System.Net.Http;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+using EvteTo.Sdk.Nsx.Policy;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
+{
+    /// <summary>
+    /// Cmdlet that cancels the cluster restore in progress; it needs no input and writes the
+    /// returned status.
+    /// </summary>
+    [OutputType(typeof(ClusterRestoreStatus))]
+    public class InvokeCancelClusterRestore : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterRestoreApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
+    {
+        /// <summary>
+        /// Names the global variable that holds the default connections.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = @"global:defaultNsxConnections";
+
+        protected override LorvaRio.Nsx.Policy.Api.ClusterRestoreApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection server)
+        {
+            return new LorvaRio.Nsx.Policy.Api.ClusterRestoreApi(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.ClusterRestoreApi api)
+        {
+            // The call has no arguments, so it acts on whatever restore the server holds.
+            yield return api.CancelClusterRestore();
+        }
+    }
+}

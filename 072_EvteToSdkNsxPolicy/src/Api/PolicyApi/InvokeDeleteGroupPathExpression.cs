@@ -1,0 +1,50 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Net.Http;
+using EvteTo.Sdk.OpenApi;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.Utilities;
+using LorvaRio.Nsx.Policy.Api;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
+{
+    /// <summary>
+    /// API binding client for the PolicyApi class.
+    /// </summary>
+    [OutputType(new System.Type[] {typeof(void)})]
+    public class InvokeDeleteGroupPathExpression : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
+    {
+        #region Cmdlet Parameters
+
+        // Piped input lands on DomainId only. GroupId and ExpressionId stay mandatory.
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        public System.String DomainId { get; set; }
+        [Parameter(Mandatory=true)]
+        public System.String GroupId { get; set; }
+        [Parameter(Mandatory=true)]
+        public System.String ExpressionId { get; set; }
+
+        #endregion
+
+        protected override LorvaRio.Nsx.Policy.Api.PolicyApi CreateApiProxy(IServerConnection server)
+        {
+            return new LorvaRio.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        // Deferred by yield: DeletePathExpression is not called until enumeration. The sequence
+        // ends with no items, as the void OutputType declares.
+        protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyApi api)
+        {
+            // These are positional string arguments, so their order must follow the binding's
+            // signature.
+            api.DeleteGroupPathExpression(DomainId, GroupId, ExpressionId);
+            //---Return void
+
+            yield break;
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

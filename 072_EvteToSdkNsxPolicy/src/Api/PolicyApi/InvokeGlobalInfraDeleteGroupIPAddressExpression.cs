@@ -1,0 +1,50 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Net.Http;
+using EvteTo.Sdk.OpenApi;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.Utilities;
+using LorvaRio.Nsx.Policy.Api;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
+{
+    /// <summary>
+    /// API binding client for the PolicyApi class.
+    /// </summary>
+    [OutputType(new System.Type[] {typeof(void)})]
+    public class InvokeGlobalInfraDeleteGroupIPAddressExpression : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
+    {
+        #region Cmdlet Parameters
+
+        // Only this parameter takes pipeline input. The other two are mandatory and bound by name.
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        public System.String DomainId { get; set; }
+        [Parameter(Mandatory=true)]
+        public System.String GroupId { get; set; }
+        [Parameter(Mandatory=true)]
+        public System.String ExpressionId { get; set; }
+
+        #endregion
+
+        protected override LorvaRio.Nsx.Policy.Api.PolicyApi CreateApiProxy(IServerConnection server)
+        {
+            return new LorvaRio.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        // The request is deferred until the sequence is enumerated. Nothing is yielded, so nothing
+        // reaches the pipeline.
+        protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyApi api)
+        {
+            // Domain, group, expression, in that order. Any reordering of these strings still
+            // compiles.
+            api.GlobalInfraDeleteGroupIPAddressExpression(DomainId, GroupId, ExpressionId);
+            //---Return void
+
+            yield break;
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

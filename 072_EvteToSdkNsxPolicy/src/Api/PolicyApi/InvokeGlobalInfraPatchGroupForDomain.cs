@@ -1,0 +1,70 @@
+using LorvaRio.Nsx.Policy.Api;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Net.Http;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
+{
+    /// <summary>
+    /// Cmdlet that patches one group in a domain with the given Group body; it writes nothing to
+    /// the pipeline.
+    /// </summary>
+    [OutputType(typeof(void))]
+    public class InvokeGlobalInfraPatchGroupForDomain :
+        OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
+    {
+        // REPLACE BEGIN - Constructor
+        // REPLACE END - Constructor
+
+        // REPLACE BEGIN - Unique properties START
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string DomainId { get; set; }
+
+        /// <summary>
+        /// Required, but not bound from the pipeline; DomainId is the only value that comes from
+        /// the pipeline.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string GroupId { get; set; }
+
+        // REPLACE END - Unique properties START
+        [Parameter(Mandatory = true)]
+        // REPLACE END - Unique properties
+        [JsonWrapperTransformation(typeof(global::LorvaRio.Nsx.Policy.Model.Group), typeof(global::LorvaRio.Nsx.Policy.Model.GroupJsonWrapper))]
+        public global::LorvaRio.Nsx.Policy.Model.Group Group { get; set; }
+        // REPLACE END - Unique properties
+
+        // Default NSX connections variable name
+        // REPLACE BEGIN - Default connection variable name
+        protected override string DefaultConnectionsVarName { get; } =
+            "global:defaultNsxConnections";
+        // REPLACE END - Default connection variable name
+
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyApi CreateApiProxy(
+            IServerConnection server)
+        {
+            // The proxy is built from the given connection's client and configuration.
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyApi(
+                    server.GetClient(),
+                    server.GetConfiguration()
+            );
+        }
+
+        /// <summary>
+        /// The patch is sent when enumeration begins. DomainId and GroupId are both strings, so
+        /// their order must follow the API signature.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyApi api)
+        {
+            // REPLACE BEGIN - API method call
+            api.GlobalInfraPatchGroupForDomain(DomainId, GroupId, Group);
+            // Ends the sequence empty after the call, so success emits nothing.
+            yield break;
+            // REPLACE END - API method call
+        }
+    }
+}

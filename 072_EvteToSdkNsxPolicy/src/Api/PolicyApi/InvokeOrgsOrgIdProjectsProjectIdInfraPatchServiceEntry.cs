@@ -1,0 +1,48 @@
+using System;
+using System.Management.Automation;
+using System.Net.Http;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
+    /// <summary>
+    /// Creates or updates one entry of a service in a tenant project and writes nothing back.
+    /// </summary>
+    [OutputType(new Type[] { typeof(void) })]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchServiceEntry : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
+        // Only OrgId binds from the pipeline, and the service and entry ids must both be given.
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string OrgId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string ProjectId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string ServiceId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string ServiceEntryId { get; set; }
+
+        // A JSON value for this parameter is converted into the model type through the wrapper
+        // before the call.
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(ServiceEntry), typeof(ServiceEntryJsonWrapper))]
+        public LorvaRio.Nsx.Policy.Model.ServiceEntry ServiceEntry { get; set; }
+
+        protected override LorvaRio.Nsx.Policy.Api.PolicyApi CreateApiProxy(IServerConnection server) {
+            return new LorvaRio.Nsx.Policy.Api.PolicyApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        protected override string DefaultConnectionsVarName {
+            get;
+        } = "global:defaultNsxConnections";
+
+        // Yields nothing, so use the list entries command to see the result.
+        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyApi api) {
+            api.OrgsOrgIdProjectsProjectIdInfraPatchServiceEntry(OrgId, ProjectId, ServiceId, ServiceEntryId, ServiceEntry);
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Net.Http;
+using Newtonsoft.Json;
+using EvteTo.Helpers;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Utilities;
+using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Binding.OpenApi.Client;
+using static EvteTo.Sdk.Utility.Logging.LoggingUtility;
+using static EvteTo.Sdk.Utility.Logging.WriteExtensions;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
+{
+    /// <summary>
+    /// This output type is a list result, unlike the single TlsCrl that the create-or-update and
+    /// get cmdlets return.
+    /// </summary>
+    [OutputType(typeof(Bindings.Nsx.Policy.Model.TlsCrlListResult))]
+    public class InvokeGlobalInfraCreateTlsCrl : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
+    {
+
+        /// <summary>
+        /// Parameter 'CrlId' to invoke target operation reads a parameter value from the
+        /// specified property of an instance of the expected type received from the pipeline.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string CrlId
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Parameter 'TlsCrl' to invoke target operation should be automatically populated with value of
+        /// 'TlsCrlParameter'.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(Bindings.Nsx.Policy.Model.TlsCrl), typeof(Bindings.Nsx.Policy.Model.TlsCrlJsonWrapper))]
+        public Bindings.Nsx.Policy.Model.TlsCrl TlsCrl
+        {
+            get;
+            set;
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override Bindings.Nsx.Policy.Api.PolicyCertificateApi CreateApiProxy(IServerConnection server)
+        {
+            return new Bindings.Nsx.Policy.Api.PolicyCertificateApi(server.GetClient(),
+                               server.GetConfiguration(), null);
+        }
+
+        /// <summary>
+        /// The list result is yielded as one object, not expanded into separate pipeline items.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(
+            Bindings.Nsx.Policy.Api.PolicyCertificateApi api)
+        {
+            yield return api.GlobalInfraCreateTlsCrl
+            (
+                CrlId,
+                TlsCrl
+            );
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
+{
+    /// <summary>
+    /// Declares the single Segment this command emits; the parameters are the same as
+    /// InvokeCreateOrReplaceInfraSegment, only the API method differs.
+    /// </summary>
+    [OutputType(typeof(Segment))]
+    public class InvokeCreateOrReplaceInfraSegmentWithForce : 
+        OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
+    {
+        /// <summary>
+        /// Bound from pipeline input, so each piped id produces its own request.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(Segment), typeof(SegmentJsonWrapper))]
+        public Segment Segment { get; set; }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(IServerConnection server)
+
+        {
+            return new LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi api)
+        {
+            // Calls the WithForce variant; sharing parameters with the plain command makes the two
+            // easy to mix up.
+            yield return api.CreateOrReplaceInfraSegmentWithForce(SegmentId, Segment);
+        }
+
+    }
+}

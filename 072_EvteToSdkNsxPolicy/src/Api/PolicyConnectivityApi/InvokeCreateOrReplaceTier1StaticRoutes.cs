@@ -1,0 +1,62 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
+    using LorvaRio.Nsx.Policy.Api;
+    using LorvaRio.Nsx.Policy.Ps.Commands;
+    using System.Management.Automation;
+    using LorvaRio.Nsx.Policy.Model;
+    using System.Net.Http;
+    using System;
+    using System.Collections;
+    using EvteTo.Binding.OpenApi.Core;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+    /// <summary>
+    /// This command creates or replaces StaticRoutes configuration. Static Route 
+    /// Configuration can be used for creating static route for ECMP routing. Static Route 
+    /// can have multiple next hop and each unique next hop IP address will create one 
+    /// unique static route.
+    /// </summary>
+    [OutputType(typeof(StaticRoutes))]
+    public class InvokeCreateOrReplaceTier1StaticRoutes : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
+
+        /// <summary>
+        /// Tier1 ID
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String Tier1Id { get; set; }
+         
+        /// <summary>
+        /// Static Routes ID
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.String RouteId { get; set; }
+         
+        /// <summary>
+        /// Static Route configuration object
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(StaticRoutes), typeof(StaticRoutesJsonWrapper))]
+        public StaticRoutes StaticRoutes { get; set; }
+         
+        /// <summary>
+        /// Builds a new proxy from the client and configuration of the given server connection. The
+        /// third argument is always null here.
+        /// </summary>
+        protected override PolicyConnectivityApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityApi(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        /// <summary>
+        /// Uses the same shared global default-connections variable as the other commands.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        /// <summary>
+        /// The request is deferred until enumeration and yields one response. Each unique next-hop
+        /// address in the object becomes its own route on the server.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyConnectivityApi api) {
+            yield return api.CreateOrReplaceTier1StaticRoutes(Tier1Id, RouteId, StaticRoutes);
+        }
+    }
+}

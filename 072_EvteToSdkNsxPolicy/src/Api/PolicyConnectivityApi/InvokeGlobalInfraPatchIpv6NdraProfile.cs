@@ -1,0 +1,52 @@
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Nsx.Policy;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy;
+using System.Net.Http;
+using System.Management.Automation;
+using LorvaRio.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
+
+    [System.Management.Automation.OutputType(typeof(void))]
+    public class InvokeGlobalInfraPatchIpv6NdraProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
+    {
+        /// <summary>
+        /// Pipeline input binds here, so piping several ids sends one patch per id with the same
+        /// profile object.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string NdraProfileId { get; set; }
+
+        /// <summary>
+        /// The transformation attribute accepts a JSON wrapper and turns it into an
+        /// Ipv6NdraProfile.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(Ipv6NdraProfile), typeof(Ipv6NdraProfileJsonWrapper))]        public Ipv6NdraProfile Ipv6NdraProfile { get; set; }
+
+        /// <summary>
+        /// Nullable so that an omitted parameter reaches the API as null rather than false.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<bool> _override { get; set; }
+
+        protected override LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi CreateApiProxy(IServerConnection server)
+        {
+            return new LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi(server.GetClient(), server.GetConfiguration(), (HttpClientHandler)null);            
+        }
+
+        /// <summary>
+        /// The server call runs before yield break, so enumeration must start for the request to be
+        /// sent; nothing is ever yielded, matching the void output type.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi api) {
+            api.GlobalInfraPatchIpv6NdraProfile(NdraProfileId, Ipv6NdraProfile, _override);
+            yield break;
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+    }
+}

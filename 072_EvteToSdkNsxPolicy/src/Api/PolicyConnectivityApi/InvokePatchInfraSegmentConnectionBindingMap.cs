@@ -1,0 +1,52 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Management.Automation;
+    using System.Net.Http;
+    using EvteTo.Binding.OpenApi.Runtime;
+    using EvteTo.Binding.OpenApi.Runtime.Util;
+    using LorvaRio.Nsx.Policy.Api;
+    using LorvaRio.Nsx.Policy.Model;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+    /// <summary>
+    /// Declares no output because the patch call returns nothing and CallApiProxy yields no items.
+    /// </summary>
+    [OutputType(typeof(void))]
+    public class InvokePatchInfraSegmentConnectionBindingMap : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
+
+        /// <summary>
+        /// Only the segment id comes from the pipeline, so MapId and the body are reused for every
+        /// piped segment.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public string MapId { get; set; }
+
+        /// <summary>
+        /// The transformation accepts a JSON wrapper and converts it to SegmentConnectionBindingMap
+        /// before binding.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(SegmentConnectionBindingMap), typeof(SegmentConnectionBindingMapJsonWrapper))]
+        public SegmentConnectionBindingMap SegmentConnectionBindingMap { get; set; }
+
+        protected override PolicyConnectivityApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        /// <summary>
+        /// The segment id must come before the map id, matching the API's parameter order.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyConnectivityApi api) {
+            api.PatchInfraSegmentConnectionBindingMap(SegmentId, MapId, SegmentConnectionBindingMap);
+            yield break;
+        }
+
+        protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
+    }
+
+}

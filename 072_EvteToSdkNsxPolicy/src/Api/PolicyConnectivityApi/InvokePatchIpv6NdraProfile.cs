@@ -1,0 +1,51 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Management.Automation;
+    using System.Net.Http;
+    using EvteTo.Binding.OpenApi.Runtime;
+    using EvteTo.Binding.OpenApi.Runtime.Util;
+    using LorvaRio.Nsx.Policy.Api;
+    using LorvaRio.Nsx.Policy.Model;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+    /// <summary>
+    /// Declares no output because the patch call returns nothing and CallApiProxy yields no items.
+    /// </summary>
+    [OutputType(typeof(void))]
+    public class InvokePatchIpv6NdraProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
+
+        /// <summary>
+        /// Bound from the pipeline, so each piped profile id receives the same Ipv6NdraProfile
+        /// body.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string NdraProfileId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(Ipv6NdraProfile), typeof(Ipv6NdraProfileJsonWrapper))]
+        public Ipv6NdraProfile Ipv6NdraProfile { get; set; }
+
+        /// <summary>
+        /// Nullable, so leaving it out passes null rather than false to the API call.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool? _override { get; set; }
+
+        protected override PolicyConnectivityApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        /// <summary>
+        /// As an iterator, this method sends the patch only when the base class enumerates it.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyConnectivityApi api) {
+            api.PatchIpv6NdraProfile(NdraProfileId, Ipv6NdraProfile, _override);
+            yield break;
+        }
+
+        protected override string DefaultConnectionsVarName => "global:defaultNsxConnections";
+    }
+
+}

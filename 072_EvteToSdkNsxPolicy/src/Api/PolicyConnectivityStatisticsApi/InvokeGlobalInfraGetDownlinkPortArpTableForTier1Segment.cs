@@ -1,0 +1,92 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
+{
+    using Newtonsoft.Json;
+    using System.Collections;
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.VimAutomation.Common.Cmdlets.Attributes;
+    using EvteTo.VimAutomation.Sdk.Util10Ps;
+    /// <summary>
+    /// &lt;p&gt;Retrieve downlink port ARP table entries for a Tier1 segment on transport
+    /// node.&lt;/p&gt;&lt;p&gt;
+    /// </summary>
+    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTable))]
+    public class InvokeGlobalInfraGetDownlinkPortArpTableForTier1Segment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
+    {
+        /// <summary>
+        /// tier1 id
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Tier1Id {
+            get;
+            set;
+        } = default!;
+        /// <summary>
+        /// Segment identifier
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string SegmentId {
+            get;
+            set;
+        } = default!;
+        [Parameter(Mandatory = false)]
+        public string? Cursor {
+            get;
+            set;
+        }
+        /// <summary>
+        /// Transport node path
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string? EdgePath {
+            get;
+            set;
+        }
+        [Parameter(Mandatory = false)]
+        public string? EnforcementPointPath {
+            get;
+            set;
+        }
+        /// <summary>
+        /// Host transport node path
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string? HostTransportNodePath {
+            get;
+            set;
+        }
+        [Parameter(Mandatory = false)]
+        public string? IncludedFields {
+            get;
+            set;
+        }
+        [Parameter(Mandatory = false)]
+        public ulong? PageSize {
+            get;
+            set;
+        }
+        [Parameter(Mandatory = false)]
+        public bool? SortAscending {
+            get;
+            set;
+        }
+        [Parameter(Mandatory = false)]
+        public string? SortBy {
+            get;
+            set;
+        }
+        protected override LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+        protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi api) {
+            // Ten positional arguments; Tier1Id and SegmentId come first, and the path strings are
+            // adjacent and easy to transpose.
+            yield return api.GlobalInfraGetDownlinkPortArpTableForTier1Segment(Tier1Id, SegmentId, Cursor, EdgePath, EnforcementPointPath, HostTransportNodePath, IncludedFields, PageSize, SortAscending, SortBy);
+        }
+        /// <summary>
+        /// Used to find connections when no server is named.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

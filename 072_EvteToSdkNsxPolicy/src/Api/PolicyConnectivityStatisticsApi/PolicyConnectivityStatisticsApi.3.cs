@@ -1,0 +1,679 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
+
+
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections;
+    using System.Management.Automation;
+    using System.Net.Http;
+    using EvteTo.Binding.OpenApi;
+    using EvteTo.Binding.OpenApi.Util;
+    using LorvaRio.Common;
+    using LorvaRio.Nsx.Policy.Api;
+    using LorvaRio.Nsx.Policy.Model;
+    using EvteTo.Sdk.OpenApi;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Formatters;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Validators;
+
+
+    [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
+    public class InvokeGetDownlinkPortStatisticsSummaryForTier1Segment : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Tier1Id { get; set; }
+
+
+        [Parameter(Mandatory = true)]
+        public string SegmentId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Source { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetDownlinkPortStatisticsSummaryForTier1Segment(Tier1Id, SegmentId, EnforcementPointPath, Source);
+        }
+
+    }
+
+
+    [OutputType(typeof(InterfaceArpTable))]
+    public class InvokeGetInfraSegmentInterfaceArpTable : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EdgePath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string HostTransportNodePath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<ulong> PageSize { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> SortAscending { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetInfraSegmentInterfaceArpTable(SegmentId, Cursor, EdgePath, EnforcementPointPath, HostTransportNodePath, IncludedFields, PageSize, SortAscending, SortBy);
+        }
+
+    }
+
+
+    [OutputType(typeof(InterfaceArpTableInCsvFormat))]
+    public class InvokeGetInfraSegmentInterfaceArpTableCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EdgePath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string HostTransportNodePath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<ulong> PageSize { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> SortAscending { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetInfraSegmentInterfaceArpTableCsv(SegmentId, Cursor, EdgePath, EnforcementPointPath, HostTransportNodePath, IncludedFields, PageSize, SortAscending, SortBy);
+        }
+
+    }
+
+
+    [OutputType(typeof(SegmentMacAddressListResult))]
+    public class InvokeGetInfraSegmentMacTable : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<ulong> PageSize { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> SortAscending { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Source { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string TransportNodeId { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetInfraSegmentMacTable(SegmentId, Cursor, EnforcementPointPath, IncludedFields, PageSize, SortAscending, SortBy, Source, TransportNodeId);
+        }
+
+    }
+
+
+    [OutputType(typeof(MacAddressCsvListResult))]
+    public class InvokeGetInfraSegmentMacTableInCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Source { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string TransportNodeId { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetInfraSegmentMacTableInCsv(SegmentId, EnforcementPointPath, Source, TransportNodeId);
+        }
+
+    }
+
+
+    [OutputType(typeof(SegmentPortMacAddressListResult))]
+    public class InvokeGetInfraSegmentPortMacTable : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentId { get; set; }
+
+
+        [Parameter(Mandatory = true)]
+        public string PortId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<ulong> PageSize { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> SortAscending { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Source { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string TransportNodeId { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetInfraSegmentPortMacTable(SegmentId, PortId, Cursor, EnforcementPointPath, IncludedFields, PageSize, SortAscending, SortBy, Source, TransportNodeId);
+        }
+
+    }
+
+
+    [OutputType(typeof(SegmentPortMacAddressCsvListResult))]
+    public class InvokeGetInfraSegmentPortMacTableInCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentId { get; set; }
+
+
+        [Parameter(Mandatory = true)]
+        public string PortId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Source { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string TransportNodeId { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetInfraSegmentPortMacTableInCsv(SegmentId, PortId, EnforcementPointPath, Source, TransportNodeId);
+        }
+
+    }
+
+
+    [OutputType(typeof(SegmentPortState))]
+    public class InvokeGetInfraSegmentPortState : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentId { get; set; }
+
+
+        [Parameter(Mandatory = true)]
+        public string PortId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Source { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetInfraSegmentPortState(SegmentId, PortId, EnforcementPointPath, Source);
+        }
+
+    }
+
+
+    [OutputType(typeof(SegmentPortStatistics))]
+    public class InvokeGetInfraSegmentPortStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentsId { get; set; }
+
+
+        [Parameter(Mandatory = true)]
+        public string PortId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string BgpNeighborType { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EdgePath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> IncludeMarkForDeleteObjects { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<ulong> PageSize { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> SortAscending { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Source { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string StatsType { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string TransportNodeId { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetInfraSegmentPortStatistics(SegmentsId, PortId, BgpNeighborType, Cursor, EdgePath, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy, Source, StatsType, TransportNodeId);
+        }
+
+    }
+
+
+    [OutputType(typeof(SegmentPortStatus))]
+    public class InvokeGetInfraSegmentPortStatus : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentsId { get; set; }
+
+
+        [Parameter(Mandatory = true)]
+        public string PortId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string BgpNeighborType { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EdgePath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> IncludeMarkForDeleteObjects { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<ulong> PageSize { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> SortAscending { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Source { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string StatsType { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string TransportNodeId { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetInfraSegmentPortStatus(SegmentsId, PortId, BgpNeighborType, Cursor, EdgePath, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy, Source, StatsType, TransportNodeId);
+        }
+
+    }
+
+
+    [OutputType(typeof(SegmentConfigurationState))]
+    public class InvokeGetInfraSegmentState : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentsId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string BgpNeighborType { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EdgePath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> IncludeMarkForDeleteObjects { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<ulong> PageSize { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> SortAscending { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Source { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string StatsType { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string TransportNodeId { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetInfraSegmentState(SegmentsId, BgpNeighborType, Cursor, EdgePath, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy, Source, StatsType, TransportNodeId);
+        }
+
+    }
+
+
+    [OutputType(typeof(SegmentStatistics))]
+    public class InvokeGetInfraSegmentStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SegmentsId { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string BgpNeighborType { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EdgePath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> IncludeMarkForDeleteObjects { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<ulong> PageSize { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public Nullable<bool> SortAscending { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string Source { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string StatsType { get; set; }
+
+
+        [Parameter(Mandatory = false)]
+        public string TransportNodeId { get; set; }
+
+
+        protected override PolicyConnectivityStatisticsApi CreateApiProxy(IServerConnection server) {
+            return new PolicyConnectivityStatisticsApi(server.GetClient(), server.GetConfiguration());
+        }
+
+
+        protected override IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api) {
+            yield return api.GetInfraSegmentStatistics(SegmentsId, BgpNeighborType, Cursor, EdgePath, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy, Source, StatsType, TransportNodeId);
+        }
+
+    }
+
+}

@@ -1,0 +1,109 @@
+using System;
+using System.Collections;
+using System.Linq;
+
+using System.Management.Automation;
+using System.Net.Http;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+using EvteTo.Binding.Attributes;
+using EvteTo.Binding.Collections;
+using EvteTo.Runtime.Exceptions;
+
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
+
+using LorvaRio.Nsx.Policy;
+using LorvaRio.Nsx.Policy.Model;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
+{
+    /// <cmdlet>
+    ///   <description>
+    /// If a Context Profile with the Context Profile-id is not already present, create a new Context Profile. If it already exists, update the Context Profile.<p class="Meta">Required privileges:</p><div>Permissions for all elements of the hierarchy:&nbsp;for example, org read-write-delete, project read-write-delete, project infra read-write-delete, and so on.</div><ul><li>org.predefined.MyOrgUsers-default.full</li><li>project.predefined.all.full</li></ul>  </description>
+    /// </cmdlet>
+    [OutputType(typeof(void))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchCreateOrUpdatePolicyContextProfile: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
+    {
+        /// <summary>
+        /// Only OrgId binds from the pipeline, so piping several org ids writes the same profile
+        /// body to each of them.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string OrgId
+        {
+            get;
+            set;
+        }
+
+        [Parameter(Mandatory = true)]
+        public string ProjectId
+        {
+            get;
+            set;
+        }
+
+        /// <cmdlet>
+        ///   <description>
+        /// Context Profile ID
+        /// </description>
+        /// </cmdlet>
+        [Parameter(Mandatory = true)]
+        public string ContextProfileId
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// This accepts either a PolicyContextProfile object or its JSON form through the wrapper
+        /// transformation.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof(PolicyContextProfile), typeof(PolicyContextProfileJsonWrapper))]
+        public PolicyContextProfile PolicyContextProfile
+        {
+            get;
+            set;
+        }
+
+        /// <cmdlet>
+        ///   <description>
+        /// &lt;p&gt;Global override for entities.&lt;/p&gt; &lt;b&gt;override = true&lt;/b&gt; &lt;ul&gt; &lt;li&gt;Entity will be overridden for the site where the entity is being created. If entity with same ID is present at global-manager, entity creation/updation will fail.&lt;/li&gt; &lt;li&gt;Change owner of an entity from GM to LM or vice versa.&lt;/li&gt; &lt;li&gt;Multiple overrides across hierarchy is not allowed. Override is only allowed at site level.&lt;/li&gt; &lt;/ul&gt;
+        /// </description>
+        /// </cmdlet>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<bool> _override
+        {
+            // The underscore stands in for the C# keyword, and null lets the API decide whether
+            // the override flag is sent.
+            get;
+            set;
+        }
+
+
+        protected override LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi CreateApiProxy(IServerConnection server)
+        {
+            return new LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi api)
+        {
+            // PATCH returns nothing, unlike the PUT cmdlet in this group, which yields the stored
+            // profile.
+            api.OrgsOrgIdProjectsProjectIdInfraPatchCreateOrUpdatePolicyContextProfile(_orgId: OrgId, _projectId: ProjectId, _contextProfileId: ContextProfileId, _policyContextProfile: PolicyContextProfile, _override: _override);
+            // The iterator ends empty so that nothing is written, which matches the void output
+            // type.
+            yield break;
+        }
+
+        /// <summary>
+        /// This is the shared default-connections global for this group.
+        /// </summary>
+        protected override String DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+
+}

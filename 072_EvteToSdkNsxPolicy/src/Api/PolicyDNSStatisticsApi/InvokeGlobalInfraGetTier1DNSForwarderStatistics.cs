@@ -1,0 +1,38 @@
+using System;
+using System.Collections;
+using System.Net.Http;
+using System.Management.Automation;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
+{
+    /// <summary>
+    /// Cmdlet that fetches DNS forwarder statistics for a tier-1 gateway through the global-infra
+    /// call rather than the local one.
+    /// </summary>
+    [OutputType(new Type[] { typeof(AggregateDNSForwarderStatistics) })]
+    public class InvokeGlobalInfraGetTier1DNSForwarderStatistics : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi, IServerConnection>
+    {
+        protected override Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi CreateApiProxy(IServerConnection server) =>
+            new Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi(server.GetClient(), server.GetConfiguration(), null);
+
+        // Lazy iterator: the request is sent only on enumeration and yields one statistics object.
+        protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi api)
+        {
+            yield return api.GlobalInfraGetTier1DNSForwarderStatistics(Tier1Id, EnforcementPointPath);
+        }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        // Mandatory and pipeline-bound; each piped tier-1 id produces a separate request.
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        public string Tier1Id { get; set; }
+
+        // Optional; null when omitted, and forwarded as null.
+        [Parameter(Mandatory=false)]
+        public string EnforcementPointPath { get; set; }
+    }
+}

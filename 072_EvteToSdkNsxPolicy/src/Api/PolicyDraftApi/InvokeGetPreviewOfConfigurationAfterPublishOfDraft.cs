@@ -1,0 +1,37 @@
+using System.Management.Automation;
+using System.Collections;
+using Newtonsoft.Json.Linq;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
+{
+    /// <summary>
+    /// Get preview of configuration to be published for a draft
+    /// </summary>
+    /// This cmdlet maps to the OpenAPI operation Get on path /policy/api/v1/drafts/{draft-id}/preview. 
+    [OutputType(typeof(Infra))]
+    public class InvokeGetPreviewOfConfigurationAfterPublishOfDraft : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDraftApi, IServerConnection>
+    {
+        /// <summary>
+        /// Identifier for the draft
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String DraftId { get; set; }
+        /// <summary>
+        /// The draft proxy is built from the connection's client and configuration.
+        /// </summary>
+        protected override LorvaRio.Nsx.Policy.Api.PolicyDraftApi CreateApiProxy(IServerConnection server) => new LorvaRio.Nsx.Policy.Api.PolicyDraftApi(server.GetClient(),server.GetConfiguration(),null);
+        protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyDraftApi api) {
+            // One Infra preview is written per piped draft id.
+            yield return api.GetPreviewOfConfigurationAfterPublishOfDraft(DraftId);
+            yield break;
+        }
+        /// <summary>
+        /// Default connections are read from this global variable.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

@@ -1,0 +1,88 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Errors;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Nsx.Policy.Impl.Entities.PolicyFirewallConfigurationApi;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets.Transformation.Generated.PolicyFirewallConfigurationApi;
+using TraceMessage = EvteTo.VimAutomation.Sdk.Util10.TraceMessage;
+using TraceMessageSeverity = EvteTo.VimAutomation.Sdk.Util10.TraceMessageSeverity;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
+{
+    using PolicyFirewallConfigurationApi = LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi;
+
+    /// <summary>
+    /// <para type="synopsis">Returns all non-rule nodes (Policies, groups, cont</para>
+    ///  <para type="description">Use this cmdlet to invoke the OrgsOrgIdProjectsProjectIdInfraGetFilteredPolicies</para>
+    /// </summary>
+    [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraGetFilteredPolicies : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
+    {
+        #region Properties
+
+        /// <summary>
+        /// <para type="description">Path parameter</para>
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string OrgId { get; set; }
+
+        /// <summary>
+        /// <para type="description">Path parameter</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string ProjectId { get; set; }
+
+        /// <summary>
+        /// <para type="description">Queries entities that are referenced by or reference the specified Policy entity. Scope must be a valid NSX resource type. For example, NSGroup. Multiple relationship types can be specified separated by a comma ','</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string Scope { get; set; }
+
+        /// <summary>
+        /// <para type="description">(Optional) Enforcement point path; if specified, objects realized on the given enforcement point are returned</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string EnforcementPointPath { get; set; }
+
+        /// <summary>
+        /// <para type="description">(Optional) Domain path, if specified only the Policies belonging to the given domain are returned in the response</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string ParentPath { get; set; }
+        #endregion Properties
+
+        #region Methods
+        /// <summary>
+        /// A proxy is built per server connection; the third constructor argument is passed as
+        /// null.
+        /// </summary>
+        protected override PolicyFirewallConfigurationApi CreateApiProxy(IServerConnection server)
+        {
+            return new PolicyFirewallConfigurationApi(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        /// <summary>
+        /// Scope is mandatory, while EnforcementPointPath and ParentPath pass through as null when
+        /// unset.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyFirewallConfigurationApi api) {
+            // Arguments go in the order the API method declares; Scope, EnforcementPointPath and
+            // ParentPath are all strings, so swapping them would still compile but send the wrong
+            // filters.
+            yield return api.OrgsOrgIdProjectsProjectIdInfraGetFilteredPolicies(OrgId, ProjectId, Scope, EnforcementPointPath, ParentPath);
+        }
+
+        /// <summary>
+        /// The default connections come from this global variable shared by all the cmdlets in this
+        /// set.
+        /// </summary>
+        protected override string DefaultConnectionsVarName {
+            get;
+        } = "global:defaultNsxConnections";
+        #endregion Methods
+    }
+}

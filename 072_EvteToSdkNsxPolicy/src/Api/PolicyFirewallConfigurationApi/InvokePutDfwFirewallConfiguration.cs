@@ -1,0 +1,62 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Management.Automation;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Errors;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using EvteTo.Sdk.Nsx.Policy.Impl.Entities.PolicyFirewallConfigurationApi;
+using EvteTo.Sdk.Nsx.Policy.Cmdlets.Transformation.Generated.PolicyFirewallConfigurationApi;
+using TraceMessage = EvteTo.VimAutomation.Sdk.Util10.TraceMessage;
+using TraceMessageSeverity = EvteTo.VimAutomation.Sdk.Util10.TraceMessageSeverity;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
+{
+    using PolicyFirewallConfigurationApi = LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi;
+
+    /// <summary>
+    /// <para type="synopsis">This  API updates the DfwFirewallConfiguration.</para>
+    /// <para type="description">Use this cmdlet to invoke the PutDfwFirewallConfiguration</para>
+    /// </summary>
+    [OutputType(typeof(DfwFirewallConfiguration))]
+    public class InvokePutDfwFirewallConfiguration : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
+    {
+        #region Properties
+
+        /// <summary>
+        /// This is the only parameter and it binds from the pipeline, so each piped configuration
+        /// causes one put call.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        [JsonWrapperTransformationAttribute(typeof(DfwFirewallConfiguration), typeof(DfwFirewallConfigurationJsonWrapper))]
+        public DfwFirewallConfiguration DfwFirewallConfiguration { get; set; }
+        #endregion Properties
+
+        #region Methods
+        /// <summary>
+        /// A proxy is built per server connection; the third constructor argument is passed as
+        /// null.
+        /// </summary>
+        protected override PolicyFirewallConfigurationApi CreateApiProxy(IServerConnection server)
+        {
+            return new PolicyFirewallConfigurationApi(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        /// <summary>
+        /// The configuration the server returns is yielded as one object.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyFirewallConfigurationApi api) {
+            yield return api.PutDfwFirewallConfiguration(DfwFirewallConfiguration);
+        }
+
+        /// <summary>
+        /// The default connections come from this global variable shared by all the cmdlets in this
+        /// set.
+        /// </summary>
+        protected override string DefaultConnectionsVarName {
+            get;
+        } = "global:defaultNsxConnections";
+        #endregion Methods
+    }
+}

@@ -1,0 +1,86 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi
+{
+    using System.Collections;
+    using System.Management.Automation;
+    using System.Net.Http;
+    using LorvaRio.Nsx.Policy.Api;
+    using BindingsModel = LorvaRio.Nsx.Policy.Model;
+    using LorvaRio.Nsx.Policy.Errors;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+
+    /// <summary>
+    /// <para type="synopsis">Create or replace FirewallSessionTimerProfile. NSX adds the system owned
+    /// `firewallSessionTimeout` attribute to the FirewallSessionTimerProfile. Since the attribute
+    /// is system owned, its value cannot be changed by the user. All other attributes can be
+    /// modified by the user.</para>
+    /// </summary>
+    [OutputType(typeof(BindingsModel.PolicyFirewallSessionTimerProfile))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdatePolicyFirewallSessionTimerProfile : OpenApiInvokeCmdlet<PolicyFirewallSessionTimerProfileApi, IServerConnection>
+    {
+        #region Parameters
+
+        // Organization ID
+
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String OrgId { get; set; }
+
+        // Project ID
+
+        [Parameter(Mandatory = true)]
+        public System.String ProjectId { get; set; }
+
+        // FirewallSessionTimerProfile ID
+
+        [Parameter(Mandatory = true)]
+        public System.String FirewallSessionTimerProfileId { get; set; }
+
+        // FirewallSessionTimerProfile properties.
+
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformationAttribute(typeof(BindingsModel.PolicyFirewallSessionTimerProfile), typeof(BindingsModel.PolicyFirewallSessionTimerProfileJsonWrapper))]
+        public BindingsModel.PolicyFirewallSessionTimerProfile PolicyFirewallSessionTimerProfile { get; set; }
+
+        // Request header for firewall enforcement point actions
+
+        [Parameter(Mandatory = false)]
+        public System.Boolean? _override { get; set; }
+
+        #endregion
+
+
+        #region OpenApiCmdlet implementatiom
+
+        /// <summary>
+        /// The connection list is looked up in this PowerShell global variable, shared by every
+        /// cmdlet here.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        /// <summary>
+        /// Each server connection gets its own proxy built from that connection's client and
+        /// configuration.
+        /// </summary>
+        protected override PolicyFirewallSessionTimerProfileApi CreateApiProxy(IServerConnection server)
+        {
+            return new PolicyFirewallSessionTimerProfileApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        /// <summary>
+        /// Only OrgId binds from the pipeline; the extra braces are a plain block, and one stored
+        /// profile is yielded.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyFirewallSessionTimerProfileApi api)
+        {
+        {
+            // The server adds the system owned firewallSessionTimeout, so the returned profile can
+            // differ from the body sent; the ID order must follow the proxy signature.
+            yield return api.OrgsOrgIdProjectsProjectIdInfraUpdatePolicyFirewallSessionTimerProfile(
+            OrgId, ProjectId, FirewallSessionTimerProfileId, PolicyFirewallSessionTimerProfile, _override);
+        }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,57 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
+{
+    using System.Collections;
+    using System.Management.Automation;
+    using LorvaRio.Nsx.Policy.Api;
+    using LorvaRio.Nsx.Policy.Model;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+
+    /// <summary>
+    /// Read Forwarding Rule
+    /// </summary>
+    [System.Management.Automation.OutputType(typeof(ForwardingRule))]
+    public class InvokeReadForwardingRule : OpenApiInvokeCmdlet<PolicyForwardingApi, IServerConnection>
+    {
+        /// <summary>
+        /// Domain ID
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string DomainId { get; set; }
+
+        /// <summary>
+        /// Forwarding Policy ID
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string ForwardingPolicyId { get; set; }
+
+        /// <summary>
+        /// Rule ID
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string RuleId { get; set; }
+
+        /// <summary>
+        /// This is the shared default connections variable.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override PolicyForwardingApi CreateApiProxy(IServerConnection server)
+        {
+            return new PolicyForwardingApi(
+                server.GetClient(),
+                server.GetConfiguration());
+        }
+
+        /// <summary>
+        /// One rule is yielded per call. The string IDs must stay in the order domain, policy,
+        /// rule.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyForwardingApi api)
+        {
+            yield return api.ReadForwardingRule(
+                DomainId,
+                ForwardingPolicyId,
+                RuleId);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
+
+   using System.Collections;
+   using System.Management.Automation;
+   using EvteTo.Sdk.OpenApi.Cmdlets;
+
+   /// <summary>
+   /// Cmdlet that lists, one page at a time, the groups that contain the physical server with the
+   /// given external id.
+   /// </summary>
+   [OutputType(typeof(Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult))]
+   public class InvokeGetGroupsForPhysicalServer : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
+
+      /// <summary>
+      /// Required and pipeline-bound, so one request is made per piped server id.
+      /// </summary>
+      [Parameter(Mandatory = true, ValueFromPipeline = true)]
+      public string PhysicalServerExternalId { get; set; }
+
+      [Parameter(Mandatory = false)]
+      public string Cursor { get; set; }
+
+      [Parameter(Mandatory = false)]
+      public string EnforcementPointPath { get; set; }
+
+      /// <summary>
+      /// Nullable so an unset value is sent as null, not false.
+      /// </summary>
+      [Parameter(Mandatory = false)]
+      public bool? IncludeMarkForDeleteObjects { get; set; }
+
+      [Parameter(Mandatory = false)]
+      public string IncludedFields { get; set; }
+
+      /// <summary>
+      /// Unsigned and nullable; negative values are rejected before any request.
+      /// </summary>
+      [Parameter(Mandatory = false)]
+      public ulong? PageSize { get; set; }
+
+      [Parameter(Mandatory = false)]
+      public bool? SortAscending { get; set; }
+
+      [Parameter(Mandatory = false)]
+      public string SortBy { get; set; }
+
+      protected override Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi CreateApiProxy(
+         IServerConnection server) {
+         // Each connection gets a new proxy, with a null third argument.
+         return new Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi(
+            server.GetClient(),
+            server.GetConfiguration(),
+            null);
+      }
+
+      protected override IEnumerable CallApiProxy(
+         Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi api) {
+         // Yields one page; the arguments follow the binding's positional order.
+         yield return api.GetGroupsForPhysicalServer(
+            PhysicalServerExternalId,
+            Cursor,
+            EnforcementPointPath,
+            IncludeMarkForDeleteObjects,
+            IncludedFields,
+            PageSize,
+            SortAscending,
+            SortBy);
+      }
+
+      /// <summary>
+      /// Global variable the base class uses for default connections.
+      /// </summary>
+      protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+   }
+
+}

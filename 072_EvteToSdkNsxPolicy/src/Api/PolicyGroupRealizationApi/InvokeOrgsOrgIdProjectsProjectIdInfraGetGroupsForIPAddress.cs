@@ -1,0 +1,80 @@
+using System.Management.Automation;
+using System.Net.Http;
+using System.Collections;
+using System.Collections.Generic;
+
+using EvteTo.VimAutomation.Sdk.Util.cmdlets;
+using EvteTo.VimAutomation.Sdk.Runtime.Authentication;
+
+using EvteTo.Binding.OpenApi.Http.SecuritySchemes;
+using LorvaRio.Nsx.Policy.Api;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using LorvaRio.Nsx.Policy;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Api.Core;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
+{
+    /// <summary>
+    /// Returns list of NSGroup with given IPAddress, at the time of the realized members query.
+    /// </summary>
+	[System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult))]
+	public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupsForIPAddress : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
+	{
+		/// <summary>
+		/// This reverse lookup takes no DomainId or GroupId. Only OrgId binds from the pipeline, so
+		/// each piped org runs the same IpAddress query.
+		/// </summary>
+		[System.Management.Automation.ParameterAttribute(Mandatory=true, ValueFromPipeline=true)]
+		public string OrgId { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=true)]
+		public string ProjectId { get; set; }
+
+		/// <summary>
+		/// IpAddress is a plain string. Mandatory rules out null and empty, but no address format
+		/// is checked before it is sent.
+		/// </summary>
+		[System.Management.Automation.ParameterAttribute(Mandatory=true)]
+		public string IpAddress { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public string Cursor { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public string EnforcementPointPath { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public bool? IncludeMarkForDeleteObjects { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public string IncludedFields { get; set; }
+
+		/// <summary>
+		/// Unsigned, so a negative value fails at binding; null means no size was given.
+		/// </summary>
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public ulong? PageSize { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public bool? SortAscending { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public string SortBy { get; set; }
+
+		protected override LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection server)
+		{
+			return new LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfiguration(), null);
+		}
+
+		protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi api)
+		{
+			// IpAddress goes third, ahead of the optional values. Since it and Cursor are both
+			// strings, moving it compiles but changes the query. One page per run.
+			yield return api.OrgsOrgIdProjectsProjectIdInfraGetGroupsForIPAddress(OrgId, ProjectId, IpAddress, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+		}
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+	}
+
+}

@@ -1,0 +1,81 @@
+using System.Management.Automation;
+using System.Net.Http;
+using System.Collections;
+using System.Collections.Generic;
+
+using EvteTo.VimAutomation.Sdk.Util.cmdlets;
+using EvteTo.VimAutomation.Sdk.Runtime.Authentication;
+
+using EvteTo.Binding.OpenApi.Http.SecuritySchemes;
+using LorvaRio.Nsx.Policy.Api;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using LorvaRio.Nsx.Policy;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Api.Core;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
+{
+    /// <summary>
+    /// Returns list of NSGroup, which VM with given external_id belongs to, at the time of the realized members query.
+    /// </summary>
+	[System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult))]
+	public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupsForVM : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
+	{
+		/// <summary>
+		/// This reverse lookup takes no DomainId or GroupId. Only OrgId binds from the pipeline, so
+		/// each piped org repeats the same VmExternalId query.
+		/// </summary>
+		[System.Management.Automation.ParameterAttribute(Mandatory=true, ValueFromPipeline=true)]
+		public string OrgId { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=true)]
+		public string ProjectId { get; set; }
+
+		/// <summary>
+		/// VmExternalId is a plain string. Mandatory rules out null and empty; no other check
+		/// happens before it is sent.
+		/// </summary>
+		[System.Management.Automation.ParameterAttribute(Mandatory=true)]
+		public string VmExternalId { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public string Cursor { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public string EnforcementPointPath { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public bool? IncludeMarkForDeleteObjects { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public string IncludedFields { get; set; }
+
+		/// <summary>
+		/// Unsigned, so a negative value is refused at binding; null means the parameter was not
+		/// given.
+		/// </summary>
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public ulong? PageSize { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public bool? SortAscending { get; set; }
+
+		[System.Management.Automation.ParameterAttribute(Mandatory=false)]
+		public string SortBy { get; set; }
+
+		protected override LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection server)
+		{
+			return new LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi(server.GetClient(), server.GetConfiguration(), null);
+		}
+
+		protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi api)
+		{
+			// VmExternalId goes third, ahead of the optional values. It and Cursor are both
+			// strings, so a swap still compiles. Each run yields one page only.
+			yield return api.OrgsOrgIdProjectsProjectIdInfraGetGroupsForVM(OrgId, ProjectId, VmExternalId, Cursor, EnforcementPointPath, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+		}
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+	}
+
+}

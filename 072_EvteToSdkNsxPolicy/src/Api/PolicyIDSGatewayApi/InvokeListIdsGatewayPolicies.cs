@@ -1,0 +1,82 @@
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using System.Collections;
+using System.Management.Automation;
+using LorvaRio.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSGatewayApi {
+    using PolicyIDSGatewayApiProxy = LorvaRio.Nsx.Policy.Api.PolicyIDSGatewayApi;
+
+    /// <summary>
+    /// Paginated list of all Intrusion Detection System gateway policies.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListIdsGatewayPolicies", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(IdsGatewayPolicyListResult))]
+    public class InvokeListIdsGatewayPolicies : OpenApiInvokeCmdlet<PolicyIDSGatewayApiProxy, IServerConnection> {
+        /// <summary>
+        /// Only DomainId binds from the pipeline. The paging and sort options apply to every piped
+        /// domain.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string DomainId { get; set; }
+
+        /// <summary>
+        /// Opaque cursor to be used for getting next page of records (supplied by current result page)
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+        /// <summary>
+        /// Include objects that are marked for deletion in results
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool? IncludeMarkForDeleteObjects { get; set; }
+
+        /// <summary>
+        /// Include the rule count in results
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool? IncludeRuleCount { get; set; }
+
+        /// <summary>
+        /// Comma separated list of fields that should be included in query result
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+        /// <summary>
+        /// Maximum number of results to return in this page (server may return fewer)
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public ulong? PageSize { get; set; }
+
+        /// <summary>
+        /// If true, results are sorted in ascending order
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool? SortAscending { get; set; }
+
+        /// <summary>
+        /// Field by which records are sorted
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+
+        /// <summary>
+        /// The connection list is read from this global variable, which must exist before the
+        /// cmdlet runs.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+        protected override PolicyIDSGatewayApiProxy CreateApiProxy(IServerConnection server) {
+            return new PolicyIDSGatewayApiProxy(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        protected override IEnumerable CallApiProxy(PolicyIDSGatewayApiProxy api) {
+            // Only one page is yielded per call; the caller follows the cursor in the result to
+            // fetch the rest.
+            yield return api.ListIdsGatewayPolicies(DomainId, Cursor, IncludeMarkForDeleteObjects, IncludeRuleCount, IncludedFields, PageSize, SortAscending, SortBy);
+        }
+
+    }
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Net.Http;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using System.Management.Automation;
+using System.Collections;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSMetricsApi
+{
+    using PolicyIDSMetricsApi = LorvaRio.Nsx.Policy.Api.PolicyIDSMetricsApi;
+
+    /// <summary>
+    /// List affected IPs for given IDS signature ids. Filtering based on source or destination is also supported which determine the list of source or destination IPs to be returned. Default is both source and destination IPs.
+    /// </summary>
+    /// 
+    /// <remarks>
+    /// Required parameters include:
+    /// <ul><li><see name="PolicyIdsEventDataRequest"/>: Policy IDS Events request data</li></ul>
+    /// Optional parameters include:
+    /// <ul><li><see name="Cursor"/>: Opaque cursor to be used for getting next page of records(supplied by current result page)</li>
+    /// <li><see name="IncludedFields"/>: Comma separated list of fields that should be included in query result</li>
+    /// <li><see name="PageSize"/>: Maximum number of results to return in this page (server may return fewer)</li>
+    /// <li><see name="SortAscending"/>: </li>
+    /// <li><see name="SortBy"/>: Field by which records are sorted</li></ul>
+    /// </remarks>
+
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyAffectedIps", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(PolicyIdsIpList))]
+    public class InvokeGetPolicyAffectedIps : OpenApiInvokeCmdlet<PolicyIDSMetricsApi, IServerConnection>
+    {
+        #region Parameters
+        /// <summary>
+        /// Policy IDS Events request data
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        [JsonWrapperTransformationAttribute(typeof(PolicyIdsEventDataRequest), typeof(PolicyIdsEventDataRequestJsonWrapper))]
+        public PolicyIdsEventDataRequest PolicyIdsEventDataRequest { get; set; }
+
+        /// <summary>
+        /// Opaque cursor to be used for getting next page of records(supplied by current result page)
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string Cursor { get; set; }
+
+        /// <summary>
+        /// Comma separated list of fields that should be included in query result
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+        /// <summary>
+        /// Maximum number of results to return in this page (server may return fewer)
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<ulong> PageSize { get; set; }
+
+        /// <summary>
+        /// A null value leaves the sort direction out of the request.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<bool> SortAscending { get; set; }
+
+        /// <summary>
+        /// Field by which records are sorted
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+        #endregion
+
+        /// <summary>
+        /// Builds a fresh API proxy from the connection's HTTP client and configuration.
+        /// </summary>
+        protected override PolicyIDSMetricsApi CreateApiProxy(IServerConnection server) =>
+            new PolicyIDSMetricsApi(server.GetClient(), server.GetConfiguration());
+
+        /// <summary>
+        /// Returns one page. To get the next page, call the cmdlet again with the cursor taken from
+        /// this result.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyIDSMetricsApi api)
+        {
+            // Arguments go in the positional order of the bindings method. PageSize is nullable,
+            // so a null value leaves the page size to the server.
+            yield return api.GetPolicyAffectedIps(PolicyIdsEventDataRequest, Cursor, IncludedFields, PageSize, SortAscending, SortBy);
+        }
+
+        /// <summary>
+        /// Global variable read for default connections.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

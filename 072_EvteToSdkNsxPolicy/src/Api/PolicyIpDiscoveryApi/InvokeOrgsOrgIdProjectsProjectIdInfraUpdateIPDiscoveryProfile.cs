@@ -1,0 +1,48 @@
+using System.Collections;
+using System.Management.Automation;
+using LorvaRio.Nsx.Policy.Api;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIpDiscoveryApi
+{
+    /// <summary> 
+    /// LorvaRio.Nsx.Policy.Api.PolicyIpDiscoveryApi.OrgsOrgIdProjectsProjectIdInfraUpdateIPDiscoveryProfile(string, string, string, global::LorvaRio.Nsx.Policy.Model.IPDiscoveryProfile, bool?)
+    /// </summary> 
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraUpdateIPDiscoveryProfile", ConfirmImpact = ConfirmImpact.High), OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.IPDiscoveryProfile))] 
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateIPDiscoveryProfile :
+        OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIpDiscoveryApi, IServerConnection>
+    {
+        /// <summary>
+        /// Piped organisation ids each apply the same profile body in that organisation.
+        /// </summary>
+        [Parameter(Mandatory= true, ValueFromPipeline=true)] 
+        public string OrgId{ get; set; }
+        [Parameter(Mandatory= true)] 
+        public string ProjectId{ get; set; }
+        [Parameter(Mandatory= true)] 
+        public string IpDiscoveryProfileId{ get; set; }
+        [Parameter(Mandatory= true), JsonWrapperTransformation(typeof(global::LorvaRio.Nsx.Policy.Model.IPDiscoveryProfile), typeof(LorvaRio.Nsx.Policy.Model.IPDiscoveryProfileJsonWrapper))] 
+        public global::LorvaRio.Nsx.Policy.Model.IPDiscoveryProfile IPDiscoveryProfile{ get; set; }
+    /// <summary> 
+    /// Request can be forced to complete by passing true 
+    /// </summary>
+        [Parameter(Mandatory= false)] 
+        public bool? _override{ get; set; }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override LorvaRio.Nsx.Policy.Api.PolicyIpDiscoveryApi CreateApiProxy(IServerConnection server)
+        {
+            return new LorvaRio.Nsx.Policy.Api.PolicyIpDiscoveryApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        /// <summary>
+        /// Yields the updated profile that the server returns.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyIpDiscoveryApi api)
+        {
+            yield return api.OrgsOrgIdProjectsProjectIdInfraUpdateIPDiscoveryProfile(OrgId, ProjectId, IpDiscoveryProfileId, IPDiscoveryProfile, _override);
+        }
+    }
+}

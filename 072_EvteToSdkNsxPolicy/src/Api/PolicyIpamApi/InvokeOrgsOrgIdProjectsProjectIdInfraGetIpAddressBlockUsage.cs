@@ -1,0 +1,72 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi {
+    using LorvaRio.Nsx.Policy.Api;
+
+    /// <summary>
+    /// <para type="synopsis">
+    /// Get Ip block usage summary
+    /// </para>
+    /// 
+    /// <para type="description">
+    /// This command corresponds to the method
+    /// <see cref="PolicyIpamApi.OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockUsage(System.String,System.String,System.String)" />
+    /// .
+    /// </para>
+    /// 
+    /// <para type="description">
+    /// For Policy Service instances that are installed on the premises the
+    /// rendered commands may also include arguments of type
+    /// <see cref="global:EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection" />
+    /// . These are used to specify to which Policy Service instance the
+    /// command should be sent. Check the <c>&lt;server&gt;</c> arguments of type
+    /// <see cref="global:EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection" />.
+    /// For Policy Service instances that are accessed via EvteTo Cloud Services
+    /// there is no such argument but the commands will send the requests to
+    /// the cloud service endpoint.
+    /// </para>
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockUsage",
+            ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(IpAddressBlockUsage))]
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockUsage :
+            OpenApiInvokeCmdlet<PolicyIpamApi, IServerConnection> {
+        /// <para type="description">Input parameter.</para>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String OrgId { get; set; }
+
+        /// <para type="description">Input parameter.</para>
+        [Parameter(Mandatory = true)]
+        public System.String ProjectId { get; set; }
+
+        /// <para type="description">Input parameter.</para>
+        [Parameter(Mandatory = true)]
+        public System.String IpBlockId { get; set; }
+
+        /// <summary>
+        /// Builds the proxy from the chosen connection's client and configuration, so the usage is
+        /// read from that connection's instance.
+        /// </summary>
+        protected override PolicyIpamApi CreateApiProxy(IServerConnection server) {
+            return new PolicyIpamApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        /// <summary>
+        /// Yields the one usage summary the service returns for the block. The request runs only
+        /// when the base class enumerates the sequence.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyIpamApi api) {
+            yield return api.OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockUsage(OrgId, ProjectId, IpBlockId);
+        }
+
+        /// <summary>
+        /// Global variable read for default connections when no server is given; renaming it breaks
+        /// that lookup.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

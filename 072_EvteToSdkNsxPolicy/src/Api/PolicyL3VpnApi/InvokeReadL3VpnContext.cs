@@ -1,0 +1,38 @@
+// This is a generated file. DO NOT EDIT!
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi
+{
+    using System.Collections;
+    using System.Management.Automation;
+    using LorvaRio.Nsx.Policy.Api;
+    using LorvaRio.Nsx.Policy.Model;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadL3VpnContext",
+        ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(L3VpnContext))]
+
+    public class InvokeReadL3VpnContext : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi, IServerConnection>
+    {
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String Tier0Id { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public System.String LocaleServiceId { get; set; }
+
+        protected override LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi
+            CreateApiProxy(IServerConnection server)
+        {
+            return new LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        protected override IEnumerable
+            CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi api)
+        {
+            yield return api.ReadL3VpnContext(Tier0Id,
+                LocaleServiceId);
+        }
+
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

@@ -1,0 +1,39 @@
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using System.Net.Http;
+using System.Management.Automation;
+using System.Collections;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
+{
+    /// <summary>
+    /// Reads one load balancer service by id and writes it out.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke,"ReadLBService", ConfirmImpact = ConfirmImpact.Medium)]
+    [OutputType(new[] { typeof(LBService) })]
+    public class InvokeReadLBService : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection>
+    {
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        #region Parameters
+
+        // Pipeline input binds to the id, so piped ids are read one by one.
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        public string LbServiceId { get; set; }
+
+        #endregion
+
+        protected override LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi CreateApiProxy(IServerConnection server)
+        {
+            return new LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi api)
+        {
+            // Exactly one service is yielded per id for each server proxy.
+            yield return api.ReadLBService(LbServiceId);
+        }
+    }
+}

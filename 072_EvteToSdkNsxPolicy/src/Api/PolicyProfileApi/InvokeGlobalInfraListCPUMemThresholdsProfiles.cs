@@ -1,0 +1,60 @@
+using System;
+using System.Net.Http;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using LorvaRio.Nsx.Policy.Api;
+using System.Management.Automation;
+using LorvaRio.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
+{
+    using PolicyProfileApi = LorvaRio.Nsx.Policy.Api.PolicyProfileApi;
+
+    /// <summary>
+    /// Returns paginated list of all cpu memory thresholds profile objects in the system
+    /// </summary>
+    ///
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListCPUMemThresholdsProfiles", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(PolicyFirewallCpuMemThresholdsProfileListResult))]
+    public class InvokeGlobalInfraListCPUMemThresholdsProfiles : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection> {
+
+        /// <summary>
+        /// Cursor is pipeline-bound, so piping a previous cursor gets the following page.
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipeline = true)]
+        public System.String Cursor { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.Boolean> IncludeMarkForDeleteObjects { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.String IncludedFields { get; set; }
+
+        /// <summary>
+        /// Unsigned, so negative sizes are rejected at binding; null defers to the server.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.UInt64> PageSize { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.Nullable<System.Boolean> SortAscending { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.String SortBy { get; set; }
+
+        /// <summary>
+        /// Must match the global variable that holds the active connections.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override PolicyProfileApi CreateApiProxy(IServerConnection server) {
+           return new PolicyProfileApi(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        /// <summary>
+        /// Yields one page as a single list result; paging is left to the caller.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(PolicyProfileApi api) {
+            yield return api.GlobalInfraListCPUMemThresholdsProfiles(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+        }
+    }
+}

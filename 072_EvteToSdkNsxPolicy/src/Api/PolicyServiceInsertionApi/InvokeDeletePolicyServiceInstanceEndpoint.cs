@@ -1,0 +1,72 @@
+using System.Collections;
+using System.Management.Automation;
+
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Model;
+using System.Net.Http;
+using EvteTo.Binding.OpenApi;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
+{
+    /// <summary>
+    /// <para type="synopsis">Deletes a policy service instance endpoint.</para>
+    /// <para type="description">Deletes a policy service instance endpoint.</para>
+    /// </summary>
+    [Cmdlet("Invoke", "DeletePolicyServiceInstanceEndpoint", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(void))]
+    public class InvokeDeletePolicyServiceInstanceEndpoint : OpenApiInvokeCmdlet<PolicyServiceInsertionApi, IServerConnection>
+    {
+
+        /// <summary>
+        /// Tier0 Id
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string Tier0Id { get; set; }
+
+        /// <summary>
+        /// Locale service id
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string LocaleServiceId { get; set; }
+
+        /// <summary>
+        /// Service Instance id
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string ServiceInstanceId { get; set; }
+
+        /// <summary>
+        /// Endpoint id
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string ServiceInstanceEndpointId { get; set; }
+
+
+        /// <summary>
+        /// A proxy is built for each connection supplied by the base class.
+        /// </summary>
+        protected override PolicyServiceInsertionApi CreateApiProxy(IServerConnection server)
+        {
+            return new PolicyServiceInsertionApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        /// <summary>
+        /// The endpoint delete yields no output and runs when the iterator is enumerated.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(PolicyServiceInsertionApi api)
+        {
+            // There are four string ids, in the path order tier-0, locale service, instance, and
+            // endpoint. The compiler cannot detect if they are swapped.
+            api.DeletePolicyServiceInstanceEndpoint(Tier0Id, LocaleServiceId, ServiceInstanceId, ServiceInstanceEndpointId);
+            yield break;
+        }
+
+        /// <summary>
+        /// This is the same global default-connections variable as the other commands.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+
+}

@@ -1,0 +1,54 @@
+using System.Management.Automation;
+using LorvaRio.Nsx.Policy.Api;
+using LorvaRio.Nsx.Policy.Model;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyShaApplianceApi
+{
+    using PolicyShaApplianceApi = LorvaRio.Nsx.Policy.Api.PolicyShaApplianceApi;
+
+    /// <summary>
+    /// Cmdlet class.
+    /// </summary>
+    [Cmdlet("Invoke", "GetProcessDataForAppliance", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ApplianceProcessData))]
+    public class InvokeGetProcessDataForAppliance : OpenApiInvokeCmdlet<PolicyShaApplianceApi, IServerConnection>
+    {
+        /// <summary>
+        /// Gets or sets the value of the appliance-id path parameter.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string ApplianceId { get; set; }
+
+        /// <summary>
+        /// Creates an API proxy using the specified server.
+        /// </summary>
+        protected override PolicyShaApplianceApi CreateApiProxy(
+            IServerConnection server)
+        {
+            // Client and configuration come from the resolved connection, so the read targets that
+            // server only.
+            return new PolicyShaApplianceApi(
+                server.GetClient(),
+                server.GetConfiguration());
+        }
+
+        /// <summary>
+        /// Calls the API proxy.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(
+            PolicyShaApplianceApi api)
+        {
+            // One process-data object is yielded per ApplianceId. Piped ids each make their own
+            // request.
+            yield return api.GetProcessDataForAppliance(ApplianceId);
+        }
+
+        /// <summary>
+        /// Gets the name of the default connections variable name.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } =
+            "global:defaultNsxConnections";
+    }
+}

@@ -1,0 +1,64 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySpoofGuardApi
+{
+    using System.Collections;
+    using System.Management.Automation;
+    using LorvaRio.Nsx.Policy.Model;
+    using LorvaRio.Nsx.Policy;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+
+    /// <summary>
+    /// SpoofGuard
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrUpdateSpoofGuardProfile", ConfirmImpact = ConfirmImpact.High), OutputType(typeof (SpoofGuardProfile))]
+    public class InvokeGlobalInfraCreateOrUpdateSpoofGuardProfile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicySpoofGuardApi, IServerConnection>
+    {
+
+        /// <summary>
+        /// SpoofGuard ID (required)
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string SpoofguardProfileId { get; set; }
+
+        /// <summary>
+        /// The JSON wrapper transformation turns JSON or wrapper input into the profile model
+        /// before binding.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        [JsonWrapperTransformation(typeof (SpoofGuardProfile), typeof (SpoofGuardProfileJsonWrapper))]
+        public SpoofGuardProfile SpoofGuardProfile { get; set; }
+
+        /// <summary>
+        /// Please use force delete instead to delete the resource and its child resource.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool? _override { get; set; }
+
+
+        /// <summary>
+        /// A new proxy is built per connection from its client and configuration, with null as the
+        /// third argument.
+        /// </summary>
+        protected override Bindings.Nsx.Policy.Api.PolicySpoofGuardApi CreateApiProxy(IServerConnection server) {
+            return new Bindings.Nsx.Policy.Api.PolicySpoofGuardApi(
+                server.GetClient(),
+                server.GetConfiguration(),
+                null
+            );
+        }
+
+        /// <summary>
+        /// Targets the global scope rather than the default one; yields the single profile the API
+        /// call returns.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicySpoofGuardApi api)
+        {
+            yield return api.GlobalInfraCreateOrUpdateSpoofGuardProfile(SpoofguardProfileId, SpoofGuardProfile, _override);
+        }
+
+        /// <summary>
+        /// The default server connection is read from this global variable.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

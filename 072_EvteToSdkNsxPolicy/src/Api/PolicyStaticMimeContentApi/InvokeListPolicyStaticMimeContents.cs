@@ -1,0 +1,80 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyStaticMimeContentApi
+{
+    using System.Collections;
+    using System.Management.Automation;
+    using LorvaRio.Nsx.Policy.Model;
+    using LorvaRio.Nsx.Policy;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+
+    /// <summary>
+    /// Static Mime Content
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyStaticMimeContents", ConfirmImpact = ConfirmImpact.High), OutputType(typeof (StaticMimeContentListResult))]
+    public class InvokeListPolicyStaticMimeContents : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyStaticMimeContentApi, IServerConnection>
+    {
+
+        /// <summary>
+        /// Opaque cursor to be used for getting next page of records (supplied by current result page)
+        /// </summary>
+        [Parameter(Mandatory = false, ValueFromPipeline = true)]
+        public string Cursor { get; set; }
+
+        /// <summary>
+        /// Included marked-for-delete objects in the response. This covers those objects which had been allocated to a firewall rule which is deleted. These rules would consume the resources allocated to it until the backend firewall can confirm that the resources are freed. Hence these objects would be returned in the API response with an additional attribute &quot;marked_for_delete&quot; set to true. The default value is false.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool? IncludeMarkForDeleteObjects { get; set; }
+
+        /// <summary>
+        /// Comma separated list of fields that should be included in query result
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string IncludedFields { get; set; }
+
+        /// <summary>
+        /// Maximum number of results to return in this page (server may return fewer)
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public ulong? PageSize { get; set; }
+
+        /// <summary>
+        /// (Optional) Boolean value to specify order of results, sorting by display_name/id/last_sync_time
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool? SortAscending { get; set; }
+
+        /// <summary>
+        /// Field by which records are sorted
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string SortBy { get; set; }
+
+
+        /// <summary>
+        /// Builds a fresh proxy per connection, using its client and configuration and null as the
+        /// third argument.
+        /// </summary>
+        protected override Bindings.Nsx.Policy.Api.PolicyStaticMimeContentApi CreateApiProxy(IServerConnection server) {
+            return new Bindings.Nsx.Policy.Api.PolicyStaticMimeContentApi(
+                server.GetClient(),
+                server.GetConfiguration(),
+                null
+            );
+        }
+
+        /// <summary>
+        /// All six filters are nullable and passed as they are, so any left unset reaches the API
+        /// call as null. Only one page is returned; to fetch the next page, pass its cursor back
+        /// in, for example by piping it, since Cursor binds from the pipeline.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(Bindings.Nsx.Policy.Api.PolicyStaticMimeContentApi api)
+        {
+            yield return api.ListPolicyStaticMimeContents(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
+        }
+
+        /// <summary>
+        /// The default server connection is read from this global variable.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+    }
+}

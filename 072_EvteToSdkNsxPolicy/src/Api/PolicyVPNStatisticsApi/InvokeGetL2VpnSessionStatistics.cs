@@ -1,0 +1,70 @@
+using System;
+using System.Management.Automation;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using LorvaRio.Nsx.Policy;
+using LorvaRio.Common.Utils;
+using LorvaRio.Common;
+using LorvaRio.Common.Errors.RequestPipeline;
+using LorvaRio.Common.Errors.ApiServer;
+using System.Collections;
+using LorvaRio.Nsx.Policy.Api;
+using System.Net.Http;
+using LorvaRio.Nsx.Policy.Model;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi
+{
+    /// <summary>
+    ///<para language="en">Invoke-GetL2VpnSessionStatistics CmdLet</para>
+    ///</summary>
+    ///<description>
+    ///<para language="en">Get L2 VPN session statistics Get L2 VPN session statistics for all nodes</para>
+    ///</description>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetL2VpnSessionStatistics", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.AggregateL2VPNSessionStatistics))]
+
+    public class InvokeGetL2VpnSessionStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyVPNStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
+        /// <summary>
+        /// Only Tier0Id binds from the pipeline; the other mandatory ids must be given by name for
+        /// each call.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String Tier0Id { get; set; }
+    
+        [Parameter(Mandatory = true)]
+        public System.String LocaleServiceId { get; set; }
+    
+        [Parameter(Mandatory = true)]
+        public System.String ServiceId { get; set; }
+    
+        [Parameter(Mandatory = true)]
+        public System.String SessionId { get; set; }
+    
+        /// <summary>
+        /// Optional; when left unset the null value is passed through to the API call unchanged.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.String EnforcementPointPath { get; set; }
+    
+        [Parameter(Mandatory = false)]
+        public System.String Source { get; set; }
+
+        /// <summary>
+        /// Default connections come from this global variable when no server is named.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } =  "global:defaultNsxConnections";
+
+        protected override LorvaRio.Nsx.Policy.Api.PolicyVPNStatisticsApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection server) =>
+            new LorvaRio.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfiguration(), null);
+
+        /// <summary>
+        /// Arguments are passed by position, so their order must match the binding method's
+        /// parameter order. One aggregate statistics object is yielded per call.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyVPNStatisticsApi api) {
+            yield return api.GetL2VpnSessionStatistics(Tier0Id, LocaleServiceId, ServiceId, SessionId, EnforcementPointPath, Source);
+        }
+
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Management.Automation;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
+using LorvaRio.Nsx.Policy;
+using LorvaRio.Common.Utils;
+using LorvaRio.Common;
+using LorvaRio.Common.Errors.RequestPipeline;
+using LorvaRio.Common.Errors.ApiServer;
+using System.Collections;
+using LorvaRio.Nsx.Policy.Api;
+using System.Net.Http;
+using LorvaRio.Nsx.Policy.Model;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi
+{
+    /// <summary>
+    ///<para language="en">Invoke-GetTier0IPSecVpnSessionStatistics CmdLet</para>
+    ///</summary>
+    ///<description>
+    ///<para language="en">Get VPN session statistics Get VPN session statistics for all nodes</para>
+    ///</description>
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTier0IPSecVpnSessionStatistics", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.AggregateIPSecVpnSessionStatistics))]
+
+    public class InvokeGetTier0IPSecVpnSessionStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyVPNStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
+        /// <summary>
+        /// This is the locale-service variant, so LocaleServiceId is required; the Tier0Vpn variant
+        /// of this command takes no locale id.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String Tier0Id { get; set; }
+    
+        [Parameter(Mandatory = true)]
+        public System.String LocaleServiceId { get; set; }
+    
+        [Parameter(Mandatory = true)]
+        public System.String ServiceId { get; set; }
+    
+        [Parameter(Mandatory = true)]
+        public System.String SessionId { get; set; }
+    
+        /// <summary>
+        /// Optional; null is passed through when unset.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.String EnforcementPointPath { get; set; }
+    
+        [Parameter(Mandatory = false)]
+        public System.String Source { get; set; }
+
+        /// <summary>
+        /// Default server connections are read from this global variable.
+        /// </summary>
+        protected override string DefaultConnectionsVarName { get; } =  "global:defaultNsxConnections";
+
+        protected override LorvaRio.Nsx.Policy.Api.PolicyVPNStatisticsApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection server) =>
+            new LorvaRio.Nsx.Policy.Api.PolicyVPNStatisticsApi(server.GetClient(), server.GetConfiguration(), null);
+
+        /// <summary>
+        /// Positional order must match the binding method. Yields one aggregate statistics object.
+        /// </summary>
+        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyVPNStatisticsApi api) {
+            yield return api.GetTier0IPSecVpnSessionStatistics(Tier0Id, LocaleServiceId, ServiceId, SessionId, EnforcementPointPath, Source);
+        }
+
+    }
+}

@@ -1,0 +1,55 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
+    using System.Collections;
+    using System.Management.Automation;
+    using System.Net.Http;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using LorvaRio.Nsx.Policy;
+    using LorvaRio.Nsx.Policy.Model;
+    using LorvaRio.Nsx.Policy.Runtime.Client;
+    using Api = LorvaRio.Nsx.Policy.Api.PolicyVPNStatisticsApi;
+
+    /// <summary>
+    /// Reads the Tier1 IKE service summary through the path without a locale service.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIpsecVpnSessionSummary", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(PolicyIpsecVpnIkeServiceSummary))]
+
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIpsecVpnSessionSummary : OpenApiInvokeCmdlet<Api, IServerConnection> {
+
+        /// <summary>
+        /// Only OrgId binds from the pipeline.
+        /// </summary>
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public System.String OrgId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public System.String ProjectId { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public System.String Tier1Id { get; set; }
+
+        [Parameter(Mandatory = true)]
+        public System.String ServiceId { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.String EnforcementPointPath { get; set; }
+
+        [Parameter(Mandatory = false)]
+        public System.String Source { get; set; }
+
+        protected override Api CreateApiProxy(IServerConnection server) {
+            return new Api(server.GetClient(), server.GetConfiguration());
+        }
+
+        /// <summary>
+        /// Yields one summary per record from six positional strings.
+        /// </summary>
+        protected override IEnumerable CallApiProxy(Api api) {
+            yield return api.OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIpsecVpnSessionSummary(OrgId, ProjectId, Tier1Id, ServiceId, EnforcementPointPath, Source);
+        }
+
+        protected override string DefaultConnectionsVarName {
+            get;
+        } = "global:defaultNsxConnections";
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Collections;
+using System.Management.Automation;
+using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
+using EvteTo.Sdk.OpenApi.Cmdlets;
+using Axon = LorvaRio.Nsx.Policy.Api.PolicyVpcSubnetApi;
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcSubnetApi
+{
+    /// <summary>
+    /// API will delete Subnet Port<br />
+    /// <br />
+    /// This API has tag orgId[Required]: Valid Org ID.<br />
+    /// This API has tag projectId[Required]: Valid Project ID.<br />
+    /// This API has tag vpcId[Required]: A path parameter for a unique VPC ID.<br />
+    /// This API has tag subnetId[Required]: A path parameter for a unique Subnet ID.<br />
+    /// This API has tag portId[Required]: A path parameter for a unique Port ID.
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpcSubnetPort", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(new Type[] { typeof(void) })]
+    public class InvokeDeleteVpcSubnetPort : OpenApiInvokeCmdlet<Axon, IServerConnection>
+    {
+        /// <summary>
+        /// String path parameter org-id
+        /// </summary>
+        [Parameter(Mandatory=true, ValueFromPipeline=true)]
+        public System.String OrgId
+        {
+            // Only OrgId takes pipeline input.
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// String path parameter project-id
+        /// </summary>
+        [Parameter(Mandatory=true)]
+        public System.String ProjectId
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// String path parameter vpc-id
+        /// </summary>
+        [Parameter(Mandatory=true)]
+        public System.String VpcId
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// String path parameter subnet-id
+        /// </summary>
+        [Parameter(Mandatory=true)]
+        public System.String SubnetId
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// String path parameter port-id
+        /// </summary>
+        [Parameter(Mandatory=true)]
+        public System.String PortId
+        {
+            get;
+            set;
+        }
+
+        // The proxy uses the connection's client and configuration. The third argument is always
+        // null.
+        protected override Axon CreateApiProxy(IServerConnection server)
+        {
+            return new Axon(server.GetClient(), server.GetConfiguration(), null);
+        }
+
+        // The port delete runs on first enumeration, and then the iterator ends, so the pipeline
+        // receives no output.
+        protected override IEnumerable CallApiProxy(Axon api)
+        {
+            // Positional ids must follow the proxy signature. PortId is scoped by SubnetId, so
+            // both must refer to the same subnet.
+            api.DeleteVpcSubnetPort(this.OrgId, this.ProjectId, this.VpcId, this.SubnetId, this.PortId);
+            // cmdlet has no return value
+            yield break;
+        }
+
+        // Global default-connections variable name, shared by all cmdlets here.
+        protected override string DefaultConnectionsVarName
+        {
+            get
+            {
+                return "global:defaultNsxConnections";
+            }
+        }
+    }
+}

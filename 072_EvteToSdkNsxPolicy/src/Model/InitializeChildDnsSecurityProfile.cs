@@ -1,0 +1,252 @@
+using LorvaRio.Nsx.Policy.Model;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+
+namespace EvteTo.Sdk.Nsx.Policy.Model
+{
+    /// <summary>
+    /// <para type="synopsis">Initializes a new instance of the LorvaRio.Nsx.Policy.Model.ChildDnsSecurityProfile class.</para>
+    /// <para type="description">Use the Initialize-ChildDnsSecurityProfile cmdlet to create a new LorvaRio.Nsx.Policy.Model.ChildDnsSecurityProfile class instance and populate its properties with the desired values. This instance can later be passed to API methods.</para>
+    /// </summary>
+    /// <example>
+    ///   <code>PS C:\> Initialize-ChildDnsSecurityProfile -Self ${self-value} -Revision ${revision-value} -Description ${description-value} -DisplayName ${display_name-value} -Id ${id-value} -ResourceType ResourceType -Tags ${tags-value} -MarkForOverride ${mark_for_override-value} -MarkedForDelete ${marked_for_delete-value} -RequestParameter ${request_parameter-value} -DnsSecurityProfile ${dns_security_profile-value}</code>
+    /// </example>
+    [Cmdlet(VerbsCommon.Initialize, "ChildDnsSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildDnsSecurityProfile))]
+    public class InitializeChildDnsSecurityProfile : PSCmdlet
+    {
+        /// <summary>
+        /// Holds the bound -Self value. The model receives it only when _SelfSpecified is true.
+        /// </summary>
+        private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;
+        /// <summary>
+        /// Becomes true on any assignment, including null. That is how an explicit null differs
+        /// from an omitted parameter.
+        /// </summary>
+        private bool _SelfSpecified;
+        /// <summary>
+        /// <para type="description">Url path</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public LorvaRio.Nsx.Policy.Model.SelfResourceLink Self {
+            get { return this._Self; }
+            set {
+                this._Self = value;
+                this._SelfSpecified = true;
+            }
+        }
+        /// <summary>
+        /// Revision is a value type, so 0 is both the default and a legal input. The flag below is
+        /// what separates the two.
+        /// </summary>
+        private int _Revision;
+        private bool _RevisionSpecified;
+        /// <summary>
+        /// <para type="description">Indicates current revision number of the object as seen by NSX-T API server. This attribute can be used for resource versioning purposes.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public int Revision {
+            get { return this._Revision; }
+            set {
+                this._Revision = value;
+                this._RevisionSpecified = true;
+            }
+        }
+        private string _Description;
+        private bool _DescriptionSpecified;
+        /// <summary>
+        /// <para type="description">Description of this resource</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string Description {
+            get { return this._Description; }
+            set {
+                this._Description = value;
+                this._DescriptionSpecified = true;
+            }
+        }
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+        /// <summary>
+        /// <para type="description">Defines a name for this resource.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string DisplayName {
+            get { return this._DisplayName; }
+            set {
+                this._DisplayName = value;
+                this._DisplayNameSpecified = true;
+            }
+        }
+        private string _Id;
+        private bool _IdSpecified;
+        /// <summary>
+        /// <para type="description">Unique identifier of this resource.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string Id {
+            get { return this._Id; }
+            set {
+                this._Id = value;
+                this._IdSpecified = true;
+            }
+        }
+        /// <summary>
+        /// ResourceType is mandatory. PowerShell enforces this during parameter binding, before
+        /// ProcessRecord is entered.
+        /// </summary>
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+        /// <summary>
+        /// <para type="description"/>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string ResourceType {
+            get { return this._ResourceType; }
+            set {
+                this._ResourceType = value;
+                this._ResourceTypeSpecified = true;
+            }
+        }
+        private List<LorvaRio.Nsx.Policy.Model.Tag> _Tags;
+        private bool _TagsSpecified;
+        /// <summary>
+        /// <para type="description">Opaque identifiers meaningful to the API user</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public List<LorvaRio.Nsx.Policy.Model.Tag> Tags {
+            get { return this._Tags; }
+            set {
+                this._Tags = value;
+                this._TagsSpecified = true;
+            }
+        }
+        /// <summary>
+        /// MarkForOverride and MarkedForDelete are plain bools. Without their flags, an omitted
+        /// switch would be written as an explicit false.
+        /// </summary>
+        private bool _MarkForOverride;
+        private bool _MarkForOverrideSpecified;
+        /// <summary>
+        /// <para type="description">Set this property to True to ensure that in case of multiple sources overwriting the intent, the configuration will be updated. If this property is not set, value defined in the URI will equate to false. If set to false, update of configuration may be ignored if multiple sources are overriding the intent.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride {
+            get { return this._MarkForOverride; }
+            set {
+                this._MarkForOverride = value;
+                this._MarkForOverrideSpecified = true;
+            }
+        }
+        private bool _MarkedForDelete;
+        private bool _MarkedForDeleteSpecified;
+        /// <summary>
+        /// <para type="description">Intent objects are not directly deleted from the system when a DELETE call is made on the intent object. Only the 'marked_for_delete' flag is set to true. Error is returned if intent object is referenced by other intent object(s) in the system. Hence, it is the client's responsibility to make sure that dependent objects are deleted before the object. The DELETE call is asynchronous and user either needs to check the status either by polling using the href returned in the HTTP response or register for the appropriate event. Once all the objects are successfully deleted, then the intent object is actually deleted from the database. Users can set this field to directly delete the child object from the database. In this case user does not need to perform separate DELETE call to delete the same object.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete {
+            get { return this._MarkedForDelete; }
+            set {
+                this._MarkedForDelete = value;
+                this._MarkedForDeleteSpecified = true;
+            }
+        }
+        private LorvaRio.Nsx.Policy.Model.PolicyRequestParameter _RequestParameter;
+        private bool _RequestParameterSpecified;
+        /// <summary>
+        /// <para type="description">Information about the intent that should be created in addition to the intent that is specified in the request body. Please refer the 'PolicyRequestParameter' intent type for more details on the parameters.Brownfield network and security config like 20K Networks, 20K Groups, 10k Services are not supported to be created via a single policy invocation using RequestParameter. Please refer Child resource 'ParentSecuirtyPolicy' and 'ParentInfraConfig.'</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public LorvaRio.Nsx.Policy.Model.PolicyRequestParameter RequestParameter {
+            get { return this._RequestParameter; }
+            set {
+                this._RequestParameter = value;
+                this._RequestParameterSpecified = true;
+            }
+        }
+        /// <summary>
+        /// The mandatory DnsSecurityProfile that this child object wraps. Its contents are checked
+        /// later by Validate, not here.
+        /// </summary>
+        private LorvaRio.Nsx.Policy.Model.DnsSecurityProfile _DnsSecurityProfile;
+        private bool _DnsSecurityProfileSpecified;
+        /// <summary>
+        /// <para type="description"/>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public LorvaRio.Nsx.Policy.Model.DnsSecurityProfile DnsSecurityProfile {
+            get { return this._DnsSecurityProfile; }
+            set {
+                this._DnsSecurityProfile = value;
+                this._DnsSecurityProfileSpecified = true;
+            }
+        }
+        /// <summary>
+        /// Called per pipeline input. Each call creates and validates one independent
+        /// ChildDnsSecurityProfile.
+        /// </summary>
+        protected override void ProcessRecord() {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.ChildDnsSecurityProfile");
+            // Fields the caller did not bind stay at whatever the model constructor sets.
+            LorvaRio.Nsx.Policy.Model.ChildDnsSecurityProfile model = new LorvaRio.Nsx.Policy.Model.ChildDnsSecurityProfile();
+            if (this._SelfSpecified) {
+                model.Self = this.Self;
+            }
+            // Copying only bound values keeps an unbound Revision from overwriting the model
+            // default with 0.
+            if (this._RevisionSpecified) {
+                model.Revision = this.Revision;
+            }
+            if (this._DescriptionSpecified) {
+                model.Description = this.Description;
+            }
+            if (this._DisplayNameSpecified) {
+                model.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                model.Id = this.Id;
+            }
+            if (this._ResourceTypeSpecified) {
+                model.ResourceType = this.ResourceType;
+            }
+            // The same List instance is shared with the caller. Changing the list afterwards
+            // changes this model's Tags.
+            if (this._TagsSpecified) {
+                model.Tags = this.Tags;
+            }
+            // An explicit false is passed on. An omitted parameter is not.
+            if (this._MarkForOverrideSpecified) {
+                model.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                model.MarkedForDelete = this.MarkedForDelete;
+            }
+            if (this._RequestParameterSpecified) {
+                model.RequestParameter = this.RequestParameter;
+            }
+            if (this._DnsSecurityProfileSpecified) {
+                model.DnsSecurityProfile = this.DnsSecurityProfile;
+            }
+            // The cast selects the Validate on the Resource base. Validation runs only after all
+            // fields are copied, so every assigned value is covered.
+            var validationResults = ((LorvaRio.Nsx.Policy.Model.Resource)model).Validate();
+            // Both a null and an empty result count as valid.
+            if (validationResults != null && validationResults.Any()) {
+                foreach (var validationResult in validationResults) {
+                    // All problems are reported, one ErrorRecord each, with the failing result as
+                    // the target object for diagnosis.
+                    this.WriteError(new ErrorRecord(new ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                }
+                // Turns the earlier non-terminating errors into a terminating failure, so nothing
+                // is written to the pipeline for this input.
+                throw new ArgumentException();
+            }
+            else {
+            // Only a model with no validation errors is emitted.
+            WriteObject((object)model);
+            }
+        }
+    }
+}

@@ -1,0 +1,159 @@
+using System;
+using LorvaRio.Nsx.Policy.Model;
+using System.Management.Automation;
+using System.Collections.Generic;
+
+namespace EvteTo.Sdk.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Builds a ChildPolicyFirewallIpReputationConfig from the bound parameters. On failed
+    /// validation it reports errors and throws, and otherwise it writes one object to the pipeline.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallIpReputationConfig", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(ChildPolicyFirewallIpReputationConfig))]
+    public class InitializeChildPolicyFirewallIpReputationConfig : PSCmdlet
+    {
+        [Parameter(Mandatory = false)]
+        public SelfResourceLink Self { get { return _Self; } set { _Self = value; _SelfSpecified = true; } }
+        private SelfResourceLink _Self;
+        private bool _SelfSpecified;
+
+        [Parameter(Mandatory = false)]
+        public int Revision { get { return _Revision; } set { _Revision = value; _RevisionSpecified = true; } }
+        private int _Revision;
+        private bool _RevisionSpecified;
+
+        [Parameter(Mandatory = false)]
+        public string Description { get { return _Description; } set { _Description = value; _DescriptionSpecified = true; } }
+        private string _Description;
+        private bool _DescriptionSpecified;
+
+        [Parameter(Mandatory = false)]
+        public string DisplayName { get { return _DisplayName; } set { _DisplayName = value; _DisplayNameSpecified = true; } }
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+
+        [Parameter(Mandatory = false)]
+        public string Id { get { return _Id; } set { _Id = value; _IdSpecified = true; } }
+        private string _Id;
+        private bool _IdSpecified;
+
+        /// <summary>
+        /// ResourceType is required at binding, so PowerShell rejects an invocation that omits it
+        /// before ProcessRecord runs.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public string ResourceType { get { return _ResourceType; } set { _ResourceType = value; _ResourceTypeSpecified = true; } }
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+
+        [Parameter(Mandatory = false)]
+        public List<Tag> Tags { get { return _Tags; } set { _Tags = value; _TagsSpecified = true; } }
+        private List<Tag> _Tags;
+        private bool _TagsSpecified;
+
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _MarkForOverrideSpecified = true; } }
+        private bool _MarkForOverride;
+        private bool _MarkForOverrideSpecified;
+
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _MarkedForDeleteSpecified = true; } }
+        private bool _MarkedForDelete;
+        private bool _MarkedForDeleteSpecified;
+
+        [Parameter(Mandatory = false)]
+        public PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _RequestParameterSpecified = true; } }
+        private PolicyRequestParameter _RequestParameter;
+        private bool _RequestParameterSpecified;
+
+        /// <summary>
+        /// The child config is assigned by reference, not copied, so the output object shares it
+        /// with the caller.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public PolicyFirewallIpReputationConfig PolicyFirewallIpReputationConfig { get { return _PolicyFirewallIpReputationConfig; } set { _PolicyFirewallIpReputationConfig = value; _PolicyFirewallIpReputationConfigSpecified = true; } }
+        private PolicyFirewallIpReputationConfig _PolicyFirewallIpReputationConfig;
+        private bool _PolicyFirewallIpReputationConfigSpecified;
+
+        /// <summary>
+        /// Each ProcessRecord call starts from a new request object, so piped input produces one
+        /// independent object per record.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.ChildPolicyFirewallIpReputationConfig");
+            var requestObject = new ChildPolicyFirewallIpReputationConfig();
+
+            if (_SelfSpecified)
+            {
+                requestObject.Self = Self;
+            }
+
+            if (_RevisionSpecified)
+            {
+                requestObject.Revision = Revision;
+            }
+
+            if (_DescriptionSpecified)
+            {
+                requestObject.Description = Description;
+            }
+
+            if (_DisplayNameSpecified)
+            {
+                requestObject.DisplayName = DisplayName;
+            }
+
+            if (_IdSpecified)
+            {
+                requestObject.Id = Id;
+            }
+
+            if (_ResourceTypeSpecified)
+            {
+                requestObject.ResourceType = ResourceType;
+            }
+
+            if (_TagsSpecified)
+            {
+                requestObject.Tags = Tags;
+            }
+
+            if (_MarkForOverrideSpecified)
+            {
+                requestObject.MarkForOverride = MarkForOverride;
+            }
+
+            if (_MarkedForDeleteSpecified)
+            {
+                requestObject.MarkedForDelete = MarkedForDelete;
+            }
+
+            if (_RequestParameterSpecified)
+            {
+                requestObject.RequestParameter = RequestParameter;
+            }
+
+            if (_PolicyFirewallIpReputationConfigSpecified)
+            {
+                requestObject.PolicyFirewallIpReputationConfig = PolicyFirewallIpReputationConfig;
+            }
+
+            // Validation runs after every copy, so it checks the combined object, including
+            // defaults for any omitted fields.
+            var res = requestObject.Validate();
+            if (res != null && res.GetEnumerator().MoveNext())
+            {
+                foreach (var item in res)
+                    WriteError(new ErrorRecord(new ArgumentException(item.ErrorMessage), "", ErrorCategory.InvalidArgument, item));
+
+                // The throw stops further pipeline processing after the errors written above.
+                throw new ArgumentException();
+            }
+            else
+                WriteObject(requestObject);
+        }
+    }
+
+}

@@ -1,0 +1,419 @@
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Linq;
+using EvteTo.VimAutomation.Sdk.Util10Ps;
+
+namespace EvteTo.Sdk.Nsx.Policy.Model
+{
+    /// <summary>
+    /// Create en entry in the list of L7 access entries belonging to an L7 access profile
+    /// </summary>
+    [Cmdlet(VerbsCommon.Initialize, "L7AccessEntry", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessEntry))]
+    public class InitializeL7AccessEntry : PSCmdlet
+    {
+        private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;
+
+        /// <summary>
+        /// Records whether Self was bound, so an explicit null can be told apart from never
+        /// supplied.
+        /// </summary>
+        private bool _SelfSpecified;
+
+        /// <summary>
+        /// Defines self resource to which a given resource belongs
+        /// </summary>
+        [Parameter(Mandatory =  false)]
+        public LorvaRio.Nsx.Policy.Model.SelfResourceLink Self
+        {
+            get { return _Self; }
+    
+            set
+            {
+                _Self = value;
+                // The flag is set on every assignment, including null, so a bound null is still
+                // copied onto the model.
+                _SelfSpecified = true;
+
+            }
+        }
+
+        /// <summary>
+        /// An int cannot show absence, so 0 would look like a real revision without the flag below.
+        /// </summary>
+        private int _Revision;
+
+        private bool _RevisionSpecified;
+
+        /// <summary>
+        /// Indicates the current revision number of the object as seen by the user. See
+        /// Revisions in &quot;NSX Policy API - Getting Started Guide&quot;. This attribute
+        /// is used for revision match. If it is specified when updating the resource, the
+        /// update will be performed only if the revision matches what is present on the
+        /// server. Read-only attributes (attributes with &#39;Required&#39; as &#39;-&#39;)
+        /// will <b class='bold'>not</b> be copied over from 'revisioned_resource' when updating
+        /// the resource.
+        /// </summary>
+        [Parameter(Mandatory =  false)]
+        public int Revision
+        {
+            get { return _Revision; }
+    
+            set
+            {
+                _Revision = value;
+                // Only binding sets this, so an omitted Revision leaves the model's own default
+                // untouched rather than forcing 0.
+                _RevisionSpecified = true;
+
+            }
+        }
+
+        private string _Description;
+
+        private bool _DescriptionSpecified;
+
+        /// <summary>
+        /// Description of this resource
+        /// </summary>
+        [Parameter(Mandatory =  false)]
+        public string Description
+        {
+            get { return _Description; }
+    
+            set
+            {
+                _Description = value;
+                // An empty string still counts as supplied and is copied as-is; only never binding
+                // the parameter leaves Description unset.
+                _DescriptionSpecified = true;
+
+            }
+        }
+
+        private string _DisplayName;
+
+        private bool _DisplayNameSpecified;
+
+        /// <summary>
+        /// Defines a human readable application-provided identifier. If unset, \[(resource_type
+        /// with camel case converted to words) \+ '-' \+ (&lt;id&gt;)\]. Example\: \*
+        /// For SegmentPort, default display_name = &quot;SegmentPort-&lt;id&gt;&quot; \*
+        /// For Group, default display_name = &quot;Group-&lt;id&gt;&quot; These identifiers
+        /// are not intended to be unique, but should be defined to make sense to a human
+        /// user interface.
+        /// </summary>
+        [Parameter(Mandatory =  false)]
+        public string DisplayName
+        {
+            get { return _DisplayName; }
+    
+            set
+            {
+                _DisplayName = value;
+                _DisplayNameSpecified = true;
+
+            }
+        }
+
+        private string _Id;
+
+        private bool _IdSpecified;
+
+        /// <summary>
+        /// Unique identifier of this resource. If unset, \[&lt;resource_type&gt; with camel
+        /// case converted to words&gt; \+ '-' \+ &lt;auto-generated_UUID&gt;\] Example\:
+        /// \* For SegmentPort, default id = &quot;SegmentPort-&lt;auto-generated_UUID&gt;&quot;
+        /// \* For Group default id = &quot;Group-&lt;auto-generated_UUID&gt;&quot; If the
+        /// id is provided by the client, it will be used instead of auto-generating one.
+        /// This is true for both PATCH and PUT APIs. If an object already exists with the
+        /// id, a PATCH API will do a partial update while a PUT API will do a full update.
+        /// The id should comply with the notation defined in RFC 3986 section 2.1, to avoid
+        /// conflicting with the autogenerated ids.
+        /// </summary>
+        [Parameter(Mandatory =  false)]
+        public string Id
+        {
+            get { return _Id; }
+    
+            set
+            {
+                _Id = value;
+                // Id is passed through unchecked here; any format rule is enforced by Validate or
+                // the server, not by this setter.
+                _IdSpecified = true;
+
+            }
+        }
+
+        private string _ResourceType;
+
+        private bool _ResourceTypeSpecified;
+
+        /// <summary>
+        /// The type of this resource.
+        /// </summary>
+        [Parameter(Mandatory =  false)]
+        public string ResourceType
+        {
+            get { return _ResourceType; }
+    
+            set
+            {
+                _ResourceType = value;
+                _ResourceTypeSpecified = true;
+
+            }
+        }
+
+        private List<LorvaRio.Nsx.Policy.Model.Tag> _Tags;
+
+        private bool _TagsSpecified;
+
+        /// <summary>
+        /// Opaque identifiers meaningful to the API user
+        /// </summary>
+        [Parameter(Mandatory =  false)]
+        public List<LorvaRio.Nsx.Policy.Model.Tag> Tags
+        {
+            get { return _Tags; }
+    
+            set
+            {
+                _Tags = value;
+                // Binding an empty list marks Tags as supplied, so the model receives an empty
+                // list rather than none.
+                _TagsSpecified = true;
+
+            }
+        }
+
+        private List<LorvaRio.Nsx.Policy.Model.ChildPolicyConfigResource> _Children;
+
+        private bool _ChildrenSpecified;
+
+        /// <summary>
+        /// Used to define the operation on this child The add operation means create if absent,
+        /// or leave unchanged if present. The remove operation means delete if present Example\:
+        /// [ { \&quot;resource_type\&quot;\: \&quot;ChildGroup\&quot;, \&quot;id\&quot;\:
+        /// \&quot;group1\&quot;, \&quot;marked_for_delete\&quot;\: \&quot;false\&quot; },
+        /// { \&quot;resource_type\&quot;\: \&quot;ChildGroup\&quot;, \&quot;id\&quot;\:
+        /// \&quot;group2\&quot;, \&quot;marked_for_delete\&quot;\: \&quot;false\&quot; 
+        /// } ]
+        /// </summary>
+        [Parameter(Mandatory =  false)]
+        public List<LorvaRio.Nsx.Policy.Model.ChildPolicyConfigResource> Children
+        {
+            get { return _Children; }
+    
+            set
+            {
+                _Children = value;
+                _ChildrenSpecified = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Mandatory parameters are always bound by PowerShell before ProcessRecord runs, so this
+        /// flag is true in every normal call.
+        /// </summary>
+        private LorvaRio.Nsx.Policy.Model.L7AccessEntry.ActionEnum _Action;
+
+        private bool _ActionSpecified;
+
+        /// <summary>
+        /// Specification matched requests are allowed or denied.
+        /// </summary>
+        [Parameter(Mandatory =  true)]
+        public LorvaRio.Nsx.Policy.Model.L7AccessEntry.ActionEnum Action
+        {
+            get { return _Action; }
+    
+            set
+            {
+                _Action = value;
+                // Kept for symmetry with optional parameters; ProcessRecord still checks it before
+                // copying Action.
+                _ActionSpecified = true;
+
+            }
+        }
+
+        private List<LorvaRio.Nsx.Policy.Model.L7AccessAttributes> _Attributes;
+
+        private bool _AttributesSpecified;
+
+        /// <summary>
+        /// A list of URLs, Domains, or Categories to allow or deny.
+        /// </summary>
+        [Parameter(Mandatory =  true)]
+        public List<LorvaRio.Nsx.Policy.Model.L7AccessAttributes> Attributes
+        {
+            get { return _Attributes; }
+    
+            set
+            {
+                _Attributes = value;
+                // A mandatory list can still be bound to an empty list; Validate decides whether
+                // that is accepted.
+                _AttributesSpecified = true;
+
+            }
+        }
+
+        /// <summary>
+        /// A bool defaults to false, so without the flag an omitted Disabled would be
+        /// indistinguishable from an explicit false.
+        /// </summary>
+        private bool _Disabled;
+
+        private bool _DisabledSpecified;
+
+        /// <summary>
+        /// Flag to disable a Layer 7 access entry.
+        /// </summary>
+        [Parameter(Mandatory =  false)]
+        public bool Disabled
+        {
+            get { return _Disabled; }
+    
+            set
+            {
+                _Disabled = value;
+                _DisabledSpecified = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Same reason as Disabled: an explicit false must reach the model while an omitted switch
+        /// must not.
+        /// </summary>
+        private bool _Logged;
+
+        private bool _LoggedSpecified;
+
+        /// <summary>
+        /// Indicate whether or not to log this Layer 7 access entry.
+        /// </summary>
+        [Parameter(Mandatory =  false)]
+        public bool Logged
+        {
+            get { return _Logged; }
+    
+            set
+            {
+                _Logged = value;
+                _LoggedSpecified = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Without the flag an omitted SequenceNumber would be sent as 0, which could change entry
+        /// ordering.
+        /// </summary>
+        private int _SequenceNumber;
+
+        private bool _SequenceNumberSpecified;
+
+        /// <summary>
+        /// Sequence number of this Entry.
+        /// </summary>
+        [Parameter(Mandatory =  false)]
+        public int SequenceNumber
+        {
+            get { return _SequenceNumber; }
+    
+            set
+            {
+                _SequenceNumber = value;
+                _SequenceNumberSpecified = true;
+
+            }
+        }
+
+        /// <summary>
+        /// Performs execution of Cmdlet
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.L7AccessEntry");
+            var evteToSdkNsxPolicyModelL7AccessEntry = new LorvaRio.Nsx.Policy.Model.L7AccessEntry();
+            // Copy only parameters the caller bound, so unbound ones keep whatever default the
+            // model type defines.
+            if (this._SelfSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.Self = Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.Revision = Revision;
+            }
+            if (this._DescriptionSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.Description = Description;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.DisplayName = DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.Id = Id;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.ResourceType = ResourceType;
+            }
+            if (this._TagsSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.Tags = Tags;
+            }
+            if (this._ChildrenSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.Children = Children;
+            }
+            if (this._ActionSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.Action = Action;
+            }
+            if (this._AttributesSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.Attributes = Attributes;
+            }
+            if (this._DisabledSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.Disabled = Disabled;
+            }
+            if (this._LoggedSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.Logged = Logged;
+            }
+            if (this._SequenceNumberSpecified)
+            {
+                evteToSdkNsxPolicyModelL7AccessEntry.SequenceNumber = SequenceNumber;
+            }
+            // Validation runs after all copies, so it sees the final combination of supplied
+            // values.
+            var _validationResults = evteToSdkNsxPolicyModelL7AccessEntry.Validate();
+            // A null result is treated the same as an empty one: the object is valid.
+            if (_validationResults != null && _validationResults.Any())
+            {
+                foreach (var _validationResult in _validationResults)
+                {
+                    // Every failure is written as its own error record before stopping, so the
+                    // caller sees all problems at once.
+                    WriteError(new ErrorRecord(new ArgumentException(_validationResult.ErrorMessage), "", ErrorCategory.InvalidArgument, _validationResult));
+                }
+                // Throwing ends the command so an invalid object is never written to the pipeline.
+                throw new ArgumentException();
+            }
+            // Reached only when validation reported nothing; one object is emitted per
+            // ProcessRecord call.
+            WriteObject(evteToSdkNsxPolicyModelL7AccessEntry);
+        }
+    }
+}

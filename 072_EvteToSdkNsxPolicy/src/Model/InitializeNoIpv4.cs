@@ -1,0 +1,60 @@
+using System;
+
+namespace EvteTo.Sdk.Nsx.Policy.Model
+{
+    using System.Collections.Generic;
+    using System.Management.Automation;    
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using LorvaRio.Nsx.Policy.Model;
+    using System.Linq;
+    
+    /// <summary>
+    /// Builds a NoIpv4 assignment, whose only input is the resource type, which is required.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Initialize, "NoIpv4",
+        ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.NoIpv4))]
+    public class InitializeNoIpv4 : PSCmdlet
+    {
+        /// <summary>
+        /// The enum comes from IpAssignmentSpec, so only its names bind.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public LorvaRio.Nsx.Policy.Model.IpAssignmentSpec.ResourceTypeEnum ResourceType 
+        { 
+            get
+            {
+                return this._ResourceType;
+            }
+            set
+            {
+                this._ResourceType = value;
+                this._ResourceTypeSpecified = true;
+            }
+        }
+        private LorvaRio.Nsx.Policy.Model.IpAssignmentSpec.ResourceTypeEnum _ResourceType;
+        private bool _ResourceTypeSpecified;
+        
+        protected override void ProcessRecord()
+        {
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.NoIpv4");
+            LorvaRio.Nsx.Policy.Model.NoIpv4 result = new LorvaRio.Nsx.Policy.Model.NoIpv4();
+            // The flag is always set once binding succeeds, because the parameter is mandatory.
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            IEnumerable<IValidationResult> validationResults = result.Validate();
+            if (validationResults != null && validationResults.Any())
+            {
+                foreach (var v in validationResults)
+                {
+                    this.WriteError(new ErrorRecord(new ArgumentException(v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
+                }
+                // A failing object is never emitted.
+                throw new ArgumentException();
+            }
+            this.WriteObject(result);                           
+        }
+    }
+}

@@ -1,0 +1,78 @@
+#pragma warning disable 618
+
+using System;
+using System.Management.Automation;
+using System.Net.Http;
+using EvteTo.Binding.OpenApi.Client;
+using EvteTo.VimAutomation.Sdk.Common.Interop.V1;
+using EvteTo.VimAutomation.Sdk.Common.Util10.V1;
+using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
+using EvteTo.VimAutomation.Sdk.Types.V1.Interop.OvfDataStore;
+using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
+using EvteTo.VimAutomation.Util10.Common;
+using EvteTo.VimAutomation.Util10.Ps.Base;
+using PsVisibility = EvteTo.VimAutomation.Sdk.Runtime.Ps.Attributes.PsVisibilityAttribute;
+
+namespace EvteTo.Sdk.Nsx.Policy {
+    /// <summary>
+    /// A registry of all operations.
+    /// </summary>
+    public partial class OperationRegistry : IDisposable, IOperationRegistry {
+        /// <summary>
+        /// Initializes operations related to PolicyFirewallSchedulerApi
+        /// </summary>
+        private void InitializePolicyFirewallSchedulerApiOperations(IOperationRegistry registry) {
+            // Every entry follows one shape. The operation name also gives the cmdlet name by
+            // adding "Invoke-": "DeletePolicyFirewallScheduler" becomes
+            // "Invoke-DeletePolicyFirewallScheduler", and the cmdlet type carries the same name.
+            // The group name, binding type, accessor factory and tag list are the same in every
+            // entry, so a new entry must copy them unchanged. The entries appear in alphabetical
+            // order by operation name.
+            registry.AddOperation(new ApiOperation("DeletePolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/infra/firewall-schedulers/{firewall-scheduler-id}", "DELETE", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" }, new CmdletInfo("Invoke-DeletePolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeDeletePolicyFirewallScheduler)), new CommandInfo[]{}));
+            registry.AddOperation(new ApiOperation("GetPolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/infra/firewall-schedulers/{firewall-scheduler-id}", "GET", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" }, new CmdletInfo("Invoke-GetPolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeGetPolicyFirewallScheduler)), new CommandInfo[]{}));
+            // Only the global spec file is named here. The infra-level and project-level entries
+            // name the policy and QUALALIA specs and never the global one.
+            registry.AddOperation(new ApiOperation("GlobalInfraDeletePolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/global-infra/firewall-schedulers/{firewall-scheduler-id}", "DELETE", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_global_policy_api.yaml" }, new CmdletInfo("Invoke-GlobalInfraDeletePolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeGlobalInfraDeletePolicyFirewallScheduler)), new CommandInfo[]{}));
+            // Unlike the global-infra delete, patch and update entries, this read names all three
+            // spec files and not only the global one. Keep that wider list as it is when editing
+            // the global-infra write entries, which name only nsx_global_policy_api.yaml.
+            registry.AddOperation(new ApiOperation("GlobalInfraGetPolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/global-infra/firewall-schedulers/{firewall-scheduler-id}", "GET", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml", "nsx_global_policy_api.yaml" }, new CmdletInfo("Invoke-GlobalInfraGetPolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeGlobalInfraGetPolicyFirewallScheduler)), new CommandInfo[]{}));
+            // This list operation has the same wider spec list as the global-infra get above, and
+            // it differs from the global-infra delete, patch and update entries.
+            registry.AddOperation(new ApiOperation("GlobalInfraListPolicyFirewallSchedulers", "PolicyFirewallSchedulerApi", "/global-infra/firewall-schedulers", "GET", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml", "nsx_global_policy_api.yaml" }, new CmdletInfo("Invoke-GlobalInfraListPolicyFirewallSchedulers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeGlobalInfraListPolicyFirewallSchedulers)), new CommandInfo[]{}));
+            // Only the PATCH and PUT entries name Initialize-PolicyFirewallScheduler as a related
+            // command. The read and delete entries pass an empty array rather than null. A new
+            // write operation should keep this pairing.
+            registry.AddOperation(new ApiOperation("GlobalInfraPatchPolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/global-infra/firewall-schedulers/{firewall-scheduler-id}", "PATCH", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_global_policy_api.yaml" }, new CmdletInfo("Invoke-GlobalInfraPatchPolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeGlobalInfraPatchPolicyFirewallScheduler)), new CommandInfo[] { new CmdletInfo("Initialize-PolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallScheduler)) }));
+            // Throughout this method, "Update" in an operation name always maps to PUT and "Patch"
+            // to PATCH. The two verbs are registered as separate operations on the same path.
+            registry.AddOperation(new ApiOperation("GlobalInfraUpdatePolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/global-infra/firewall-schedulers/{firewall-scheduler-id}", "PUT", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_global_policy_api.yaml" }, new CmdletInfo("Invoke-GlobalInfraUpdatePolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeGlobalInfraUpdatePolicyFirewallScheduler)), new CommandInfo[] { new CmdletInfo("Initialize-PolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallScheduler)) }));
+            // List paths end at the collection and take no {firewall-scheduler-id}. The get,
+            // delete, patch and update paths at the same level all require it.
+            registry.AddOperation(new ApiOperation("ListPolicyFirewallSchedulers", "PolicyFirewallSchedulerApi", "/infra/firewall-schedulers", "GET", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" }, new CmdletInfo("Invoke-ListPolicyFirewallSchedulers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeListPolicyFirewallSchedulers)), new CommandInfo[]{}));
+            // Project-level paths put {org-id} and {project-id} ahead of the scheduler id. The
+            // operation and cmdlet names spell out that prefix as "OrgsOrgIdProjectsProjectId" so
+            // they stay apart from the infra-level names.
+            registry.AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/orgs/{org-id}/projects/{project-id}/infra/firewall-schedulers/{firewall-scheduler-id}", "DELETE", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" }, new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallScheduler)), new CommandInfo[]{}));
+            registry.AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/orgs/{org-id}/projects/{project-id}/infra/firewall-schedulers/{firewall-scheduler-id}", "GET", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" }, new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallScheduler)), new CommandInfo[]{}));
+            registry.AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraListPolicyFirewallSchedulers", "PolicyFirewallSchedulerApi", "/orgs/{org-id}/projects/{project-id}/infra/firewall-schedulers", "GET", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" }, new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListPolicyFirewallSchedulers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeOrgsOrgIdProjectsProjectIdInfraListPolicyFirewallSchedulers)), new CommandInfo[]{}));
+            registry.AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/orgs/{org-id}/projects/{project-id}/infra/firewall-schedulers/{firewall-scheduler-id}", "PATCH", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" }, new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallScheduler)), new CommandInfo[] { new CmdletInfo("Initialize-PolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallScheduler)) }));
+            registry.AddOperation(new ApiOperation("OrgsOrgIdProjectsProjectIdInfraUpdatePolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/orgs/{org-id}/projects/{project-id}/infra/firewall-schedulers/{firewall-scheduler-id}", "PUT", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" }, new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraUpdatePolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeOrgsOrgIdProjectsProjectIdInfraUpdatePolicyFirewallScheduler)), new CommandInfo[] { new CmdletInfo("Initialize-PolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallScheduler)) }));
+            registry.AddOperation(new ApiOperation("PatchPolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/infra/firewall-schedulers/{firewall-scheduler-id}", "PATCH", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" }, new CmdletInfo("Invoke-PatchPolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokePatchPolicyFirewallScheduler)), new CommandInfo[] { new CmdletInfo("Initialize-PolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallScheduler)) }));
+            registry.AddOperation(new ApiOperation("UpdatePolicyFirewallScheduler", "PolicyFirewallSchedulerApi", "/infra/firewall-schedulers/{firewall-scheduler-id}", "PUT", typeof(LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi), new Func<HttpClient, string, IApiAccessor>(GetPolicyFirewallSchedulerApiAccessor), new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Settings", "Firewall Scheduler" }, new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" }, new CmdletInfo("Invoke-UpdatePolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi.InvokeUpdatePolicyFirewallScheduler)), new CommandInfo[] { new CmdletInfo("Initialize-PolicyFirewallScheduler", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyFirewallScheduler)) }));
+        }
+        /// <summary>
+        /// Creates a new instance of the PolicyFirewallSessionTimerProfileApi type.
+        /// </summary>
+        /// <param name="client">The HTTP client to use for requests.</param>
+        /// <param name="basePath">The base path to use for requests.</param>
+        /// <returns>The API accessor.</returns>
+        private IApiAccessor GetPolicyFirewallSessionTimerProfileApiAccessor(HttpClient client, string basePath) {
+            // A new accessor is built on every call, so no instance is shared between callers. The
+            // signature matches Func<HttpClient, string, IApiAccessor>, which is the shape the
+            // registry entries take for their accessor factory.
+            return new LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi(client, basePath, null);
+        }
+    }
+}
+#pragma warning restore 618

@@ -1,0 +1,58 @@
+using System; 
+using System.Threading.Tasks;
+using com.evteto.cis.data_structures;
+using com.evteto.vapi.std;
+using com.evteto.vapi.std.errors;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.error;
+using evteto.vapi.bindings.invocation; 
+using evteto.vapi.bindings.response; 
+using evteto.vapi.bindings.stub; 
+using evteto.vapi.bindings.server; 
+using evteto.vapi.common;
+using evteto.vapi.core; 
+using evteto.vapi.data; 
+using evteto.vapi.lib; 
+using evteto.vapi.lib.rest;
+using evteto.vapi.protocol.client.rpc.provider;
+using evteto.vapi.std;
+ 
+
+using VstatsBindingStubFactory = evteto.vstats.StubFactory;
+
+namespace evteto {
+namespace vstats {
+/// <summary>
+/// Retention Plan API.
+/// </summary>
+public interface RetentionPlans : evteto.vapi.bindings.IService
+{
+    /// <summary>
+    /// Gets the default retention plan.
+    /// </summary>
+    /// <returns>The default retention plan</returns>
+    RetentionPlansTypes.Info GetDefault();
+    /// <summary>
+    /// Gets the default retention plan.
+    /// </summary>
+    /// <returns>The default retention plan</returns>
+    /// <param name="_progress">Action to be invoked on progress updates.</param>
+    /// <param name="_invocationConfig">Configuration for this invocation.</param>
+    RetentionPlansTypes.Info GetDefault(Action<Progress> _progress, InvocationConfig _invocationConfig);
+    /// <summary>
+    /// Gets the default retention plan.
+    /// </summary>
+    /// <returns>The default retention plan</returns>
+    System.Threading.Tasks.Task<RetentionPlansTypes.Info> GetDefaultAsync();
+    /// <summary>
+    /// Gets the default retention plan.
+    /// </summary>
+    /// <returns>The default retention plan</returns>
+    /// <param name="_progress">Action to be invoked on progress updates.</param>
+    /// <param name="_invocationConfig">Configuration for this invocation.</param>
+    System.Threading.Tasks.Task<RetentionPlansTypes.Info> GetDefaultAsync(Action<Progress> _progress, InvocationConfig _invocationConfig);
+}
+
+}
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
+using evteto.vapi.inner.bindings;
+
+
+namespace evteto.appliance.health {
+	/// <summary>
+	/// <para>The <c>StorageDefinitions</c> class defines fields, that provide information about operations, 
+	/// structures and enumerations declared in <c>Storage</c> interface in 
+	/// com.evteto.appliance.health namespace of the API.</para>
+	/// </summary>
+	public class StorageDefinitions {
+		/// <summary>
+		/// Empty field set, no validators: the storage check takes no input.
+		/// </summary>
+		public static Lazy<StructType> get_Input = new Lazy<StructType>(() => {
+					Dictionary<string, IType> fields = new Dictionary<string, IType>();
+					List<evteto.vapi.data.ConstraintValidator> validators = null;
+					return new StructType("operation-input", fields, typeof(StructValue), validators, false, null);
+				});
+		/// <summary>
+		/// The reply is read as this interface's HealthLevel enum.
+		/// </summary>
+		public static Lazy<IType> get_Output = new Lazy<IType>(() => new EnumType(typeof(StorageTypes.HealthLevel)));
+		/// <summary>
+		/// Maps "get" to an HTTP GET on this path, and the stub invokes that same name.
+		/// </summary>
+		public static OperationDef get_Def = new OperationDef(@"get", @"/appliance/health/storage", @"GET", null, null);
+		public static readonly List<OperationDef> __operationDefs = new List<OperationDef> {
+			get_Def,
+		};
+	}
+}

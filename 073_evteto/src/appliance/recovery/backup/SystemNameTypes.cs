@@ -1,0 +1,2 @@
+namespace evteto.appliance.recovery.backup {
+}

@@ -1,0 +1,199 @@
+using System;
+
+namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
+		/// <summary>
+		/// Typed record with a single nullable flag. The typed field is the working copy, and
+		/// __origStructValue only receives it when _GetDataValue runs.
+		/// </summary>
+		public sealed class Consolecli : evteto.vapi.bindings.IStaticStructure, evteto.vapi.bindings.IStructure {
+				/// <summary>
+				/// This holds three states: true, false, or null when never set. A record from the
+				/// public constructor starts at null.
+				/// </summary>
+				private System.Boolean? enabled;
+        
+
+				/**
+				 * {@link System.Object} which stores all the fields in {@link Consolecli}
+				 */
+				private readonly evteto.vapi.data.StructValue __origStructValue;
+
+				/** 
+				 * Initializes a new {@link Consolecli} so it can be populated later.
+				 */
+				public Consolecli()
+				: this(CreateEmptyStructValue()) {
+
+				}
+			
+				
+				/** 
+				 * Initializes a Consolecli with the provided {@link com.evteto.vapi.data.StructValue}.
+				 *
+				 * <b>Warning:</b> This method is for internal use only. Do NOT call this method directly.
+				 * @param origStructValue Instance of com.evteto.vapi.data.VisitableStructValue
+				 */
+				private Consolecli(evteto.vapi.data.StructValue origStructValue) {
+				       // Every later method reads or writes the stored struct value, so a missing
+				       // one is rejected here.
+				       if (origStructValue == null) {
+                       throw new System.NullReferenceException();
+				       }
+				       __origStructValue = origStructValue;
+				}
+			
+			public System.Boolean? GetEnabled() {
+					return enabled;
+			}
+
+			public void SetEnabled(System.Boolean? enabled) {
+								this.enabled = enabled;
+			}
+			
+    
+				/**
+				 * Return the {@link evteto.vapi.bindings.type.StructType} representing this
+				 * {@link Consolecli}
+				 *
+				 * @return See {@link 
+				 * evteto.vapi.bindings.type.StructType}.
+				 */
+				public evteto.vapi.bindings.type.StructType _GetType() {
+					return StructDefinitions.consolecli.Value;
+				}
+				
+				/**
+				 * Return the underlying {@link evteto.vapi.data.DataValue} representing this
+				 * {@link Consolecli}
+				 * @return See {@link evteto.vapi.data.StructValue}
+				 */
+				public evteto.vapi.data.StructValue _GetDataValue() {
+					// This overwrites the field in the stored struct value and returns that same
+					// instance, not a copy. Later calls change what an earlier caller holds.
+					__origStructValue.SetField(
+							"enabled",
+							evteto.vapi.bindings.BindingsUtil.ToDataValue(enabled,
+									_GetType().GetField("enabled")));
+					return __origStructValue;
+				}
+
+				/**
+				 * Validates the {@link Consolecli} instance against the definition.
+				 *
+				 * @throws com.evteto.vapi.data.exceptions.ValidationException 
+				 *     if the validation fails
+				 */
+				public void _Validate() {
+					// The struct value is refreshed first so the schema check sees the flag as it
+					// is now. This also leaves it written into the stored struct.
+					_GetType().Validate(_GetDataValue());
+				}
+
+				/**
+				 * Checks whether an instance of the wrapper class associated with a type name <code>T</code> can be
+				 * created from the contents of this {@link Consolecli}.
+				 *
+				 * <note>The type name of a structure can be obtained from {@link 
+				 * com.evteto.vapi.bindings.Structure#getStructLiteral}</note>
+				 * @param <T> The wrapper class name.
+				 * @return {@code True} if an instance of class <code>T</code> can be created from the contents of 
+				 * this {@link Consolecli}, {@code false} otherwise.
+				 */
+			  public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure{
+					 return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
+				}
+
+				
+				/**
+				 * Converts this {@link Consolecli} to an instance of the wrapper class associated with a type name 
+				 * <code>T</code>.
+				 *
+				 * <note>The type name of a structure can be obtained from {@link 
+				 * com.evteto.vapi.bindings.Structure#getStructLiteral}</note>
+				 * <p>The method raises a {@link IllegalStateException} if {@link 
+				 * #_HasTypeNameOf #_HasTypeNameOf(T.class)} doesn't return true, if <code>T</code> has no default 
+				 * constructor, or if <code>T</code> has default access level or the default constructor does not have 
+				 * public access.</p>
+				 *
+				 * @param <T> The wrapper class name.
+				 * @return Instance of <code>T</code> if the contents of the {@link Consolecli} can be converted to an 
+				 * instance of <code>T</code>, {@code null} otherwise.
+				 */
+				public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
+				   return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
+				}
+
+				/**
+				 * Returns true if the provided object is equal to this object, false otherwise.
+				 */
+				public override bool Equals(Object obj) {
+						return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
+				}
+
+				/**
+				 * {@inheritDoc}
+				 */
+				public override int GetHashCode() {
+						return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
+				}
+
+				/**
+				 * Return the string representation of {@link Consolecli} instance
+				 */
+				public override String ToString() {
+						// The stored struct value is passed without first copying the typed field
+						// into it.
+						return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
+				}
+				
+				/**
+				 * Return a new {@link com.evteto.vapi.data.StructValue} instance for
+				 * representing the {@link Consolecli}
+				 *
+				 * @return See {@link com.evteto.vapi.data.StructValue}
+				 */
+				private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
+						return new evteto.vapi.data.StructValue(StructDefinitions.consolecli.Value.Name);
+				}
+				
+				/**
+				 * The Builder is used to construct instances of the {@link Consolecli}
+				 * class.
+				 */
+				public sealed class Builder {
+						private System.Boolean? enabled;
+				    
+        
+						/**
+						 *  Builder constructor for the Consolecli
+						 */
+						public Builder() {
+				       
+        
+				    }
+				    
+        
+						public Builder SetEnabled(System.Boolean? enabled) {
+				       this.enabled = enabled;
+				       return this;
+				    }
+				    
+				    
+						/**
+						* Builds a new {@link Consolecli} instance
+						*
+						* @return Consolecli instance
+						*/
+						public Consolecli Build() {
+								// Each call returns a new record. Build checks nothing; the schema
+								// check happens only in _Validate, so an unset flag is accepted
+								// here.
+								Consolecli consolecli_ = new Consolecli();
+								consolecli_.SetEnabled(enabled);
+			          
+            
+								return consolecli_;
+						}
+				}
+		}
+}

@@ -1,0 +1,4 @@
+using evteto.vapi.bindings.type;
+using System.Runtime.CompilerServices;
+
+namespace evteto.content {}

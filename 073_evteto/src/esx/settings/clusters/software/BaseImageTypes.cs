@@ -1,0 +1,28 @@
+using evteto.vapi.bindings.structref;
+using evteto.vapi.lib.serialization;
+
+
+
+namespace evteto.esx.settings.clusters.software {
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.name;
+using evteto.vapi.bindings.structref;
+using evteto.vapi.data;
+using evteto.vapi.data.serializers.cleanjson;
+using evteto.vapi.protocol.client.rpc.provider;
+using evteto.vapi.stdlib.client.task;
+
+
+public class BaseImageTypes {
+
+    public BaseImageTypes(){
+
+    }
+    /// <summary>
+    /// Resource type string for the base image, distinct from the one used for alternative images.
+    /// </summary>
+    public static readonly string RESOURCE_TYPE = "com.evteto.esx.settings.base_image";
+        
+}
+}

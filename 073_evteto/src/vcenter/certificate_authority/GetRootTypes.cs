@@ -1,0 +1,15 @@
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.core;
+using evteto.vapi.data;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
+
+namespace evteto.vcenter.certificate_authority {
+    /// <summary>
+    /// Holds no nested types; get_root has no structured input or output.
+    /// </summary>
+    public class GetRootTypes {
+
+    }
+}

@@ -1,0 +1,4 @@
+namespace evteto.vcenter.lcm.install {
+
+
+} // end install

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using evteto.vapi.bindings;
+using System.Threading.Tasks;
+using evteto.vapi.bindings.client;
+
+namespace evteto.vcenter.namespace_management.networks.nsx {
+
+    /**
+     * <summary>The {@code IPBlocks} class provides methods to fetch the list
+     * IPAddressBlocks for a vCenter Server system. </summary> <p> If a user is
+     * associated with a vCenter Single Sign-On identity source for a specific vCenter
+     * Server system, the user can only use the operations in this interface to fetch
+     * the list of IPAddressBlocks for that vCenter Server system. Even if the same
+     * user name is associated with identity sources for other vCenter Server systems,
+     * that user can not fetch the list of IPAddressBlocks for those other vCenter
+     * Server systems. </p] <p> If a user is an Administrator for vCenter Single
+     * Sign-On, the user can use the operations in this interface to get the list of
+     * IPAddressBlocks for any registered vCenter Server system. </p>
+     */
+    public interface IPBlocks : IService {
+
+        /**
+         * <summary>Client-side synchronous call to List</summary>
+         */
+        List<IPBlocksTypes.Summary> List(IPBlocksTypes.FilterSpec filter);
+
+        /**
+         * <summary>Client-side synchronous call to List with progress reporting, cancellation and custom
+         * timeout support.</summary>
+         */
+        List<IPBlocksTypes.Summary> List(IPBlocksTypes.FilterSpec filter, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
+
+        /**
+         * <summary>Begin client-side asynchronous call to List</summary>
+         */
+        System.Threading.Tasks.Task<List<IPBlocksTypes.Summary>> ListAsync(IPBlocksTypes.FilterSpec filter);
+
+        /**
+         * <summary>Begin client-side asynchronous call to List with progress reporting, cancellation and custom
+         * timeout support.</summary>
+         *
+         * <param name="filter">Filter conditions for the networks.</param>
+         * <param name="_progress">Action to be invoked for reporting progress, or {@code null} if not required.</param>
+         * <param name="_invocationConfig">InvocationConfig class instance containing the timeout, cancellation, and
+         * continuation configuration parameters.</param>
+         */
+        System.Threading.Tasks.Task<List<IPBlocksTypes.Summary>> ListAsync(IPBlocksTypes.FilterSpec filter, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
+
+        /**
+         * <summary>Client-side synchronous call to Get</summary>
+         */
+        IPBlocksTypes.Summary Get(string block);
+
+        /**
+         * <summary>Client-side synchronous call to Get with progress reporting, cancellation and custom
+         * timeout support.</summary>
+         */
+        IPBlocksTypes.Summary Get(string block, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
+
+        /**
+         * <summary>Begin client-side asynchronous call to Get</summary>
+         */
+        System.Threading.Tasks.Task<IPBlocksTypes.Summary> GetAsync(string block);
+
+        /**
+         * <summary>Begin client-side asynchronous call to Get with progress reporting, cancellation and custom
+         * timeout support.</summary>
+         *
+         * <param name="block">Identifier of the block.</param>
+         * <param name="_progress">Action to be invoked for reporting progress, or {@code null} if not required.</param>
+         * <param name="_invocationConfig">InvocationConfig class instance containing the timeout, cancellation, and
+         * continuation configuration parameters.</param>
+         */
+        System.Threading.Tasks.Task<IPBlocksTypes.Summary> GetAsync(string block, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
+
+        /**
+         * <summary>Client-side synchronous call to GetUsage</summary>
+         */
+        IPBlocksTypes.Usage GetUsage(string block);
+
+        /**
+         * <summary>Client-side synchronous call to GetUsage with progress reporting, cancellation and
+         * custom timeout support.</summary>
+         */
+        IPBlocksTypes.Usage GetUsage(string block, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
+
+        /**
+         * <summary>Begin client-side asynchronous call to GetUsage</summary>
+         */
+        System.Threading.Tasks.Task<IPBlocksTypes.Usage> GetUsageAsync(string block);
+
+        /**
+         * <summary>Begin client-side asynchronous call to GetUsage with progress reporting, cancellation and
+         * custom timeout support.</summary>
+         *
+         * <param name="block">Identifier of the block.</param>
+         * <param name="_progress">Action to be invoked for reporting progress, or {@code null} if not required.</param>
+         * <param name="_invocationConfig">InvocationConfig class instance containing the timeout, cancellation, and
+         * continuation configuration parameters.</param>
+         */
+        System.Threading.Tasks.Task<IPBlocksTypes.Usage> GetUsageAsync(string block, System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
+
+    }
+}

@@ -1,0 +1,2 @@
+namespace evteto.vcenter.namespace_management.supervisors.networks.workload {
+}

@@ -1,0 +1,35 @@
+using System;
+using System.Threading.Tasks;
+
+using com.evteto.cis.data;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.error;
+using evteto.vapi.bindings.client;
+using evteto.vapi.bindings.server;
+
+namespace evteto.vcenter.sso {
+/// <summary>
+/// Client contract with a single call that reloads domain mappings. It takes no arguments, so the
+/// whole mapping set is reloaded, never a chosen part of it.
+/// </summary>
+public interface DomainMappings : evteto.vapi.bindings.IService {
+
+    void
+    Reload();
+
+    void
+    Reload(
+        global::System.Action<evteto.vapi.std.Progress> _progress,
+        InvocationConfig _invocationConfig
+    );
+
+    global::System.Threading.Tasks.Task
+    ReloadAsync();
+
+    global::System.Threading.Tasks.Task
+    ReloadAsync(
+        global::System.Action<evteto.vapi.std.Progress> _progress,
+        InvocationConfig _invocationConfig
+    );
+}
+} // sso

@@ -1,0 +1,18 @@
+using System;
+using System.Threading.Tasks;
+
+namespace evteto.vcenter {
+    /// <summary>
+    /// The name System clashes with the System namespace inside evteto.vcenter, which is why this
+    /// file writes Action without a System prefix.
+    /// </summary>
+    public interface System : evteto.vapi.bindings.IService {
+        /// <summary>
+        /// Hello exchanges a HelloSpec for a HelloResult.
+        /// </summary>
+        SystemTypes.HelloResult Hello(SystemTypes.HelloSpec spec);
+        SystemTypes.HelloResult Hello(SystemTypes.HelloSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        Task<SystemTypes.HelloResult> HelloAsync(SystemTypes.HelloSpec spec);
+        Task<SystemTypes.HelloResult> HelloAsync(SystemTypes.HelloSpec spec, Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ixdavan.HostCommandsExecuter.ScriptsEngine;
+
+public interface IScriptsMetadataProvider
+{
+    ScriptMetadata GetMetadata(ScriptName scriptName);
+}

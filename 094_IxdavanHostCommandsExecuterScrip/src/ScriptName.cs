@@ -1,0 +1,38 @@
+namespace Ixdavan.HostCommandsExecuter.ScriptsEngine;
+
+public enum ScriptName
+{
+    HealthCheck,
+    SetZAdminCredentials,
+    SetKeycloakAdminPassword,
+    InitializeZvmDb,
+    InitializeKeycloakDb,
+    SetApplicationAdminPassword,
+    DeleteInitializationService,
+    ReplaceIngressCertificate,
+    LoadKeycloakCertificates,
+    SetInitializedStateToManagementConsole,
+    CollectGAMetrics,
+    RemoveEchoFromApplianceLoginPage,
+    SetDbManagementSecretKey,
+    SetProxySettings,
+    InstallMetricsHelm,
+    InstallKeycloakHelm,
+    InstallUpgradeServiceHelm,
+    InstallSettingsServiceHelm,
+    InstallZvmHelm,
+    InstallDbManagementHelm,
+    RunFixScript,
+    CreateInitSystemDoneFile,
+    InstallSyncServiceHelm,
+    CollectApplianceLogs,
+    EnableFips,
+    GetNetworkConfiguration,
+    RestartAppliance,
+    ScheduleZvmStartAfterReboot,
+    GetBootloaderFipsConfiguration,
+    SetVaultConfiguration,
+    AddSecretsEncryption,
+    InitializeKeycloakServiceAccounts,
+    InitializeKeycloakTruststore
+}

@@ -1,0 +1,11 @@
+namespace Ixdavan.SettingsService.Common.Settings;
+
+/// <summary>
+/// InternalOnly is value 0 and therefore the default selection.
+/// </summary>
+public enum SecretSelection
+{
+    InternalOnly,
+    ExternalOnly,
+    Both
+}

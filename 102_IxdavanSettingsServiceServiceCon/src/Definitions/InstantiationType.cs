@@ -1,0 +1,17 @@
+namespace Ixdavan.SettingsService.ServiceContracts.Definitions;
+
+/// <summary>
+/// Defines the types of Instantiation.
+/// </summary>
+public enum InstantiationType
+{
+    /// <summary>
+    /// Only allows a single instance of a setting object
+    /// </summary>
+    Single = 0,
+
+    /// <summary>
+    /// Allows multiple instances of a setting object
+    /// </summary>
+    Multi = 1
+}

@@ -1,0 +1,8 @@
+namespace Ixdavan.Zvml.Models
+{
+    using Ixdavan.Zvml.Runtime;
+
+    public partial class BackupTargetInfoRepositoriesApi 
+    {
+    }
+}

@@ -1,0 +1,24 @@
+namespace Ixdavan.Zvml.Models
+{
+    using Ixdavan.Zvml;
+    using Ixdavan.Zvml.Runtime.Attributes;
+    using Ixdavan.Zvml.Runtime.Json;
+    using Ixdavan.Zvml.Models.PowerShell;
+    using static Ixdavan.Zvml.Runtime.Extensions;
+
+    /// <summary>
+    /// bflr mount information
+    /// </summary>
+    [System.ComponentModel.TypeConverter(typeof(BflrMountDataApiTypeConverter))]
+    public partial class BflrMountDataApi 
+    {
+
+        /// <summary>
+        /// Creates an new <see cref="BflrMountDataApi" /> instance.
+        /// </summary>
+        public BflrMountDataApi()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ixdavan.Zvml.Models
+{
+
+    public partial interface IBackupTargetInfoRepositoriesApi 
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace Ixdavan.Zvml.Models
+{
+    using Ixdavan.Zvml.Runtime.Json;
+
+    /// <summary>
+    /// Backup repository details
+    /// [OpenAPI] BackupTargetInfoRepositoriesApi:C
+    /// </summary>
+    public partial interface IBackupTargetInfoRepositoriesApi
+    {
+    }
+}

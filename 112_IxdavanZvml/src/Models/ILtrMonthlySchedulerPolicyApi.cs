@@ -1,0 +1,73 @@
+namespace Ixdavan.Zvml.Models
+{
+    using static Ixdavan.Zvml.Runtime.Extensions;
+    using static Ixdavan.Zvml.PowerShell.ModuleHelperMethods;
+
+    /// <summary>Data for a monthly long term retention scheduler policy</summary>
+    [System.ComponentModel.TypeConverter(typeof(LtrMonthlySchedulerPolicyApiTypeConverter))]
+    public interface ILtrMonthlySchedulerPolicyApi :
+        Ixdavan.Zvml.Runtime.IJsonSerializable
+    {
+        /// <summary>day of month value</summary>
+        [Ixdavan.Zvml.Runtime.Info(Required = false,
+        ReadOnly = false,
+        Description = @"",
+        SerializedName = @"dayOfMonth",
+        PossibleTypes = new [] { typeof(string) })]
+        string DayOfMonth { get; set; }
+        /// <summary>day of week</summary>
+        [Ixdavan.Zvml.Runtime.Info(Required = false,
+        ReadOnly = false,
+        Description = @"",
+        SerializedName = @"dayOfWeek",
+        PossibleTypes = new [] { typeof(string) })]
+        string DayOfWeek { get; set; }
+        /// <summary>active or not</summary>
+        [Ixdavan.Zvml.Runtime.Info(Required = false,
+        ReadOnly = false,
+        Description = @"",
+        SerializedName = @"enabled",
+        PossibleTypes = new [] { typeof(bool) })]
+        bool? Enabled { get; set; }
+        /// <summary>Retention amount to use for found backups</summary>
+        [Ixdavan.Zvml.Runtime.Info(Required = false,
+        ReadOnly = false,
+        Description = @"",
+        SerializedName = @"retentionDuration",
+        PossibleTypes = new [] { typeof(Ixdavan.Zvml.Models.ILtrDurationApi) })]
+        Ixdavan.Zvml.Models.ILtrDurationApi RetentionDuration { get; set; }
+        /// <summary>Month retention type</summary>
+        [Ixdavan.Zvml.Runtime.Info(Required = false,
+        ReadOnly = false,
+        Description = @"",
+        SerializedName = @"retentionType",
+        PossibleTypes = new [] { typeof(string) })]
+        string RetentionType { get; set; }
+        /// <summary>Week of month</summary>
+        [Ixdavan.Zvml.Runtime.Info(Required = false,
+        ReadOnly = false,
+        Description = @"",
+        SerializedName = @"weekOfMonth",
+        PossibleTypes = new [] { typeof(string) })]
+        string WeekOfMonth { get; set; }
+
+    }
+    /// <summary>Data for a monthly long term retention scheduler policy</summary>
+    internal interface ILtrMonthlySchedulerPolicyApiInternal
+
+    {
+        /// <summary>day of month value</summary>
+        string DayOfMonth { get; set; }
+        /// <summary>day of week</summary>
+        string DayOfWeek { get; set; }
+        /// <summary>active or not</summary>
+        bool? Enabled { get; set; }
+        /// <summary>Retention amount to use for found backups</summary>
+        Ixdavan.Zvml.Models.ILtrDurationApi RetentionDuration { get; set; }
+        /// <summary>Month retention type</summary>
+        string RetentionType { get; set; }
+        /// <summary>Week of month</summary>
+        string WeekOfMonth { get; set; }
+
+    }
+}
