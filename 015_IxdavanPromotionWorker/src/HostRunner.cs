@@ -121,7 +121,7 @@ namespace Ixdavan.PromotionWorker
                 return new IxdavanConfigurationBuilder()
                     .AddJsonFile("appSettings.json", optional: false, reloadOnChange: true)
                     .AddJsonFile("appSettings.Platform.json", optional: true, reloadOnChange: true)
-                    .AddEnvironmentVariables(optional: true)
+                    .AddEnvironmentVariables(true)
                     .AddJsonFile("appSettings.Local.json", optional: true, reloadOnChange: true)
                     .AddJsonFile(configPath, optional: true, reloadOnChange: true)
                     .Build();
@@ -148,7 +148,7 @@ namespace Ixdavan.PromotionWorker
             // layered configuration should load. An unset path is tolerated because that file is
             // added as optional.
             var builder = new IxdavanConfigurationBuilder()
-                .AddEnvironmentVariables(optional: true)
+                .AddEnvironmentVariables(true)
                 .Build();
 
             var configPath = builder.GetConfigPath();

@@ -95,11 +95,11 @@ internal class BatchMessageHandler : IBatchMessageHandler
     {
         // Create command
         var commandPayload = new CopyCommand(
-            jobId: workUnitRequestResponse.JobId,
-            workUnitId: workUnitRequestResponse.WorkUnitId,
-            sourceBlobTemplate: workUnitRequestResponse.SourceBlobTemplate,
-            targetBlob: new StorageObjectIdentifier(workUnitRequestResponse.TargetBlob),
-            ios: workUnitRequestResponse.Ios
+            WorkUnitJobId: workUnitRequestResponse.JobId,
+            WorkUnitId: workUnitRequestResponse.WorkUnitId,
+            SourceBlobUrlTemplate: workUnitRequestResponse.SourceBlobTemplate,
+            TargetStorageObjectId: new StorageObjectIdentifier(workUnitRequestResponse.TargetBlob),
+            Ios: workUnitRequestResponse.Ios
             );
 
         // Submit command

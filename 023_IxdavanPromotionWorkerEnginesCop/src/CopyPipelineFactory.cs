@@ -1,4 +1,3 @@
-using Ixdavan.PromotionWorker.Core.Abstractions.Threads;
 using System.Threading.Tasks.Dataflow;
 using Ixdavan.PromotionWorker.Engines.Copying.Abstractions.Models;
 using Ixdavan.PromotionWorker.Engines.Copying.Models;

@@ -27,7 +27,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets the actual instance
         /// </summary>
-        public abstract System.Object ActualInstance { get; set; }
+        public abstract global::System.Object ActualInstance { get; set; }
 
         /// <summary>
         /// Converts the instance into JSON string.

@@ -20,7 +20,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using JsonSubTypes;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {

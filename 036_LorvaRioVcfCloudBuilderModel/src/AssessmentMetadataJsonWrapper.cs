@@ -18,7 +18,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using JsonSubTypes;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {

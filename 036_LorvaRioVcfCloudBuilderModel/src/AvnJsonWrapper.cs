@@ -56,7 +56,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// A non-Avn argument becomes null under the as cast, so it compares unequal.
         /// </summary>
-        public override bool Equals(System.Object input)
+        public override bool Equals(global::System.Object input)
         {
             return this.Equals(input as Avn);
         }

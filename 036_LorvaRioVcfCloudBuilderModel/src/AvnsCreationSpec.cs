@@ -99,7 +99,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             // Validate method means no required fields are checked first.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
-        public override bool Equals(System.Object input)
+        public override bool Equals(global::System.Object input)
         {
             return this.Equals(input as AvnsCreationSpec);
         }

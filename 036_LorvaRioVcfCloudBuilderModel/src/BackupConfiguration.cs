@@ -146,7 +146,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
-        public override bool Equals(System.Object input)
+        public override bool Equals(global::System.Object input)
         {
             return this.Equals(input as BackupConfiguration);
         }

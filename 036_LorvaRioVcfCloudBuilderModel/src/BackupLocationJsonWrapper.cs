@@ -41,7 +41,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             return _jsonString;
         }
 
-        public override bool Equals(System.Object input)
+        public override bool Equals(global::System.Object input)
         {
             // Any object that is not a BackupLocation becomes null under the cast and compares
             // unequal.

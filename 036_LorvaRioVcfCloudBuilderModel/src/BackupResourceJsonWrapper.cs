@@ -32,7 +32,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             return _jsonString;
         }
 
-        public override bool Equals(System.Object input)
+        public override bool Equals(global::System.Object input)
         {
             return this.Equals(input as BackupResource);
         }

@@ -1,11 +1,10 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System = global::System;
 
-    using System.Collections;
-    using System.Collections.Generic;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
 
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
 
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
@@ -18,7 +17,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// 0 that was set is still sent while an untouched one is left out.
     /// </summary>
     [global::System.Runtime.Serialization.DataContract(Name="BackupRetentionPolicy")]
-    public class BackupRetentionPolicy : System.IEquatable<BackupRetentionPolicy>, IValidatableObject
+    public class BackupRetentionPolicy : global::System.IEquatable<BackupRetentionPolicy>, IValidatableObject
     {
         
         /// <summary>

@@ -1,12 +1,11 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System = global::System;
 
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
 
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
 
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
@@ -19,7 +18,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// been assigned are written to JSON.
     /// </summary>
     [global::System.Runtime.Serialization.DataContract(Name="BackupSchedule")]
-    public class BackupSchedule : System.IEquatable<BackupSchedule>, IValidatableObject
+    public class BackupSchedule : global::System.IEquatable<BackupSchedule>, IValidatableObject
     {
         
         /// <summary>

@@ -1,11 +1,10 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System = global::System;
 
-    using System.Collections;
-    using System.Collections.Generic;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
 
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
 
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
@@ -18,7 +17,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// being assigned.
     /// </summary>
     [global::System.Runtime.Serialization.DataContract(Name="BaseCredential")]
-    public class BaseCredential : System.IEquatable<BaseCredential>, IValidatableObject
+    public class BaseCredential : global::System.IEquatable<BaseCredential>, IValidatableObject
     {
         
         /// <summary>

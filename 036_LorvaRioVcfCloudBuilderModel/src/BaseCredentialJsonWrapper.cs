@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Model.Provider;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
@@ -156,7 +155,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To make the JsonSubTypes work, this object must be registered with provider in JsonSubTypes
         /// </summary>
         /// <returns>Validation result</returns>
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // Yields nothing, so a wrapper always passes validation whatever text it holds.
             yield break;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Model.Provider;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
@@ -247,7 +246,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To make the JsonSubTypes work, this object must be registered with provider in JsonSubTypes
         /// </summary>
         /// <returns>Validation result</returns>
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Model.Provider;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model

@@ -29,12 +29,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets MicrosoftCertificateAuthoritySpec
         /// </summary>
-        public new MicrosoftCertificateAuthoritySpec MicrosoftCertificateAuthoritySpec { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new MicrosoftCertificateAuthoritySpec MicrosoftCertificateAuthoritySpec { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// Gets or Sets OpenSSLCertificateAuthoritySpec
         /// </summary>
-        public new OpenSSLCertificateAuthoritySpec OpenSSLCertificateAuthoritySpec { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new OpenSSLCertificateAuthoritySpec OpenSSLCertificateAuthoritySpec { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         ///<inheritdoc />
         public override string ToJson() {
@@ -66,7 +66,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // The comparison ignores case but not formatting. A reformatted but identical document
             // compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         ///<inheritdoc />

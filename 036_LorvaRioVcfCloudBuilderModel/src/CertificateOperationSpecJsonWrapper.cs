@@ -30,12 +30,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets OperationType
         /// </summary>
-        public new string OperationType { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new string OperationType { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         /// <summary>
         /// Gets or Sets Resources
         /// </summary>
-        public new List<Resource> Resources { get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new List<Resource> Resources { get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
 
         ///<inheritdoc />
         public override string ToJson() {
@@ -67,7 +67,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // The comparison ignores case, and whitespace must match the other side's ToJson
             // output exactly.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         ///<inheritdoc />

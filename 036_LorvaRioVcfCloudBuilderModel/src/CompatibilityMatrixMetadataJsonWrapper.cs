@@ -39,12 +39,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             {
                 // Throws on read so callers cannot mistake the unparsed wrapper for populated
                 // data.
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -56,12 +56,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -69,12 +69,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -85,12 +85,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -98,12 +98,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -111,12 +111,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 

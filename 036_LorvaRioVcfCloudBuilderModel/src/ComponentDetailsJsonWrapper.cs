@@ -37,12 +37,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 // Throws because the wrapper has no parsed values to return.
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -50,12 +50,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -63,12 +63,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 

@@ -11,7 +11,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// </summary>
     [DataContract(Name = "CredentialsExpirationCheck")]
     
-    public class CredentialExpirationCheck :  System.IEquatable<CredentialExpirationCheck>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    public class CredentialExpirationCheck :  global::System.IEquatable<CredentialExpirationCheck>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Each value has a matching flag that records whether its setter was ever called.
@@ -21,7 +21,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         private bool _flagCompletionTimestamp;
         private string _CreationTimestamp;
         private bool _flagCreationTimestamp;
-        private System.Collections.Generic.List<Error> _Errors;
+        private global::System.Collections.Generic.List<Error> _Errors;
         private bool _flagErrors;
         private ExpirationDetails _Expiry;
         private bool _flagExpiry;
@@ -85,7 +85,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         
         [DataMember(Name = "errors", EmitDefaultValue = false)]
-        public virtual System.Collections.Generic.List<Error> Errors
+        public virtual global::System.Collections.Generic.List<Error> Errors
         {
             get { return _Errors; }
             set 
@@ -321,7 +321,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

@@ -13,10 +13,10 @@
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
@@ -78,12 +78,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Compared element by element in Equals. Null and an empty list are unequal.
         /// </summary>
-        private System.Collections.Generic.List<Error> _Errors;
+        private global::System.Collections.Generic.List<Error> _Errors;
         /// <summary>
         /// Gets or sets Errors.
         /// </summary>
         [DataMember(Name="errors", EmitDefaultValue=false)]
-        public virtual System.Collections.Generic.List<Error> Errors {
+        public virtual global::System.Collections.Generic.List<Error> Errors {
             get {
                 return this._Errors;
             }
@@ -388,12 +388,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -407,12 +407,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -426,12 +426,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -445,12 +445,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -464,12 +464,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -483,12 +483,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -502,12 +502,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -521,12 +521,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -540,12 +540,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 

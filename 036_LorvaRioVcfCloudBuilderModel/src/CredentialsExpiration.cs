@@ -11,7 +11,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// </summary>
     [DataContract(Name = "CredentialsExpiration")]
     
-    public class CredentialsExpiration :  System.IEquatable<CredentialsExpiration>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    public class CredentialsExpiration :  global::System.IEquatable<CredentialsExpiration>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Paired value and set-flag fields. A flag turns true on any assignment and never turns
@@ -21,7 +21,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         private bool _flagCompletionTimestamp;
         private string _CreationTimestamp;
         private bool _flagCreationTimestamp;
-        private System.Collections.Generic.List<CredentialExpirationCheck> _Elements;
+        private global::System.Collections.Generic.List<CredentialExpirationCheck> _Elements;
         private bool _flagElements;
         private string _Id;
         private bool _flagId;
@@ -74,7 +74,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         
         [DataMember(Name = "elements", EmitDefaultValue = false)]
-        public virtual System.Collections.Generic.List<CredentialExpirationCheck> Elements
+        public virtual global::System.Collections.Generic.List<CredentialExpirationCheck> Elements
         {
             get { return _Elements; }
             // Assigning a list marks it for output even if it is empty, so an empty list is
@@ -247,7 +247,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

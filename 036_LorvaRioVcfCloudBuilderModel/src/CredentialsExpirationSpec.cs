@@ -11,12 +11,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// </summary>
     [DataContract(Name = "CredentialsExpirationSpec")]
     
-    public class CredentialsExpirationSpec :  System.IEquatable<CredentialsExpirationSpec>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    public class CredentialsExpirationSpec :  global::System.IEquatable<CredentialsExpirationSpec>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// A set-flag per field. Only assigned fields are written.
         /// </summary>
-        private System.Collections.Generic.List<string> _CredentialIds;
+        private global::System.Collections.Generic.List<string> _CredentialIds;
         private bool _flagCredentialIds;
         private string _DomainName;
         private bool _flagDomainName;
@@ -37,7 +37,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         
         [DataMember(Name = "credentialIds", EmitDefaultValue = false)]
-        public virtual System.Collections.Generic.List<string> CredentialIds
+        public virtual global::System.Collections.Generic.List<string> CredentialIds
         {
             get { return _CredentialIds; }
             set 
@@ -180,7 +180,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

@@ -17,15 +17,15 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         }
 
         // Overwrite setter/getter to throw NotSupportedException if accessed
-        public new System.Collections.Generic.List<string> CredentialIds
+        public new global::System.Collections.Generic.List<string> CredentialIds
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set 
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -34,11 +34,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set 
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -47,11 +47,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set 
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -84,7 +84,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             return _jsonString.GetHashCode();
         }
 
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

@@ -9,7 +9,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// </summary>
     [DataContract(Name = "CredentialsSpec")]
     
-    public class CredentialsSpec :  System.IEquatable<CredentialsSpec>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    public class CredentialsSpec :  global::System.IEquatable<CredentialsSpec>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         private string _Password;
         private bool _flagPassword;
@@ -138,7 +138,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

@@ -11,7 +11,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// </summary>
     [DataContract(Name = "CredentialsSubTask")]
     
-    public class CredentialsSubTask :  System.IEquatable<CredentialsSubTask>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    public class CredentialsSubTask :  global::System.IEquatable<CredentialsSubTask>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// A set-flag per field. Only assigned fields reach the JSON.
@@ -24,13 +24,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// A subtask list that contains its own parent would recurse without end in Equals and in
         /// serialization.
         /// </summary>
-        private System.Collections.Generic.List<CredentialsSubTask> _DependentSubTasks;
+        private global::System.Collections.Generic.List<CredentialsSubTask> _DependentSubTasks;
         private bool _flagDependentSubTasks;
         private string _Description;
         private bool _flagDescription;
         private string _EntityType;
         private bool _flagEntityType;
-        private System.Collections.Generic.List<Error> _Errors;
+        private global::System.Collections.Generic.List<Error> _Errors;
         private bool _flagErrors;
         private string _Id;
         private bool _flagId;
@@ -93,7 +93,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         
         [DataMember(Name = "dependentSubTasks", EmitDefaultValue = false)]
-        public virtual System.Collections.Generic.List<CredentialsSubTask> DependentSubTasks
+        public virtual global::System.Collections.Generic.List<CredentialsSubTask> DependentSubTasks
         {
             get { return _DependentSubTasks; }
             // The flag records the assignment even for an empty list, which is then written as [].
@@ -143,7 +143,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         
         [DataMember(Name = "errors", EmitDefaultValue = false)]
-        public virtual System.Collections.Generic.List<Error> Errors
+        public virtual global::System.Collections.Generic.List<Error> Errors
         {
             get { return _Errors; }
             set 
@@ -524,7 +524,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

@@ -13,10 +13,10 @@
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
@@ -64,12 +64,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             return _flagCreationTimestamp;
         }
 
-        private System.Collections.Generic.List<Error> _Errors;
+        private global::System.Collections.Generic.List<Error> _Errors;
         /// <summary>
         /// Gets or sets Errors.
         /// </summary>
         [DataMember(Name="errors", EmitDefaultValue=false)]
-        public virtual System.Collections.Generic.List<Error> Errors {
+        public virtual global::System.Collections.Generic.List<Error> Errors {
             get {
                 return this._Errors;
             }
@@ -172,12 +172,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// Subtasks are compared element by element in Equals, so CredentialsSubTask's own Equals
         /// decides whether two tasks match.
         /// </summary>
-        private System.Collections.Generic.List<CredentialsSubTask> _SubTasks;
+        private global::System.Collections.Generic.List<CredentialsSubTask> _SubTasks;
         /// <summary>
         /// Gets or sets SubTasks.
         /// </summary>
         [DataMember(Name="subTasks", EmitDefaultValue=false)]
-        public virtual System.Collections.Generic.List<CredentialsSubTask> SubTasks {
+        public virtual global::System.Collections.Generic.List<CredentialsSubTask> SubTasks {
             get {
                 return this._SubTasks;
             }
@@ -386,12 +386,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -405,12 +405,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -424,12 +424,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -443,12 +443,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -462,12 +462,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -481,12 +481,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -500,12 +500,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -519,12 +519,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 

@@ -13,10 +13,10 @@
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
@@ -57,12 +57,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             return _flagAutoRotatePolicy;
         }
 
-        private System.Collections.Generic.List<ResourceCredentials> _Elements;
+        private global::System.Collections.Generic.List<ResourceCredentials> _Elements;
         /// <summary>
         /// Gets or sets Elements.
         /// </summary>
         [DataMember(Name="elements", IsRequired=true, EmitDefaultValue=false)]
-        public virtual System.Collections.Generic.List<ResourceCredentials> Elements {
+        public virtual global::System.Collections.Generic.List<ResourceCredentials> Elements {
             get {
                 return this._Elements;
             }
@@ -222,12 +222,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -241,12 +241,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -260,12 +260,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 

@@ -13,10 +13,10 @@
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
@@ -98,12 +98,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// The per-resource results, compared element by element through
         /// CredentialValidationCheck's Equals.
         /// </summary>
-        private System.Collections.Generic.List<CredentialValidationCheck> _ValidationChecks;
+        private global::System.Collections.Generic.List<CredentialValidationCheck> _ValidationChecks;
         /// <summary>
         /// Gets or sets ValidationChecks.
         /// </summary>
         [DataMember(Name="validationChecks", EmitDefaultValue=false)]
-        public virtual System.Collections.Generic.List<CredentialValidationCheck> ValidationChecks {
+        public virtual global::System.Collections.Generic.List<CredentialValidationCheck> ValidationChecks {
             get {
                 return this._ValidationChecks;
             }
@@ -248,12 +248,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -267,12 +267,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -286,12 +286,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 
@@ -305,12 +305,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             get
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
             set
             {
                 string error = "This object is only used to wrap Json string. Non of the properties are used in anyway";
-                throw new System.NotSupportedException(error);
+                throw new global::System.NotSupportedException(error);
             }
         }
 

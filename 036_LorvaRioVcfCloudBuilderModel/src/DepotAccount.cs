@@ -1,6 +1,6 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
     using Newtonsoft.Json;
-    using System.Linq;
+    using global::System.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     ///<summary>The schema for Depot Account.</summary>
@@ -150,7 +150,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             }
         }
         ///<summary>To validate all properties of the instance</summary>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             // No rule is checked, so an instance missing the required username or password still
             // yields no results.
             yield break;
@@ -159,11 +159,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     ///<summary>This class holds a JSON string and is used to prevent re-serialization of the object</summary>
@@ -182,23 +182,23 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         public new string Message {
             // The new modifier hides the base property only for callers typed as the wrapper;
             // through a DepotAccount reference the base getter runs and returns null.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         ///<summary>Password for the depot</summary>
         public new string Password {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         ///<summary>Indicates the status of the authentication task: IN_PROGRESS SUCCEEDED FAILED pendingProceedWithoutCredentials</summary>
         public new string Status {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         ///<summary>Username for the depot</summary>
         public new string Username {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         ///<summary>Overridden to return the wrapped Json string</summary>
         public override string ToJson() {
@@ -230,7 +230,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             return _jsonString.GetHashCode();
         }
         ///<summary>To validate all properties of the instance</summary>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

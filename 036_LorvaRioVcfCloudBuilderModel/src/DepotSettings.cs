@@ -91,7 +91,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             }
         }
         ///<summary>To validate all properties of the instance</summary>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             // Does not validate the nested accounts either.
             yield break;
         }
@@ -99,10 +99,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
@@ -116,13 +116,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         }
         ///<summary>The schema for Depot Account.</summary>
         public new DepotAccount DellEmcSupportAccount {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         ///<summary>The schema for Depot Account.</summary>
         public new DepotAccount EvtetoAccount {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         ///<summary>Overridden to return the wrapped Json string</summary>
         public override string ToJson() {
@@ -151,7 +151,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             return _jsonString.GetHashCode();
         }
         ///<summary>To validate all properties of the instance</summary>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

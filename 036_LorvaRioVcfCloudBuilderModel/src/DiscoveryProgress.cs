@@ -1,6 +1,6 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
     using Newtonsoft.Json;
-    using System.Linq;
+    using global::System.Linq;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     ///<summary>The discovery progress of the ESXi host.</summary>
@@ -12,7 +12,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// </summary>
         private int _PercentageComplete;
         private bool _flagPercentageComplete;
-        private System.Collections.Generic.List<string> _ProgressMessages;
+        private global::System.Collections.Generic.List<string> _ProgressMessages;
         private bool _flagProgressMessages;
         /// <summary>Default Constructor, used for deserialization</summary>
         [JsonConstructor]
@@ -35,7 +35,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         }
         ///<summary>The full text of task messages.</summary>
         [global::System.Runtime.Serialization.DataMember(Name = "progressMessages", EmitDefaultValue = false)]
-        public virtual System.Collections.Generic.List<string> ProgressMessages {
+        public virtual global::System.Collections.Generic.List<string> ProgressMessages {
             get {
                 return this._ProgressMessages;
             }
@@ -70,7 +70,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
                     this.ProgressMessages == input.ProgressMessages ||
                     (this.ProgressMessages != null &&
                     input.ProgressMessages != null &&
-                    System.Linq.Enumerable.SequenceEqual(this.ProgressMessages, input.ProgressMessages))
+                    global::System.Linq.Enumerable.SequenceEqual(this.ProgressMessages, input.ProgressMessages))
                 );
         }
         ///<summary>Gets hash code</summary>
@@ -87,18 +87,18 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             }
         }
         ///<summary>To validate all properties of the instance</summary>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     ///<summary>This class holds a JSON string and is used to prevent re-serialization of the object</summary>
@@ -113,13 +113,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         public new int PercentageComplete {
             // The getter throws even though the base type declares an int here; reading through a
             // DiscoveryProgress reference returns 0 instead.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         ///<summary>The full text of task messages.</summary>
-        public new System.Collections.Generic.List<string> ProgressMessages {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new global::System.Collections.Generic.List<string> ProgressMessages {
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         ///<summary>Overridden to return the wrapped Json string</summary>
         public override string ToJson() {
@@ -147,7 +147,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             return _jsonString.GetHashCode();
         }
         ///<summary>To validate all properties of the instance</summary>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

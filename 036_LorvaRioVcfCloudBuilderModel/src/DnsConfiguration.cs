@@ -1,6 +1,6 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
     using Newtonsoft.Json;
-    using System.Linq;
+    using global::System.Linq;
     using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
@@ -10,7 +10,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// <summary>
         /// Required by the schema, but nothing here enforces that it is present or non-empty.
         /// </summary>
-        private System.Collections.Generic.List<DnsServer> _DnsServers;
+        private global::System.Collections.Generic.List<DnsServer> _DnsServers;
         private bool _flagDnsServers;
         /// <summary>Default Constructor, used for deserialization</summary>
         [JsonConstructor]
@@ -18,7 +18,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         }
         ///<summary>Specifications for each of the DNS servers.</summary>
         [global::System.Runtime.Serialization.DataMember(Name = "dnsServers", IsRequired = true, EmitDefaultValue = false)]
-        public virtual System.Collections.Generic.List<DnsServer> DnsServers {
+        public virtual global::System.Collections.Generic.List<DnsServer> DnsServers {
             get {
                 return this._DnsServers;
             }
@@ -50,7 +50,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
                     this.DnsServers == input.DnsServers ||
                     (this.DnsServers != null &&
                     input.DnsServers != null &&
-                    System.Linq.Enumerable.SequenceEqual(this.DnsServers, input.DnsServers))
+                    global::System.Linq.Enumerable.SequenceEqual(this.DnsServers, input.DnsServers))
                 );
         }
         ///<summary>Gets hash code</summary>
@@ -66,7 +66,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             }
         }
         ///<summary>To validate all properties of the instance</summary>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             // Neither the required list nor its entries are checked.
             yield break;
         }
@@ -74,11 +74,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
@@ -91,9 +91,9 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             _jsonString = jsonString;
         }
         ///<summary>Specifications for each of the DNS servers.</summary>
-        public new System.Collections.Generic.List<DnsServer> DnsServers {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public new global::System.Collections.Generic.List<DnsServer> DnsServers {
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         ///<summary>Overridden to return the wrapped Json string</summary>
         public override string ToJson() {
@@ -121,7 +121,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             return _jsonString.GetHashCode();
         }
         ///<summary>To validate all properties of the instance</summary>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

@@ -84,17 +84,17 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             }
         }
         ///<summary>To validate all properties of the instance</summary>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     ///<summary>This class holds a JSON string and is used to prevent re-serialization of the object</summary>
@@ -107,13 +107,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         }
         ///<summary>The IP address of the DNS server.</summary>
         public new string IpAddress {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         ///<summary>Indicates whether the DNS server is a primary server.</summary>
         public new bool IsPrimary {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         ///<summary>Overridden to return the wrapped Json string</summary>
         public override string ToJson() {
@@ -141,7 +141,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             return _jsonString.GetHashCode();
         }
         ///<summary>To validate all properties of the instance</summary>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

@@ -1,15 +1,15 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using Newtonsoft.Json;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Linq;
+    using global::System.Linq;
 
     /// <summary>
     /// Domain
     /// </summary>
     [DataContract(Name = "Domain")]
-    public class Domain : System.IEquatable<Domain>, IValidatableObject
+    public class Domain : global::System.IEquatable<Domain>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="Domain" /> class.
@@ -414,7 +414,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // No rules are checked; the result is always empty.
             yield break;

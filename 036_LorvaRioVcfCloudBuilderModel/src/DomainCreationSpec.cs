@@ -1,14 +1,14 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using Newtonsoft.Json;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
     /// DomainCreationSpec
     /// </summary>
     [DataContract(Name = "DomainCreationSpec")]
-    public class DomainCreationSpec : System.IEquatable<DomainCreationSpec>, IValidatableObject
+    public class DomainCreationSpec : global::System.IEquatable<DomainCreationSpec>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="DomainCreationSpec" /> class.
@@ -269,7 +269,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // Required members are not checked here; the result is always empty.
             yield break;

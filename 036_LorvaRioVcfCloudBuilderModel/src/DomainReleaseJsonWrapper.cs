@@ -27,11 +27,11 @@ public class DomainReleaseJsonWrapper : DomainRelease, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -39,11 +39,11 @@ public class DomainReleaseJsonWrapper : DomainRelease, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -78,7 +78,7 @@ public class DomainReleaseJsonWrapper : DomainRelease, IJsonWrapper
         }
         // Compares raw text ignoring case, so whitespace or key order differences make two
         // equivalent documents unequal.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
     }
 
     public override int GetHashCode()

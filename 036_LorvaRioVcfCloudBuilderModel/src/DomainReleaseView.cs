@@ -9,7 +9,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model;
 /// DomainReleaseView
 /// </summary>
 [DataContract(Name = "DomainReleaseView")]
-public class DomainReleaseView : System.IEquatable<DomainReleaseView>, IValidatableObject
+public class DomainReleaseView : global::System.IEquatable<DomainReleaseView>, IValidatableObject
 {
     /// <summary>
     /// Initializes a new instance of the <see cref="DomainReleaseView" /> class.

@@ -27,11 +27,11 @@ public class DomainReleaseViewJsonWrapper : DomainReleaseView, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -39,11 +39,11 @@ public class DomainReleaseViewJsonWrapper : DomainReleaseView, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -51,11 +51,11 @@ public class DomainReleaseViewJsonWrapper : DomainReleaseView, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -91,7 +91,7 @@ public class DomainReleaseViewJsonWrapper : DomainReleaseView, IJsonWrapper
         }
         // Case-insensitive text comparison; a plain DomainReleaseView is serialized indented
         // first, so only identically formatted text matches.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
     }
 
     public override int GetHashCode()

@@ -9,7 +9,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model;
 /// DomainUpdateSpec
 /// </summary>
 [DataContract(Name = "DomainUpdateSpec")]
-public class DomainUpdateSpec : System.IEquatable<DomainUpdateSpec>, IValidatableObject
+public class DomainUpdateSpec : global::System.IEquatable<DomainUpdateSpec>, IValidatableObject
 {
     /// <summary>
     /// Initializes a new instance of the <see cref="DomainUpdateSpec" /> class.

@@ -25,11 +25,11 @@ public class DomainUpdateSpecJsonWrapper : DomainUpdateSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -41,11 +41,11 @@ public class DomainUpdateSpecJsonWrapper : DomainUpdateSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -53,11 +53,11 @@ public class DomainUpdateSpecJsonWrapper : DomainUpdateSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -65,11 +65,11 @@ public class DomainUpdateSpecJsonWrapper : DomainUpdateSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -104,7 +104,7 @@ public class DomainUpdateSpecJsonWrapper : DomainUpdateSpec, IJsonWrapper
         }
         // Indented JSON from a plain DomainUpdateSpec must match the stored text character for
         // character, apart from case.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
     }
 
     public override int GetHashCode()

@@ -10,7 +10,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model;
 /// Domains
 /// </summary>
 [DataContract(Name = "Domains")]
-public class Domains : System.IEquatable<Domains>, IValidatableObject
+public class Domains : global::System.IEquatable<Domains>, IValidatableObject
 {
     /// <summary>
     /// Initializes a new instance of the <see cref="Domains" /> class.

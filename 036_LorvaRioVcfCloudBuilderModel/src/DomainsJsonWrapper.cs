@@ -25,11 +25,11 @@ public class DomainsJsonWrapper : Domains, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -37,11 +37,11 @@ public class DomainsJsonWrapper : Domains, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -72,7 +72,7 @@ public class DomainsJsonWrapper : Domains, IJsonWrapper
             return false;
         }
         // A null result from input.ToJson() compares unequal to a non-null stored text.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
     }
 
     public override int GetHashCode()

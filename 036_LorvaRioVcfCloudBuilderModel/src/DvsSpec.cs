@@ -10,7 +10,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model;
 /// DvsSpec
 /// </summary>
 [DataContract(Name = "DvsSpec")]
-public class DvsSpec : System.IEquatable<DvsSpec>, IValidatableObject
+public class DvsSpec : global::System.IEquatable<DvsSpec>, IValidatableObject
 {
     /// <summary>
     /// Initializes a new instance of the <see cref="DvsSpec" /> class.

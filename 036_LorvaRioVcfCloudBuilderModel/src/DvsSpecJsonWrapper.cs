@@ -21,11 +21,11 @@ public class DvsSpecJsonWrapper : DvsSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -33,11 +33,11 @@ public class DvsSpecJsonWrapper : DvsSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -48,11 +48,11 @@ public class DvsSpecJsonWrapper : DvsSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -60,11 +60,11 @@ public class DvsSpecJsonWrapper : DvsSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -72,11 +72,11 @@ public class DvsSpecJsonWrapper : DvsSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -84,11 +84,11 @@ public class DvsSpecJsonWrapper : DvsSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -96,11 +96,11 @@ public class DvsSpecJsonWrapper : DvsSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -108,11 +108,11 @@ public class DvsSpecJsonWrapper : DvsSpec, IJsonWrapper
     {
         get
         {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
         set
         {
-             throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+             throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
     }
 
@@ -147,7 +147,7 @@ public class DvsSpecJsonWrapper : DvsSpec, IJsonWrapper
         }
         // Case is ignored but whitespace and key order are not, so differently formatted identical
         // JSON is unequal.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
     }
 
     public override int GetHashCode()

@@ -11,7 +11,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// NSX V Edge cluster
     /// </summary>
     [DataContract(Name = "EdgeCluster")]
-    public partial class EdgeCluster :  System.IEquatable<EdgeCluster>, IValidatableObject {
+    public partial class EdgeCluster :  global::System.IEquatable<EdgeCluster>, IValidatableObject {
 
 
         /// <summary>
@@ -194,13 +194,13 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 this.Clusters == input.Clusters ||
                 (this.Clusters != null &&
                 input.Clusters != null &&
-                System.Linq.Enumerable.SequenceEqual(this.Clusters, input.Clusters))
+                global::System.Linq.Enumerable.SequenceEqual(this.Clusters, input.Clusters))
                 ) && 
                 (
                 this.EdgeNodes == input.EdgeNodes ||
                 (this.EdgeNodes != null &&
                 input.EdgeNodes != null &&
-                System.Linq.Enumerable.SequenceEqual(this.EdgeNodes, input.EdgeNodes))
+                global::System.Linq.Enumerable.SequenceEqual(this.EdgeNodes, input.EdgeNodes))
                 ) && 
                 (
                 this.Id == input.Id ||

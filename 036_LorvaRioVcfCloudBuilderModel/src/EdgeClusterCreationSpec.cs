@@ -11,7 +11,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// Edge cluster create spec
     /// </summary>
     [DataContract(Name = "EdgeClusterCreationSpec")]
-    public partial class EdgeClusterCreationSpec :  System.IEquatable<EdgeClusterCreationSpec>, IValidatableObject {
+    public partial class EdgeClusterCreationSpec :  global::System.IEquatable<EdgeClusterCreationSpec>, IValidatableObject {
 
 
         /// <summary>
@@ -462,13 +462,13 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 this.EdgeNodeSpecs == input.EdgeNodeSpecs ||
                 (this.EdgeNodeSpecs != null &&
                 input.EdgeNodeSpecs != null &&
-                System.Linq.Enumerable.SequenceEqual(this.EdgeNodeSpecs, input.EdgeNodeSpecs))
+                global::System.Linq.Enumerable.SequenceEqual(this.EdgeNodeSpecs, input.EdgeNodeSpecs))
                 ) && 
                 (
                 this.NewIpAddressPoolSpecs == input.NewIpAddressPoolSpecs ||
                 (this.NewIpAddressPoolSpecs != null &&
                 input.NewIpAddressPoolSpecs != null &&
-                System.Linq.Enumerable.SequenceEqual(this.NewIpAddressPoolSpecs, input.NewIpAddressPoolSpecs))
+                global::System.Linq.Enumerable.SequenceEqual(this.NewIpAddressPoolSpecs, input.NewIpAddressPoolSpecs))
                 ) && 
                 (
                 this.EdgeRootPassword == input.EdgeRootPassword ||
@@ -479,7 +479,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 this.InternalTransitSubnets == input.InternalTransitSubnets ||
                 (this.InternalTransitSubnets != null &&
                 input.InternalTransitSubnets != null &&
-                System.Linq.Enumerable.SequenceEqual(this.InternalTransitSubnets, input.InternalTransitSubnets))
+                global::System.Linq.Enumerable.SequenceEqual(this.InternalTransitSubnets, input.InternalTransitSubnets))
                 ) && 
                 (
                 this.Mtu == input.Mtu ||
@@ -517,7 +517,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 this.TransitSubnets == input.TransitSubnets ||
                 (this.TransitSubnets != null &&
                 input.TransitSubnets != null &&
-                System.Linq.Enumerable.SequenceEqual(this.TransitSubnets, input.TransitSubnets))
+                global::System.Linq.Enumerable.SequenceEqual(this.TransitSubnets, input.TransitSubnets))
                 );
         }
 

@@ -396,7 +396,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Returns no results, because the wrapped text is never checked here.
         /// </summary>
-        public override IEnumerable<Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

@@ -207,7 +207,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Always empty, because the stored text is never checked.
         /// </summary>
-        public override IEnumerable<Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

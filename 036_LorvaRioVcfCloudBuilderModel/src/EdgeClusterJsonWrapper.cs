@@ -27,32 +27,32 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// the base virtual getters run and return the unset values.
         /// </summary>
         public new global::System.Collections.Generic.List<ClusterReference> Clusters {
-            get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
-            set{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            get{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
         public new global::System.Collections.Generic.List<EdgeNodeReference> EdgeNodes {
-            get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
-            set{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            get{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
         public new string Id {
-            get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
-            set{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            get{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
         public new bool IsTier0ManagedBySystem {
-            get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
-            set{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            get{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
         public new string Name {
-            get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
-            set{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            get{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
         public new NsxTClusterReference NsxtCluster {
-            get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
-            set{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            get{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
         public new bool SkipTepRoutabilityCheck {
-            get{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
-            set{ throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            get{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
+            set{ throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
             // For two wrappers this compares both raw strings directly. Whitespace or key-order
             // differences make them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         public override int GetHashCode()

@@ -123,7 +123,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         }
 
 
-        public override IEnumerable<Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

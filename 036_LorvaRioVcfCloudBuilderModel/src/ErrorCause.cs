@@ -10,7 +10,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// to JSON.
     /// </summary>
     [DataContract(Name = "ErrorCause")]
-    public class ErrorCause : System.IEquatable<ErrorCause>, IValidatableObject
+    public class ErrorCause : global::System.IEquatable<ErrorCause>, IValidatableObject
     {
         private string _Message;
         private bool _flagMessage;
@@ -134,14 +134,14 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public new string Message
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public new string Type
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override string ToJson()
@@ -170,7 +170,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// Code identity of an error: bundle name, code and component, each written only once assigned.
     /// </summary>
     [DataContract(Name = "ErrorCode")]
-    public class ErrorCode : System.IEquatable<ErrorCode>, IValidatableObject
+    public class ErrorCode : global::System.IEquatable<ErrorCode>, IValidatableObject
     {
         private string _BundleName;
         private bool _flagBundleName;
@@ -167,20 +167,20 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public new string BundleName
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public new string Code
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public new string Component
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override string ToJson()
@@ -209,7 +209,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -1,8 +1,8 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -28,46 +28,46 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
          /// </summary>
          public string Id {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 
          public string Name {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 
          public string ResourceName {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 
          public string ResourceType {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 
          public string Status {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 

@@ -1,10 +1,10 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using Newtonsoft.Json;
-    using System.Linq;
-    using System.Runtime.Serialization;
-    using System;
-    using System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>

@@ -1,9 +1,9 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using Newtonsoft.Json;
-    using System.Runtime.Serialization;
-    using System;
-    using System.Collections.Generic;
+    using global::System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 	/// <summary>

@@ -1,8 +1,8 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -18,19 +18,19 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
          /// </summary>
          public bool PrecheckReport {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 
          public bool SummaryReport {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 

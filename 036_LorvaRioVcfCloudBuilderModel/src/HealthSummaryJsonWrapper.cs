@@ -1,8 +1,8 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -23,64 +23,64 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
          /// </summary>
          public string BundleAvailable {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 
          public string BundleName {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 
          public string CompletionTimestamp {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 
          public string CreationTimestamp {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 
          public string Description {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 
          public string Id {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 
          public string Status {
             get {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
             set { 
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); 
             }
 	    }
 

@@ -334,20 +334,20 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public new string Fqdn
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new string NetworkPoolId
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new string NetworkPoolName
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         /// <summary>
@@ -356,38 +356,38 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         public new string Password
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new string SshThumbprint
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new string SslThumbprint
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new string StorageType
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new string Username
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public new string VvolStorageProtocolType
         {
-            get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
-            set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            get => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            set => throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
         }
 
         public override string ToJson()

@@ -183,15 +183,15 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             // Hides the base property with new rather than overriding it. Through a
             // HostNetworkConfiguration reference, the base getter runs instead and returns the
             // never-assigned base field.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Unique name of the network profile that should be applied to the hosts
         /// </summary>
         public new string NetworkProfileName {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Gets the string presentation of the object

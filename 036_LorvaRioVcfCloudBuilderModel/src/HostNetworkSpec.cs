@@ -167,15 +167,15 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         public new string NetworkProfileName {
             // Through a HostNetworkSpec reference, the base property runs instead and returns
             // null.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Gets or Sets VmNics
         /// </summary>
         public new List<VmNic> VmNics {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Gets the string presentation of the object

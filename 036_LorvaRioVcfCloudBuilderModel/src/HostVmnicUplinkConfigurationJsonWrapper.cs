@@ -44,10 +44,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 			// caller's static type is the wrapper. Through a base-typed reference the base getter
 			// runs and returns the unset base field.
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -58,10 +58,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new string VdsName {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -72,10 +72,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new string Uplink {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 			// The comparison ignores case, so JSON differing only in letter case counts as equal.
 			// Formatting still matters: compact text never equals the indented output of the base
 			// ToJson.
-			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
 		}
 
 		/// <summary>
@@ -144,7 +144,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
 		{
 			yield break;
 		}

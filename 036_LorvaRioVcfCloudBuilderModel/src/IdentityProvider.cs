@@ -15,8 +15,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 	/// <summary>
 	/// IdentityProvider
 	/// </summary>
-	[System.Runtime.Serialization.DataContract(Name = "IdentityProvider")]
-	public class IdentityProvider : System.IEquatable<IdentityProvider>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+	[global::System.Runtime.Serialization.DataContract(Name = "IdentityProvider")]
+	public class IdentityProvider : global::System.IEquatable<IdentityProvider>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
 	{
 		/// <summary>
 		/// Newtonsoft.Json uses this parameterless constructor, then sets each property present in
@@ -25,7 +25,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </summary>
 		[JsonConstructor]
 		public IdentityProvider() { }
-		private System.Collections.Generic.List<string> _DomainNames;
+		private global::System.Collections.Generic.List<string> _DomainNames;
 		/// <summary>
 		/// Records whether DomainNames was ever assigned, even to null. Only assigned members are
 		/// serialized, so an explicit null stays distinct from an absent member.
@@ -35,8 +35,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets DomainNames
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "domainNames", EmitDefaultValue = false)]
-		public virtual System.Collections.Generic.List<string> DomainNames
+        [global::System.Runtime.Serialization.DataMember(Name = "domainNames", EmitDefaultValue = false)]
+		public virtual global::System.Collections.Generic.List<string> DomainNames
 		{
 			get { return _DomainNames; }
 			set { 
@@ -58,7 +58,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets FedIdp
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "fedIdp", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "fedIdp", EmitDefaultValue = false)]
 		public virtual FederatedIdentityProviderInfo FedIdp
 		{
 			get { return _FedIdp; }
@@ -77,7 +77,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Id
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "id", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "id", EmitDefaultValue = false)]
 		public virtual string Id
 		{
 			get { return _Id; }
@@ -90,14 +90,14 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		{
 		    return _flagId;
 		}
-		private System.Collections.Generic.List<VcIdentitySources> _IdentitySources;
+		private global::System.Collections.Generic.List<VcIdentitySources> _IdentitySources;
 		private bool _flagIdentitySources;
 
 		/// <summary>
 		/// Gets or sets IdentitySources
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "identitySources", EmitDefaultValue = false)]
-		public virtual System.Collections.Generic.List<VcIdentitySources> IdentitySources
+        [global::System.Runtime.Serialization.DataMember(Name = "identitySources", EmitDefaultValue = false)]
+		public virtual global::System.Collections.Generic.List<VcIdentitySources> IdentitySources
 		{
 			get { return _IdentitySources; }
 			set { 
@@ -115,7 +115,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets IdpMessage
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "idpMessage", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "idpMessage", EmitDefaultValue = false)]
 		public virtual string IdpMessage
 		{
 			get { return _IdpMessage; }
@@ -134,7 +134,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Ldap
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "ldap", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "ldap", EmitDefaultValue = false)]
 		public virtual LdapInfo Ldap
 		{
 			get { return _Ldap; }
@@ -153,7 +153,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Name
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "name", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "name", EmitDefaultValue = false)]
 		public virtual string Name
 		{
 			get { return _Name; }
@@ -172,7 +172,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Oidc
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "oidc", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "oidc", EmitDefaultValue = false)]
 		public virtual OidcInfo Oidc
 		{
 			get { return _Oidc; }
@@ -191,7 +191,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Status
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "status", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "status", EmitDefaultValue = false)]
 		public virtual string Status
 		{
 			get { return _Status; }
@@ -211,7 +211,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Type
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "type", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "type", EmitDefaultValue = false)]
 		public virtual string Type
 		{
 			get { return _Type; }
@@ -357,7 +357,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
 		{
 			// Performs no checks and yields an empty sequence.
 			yield break;

@@ -15,8 +15,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 	/// <summary>
 	/// IdentityProviderDirectory
 	/// </summary>
-	[System.Runtime.Serialization.DataContract(Name = "IdentityProviderDirectory")]
-	public class IdentityProviderDirectory : System.IEquatable<IdentityProviderDirectory>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+	[global::System.Runtime.Serialization.DataContract(Name = "IdentityProviderDirectory")]
+	public class IdentityProviderDirectory : global::System.IEquatable<IdentityProviderDirectory>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
 	{
 		/// <summary>
 		/// Used by Newtonsoft.Json to create the instance before the setters run.
@@ -29,7 +29,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets DefaultDomain
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "defaultDomain", IsRequired = true, EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "defaultDomain", IsRequired = true, EmitDefaultValue = false)]
 		public virtual string DefaultDomain
 		{
 			get { return _DefaultDomain; }
@@ -52,7 +52,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets DirectoryId
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "directoryId", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "directoryId", EmitDefaultValue = false)]
 		public virtual string DirectoryId
 		{
 			get { return _DirectoryId; }
@@ -65,14 +65,14 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		{
 		    return _flagDirectoryId;
 		}
-		private System.Collections.Generic.List<string> _Domains;
+		private global::System.Collections.Generic.List<string> _Domains;
 		private bool _flagDomains;
 
 		/// <summary>
 		/// Gets or sets Domains
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "domains", IsRequired = true, EmitDefaultValue = false)]
-		public virtual System.Collections.Generic.List<string> Domains
+        [global::System.Runtime.Serialization.DataMember(Name = "domains", IsRequired = true, EmitDefaultValue = false)]
+		public virtual global::System.Collections.Generic.List<string> Domains
 		{
 			get { return _Domains; }
 			set { 
@@ -90,7 +90,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Name
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "name", IsRequired = true, EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "name", IsRequired = true, EmitDefaultValue = false)]
 		public virtual string Name
 		{
 			get { return _Name; }
@@ -188,7 +188,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
 		{
 			// No validation is done, including for the members marked required.
 			yield break;

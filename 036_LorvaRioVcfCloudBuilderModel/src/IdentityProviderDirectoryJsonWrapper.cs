@@ -41,10 +41,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 			// Hides the base property only for wrapper-typed references. Base-typed access returns
 			// the empty base field.
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -55,10 +55,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new string DirectoryId {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -67,12 +67,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <remarks>
 		/// Domains
 		/// </remarks>
-		public new System.Collections.Generic.List<string> Domains {
+		public new global::System.Collections.Generic.List<string> Domains {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -83,10 +83,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new string Name {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 			}
 			// Compares text ignoring case, and whitespace and member order must still match
 			// exactly.
-			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
 		}
 
 		/// <summary>
@@ -151,7 +151,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
 		{
 			yield break;
 		}

@@ -38,14 +38,14 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <remarks>
 		/// DomainNames
 		/// </remarks>
-		public new System.Collections.Generic.List<string> DomainNames {
+		public new global::System.Collections.Generic.List<string> DomainNames {
 			// Throws only when accessed through the wrapper type. Virtual calls from base code,
 			// such as the base Equals, reach the base property and get null.
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -56,10 +56,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new LorvaRio.Vcf.CloudBuilder.Model.FederatedIdentityProviderInfo FedIdp {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -70,10 +70,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new string Id {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -82,12 +82,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <remarks>
 		/// IdentitySources
 		/// </remarks>
-		public new System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VcIdentitySources> IdentitySources {
+		public new global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VcIdentitySources> IdentitySources {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -98,10 +98,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new string IdpMessage {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -112,10 +112,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new LorvaRio.Vcf.CloudBuilder.Model.LdapInfo Ldap {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -126,10 +126,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new string Name {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -140,10 +140,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new LorvaRio.Vcf.CloudBuilder.Model.OidcInfo Oidc {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -154,10 +154,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new string Status {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -168,10 +168,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new string Type {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 			}
 			// Ordinal comparison ignoring case. A plain model is serialized indented here, so it
 			// matches only wrapper text with the same layout and member set.
-			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
 		}
 
 		/// <summary>
@@ -239,7 +239,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
 		{
 			// Wrapped JSON is never validated.
 			yield break;

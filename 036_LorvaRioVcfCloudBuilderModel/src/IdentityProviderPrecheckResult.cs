@@ -15,8 +15,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 	/// <summary>
 	/// IdentityProviderPrecheckResult
 	/// </summary>
-	[System.Runtime.Serialization.DataContract(Name = "IdentityProviderPrecheckResult")]
-	public class IdentityProviderPrecheckResult : System.IEquatable<IdentityProviderPrecheckResult>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+	[global::System.Runtime.Serialization.DataContract(Name = "IdentityProviderPrecheckResult")]
+	public class IdentityProviderPrecheckResult : global::System.IEquatable<IdentityProviderPrecheckResult>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
 	{
 		[JsonConstructor]
 		public IdentityProviderPrecheckResult() { }
@@ -31,7 +31,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Status
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "status", IsRequired = true, EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "status", IsRequired = true, EmitDefaultValue = false)]
 		public virtual string Status
 		{
 			get { return _Status; }
@@ -47,14 +47,14 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		{
 		    return _flagStatus;
 		}
-		private System.Collections.Generic.List<PrecheckInfo> _PrecheckInfo;
+		private global::System.Collections.Generic.List<PrecheckInfo> _PrecheckInfo;
 		private bool _flagPrecheckInfo;
 
 		/// <summary>
 		/// Gets or sets PrecheckInfo
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "precheckInfo", EmitDefaultValue = false)]
-		public virtual System.Collections.Generic.List<PrecheckInfo> PrecheckInfo
+        [global::System.Runtime.Serialization.DataMember(Name = "precheckInfo", EmitDefaultValue = false)]
+		public virtual global::System.Collections.Generic.List<PrecheckInfo> PrecheckInfo
 		{
 			get { return _PrecheckInfo; }
 			set { 
@@ -136,7 +136,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
 		{
 			// Always yields an empty sequence.
 			yield break;

@@ -40,10 +40,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		public new string Status {
 			// Throws only through the wrapper type; base-typed access returns null.
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -52,12 +52,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <remarks>
 		/// PrecheckInfo
 		/// </remarks>
-		public new System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.PrecheckInfo> PrecheckInfo {
+		public new global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.PrecheckInfo> PrecheckInfo {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 				return false;
 			}
 			// Case-insensitive text comparison against the other object's ToJson output.
-			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
 		}
 
 		/// <summary>
@@ -120,7 +120,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
 		{
 			yield break;
 		}

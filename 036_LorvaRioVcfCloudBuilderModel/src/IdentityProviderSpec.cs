@@ -15,15 +15,15 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 	/// <summary>
 	/// IdentityProviderSpec
 	/// </summary>
-	[System.Runtime.Serialization.DataContract(Name = "IdentityProviderSpec")]
-	public class IdentityProviderSpec : System.IEquatable<IdentityProviderSpec>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+	[global::System.Runtime.Serialization.DataContract(Name = "IdentityProviderSpec")]
+	public class IdentityProviderSpec : global::System.IEquatable<IdentityProviderSpec>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
 	{
 		/// <summary>
 		/// Newtonsoft.Json creation point; the setters that run afterwards mark members for output.
 		/// </summary>
 		[JsonConstructor]
 		public IdentityProviderSpec() { }
-		private System.Collections.Generic.List<string> _CertChain;
+		private global::System.Collections.Generic.List<string> _CertChain;
 		/// <summary>
 		/// Tracks assignment of CertChain separately from its value, so an explicit null is still
 		/// written out.
@@ -33,8 +33,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets CertChain
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "certChain", EmitDefaultValue = false)]
-		public virtual System.Collections.Generic.List<string> CertChain
+        [global::System.Runtime.Serialization.DataMember(Name = "certChain", EmitDefaultValue = false)]
+		public virtual global::System.Collections.Generic.List<string> CertChain
 		{
 			get { return _CertChain; }
 			set { 
@@ -52,7 +52,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets FedIdpSpec
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "fedIdpSpec", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "fedIdpSpec", EmitDefaultValue = false)]
 		public virtual FederatedIdentityProviderSpec FedIdpSpec
 		{
 			get { return _FedIdpSpec; }
@@ -71,7 +71,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Ldap
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "ldap", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "ldap", EmitDefaultValue = false)]
 		public virtual LdapSpec Ldap
 		{
 			get { return _Ldap; }
@@ -90,7 +90,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Name
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "name", IsRequired = true, EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "name", IsRequired = true, EmitDefaultValue = false)]
 		public virtual string Name
 		{
 			get { return _Name; }
@@ -109,7 +109,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Oidc
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "oidc", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "oidc", EmitDefaultValue = false)]
 		public virtual OidcSpec Oidc
 		{
 			get { return _Oidc; }
@@ -128,7 +128,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <summary>
 		/// Gets or sets Type
 		/// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "type", IsRequired = true, EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "type", IsRequired = true, EmitDefaultValue = false)]
 		public virtual string Type
 		{
 			get { return _Type; }
@@ -241,7 +241,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
 		{
 			// Performs no checks and yields an empty sequence.
 			yield break;

@@ -37,13 +37,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// <remarks>
 		/// CertChain
 		/// </remarks>
-		public new System.Collections.Generic.List<string> CertChain {
+		public new global::System.Collections.Generic.List<string> CertChain {
 			// Wrapper-typed access throws, while base-typed access silently returns null.
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -54,10 +54,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new LorvaRio.Vcf.CloudBuilder.Model.FederatedIdentityProviderSpec FedIdpSpec {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -68,10 +68,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new LorvaRio.Vcf.CloudBuilder.Model.LdapSpec Ldap {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -82,10 +82,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new string Name {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -96,10 +96,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new LorvaRio.Vcf.CloudBuilder.Model.OidcSpec Oidc {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 		/// <summary>
@@ -110,10 +110,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// </remarks>
 		public new string Type {
 			get { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 			set { throw new 
-				System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+				global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
 			}
 		}
 
@@ -159,7 +159,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 				return false;
 			}
 			// Ignores case but requires identical formatting otherwise.
-			return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
 		}
 
 		/// <summary>
@@ -176,7 +176,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
 		{
 			yield break;
 		}

@@ -32,8 +32,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             // The hiding property only applies through a variable typed as this wrapper. Through a
             // LicenseCheckResource reference, the base member is used instead.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -43,8 +43,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             // Same as ProductInfo: code that holds the base type reaches the base property, not
             // this throwing one.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // Case is ignored, but whitespace and property order are not. Compact JSON never
             // equals the indented output of a model built from the same data.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     /// <Summary>A license key.</Summary>
     [DataContract(Name = "LicenseKey")]
-    public class LicenseKey : System.IEquatable<LicenseKey>, IValidatableObject
+    public class LicenseKey : global::System.IEquatable<LicenseKey>, IValidatableObject
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// Value object with usage counts. Equality and hashing cover all four values.
     /// </summary>
     [DataContract(Name = "LicenseKeyUsage")]
-    public class LicenseKeyUsage : System.IEquatable<LicenseKeyUsage>, IValidatableObject
+    public class LicenseKeyUsage : global::System.IEquatable<LicenseKeyUsage>, IValidatableObject
     {
 
         private string _LicenseUnit;

@@ -9,7 +9,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// Both members are strings, kept as received. No date parsing or status checking takes place.
     /// </summary>
     [DataContract(Name = "LicenseKeyValidity")]
-    public class LicenseKeyValidity : System.IEquatable<LicenseKeyValidity>, IValidatableObject
+    public class LicenseKeyValidity : global::System.IEquatable<LicenseKeyValidity>, IValidatableObject
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// can be told apart from unset.
     /// </summary>
     [DataContract(Name = "LicensingInfo")]
-    public class LicensingInfo : System.IEquatable<LicensingInfo>, IValidatableObject
+    public class LicensingInfo : global::System.IEquatable<LicensingInfo>, IValidatableObject
     {
 
         /// <summary>

@@ -32,8 +32,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             // Hidden, not overridden. Code that holds a LicensingInfo reads the base value, which
             // is 0.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         public new bool IsRegistered
         {
             // Base-typed access returns false from the base field.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         public new bool IsSubscribed
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -60,8 +60,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         public new string LicensingMode
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         public new string ResourceId
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -78,8 +78,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         public new string ResourceType
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -87,8 +87,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         public new string SubscriptionStatus
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -96,8 +96,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         public new string SubscribedState
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -106,8 +106,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         public new Entitlements Entitlements
         {
             // Hidden the same way. Base references see a null Entitlements.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // Ignores case, but not whitespace or member order. A compact string never matches a
             // model's indented output.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -1,11 +1,10 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
 
     /// <summary>
     /// 
@@ -63,7 +62,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             // Two objects are equal here only when the stored text matches the other side's ToJson
             // text ignoring case. For a plain model that text is its indented Newtonsoft output,
             // so any difference in layout, key order or which fields were set makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>
@@ -88,16 +87,15 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
     /// <summary>
     /// Status of a VM edge cluster
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name="EdgeNodeReference")]
+    [global::System.Runtime.Serialization.DataContract(Name="EdgeNodeReference")]
     public class EdgeNodeReference :  IEquatable<EdgeNodeReference>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
     
@@ -116,7 +114,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// IsRequired makes Newtonsoft reject JSON that lacks "hostName" when deserializing.
     /// EmitDefaultValue=false keeps a null value out of the output even after it is set.
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="hostName", IsRequired=true, EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="hostName", IsRequired=true, EmitDefaultValue=false)]
         public virtual string HostName { 
             get 
             {
@@ -149,7 +147,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets Id
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="id", IsRequired=true, EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="id", IsRequired=true, EmitDefaultValue=false)]
         public virtual string Id { 
             get 
             {
@@ -258,12 +256,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
 
     /// <summary>
     /// 
@@ -313,7 +310,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // A plain EdgeNodeReference matches only if its indented serialization has the same
             // text as the wrapped string, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>
@@ -337,16 +334,15 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
     /// <summary>
     /// EdgeNSX TEP IP Address Pool
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name="EdgeTepIpAddressPoolSpec")]
+    [global::System.Runtime.Serialization.DataContract(Name="EdgeTepIpAddressPoolSpec")]
     public class EdgeTepIpAddressPoolSpec :  IEquatable<EdgeTepIpAddressPoolSpec>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
     
@@ -365,7 +361,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// Name carries no IsRequired here, so a missing "name" is accepted when deserializing.
     /// EmitDefaultValue=false leaves a null value out of the output.
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="name", EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="name", EmitDefaultValue=false)]
         public virtual string Name { 
             get 
             {
@@ -394,7 +390,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets NsxId
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="nsxId", EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="nsxId", EmitDefaultValue=false)]
         public virtual string NsxId { 
             get 
             {
@@ -497,12 +493,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
 
     /// <summary>
     /// 
@@ -544,7 +539,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             }
 
             // Equal only when the other side's ToJson text matches the stored text, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>
@@ -568,16 +563,15 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
     /// <summary>
     /// 
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name="Encryption")]
+    [global::System.Runtime.Serialization.DataContract(Name="Encryption")]
     public class Encryption :  IEquatable<Encryption>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
     
@@ -596,7 +590,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// IsRequired makes deserialization fail if "passphrase" is missing. The value is stored and
     /// serialized as the plain text that was assigned.
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="passphrase", IsRequired=true, EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="passphrase", IsRequired=true, EmitDefaultValue=false)]
         public virtual string Passphrase { 
             get 
             {
@@ -691,12 +685,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
 
     /// <summary>
     /// 
@@ -735,7 +728,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // The wrapped text is compared ignoring case with the other side's serialization. Two
             // passphrases that differ only in case can therefore count as equal here.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>
@@ -759,16 +752,15 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
     /// <summary>
     /// Endpoint URL
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name="Endpoint")]
+    [global::System.Runtime.Serialization.DataContract(Name="Endpoint")]
     public class Endpoint :  IEquatable<Endpoint>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
     
@@ -787,7 +779,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// Both Type and Url are required when deserializing. Type is a free string, and no accepted
     /// set of values is enforced here.
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="type", IsRequired=true, EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="type", IsRequired=true, EmitDefaultValue=false)]
         public virtual string Type { 
             get 
             {
@@ -818,7 +810,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// endpoint URL
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="url", IsRequired=true, EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="url", IsRequired=true, EmitDefaultValue=false)]
         public virtual string Url { 
             get 
             {
@@ -920,12 +912,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
 
     /// <summary>
     /// 
@@ -968,7 +959,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // Equal when the serialized text of the other Endpoint matches the wrapped string,
             // ignoring case. A URL that differs only in case therefore compares equal here.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>
@@ -992,16 +983,15 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
     /// <summary>
     /// NSX entitlements information
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name="Entitlements")]
+    [global::System.Runtime.Serialization.DataContract(Name="Entitlements")]
     public class Entitlements :  IEquatable<Entitlements>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
     
@@ -1020,7 +1010,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// EmitDefaultValue is true here, so once the setter has run, false is written out too. If the
     /// setter never ran, ShouldSerializeHasNsxEntitlement keeps the field out entirely.
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="hasNsxEntitlement", EmitDefaultValue=true)]
+    [global::System.Runtime.Serialization.DataMember(Name="hasNsxEntitlement", EmitDefaultValue=true)]
         public virtual bool HasNsxEntitlement { 
             get 
             {
@@ -1114,12 +1104,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
 
     /// <summary>
     /// 
@@ -1159,7 +1148,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             // Equality against a plain Entitlements compares this text with that object's indented
             // serialization. The two match only when the text is laid out the same way, apart from
             // letter case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>
@@ -1183,12 +1172,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
     /// <summary>
     /// A class representing a cloud service management server Generally 1:1 for each VC/PSC or VIDM servers
     /// that thrive in a public/private cloud. A resource type can be:
@@ -1209,7 +1197,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// - WCP_CLUSTER
     /// - E2E(End-to-End test)
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name="EntityRest")]
+    [global::System.Runtime.Serialization.DataContract(Name="EntityRest")]
     public class EntityRest :  IEquatable<EntityRest>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
     
@@ -1234,7 +1222,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// A list of child-parent relationships. A Managed object refers to themselves with others serving the
     /// role(s) of parent/child for others. Example, VRA has VRA-IAAS and VRA-VPostgreSQL as children
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="childEntities", EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="childEntities", EmitDefaultValue=false)]
         public virtual List<EntityRest> ChildEntities { 
             get 
             {
@@ -1265,7 +1253,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets Classifications
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="classifications", EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="classifications", EmitDefaultValue=false)]
         public virtual List<Classification> Classifications { 
             get 
             {
@@ -1294,7 +1282,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets Description
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="description", EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="description", EmitDefaultValue=false)]
         public virtual string Description { 
             get 
             {
@@ -1323,7 +1311,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// MoRef id. Usually a combination of object type and Id. Example, vcenter:vm-121
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="id", EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="id", EmitDefaultValue=false)]
         public virtual string Id { 
             get 
             {
@@ -1352,7 +1340,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Name of the managed object
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="name", EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="name", EmitDefaultValue=false)]
         public virtual string Name { 
             get 
             {
@@ -1385,7 +1373,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Gets or Sets Properties
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="properties", EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="properties", EmitDefaultValue=false)]
         public virtual object Properties { 
             get 
             {
@@ -1414,7 +1402,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// FQDN or IP address for identity service
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="sourceAddress", EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="sourceAddress", EmitDefaultValue=false)]
         public virtual string SourceAddress { 
             get 
             {
@@ -1444,7 +1432,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// Describes the type of a managed object. Both MOBs and certain relevant UI properties and related
     /// actions are driven based on the type value
     /// </summary>
-    [System.Runtime.Serialization.DataMember(Name="type", EmitDefaultValue=false)]
+    [global::System.Runtime.Serialization.DataMember(Name="type", EmitDefaultValue=false)]
         public virtual string Type { 
             get 
             {
@@ -1617,12 +1605,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 }
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Client.Http;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Net.Http;
 
     /// <summary>
     /// 
@@ -1700,7 +1687,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // Comparing with a plain EntityRest serializes that object's whole nested tree of
             // children so it can match the text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

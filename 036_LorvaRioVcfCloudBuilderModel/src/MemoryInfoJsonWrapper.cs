@@ -31,19 +31,19 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// </summary>
         public new DataMetric Total {
           get {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
           set {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
         }
 
         public new DataMetric Used {
           get {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
           set {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
         }
 
@@ -75,7 +75,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             }
             // Compares JSON text ignoring case, so equality depends on formatting and key order as
             // well as on the data.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

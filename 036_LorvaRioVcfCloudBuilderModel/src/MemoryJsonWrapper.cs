@@ -31,19 +31,19 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// </summary>
         public new double TotalCapacityMB {
           get {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
           set {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
         }
 
         public new double UsedCapacityMB {
           get {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
           set {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
         }
 
@@ -79,7 +79,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             }
             // Compares the stored text with the other object's JSON text ignoring case, so the
             // same data formatted differently (spacing, indentation, key order) counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -31,37 +31,37 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// </summary>
         public new string Secret {
           get {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
           set {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
         }
 
         public new string ServerUrl {
           get {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
           set {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
         }
 
         public new string TemplateName {
           get {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
           set {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
         }
 
         public new string Username {
           get {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
           set {
-            throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+            throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
           }
         }
 
@@ -93,7 +93,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             }
             // Compares JSON text ignoring case, so the secret's case is ignored as well, unlike
             // the base Equals.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

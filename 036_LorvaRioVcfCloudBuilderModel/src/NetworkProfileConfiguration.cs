@@ -1,10 +1,10 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -12,7 +12,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// NetworkProfileConfiguration 
     /// </summary>
     [DataContract(Name = "NetworkProfileConfiguration")]
-    public class NetworkProfileConfiguration : System.IEquatable<NetworkProfileConfiguration>, IValidatableObject
+    public class NetworkProfileConfiguration : global::System.IEquatable<NetworkProfileConfiguration>, IValidatableObject
     {
 
         /// <summary>
@@ -238,24 +238,24 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             // These members hide the base properties only when accessed through the wrapper type.
             // Through a NetworkProfileConfiguration reference, the base property runs and returns
             // its unset default.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Gets or Sets IsDefault
         /// </summary>
         public new bool IsDefault
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Gets or Sets NsxtHostSwitchConfigs
         /// </summary>
         public new List<NsxtHostSwitchConfiguration> NsxtHostSwitchConfigs
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Returns true if objects are equal

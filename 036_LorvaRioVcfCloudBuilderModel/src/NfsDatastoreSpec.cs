@@ -1,9 +1,9 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -11,7 +11,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// NfsDatastoreSpec 
     /// </summary>
     [DataContract(Name = "NfsDatastoreSpec")]
-    public class NfsDatastoreSpec : System.IEquatable<NfsDatastoreSpec>, IValidatableObject
+    public class NfsDatastoreSpec : global::System.IEquatable<NfsDatastoreSpec>, IValidatableObject
     {
 
         /// <summary>
@@ -193,16 +193,16 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             // Throws only through the wrapper type. Through an NfsDatastoreSpec reference, the
             // inherited getter returns null.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Gets or Sets NasVolume
         /// </summary>
         public new NasVolumeSpec NasVolume
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Returns true if objects are equal

@@ -1,9 +1,9 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -11,7 +11,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// NiocBandwidthAllocation 
     /// </summary>
     [DataContract(Name = "NiocBandwidthAllocation")]
-    public class NiocBandwidthAllocation : System.IEquatable<NiocBandwidthAllocation>, IValidatableObject
+    public class NiocBandwidthAllocation : global::System.IEquatable<NiocBandwidthAllocation>, IValidatableObject
     {
 
         /// <summary>
@@ -190,16 +190,16 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             // Throws only through the wrapper type. Base-typed references get the inherited null
             // value.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
         public new string Type
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Returns true if objects are equal

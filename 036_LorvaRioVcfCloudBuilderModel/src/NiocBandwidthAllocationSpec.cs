@@ -1,9 +1,9 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -11,7 +11,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// NiocBandwidthAllocationSpec 
     /// </summary>
     [DataContract(Name = "NiocBandwidthAllocationSpec")]
-    public class NiocBandwidthAllocationSpec : System.IEquatable<NiocBandwidthAllocationSpec>, IValidatableObject
+    public class NiocBandwidthAllocationSpec : global::System.IEquatable<NiocBandwidthAllocationSpec>, IValidatableObject
     {
 
         /// <summary>
@@ -192,16 +192,16 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             // Throws only through the wrapper type. A base reference reads the inherited null
             // value.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Gets or Sets Type
         /// </summary>
         public new string Type
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         /// <summary>
         /// Returns true if objects are equal

@@ -1,12 +1,10 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
 
-    using System = global::System;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -14,7 +12,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
     /// NiocTrafficResourceAllocation
     /// </summary>
     [DataContract(Name = "NiocTrafficResourceAllocation")]
-    public class NiocTrafficResourceAllocation : System.IEquatable<NiocTrafficResourceAllocation>, IValidatableObject
+    public class NiocTrafficResourceAllocation : global::System.IEquatable<NiocTrafficResourceAllocation>, IValidatableObject
     {
         /// <summary>
         /// Each field pairs a value with a set flag, so an explicit assignment of 0 is still sent
@@ -212,11 +210,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
         /// <summary>
@@ -227,11 +225,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
         /// <summary>
@@ -242,11 +240,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -292,7 +290,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             // The other side is compared through ToJson, so against a plain model its indented
             // serialization must match this text character for character apart from case;
             // whitespace or property order differences make them unequal.
-            return  string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return  string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

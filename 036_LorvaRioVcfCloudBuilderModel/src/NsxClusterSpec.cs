@@ -1,12 +1,10 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
 
-    using System = global::System;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -14,7 +12,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
     /// NsxClusterSpec
     /// </summary>
     [DataContract(Name = "NsxClusterSpec")]
-    public class NsxClusterSpec : System.IEquatable<NsxClusterSpec>, IValidatableObject
+    public class NsxClusterSpec : global::System.IEquatable<NsxClusterSpec>, IValidatableObject
     {
         /// <summary>
         /// The set flag means the field is sent even when it is explicitly assigned null.
@@ -145,11 +143,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -193,7 +191,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
 
             // The comparison is ordinal and ignores case against the other side's ToJson output,
             // so a differently indented but equivalent document does not match.
-            return  string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return  string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -1,13 +1,11 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
 
-    using System = global::System;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -15,7 +13,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
     /// NsxStretchClusterSpec
     /// </summary>
     [DataContract(Name = "NsxStretchClusterSpec")]
-    public class NsxStretchClusterSpec : System.IEquatable<NsxStretchClusterSpec>, IValidatableObject
+    public class NsxStretchClusterSpec : global::System.IEquatable<NsxStretchClusterSpec>, IValidatableObject
     {
         /// <summary>
         /// Both lists are held by reference: the setter stores the caller's list and the getter
@@ -182,11 +180,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
         /// <summary>
@@ -197,11 +195,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -245,7 +243,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
 
             // Equality against a model is the case-insensitive text match of its indented ToJson
             // output.
-            return  string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return  string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

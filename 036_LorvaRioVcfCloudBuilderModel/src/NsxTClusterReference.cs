@@ -1,12 +1,10 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Collections.Generic;
-    using System.ComponentModel.DataAnnotations;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
 
-    using System = global::System;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -14,7 +12,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
     /// NsxTClusterReference
     /// </summary>
     [DataContract(Name = "NsxTClusterReference")]
-    public class NsxTClusterReference : System.IEquatable<NsxTClusterReference>, IValidatableObject
+    public class NsxTClusterReference : global::System.IEquatable<NsxTClusterReference>, IValidatableObject
     {
         /// <summary>
         /// The fields are tracked as set even when assigned null, and only set fields are

@@ -1,10 +1,8 @@
 using NsxTClusterSpec = LorvaRio.Vcf.CloudBuilder.Model.NsxTClusterSpec;
 using System;
-using LorvaRio.Common;
 using LorvaRio.Vcf.CloudBuilder.Model;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Bindings;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
@@ -43,8 +41,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         public int GeneveVlanId
         {
             // Reading or writing any property throws. The wrapped JSON is the only source of data.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -54,8 +52,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public IpAddressPoolSpec IpAddressPoolSpec
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -66,8 +64,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public List<IpAddressPoolSpec> IpAddressPoolsSpec
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -78,8 +76,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public List<UplinkProfile> UplinkProfiles
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 

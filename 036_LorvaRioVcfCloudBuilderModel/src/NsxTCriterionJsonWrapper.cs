@@ -1,10 +1,8 @@
 using NsxTCriterion = LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion;
 using System;
-using LorvaRio.Common;
 using LorvaRio.Vcf.CloudBuilder.Model;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Bindings;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
@@ -43,8 +41,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             // Any property access on the wrapper type throws NotSupportedException. Through an
             // NsxTCriterion reference, the base property is used instead.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -54,8 +52,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public string Description
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -65,8 +63,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public string Name
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 

@@ -1,10 +1,8 @@
 using NsxTEdgeClusterProfileSpec = LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeClusterProfileSpec;
 using System;
-using LorvaRio.Common;
 using LorvaRio.Vcf.CloudBuilder.Model;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Bindings;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
@@ -45,8 +43,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             // Throws on access through the wrapper type. Through the base type, the base property,
             // which the wrapper never assigns, is used instead.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -57,8 +55,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public long BfdDeclareDeadMultiple
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -69,8 +67,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public long BfdProbeInterval
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -81,8 +79,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public string EdgeClusterProfileName
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -93,8 +91,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public long StandbyRelocationThreshold
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 

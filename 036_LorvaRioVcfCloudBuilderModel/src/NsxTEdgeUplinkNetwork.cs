@@ -1,4 +1,3 @@
-using OpenAPIDateConverter = LorvaRio.Vcf.CloudBuilder.Client.OpenAPIDateConverter;
 using System.Linq;
 namespace LorvaRio.Vcf.CloudBuilder.Model {
     /// <summary>

@@ -1,4 +1,3 @@
-using OpenAPIDateConverter = LorvaRio.Vcf.CloudBuilder.Client.OpenAPIDateConverter;
 namespace LorvaRio.Vcf.CloudBuilder.Model {
     /// <summary>
     /// This object is used as a wrapper for a JSON string with all required properties as the constructor argument. It's only purpose is to send JSON string in API call, and it must not be used anywhere else.
@@ -33,11 +32,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
         
@@ -45,11 +44,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
         
@@ -57,15 +56,15 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// Hides the base list. Base-typed code, such as SequenceEqual inside the base Equals,
         /// reads the never-set null instead.
         /// </summary>
-        public System.Collections.Generic.List<BgpPeerSpec> BgpPeers
+        public global::System.Collections.Generic.List<BgpPeerSpec> BgpPeers
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
         
@@ -73,11 +72,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
         
@@ -85,11 +84,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
         
@@ -97,11 +96,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
         
@@ -143,7 +142,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             // Ordinal, case-insensitive comparison with the other object's ToJson output.
             // Whitespace and key order must match, so matching a plain NsxTEdgeUplinkNetwork
             // requires its exact indented form.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

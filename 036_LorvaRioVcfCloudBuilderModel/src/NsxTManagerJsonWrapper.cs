@@ -35,8 +35,8 @@ public class NsxTManagerJsonWrapper : NsxTManager, IJsonWrapper
         // This hides the base property only when the object is reached through the wrapper type.
         // Through an NsxTManager reference the base property runs instead and returns null, since
         // its field is never set.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -45,8 +45,8 @@ public class NsxTManagerJsonWrapper : NsxTManager, IJsonWrapper
     /// <value>NSX-T Manager Id</value>
     public new string Id {
         // Same hiding rule as Fqdn. Both get and set throw on the wrapper type.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -55,8 +55,8 @@ public class NsxTManagerJsonWrapper : NsxTManager, IJsonWrapper
     /// <value>NSX-T Manager IP address</value>
     public new string IpAddress {
         // Same hiding rule as Fqdn.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -65,8 +65,8 @@ public class NsxTManagerJsonWrapper : NsxTManager, IJsonWrapper
     /// <value>NSX-T Manager name</value>
     public new string Name {
         // Same hiding rule as Fqdn.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
 
@@ -129,7 +129,7 @@ public class NsxTManagerJsonWrapper : NsxTManager, IJsonWrapper
     /// To validate all properties of the instance
     /// </summary>
     /// <returns>Validation Result</returns>
-    public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+    public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
     {
         // The wrapped text is never inspected, so validation always yields nothing.
         yield break;

@@ -139,7 +139,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
     /// To validate all properties of the instance
     /// </summary>
     /// <returns>Validation Result</returns>
-    public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+    public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
     {
         // No rules are checked.
         yield break;

@@ -32,8 +32,8 @@ public class NsxTransportZoneJsonWrapper : NsxTransportZone, IJsonWrapper
     public new string Name {
         // This hides the base Name only through the wrapper type. Through the base type the base
         // getter returns null.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -41,8 +41,8 @@ public class NsxTransportZoneJsonWrapper : NsxTransportZone, IJsonWrapper
     /// </summary>
     public new string TransportType {
         // Same hiding rule as Name.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
 
@@ -102,7 +102,7 @@ public class NsxTransportZoneJsonWrapper : NsxTransportZone, IJsonWrapper
     /// To validate all properties of the instance
     /// </summary>
     /// <returns>Validation Result</returns>
-    public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+    public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
     {
         // Always empty.
         yield break;

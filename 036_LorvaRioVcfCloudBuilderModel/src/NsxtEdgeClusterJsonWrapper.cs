@@ -1,10 +1,8 @@
 using NsxtEdgeCluster = LorvaRio.Vcf.CloudBuilder.Model.NsxtEdgeCluster;
 using System;
-using LorvaRio.Common;
 using LorvaRio.Vcf.CloudBuilder.Model;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Bindings;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
@@ -43,8 +41,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             // Every accessor throws. These shadowing members apply only when the object is typed
             // as the wrapper.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -55,8 +53,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public string Name
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -67,8 +65,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public string ResourceHealth
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -79,8 +77,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public string UpgradeStatus
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -93,8 +91,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             // Throws like the other members. The base class maps this name to the JSON member
             // "version", but that mapping plays no part here.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 

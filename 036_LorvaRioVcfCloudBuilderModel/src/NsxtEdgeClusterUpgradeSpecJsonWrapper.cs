@@ -1,10 +1,8 @@
 using NsxtEdgeClusterUpgradeSpec = LorvaRio.Vcf.CloudBuilder.Model.NsxtEdgeClusterUpgradeSpec;
 using System;
-using LorvaRio.Common;
 using LorvaRio.Vcf.CloudBuilder.Model;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Bindings;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
@@ -41,8 +39,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public string EdgeClusterId
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 
@@ -55,8 +53,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             // Accessing this through the wrapper type throws. Through the base type, the base
             // value, which the wrapper never assigns, is used instead.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
 

@@ -1,9 +1,6 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System = global::System;
     using Newtonsoft.Json;
-    using LorvaRioCoreStaticModelHttpJsonObject = global::EvteTo.Binding.OpenApi.Model.HttpJsonObject;
-    using LorvaRioCoreStaticModelHttpSerializerBase = global::EvteTo.Binding.OpenApi.Model.HttpSerializerBase;
 
     /// <summary>
     /// ResponseObject(name=NsxtHostCluster, schema=StructSchema(fullName=com.evteto.prism.bringup.ms.dto.NsxtHostCluster, properties=[Property(RequestResponseParameter(DataValue(string=availableHardwareSupportManagers, mediaType=null, optional=true, description=""), primitive=false, isArray=true, TypeInfo(com.evteto.prism.bringup.ms.dto.HardwareSupportPackages, collection=null))), Property(RequestResponseParameter(DataValue(string=configuredHardwareSupportManagers, mediaType=null, optional=true, description=""), primitive=false, isArray=true, TypeInfo(com.evteto.prism.bringup.ms.dto.HardwareSupportPackage, collection=null))), Property(RequestResponseParameter(DataValue(string=domainId, mediaType=null, optional=true, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=id, mediaType=null, optional=true, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=name, mediaType=null, optional=true, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=primaryCluster, mediaType=null, optional=false, description=""), primitive=true, isArray=false, TypeInfo(bool, collection=null))), Property(RequestResponseParameter(DataValue(string=resourceHealth, mediaType=null, optional=true, description="Specifies the status of the cluster"), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=totalUnits, mediaType=null, optional=false, description=""), primitive=true, isArray=false, TypeInfo(std::int32_t, collection=null))), Property(RequestResponseParameter(DataValue(string=upgradeStatus, mediaType=null, optional=true, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=upgradedUnits, mediaType=null, optional=false, description=""), primitive=true, isArray=false, TypeInfo(std::int32_t, collection=null))), Property(RequestResponseParameter(DataValue(string=version, mediaType=null, optional=true, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=vlcmEnabled, mediaType=null, optional=false, description=""), primitive=true, isArray=false, TypeInfo(bool, collection=null)))]))
@@ -166,11 +163,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             return
                 (
                     AvailableHardwareSupportManagers == input.AvailableHardwareSupportManagers ||
-                    (AvailableHardwareSupportManagers != null && input.AvailableHardwareSupportManagers != null && System.Linq.Enumerable.SequenceEqual(AvailableHardwareSupportManagers, input.AvailableHardwareSupportManagers))
+                    (AvailableHardwareSupportManagers != null && input.AvailableHardwareSupportManagers != null && global::System.Linq.Enumerable.SequenceEqual(AvailableHardwareSupportManagers, input.AvailableHardwareSupportManagers))
                 ) &&
                 (
                     ConfiguredHardwareSupportManagers == input.ConfiguredHardwareSupportManagers ||
-                    (ConfiguredHardwareSupportManagers != null && input.ConfiguredHardwareSupportManagers != null && System.Linq.Enumerable.SequenceEqual(ConfiguredHardwareSupportManagers, input.ConfiguredHardwareSupportManagers))
+                    (ConfiguredHardwareSupportManagers != null && input.ConfiguredHardwareSupportManagers != null && global::System.Linq.Enumerable.SequenceEqual(ConfiguredHardwareSupportManagers, input.ConfiguredHardwareSupportManagers))
                 ) &&
                 (
                     DomainId == input.DomainId ||
@@ -266,7 +263,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// No rules are checked, so enumerating this always yields nothing.
         /// </summary>
-        public virtual System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
 
             yield break;
         }
@@ -290,18 +287,18 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// The new modifier hides the base property only when the object is typed as the wrapper.
         /// Through an NsxtHostCluster reference, the base virtual property is reached instead.
         /// </summary>
-        public new global::System.Collections.Generic.List<HardwareSupportPackages> AvailableHardwareSupportManagers { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new global::System.Collections.Generic.List<HardwareSupportPackage> ConfiguredHardwareSupportManagers { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new string DomainId { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new string Id { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new string Name { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new bool PrimaryCluster { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new string ResourceHealth { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new int TotalUnits { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new string UpgradeStatus { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new int UpgradedUnits { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new string _Version { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new bool VlcmEnabled { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new global::System.Collections.Generic.List<HardwareSupportPackages> AvailableHardwareSupportManagers { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new global::System.Collections.Generic.List<HardwareSupportPackage> ConfiguredHardwareSupportManagers { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new string DomainId { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new string Id { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new string Name { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new bool PrimaryCluster { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new string ResourceHealth { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new int TotalUnits { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new string UpgradeStatus { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new int UpgradedUnits { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new string _Version { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new bool VlcmEnabled { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
         /// Returns the stored string unchanged, so serializing the wrapper yields exactly the JSON
@@ -331,7 +328,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             // case-insensitive. Differences in whitespace or key order therefore make two
             // instances unequal. A plain NsxtHostCluster is compared through its indented
             // serialization.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase).Equals(0);
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase).Equals(0);
         }
 
         /// <summary>
@@ -342,7 +339,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Validation is skipped because the wrapper holds no typed values.
         /// </summary>
-        public override System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
 
             yield break;
         }

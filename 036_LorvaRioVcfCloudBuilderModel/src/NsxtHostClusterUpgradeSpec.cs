@@ -1,9 +1,6 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System = global::System;
     using Newtonsoft.Json;
-    using LorvaRioCoreStaticModelHttpJsonObject = global::EvteTo.Binding.OpenApi.Model.HttpJsonObject;
-    using LorvaRioCoreStaticModelHttpSerializerBase = global::EvteTo.Binding.OpenApi.Model.HttpSerializerBase;
 
     /// <summary>
     /// ResponseObject(name=NsxtHostClusterUpgradeSpec, schema=StructSchema(fullName=com.evteto.prism.bringup.ms.workers.dto.NsxtHostClusterUpgradeSpec, properties=[Property(RequestResponseParameter(DataValue(string=hostClusterId, mediaType=null, optional=false, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=hostParallelUpgrade, mediaType=null, optional=false, description=""), primitive=true, isArray=false, TypeInfo(bool, collection=null))), Property(RequestResponseParameter(DataValue(string=liveUpgrade, mediaType=null, optional=false, description=""), primitive=true, isArray=false, TypeInfo(bool, collection=null)))]))
@@ -113,7 +110,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// No constraints are checked, so this always yields nothing.
         /// </summary>
-        public virtual System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
 
             yield break;
         }
@@ -135,9 +132,9 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// These members are hidden only when the object is typed as the wrapper. Through a base
         /// reference, the base virtual properties are used.
         /// </summary>
-        public new string HostClusterId { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new bool HostParallelUpgrade { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new bool LiveUpgrade { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new string HostClusterId { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new bool HostParallelUpgrade { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new bool LiveUpgrade { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
         /// Returns the stored string exactly as given to the constructor.
@@ -157,7 +154,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // The comparison is ordinal and ignores case, against the other object's ToJson
             // output. Formatting differences count as inequality.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase).Equals(0);
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase).Equals(0);
         }
 
         /// <summary>
@@ -165,7 +162,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode() { return _jsonString.GetHashCode(); }
 
-        public override System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
 
             yield break;
         }

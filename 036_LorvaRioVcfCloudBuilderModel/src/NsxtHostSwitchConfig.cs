@@ -1,9 +1,6 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System = global::System;
     using Newtonsoft.Json;
-    using LorvaRioCoreStaticModelHttpJsonObject = global::EvteTo.Binding.OpenApi.Model.HttpJsonObject;
-    using LorvaRioCoreStaticModelHttpSerializerBase = global::EvteTo.Binding.OpenApi.Model.HttpSerializerBase;
 
     /// <summary>
     /// ResponseObject(name=NsxtHostSwitchConfig, schema=StructSchema(fullName=com.evteto.prism.bringup.ms.workers.dto.NsxtHostSwitchConfig, properties=[Property(RequestResponseParameter(DataValue(string=ipAddressPoolName, mediaType=null, optional=true, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=uplinkProfileName, mediaType=null, optional=true, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=vdsName, mediaType=null, optional=true, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=vdsUplinkToNsxUplink, mediaType=null, optional=true, description=""), primitive=false, isArray=true, TypeInfo(com.evteto.prism.bringup.ms.workers.dto.UplinkMapping, collection=null)))]))
@@ -103,7 +100,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 ) &&
                 (
                     VdsUplinkToNsxUplink == input.VdsUplinkToNsxUplink ||
-                    (VdsUplinkToNsxUplink != null && input.VdsUplinkToNsxUplink != null && System.Linq.Enumerable.SequenceEqual(VdsUplinkToNsxUplink, input.VdsUplinkToNsxUplink))
+                    (VdsUplinkToNsxUplink != null && input.VdsUplinkToNsxUplink != null && global::System.Linq.Enumerable.SequenceEqual(VdsUplinkToNsxUplink, input.VdsUplinkToNsxUplink))
                 );
         }
 
@@ -135,7 +132,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Always yields nothing, since no rules are checked.
         /// </summary>
-        public virtual System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
 
             yield break;
         }
@@ -156,10 +153,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// The hiding applies only through a wrapper-typed reference. A base-typed reference
         /// reaches the base properties.
         /// </summary>
-        public new string IpAddressPoolName { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new string UplinkProfileName { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new string VdsName { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
-        public new global::System.Collections.Generic.List<UplinkMapping> VdsUplinkToNsxUplink { get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new string IpAddressPoolName { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new string UplinkProfileName { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new string VdsName { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
+        public new global::System.Collections.Generic.List<UplinkMapping> VdsUplinkToNsxUplink { get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } }
 
         /// <summary>
         /// Returns the stored string as given.
@@ -179,7 +176,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // Compares ordinally and ignores case, against the other object's ToJson. Whitespace
             // and key order matter.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase).Equals(0);
+            return global::System.String.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase).Equals(0);
         }
 
         /// <summary>
@@ -187,7 +184,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         public override int GetHashCode() { return _jsonString.GetHashCode(); }
 
-        public override System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
 
             yield break;
         }

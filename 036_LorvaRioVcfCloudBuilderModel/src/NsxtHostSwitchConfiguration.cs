@@ -1,9 +1,6 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System = global::System;
     using Newtonsoft.Json;
-    using LorvaRioCoreStaticModelHttpJsonObject = global::EvteTo.Binding.OpenApi.Model.HttpJsonObject;
-    using LorvaRioCoreStaticModelHttpSerializerBase = global::EvteTo.Binding.OpenApi.Model.HttpSerializerBase;
 
     /// <summary>
     /// ResponseObject(name=NsxtHostSwitchConfiguration, schema=StructSchema(fullName=com.evteto.prism.bringup.ms.dto.sddc.NsxtHostSwitchConfiguration, properties=[Property(RequestResponseParameter(DataValue(string=vdsName, mediaType=null, optional=false, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=uplinkProfileName, mediaType=null, optional=true, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=ipAddressPoolName, mediaType=null, optional=false, description=""), primitive=true, isArray=false, TypeInfo(std::string, collection=null))), Property(RequestResponseParameter(DataValue(string=vdsUplinkToNsxUplink, mediaType=null, optional=false, description=""), primitive=false, isArray=true, TypeInfo(com.evteto.prism.bringup.ms.dto.sddc.VdsUplinkToNsxUplinkConfiguration, collection=null)))]))
@@ -101,7 +98,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 ) &&
                 (
                     VdsUplinkToNsxUplink == input.VdsUplinkToNsxUplink ||
-                    (VdsUplinkToNsxUplink != null && input.VdsUplinkToNsxUplink != null && System.Linq.Enumerable.SequenceEqual(VdsUplinkToNsxUplink, input.VdsUplinkToNsxUplink))
+                    (VdsUplinkToNsxUplink != null && input.VdsUplinkToNsxUplink != null && global::System.Linq.Enumerable.SequenceEqual(VdsUplinkToNsxUplink, input.VdsUplinkToNsxUplink))
                 );
         }
 
@@ -134,7 +131,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// No rules are checked, so this always yields nothing.
         /// </summary>
-        public virtual System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
 
             yield break;
         }

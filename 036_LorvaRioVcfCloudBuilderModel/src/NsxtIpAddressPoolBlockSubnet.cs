@@ -1,9 +1,8 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System = global::System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json;
@@ -13,7 +12,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// Subnet for the IP address pool.
     /// </summary>
     [DataContract(Name = "NsxtIpAddressPoolBlockSubnet")]
-    public class NsxtIpAddressPoolBlockSubnet:  System.IEquatable<NsxtIpAddressPoolBlockSubnet>, IValidatableObject
+    public class NsxtIpAddressPoolBlockSubnet:  global::System.IEquatable<NsxtIpAddressPoolBlockSubnet>, IValidatableObject
     {
     
 		[JsonConstructor]
@@ -142,7 +141,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Nothing is checked, so this yields an empty sequence.
         /// </summary>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }
@@ -170,12 +169,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -183,12 +182,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -196,12 +195,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -234,7 +233,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 return false;
             // Case is ignored but layout is not, so whitespace or key order differences make the
             // result false.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
         
         /// <summary>
@@ -247,7 +246,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             return _jsonString.GetHashCode();
         }
 
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

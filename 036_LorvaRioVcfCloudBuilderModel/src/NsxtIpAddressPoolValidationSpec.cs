@@ -1,9 +1,8 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System = global::System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.Runtime.Serialization;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json;
@@ -13,7 +12,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// Object
     /// </summary>
     [DataContract(Name = "NsxtIpAddressPoolValidationSpec")]
-    public class NsxtIpAddressPoolValidationSpec:  System.IEquatable<NsxtIpAddressPoolValidationSpec>, IValidatableObject
+    public class NsxtIpAddressPoolValidationSpec:  global::System.IEquatable<NsxtIpAddressPoolValidationSpec>, IValidatableObject
     {
     
 		[JsonConstructor]
@@ -116,7 +115,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// The required members are not checked here; this always yields no results.
         /// </summary>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }
@@ -147,12 +146,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -160,12 +159,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -197,7 +196,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             if (input == null)
                 return false;
             // Matches the text ignoring case, so only the same layout and key order compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
         
         /// <summary>
@@ -210,7 +209,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             return _jsonString.GetHashCode();
         }
 
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {
             yield break;
         }

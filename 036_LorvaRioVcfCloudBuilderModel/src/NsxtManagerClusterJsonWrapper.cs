@@ -33,8 +33,8 @@ public class NsxtManagerClusterJsonWrapper : NsxtManagerCluster, IJsonWrapper
     public new string Id {
         // This hides the base Id only when the static type is the wrapper. Through the base type
         // the base getter runs and returns null.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -43,8 +43,8 @@ public class NsxtManagerClusterJsonWrapper : NsxtManagerCluster, IJsonWrapper
     /// <value>Resource Name</value>
     public new string Name {
         // Same hiding rule as Id.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -52,8 +52,8 @@ public class NsxtManagerClusterJsonWrapper : NsxtManagerCluster, IJsonWrapper
     /// </summary>
     public new string ResourceHealth {
         // Same hiding rule as Id.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -62,8 +62,8 @@ public class NsxtManagerClusterJsonWrapper : NsxtManagerCluster, IJsonWrapper
     /// <value>Upgrade status</value>
     public new string UpgradeStatus {
         // Same hiding rule as Id.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -72,8 +72,8 @@ public class NsxtManagerClusterJsonWrapper : NsxtManagerCluster, IJsonWrapper
     /// <value>Version</value>
     public new string _Version {
         // Same hiding rule as Id. It hides the underscored _Version property.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
 
@@ -134,7 +134,7 @@ public class NsxtManagerClusterJsonWrapper : NsxtManagerCluster, IJsonWrapper
     /// To validate all properties of the instance
     /// </summary>
     /// <returns>Validation Result</returns>
-    public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+    public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
     {
         // Validation always yields nothing.
         yield break;

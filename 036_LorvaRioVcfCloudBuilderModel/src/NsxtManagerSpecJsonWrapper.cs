@@ -33,8 +33,8 @@ public class NsxtManagerSpecJsonWrapper : NsxtManagerSpec, IJsonWrapper
     public new string Hostname {
         // The throwing accessors apply only through the wrapper type. Through NsxtManagerSpec the
         // base property returns null.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -43,8 +43,8 @@ public class NsxtManagerSpecJsonWrapper : NsxtManagerSpec, IJsonWrapper
     /// <value>IP address of the NSX Manager</value>
     public new string Ip {
         // Same hiding rule as Hostname.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
 
@@ -104,7 +104,7 @@ public class NsxtManagerSpecJsonWrapper : NsxtManagerSpec, IJsonWrapper
     /// To validate all properties of the instance
     /// </summary>
     /// <returns>Validation Result</returns>
-    public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+    public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
     {
         // Always empty.
         yield break;

@@ -33,8 +33,8 @@ public class NsxtResourcesJsonWrapper : NsxtResources, IJsonWrapper
     public new string BundleId {
         // This hides the base BundleId only through the wrapper type. Through the base type the
         // base getter returns null.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -43,8 +43,8 @@ public class NsxtResourcesJsonWrapper : NsxtResources, IJsonWrapper
     /// <value>Workload Domain Id</value>
     public new string DomainId {
         // Same hiding rule as BundleId.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -52,8 +52,8 @@ public class NsxtResourcesJsonWrapper : NsxtResources, IJsonWrapper
     /// </summary>
     public new List<NsxtEdgeCluster> NsxtEdgeClusters {
         // Same hiding rule as BundleId. Reached through the base type, the list reads as null.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -61,8 +61,8 @@ public class NsxtResourcesJsonWrapper : NsxtResources, IJsonWrapper
     /// </summary>
     public new List<NsxtHostCluster> NsxtHostClusters {
         // Same hiding rule as NsxtEdgeClusters.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -70,8 +70,8 @@ public class NsxtResourcesJsonWrapper : NsxtResources, IJsonWrapper
     /// </summary>
     public new NsxtManagerCluster NsxtManagerCluster {
         // Same hiding rule as BundleId.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
     /// <summary>
@@ -79,8 +79,8 @@ public class NsxtResourcesJsonWrapper : NsxtResources, IJsonWrapper
     /// </summary>
     public new NsxtUpgradeCoordinator NsxtUpgradeCoordinator {
         // Same hiding rule as BundleId.
-        get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-        set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
     }
 	
 
@@ -141,7 +141,7 @@ public class NsxtResourcesJsonWrapper : NsxtResources, IJsonWrapper
     /// To validate all properties of the instance
     /// </summary>
     /// <returns>Validation Result</returns>
-    public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+    public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
     {
         // Always empty.
         yield break;

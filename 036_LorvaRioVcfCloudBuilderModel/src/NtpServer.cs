@@ -6,9 +6,9 @@
  * OpenAPI spec version: 0.1.0
  */
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Runtime.Serialization;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Runtime.Serialization;
+    using global::System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json;
 	using Newtonsoft.Json.Converters;

@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Model.Simple;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;

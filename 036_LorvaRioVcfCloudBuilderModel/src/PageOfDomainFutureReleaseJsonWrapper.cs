@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Model.Simple;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model

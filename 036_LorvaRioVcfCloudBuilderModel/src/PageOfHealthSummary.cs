@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ModelSupport;
-using EvteTo.Binding.OpenApi.Model.Constraints;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Collections;
 using System.Collections.Generic;

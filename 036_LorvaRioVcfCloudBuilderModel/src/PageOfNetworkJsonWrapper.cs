@@ -1,7 +1,5 @@
 using System;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.ModelSupport;
-using EvteTo.Binding.OpenApi.Model.Constraints;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Collections;
 using System.Collections.Generic;
@@ -16,7 +14,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     {
         private readonly string _jsonString;
 
-        public PageOfNetworkJsonWrapper(System.String jsonString)
+        public PageOfNetworkJsonWrapper(global::System.String jsonString)
         {
             _jsonString = jsonString;
         }

@@ -1,10 +1,10 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System.Linq;
+    using global::System.Linq;
     using Newtonsoft.Json;
-    using System;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

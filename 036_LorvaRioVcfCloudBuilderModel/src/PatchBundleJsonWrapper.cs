@@ -3,10 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Enumeration;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {

@@ -1,12 +1,8 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-	using System.Linq;
-	using System.Collections;
-	using System.Collections.Generic;
+	using global::System.Linq;
+	using global::System.Collections;
+	using global::System.Collections.Generic;
 	using Newtonsoft.Json;
-	using BindingsAttribute = global::EvteTo.Binding.OpenApi.Attribute;
-	using EvteTo.Binding.OpenApi.Execution.Context;
-	using EvteTo.Binding.OpenApi.Protocol.Http;
-	using EvteTo.Binding.OpenApi.Model.Errors;
 	
 	/// <summary>
 	/// Personality object with upgradable details.

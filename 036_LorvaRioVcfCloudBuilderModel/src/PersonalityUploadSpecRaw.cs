@@ -14,7 +14,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     [global::System.Runtime.Serialization.DataContractAttribute(Name = "PersonalityUploadSpecRaw")]
     
     
-    public class PersonalityUploadSpecRaw : System.IEquatable<PersonalityUploadSpecRaw>, IValidatableObject
+    public class PersonalityUploadSpecRaw : global::System.IEquatable<PersonalityUploadSpecRaw>, IValidatableObject
     {
 
         /// <summary>

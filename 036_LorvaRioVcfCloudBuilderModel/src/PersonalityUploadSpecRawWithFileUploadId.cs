@@ -14,7 +14,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     [global::System.Runtime.Serialization.DataContractAttribute(Name = "PersonalityUploadSpecRawWithFileUploadId")]
     
     
-    public class PersonalityUploadSpecRawWithFileUploadId : System.IEquatable<PersonalityUploadSpecRawWithFileUploadId>, IValidatableObject
+    public class PersonalityUploadSpecRawWithFileUploadId : global::System.IEquatable<PersonalityUploadSpecRawWithFileUploadId>, IValidatableObject
     {
 
         /// <summary>

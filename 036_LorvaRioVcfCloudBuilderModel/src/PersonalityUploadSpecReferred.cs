@@ -13,7 +13,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     [global::System.Runtime.Serialization.DataContractAttribute(Name = "PersonalityUploadSpecReferred")]
     
     
-    public class PersonalityUploadSpecReferred : System.IEquatable<PersonalityUploadSpecReferred>, IValidatableObject
+    public class PersonalityUploadSpecReferred : global::System.IEquatable<PersonalityUploadSpecReferred>, IValidatableObject
     {
 
         /// <summary>

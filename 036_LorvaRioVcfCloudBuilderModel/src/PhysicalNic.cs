@@ -13,7 +13,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     [global::System.Runtime.Serialization.DataContractAttribute(Name = "PhysicalNic")]
     
     
-    public class PhysicalNic : System.IEquatable<PhysicalNic>, IValidatableObject
+    public class PhysicalNic : global::System.IEquatable<PhysicalNic>, IValidatableObject
     {
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     [global::System.Runtime.Serialization.DataContractAttribute(Name = "Portgroup")]
     
     
-    public class Portgroup : System.IEquatable<Portgroup>, IValidatableObject
+    public class Portgroup : global::System.IEquatable<Portgroup>, IValidatableObject
     {
 
         /// <summary>

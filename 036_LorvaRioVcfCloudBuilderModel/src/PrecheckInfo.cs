@@ -4,7 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using global::System.Runtime.Serialization;
+using System.Runtime.Serialization;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {

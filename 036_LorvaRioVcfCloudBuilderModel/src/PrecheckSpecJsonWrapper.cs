@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using global::System.Runtime.Serialization;
+using System.Runtime.Serialization;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {

@@ -150,7 +150,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// Check if model is valid and return the validation results.
         /// </summary>
         /// <returns>Validation result</returns>
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // A wrapped body is never validated, so it yields no results.
             yield break;

@@ -130,7 +130,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// Check if model is valid and return the validation results.
         /// </summary>
         /// <returns>Validation result</returns>
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

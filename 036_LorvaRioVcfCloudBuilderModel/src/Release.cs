@@ -3,8 +3,6 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using NecTags = EvteTo.Binding.OpenApi.Model.Tags;
-using NecException = EvteTo.Binding.OpenApi.Model.Exceptions;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model {
 	/// <summary>
@@ -370,7 +368,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// Yields no results, so every instance passes validation even when required fields are
         /// missing.
         /// </summary>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
             yield break;
         }
 	}
@@ -541,7 +539,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
 			return this._jsonString.GetHashCode();
 		}
 
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
             yield break;
         }
 	}

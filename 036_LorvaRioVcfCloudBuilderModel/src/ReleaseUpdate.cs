@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using NecTags = EvteTo.Binding.OpenApi.Model.Tags;
-using NecException = EvteTo.Binding.OpenApi.Model.Exceptions;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model {
 	/// <summary>
@@ -211,7 +209,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// <summary>
         /// Yields nothing, so required fields are never checked here.
         /// </summary>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
             yield break;
         }
 	}
@@ -311,7 +309,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
 			return this._jsonString.GetHashCode();
 		}
 
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
             yield break;
         }
 	}

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using NecTags = EvteTo.Binding.OpenApi.Model.Tags;
-using NecException = EvteTo.Binding.OpenApi.Model.Exceptions;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model {
 	/// <summary>
@@ -185,7 +183,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// <summary>
         /// Yields nothing; required resourceId and type are never enforced here.
         /// </summary>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
             yield break;
         }
 	}
@@ -274,7 +272,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
 			return this._jsonString.GetHashCode();
 		}
 
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
             yield break;
         }
 	}

@@ -35,8 +35,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             // DomainType is virtual, so this override throws even when the object is reached
             // through a ResourceDomainInfo reference. The other members are hidden with 'new' and
             // do not do this.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         
         /// <summary>
@@ -45,8 +45,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         public new string DomainId
         {
             // Hidden with 'new'. Access through the base type reads the base property instead.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set {  throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set {  throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         
         /// <summary>
@@ -54,8 +54,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// </summary>
         public new string DomainName
         {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set {  throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set {  throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
         
         /// <summary>

@@ -1,10 +1,9 @@
 #nullable enable
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {
-    using System;
-    using System.ComponentModel.DataAnnotations;
-    using System.Runtime.Serialization;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Runtime.Serialization;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;

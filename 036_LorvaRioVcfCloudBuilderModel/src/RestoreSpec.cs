@@ -134,7 +134,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                     this.Elements == input.Elements ||
                     (this.Elements != null &&
                     input.Elements != null &&
-                        System.Linq.Enumerable.SequenceEqual(this.Elements, input.Elements)
+                        global::System.Linq.Enumerable.SequenceEqual(this.Elements, input.Elements)
                     )
                 ) &&
                 (

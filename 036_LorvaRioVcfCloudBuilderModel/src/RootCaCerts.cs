@@ -109,7 +109,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                     this.CertChain == input.CertChain ||
                     (this.CertChain != null &&
                     input.CertChain != null &&
-                        System.Linq.Enumerable.SequenceEqual(this.CertChain, input.CertChain)
+                        global::System.Linq.Enumerable.SequenceEqual(this.CertChain, input.CertChain)
                     )
                 );
         }

@@ -243,14 +243,14 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                     this.ResourcePoolSpecs == input.ResourcePoolSpecs ||
                     (this.ResourcePoolSpecs != null &&
                     input.ResourcePoolSpecs != null &&
-                        System.Linq.Enumerable.SequenceEqual(this.ResourcePoolSpecs, input.ResourcePoolSpecs)
+                        global::System.Linq.Enumerable.SequenceEqual(this.ResourcePoolSpecs, input.ResourcePoolSpecs)
                     )
                 ) &&
                 (
                     this.VmFolders == input.VmFolders ||
                     (this.VmFolders != null &&
                     input.VmFolders != null &&
-                        System.Linq.Enumerable.SequenceEqual(this.VmFolders, input.VmFolders)
+                        global::System.Linq.Enumerable.SequenceEqual(this.VmFolders, input.VmFolders)
                     )
                 );
         }

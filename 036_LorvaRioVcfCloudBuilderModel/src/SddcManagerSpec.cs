@@ -12,7 +12,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// Defines the details about Cloud Builder local admin user, root user, secondary(vcf) user and SDDC Manager configuration
     /// </summary>
     [DataContract(Name = "SddcManagerSpec")]
-    public class SddcManagerSpec : System.IEquatable<SddcManagerSpec>, IValidatableObject
+    public class SddcManagerSpec : global::System.IEquatable<SddcManagerSpec>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="SddcManagerSpec" /> class.
@@ -244,7 +244,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation messages</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
             // Hostname (string) maxLength
             if (this._flagHostname && Hostname != null && Hostname.Length > 63)
             {

@@ -13,7 +13,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// Details about the networks
     /// </summary>
     [DataContract(Name = "SddcNetworkSpec")]
-    public class SddcNetworkSpec : System.IEquatable<SddcNetworkSpec>, IValidatableObject
+    public class SddcNetworkSpec : global::System.IEquatable<SddcNetworkSpec>, IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="SddcNetworkSpec" /> class.
@@ -531,7 +531,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation messages</returns>
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate() {
             // Gateway (string) maxLength
             if (this._flagGateway && Gateway != null && Gateway.Length > 15)
             {

@@ -4,17 +4,17 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
-    using System;
-    using System.Linq;
-    using System.Collections;
-    using System.Collections.Generic;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.Serialization;
 
 	/// <summary>
 	/// SDDC spec for SDDC bringup
 	/// </summary>
     [DataContract(Name = "SddcSpec")]
-    public class SddcSpec : System.IEquatable<SddcSpec>, IValidatableObject
+    public class SddcSpec : global::System.IEquatable<SddcSpec>, IValidatableObject
     {
         /// <summary>
         /// Backing field for CeipEnabled property.
@@ -1088,7 +1088,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             // The comparison is ordinal and ignores case. Against a plain SddcSpec, the other side
             // is its indented serialization, so the two match only if the stored text has that
             // same layout. Against another wrapper, the two raw strings are compared.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         public override int GetHashCode()
@@ -1098,7 +1098,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             return _jsonString.GetHashCode();
         }
 
-        public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public override global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             // A wrapper reports no validation results, so the SddcId length rule is not applied to
             // its JSON.

@@ -410,7 +410,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// To validate all properties of the instance
 		/// </summary>
 		/// <returns>Validation Result</returns>
-		public virtual System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
+		public virtual global::System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
 		{
 			// The subtask has no field constraints, so validation always returns an empty
 			// sequence.

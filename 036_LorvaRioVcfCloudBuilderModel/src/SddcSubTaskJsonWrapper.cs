@@ -187,7 +187,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// To validate all properties of the instance
 		/// </summary>
 		/// <returns>Validation Result</returns>
-		public override System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
+		public override global::System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
 		{
 			// The wrapped text is never inspected, so validation yields no results.
 			yield break;

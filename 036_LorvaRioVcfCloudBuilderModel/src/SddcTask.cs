@@ -264,7 +264,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// To validate all properties of the instance
 		/// </summary>
 		/// <returns>Validation Result</returns>
-		public virtual System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
+		public virtual global::System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
 		{
 			// Id (string) maxLength
 			if (this._flagId && this.Id != null && this.Id.Length > 256)

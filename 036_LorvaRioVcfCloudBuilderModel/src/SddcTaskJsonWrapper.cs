@@ -139,7 +139,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// To validate all properties of the instance
 		/// </summary>
 		/// <returns>Validation Result</returns>
-		public override System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
+		public override global::System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
 		{
 			// The stored text is not parsed, so the Id length rules in the base class never run
 			// for a wrapper.

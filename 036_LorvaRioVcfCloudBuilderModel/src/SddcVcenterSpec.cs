@@ -317,7 +317,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// To validate all properties of the instance
 		/// </summary>
 		/// <returns>Validation Result</returns>
-		public virtual System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
+		public virtual global::System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
 		{
 			// RootVcenterPassword (string) maxLength
 			if (this._flagRootVcenterPassword && this.RootVcenterPassword != null && this.RootVcenterPassword.Length > 20)

@@ -156,7 +156,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 		/// To validate all properties of the instance
 		/// </summary>
 		/// <returns>Validation Result</returns>
-		public override System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
+		public override global::System.Collections.Generic.IEnumerable<IValidationResult>  Validate()
 		{
 			// The base password and IP length checks are not applied to the wrapped text.
 			yield break;

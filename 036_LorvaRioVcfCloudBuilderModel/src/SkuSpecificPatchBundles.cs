@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using Validation = EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util;
 using System.Runtime.Serialization;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model

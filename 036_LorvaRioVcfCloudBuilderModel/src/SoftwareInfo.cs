@@ -2,11 +2,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     #region Imports
 
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Model.Serialization;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     #endregion
@@ -17,7 +16,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Specification of software to deploy.  Contains sub-nodes detailing out BOM information for EvteTo Cloud Foundation, such as version numbers for components, lifecycle management,  composable infrastructure, and so on.
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "SoftwareInfo")]
+    [global::System.Runtime.Serialization.DataContract(Name = "SoftwareInfo")]
     public partial class SoftwareInfo : IEquatable<SoftwareInfo>, IValidatableObject
     {
         /// <summary>
@@ -41,7 +40,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets AddOn
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "addOn", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "addOn", EmitDefaultValue = false)]
         public virtual AddOnInfo AddOn
         {
             get { 
@@ -69,7 +68,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets BaseImage
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "baseImage", IsRequired = true, EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "baseImage", IsRequired = true, EmitDefaultValue = false)]
         public virtual BaseImageInfo BaseImage
         {
             get { 
@@ -93,7 +92,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets Components
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "components", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "components", EmitDefaultValue = false)]
         public virtual Dictionary<string, ComponentInfo> Components
         {
             get { 
@@ -117,7 +116,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets HardwareSupport
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "hardwareSupport", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "hardwareSupport", EmitDefaultValue = false)]
         public virtual HardwareSupportInfo HardwareSupport
         {
             get { 

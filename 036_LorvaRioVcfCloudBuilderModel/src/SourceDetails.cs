@@ -2,11 +2,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     #region Imports
 
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Model.Serialization;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     #endregion
@@ -17,7 +16,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Represent the source details of an SsoDomain
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "SourceDetails")]
+    [global::System.Runtime.Serialization.DataContract(Name = "SourceDetails")]
     public partial class SourceDetails : IEquatable<SourceDetails>, IValidatableObject
     {
         /// <summary>
@@ -41,7 +40,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets CertChain
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "certChain", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "certChain", EmitDefaultValue = false)]
         public virtual List<string> CertChain
         {
             get { 
@@ -69,7 +68,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets GroupsBaseDn
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "groupsBaseDn", IsRequired = true, EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "groupsBaseDn", IsRequired = true, EmitDefaultValue = false)]
         public virtual string GroupsBaseDn
         {
             get { 
@@ -93,7 +92,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets ServerEndpoints
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "serverEndpoints", IsRequired = true, EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "serverEndpoints", IsRequired = true, EmitDefaultValue = false)]
         public virtual List<string> ServerEndpoints
         {
             get { 
@@ -117,7 +116,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets UsersBaseDn
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "usersBaseDn", IsRequired = true, EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "usersBaseDn", IsRequired = true, EmitDefaultValue = false)]
         public virtual string UsersBaseDn
         {
             get { 

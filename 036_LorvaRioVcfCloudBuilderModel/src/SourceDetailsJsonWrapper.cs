@@ -2,11 +2,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     #region Imports
 
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Serialization;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     #endregion

@@ -2,10 +2,9 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     #region Imports
 
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Model.Serialization;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     #endregion
@@ -16,7 +15,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Represent an SsoDomain entity
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "SsoDomainEntity")]
+    [global::System.Runtime.Serialization.DataContract(Name = "SsoDomainEntity")]
     public partial class SsoDomainEntity : IEquatable<SsoDomainEntity>, IValidatableObject
     {
         /// <summary>
@@ -39,7 +38,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// unique id associated with ssoDomain
         /// </summary>
         /// <value>unique id associated with ssoDomain</value>
-        [System.Runtime.Serialization.DataMember(Name = "id", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "id", EmitDefaultValue = false)]
         public virtual string Id
         {
             get { 
@@ -66,7 +65,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// Name associated with the entity
         /// </summary>
         /// <value>Name associated with the entity</value>
-        [System.Runtime.Serialization.DataMember(Name = "name", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "name", EmitDefaultValue = false)]
         public virtual string Name
         {
             get { 
@@ -91,7 +90,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// type of the Entity
         /// </summary>
         /// <value>type of the Entity</value>
-        [System.Runtime.Serialization.DataMember(Name = "type", IsRequired = true, EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "type", IsRequired = true, EmitDefaultValue = false)]
         public virtual string Type
         {
             get { 

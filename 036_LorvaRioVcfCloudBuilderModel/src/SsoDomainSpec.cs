@@ -2,10 +2,9 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     #region Imports
 
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Model.Serialization;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     #endregion
@@ -16,7 +15,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Represent an SsoDomain spec
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "SsoDomainSpec")]
+    [global::System.Runtime.Serialization.DataContract(Name = "SsoDomainSpec")]
     public partial class SsoDomainSpec : IEquatable<SsoDomainSpec>, IValidatableObject
     {
         /// <summary>
@@ -36,7 +35,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// Name of the SsoDomain. This field is optional. It is required only for Third Party PSC Flow and ignored for embedded PSC flow
         /// </summary>
         /// <value>Name of the SsoDomain. This field is optional. It is required only for Third Party PSC Flow and ignored for embedded PSC flow</value>
-        [System.Runtime.Serialization.DataMember(Name = "ssoDomainName", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "ssoDomainName", EmitDefaultValue = false)]
         public virtual string SsoDomainName
         {
             get { 
@@ -64,7 +63,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets SsoDomainPassword
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "ssoDomainPassword", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "ssoDomainPassword", EmitDefaultValue = false)]
         public virtual string SsoDomainPassword
         {
             get { 

@@ -2,10 +2,9 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     #region Imports
 
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Model.Serialization;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     #endregion
@@ -13,7 +12,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
 
 
-    [System.Runtime.Serialization.DataContract(Name = "StackTraceElement")]
+    [global::System.Runtime.Serialization.DataContract(Name = "StackTraceElement")]
     public partial class StackTraceElement : IEquatable<StackTraceElement>, IValidatableObject
     {
         /// <summary>
@@ -47,7 +46,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets ClassName
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "className", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "className", EmitDefaultValue = false)]
         public virtual string ClassName
         {
             get { 
@@ -71,7 +70,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets FileName
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "fileName", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "fileName", EmitDefaultValue = false)]
         public virtual string FileName
         {
             get { 
@@ -95,7 +94,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets LineNumber
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "lineNumber", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "lineNumber", EmitDefaultValue = false)]
         public virtual int LineNumber
         {
             get { 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets MethodName
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "methodName", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "methodName", EmitDefaultValue = false)]
         public virtual string MethodName
         {
             get { 
@@ -144,7 +143,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets NativeMethod
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "nativeMethod", EmitDefaultValue = true)]
+        [global::System.Runtime.Serialization.DataMember(Name = "nativeMethod", EmitDefaultValue = true)]
         public virtual bool NativeMethod
         {
             get { 

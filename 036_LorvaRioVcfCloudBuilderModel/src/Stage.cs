@@ -2,11 +2,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 {
     #region Imports
 
-    using System;
-    using System.Linq;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Linq;
+    using global::System.Collections.Generic;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Model.Serialization;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     #endregion
@@ -17,7 +16,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Stage
     /// </summary>
-    [System.Runtime.Serialization.DataContract(Name = "Stage")]
+    [global::System.Runtime.Serialization.DataContract(Name = "Stage")]
     public partial class Stage : IEquatable<Stage>, IValidatableObject
     {
         /// <summary>
@@ -52,7 +51,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// timestamp of the completion in GMT
         /// </summary>
         /// <value>timestamp of the completion in GMT</value>
-        [System.Runtime.Serialization.DataMember(Name = "completionTimestamp", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "completionTimestamp", EmitDefaultValue = false)]
         public virtual string CompletionTimestamp
         {
             get { 
@@ -77,7 +76,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// timestamp of the creation in GMT
         /// </summary>
         /// <value>timestamp of the creation in GMT</value>
-        [System.Runtime.Serialization.DataMember(Name = "creationTimestamp", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "creationTimestamp", EmitDefaultValue = false)]
         public virtual string CreationTimestamp
         {
             get { 
@@ -101,7 +100,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets Description
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "description", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "description", EmitDefaultValue = false)]
         public virtual string Description
         {
             get { 
@@ -125,7 +124,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets Errors
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "errors", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "errors", EmitDefaultValue = false)]
         public virtual List<Error> Errors
         {
             get { 
@@ -153,7 +152,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// name of the stage
         /// </summary>
         /// <value>name of the stage</value>
-        [System.Runtime.Serialization.DataMember(Name = "name", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "name", EmitDefaultValue = false)]
         public virtual string Name
         {
             get { 
@@ -178,7 +177,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets Status
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name = "status", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "status", EmitDefaultValue = false)]
         public virtual string Status
         {
             get { 
@@ -203,7 +202,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// type of the state
         /// </summary>
         /// <value>type of the state</value>
-        [System.Runtime.Serialization.DataMember(Name = "type", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "type", EmitDefaultValue = false)]
         public virtual string Type
         {
             get { 

@@ -1,10 +1,10 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
 
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
 
     /// <summary>
     /// Capacity summary with total and used metrics. Each metric is written only after it has been

@@ -1,6 +1,6 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
 
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model;
@@ -22,33 +22,33 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// </summary>
         public List<Disk> Disks {
             get {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
         public double TotalCapacityMB {
             get {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
         public double UsedCapacityMB {
             get {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }

@@ -1,11 +1,11 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
 
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using System.Runtime.Serialization;
+    using global::System.Runtime.Serialization;
 
     /// <summary>
     /// Network profile for a stretched cluster. Name and nsxtHostSwitchConfigs are required when

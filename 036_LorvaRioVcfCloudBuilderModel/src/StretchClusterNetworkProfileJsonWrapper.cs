@@ -1,6 +1,6 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Collections.Generic;
+    using global::System;
+    using global::System.Collections.Generic;
 
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model;
@@ -21,33 +21,33 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// </summary>
         public string Description {
             get {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
         public string Name {
             get {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
         public List<NsxtHostSwitchConfig> NsxtHostSwitchConfigs {
             get {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set {
-                throw new System.NotSupportedException(
+                throw new global::System.NotSupportedException(
                     "This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Interfaces;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -167,7 +167,7 @@ public class TemporaryNetwork:global::System.IEquatable<TemporaryNetwork> , Evte
         return hashCode;
     }
     
-    public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+    public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
         // No rules to check, so validation always yields an empty sequence.
         yield break;
     }

@@ -28,36 +28,36 @@ public TemporaryNetworkJsonWrapper(string jsonString)
         /// </summary>
         public new string Gateway { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
     }
         public new string IpAddress { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
     }
         public new string SubnetMask { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
@@ -89,7 +89,7 @@ public TemporaryNetworkJsonWrapper(string jsonString)
             // Throws NullReferenceException if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

@@ -203,7 +203,7 @@ public class Throwable:global::System.IEquatable<Throwable> , EvteTo.Binding.Ope
         return hashCode;
     }
     
-    public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+    public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
         // No rules are defined, so validation always produces no results.
         yield break;
     }

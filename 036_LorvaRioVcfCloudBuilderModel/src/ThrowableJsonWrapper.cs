@@ -26,48 +26,48 @@ public ThrowableJsonWrapper(string jsonString)
         /// </summary>
         public new string LocalizedMessage { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
     }
         public new string Message { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
     }
         public new List<StackTraceElement> StackTrace { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
     }
         public new List<Throwable> Suppressed { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
@@ -97,7 +97,7 @@ public ThrowableJsonWrapper(string jsonString)
             // Hashes the text with case sensitivity. A null text throws here.
             return _jsonString.GetHashCode();
         }
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

@@ -195,7 +195,7 @@ public class TimeZone:global::System.IEquatable<TimeZone> , EvteTo.Binding.OpenA
         return hashCode;
     }
     
-    public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+    public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
         // No validation rules apply, so the result is always empty.
         yield break;
     }

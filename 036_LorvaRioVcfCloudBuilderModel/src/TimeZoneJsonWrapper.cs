@@ -22,12 +22,12 @@ public TimeZoneJsonWrapper(string jsonString)
 
         public new string DisplayName { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
@@ -38,36 +38,36 @@ public TimeZoneJsonWrapper(string jsonString)
         /// </summary>
         public new int Dstsavings { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
     }
         public new string Id { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
     }
         public new int RawOffset { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
@@ -97,7 +97,7 @@ public TimeZoneJsonWrapper(string jsonString)
             // The hash depends on case, and a null text makes this throw NullReferenceException.
             return _jsonString.GetHashCode();
         }
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

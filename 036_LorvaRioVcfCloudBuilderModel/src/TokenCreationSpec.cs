@@ -199,7 +199,7 @@ public class TokenCreationSpec:global::System.IEquatable<TokenCreationSpec> , Ev
         return hashCode;
     }
     
-    public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+    public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
         // There are no validation rules, so nothing is ever yielded.
         yield break;
     }

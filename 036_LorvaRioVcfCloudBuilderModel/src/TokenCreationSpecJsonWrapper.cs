@@ -22,24 +22,24 @@ public TokenCreationSpecJsonWrapper(string jsonString)
 
         public new string ApiKey { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
     }
         public new string IdToken { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
@@ -50,24 +50,24 @@ public TokenCreationSpecJsonWrapper(string jsonString)
         /// </summary>
         public new string Password { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
     }
         public new string Username { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
@@ -98,7 +98,7 @@ public TokenCreationSpecJsonWrapper(string jsonString)
             // The hash is case-sensitive and throws if the text is null.
             return _jsonString.GetHashCode();
         }
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

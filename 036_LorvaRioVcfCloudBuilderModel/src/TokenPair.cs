@@ -129,7 +129,7 @@ public class TokenPair:global::System.IEquatable<TokenPair> , EvteTo.Binding.Ope
         return hashCode;
     }
     
-    public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+    public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
         // No validation rules, so the sequence is always empty.
         yield break;
     }

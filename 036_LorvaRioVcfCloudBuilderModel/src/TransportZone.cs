@@ -128,7 +128,7 @@ public class TransportZone:global::System.IEquatable<TransportZone> , EvteTo.Bin
         return hashCode;
     }
     
-    public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+    public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
         // No checks are performed, so the result is empty.
         yield break;
     }

@@ -26,24 +26,24 @@ public TransportZoneJsonWrapper(string jsonString)
         /// </summary>
         public new string Name { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
     }
         public new string TransportType { get
     {
-        throw new System.NotSupportedException(
+        throw new global::System.NotSupportedException(
             "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
     }
 
             set {
-            throw new System.NotSupportedException(
+            throw new global::System.NotSupportedException(
                 "This object is only used to wrap Json string. Non of the properties are used in anyway"); 
         }
         
@@ -72,7 +72,7 @@ public TransportZoneJsonWrapper(string jsonString)
             // The hash is case-sensitive, and a null text throws here.
             return _jsonString.GetHashCode();
         }
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

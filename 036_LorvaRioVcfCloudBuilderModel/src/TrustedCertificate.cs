@@ -125,7 +125,7 @@ public class TrustedCertificate:global::System.IEquatable<TrustedCertificate> , 
         return hashCode;
     }
     
-    public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+    public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
         // No rules are defined, so nothing is yielded.
         yield break;
     }

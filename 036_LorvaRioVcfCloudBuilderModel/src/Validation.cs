@@ -14,7 +14,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = LorvaRio.Vcf.CloudBuilder.Client.OpenAPIDateConverter;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {

@@ -1,17 +1,13 @@
 #pragma warning disable CS0108
 
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-using System;
-using System.Collections.Generic;
-using System.Runtime.Serialization;
+using global::System;
+using global::System.Collections.Generic;
+using global::System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Rest.Protocol;
-using EvteTo.Binding.OpenApi.Rest.Upl.Provider.OpenApi;
-using EvteTo.Binding.OpenApi.Rest.Upl.Services;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using System.ComponentModel.DataAnnotations;
 
 
     /// <summary>

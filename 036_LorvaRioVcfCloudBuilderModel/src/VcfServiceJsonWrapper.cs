@@ -9,10 +9,7 @@ using System.Diagnostics.CodeAnalysis;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Util;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Fault;
-using EvteTo.Binding.OpenApi.Model.Authentication;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 

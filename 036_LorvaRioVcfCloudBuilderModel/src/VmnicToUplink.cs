@@ -4,10 +4,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Transactions;
-using EvteTo.Binding.OpenApi.Model.Parts;
-using EvteTo.Binding.OpenApi.Dynamic;
-using EvteTo.Binding.OpenApi.Infrastructure;
 
 namespace LorvaRio.Vcf.CloudBuilder.Model
 {

@@ -11,7 +11,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// VsanEsaConfig
     /// </summary>
     [DataContract(Name = "VsanEsaConfig")]
-    public class VsanEsaConfig : System.IEquatable<VsanEsaConfig>, IValidatableObject
+    public class VsanEsaConfig : global::System.IEquatable<VsanEsaConfig>, IValidatableObject
 
     {
         /// <summary>
@@ -102,7 +102,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             }
         }
 
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }
@@ -129,11 +129,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -164,7 +164,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // Text comparison ignoring case: {"enabled": true} and {"ENABLED": TRUE} are equal,
             // while the same content with other spacing is not.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// VsanRemoteDatastoreClusterSpec
     /// </summary>
     [DataContract(Name = "VsanRemoteDatastoreClusterSpec")]
-    public class VsanRemoteDatastoreClusterSpec : System.IEquatable<VsanRemoteDatastoreClusterSpec>, IValidatableObject
+    public class VsanRemoteDatastoreClusterSpec : global::System.IEquatable<VsanRemoteDatastoreClusterSpec>, IValidatableObject
 
     {
         /// <summary>
@@ -105,7 +105,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             }
         }
 
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }
@@ -128,11 +128,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -163,7 +163,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // The string comparison ignores case, so the order of list entries in the JSON text
             // decides equality.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// VsanRemoteDatastoreSpec
     /// </summary>
     [DataContract(Name = "VsanRemoteDatastoreSpec")]
-    public class VsanRemoteDatastoreSpec : System.IEquatable<VsanRemoteDatastoreSpec>, IValidatableObject
+    public class VsanRemoteDatastoreSpec : global::System.IEquatable<VsanRemoteDatastoreSpec>, IValidatableObject
 
     {
         /// <summary>
@@ -102,7 +102,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             }
         }
 
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }
@@ -121,11 +121,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             get
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
             set
             {
-                throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
+                throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
         }
 
@@ -156,7 +156,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
             // This comparison ignores case, unlike the typed Equals, which compares DatastoreUuid
             // with case.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), global::System.StringComparison.OrdinalIgnoreCase) == 0;
         }
 
         /// <summary>

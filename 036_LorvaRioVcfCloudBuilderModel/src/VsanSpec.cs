@@ -11,7 +11,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// VsanSpec
     /// </summary>
     [DataContract(Name = "VsanSpec")]
-    public class VsanSpec : System.IEquatable<VsanSpec>, IValidatableObject
+    public class VsanSpec : global::System.IEquatable<VsanSpec>, IValidatableObject
 
     {
         /// <summary>
@@ -226,7 +226,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             }
         }
 
-        public virtual System.Collections.Generic.IEnumerable<IValidationResult> Validate()
+        public virtual global::System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

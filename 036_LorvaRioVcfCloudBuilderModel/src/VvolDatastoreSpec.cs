@@ -9,7 +9,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     ///<summary>
     /// VvolDatastoreSpec
     ///</summary>
-    [System.Runtime.Serialization.DataContract(Name="VvolDatastoreSpec")]
+    [global::System.Runtime.Serialization.DataContract(Name="VvolDatastoreSpec")]
     public class VvolDatastoreSpec : IEquatable<VvolDatastoreSpec>, IValidatableObject
     {
         /// <summary>
@@ -33,7 +33,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// Datastore name
         /// </summary>
         /// <value>Datastore name</value>
-        [System.Runtime.Serialization.DataMember(Name="name", IsRequired=true, EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="name", IsRequired=true, EmitDefaultValue=false)]
         public virtual string Name
         {
             get
@@ -65,7 +65,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// Spec Details of the VASA Provider
         /// </summary>
         /// <value>Spec Details of the VASA Provider</value>
-        [System.Runtime.Serialization.DataMember(Name="vasaProviderSpec", IsRequired=true, EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="vasaProviderSpec", IsRequired=true, EmitDefaultValue=false)]
         public virtual VasaProviderSpec VasaProviderSpec
         {
             get

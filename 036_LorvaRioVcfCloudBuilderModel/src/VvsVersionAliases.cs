@@ -10,7 +10,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     ///<summary>
     /// VvsVersionAliases
     ///</summary>
-    [System.Runtime.Serialization.DataContract(Name="VvsVersionAliases")]
+    [global::System.Runtime.Serialization.DataContract(Name="VvsVersionAliases")]
     public class VvsVersionAliases : IEquatable<VvsVersionAliases>, IValidatableObject
     {
         /// <summary>
@@ -37,7 +37,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets Aliases
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="aliases", EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="aliases", EmitDefaultValue=false)]
         public virtual List<string> Aliases
         {
             get
@@ -65,7 +65,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets Version
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="version", IsRequired=true, EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="version", IsRequired=true, EmitDefaultValue=false)]
         public virtual string _Version
         {
             get

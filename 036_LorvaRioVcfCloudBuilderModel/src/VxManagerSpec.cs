@@ -9,7 +9,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     ///<summary>
     /// A list of VxManager (VxRail API Endpoint) specific properties.
     ///</summary>
-    [System.Runtime.Serialization.DataContract(Name="VxManagerSpec")]
+    [global::System.Runtime.Serialization.DataContract(Name="VxManagerSpec")]
     public class VxManagerSpec : IEquatable<VxManagerSpec>, IValidatableObject
     {
         /// <summary>
@@ -42,7 +42,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets DefaultAdminUserCredentials
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="defaultAdminUserCredentials", IsRequired=true, EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="defaultAdminUserCredentials", IsRequired=true, EmitDefaultValue=false)]
         public virtual SddcCredentials DefaultAdminUserCredentials
         {
             get
@@ -72,7 +72,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets DefaultRootUserCredentials
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="defaultRootUserCredentials", IsRequired=true, EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="defaultRootUserCredentials", IsRequired=true, EmitDefaultValue=false)]
         public virtual SddcCredentials DefaultRootUserCredentials
         {
             get
@@ -98,7 +98,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets SshThumbprint
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="sshThumbprint", EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="sshThumbprint", EmitDefaultValue=false)]
         public virtual string SshThumbprint
         {
             get
@@ -126,7 +126,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets SslThumbprint
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="sslThumbprint", EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="sslThumbprint", EmitDefaultValue=false)]
         public virtual string SslThumbprint
         {
             get
@@ -153,7 +153,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// VxManager (VxRail API Endpoint) hostname
         /// </summary>
         /// <value>VxManager (VxRail API Endpoint) hostname</value>
-        [System.Runtime.Serialization.DataMember(Name="vxManagerHostName", IsRequired=true, EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="vxManagerHostName", IsRequired=true, EmitDefaultValue=false)]
         public virtual string VxManagerHostName
         {
             get

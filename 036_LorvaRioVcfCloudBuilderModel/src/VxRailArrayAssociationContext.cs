@@ -10,7 +10,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     ///<summary>
     /// Array Association Context.
     ///</summary>
-    [System.Runtime.Serialization.DataContract(Name="VxRailArrayAssociationContext")]
+    [global::System.Runtime.Serialization.DataContract(Name="VxRailArrayAssociationContext")]
     public class VxRailArrayAssociationContext : IEquatable<VxRailArrayAssociationContext>, IValidatableObject
     {
         /// <summary>
@@ -37,7 +37,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets ArrayAttributeIdsKeyValue
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="arrayAttributeIdsKeyValue", EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="arrayAttributeIdsKeyValue", EmitDefaultValue=false)]
         public virtual Dictionary<string, string> ArrayAttributeIdsKeyValue
         {
             get
@@ -64,7 +64,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets Parent
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="parent", EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="parent", EmitDefaultValue=false)]
         public virtual VxRailArrayAssociationContext Parent
         {
             get

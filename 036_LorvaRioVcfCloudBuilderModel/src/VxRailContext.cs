@@ -9,7 +9,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     ///<summary>
     /// Parameters.
     ///</summary>
-    [System.Runtime.Serialization.DataContract(Name="VxRailContext")]
+    [global::System.Runtime.Serialization.DataContract(Name="VxRailContext")]
     public class VxRailContext : IEquatable<VxRailContext>, IValidatableObject
     {
         /// <summary>
@@ -31,24 +31,24 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             /// <summary>
             /// Enum INTEGER for value: INTEGER
             /// </summary>
-            [System.Runtime.Serialization.EnumMember(Value = "INTEGER")]
+            [global::System.Runtime.Serialization.EnumMember(Value = "INTEGER")]
             INTEGER = 1,
             /// <summary>
             /// Enum BOOLEAN for value: BOOLEAN
             /// </summary>
-            [System.Runtime.Serialization.EnumMember(Value = "BOOLEAN")]
+            [global::System.Runtime.Serialization.EnumMember(Value = "BOOLEAN")]
             BOOLEAN = 2,
             /// <summary>
             /// Enum STRING for value: STRING
             /// </summary>
-            [System.Runtime.Serialization.EnumMember(Value = "STRING")]
+            [global::System.Runtime.Serialization.EnumMember(Value = "STRING")]
             STRING = 3
         }
 
         /// <summary>
         /// Gets or Sets Datatype
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="datatype", EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="datatype", EmitDefaultValue=false)]
         public virtual DatatypeEnum? Datatype
         {
             get
@@ -82,7 +82,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets AttributeName
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="attributeName", EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="attributeName", EmitDefaultValue=false)]
         public virtual string AttributeName
         {
             get
@@ -108,7 +108,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets Value
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="value", EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="value", EmitDefaultValue=false)]
         public virtual string Value
         {
             get

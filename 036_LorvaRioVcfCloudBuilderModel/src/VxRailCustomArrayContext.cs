@@ -10,7 +10,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     ///<summary>
     /// Custom Array Context.
     ///</summary>
-    [System.Runtime.Serialization.DataContract(Name="VxRailCustomArrayContext")]
+    [global::System.Runtime.Serialization.DataContract(Name="VxRailCustomArrayContext")]
     public class VxRailCustomArrayContext : IEquatable<VxRailCustomArrayContext>, IValidatableObject
     {
         /// <summary>
@@ -33,7 +33,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets ArrayAssociationContext
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="arrayAssociationContext", EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="arrayAssociationContext", EmitDefaultValue=false)]
         public virtual VxRailArrayAssociationContext ArrayAssociationContext
         {
             get
@@ -60,7 +60,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets SimpleAttributes
         /// </summary>
-        [System.Runtime.Serialization.DataMember(Name="simpleAttributes", EmitDefaultValue=false)]
+        [global::System.Runtime.Serialization.DataMember(Name="simpleAttributes", EmitDefaultValue=false)]
         public virtual List<VxRailContext> SimpleAttributes
         {
             get

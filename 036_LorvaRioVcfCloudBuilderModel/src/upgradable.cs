@@ -1,9 +1,9 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.ComponentModel.DataAnnotations;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
@@ -110,13 +110,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// The list is stored by reference, not copied; changing it after assignment changes what
         /// this instance compares and serialises.
         /// </summary>
-        private System.Collections.Generic.List<SoftwareComponent> _SoftwareComponents;
+        private global::System.Collections.Generic.List<SoftwareComponent> _SoftwareComponents;
         private bool _flagSoftwareComponents;
         /// <summary>
         /// List of software components with available upgrades
         /// </summary>
         [DataMember(Name = "softwareComponents", EmitDefaultValue = (false))]
-        public virtual System.Collections.Generic.List<SoftwareComponent> SoftwareComponents
+        public virtual global::System.Collections.Generic.List<SoftwareComponent> SoftwareComponents
         {
             get { return _SoftwareComponents; }
             set
@@ -249,7 +249,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }
@@ -276,40 +276,40 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         public string BundleId {
             // Hidden with new, so the throw only fires through an UpgradableJsonWrapper reference;
             // a base-typed reference returns null.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
         /// Bundle Type
         /// </summary>
         public string BundleType {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
         /// Represents each resource object in the API
         /// </summary>
         public Resource Resource {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
         /// List of software components with available upgrades
         /// </summary>
-        public System.Collections.Generic.List<SoftwareComponent> SoftwareComponents {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public global::System.Collections.Generic.List<SoftwareComponent> SoftwareComponents {
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
         /// Status of image-based upgrade
         /// </summary>
         public string Status {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 		
         /// <summary>
@@ -362,7 +362,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

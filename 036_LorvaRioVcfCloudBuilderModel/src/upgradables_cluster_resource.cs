@@ -1,9 +1,9 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.ComponentModel.DataAnnotations;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
@@ -26,13 +26,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// Both kinds of list in this class are held by reference; only assigning through the
         /// setter raises the flag.
         /// </summary>
-        private System.Collections.Generic.List<HardwareSupportPackages> _AvailableHardwareSupportManagers;
+        private global::System.Collections.Generic.List<HardwareSupportPackages> _AvailableHardwareSupportManagers;
         private bool _flagAvailableHardwareSupportManagers;
         /// <summary>
         /// Gets or Sets AvailableHardwareSupportManagers
         /// </summary>
         [DataMember(Name = "availableHardwareSupportManagers", EmitDefaultValue = (false))]
-        public virtual System.Collections.Generic.List<HardwareSupportPackages> AvailableHardwareSupportManagers
+        public virtual global::System.Collections.Generic.List<HardwareSupportPackages> AvailableHardwareSupportManagers
         {
             get { return _AvailableHardwareSupportManagers; }
             set
@@ -50,13 +50,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             return _flagAvailableHardwareSupportManagers;
         }
-        private System.Collections.Generic.List<HardwareSupportPackage> _ConfiguredHardwareSupportManagers;
+        private global::System.Collections.Generic.List<HardwareSupportPackage> _ConfiguredHardwareSupportManagers;
         private bool _flagConfiguredHardwareSupportManagers;
         /// <summary>
         /// Gets or Sets ConfiguredHardwareSupportManagers
         /// </summary>
         [DataMember(Name = "configuredHardwareSupportManagers", EmitDefaultValue = (false))]
-        public virtual System.Collections.Generic.List<HardwareSupportPackage> ConfiguredHardwareSupportManagers
+        public virtual global::System.Collections.Generic.List<HardwareSupportPackage> ConfiguredHardwareSupportManagers
         {
             get { return _ConfiguredHardwareSupportManagers; }
             set
@@ -313,7 +313,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }
@@ -337,17 +337,17 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// <summary>
         /// Gets or Sets AvailableHardwareSupportManagers
         /// </summary>
-        public System.Collections.Generic.List<HardwareSupportPackages> AvailableHardwareSupportManagers {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public global::System.Collections.Generic.List<HardwareSupportPackages> AvailableHardwareSupportManagers {
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
         /// Gets or Sets ConfiguredHardwareSupportManagers
         /// </summary>
-        public System.Collections.Generic.List<HardwareSupportPackage> ConfiguredHardwareSupportManagers {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public global::System.Collections.Generic.List<HardwareSupportPackage> ConfiguredHardwareSupportManagers {
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -356,16 +356,16 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         public bool PrimaryCluster {
             // Hiding a bool with new means the base value is still read as false through a
             // base-typed reference.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
         /// Identifier of the cluster
         /// </summary>
         public string ResourceId {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
@@ -373,24 +373,24 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <remarks>Allowed values: MANAGEMENT_DOMAIN_ESXI, VI_WORKLOAD_DOMAIN_ESXI, EDGE_NODE</remarks>
         public string ResourceType {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
         /// Gets or Sets SoftwareInfo
         /// </summary>
         public SoftwareInfo SoftwareInfo {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
         /// Indicates whether vLCM is enabled for the resource
         /// </summary>
         public bool VlcmEnabled {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 		
         /// <summary>
@@ -444,7 +444,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

@@ -1,9 +1,9 @@
 namespace LorvaRio.Vcf.CloudBuilder.Model {
-    using System;
-    using System.Collections.Generic;
-    using System.Linq;
-    using System.ComponentModel.DataAnnotations;
-    using System.Runtime.Serialization;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Linq;
+    using global::System.ComponentModel.DataAnnotations;
+    using global::System.Runtime.Serialization;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Model;
@@ -26,13 +26,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// Each list is held by reference, with a flag raised only by the setter, so changing the
         /// list in place does not mark it as set.
         /// </summary>
-        private System.Collections.Generic.List<ResourceUpgradableError> _ResourceUpgradableErrors;
+        private global::System.Collections.Generic.List<ResourceUpgradableError> _ResourceUpgradableErrors;
         private bool _flagResourceUpgradableErrors;
         /// <summary>
         /// List of errors from evaluation of upgrade availability of each resource
         /// </summary>
         [DataMember(Name = "resourceUpgradableErrors", EmitDefaultValue = (false))]
-        public virtual System.Collections.Generic.List<ResourceUpgradableError> ResourceUpgradableErrors
+        public virtual global::System.Collections.Generic.List<ResourceUpgradableError> ResourceUpgradableErrors
         {
             get { return _ResourceUpgradableErrors; }
             set
@@ -56,13 +56,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// Items are Upgradable models, and any of them may be an UpgradableJsonWrapper, whose
         /// Equals compares text instead of fields.
         /// </summary>
-        private System.Collections.Generic.List<Upgradable> _Upgradables;
+        private global::System.Collections.Generic.List<Upgradable> _Upgradables;
         private bool _flagUpgradables;
         /// <summary>
         /// List of upgradables for the individual resource
         /// </summary>
         [DataMember(Name = "upgradables", EmitDefaultValue = (false))]
-        public virtual System.Collections.Generic.List<Upgradable> Upgradables
+        public virtual global::System.Collections.Generic.List<Upgradable> Upgradables
         {
             get { return _Upgradables; }
             set
@@ -147,7 +147,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }
@@ -170,19 +170,19 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// <summary>
         /// List of errors from evaluation of upgrade availability of each resource
         /// </summary>
-        public System.Collections.Generic.List<ResourceUpgradableError> ResourceUpgradableErrors {
+        public global::System.Collections.Generic.List<ResourceUpgradableError> ResourceUpgradableErrors {
             // Hidden with new, so the base list is still reachable through an UpgradablesResource
             // reference.
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>
         /// List of upgradables for the individual resource
         /// </summary>
-        public System.Collections.Generic.List<Upgradable> Upgradables {
-            get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+        public global::System.Collections.Generic.List<Upgradable> Upgradables {
+            get { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            set { throw new global::System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 		
         /// <summary>
@@ -234,7 +234,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
+        public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
         }
     }

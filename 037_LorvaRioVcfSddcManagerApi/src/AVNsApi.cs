@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -173,11 +173,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="avnsCreationSpec">AVNs specification</param>
         /// <returns>Task</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Task CreateAvns(LorvaRio.Vcf.SddcManager.Model.AvnsCreationSpec avnsCreationSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task CreateAvns(LorvaRio.Vcf.CloudBuilder.Model.AvnsCreationSpec avnsCreationSpec)
         {
             // Only the deserialized body is returned; status code and headers are available
             // through CreateAvnsWithHttpInfo.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = CreateAvnsWithHttpInfo(avnsCreationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = CreateAvnsWithHttpInfo(avnsCreationSpec);
             return localVarResponse.Data;
         }
 
@@ -187,7 +187,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="avnsCreationSpec">AVNs specification</param>
         /// <returns>ApiResponse of Task</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.Task > CreateAvnsWithHttpInfo(LorvaRio.Vcf.SddcManager.Model.AvnsCreationSpec avnsCreationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.Task > CreateAvnsWithHttpInfo(LorvaRio.Vcf.CloudBuilder.Model.AvnsCreationSpec avnsCreationSpec)
         {
             // verify the required parameter 'avnsCreationSpec' is set
             if (avnsCreationSpec == null)
@@ -221,7 +221,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/avns", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/avns", localVarRequestOptions, this.Configuration);
             // The factory decides from the response whether the call failed; when it returns null
             // the response is handed back as is, including any non-success status it chose to
             // accept.
@@ -241,11 +241,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="avnsCreationSpec">AVNs specification</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Task</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> CreateAvnsAsync(LorvaRio.Vcf.SddcManager.Model.AvnsCreationSpec avnsCreationSpec, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> CreateAvnsAsync(LorvaRio.Vcf.CloudBuilder.Model.AvnsCreationSpec avnsCreationSpec, System.Threading.CancellationToken cancellationToken = default)
         {
             // ConfigureAwait(false) keeps the continuation off the caller's synchronization
             // context, so blocking on this from a UI thread does not deadlock on the resume.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await CreateAvnsWithHttpInfoAsync(avnsCreationSpec, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await CreateAvnsWithHttpInfoAsync(avnsCreationSpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -257,7 +257,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="avnsCreationSpec">AVNs specification</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> CreateAvnsWithHttpInfoAsync(LorvaRio.Vcf.SddcManager.Model.AvnsCreationSpec avnsCreationSpec, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> CreateAvnsWithHttpInfoAsync(LorvaRio.Vcf.CloudBuilder.Model.AvnsCreationSpec avnsCreationSpec, System.Threading.CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'avnsCreationSpec' is set
             if (avnsCreationSpec == null)
@@ -286,7 +286,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/avns", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/avns", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // Same error check as the synchronous form, with "CreateAvns" as the operation name so
             // both forms report alike.
@@ -304,9 +304,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="regionType">Region type (optional)</param>
         /// <returns>List&lt;Avn&gt;</returns>
-        public List<LorvaRio.Vcf.SddcManager.Model.Avn> GetAvns(string regionType = default)
+        public List<LorvaRio.Vcf.CloudBuilder.Model.Avn> GetAvns(string regionType = default)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<List<LorvaRio.Vcf.SddcManager.Model.Avn>> localVarResponse = GetAvnsWithHttpInfo(regionType);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<List<LorvaRio.Vcf.CloudBuilder.Model.Avn>> localVarResponse = GetAvnsWithHttpInfo(regionType);
             return localVarResponse.Data;
         }
 
@@ -316,7 +316,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="regionType">Region type (optional)</param>
         /// <returns>ApiResponse of List&lt;Avn&gt;</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse< List<LorvaRio.Vcf.SddcManager.Model.Avn> > GetAvnsWithHttpInfo(string regionType = default)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< List<LorvaRio.Vcf.CloudBuilder.Model.Avn> > GetAvnsWithHttpInfo(string regionType = default)
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -344,7 +344,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<List<LorvaRio.Vcf.SddcManager.Model.Avn>>("/v1/avns", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<List<LorvaRio.Vcf.CloudBuilder.Model.Avn>>("/v1/avns", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetAvns", localVarResponse);
@@ -361,9 +361,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="regionType">Region type (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of List&lt;Avn&gt;</returns>
-        public async System.Threading.Tasks.Task<List<LorvaRio.Vcf.SddcManager.Model.Avn>> GetAvnsAsync(string regionType = default, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<List<LorvaRio.Vcf.CloudBuilder.Model.Avn>> GetAvnsAsync(string regionType = default, System.Threading.CancellationToken cancellationToken = default)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<List<LorvaRio.Vcf.SddcManager.Model.Avn>> localVarResponse = await GetAvnsWithHttpInfoAsync(regionType, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<List<LorvaRio.Vcf.CloudBuilder.Model.Avn>> localVarResponse = await GetAvnsWithHttpInfoAsync(regionType, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -375,7 +375,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="regionType">Region type (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (List&lt;Avn&gt;)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<LorvaRio.Vcf.SddcManager.Model.Avn>>> GetAvnsWithHttpInfoAsync(string regionType = default, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<List<LorvaRio.Vcf.CloudBuilder.Model.Avn>>> GetAvnsWithHttpInfoAsync(string regionType = default, System.Threading.CancellationToken cancellationToken = default)
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -400,7 +400,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<List<LorvaRio.Vcf.SddcManager.Model.Avn>>("/v1/avns", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<List<LorvaRio.Vcf.CloudBuilder.Model.Avn>>("/v1/avns", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -416,9 +416,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="avnsCreationSpec">AVNs specification</param>
         /// <returns>Validation</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Validation ValidateAvnSpec(LorvaRio.Vcf.SddcManager.Model.AvnsCreationSpec avnsCreationSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.Validation ValidateAvnSpec(LorvaRio.Vcf.CloudBuilder.Model.AvnsCreationSpec avnsCreationSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> localVarResponse = ValidateAvnSpecWithHttpInfo(avnsCreationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> localVarResponse = ValidateAvnSpecWithHttpInfo(avnsCreationSpec);
             return localVarResponse.Data;
         }
 
@@ -428,7 +428,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="avnsCreationSpec">AVNs specification</param>
         /// <returns>ApiResponse of Validation</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.Validation > ValidateAvnSpecWithHttpInfo(LorvaRio.Vcf.SddcManager.Model.AvnsCreationSpec avnsCreationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.Validation > ValidateAvnSpecWithHttpInfo(LorvaRio.Vcf.CloudBuilder.Model.AvnsCreationSpec avnsCreationSpec)
         {
             // verify the required parameter 'avnsCreationSpec' is set
             if (avnsCreationSpec == null)
@@ -457,7 +457,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.Validation>("/v1/avns/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.Validation>("/v1/avns/validations", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // The operation name passed to the factory lets it label errors by call; it
@@ -476,9 +476,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="avnsCreationSpec">AVNs specification</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Validation</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Validation> ValidateAvnSpecAsync(LorvaRio.Vcf.SddcManager.Model.AvnsCreationSpec avnsCreationSpec, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Validation> ValidateAvnSpecAsync(LorvaRio.Vcf.CloudBuilder.Model.AvnsCreationSpec avnsCreationSpec, System.Threading.CancellationToken cancellationToken = default)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> localVarResponse = await ValidateAvnSpecWithHttpInfoAsync(avnsCreationSpec, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> localVarResponse = await ValidateAvnSpecWithHttpInfoAsync(avnsCreationSpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -490,7 +490,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="avnsCreationSpec">AVNs specification</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Validation)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation>> ValidateAvnSpecWithHttpInfoAsync(LorvaRio.Vcf.SddcManager.Model.AvnsCreationSpec avnsCreationSpec, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation>> ValidateAvnSpecWithHttpInfoAsync(LorvaRio.Vcf.CloudBuilder.Model.AvnsCreationSpec avnsCreationSpec, System.Threading.CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'avnsCreationSpec' is set
             if (avnsCreationSpec == null)
@@ -520,7 +520,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.Validation>("/v1/avns/validations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.Validation>("/v1/avns/validations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {

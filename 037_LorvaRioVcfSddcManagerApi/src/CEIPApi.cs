@@ -5,7 +5,7 @@ using System.Net.Http.Headers;
 using System.Security.Cryptography.X509Certificates;
 
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -298,7 +298,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="ceipUpdateSpec"></param>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Task</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Task SetCeipStatus(CeipUpdateSpec ceipUpdateSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task SetCeipStatus(CeipUpdateSpec ceipUpdateSpec)
         {
             return SetCeipStatusWithHttpInfo(ceipUpdateSpec).Data;
         }
@@ -309,7 +309,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="ceipUpdateSpec"></param>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Task</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> SetCeipStatusWithHttpInfo(CeipUpdateSpec ceipUpdateSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> SetCeipStatusWithHttpInfo(CeipUpdateSpec ceipUpdateSpec)
         {
             // verify the required parameter 'ceipUpdateSpec' is set
             if (ceipUpdateSpec == null)
@@ -343,7 +343,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = this.Client.Patch<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/system/ceip", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = this.Client.Patch<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/system/ceip", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // The PATCH returns a model Task describing the change, not
@@ -363,11 +363,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="ceipUpdateSpec"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Task</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> SetCeipStatusAsync(CeipUpdateSpec ceipUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> SetCeipStatusAsync(CeipUpdateSpec ceipUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             // A null spec fails inside the awaited method, so the ApiException surfaces when this
             // task is awaited.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await SetCeipStatusWithHttpInfoAsync(ceipUpdateSpec, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await SetCeipStatusWithHttpInfoAsync(ceipUpdateSpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
         }
 
@@ -378,7 +378,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="ceipUpdateSpec"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> SetCeipStatusWithHttpInfoAsync(CeipUpdateSpec ceipUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> SetCeipStatusWithHttpInfoAsync(CeipUpdateSpec ceipUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             // verify the required parameter 'ceipUpdateSpec' is set
             if (ceipUpdateSpec == null)
@@ -410,7 +410,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/system/ceip", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/system/ceip", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // Cancellation raised by PatchAsync propagates before this check, so the factory never
             // sees a cancelled request.

@@ -6,8 +6,8 @@ using System.Net.Http.Headers;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
-using Task = LorvaRio.Vcf.SddcManager.Model.Task;
+using LorvaRio.Vcf.CloudBuilder.Model;
+using Task = LorvaRio.Vcf.CloudBuilder.Model.Task;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Web;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -16,27 +16,27 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
 
         /// <returns>Task of PageOfCompatibilityMatrix</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfCompatibilityMatrix> GetCompatibilityMatricesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfCompatibilityMatrix> GetCompatibilityMatricesAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Returns the list of available compatibility matrices.
         /// </summary>
 
         /// <returns>Task of ApiResponse (PageOfCompatibilityMatrix)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCompatibilityMatrix>> GetCompatibilityMatricesWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCompatibilityMatrix>> GetCompatibilityMatricesWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Returns the compatibility matrix.
         /// </summary>
         /// <param name="compatibilityMatrixSource"></param>
         /// <returns>Task of CompatibilityMatrix</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.CompatibilityMatrix> GetCompatibilityMatrixAsync(string compatibilityMatrixSource, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.CompatibilityMatrix> GetCompatibilityMatrixAsync(string compatibilityMatrixSource, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Returns the compatibility matrix.
         /// </summary>
         /// <param name="compatibilityMatrixSource"></param>
         /// <returns>Task of ApiResponse (CompatibilityMatrix)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.CompatibilityMatrix>> GetCompatibilityMatrixWithHttpInfoAsync(string compatibilityMatrixSource, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CompatibilityMatrix>> GetCompatibilityMatrixWithHttpInfoAsync(string compatibilityMatrixSource, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Returns the content of the compatibility matrix for the given source as an attachment
         /// </summary>
@@ -55,14 +55,14 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <param name="compatibilityMatrixSource"></param>
         /// <returns>Task of CompatibilityMatrixMetadata</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.CompatibilityMatrixMetadata> GetCompatibilityMatrixMetadataAsync(string compatibilityMatrixSource, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.CompatibilityMatrixMetadata> GetCompatibilityMatrixMetadataAsync(string compatibilityMatrixSource, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Returns the metadata of the compatibility matrix.
         /// </summary>
         /// <param name="compatibilityMatrixSource"></param>
         /// <returns>Task of ApiResponse (CompatibilityMatrixMetadata)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.CompatibilityMatrixMetadata>> GetCompatibilityMatrixMetadataWithHttpInfoAsync(string compatibilityMatrixSource, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CompatibilityMatrixMetadata>> GetCompatibilityMatrixMetadataWithHttpInfoAsync(string compatibilityMatrixSource, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Update the compatibility matrix.
         /// </summary>
@@ -92,27 +92,27 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
 
         /// <returns>PageOfCompatibilityMatrix</returns>
-        LorvaRio.Vcf.SddcManager.Model.PageOfCompatibilityMatrix GetCompatibilityMatrices();
+        LorvaRio.Vcf.CloudBuilder.Model.PageOfCompatibilityMatrix GetCompatibilityMatrices();
 
         /// <summary>
         /// Returns the list of available compatibility matrices.
         /// </summary>
 
         /// <returns>ApiResponse of PageOfCompatibilityMatrix</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCompatibilityMatrix> GetCompatibilityMatricesWithHttpInfo();
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCompatibilityMatrix> GetCompatibilityMatricesWithHttpInfo();
         /// <summary>
         /// Returns the compatibility matrix.
         /// </summary>
         /// <param name="compatibilityMatrixSource"></param>
         /// <returns>CompatibilityMatrix</returns>
-        LorvaRio.Vcf.SddcManager.Model.CompatibilityMatrix GetCompatibilityMatrix(string compatibilityMatrixSource);
+        LorvaRio.Vcf.CloudBuilder.Model.CompatibilityMatrix GetCompatibilityMatrix(string compatibilityMatrixSource);
 
         /// <summary>
         /// Returns the compatibility matrix.
         /// </summary>
         /// <param name="compatibilityMatrixSource"></param>
         /// <returns>ApiResponse of CompatibilityMatrix</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.CompatibilityMatrix> GetCompatibilityMatrixWithHttpInfo(string compatibilityMatrixSource);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CompatibilityMatrix> GetCompatibilityMatrixWithHttpInfo(string compatibilityMatrixSource);
         /// <summary>
         /// Returns the content of the compatibility matrix for the given source as an attachment
         /// </summary>
@@ -131,14 +131,14 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <param name="compatibilityMatrixSource"></param>
         /// <returns>CompatibilityMatrixMetadata</returns>
-        LorvaRio.Vcf.SddcManager.Model.CompatibilityMatrixMetadata GetCompatibilityMatrixMetadata(string compatibilityMatrixSource);
+        LorvaRio.Vcf.CloudBuilder.Model.CompatibilityMatrixMetadata GetCompatibilityMatrixMetadata(string compatibilityMatrixSource);
 
         /// <summary>
         /// Returns the metadata of the compatibility matrix.
         /// </summary>
         /// <param name="compatibilityMatrixSource"></param>
         /// <returns>ApiResponse of CompatibilityMatrixMetadata</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.CompatibilityMatrixMetadata> GetCompatibilityMatrixMetadataWithHttpInfo(string compatibilityMatrixSource);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CompatibilityMatrixMetadata> GetCompatibilityMatrixMetadataWithHttpInfo(string compatibilityMatrixSource);
         /// <summary>
         /// Update the compatibility matrix.
         /// </summary>

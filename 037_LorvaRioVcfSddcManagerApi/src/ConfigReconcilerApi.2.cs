@@ -1,6 +1,6 @@
 using System.Web;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -20,7 +20,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="size"> (optional)</param>
         /// <param name="page"> (optional)</param>
         /// <returns>Task of PageOfConfigDriftSpec</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec> GetConfigsAsync(string resourceId = null, string resourceType = null, string configId = null, string driftType = null, int? size = null, int? page = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec> GetConfigsAsync(string resourceId = null, string resourceType = null, string configId = null, string driftType = null, int? size = null, int? page = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Get the details of config drift.
@@ -32,33 +32,33 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="size"> (optional)</param>
         /// <param name="page"> (optional)</param>
         /// <returns>Task of ApiResponse (PageOfConfigDriftSpec)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec>> GetConfigsWithHttpInfoAsync(string resourceId = null, string resourceType = null, string configId = null, string driftType = null, int? size = null, int? page = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec>> GetConfigsWithHttpInfoAsync(string resourceId = null, string resourceType = null, string configId = null, string driftType = null, int? size = null, int? page = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Gets the status of reconciliation task.
         /// </summary>
         /// <param name="taskId"></param>
         /// <returns>Task of Task</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> GetReconciliationTaskAsync(string taskId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> GetReconciliationTaskAsync(string taskId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Gets the status of reconciliation task.
         /// </summary>
         /// <param name="taskId"></param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> GetReconciliationTaskWithHttpInfoAsync(string taskId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> GetReconciliationTaskWithHttpInfoAsync(string taskId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Re-configure the resources of the configuration drift.
         /// </summary>
         /// <param name="configDriftApplySpec">Config drift apply specification</param>
         /// <returns>Task of Task</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> ReconcileConfigsAsync(LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec configDriftApplySpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> ReconcileConfigsAsync(LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec configDriftApplySpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Re-configure the resources of the configuration drift.
         /// </summary>
         /// <param name="configDriftApplySpec">Config drift apply specification</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> ReconcileConfigsWithHttpInfoAsync(LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec configDriftApplySpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> ReconcileConfigsWithHttpInfoAsync(LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec configDriftApplySpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         #endregion Asynchronous Operations
     }
 
@@ -78,7 +78,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="size"> (optional)</param>
         /// <param name="page"> (optional)</param>
         /// <returns>PageOfConfigDriftSpec</returns>
-        LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec GetConfigs(string resourceId = null, string resourceType = null, string configId = null, string driftType = null, int? size = null, int? page = null);
+        LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec GetConfigs(string resourceId = null, string resourceType = null, string configId = null, string driftType = null, int? size = null, int? page = null);
 
         /// <summary>
         /// Get the details of config drift.
@@ -90,33 +90,33 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="size"> (optional)</param>
         /// <param name="page"> (optional)</param>
         /// <returns>ApiResponse of PageOfConfigDriftSpec</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec> GetConfigsWithHttpInfo(string resourceId = null, string resourceType = null, string configId = null, string driftType = null, int? size = null, int? page = null);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec> GetConfigsWithHttpInfo(string resourceId = null, string resourceType = null, string configId = null, string driftType = null, int? size = null, int? page = null);
         /// <summary>
         /// Gets the status of reconciliation task.
         /// </summary>
         /// <param name="taskId"></param>
         /// <returns>Task</returns>
-        LorvaRio.Vcf.SddcManager.Model.Task GetReconciliationTask(string taskId);
+        LorvaRio.Vcf.CloudBuilder.Model.Task GetReconciliationTask(string taskId);
 
         /// <summary>
         /// Gets the status of reconciliation task.
         /// </summary>
         /// <param name="taskId"></param>
         /// <returns>ApiResponse of Task</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> GetReconciliationTaskWithHttpInfo(string taskId);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> GetReconciliationTaskWithHttpInfo(string taskId);
         /// <summary>
         /// Re-configure the resources of the configuration drift.
         /// </summary>
         /// <param name="configDriftApplySpec">Config drift apply specification</param>
         /// <returns>Task</returns>
-        LorvaRio.Vcf.SddcManager.Model.Task ReconcileConfigs(LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec configDriftApplySpec);
+        LorvaRio.Vcf.CloudBuilder.Model.Task ReconcileConfigs(LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec configDriftApplySpec);
 
         /// <summary>
         /// Re-configure the resources of the configuration drift.
         /// </summary>
         /// <param name="configDriftApplySpec">Config drift apply specification</param>
         /// <returns>ApiResponse of Task</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> ReconcileConfigsWithHttpInfo(LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec configDriftApplySpec);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> ReconcileConfigsWithHttpInfo(LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec configDriftApplySpec);
         #endregion Synchronous Operations
     }
 }

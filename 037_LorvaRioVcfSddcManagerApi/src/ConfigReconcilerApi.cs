@@ -8,7 +8,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -198,7 +198,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="size">The number of results returned per page. (optional)</param>
         /// <param name="page">The page number of the results returned. (optional)</param>
         /// <returns>Model.PageOfConfigDriftSpec</returns>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec GetConfigs(string resourceId = default, string resourceType = default, string configId = default, string driftType = default, int? size = default, int? page = default)
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec GetConfigs(string resourceId = default, string resourceType = default, string configId = default, string driftType = default, int? size = default, int? page = default)
         {
             // Returns just the body. Status and headers are dropped, and any failure comes from
             // the exception factory inside the WithHttpInfo call.
@@ -216,7 +216,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="size">The number of results returned per page. (optional)</param>
         /// <param name="page">The page number of the results returned. (optional)</param>
         /// <returns>ApiResponse of Model.PageOfConfigDriftSpec</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec> GetConfigsWithHttpInfo(string resourceId = default, string resourceType = default, string configId = default, string driftType = default, int? size = default, int? page = default)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec> GetConfigsWithHttpInfo(string resourceId = default, string resourceType = default, string configId = default, string driftType = default, int? size = default, int? page = default)
         {
             // A fresh RequestOptions for each call, so headers and query values never carry over
             // between requests.
@@ -261,7 +261,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
 
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec>("/v1/config-drifts", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec>("/v1/config-drifts", localVarRequestOptions, this.Configuration);
 
             // The property getter throws InvalidOperationException here if a multicast factory was
             // set. That happens after the request has already been sent.
@@ -290,11 +290,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="page">The page number of the results returned. (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Model.PageOfConfigDriftSpec</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec> GetConfigsAsync(string resourceId = default, string resourceType = default, string configId = default, string driftType = default, int? size = default, int? page = default, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec> GetConfigsAsync(string resourceId = default, string resourceType = default, string configId = default, string driftType = default, int? size = default, int? page = default, System.Threading.CancellationToken cancellationToken = default)
         {
             // ConfigureAwait(false) keeps the continuation off the caller's context, so blocking
             // on this task from a UI or request context does not deadlock.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec> localVarResponse = await GetConfigsWithHttpInfoAsync(resourceId, resourceType, configId, driftType, size, page, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec> localVarResponse = await GetConfigsWithHttpInfoAsync(resourceId, resourceType, configId, driftType, size, page, cancellationToken).ConfigureAwait(false);
             // Data is the deserialized body. The HTTP status and headers are not passed on to the
             // caller.
             return localVarResponse.Data;
@@ -313,7 +313,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="page">The page number of the results returned. (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Model.PageOfConfigDriftSpec)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec>> GetConfigsWithHttpInfoAsync(string resourceId = default, string resourceType = default, string configId = default, string driftType = default, int? size = default, int? page = default, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec>> GetConfigsWithHttpInfoAsync(string resourceId = default, string resourceType = default, string configId = default, string driftType = default, int? size = default, int? page = default, System.Threading.CancellationToken cancellationToken = default)
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -346,7 +346,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
 
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec>("/v1/config-drifts", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec>("/v1/config-drifts", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -365,7 +365,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="taskId">The unique ID of the task</param>
         /// <returns>Model.Task</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Task GetReconciliationTask(string taskId)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task GetReconciliationTask(string taskId)
         {
             // Returns only the Task body. The null check on taskId happens in the WithHttpInfo
             // call.
@@ -378,7 +378,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="taskId">The unique ID of the task</param>
         /// <returns>ApiResponse of Model.Task</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> GetReconciliationTaskWithHttpInfo(string taskId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> GetReconciliationTaskWithHttpInfo(string taskId)
         {
             // verify the required parameter 'taskId' is set
             if (taskId == null)
@@ -413,7 +413,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
 
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/config-drift-reconciliations/{taskId}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/config-drift-reconciliations/{taskId}", localVarRequestOptions, this.Configuration);
 
             if (ExceptionFactory != null)
             {
@@ -433,9 +433,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="taskId">The unique ID of the task</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Model.Task</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> GetReconciliationTaskAsync(string taskId, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> GetReconciliationTaskAsync(string taskId, System.Threading.CancellationToken cancellationToken = default)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await GetReconciliationTaskWithHttpInfoAsync(taskId, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await GetReconciliationTaskWithHttpInfoAsync(taskId, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -447,7 +447,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="taskId">The unique ID of the task</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Model.Task)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> GetReconciliationTaskWithHttpInfoAsync(string taskId, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> GetReconciliationTaskWithHttpInfoAsync(string taskId, System.Threading.CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'taskId' is set
             if (taskId == null)
@@ -482,7 +482,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
 
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/config-drift-reconciliations/{taskId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/config-drift-reconciliations/{taskId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -499,7 +499,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="configDriftApplySpec">Config Drift Apply Spec</param>
         /// <returns>Model.Task</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Task ReconcileConfigs(LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec configDriftApplySpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task ReconcileConfigs(LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec configDriftApplySpec)
         {
             // Returns the Task body only. The factory has already rejected failing statuses before
             // this point.
@@ -512,7 +512,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="configDriftApplySpec">Config Drift Apply Spec</param>
         /// <returns>ApiResponse of Model.Task</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> ReconcileConfigsWithHttpInfo(LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec configDriftApplySpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> ReconcileConfigsWithHttpInfo(LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec configDriftApplySpec)
         {
             // verify the required parameter 'configDriftApplySpec' is set
             if (configDriftApplySpec == null)
@@ -550,7 +550,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
 
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/config-drift-reconciliations", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/config-drift-reconciliations", localVarRequestOptions, this.Configuration);
 
             if (ExceptionFactory != null)
             {
@@ -569,11 +569,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="configDriftApplySpec">Config Drift Apply Spec</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Model.Task</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> ReconcileConfigsAsync(LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec configDriftApplySpec, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> ReconcileConfigsAsync(LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec configDriftApplySpec, System.Threading.CancellationToken cancellationToken = default)
         {
             // ConfigureAwait(false) is used for the same reason as in the other async wrappers: it
             // avoids deadlocks when the caller blocks on the task.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await ReconcileConfigsWithHttpInfoAsync(configDriftApplySpec, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await ReconcileConfigsWithHttpInfoAsync(configDriftApplySpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -585,7 +585,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="configDriftApplySpec">Config Drift Apply Spec</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Model.Task)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> ReconcileConfigsWithHttpInfoAsync(LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec configDriftApplySpec, System.Threading.CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> ReconcileConfigsWithHttpInfoAsync(LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec configDriftApplySpec, System.Threading.CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'configDriftApplySpec' is set
             if (configDriftApplySpec == null)
@@ -618,7 +618,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
 
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/config-drift-reconciliations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/config-drift-reconciliations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Web;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -13,37 +13,37 @@ namespace LorvaRio.Vcf.SddcManager.Api
         #region Asynchronous Operations
         /// <param name="id"></param>
         /// <returns>Task of Task</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> CancelCredentialsTaskAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> CancelCredentialsTaskAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <param name="id"></param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> CancelCredentialsTaskWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> CancelCredentialsTaskWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Returns credential with specified identification number.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>Task of Credential</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Credential> GetCredentialAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Credential> GetCredentialAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Returns credential with specified identification number.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>Task of ApiResponse (Credential)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.Credential>> GetCredentialWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Credential>> GetCredentialWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Returns active password management task associated with given resource ID i.e password update, rotate, retry
         /// </summary>
         /// <param name="id"></param>
         /// <returns>Task of List&lt;ResourceCredentials&gt;</returns>
-        System.Threading.Tasks.Task<System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials>> GetCredentialTaskByResourceIDAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials>> GetCredentialTaskByResourceIDAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Returns active password management task associated with given resource ID i.e password update, rotate, retry
         /// </summary>
         /// <param name="id"></param>
         /// <returns>Task of ApiResponse (List&lt;ResourceCredentials&gt;)</returns>
-        System.Threading.Tasks.Task<ApiResponse<System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials>>> GetCredentialTaskByResourceIDWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials>>> GetCredentialTaskByResourceIDWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Returns a summary of stored credentials filtered by given resource name, user name, or resource type.
         /// </summary>
@@ -55,7 +55,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="pageSize">Number of items returned per page</param>
         /// <param name="accountType">Account type (optional)</param>
         /// <returns>Task of PageOfCredential</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfCredential> GetCredentialsAsync(string resourceName = null, string resourceIp = null, string resourceType = null, string domainName = null, string pageNumber = null, string pageSize = null, string accountType = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential> GetCredentialsAsync(string resourceName = null, string resourceIp = null, string resourceType = null, string domainName = null, string pageNumber = null, string pageSize = null, string accountType = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Returns a summary of stored credentials filtered by given resource name, user name, or resource type.
@@ -68,14 +68,14 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="pageSize">Number of items returned per page</param>
         /// <param name="accountType">Account type (optional)</param>
         /// <returns>Task of ApiResponse (PageOfCredential)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCredential>> GetCredentialsWithHttpInfoAsync(string resourceName = null, string resourceIp = null, string resourceType = null, string domainName = null, string pageNumber = null, string pageSize = null, string accountType = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential>> GetCredentialsWithHttpInfoAsync(string resourceName = null, string resourceIp = null, string resourceType = null, string domainName = null, string pageNumber = null, string pageSize = null, string accountType = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Returns subtask of a password management task queried by task id and sub task id.
         /// </summary>
         /// <param name="id"></param>
         /// <param name="subtaskId"></param>
         /// <returns>Task of CredentialsTask</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.CredentialsTask> GetCredentialsSubTaskAsync(string id, string subtaskId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask> GetCredentialsSubTaskAsync(string id, string subtaskId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Returns subtask of a password management task queried by task id and sub task id.
@@ -83,66 +83,66 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id"></param>
         /// <param name="subtaskId"></param>
         /// <returns>Task of ApiResponse (CredentialsTask)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsTask>> GetCredentialsSubTaskWithHttpInfoAsync(string id, string subtaskId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask>> GetCredentialsSubTaskWithHttpInfoAsync(string id, string subtaskId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Returns password management task queried by task id.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>Task of CredentialsTask</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.CredentialsTask> GetCredentialsTaskAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask> GetCredentialsTaskAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Returns password management task queried by task id.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>Task of ApiResponse (CredentialsTask)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsTask>> GetCredentialsTaskWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask>> GetCredentialsTaskWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Returns paginated password management tasks in descending order.
         /// </summary>
         /// <param name="limit"> (optional)</param>
         /// <returns>Task of PageOfCredentialsTask</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask> GetCredentialsTasksAsync(int? limit = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask> GetCredentialsTasksAsync(int? limit = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Returns paginated password management tasks in descending order.
         /// </summary>
         /// <param name="limit"> (optional)</param>
         /// <returns>Task of ApiResponse (PageOfCredentialsTask)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask>> GetCredentialsTasksWithHttpInfoAsync(int? limit = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask>> GetCredentialsTasksWithHttpInfoAsync(int? limit = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Gets expiration information of workload domain user names for the specified resource.
         /// </summary>
         /// <param name="credentialsExpirationSpec">Specification for querying user name expiration</param>
         /// <returns>Task of CredentialsExpiration</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration> GetPasswordExpirationAsync(LorvaRio.Vcf.SddcManager.Model.CredentialsExpirationSpec credentialsExpirationSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration> GetPasswordExpirationAsync(LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpirationSpec credentialsExpirationSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Gets expiration information of workload domain user names for the specified resource.
         /// </summary>
         /// <param name="credentialsExpirationSpec">Specification for querying user name expiration</param>
         /// <returns>Task of ApiResponse (CredentialsExpiration)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration>> GetPasswordExpirationWithHttpInfoAsync(LorvaRio.Vcf.SddcManager.Model.CredentialsExpirationSpec credentialsExpirationSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration>> GetPasswordExpirationWithHttpInfoAsync(LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpirationSpec credentialsExpirationSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Returns the status of a password validation task.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>Task of CredentialsValidation</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.CredentialsValidation> GetPasswordExpirationByTaskIDAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation> GetPasswordExpirationByTaskIDAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Returns the status of a password validation task.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>Task of ApiResponse (CredentialsValidation)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsValidation>> GetPasswordExpirationByTaskIDWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation>> GetPasswordExpirationByTaskIDWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Retries a task with given subtask identification number.
         /// </summary>
         /// <param name="id"></param>
         /// <param name="credentialsUpdateSpec">Specification for retrying a credentials task</param>
         /// <returns>Task of Task</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> RetryCredentialsTaskAsync(string id, LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> RetryCredentialsTaskAsync(string id, LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Retries a task with given subtask identification number.
@@ -150,20 +150,20 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id"></param>
         /// <param name="credentialsUpdateSpec">Specification for retrying a credentials task</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> RetryCredentialsTaskWithHttpInfoAsync(string id, LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> RetryCredentialsTaskWithHttpInfoAsync(string id, LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Updates the credentials or rotates the passwords for the selected SDDC management component accounts.
         /// </summary>
         /// <param name="credentialsUpdateSpec">Specification for updating or rotating a credentials task</param>
         /// <returns>Task of Task</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> UpdateOrRotatePasswordsAsync(LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> UpdateOrRotatePasswordsAsync(LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Updates the credentials or rotates the passwords for the selected SDDC management component accounts.
         /// </summary>
         /// <param name="credentialsUpdateSpec">Specification for updating or rotating a credentials task</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> UpdateOrRotatePasswordsWithHttpInfoAsync(LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> UpdateOrRotatePasswordsWithHttpInfoAsync(LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         #endregion Asynchronous Operations
     }
 
@@ -175,37 +175,37 @@ namespace LorvaRio.Vcf.SddcManager.Api
         #region Synchronous Operations
         /// <param name="id"></param>
         /// <returns>Task</returns>
-        LorvaRio.Vcf.SddcManager.Model.Task CancelCredentialsTask(string id);
+        LorvaRio.Vcf.CloudBuilder.Model.Task CancelCredentialsTask(string id);
 
         /// <param name="id"></param>
         /// <returns>ApiResponse of Task</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> CancelCredentialsTaskWithHttpInfo(string id);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> CancelCredentialsTaskWithHttpInfo(string id);
         /// <summary>
         /// Returns credential with specified identification number.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>Credential</returns>
-        LorvaRio.Vcf.SddcManager.Model.Credential GetCredential(string id);
+        LorvaRio.Vcf.CloudBuilder.Model.Credential GetCredential(string id);
 
         /// <summary>
         /// Returns credential with specified identification number.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>ApiResponse of Credential</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.Credential> GetCredentialWithHttpInfo(string id);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Credential> GetCredentialWithHttpInfo(string id);
         /// <summary>
         /// Returns active password management task associated with given resource ID i.e password update, rotate, retry
         /// </summary>
         /// <param name="id"></param>
         /// <returns>List&lt;ResourceCredentials&gt;</returns>
-        System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials> GetCredentialTaskByResourceID(string id);
+        System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials> GetCredentialTaskByResourceID(string id);
 
         /// <summary>
         /// Returns active password management task associated with given resource ID i.e password update, rotate, retry
         /// </summary>
         /// <param name="id"></param>
         /// <returns>ApiResponse of List&lt;ResourceCredentials&gt;</returns>
-        ApiResponse<System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials>> GetCredentialTaskByResourceIDWithHttpInfo(string id);
+        ApiResponse<System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials>> GetCredentialTaskByResourceIDWithHttpInfo(string id);
         /// <summary>
         /// Returns a summary of stored credentials filtered by given resource name, user name, or resource type.
         /// </summary>
@@ -217,7 +217,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="pageSize">Number of items returned per page</param>
         /// <param name="accountType">Account type (optional)</param>
         /// <returns>PageOfCredential</returns>
-        LorvaRio.Vcf.SddcManager.Model.PageOfCredential GetCredentials(string resourceName = null, string resourceIp = null, string resourceType = null, string domainName = null, string pageNumber = null, string pageSize = null, string accountType = null);
+        LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential GetCredentials(string resourceName = null, string resourceIp = null, string resourceType = null, string domainName = null, string pageNumber = null, string pageSize = null, string accountType = null);
 
         /// <summary>
         /// Returns a summary of stored credentials filtered by given resource name, user name, or resource type.
@@ -230,14 +230,14 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="pageSize">Number of items returned per page</param>
         /// <param name="accountType">Account type (optional)</param>
         /// <returns>ApiResponse of PageOfCredential</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCredential> GetCredentialsWithHttpInfo(string resourceName = null, string resourceIp = null, string resourceType = null, string domainName = null, string pageNumber = null, string pageSize = null, string accountType = null);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential> GetCredentialsWithHttpInfo(string resourceName = null, string resourceIp = null, string resourceType = null, string domainName = null, string pageNumber = null, string pageSize = null, string accountType = null);
         /// <summary>
         /// Returns subtask of a password management task queried by task id and sub task id.
         /// </summary>
         /// <param name="id"></param>
         /// <param name="subtaskId"></param>
         /// <returns>CredentialsTask</returns>
-        LorvaRio.Vcf.SddcManager.Model.CredentialsTask GetCredentialsSubTask(string id, string subtaskId);
+        LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask GetCredentialsSubTask(string id, string subtaskId);
 
         /// <summary>
         /// Returns subtask of a password management task queried by task id and sub task id.
@@ -245,66 +245,66 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id"></param>
         /// <param name="subtaskId"></param>
         /// <returns>ApiResponse of CredentialsTask</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsTask> GetCredentialsSubTaskWithHttpInfo(string id, string subtaskId);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask> GetCredentialsSubTaskWithHttpInfo(string id, string subtaskId);
         /// <summary>
         /// Returns password management task queried by task id.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>CredentialsTask</returns>
-        LorvaRio.Vcf.SddcManager.Model.CredentialsTask GetCredentialsTask(string id);
+        LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask GetCredentialsTask(string id);
 
         /// <summary>
         /// Returns password management task queried by task id.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>ApiResponse of CredentialsTask</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsTask> GetCredentialsTaskWithHttpInfo(string id);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask> GetCredentialsTaskWithHttpInfo(string id);
         /// <summary>
         /// Returns paginated password management tasks in descending order.
         /// </summary>
         /// <param name="limit"> (optional)</param>
         /// <returns>PageOfCredentialsTask</returns>
-        LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask GetCredentialsTasks(int? limit = null);
+        LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask GetCredentialsTasks(int? limit = null);
 
         /// <summary>
         /// Returns paginated password management tasks in descending order.
         /// </summary>
         /// <param name="limit"> (optional)</param>
         /// <returns>ApiResponse of PageOfCredentialsTask</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask> GetCredentialsTasksWithHttpInfo(int? limit = null);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask> GetCredentialsTasksWithHttpInfo(int? limit = null);
         /// <summary>
         /// Gets expiration information of workload domain user names for the specified resource.
         /// </summary>
         /// <param name="credentialsExpirationSpec">Specification for querying user name expiration</param>
         /// <returns>CredentialsExpiration</returns>
-        LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration GetPasswordExpiration(LorvaRio.Vcf.SddcManager.Model.CredentialsExpirationSpec credentialsExpirationSpec);
+        LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration GetPasswordExpiration(LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpirationSpec credentialsExpirationSpec);
 
         /// <summary>
         /// Gets expiration information of workload domain user names for the specified resource.
         /// </summary>
         /// <param name="credentialsExpirationSpec">Specification for querying user name expiration</param>
         /// <returns>ApiResponse of CredentialsExpiration</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration> GetPasswordExpirationWithHttpInfo(LorvaRio.Vcf.SddcManager.Model.CredentialsExpirationSpec credentialsExpirationSpec);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration> GetPasswordExpirationWithHttpInfo(LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpirationSpec credentialsExpirationSpec);
         /// <summary>
         /// Returns the status of a password validation task.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>CredentialsValidation</returns>
-        LorvaRio.Vcf.SddcManager.Model.CredentialsValidation GetPasswordExpirationByTaskID(string id);
+        LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation GetPasswordExpirationByTaskID(string id);
 
         /// <summary>
         /// Returns the status of a password validation task.
         /// </summary>
         /// <param name="id"></param>
         /// <returns>ApiResponse of CredentialsValidation</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsValidation> GetPasswordExpirationByTaskIDWithHttpInfo(string id);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation> GetPasswordExpirationByTaskIDWithHttpInfo(string id);
         /// <summary>
         /// Retries a task with given subtask identification number.
         /// </summary>
         /// <param name="id"></param>
         /// <param name="credentialsUpdateSpec">Specification for retrying a credentials task</param>
         /// <returns>Task</returns>
-        LorvaRio.Vcf.SddcManager.Model.Task RetryCredentialsTask(string id, LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec credentialsUpdateSpec);
+        LorvaRio.Vcf.CloudBuilder.Model.Task RetryCredentialsTask(string id, LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec credentialsUpdateSpec);
 
         /// <summary>
         /// Retries a task with given subtask identification number.
@@ -312,20 +312,20 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id"></param>
         /// <param name="credentialsUpdateSpec">Specification for retrying a credentials task</param>
         /// <returns>ApiResponse of Task</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> RetryCredentialsTaskWithHttpInfo(string id, LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec credentialsUpdateSpec);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> RetryCredentialsTaskWithHttpInfo(string id, LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec credentialsUpdateSpec);
         /// <summary>
         /// Updates the credentials or rotates the passwords for the selected SDDC management component accounts.
         /// </summary>
         /// <param name="credentialsUpdateSpec">Specification for updating or rotating a credentials task</param>
         /// <returns>Task</returns>
-        LorvaRio.Vcf.SddcManager.Model.Task UpdateOrRotatePasswords(LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec credentialsUpdateSpec);
+        LorvaRio.Vcf.CloudBuilder.Model.Task UpdateOrRotatePasswords(LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec credentialsUpdateSpec);
 
         /// <summary>
         /// Updates the credentials or rotates the passwords for the selected SDDC management component accounts.
         /// </summary>
         /// <param name="credentialsUpdateSpec">Specification for updating or rotating a credentials task</param>
         /// <returns>ApiResponse of Task</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> UpdateOrRotatePasswordsWithHttpInfo(LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec credentialsUpdateSpec);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> UpdateOrRotatePasswordsWithHttpInfo(LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec credentialsUpdateSpec);
         #endregion Synchronous Operations
     }
 }

@@ -6,7 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -208,11 +208,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">task id</param>
         /// <returns>Task</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Task CancelCredentialsTask(string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task CancelCredentialsTask(string id)
         {
             // Only Data is returned. Status code and headers are dropped, so callers that need
             // them must use the WithHttpInfo form.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = CancelCredentialsTaskWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = CancelCredentialsTaskWithHttpInfo(id);
             // Nothing here distinguishes an empty body from a missing one. When the exception
             // factory lets a response through, the caller may receive whatever Data holds for that
             // response.
@@ -225,7 +225,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">task id</param>
         /// <returns>ApiResponse of Task</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.Task > CancelCredentialsTaskWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.Task > CancelCredentialsTaskWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -267,7 +267,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration);
             // The ExceptionFactory getter runs twice per call, here and on the next line, and each
             // read repeats the multicast check.
             if (ExceptionFactory != null)
@@ -293,12 +293,12 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">task id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Task</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> CancelCredentialsTaskAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> CancelCredentialsTaskAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // ConfigureAwait(false) keeps the continuation off the caller's synchronisation
             // context, so a caller that blocks on this task from a UI or request thread does not
             // deadlock here.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await CancelCredentialsTaskWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await CancelCredentialsTaskWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             // As in the blocking form, only Data is kept.
             return localVarResponse.Data;
 
@@ -311,7 +311,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">task id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> CancelCredentialsTaskWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> CancelCredentialsTaskWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -345,7 +345,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.DeleteAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.DeleteAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // This is checked after the await completes. Cancellation via the token surfaces from
             // the await itself and never reaches the factory.
             if (ExceptionFactory != null)
@@ -367,10 +367,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Credential Id</param>
         /// <returns>Credential</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Credential GetCredential(string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.Credential GetCredential(string id)
         {
             // This returns only the deserialised Credential, with no status or headers.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Credential> localVarResponse = GetCredentialWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Credential> localVarResponse = GetCredentialWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -380,7 +380,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Credential Id</param>
         /// <returns>ApiResponse of Credential</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.Credential > GetCredentialWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.Credential > GetCredentialWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -414,7 +414,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.Credential>("/v1/credentials/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.Credential>("/v1/credentials/{id}", localVarRequestOptions, this.Configuration);
             // The getter may throw for a multicast factory even after a successful GET.
             if (ExceptionFactory != null)
             {
@@ -433,10 +433,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">Credential Id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Credential</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Credential> GetCredentialAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Credential> GetCredentialAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // ConfigureAwait(false) avoids resuming on the caller's context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Credential> localVarResponse = await GetCredentialWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Credential> localVarResponse = await GetCredentialWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -448,7 +448,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">Credential Id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Credential)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Credential>> GetCredentialWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Credential>> GetCredentialWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -478,7 +478,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.Credential>("/v1/credentials/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.Credential>("/v1/credentials/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // Cancellation exceptions from the await bypass this check.
             if (ExceptionFactory != null)
             {
@@ -495,11 +495,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Validation Task Id</param>
         /// <returns>List&lt;ResourceCredentials&gt;</returns>
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials> GetCredentialTaskByResourceID(string id)
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials> GetCredentialTaskByResourceID(string id)
         {
             // The element type is a list of ResourceCredentials even though the summary speaks of
             // policies; the route is tasks/{id}/resource-credentials.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials>> localVarResponse = GetCredentialTaskByResourceIDWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials>> localVarResponse = GetCredentialTaskByResourceIDWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -509,7 +509,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Validation Task Id</param>
         /// <returns>ApiResponse of List&lt;ResourceCredentials&gt;</returns>
-        public  EvteTo.Binding.OpenApi.Client.ApiResponse< System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials> > GetCredentialTaskByResourceIDWithHttpInfo(string id)
+        public  EvteTo.Binding.OpenApi.Client.ApiResponse< System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials> > GetCredentialTaskByResourceIDWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -540,7 +540,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials>>("/v1/credentials/tasks/{id}/resource-credentials", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials>>("/v1/credentials/tasks/{id}/resource-credentials", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // The operation name is fixed to the logical name for the factory.
@@ -558,10 +558,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">Validation Task Id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of List&lt;ResourceCredentials&gt;</returns>
-        public async System.Threading.Tasks.Task<System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials>> GetCredentialTaskByResourceIDAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials>> GetCredentialTaskByResourceIDAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // This unwraps Data only.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials>> localVarResponse = await GetCredentialTaskByResourceIDWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials>> localVarResponse = await GetCredentialTaskByResourceIDWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -573,7 +573,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">Validation Task Id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (List&lt;ResourceCredentials&gt;)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials>>> GetCredentialTaskByResourceIDWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials>>> GetCredentialTaskByResourceIDWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -603,7 +603,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials>>("/v1/credentials/tasks/{id}/resource-credentials", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials>>("/v1/credentials/tasks/{id}/resource-credentials", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetCredentialTaskByResourceID", localVarResponse);
@@ -625,12 +625,12 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="pageSize">Pagination Page Size (optional)</param>
         /// <param name="accountType">Account Type (optional)</param>
         /// <returns>PageOfCredential</returns>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfCredential GetCredentials(string resourceName = default(string), string resourceIp = default(string), string resourceType = default(string), string domainName = default(string), string pageNumber = default(string), string pageSize = default(string), string accountType = default(string))
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential GetCredentials(string resourceName = default(string), string resourceIp = default(string), string resourceType = default(string), string domainName = default(string), string pageNumber = default(string), string pageSize = default(string), string accountType = default(string))
         {
             // All seven filters are forwarded in the same order. Because they are all strings with
             // defaults, reordering them in either signature would compile and silently swap query
             // values.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCredential> localVarResponse = GetCredentialsWithHttpInfo(resourceName, resourceIp, resourceType, domainName, pageNumber, pageSize, accountType);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential> localVarResponse = GetCredentialsWithHttpInfo(resourceName, resourceIp, resourceType, domainName, pageNumber, pageSize, accountType);
             return localVarResponse.Data;
         }
 
@@ -646,7 +646,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="pageSize">Pagination Page Size (optional)</param>
         /// <param name="accountType">Account Type (optional)</param>
         /// <returns>ApiResponse of PageOfCredential</returns>
-        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.PageOfCredential > GetCredentialsWithHttpInfo(string resourceName = default(string), string resourceIp = default(string), string resourceType = default(string), string domainName = default(string), string pageNumber = default(string), string pageSize = default(string), string accountType = default(string))
+        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential > GetCredentialsWithHttpInfo(string resourceName = default(string), string resourceIp = default(string), string resourceType = default(string), string domainName = default(string), string pageNumber = default(string), string pageSize = default(string), string accountType = default(string))
         {
             // GetCredentials has no required parameter, so there is no 400 check before building
             // the request.
@@ -693,7 +693,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfCredential>("/v1/credentials", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential>("/v1/credentials", localVarRequestOptions, this.Configuration);
             // The factory sees the response under the name "GetCredentials".
             if (ExceptionFactory != null)
             {
@@ -719,11 +719,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="accountType">Account Type (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of PageOfCredential</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfCredential> GetCredentialsAsync(string resourceName = default(string), string resourceIp = default(string), string resourceType = default(string), string domainName = default(string), string pageNumber = default(string), string pageSize = default(string), string accountType = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential> GetCredentialsAsync(string resourceName = default(string), string resourceIp = default(string), string resourceType = default(string), string domainName = default(string), string pageNumber = default(string), string pageSize = default(string), string accountType = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // The cancellation token is forwarded last, after the seven filters, matching the
             // WithHttpInfoAsync signature.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCredential> localVarResponse = await GetCredentialsWithHttpInfoAsync(resourceName, resourceIp, resourceType, domainName, pageNumber, pageSize, accountType, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential> localVarResponse = await GetCredentialsWithHttpInfoAsync(resourceName, resourceIp, resourceType, domainName, pageNumber, pageSize, accountType, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -741,7 +741,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="accountType">Account Type (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (PageOfCredential)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCredential>> GetCredentialsWithHttpInfoAsync(string resourceName = default(string), string resourceIp = default(string), string resourceType = default(string), string domainName = default(string), string pageNumber = default(string), string pageSize = default(string), string accountType = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential>> GetCredentialsWithHttpInfoAsync(string resourceName = default(string), string resourceIp = default(string), string resourceType = default(string), string domainName = default(string), string pageNumber = default(string), string pageSize = default(string), string accountType = default(string), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
 
             // No parameter is required, so request building starts immediately.
@@ -784,7 +784,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfCredential>("/v1/credentials", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredential>("/v1/credentials", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // The name matches the blocking form for a shared factory.
             if (ExceptionFactory != null)
             {
@@ -802,11 +802,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">task id</param>
         /// <param name="subtaskId">sub-task id</param>
         /// <returns>CredentialsTask</returns>
-        public LorvaRio.Vcf.SddcManager.Model.CredentialsTask GetCredentialsSubTask(string id, string subtaskId)
+        public LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask GetCredentialsSubTask(string id, string subtaskId)
         {
             // Both ids are forwarded in order. Swapping them would compile, because both are
             // strings.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsTask> localVarResponse = GetCredentialsSubTaskWithHttpInfo(id, subtaskId);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask> localVarResponse = GetCredentialsSubTaskWithHttpInfo(id, subtaskId);
             return localVarResponse.Data;
         }
 
@@ -817,7 +817,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">task id</param>
         /// <param name="subtaskId">sub-task id</param>
         /// <returns>ApiResponse of CredentialsTask</returns>
-        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.CredentialsTask > GetCredentialsSubTaskWithHttpInfo(string id, string subtaskId)
+        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask > GetCredentialsSubTaskWithHttpInfo(string id, string subtaskId)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -854,7 +854,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.CredentialsTask>("/v1/credentials/tasks/{id}/subtasks/{subtaskId}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask>("/v1/credentials/tasks/{id}/subtasks/{subtaskId}", localVarRequestOptions, this.Configuration);
             // The factory receives the name "GetCredentialsSubTask".
             if (ExceptionFactory != null)
             {
@@ -873,10 +873,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="subtaskId">sub-task id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of CredentialsTask</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.CredentialsTask> GetCredentialsSubTaskAsync(string id, string subtaskId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask> GetCredentialsSubTaskAsync(string id, string subtaskId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // This unwraps Data only.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsTask> localVarResponse = await GetCredentialsSubTaskWithHttpInfoAsync(id, subtaskId, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask> localVarResponse = await GetCredentialsSubTaskWithHttpInfoAsync(id, subtaskId, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -889,7 +889,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="subtaskId">sub-task id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (CredentialsTask)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsTask>> GetCredentialsSubTaskWithHttpInfoAsync(string id, string subtaskId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask>> GetCredentialsSubTaskWithHttpInfoAsync(string id, string subtaskId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -923,7 +923,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.CredentialsTask>("/v1/credentials/tasks/{id}/subtasks/{subtaskId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask>("/v1/credentials/tasks/{id}/subtasks/{subtaskId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetCredentialsSubTask", localVarResponse);
@@ -939,11 +939,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">task id</param>
         /// <returns>CredentialsTask</returns>
-        public LorvaRio.Vcf.SddcManager.Model.CredentialsTask GetCredentialsTask(string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask GetCredentialsTask(string id)
         {
             // This returns the CredentialsTask model, which is a different type from the
             // Model.Task returned by the update, retry and cancel operations.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsTask> localVarResponse = GetCredentialsTaskWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask> localVarResponse = GetCredentialsTaskWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -953,7 +953,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">task id</param>
         /// <returns>ApiResponse of CredentialsTask</returns>
-        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.CredentialsTask > GetCredentialsTaskWithHttpInfo(string id)
+        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask > GetCredentialsTaskWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -984,7 +984,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.CredentialsTask>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration);
             // The factory receives the name "GetCredentialsTask".
             if (ExceptionFactory != null)
             {
@@ -1002,10 +1002,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">task id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of CredentialsTask</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.CredentialsTask> GetCredentialsTaskAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask> GetCredentialsTaskAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // This unwraps Data only.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsTask> localVarResponse = await GetCredentialsTaskWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask> localVarResponse = await GetCredentialsTaskWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1017,7 +1017,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">task id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (CredentialsTask)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsTask>> GetCredentialsTaskWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask>> GetCredentialsTaskWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1047,7 +1047,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.CredentialsTask>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.CredentialsTask>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetCredentialsTask", localVarResponse);
@@ -1063,10 +1063,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="limit">Number of tasks to show (optional)</param>
         /// <returns>PageOfCredentialsTask</returns>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask GetCredentialsTasks(int? limit = default(int?))
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask GetCredentialsTasks(int? limit = default(int?))
         {
             // A null limit is forwarded and produces no query parameter.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask> localVarResponse = GetCredentialsTasksWithHttpInfo(limit);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask> localVarResponse = GetCredentialsTasksWithHttpInfo(limit);
             return localVarResponse.Data;
         }
 
@@ -1076,7 +1076,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="limit">Number of tasks to show (optional)</param>
         /// <returns>ApiResponse of PageOfCredentialsTask</returns>
-        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask > GetCredentialsTasksWithHttpInfo(int? limit = default(int?))
+        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask > GetCredentialsTasksWithHttpInfo(int? limit = default(int?))
         {
             // No required parameter, so there is no 400 check.
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
@@ -1104,7 +1104,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask>("/v1/credentials/tasks", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask>("/v1/credentials/tasks", localVarRequestOptions, this.Configuration);
             // The factory receives the name "GetCredentialsTasks".
             if (ExceptionFactory != null)
             {
@@ -1122,10 +1122,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="limit">Number of tasks to show (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of PageOfCredentialsTask</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask> GetCredentialsTasksAsync(int? limit = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask> GetCredentialsTasksAsync(int? limit = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // The token is forwarded after limit.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask> localVarResponse = await GetCredentialsTasksWithHttpInfoAsync(limit, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask> localVarResponse = await GetCredentialsTasksWithHttpInfoAsync(limit, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1137,7 +1137,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="limit">Number of tasks to show (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (PageOfCredentialsTask)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask>> GetCredentialsTasksWithHttpInfoAsync(int? limit = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask>> GetCredentialsTasksWithHttpInfoAsync(int? limit = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
 
             // The async form mirrors the blocking form.
@@ -1165,7 +1165,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfCredentialsTask>("/v1/credentials/tasks", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfCredentialsTask>("/v1/credentials/tasks", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetCredentialsTasks", localVarResponse);
@@ -1181,11 +1181,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="credentialsExpirationSpec"></param>
         /// <returns>CredentialsExpiration</returns>
-        public LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration GetPasswordExpiration(CredentialsExpirationSpec credentialsExpirationSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration GetPasswordExpiration(CredentialsExpirationSpec credentialsExpirationSpec)
         {
             // The spec is forwarded as the POST body. This read-style query uses POST because it
             // carries a request body.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration> localVarResponse = GetPasswordExpirationWithHttpInfo(credentialsExpirationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration> localVarResponse = GetPasswordExpirationWithHttpInfo(credentialsExpirationSpec);
             return localVarResponse.Data;
         }
 
@@ -1195,7 +1195,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="credentialsExpirationSpec"></param>
         /// <returns>ApiResponse of CredentialsExpiration</returns>
-        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration > GetPasswordExpirationWithHttpInfo(CredentialsExpirationSpec credentialsExpirationSpec)
+        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration > GetPasswordExpirationWithHttpInfo(CredentialsExpirationSpec credentialsExpirationSpec)
         {
             // verify the required parameter 'credentialsExpirationSpec' is set
             if (credentialsExpirationSpec == null)
@@ -1230,7 +1230,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration>("/v1/credentials/expirations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration>("/v1/credentials/expirations", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // The factory receives the name "GetPasswordExpiration".
@@ -1248,10 +1248,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="credentialsExpirationSpec"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of CredentialsExpiration</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration> GetPasswordExpirationAsync(CredentialsExpirationSpec credentialsExpirationSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration> GetPasswordExpirationAsync(CredentialsExpirationSpec credentialsExpirationSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // This unwraps Data only.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration> localVarResponse = await GetPasswordExpirationWithHttpInfoAsync(credentialsExpirationSpec, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration> localVarResponse = await GetPasswordExpirationWithHttpInfoAsync(credentialsExpirationSpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1263,7 +1263,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="credentialsExpirationSpec"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (CredentialsExpiration)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration>> GetPasswordExpirationWithHttpInfoAsync(CredentialsExpirationSpec credentialsExpirationSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration>> GetPasswordExpirationWithHttpInfoAsync(CredentialsExpirationSpec credentialsExpirationSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'credentialsExpirationSpec' is set
             if (credentialsExpirationSpec == null)
@@ -1294,7 +1294,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.CredentialsExpiration>("/v1/credentials/expirations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpiration>("/v1/credentials/expirations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetPasswordExpiration", localVarResponse);
@@ -1310,11 +1310,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">task id</param>
         /// <returns>CredentialsValidation</returns>
-        public LorvaRio.Vcf.SddcManager.Model.CredentialsValidation GetPasswordExpirationByTaskID(string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation GetPasswordExpirationByTaskID(string id)
         {
             // This returns CredentialsValidation, not CredentialsExpiration, although both concern
             // password expiry.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsValidation> localVarResponse = GetPasswordExpirationByTaskIDWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation> localVarResponse = GetPasswordExpirationByTaskIDWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -1324,7 +1324,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">task id</param>
         /// <returns>ApiResponse of CredentialsValidation</returns>
-        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.CredentialsValidation > GetPasswordExpirationByTaskIDWithHttpInfo(string id)
+        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation > GetPasswordExpirationByTaskIDWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1354,7 +1354,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.CredentialsValidation>("/v1/credentials/expirations/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation>("/v1/credentials/expirations/{id}", localVarRequestOptions, this.Configuration);
             // The factory receives the name "GetPasswordExpirationByTaskID".
             if (ExceptionFactory != null)
             {
@@ -1372,10 +1372,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">task id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of CredentialsValidation</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.CredentialsValidation> GetPasswordExpirationByTaskIDAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation> GetPasswordExpirationByTaskIDAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // This unwraps Data only.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsValidation> localVarResponse = await GetPasswordExpirationByTaskIDWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation> localVarResponse = await GetPasswordExpirationByTaskIDWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1387,7 +1387,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">task id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (CredentialsValidation)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.CredentialsValidation>> GetPasswordExpirationByTaskIDWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation>> GetPasswordExpirationByTaskIDWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1417,7 +1417,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.CredentialsValidation>("/v1/credentials/expirations/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.CredentialsValidation>("/v1/credentials/expirations/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetPasswordExpirationByTaskID", localVarResponse);
@@ -1434,11 +1434,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">task id</param>
         /// <param name="credentialsUpdateSpec"></param>
         /// <returns>Task</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Task RetryCredentialsTask(string id, CredentialsUpdateSpec credentialsUpdateSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task RetryCredentialsTask(string id, CredentialsUpdateSpec credentialsUpdateSpec)
         {
             // The retry needs both the task id and a full update spec. The spec is required even
             // when the task is to be retried unchanged.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = RetryCredentialsTaskWithHttpInfo(id, credentialsUpdateSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = RetryCredentialsTaskWithHttpInfo(id, credentialsUpdateSpec);
             return localVarResponse.Data;
         }
 
@@ -1449,7 +1449,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">task id</param>
         /// <param name="credentialsUpdateSpec"></param>
         /// <returns>ApiResponse of Task</returns>
-        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.Task > RetryCredentialsTaskWithHttpInfo(string id, CredentialsUpdateSpec credentialsUpdateSpec)
+        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.Task > RetryCredentialsTaskWithHttpInfo(string id, CredentialsUpdateSpec credentialsUpdateSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1487,7 +1487,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // The factory receives the name "RetryCredentialsTask".
@@ -1506,11 +1506,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="credentialsUpdateSpec"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Task</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> RetryCredentialsTaskAsync(string id, CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> RetryCredentialsTaskAsync(string id, CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // The id, spec and token are forwarded in the order the WithHttpInfoAsync signature
             // expects.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await RetryCredentialsTaskWithHttpInfoAsync(id, credentialsUpdateSpec, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await RetryCredentialsTaskWithHttpInfoAsync(id, credentialsUpdateSpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1523,7 +1523,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="credentialsUpdateSpec"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> RetryCredentialsTaskWithHttpInfoAsync(string id, CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> RetryCredentialsTaskWithHttpInfoAsync(string id, CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1559,7 +1559,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/credentials/tasks/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("RetryCredentialsTask", localVarResponse);
@@ -1575,11 +1575,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="credentialsUpdateSpec"></param>
         /// <returns>Task</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Task UpdateOrRotatePasswords(CredentialsUpdateSpec credentialsUpdateSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task UpdateOrRotatePasswords(CredentialsUpdateSpec credentialsUpdateSpec)
         {
             // This starts server-side work and returns the resulting Task model. Follow its
             // progress through the credentials task calls.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = UpdateOrRotatePasswordsWithHttpInfo(credentialsUpdateSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = UpdateOrRotatePasswordsWithHttpInfo(credentialsUpdateSpec);
             return localVarResponse.Data;
         }
 
@@ -1589,7 +1589,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="credentialsUpdateSpec"></param>
         /// <returns>ApiResponse of Task</returns>
-        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.Task > UpdateOrRotatePasswordsWithHttpInfo(CredentialsUpdateSpec credentialsUpdateSpec)
+        public  EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.Task > UpdateOrRotatePasswordsWithHttpInfo(CredentialsUpdateSpec credentialsUpdateSpec)
         {
             // verify the required parameter 'credentialsUpdateSpec' is set
             if (credentialsUpdateSpec == null)
@@ -1623,7 +1623,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/credentials", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/credentials", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // The factory receives the name "UpdateOrRotatePasswords".
@@ -1641,10 +1641,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="credentialsUpdateSpec"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Task</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> UpdateOrRotatePasswordsAsync(CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> UpdateOrRotatePasswordsAsync(CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // This unwraps Data only.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await UpdateOrRotatePasswordsWithHttpInfoAsync(credentialsUpdateSpec, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await UpdateOrRotatePasswordsWithHttpInfoAsync(credentialsUpdateSpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1656,7 +1656,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="credentialsUpdateSpec"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> UpdateOrRotatePasswordsWithHttpInfoAsync(CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> UpdateOrRotatePasswordsWithHttpInfoAsync(CredentialsUpdateSpec credentialsUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'credentialsUpdateSpec' is set
             if (credentialsUpdateSpec == null)
@@ -1687,7 +1687,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/credentials", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/credentials", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("UpdateOrRotatePasswords", localVarResponse);

@@ -1,6 +1,6 @@
 using System.Web;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -14,26 +14,26 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Gets settings of EvteTo Depot
         /// </summary>
         /// <returns>Task of DepotSettings</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.DepotSettings> GetDepotSettingsAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.DepotSettings> GetDepotSettingsAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Gets settings of EvteTo Depot
         /// </summary>
         /// <returns>Task of ApiResponse (DepotSettings)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.DepotSettings>> GetDepotSettingsWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DepotSettings>> GetDepotSettingsWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         /// <summary>
         /// Sets the EvteTo Depot Settings. The Offline HTTP proxy parameters may be used only if Online is false.
         /// </summary>
         /// <param name="depotSettings">Specification for EvteTo Depot credentials and URL.</param>
         /// <returns>Task of DepotSettings</returns>
-        System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.DepotSettings> UpdateDepotSettingsAsync(LorvaRio.Vcf.SddcManager.Model.DepotSettings depotSettings, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.DepotSettings> UpdateDepotSettingsAsync(LorvaRio.Vcf.CloudBuilder.Model.DepotSettings depotSettings, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 
         /// <summary>
         /// Sets the EvteTo Depot Settings. The Offline HTTP proxy parameters may be used only if Online is false.
         /// </summary>
         /// <param name="depotSettings">Specification for EvteTo Depot credentials and URL.</param>
         /// <returns>Task of ApiResponse (DepotSettings)</returns>
-        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.SddcManager.Model.DepotSettings>> UpdateDepotSettingsWithHttpInfoAsync(LorvaRio.Vcf.SddcManager.Model.DepotSettings depotSettings, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+        System.Threading.Tasks.Task<ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DepotSettings>> UpdateDepotSettingsWithHttpInfoAsync(LorvaRio.Vcf.CloudBuilder.Model.DepotSettings depotSettings, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
         #endregion Asynchronous Operations
     }
 
@@ -47,26 +47,26 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Gets settings of EvteTo Depot
         /// </summary>
         /// <returns>DepotSettings</returns>
-        LorvaRio.Vcf.SddcManager.Model.DepotSettings GetDepotSettings();
+        LorvaRio.Vcf.CloudBuilder.Model.DepotSettings GetDepotSettings();
 
         /// <summary>
         /// Gets settings of EvteTo Depot
         /// </summary>
         /// <returns>ApiResponse of DepotSettings</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.DepotSettings> GetDepotSettingsWithHttpInfo();
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DepotSettings> GetDepotSettingsWithHttpInfo();
         /// <summary>
         /// Sets the EvteTo Depot Settings. The Offline HTTP proxy parameters may be used only if Online is false.
         /// </summary>
         /// <param name="depotSettings">Specification for EvteTo Depot credentials and URL.</param>
         /// <returns>DepotSettings</returns>
-        LorvaRio.Vcf.SddcManager.Model.DepotSettings UpdateDepotSettings(LorvaRio.Vcf.SddcManager.Model.DepotSettings depotSettings);
+        LorvaRio.Vcf.CloudBuilder.Model.DepotSettings UpdateDepotSettings(LorvaRio.Vcf.CloudBuilder.Model.DepotSettings depotSettings);
 
         /// <summary>
         /// Sets the EvteTo Depot Settings. The Offline HTTP proxy parameters may be used only if Online is false.
         /// </summary>
         /// <param name="depotSettings">Specification for EvteTo Depot credentials and URL.</param>
         /// <returns>ApiResponse of DepotSettings</returns>
-        ApiResponse<LorvaRio.Vcf.SddcManager.Model.DepotSettings> UpdateDepotSettingsWithHttpInfo(LorvaRio.Vcf.SddcManager.Model.DepotSettings depotSettings);
+        ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DepotSettings> UpdateDepotSettingsWithHttpInfo(LorvaRio.Vcf.CloudBuilder.Model.DepotSettings depotSettings);
         #endregion Synchronous Operations
     }
 }

@@ -6,7 +6,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -164,9 +164,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Returns only Data; status code and headers are discarded. Use
         /// AssignTagsToDomainWithHttpInfo to see them.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult AssignTagsToDomain (string id, LorvaRio.Vcf.SddcManager.Model.TagsSpec tagsSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult AssignTagsToDomain (string id, LorvaRio.Vcf.CloudBuilder.Model.TagsSpec tagsSpec)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> localVarResponse = AssignTagsToDomainWithHttpInfo(id, tagsSpec);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> localVarResponse = AssignTagsToDomainWithHttpInfo(id, tagsSpec);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -174,7 +174,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// fails with ApiException 400 before any request is built, so the server never sees it. An
         /// empty id passes this check and reaches the request.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> AssignTagsToDomainWithHttpInfo (string id, LorvaRio.Vcf.SddcManager.Model.TagsSpec tagsSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> AssignTagsToDomainWithHttpInfo (string id, LorvaRio.Vcf.CloudBuilder.Model.TagsSpec tagsSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -219,7 +219,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> localVarResponse = this.Client.Put<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> localVarResponse = this.Client.Put<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration);
             // This check runs only after the request has been sent and a response received. An
             // exception thrown here therefore does not mean the server left the tags unchanged.
             // Setting ExceptionFactory to null skips the check, and the response is returned
@@ -238,11 +238,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// ConfigureAwait(false) lets the continuation run without the caller's synchronization
         /// context. A caller that blocks on this task from such a context does not wait for itself.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> AssignTagsToDomainAsync (string id, LorvaRio.Vcf.SddcManager.Model.TagsSpec tagsSpec, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> AssignTagsToDomainAsync (string id, LorvaRio.Vcf.CloudBuilder.Model.TagsSpec tagsSpec, CancellationToken cancellationToken = default)
         {
              // Data is returned without any check. When the exception factory lets a response
              // through, whatever Data holds reaches the caller.
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> localVarResponse = await AssignTagsToDomainWithHttpInfoAsync(id, tagsSpec, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> localVarResponse = await AssignTagsToDomainWithHttpInfoAsync(id, tagsSpec, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -253,7 +253,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// returned task and surfaces when the task is awaited. The cancellation token reaches only
         /// PutAsync; the argument checks and the ExceptionFactory step cannot be cancelled.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult>> AssignTagsToDomainWithHttpInfoAsync (string id, LorvaRio.Vcf.SddcManager.Model.TagsSpec tagsSpec, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult>> AssignTagsToDomainWithHttpInfoAsync (string id, LorvaRio.Vcf.CloudBuilder.Model.TagsSpec tagsSpec, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -286,7 +286,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> localVarResponse = await this.AsynchronousClient.PutAsync<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> localVarResponse = await this.AsynchronousClient.PutAsync<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("AssignTagsToDomain", localVarResponse);
@@ -298,9 +298,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns the Model.Task body of the create call, not a Domain.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.Task CreateDomain (LorvaRio.Vcf.SddcManager.Model.DomainCreationSpec domainCreationSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task CreateDomain (LorvaRio.Vcf.CloudBuilder.Model.DomainCreationSpec domainCreationSpec)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = CreateDomainWithHttpInfo(domainCreationSpec);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = CreateDomainWithHttpInfo(domainCreationSpec);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -308,7 +308,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// deserialized as a Model.Task, not as the new Domain. There are no path parameters, so
         /// PathParameters stays empty.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> CreateDomainWithHttpInfo (LorvaRio.Vcf.SddcManager.Model.DomainCreationSpec domainCreationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> CreateDomainWithHttpInfo (LorvaRio.Vcf.CloudBuilder.Model.DomainCreationSpec domainCreationSpec)
         {
             // verify the required parameter 'domainCreationSpec' is set
             if (domainCreationSpec == null)
@@ -342,7 +342,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/domains", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/domains", localVarRequestOptions, this.Configuration);
             // Runs after the create request has been answered. A thrown exception does not show
             // that no domain was created.
             if (ExceptionFactory != null)
@@ -356,9 +356,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Unwraps Data from the async form; status and headers are dropped.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> CreateDomainAsync (LorvaRio.Vcf.SddcManager.Model.DomainCreationSpec domainCreationSpec, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> CreateDomainAsync (LorvaRio.Vcf.CloudBuilder.Model.DomainCreationSpec domainCreationSpec, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await CreateDomainWithHttpInfoAsync(domainCreationSpec, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await CreateDomainWithHttpInfoAsync(domainCreationSpec, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -367,7 +367,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Async twin of CreateDomainWithHttpInfo. A null domainCreationSpec surfaces as a faulted
         /// task, not as a throw at the call. Cancellation applies only while PostAsync runs.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> CreateDomainWithHttpInfoAsync (LorvaRio.Vcf.SddcManager.Model.DomainCreationSpec domainCreationSpec, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> CreateDomainWithHttpInfoAsync (LorvaRio.Vcf.CloudBuilder.Model.DomainCreationSpec domainCreationSpec, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainCreationSpec' is set
             if (domainCreationSpec == null)
@@ -397,7 +397,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/domains", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/domains", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // After the awaited post the factory runs on whatever thread resumed the method, since
             // ConfigureAwait(false) was used.
             if (ExceptionFactory != null)
@@ -411,9 +411,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns the Model.Task body of the delete call.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.Task DeleteDomain (string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task DeleteDomain (string id)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = DeleteDomainWithHttpInfo(id);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = DeleteDomainWithHttpInfo(id);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -421,7 +421,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// 400. The path is shared with GetDomain (GET) and UpdateDomain (PATCH), and the HTTP
         /// method selects the operation.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> DeleteDomainWithHttpInfo (string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> DeleteDomainWithHttpInfo (string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -454,7 +454,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = this.Client.Delete<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/domains/{id}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = this.Client.Delete<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/domains/{id}", localVarRequestOptions, this.Configuration);
             // The request has already been sent when this check runs. An exception here does not
             // prove the domain still exists.
             if (ExceptionFactory != null)
@@ -467,9 +467,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for DeleteDomain.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> DeleteDomainAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> DeleteDomainAsync (string id, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await DeleteDomainWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await DeleteDomainWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -478,7 +478,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Async twin of DeleteDomainWithHttpInfo. Argument errors surface when the task is
         /// awaited, and the token covers only DeleteAsync.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> DeleteDomainWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> DeleteDomainWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -506,7 +506,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await this.AsynchronousClient.DeleteAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/domains/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await this.AsynchronousClient.DeleteAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/domains/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("DeleteDomain", localVarResponse);
@@ -518,9 +518,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns the tags that may be assigned to the domain, as one PageOfTag body.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfTag GetAssignableTagsForDomain (string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfTag GetAssignableTagsForDomain (string id)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag> localVarResponse = GetAssignableTagsForDomainWithHttpInfo(id);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> localVarResponse = GetAssignableTagsForDomainWithHttpInfo(id);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -528,7 +528,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GetTagsAssignedToDomain, but this path lists assignable tags, not assigned ones. A null
         /// id fails locally with ApiException 400.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag> GetAssignableTagsForDomainWithHttpInfo (string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> GetAssignableTagsForDomainWithHttpInfo (string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -557,7 +557,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfTag>("/v1/domains/{id}/tags/assignable-tags", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag>("/v1/domains/{id}/tags/assignable-tags", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetAssignableTagsForDomain", localVarResponse);
@@ -568,9 +568,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetAssignableTagsForDomain.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfTag> GetAssignableTagsForDomainAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> GetAssignableTagsForDomainAsync (string id, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag> localVarResponse = await GetAssignableTagsForDomainWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> localVarResponse = await GetAssignableTagsForDomainWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -578,7 +578,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of GetAssignableTagsForDomainWithHttpInfo; a null id becomes a faulted task.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag>> GetAssignableTagsForDomainWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag>> GetAssignableTagsForDomainWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -606,7 +606,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfTag>("/v1/domains/{id}/tags/assignable-tags", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag>("/v1/domains/{id}/tags/assignable-tags", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetAssignableTagsForDomain", localVarResponse);
@@ -618,9 +618,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns the cluster criteria page for one domain.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfClusterCriterion GetClusterCriteria (string domainId)
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfClusterCriterion GetClusterCriteria (string domainId)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfClusterCriterion> localVarResponse = GetClusterCriteriaWithHttpInfo(domainId);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfClusterCriterion> localVarResponse = GetClusterCriteriaWithHttpInfo(domainId);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -628,7 +628,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// not "id" as in the domain calls, and the two must not be swapped. A null domainId fails
         /// locally with ApiException 400.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfClusterCriterion> GetClusterCriteriaWithHttpInfo (string domainId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfClusterCriterion> GetClusterCriteriaWithHttpInfo (string domainId)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -657,7 +657,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfClusterCriterion> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfClusterCriterion>("/v1/domains/{domainId}/clusters/criteria", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfClusterCriterion> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfClusterCriterion>("/v1/domains/{domainId}/clusters/criteria", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetClusterCriteria", localVarResponse);
@@ -668,9 +668,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetClusterCriteria.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfClusterCriterion> GetClusterCriteriaAsync (string domainId, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfClusterCriterion> GetClusterCriteriaAsync (string domainId, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfClusterCriterion> localVarResponse = await GetClusterCriteriaWithHttpInfoAsync(domainId, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfClusterCriterion> localVarResponse = await GetClusterCriteriaWithHttpInfoAsync(domainId, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -679,7 +679,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Async twin of GetClusterCriteriaWithHttpInfo. Errors for a null domainId surface on
         /// await.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfClusterCriterion>> GetClusterCriteriaWithHttpInfoAsync (string domainId, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfClusterCriterion>> GetClusterCriteriaWithHttpInfoAsync (string domainId, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -707,7 +707,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfClusterCriterion> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfClusterCriterion>("/v1/domains/{domainId}/clusters/criteria", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfClusterCriterion> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfClusterCriterion>("/v1/domains/{domainId}/clusters/criteria", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetClusterCriteria", localVarResponse);
@@ -719,16 +719,16 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns a single cluster criterion looked up by name within a domain.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.ClusterCriterion GetClusterCriterion (string domainId, string name)
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion GetClusterCriterion (string domainId, string name)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterCriterion> localVarResponse = GetClusterCriterionWithHttpInfo(domainId, name);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion> localVarResponse = GetClusterCriterionWithHttpInfo(domainId, name);
              return localVarResponse.Data;
         }
         /// <summary>
         /// Sends GET to /v1/domains/{domainId}/clusters/criteria/{name}. Both domainId and name are
         /// required; domainId is checked first, so when both are null the message names domainId.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterCriterion> GetClusterCriterionWithHttpInfo (string domainId, string name)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion> GetClusterCriterionWithHttpInfo (string domainId, string name)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -762,7 +762,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterCriterion> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.ClusterCriterion>("/v1/domains/{domainId}/clusters/criteria/{name}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion>("/v1/domains/{domainId}/clusters/criteria/{name}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetClusterCriterion", localVarResponse);
@@ -773,9 +773,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetClusterCriterion.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.ClusterCriterion> GetClusterCriterionAsync (string domainId, string name, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion> GetClusterCriterionAsync (string domainId, string name, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterCriterion> localVarResponse = await GetClusterCriterionWithHttpInfoAsync(domainId, name, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion> localVarResponse = await GetClusterCriterionWithHttpInfoAsync(domainId, name, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -784,7 +784,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Async twin of GetClusterCriterionWithHttpInfo, with the same check order: domainId, then
         /// name.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterCriterion>> GetClusterCriterionWithHttpInfoAsync (string domainId, string name, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion>> GetClusterCriterionWithHttpInfoAsync (string domainId, string name, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -816,7 +816,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterCriterion> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.ClusterCriterion>("/v1/domains/{domainId}/clusters/criteria/{name}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion>("/v1/domains/{domainId}/clusters/criteria/{name}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetClusterCriterion", localVarResponse);
@@ -828,9 +828,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Reads a query result scoped to one named cluster.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse GetClusterQueryResponse (string domainId, string clusterName, string queryId)
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse GetClusterQueryResponse (string domainId, string clusterName, string queryId)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = GetClusterQueryResponseWithHttpInfo(domainId, clusterName, queryId);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = GetClusterQueryResponseWithHttpInfo(domainId, clusterName, queryId);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -838,7 +838,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// are required and checked in the order domainId, clusterName, queryId.
         /// GetClustersQueryResponse reads the same response type without a cluster segment.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> GetClusterQueryResponseWithHttpInfo (string domainId, string clusterName, string queryId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> GetClusterQueryResponseWithHttpInfo (string domainId, string clusterName, string queryId)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -875,7 +875,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/{clusterName}/queries/{queryId}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/{clusterName}/queries/{queryId}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetClusterQueryResponse", localVarResponse);
@@ -886,9 +886,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetClusterQueryResponse.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> GetClusterQueryResponseAsync (string domainId, string clusterName, string queryId, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> GetClusterQueryResponseAsync (string domainId, string clusterName, string queryId, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = await GetClusterQueryResponseWithHttpInfoAsync(domainId, clusterName, queryId, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = await GetClusterQueryResponseWithHttpInfoAsync(domainId, clusterName, queryId, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -897,7 +897,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Async twin of GetClusterQueryResponseWithHttpInfo. Any of the three null arguments
         /// surfaces as a faulted task.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>> GetClusterQueryResponseWithHttpInfoAsync (string domainId, string clusterName, string queryId, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>> GetClusterQueryResponseWithHttpInfoAsync (string domainId, string clusterName, string queryId, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -933,7 +933,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/{clusterName}/queries/{queryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/{clusterName}/queries/{queryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetClusterQueryResponse", localVarResponse);
@@ -945,9 +945,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Reads a query result scoped to the domain's clusters as a whole.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse GetClustersQueryResponse (string domainId, string queryId)
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse GetClustersQueryResponse (string domainId, string queryId)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = GetClustersQueryResponseWithHttpInfo(domainId, queryId);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = GetClustersQueryResponseWithHttpInfo(domainId, queryId);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -955,7 +955,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// here, unlike GetClusterQueryResponse, although both return ClusterQueryResponse.
         /// domainId and queryId are required.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> GetClustersQueryResponseWithHttpInfo (string domainId, string queryId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> GetClustersQueryResponseWithHttpInfo (string domainId, string queryId)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -988,7 +988,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/queries/{queryId}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/queries/{queryId}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetClustersQueryResponse", localVarResponse);
@@ -999,9 +999,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetClustersQueryResponse.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> GetClustersQueryResponseAsync (string domainId, string queryId, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> GetClustersQueryResponseAsync (string domainId, string queryId, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = await GetClustersQueryResponseWithHttpInfoAsync(domainId, queryId, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = await GetClustersQueryResponseWithHttpInfoAsync(domainId, queryId, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -1009,7 +1009,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of GetClustersQueryResponseWithHttpInfo.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>> GetClustersQueryResponseWithHttpInfoAsync (string domainId, string queryId, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>> GetClustersQueryResponseWithHttpInfoAsync (string domainId, string queryId, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -1041,7 +1041,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/queries/{queryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/queries/{queryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetClustersQueryResponse", localVarResponse);
@@ -1053,9 +1053,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns one datastore criterion by name.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion GetDatastoreCriterion1 (string domainId, string name)
+        public LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion GetDatastoreCriterion1 (string domainId, string name)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion> localVarResponse = GetDatastoreCriterion1WithHttpInfo(domainId, name);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion> localVarResponse = GetDatastoreCriterion1WithHttpInfo(domainId, name);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -1063,7 +1063,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// required and checked in that order. The error messages carry the operation name as
         /// GetDatastoreCriterion1.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion> GetDatastoreCriterion1WithHttpInfo (string domainId, string name)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion> GetDatastoreCriterion1WithHttpInfo (string domainId, string name)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -1096,7 +1096,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion>("/v1/domains/{domainId}/datastores/criteria/{name}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion>("/v1/domains/{domainId}/datastores/criteria/{name}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // The factory sees "GetDatastoreCriterion1", so a factory that switches on names
@@ -1109,9 +1109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetDatastoreCriterion1.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion> GetDatastoreCriterion1Async (string domainId, string name, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion> GetDatastoreCriterion1Async (string domainId, string name, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion> localVarResponse = await GetDatastoreCriterion1WithHttpInfoAsync(domainId, name, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion> localVarResponse = await GetDatastoreCriterion1WithHttpInfoAsync(domainId, name, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -1119,7 +1119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of GetDatastoreCriterion1WithHttpInfo. Argument errors surface on await.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion>> GetDatastoreCriterion1WithHttpInfoAsync (string domainId, string name, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion>> GetDatastoreCriterion1WithHttpInfoAsync (string domainId, string name, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -1151,7 +1151,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion>("/v1/domains/{domainId}/datastores/criteria/{name}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion>("/v1/domains/{domainId}/datastores/criteria/{name}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDatastoreCriterion1", localVarResponse);
@@ -1163,16 +1163,16 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Reads a datastore query result by id.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse GetDatastoreQueryResponse1 (string domainId, string queryId)
+        public LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse GetDatastoreQueryResponse1 (string domainId, string queryId)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> localVarResponse = GetDatastoreQueryResponse1WithHttpInfo(domainId, queryId);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> localVarResponse = GetDatastoreQueryResponse1WithHttpInfo(domainId, queryId);
              return localVarResponse.Data;
         }
         /// <summary>
         /// Sends GET to /v1/domains/{domainId}/datastores/queries/{queryId}. Both arguments are
         /// required. Unlike the cluster queries, there is no variant scoped by name.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> GetDatastoreQueryResponse1WithHttpInfo (string domainId, string queryId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> GetDatastoreQueryResponse1WithHttpInfo (string domainId, string queryId)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -1204,7 +1204,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse>("/v1/domains/{domainId}/datastores/queries/{queryId}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse>("/v1/domains/{domainId}/datastores/queries/{queryId}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDatastoreQueryResponse1", localVarResponse);
@@ -1215,9 +1215,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetDatastoreQueryResponse1.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> GetDatastoreQueryResponse1Async (string domainId, string queryId, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> GetDatastoreQueryResponse1Async (string domainId, string queryId, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> localVarResponse = await GetDatastoreQueryResponse1WithHttpInfoAsync(domainId, queryId, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> localVarResponse = await GetDatastoreQueryResponse1WithHttpInfoAsync(domainId, queryId, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -1225,7 +1225,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of GetDatastoreQueryResponse1WithHttpInfo.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse>> GetDatastoreQueryResponse1WithHttpInfoAsync (string domainId, string queryId, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse>> GetDatastoreQueryResponse1WithHttpInfoAsync (string domainId, string queryId, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -1257,7 +1257,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse>("/v1/domains/{domainId}/datastores/queries/{queryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse>("/v1/domains/{domainId}/datastores/queries/{queryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDatastoreQueryResponse1", localVarResponse);
@@ -1269,16 +1269,16 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns the datastore criteria page for one domain.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfDatastoreCriterion GetDatastoresCriteria1 (string domainId)
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfDatastoreCriterion GetDatastoresCriteria1 (string domainId)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDatastoreCriterion> localVarResponse = GetDatastoresCriteria1WithHttpInfo(domainId);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDatastoreCriterion> localVarResponse = GetDatastoresCriteria1WithHttpInfo(domainId);
              return localVarResponse.Data;
         }
         /// <summary>
         /// Sends GET to /v1/domains/{domainId}/datastores/criteria, the datastore counterpart of
         /// GetClusterCriteria. A null domainId fails locally with ApiException 400.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDatastoreCriterion> GetDatastoresCriteria1WithHttpInfo (string domainId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDatastoreCriterion> GetDatastoresCriteria1WithHttpInfo (string domainId)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -1306,7 +1306,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDatastoreCriterion> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfDatastoreCriterion>("/v1/domains/{domainId}/datastores/criteria", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDatastoreCriterion> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfDatastoreCriterion>("/v1/domains/{domainId}/datastores/criteria", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDatastoresCriteria1", localVarResponse);
@@ -1317,9 +1317,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetDatastoresCriteria1.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfDatastoreCriterion> GetDatastoresCriteria1Async (string domainId, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfDatastoreCriterion> GetDatastoresCriteria1Async (string domainId, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDatastoreCriterion> localVarResponse = await GetDatastoresCriteria1WithHttpInfoAsync(domainId, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDatastoreCriterion> localVarResponse = await GetDatastoresCriteria1WithHttpInfoAsync(domainId, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -1327,7 +1327,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of GetDatastoresCriteria1WithHttpInfo.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDatastoreCriterion>> GetDatastoresCriteria1WithHttpInfoAsync (string domainId, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDatastoreCriterion>> GetDatastoresCriteria1WithHttpInfoAsync (string domainId, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -1355,7 +1355,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDatastoreCriterion> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfDatastoreCriterion>("/v1/domains/{domainId}/datastores/criteria", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDatastoreCriterion> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfDatastoreCriterion>("/v1/domains/{domainId}/datastores/criteria", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDatastoresCriteria1", localVarResponse);
@@ -1367,9 +1367,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns the domain body only.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.Domain GetDomain (string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.Domain GetDomain (string id)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Domain> localVarResponse = GetDomainWithHttpInfo(id);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Domain> localVarResponse = GetDomainWithHttpInfo(id);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -1377,7 +1377,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// changing the template here does not change theirs. A null id fails locally with
         /// ApiException 400.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Domain> GetDomainWithHttpInfo (string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Domain> GetDomainWithHttpInfo (string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1405,7 +1405,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Domain> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.Domain>("/v1/domains/{id}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Domain> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.Domain>("/v1/domains/{id}", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDomain", localVarResponse);
@@ -1416,9 +1416,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetDomain.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Domain> GetDomainAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Domain> GetDomainAsync (string id, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Domain> localVarResponse = await GetDomainWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Domain> localVarResponse = await GetDomainWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -1426,7 +1426,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of GetDomainWithHttpInfo; a null id becomes a faulted task.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Domain>> GetDomainWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Domain>> GetDomainWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1454,7 +1454,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Domain> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.Domain>("/v1/domains/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Domain> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.Domain>("/v1/domains/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDomain", localVarResponse);
@@ -1466,15 +1466,15 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns the endpoint page of one domain.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfEndpoint GetDomainEndpoints (string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfEndpoint GetDomainEndpoints (string id)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfEndpoint> localVarResponse = GetDomainEndpointsWithHttpInfo(id);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfEndpoint> localVarResponse = GetDomainEndpointsWithHttpInfo(id);
              return localVarResponse.Data;
         }
         /// <summary>
         /// Sends GET to /v1/domains/{id}/endpoints with no body and no query parameters.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfEndpoint> GetDomainEndpointsWithHttpInfo (string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfEndpoint> GetDomainEndpointsWithHttpInfo (string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1502,7 +1502,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfEndpoint> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfEndpoint>("/v1/domains/{id}/endpoints", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfEndpoint> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfEndpoint>("/v1/domains/{id}/endpoints", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDomainEndpoints", localVarResponse);
@@ -1513,9 +1513,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetDomainEndpoints.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfEndpoint> GetDomainEndpointsAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfEndpoint> GetDomainEndpointsAsync (string id, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfEndpoint> localVarResponse = await GetDomainEndpointsWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfEndpoint> localVarResponse = await GetDomainEndpointsWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -1523,7 +1523,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of GetDomainEndpointsWithHttpInfo.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfEndpoint>> GetDomainEndpointsWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfEndpoint>> GetDomainEndpointsWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1551,7 +1551,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfEndpoint> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfEndpoint>("/v1/domains/{id}/endpoints", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfEndpoint> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfEndpoint>("/v1/domains/{id}/endpoints", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDomainEndpoints", localVarResponse);
@@ -1563,16 +1563,16 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns a TagManagerModel, not a plain string, despite the Url in the name.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.TagManagerModel GetDomainTagManagerUrl (string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.TagManagerModel GetDomainTagManagerUrl (string id)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagManagerModel> localVarResponse = GetDomainTagManagerUrlWithHttpInfo(id);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagManagerModel> localVarResponse = GetDomainTagManagerUrlWithHttpInfo(id);
              return localVarResponse.Data;
         }
         /// <summary>
         /// Sends GET to /v1/domains/{id}/tags/tag-manager. A null id fails locally with
         /// ApiException 400.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagManagerModel> GetDomainTagManagerUrlWithHttpInfo (string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagManagerModel> GetDomainTagManagerUrlWithHttpInfo (string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1600,7 +1600,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagManagerModel> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.TagManagerModel>("/v1/domains/{id}/tags/tag-manager", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagManagerModel> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.TagManagerModel>("/v1/domains/{id}/tags/tag-manager", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDomainTagManagerUrl", localVarResponse);
@@ -1611,9 +1611,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetDomainTagManagerUrl.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.TagManagerModel> GetDomainTagManagerUrlAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.TagManagerModel> GetDomainTagManagerUrlAsync (string id, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagManagerModel> localVarResponse = await GetDomainTagManagerUrlWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagManagerModel> localVarResponse = await GetDomainTagManagerUrlWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -1621,7 +1621,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of GetDomainTagManagerUrlWithHttpInfo.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagManagerModel>> GetDomainTagManagerUrlWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagManagerModel>> GetDomainTagManagerUrlWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1649,7 +1649,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagManagerModel> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.TagManagerModel>("/v1/domains/{id}/tags/tag-manager", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagManagerModel> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.TagManagerModel>("/v1/domains/{id}/tags/tag-manager", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDomainTagManagerUrl", localVarResponse);
@@ -1661,9 +1661,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// type defaults to null, which sends no filter.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfDomain GetDomains (string type = default)
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfDomain GetDomains (string type = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomain> localVarResponse = GetDomainsWithHttpInfo(type);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomain> localVarResponse = GetDomainsWithHttpInfo(type);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -1671,7 +1671,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// out, the request has no query string and the server applies no type filter from this
         /// client.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomain> GetDomainsWithHttpInfo (string type = default)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomain> GetDomainsWithHttpInfo (string type = default)
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -1698,7 +1698,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomain> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfDomain>("/v1/domains", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomain> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomain>("/v1/domains", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDomains", localVarResponse);
@@ -1710,9 +1710,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Async body-only wrapper for GetDomains. type still defaults to null, so a caller passing
         /// only a token must name it.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfDomain> GetDomainsAsync (string type = default, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomain> GetDomainsAsync (string type = default, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomain> localVarResponse = await GetDomainsWithHttpInfoAsync(type, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomain> localVarResponse = await GetDomainsWithHttpInfoAsync(type, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -1721,7 +1721,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Async twin of GetDomainsWithHttpInfo. With no required arguments, nothing can fail
         /// before the request is sent.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomain>> GetDomainsWithHttpInfoAsync (string type = default, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomain>> GetDomainsWithHttpInfoAsync (string type = default, CancellationToken cancellationToken = default)
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -1747,7 +1747,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomain> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfDomain>("/v1/domains", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomain> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomain>("/v1/domains", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetDomains", localVarResponse);
@@ -1759,16 +1759,16 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns the tags currently assigned to one domain.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfTag GetTagsAssignedToDomain (string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfTag GetTagsAssignedToDomain (string id)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag> localVarResponse = GetTagsAssignedToDomainWithHttpInfo(id);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> localVarResponse = GetTagsAssignedToDomainWithHttpInfo(id);
              return localVarResponse.Data;
         }
         /// <summary>
         /// Sends GET to /v1/domains/{id}/tags, the path that AssignTagsToDomain and
         /// RemoveTagsFromDomain write through with PUT and DELETE.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag> GetTagsAssignedToDomainWithHttpInfo (string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> GetTagsAssignedToDomainWithHttpInfo (string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1796,7 +1796,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfTag>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetTagsAssignedToDomain", localVarResponse);
@@ -1807,9 +1807,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetTagsAssignedToDomain.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfTag> GetTagsAssignedToDomainAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> GetTagsAssignedToDomainAsync (string id, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag> localVarResponse = await GetTagsAssignedToDomainWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> localVarResponse = await GetTagsAssignedToDomainWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -1817,7 +1817,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of GetTagsAssignedToDomainWithHttpInfo.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag>> GetTagsAssignedToDomainWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag>> GetTagsAssignedToDomainWithHttpInfoAsync (string id, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1845,7 +1845,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTag> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfTag>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfTag>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetTagsAssignedToDomain", localVarResponse);
@@ -1857,16 +1857,16 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns tags across all domains as a PageOfTagsForResource rather than a PageOfTag.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfTagsForResource GetTagsAssignedToDomains ()
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfTagsForResource GetTagsAssignedToDomains ()
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTagsForResource> localVarResponse = GetTagsAssignedToDomainsWithHttpInfo();
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTagsForResource> localVarResponse = GetTagsAssignedToDomainsWithHttpInfo();
              return localVarResponse.Data;
         }
         /// <summary>
         /// Sends GET to /v1/domains/tags. It takes no arguments, so no local check can fail and
         /// PathParameters stays empty.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTagsForResource> GetTagsAssignedToDomainsWithHttpInfo ()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTagsForResource> GetTagsAssignedToDomainsWithHttpInfo ()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -1888,7 +1888,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTagsForResource> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfTagsForResource>("/v1/domains/tags", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTagsForResource> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfTagsForResource>("/v1/domains/tags", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetTagsAssignedToDomains", localVarResponse);
@@ -1899,9 +1899,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for GetTagsAssignedToDomains. The token is the only parameter.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfTagsForResource> GetTagsAssignedToDomainsAsync (CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfTagsForResource> GetTagsAssignedToDomainsAsync (CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTagsForResource> localVarResponse = await GetTagsAssignedToDomainsWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTagsForResource> localVarResponse = await GetTagsAssignedToDomainsWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -1910,7 +1910,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Async twin of GetTagsAssignedToDomainsWithHttpInfo. Only transport and factory errors
         /// are possible.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTagsForResource>> GetTagsAssignedToDomainsWithHttpInfoAsync (CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTagsForResource>> GetTagsAssignedToDomainsWithHttpInfoAsync (CancellationToken cancellationToken = default)
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -1932,7 +1932,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfTagsForResource> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfTagsForResource>("/v1/domains/tags", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfTagsForResource> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfTagsForResource>("/v1/domains/tags", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetTagsAssignedToDomains", localVarResponse);
@@ -1944,9 +1944,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Posts a query against one named cluster.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse PostClusterQuery (string domainId, string clusterName, LorvaRio.Vcf.SddcManager.Model.ClusterCriterion clusterCriterion)
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse PostClusterQuery (string domainId, string clusterName, LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion clusterCriterion)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = PostClusterQueryWithHttpInfo(domainId, clusterName, clusterCriterion);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = PostClusterQueryWithHttpInfo(domainId, clusterName, clusterCriterion);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -1954,7 +1954,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// as the body. domainId, clusterName and clusterCriterion are all required and checked in
         /// that order.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> PostClusterQueryWithHttpInfo (string domainId, string clusterName, LorvaRio.Vcf.SddcManager.Model.ClusterCriterion clusterCriterion)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> PostClusterQueryWithHttpInfo (string domainId, string clusterName, LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion clusterCriterion)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -1992,7 +1992,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/{clusterName}/queries", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/{clusterName}/queries", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("PostClusterQuery", localVarResponse);
@@ -2003,9 +2003,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for PostClusterQuery.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> PostClusterQueryAsync (string domainId, string clusterName, LorvaRio.Vcf.SddcManager.Model.ClusterCriterion clusterCriterion, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> PostClusterQueryAsync (string domainId, string clusterName, LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion clusterCriterion, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = await PostClusterQueryWithHttpInfoAsync(domainId, clusterName, clusterCriterion, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = await PostClusterQueryWithHttpInfoAsync(domainId, clusterName, clusterCriterion, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -2014,7 +2014,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Async twin of PostClusterQueryWithHttpInfo. Argument errors surface on await, and the
         /// token covers only PostAsync.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>> PostClusterQueryWithHttpInfoAsync (string domainId, string clusterName, LorvaRio.Vcf.SddcManager.Model.ClusterCriterion clusterCriterion, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>> PostClusterQueryWithHttpInfoAsync (string domainId, string clusterName, LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion clusterCriterion, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -2051,7 +2051,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/{clusterName}/queries", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/{clusterName}/queries", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("PostClusterQuery", localVarResponse);
@@ -2063,9 +2063,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Posts a query over the domain's clusters without naming one.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse PostClustersQuery (string domainId, LorvaRio.Vcf.SddcManager.Model.ClusterCriterion clusterCriterion)
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse PostClustersQuery (string domainId, LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion clusterCriterion)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = PostClustersQueryWithHttpInfo(domainId, clusterCriterion);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = PostClustersQueryWithHttpInfo(domainId, clusterCriterion);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -2073,7 +2073,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// ClusterCriterion body as PostClusterQuery but has no clusterName segment. domainId and
         /// clusterCriterion are required.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> PostClustersQueryWithHttpInfo (string domainId, LorvaRio.Vcf.SddcManager.Model.ClusterCriterion clusterCriterion)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> PostClustersQueryWithHttpInfo (string domainId, LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion clusterCriterion)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -2107,7 +2107,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/queries", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/queries", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("PostClustersQuery", localVarResponse);
@@ -2118,9 +2118,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for PostClustersQuery.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> PostClustersQueryAsync (string domainId, LorvaRio.Vcf.SddcManager.Model.ClusterCriterion clusterCriterion, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> PostClustersQueryAsync (string domainId, LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion clusterCriterion, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = await PostClustersQueryWithHttpInfoAsync(domainId, clusterCriterion, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = await PostClustersQueryWithHttpInfoAsync(domainId, clusterCriterion, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -2128,7 +2128,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of PostClustersQueryWithHttpInfo.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>> PostClustersQueryWithHttpInfoAsync (string domainId, LorvaRio.Vcf.SddcManager.Model.ClusterCriterion clusterCriterion, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>> PostClustersQueryWithHttpInfoAsync (string domainId, LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion clusterCriterion, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -2161,7 +2161,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/queries", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse>("/v1/domains/{domainId}/clusters/queries", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("PostClustersQuery", localVarResponse);
@@ -2173,9 +2173,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Posts a datastore query for a domain.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse PostDatastoreQuery1 (string domainId, LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion dsCriterion)
+        public LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse PostDatastoreQuery1 (string domainId, LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion dsCriterion)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> localVarResponse = PostDatastoreQuery1WithHttpInfo(domainId, dsCriterion);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> localVarResponse = PostDatastoreQuery1WithHttpInfo(domainId, dsCriterion);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -2183,7 +2183,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// The parameter is named dsCriterion, and that name appears in its error message. Both
         /// arguments are required.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> PostDatastoreQuery1WithHttpInfo (string domainId, LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion dsCriterion)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> PostDatastoreQuery1WithHttpInfo (string domainId, LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion dsCriterion)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -2216,7 +2216,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse>("/v1/domains/{domainId}/datastores/queries", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse>("/v1/domains/{domainId}/datastores/queries", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("PostDatastoreQuery1", localVarResponse);
@@ -2227,9 +2227,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for PostDatastoreQuery1.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> PostDatastoreQuery1Async (string domainId, LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion dsCriterion, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> PostDatastoreQuery1Async (string domainId, LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion dsCriterion, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> localVarResponse = await PostDatastoreQuery1WithHttpInfoAsync(domainId, dsCriterion, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> localVarResponse = await PostDatastoreQuery1WithHttpInfoAsync(domainId, dsCriterion, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -2237,7 +2237,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of PostDatastoreQuery1WithHttpInfo.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse>> PostDatastoreQuery1WithHttpInfoAsync (string domainId, LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion dsCriterion, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse>> PostDatastoreQuery1WithHttpInfoAsync (string domainId, LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion dsCriterion, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -2270,7 +2270,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse>("/v1/domains/{domainId}/datastores/queries", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse>("/v1/domains/{domainId}/datastores/queries", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("PostDatastoreQuery1", localVarResponse);
@@ -2283,9 +2283,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Returns the TagAssignmentResult body of the removal, the same type AssignTagsToDomain
         /// returns.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult RemoveTagsFromDomain (string id, LorvaRio.Vcf.SddcManager.Model.TagsSpec tagsSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult RemoveTagsFromDomain (string id, LorvaRio.Vcf.CloudBuilder.Model.TagsSpec tagsSpec)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> localVarResponse = RemoveTagsFromDomainWithHttpInfo(id, tagsSpec);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> localVarResponse = RemoveTagsFromDomainWithHttpInfo(id, tagsSpec);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -2294,7 +2294,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Content-Type list. The path is the same one used by AssignTagsToDomain (PUT) and
         /// GetTagsAssignedToDomain (GET); only the HTTP method tells the three apart.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> RemoveTagsFromDomainWithHttpInfo (string id, LorvaRio.Vcf.SddcManager.Model.TagsSpec tagsSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> RemoveTagsFromDomainWithHttpInfo (string id, LorvaRio.Vcf.CloudBuilder.Model.TagsSpec tagsSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -2330,7 +2330,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> localVarResponse = this.Client.Delete<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> localVarResponse = this.Client.Delete<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("RemoveTagsFromDomain", localVarResponse);
@@ -2341,9 +2341,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for RemoveTagsFromDomain.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> RemoveTagsFromDomainAsync (string id, LorvaRio.Vcf.SddcManager.Model.TagsSpec tagsSpec, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> RemoveTagsFromDomainAsync (string id, LorvaRio.Vcf.CloudBuilder.Model.TagsSpec tagsSpec, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> localVarResponse = await RemoveTagsFromDomainWithHttpInfoAsync(id, tagsSpec, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> localVarResponse = await RemoveTagsFromDomainWithHttpInfoAsync(id, tagsSpec, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -2352,7 +2352,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Async twin of RemoveTagsFromDomainWithHttpInfo. It also sends the tag spec as a DELETE
         /// body, through DeleteAsync.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult>> RemoveTagsFromDomainWithHttpInfoAsync (string id, LorvaRio.Vcf.SddcManager.Model.TagsSpec tagsSpec, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult>> RemoveTagsFromDomainWithHttpInfoAsync (string id, LorvaRio.Vcf.CloudBuilder.Model.TagsSpec tagsSpec, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -2385,7 +2385,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult> localVarResponse = await this.AsynchronousClient.DeleteAsync<LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult> localVarResponse = await this.AsynchronousClient.DeleteAsync<LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult>("/v1/domains/{id}/tags", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("RemoveTagsFromDomain", localVarResponse);
@@ -2397,16 +2397,16 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns the Model.Task body of the update.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.Task UpdateDomain (string id, LorvaRio.Vcf.SddcManager.Model.DomainUpdateSpec domainUpdateSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task UpdateDomain (string id, LorvaRio.Vcf.CloudBuilder.Model.DomainUpdateSpec domainUpdateSpec)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = UpdateDomainWithHttpInfo(id, domainUpdateSpec);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = UpdateDomainWithHttpInfo(id, domainUpdateSpec);
              return localVarResponse.Data;
         }
         /// <summary>
         /// Sends PATCH to /v1/domains/{id} with domainUpdateSpec as the JSON body. It returns a
         /// Model.Task, not the updated Domain. id and domainUpdateSpec are both required.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> UpdateDomainWithHttpInfo (string id, LorvaRio.Vcf.SddcManager.Model.DomainUpdateSpec domainUpdateSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> UpdateDomainWithHttpInfo (string id, LorvaRio.Vcf.CloudBuilder.Model.DomainUpdateSpec domainUpdateSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -2440,7 +2440,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = this.Client.Patch<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/domains/{id}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = this.Client.Patch<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/domains/{id}", localVarRequestOptions, this.Configuration);
             // Runs after the PATCH has been answered. An exception here does not show the domain
             // unchanged.
             if (ExceptionFactory != null)
@@ -2453,9 +2453,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for UpdateDomain.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> UpdateDomainAsync (string id, LorvaRio.Vcf.SddcManager.Model.DomainUpdateSpec domainUpdateSpec, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> UpdateDomainAsync (string id, LorvaRio.Vcf.CloudBuilder.Model.DomainUpdateSpec domainUpdateSpec, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await UpdateDomainWithHttpInfoAsync(id, domainUpdateSpec, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await UpdateDomainWithHttpInfoAsync(id, domainUpdateSpec, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -2463,7 +2463,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async twin of UpdateDomainWithHttpInfo, through PatchAsync.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> UpdateDomainWithHttpInfoAsync (string id, LorvaRio.Vcf.SddcManager.Model.DomainUpdateSpec domainUpdateSpec, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> UpdateDomainWithHttpInfoAsync (string id, LorvaRio.Vcf.CloudBuilder.Model.DomainUpdateSpec domainUpdateSpec, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -2496,7 +2496,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/domains/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/domains/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("UpdateDomain", localVarResponse);
@@ -2508,9 +2508,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Returns a Validation body. No domain is created by this call itself.
         /// </summary>
-        public LorvaRio.Vcf.SddcManager.Model.Validation ValidateDomainCreationSpec (LorvaRio.Vcf.SddcManager.Model.DomainCreationSpec domainCreationSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.Validation ValidateDomainCreationSpec (LorvaRio.Vcf.CloudBuilder.Model.DomainCreationSpec domainCreationSpec)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> localVarResponse = ValidateDomainCreationSpecWithHttpInfo(domainCreationSpec);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> localVarResponse = ValidateDomainCreationSpecWithHttpInfo(domainCreationSpec);
              return localVarResponse.Data;
         }
         /// <summary>
@@ -2518,7 +2518,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// takes. A spec can be checked here before it is sent to /v1/domains. A null spec fails
         /// locally with ApiException 400.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> ValidateDomainCreationSpecWithHttpInfo (LorvaRio.Vcf.SddcManager.Model.DomainCreationSpec domainCreationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> ValidateDomainCreationSpecWithHttpInfo (LorvaRio.Vcf.CloudBuilder.Model.DomainCreationSpec domainCreationSpec)
         {
             // verify the required parameter 'domainCreationSpec' is set
             if (domainCreationSpec == null)
@@ -2548,7 +2548,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.Validation>("/v1/domains/validations", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.Validation>("/v1/domains/validations", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("ValidateDomainCreationSpec", localVarResponse);
@@ -2559,9 +2559,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <summary>
         /// Async body-only wrapper for ValidateDomainCreationSpec.
         /// </summary>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Validation> ValidateDomainCreationSpecAsync (LorvaRio.Vcf.SddcManager.Model.DomainCreationSpec domainCreationSpec, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Validation> ValidateDomainCreationSpecAsync (LorvaRio.Vcf.CloudBuilder.Model.DomainCreationSpec domainCreationSpec, CancellationToken cancellationToken = default)
         {
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> localVarResponse = await ValidateDomainCreationSpecWithHttpInfoAsync(domainCreationSpec, cancellationToken).ConfigureAwait(false);
+             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> localVarResponse = await ValidateDomainCreationSpecWithHttpInfoAsync(domainCreationSpec, cancellationToken).ConfigureAwait(false);
              return localVarResponse.Data;
 
         }
@@ -2570,7 +2570,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// Async twin of ValidateDomainCreationSpecWithHttpInfo. A null spec surfaces as a faulted
         /// task.
         /// </summary>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation>> ValidateDomainCreationSpecWithHttpInfoAsync (LorvaRio.Vcf.SddcManager.Model.DomainCreationSpec domainCreationSpec, CancellationToken cancellationToken = default)
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation>> ValidateDomainCreationSpecWithHttpInfoAsync (LorvaRio.Vcf.CloudBuilder.Model.DomainCreationSpec domainCreationSpec, CancellationToken cancellationToken = default)
         {
             // verify the required parameter 'domainCreationSpec' is set
             if (domainCreationSpec == null)
@@ -2599,7 +2599,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.Validation>("/v1/domains/validations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.Validation>("/v1/domains/validations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("ValidateDomainCreationSpec", localVarResponse);

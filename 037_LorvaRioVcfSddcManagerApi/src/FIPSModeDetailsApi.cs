@@ -2,7 +2,7 @@ using System;
 using System.Net;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -181,9 +181,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <exception cref="LorvaRio.Vcf.SddcManager.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>Fips</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Fips GetFIPSConfiguration()
+        public LorvaRio.Vcf.CloudBuilder.Model.Fips GetFIPSConfiguration()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Fips> localVarResponse = GetFIPSConfigurationWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Fips> localVarResponse = GetFIPSConfigurationWithHttpInfo();
             // Only the body is returned, so status code and headers are lost. Use the WithHttpInfo
             // variant to see them. Data may be null when the factory lets a response through
             // without a body.
@@ -195,7 +195,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <exception cref="LorvaRio.Vcf.SddcManager.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of Fips</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Fips> GetFIPSConfigurationWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Fips> GetFIPSConfigurationWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -224,7 +224,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Fips> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.Fips>("/v1/system/security/fips", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Fips> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.Fips>("/v1/system/security/fips", localVarRequestOptions, this.Configuration);
             // A null factory turns off error translation entirely. The raw response is then
             // returned even for an error status, and callers must inspect it themselves.
             if (ExceptionFactory != null)
@@ -246,11 +246,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="LorvaRio.Vcf.SddcManager.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Fips</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Fips> GetFIPSConfigurationAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Fips> GetFIPSConfigurationAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             // ConfigureAwait(false) avoids resuming on a captured synchronization context, so
             // callers that block on this task do not deadlock under such a context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Fips> localVarResponse = await GetFIPSConfigurationWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Fips> localVarResponse = await GetFIPSConfigurationWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -261,7 +261,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="LorvaRio.Vcf.SddcManager.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Fips)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Fips>> GetFIPSConfigurationWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Fips>> GetFIPSConfigurationWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -287,7 +287,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Fips> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.Fips>("/v1/system/security/fips", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Fips> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.Fips>("/v1/system/security/fips", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("GetFIPSConfiguration", localVarResponse);

@@ -3,8 +3,8 @@ using System.Net.Mime;
 using System.Threading.Tasks;
 using System.Threading;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
-using Task = LorvaRio.Vcf.SddcManager.Model.Task;
+using LorvaRio.Vcf.CloudBuilder.Model;
+using Task = LorvaRio.Vcf.CloudBuilder.Model.Task;
 
 #pragma warning disable 618
 #pragma warning disable 612

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Net.Mime;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 #pragma warning disable 618
 #pragma warning disable 612

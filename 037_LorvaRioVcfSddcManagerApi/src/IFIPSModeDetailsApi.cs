@@ -1,7 +1,7 @@
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {

@@ -5,7 +5,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
     using System.Net.Http;
     using System.Net.Http.Headers;
     using EvteTo.Binding.OpenApi.Client;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using OpenApi = EvteTo.Binding.OpenApi;
 
     /// <summary>
@@ -246,7 +246,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of <see cref="Manifest"/></returns>
-        public async System.Threading.Tasks.Task<Manifest> GetManifestAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async global::System.Threading.Tasks.Task<Manifest> GetManifestAsync(global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // ConfigureAwait(false) avoids resuming on the caller's synchronization context.
             // Blocking on this task from such a context then cannot deadlock here.
@@ -261,7 +261,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (<see cref="Manifest"/>)</returns>
-        public async System.Threading.Tasks.Task<OpenApi.Client.ApiResponse<Manifest>> GetManifestWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async global::System.Threading.Tasks.Task<OpenApi.Client.ApiResponse<Manifest>> GetManifestWithHttpInfoAsync(global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             OpenApi.Client.RequestOptions localVarRequestOptions = new OpenApi.Client.RequestOptions();
 
@@ -380,7 +380,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="manifest"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
-        public async System.Threading.Tasks.Task SaveManifestAsync(Manifest manifest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async global::System.Threading.Tasks.Task SaveManifestAsync(Manifest manifest, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // The ApiResponse is awaited and dropped. Failures propagate through the task.
             await SaveManifestWithHttpInfoAsync(manifest, cancellationToken).ConfigureAwait(false);
@@ -393,7 +393,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="manifest"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
-        public async System.Threading.Tasks.Task<OpenApi.Client.ApiResponse<object>> SaveManifestWithHttpInfoAsync(Manifest manifest, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async global::System.Threading.Tasks.Task<OpenApi.Client.ApiResponse<object>> SaveManifestWithHttpInfoAsync(Manifest manifest, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
         {
             // verify the required parameter 'manifest' is set
             if (manifest == null)
@@ -447,7 +447,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         // Make sure that remaining references to the plain string passwords in .NET are eliminated
         // .NET creates several managed copies of the secureString. It is very difficult to track all of them.
         // SecureStringToBSTR is as good as it gets since copies of BSTR are not made
-        private static String ConvertSecureStringToString(System.Security.SecureString secureString)
+        private static String ConvertSecureStringToString(global::System.Security.SecureString secureString)
         {
             // The pointer starts at Zero, so the finally block frees nothing if conversion throws
             // before allocation.
@@ -456,15 +456,15 @@ namespace LorvaRio.Vcf.SddcManager.Api
             {
                 // The secure contents are copied into an unmanaged BSTR, which the finally block
                 // releases.
-                valuePtr = System.Runtime.InteropServices.Marshal.SecureStringToBSTR(secureString);
+                valuePtr = global::System.Runtime.InteropServices.Marshal.SecureStringToBSTR(secureString);
                 // The returned managed string is an ordinary copy and outlives the zeroed BSTR.
-                return System.Runtime.InteropServices.Marshal.PtrToStringBSTR(valuePtr);
+                return global::System.Runtime.InteropServices.Marshal.PtrToStringBSTR(valuePtr);
             }
             finally
             {
                 // The BSTR is zeroed and freed on every path, including when PtrToStringBSTR
                 // throws.
-                System.Runtime.InteropServices.Marshal.ZeroFreeBSTR(valuePtr);
+                global::System.Runtime.InteropServices.Marshal.ZeroFreeBSTR(valuePtr);
             }
         }
     }

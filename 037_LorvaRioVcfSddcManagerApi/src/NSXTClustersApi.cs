@@ -7,7 +7,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
 namespace LorvaRio.Vcf.SddcManager.Api
@@ -190,9 +190,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id of the NSX-T DATA Center Cluster</param>
         /// <returns>NsxTCluster</returns>
-        public LorvaRio.Vcf.SddcManager.Model.NsxTCluster GetNsxCluster(string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.NsxTCluster GetNsxCluster(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTCluster> localVarResponse = GetNsxClusterWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTCluster> localVarResponse = GetNsxClusterWithHttpInfo(id);
             // Only the deserialized body is returned; the status code and headers are dropped. If
             // a caller's ExceptionFactory lets an error response through, this can be null or a
             // partly filled object. Use GetNsxClusterWithHttpInfo when the status matters.
@@ -205,7 +205,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id of the NSX-T DATA Center Cluster</param>
         /// <returns>ApiResponse of NsxTCluster</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTCluster> GetNsxClusterWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTCluster> GetNsxClusterWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -244,7 +244,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.NsxTCluster>("/v1/nsxt-clusters/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.NsxTCluster>("/v1/nsxt-clusters/{id}", localVarRequestOptions, this.Configuration);
             // This property read goes through the getter and can throw InvalidOperationException
             // for a multicast factory. A null factory skips the check, so error responses come
             // back as ordinary return values.
@@ -266,12 +266,12 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">id of the NSX-T DATA Center Cluster</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of NsxTCluster</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.NsxTCluster> GetNsxClusterAsync(string id, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.NsxTCluster> GetNsxClusterAsync(string id, System.Threading.CancellationToken cancellationToken = default )
         {
             // ConfigureAwait(false) keeps the continuation off the caller's synchronization
             // context, so callers that block on this task do not deadlock on a UI or request
             // context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTCluster> localVarResponse = await GetNsxClusterWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTCluster> localVarResponse = await GetNsxClusterWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -283,7 +283,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">id of the NSX-T DATA Center Cluster</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (NsxTCluster)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTCluster>> GetNsxClusterWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTCluster>> GetNsxClusterWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default )
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -316,7 +316,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.NsxTCluster>("/v1/nsxt-clusters/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.NsxTCluster>("/v1/nsxt-clusters/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // A null factory returns error responses unchecked.
             if (ExceptionFactory != null)
             {
@@ -333,10 +333,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Unique ID of a Query Response</param>
         /// <returns>NsxTQueryResponse</returns>
-        public LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse GetNsxClusterQueryResponse(string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse GetNsxClusterQueryResponse(string id)
         {
             // Only Data is returned; use the WithHttpInfo variant to see the status and headers.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse> localVarResponse = GetNsxClusterQueryResponseWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse> localVarResponse = GetNsxClusterQueryResponseWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -346,7 +346,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Unique ID of a Query Response</param>
         /// <returns>ApiResponse of NsxTQueryResponse</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse> GetNsxClusterQueryResponseWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse> GetNsxClusterQueryResponseWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -377,7 +377,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse>("/v1/nsxt-clusters/queries/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse>("/v1/nsxt-clusters/queries/{id}", localVarRequestOptions, this.Configuration);
             // A multicast factory makes this getter throw; a null factory skips the check.
             if (ExceptionFactory != null)
             {
@@ -395,10 +395,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">Unique ID of a Query Response</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of NsxTQueryResponse</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse> GetNsxClusterQueryResponseAsync(string id, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse> GetNsxClusterQueryResponseAsync(string id, System.Threading.CancellationToken cancellationToken = default )
         {
             // ConfigureAwait(false) avoids resuming on the caller's context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse> localVarResponse = await GetNsxClusterQueryResponseWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse> localVarResponse = await GetNsxClusterQueryResponseWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -410,7 +410,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">Unique ID of a Query Response</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (NsxTQueryResponse)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse>> GetNsxClusterQueryResponseWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse>> GetNsxClusterQueryResponseWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default )
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -440,7 +440,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse>("/v1/nsxt-clusters/queries/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse>("/v1/nsxt-clusters/queries/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetNsxClusterQueryResponse", localVarResponse);
@@ -456,10 +456,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="isShareable">Whether to fetch shareable NSX-T data center clusters. If value is false, is not specified or is any random string, all NSX-T data center clusters will be fetched. (optional)</param>
         /// <returns>PageOfNsxTCluster</returns>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCluster GetNsxClusters(bool? isShareable = default(bool?))
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCluster GetNsxClusters(bool? isShareable = default(bool?))
         {
             // Passing null (the default) omits the isShareable query parameter entirely.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCluster> localVarResponse = GetNsxClustersWithHttpInfo(isShareable);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCluster> localVarResponse = GetNsxClustersWithHttpInfo(isShareable);
             return localVarResponse.Data;
         }
 
@@ -469,7 +469,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="isShareable">Whether to fetch shareable NSX-T data center clusters. If value is false, is not specified or is any random string, all NSX-T data center clusters will be fetched. (optional)</param>
         /// <returns>ApiResponse of PageOfNsxTCluster</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCluster> GetNsxClustersWithHttpInfo(bool? isShareable = default(bool?))
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCluster> GetNsxClustersWithHttpInfo(bool? isShareable = default(bool?))
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -502,7 +502,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCluster>("/v1/nsxt-clusters", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCluster>("/v1/nsxt-clusters", localVarRequestOptions, this.Configuration);
             // The factory decides whether the response is an error. With a null factory, failures
             // come back as return values.
             if (ExceptionFactory != null)
@@ -521,10 +521,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="isShareable">Whether to fetch shareable NSX-T data center clusters. If value is false, is not specified or is any random string, all NSX-T data center clusters will be fetched. (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of PageOfNsxTCluster</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCluster> GetNsxClustersAsync(bool? isShareable = default(bool?), System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCluster> GetNsxClustersAsync(bool? isShareable = default(bool?), System.Threading.CancellationToken cancellationToken = default )
         {
             // ConfigureAwait(false) avoids capturing the caller's context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCluster> localVarResponse = await GetNsxClustersWithHttpInfoAsync(isShareable, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCluster> localVarResponse = await GetNsxClustersWithHttpInfoAsync(isShareable, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -536,7 +536,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="isShareable">Whether to fetch shareable NSX-T data center clusters. If value is false, is not specified or is any random string, all NSX-T data center clusters will be fetched. (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (PageOfNsxTCluster)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCluster>> GetNsxClustersWithHttpInfoAsync(bool? isShareable = default(bool?), System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCluster>> GetNsxClustersWithHttpInfoAsync(bool? isShareable = default(bool?), System.Threading.CancellationToken cancellationToken = default )
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -567,7 +567,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCluster>("/v1/nsxt-clusters", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCluster>("/v1/nsxt-clusters", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetNsxClusters", localVarResponse);
@@ -582,10 +582,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PageOfNsxTCriterion</returns>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCriterion GetNsxCriteria()
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCriterion GetNsxCriteria()
         {
             // This takes no parameters; only the body of the response is returned.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCriterion> localVarResponse = GetNsxCriteriaWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCriterion> localVarResponse = GetNsxCriteriaWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -594,7 +594,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PageOfNsxTCriterion</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCriterion> GetNsxCriteriaWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCriterion> GetNsxCriteriaWithHttpInfo()
         {
             // With no parameters there is nothing to validate, so request building starts at once.
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
@@ -619,7 +619,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCriterion>("/v1/nsxt-clusters/criteria", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCriterion>("/v1/nsxt-clusters/criteria", localVarRequestOptions, this.Configuration);
             // This check runs after the call and can throw the factory's exception.
             if (ExceptionFactory != null)
             {
@@ -636,10 +636,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of PageOfNsxTCriterion</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCriterion> GetNsxCriteriaAsync(System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCriterion> GetNsxCriteriaAsync(System.Threading.CancellationToken cancellationToken = default )
         {
             // ConfigureAwait(false) avoids capturing the caller's context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCriterion> localVarResponse = await GetNsxCriteriaWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCriterion> localVarResponse = await GetNsxCriteriaWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -650,7 +650,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (PageOfNsxTCriterion)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCriterion>> GetNsxCriteriaWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCriterion>> GetNsxCriteriaWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default )
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -673,7 +673,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfNsxTCriterion>("/v1/nsxt-clusters/criteria", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxTCriterion>("/v1/nsxt-clusters/criteria", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetNsxCriteria", localVarResponse);
@@ -689,10 +689,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="name">Name of the profile for the NSX-T Data Center criterion. A profile name can have letters, numbers, and alphanumeric characters such as hyphen (-), underscore (_) or a period (.).</param>
         /// <returns>NsxTCriterion</returns>
-        public LorvaRio.Vcf.SddcManager.Model.NsxTCriterion GetNsxCriterion(string name)
+        public LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion GetNsxCriterion(string name)
         {
             // Only Data is returned; the status and headers are dropped.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTCriterion> localVarResponse = GetNsxCriterionWithHttpInfo(name);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion> localVarResponse = GetNsxCriterionWithHttpInfo(name);
             return localVarResponse.Data;
         }
 
@@ -702,7 +702,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="name">Name of the profile for the NSX-T Data Center criterion. A profile name can have letters, numbers, and alphanumeric characters such as hyphen (-), underscore (_) or a period (.).</param>
         /// <returns>ApiResponse of NsxTCriterion</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTCriterion> GetNsxCriterionWithHttpInfo(string name)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion> GetNsxCriterionWithHttpInfo(string name)
         {
             // verify the required parameter 'name' is set
             if (name == null)
@@ -734,7 +734,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.NsxTCriterion>("/v1/nsxt-clusters/criteria/{name}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion>("/v1/nsxt-clusters/criteria/{name}", localVarRequestOptions, this.Configuration);
             // A null factory leaves error responses unchecked.
             if (ExceptionFactory != null)
             {
@@ -752,10 +752,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="name">Name of the profile for the NSX-T Data Center criterion. A profile name can have letters, numbers, and alphanumeric characters such as hyphen (-), underscore (_) or a period (.).</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of NsxTCriterion</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.NsxTCriterion> GetNsxCriterionAsync(string name, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion> GetNsxCriterionAsync(string name, System.Threading.CancellationToken cancellationToken = default )
         {
             // ConfigureAwait(false) avoids resuming on the caller's context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTCriterion> localVarResponse = await GetNsxCriterionWithHttpInfoAsync(name, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion> localVarResponse = await GetNsxCriterionWithHttpInfoAsync(name, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -767,7 +767,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="name">Name of the profile for the NSX-T Data Center criterion. A profile name can have letters, numbers, and alphanumeric characters such as hyphen (-), underscore (_) or a period (.).</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (NsxTCriterion)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTCriterion>> GetNsxCriterionWithHttpInfoAsync(string name, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion>> GetNsxCriterionWithHttpInfoAsync(string name, System.Threading.CancellationToken cancellationToken = default )
         {
             // verify the required parameter 'name' is set
             if (name == null)
@@ -798,7 +798,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.NsxTCriterion>("/v1/nsxt-clusters/criteria/{name}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion>("/v1/nsxt-clusters/criteria/{name}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetNsxCriterion", localVarResponse);
@@ -815,10 +815,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="nsxtClusterId">Existing NSX-T Data Center cluster Id</param>
         /// <param name="name">Name of the shared NSX-T Data Center IP address pool</param>
         /// <returns>NsxtIpAddressPool</returns>
-        public LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool GetNsxIpAddressPool(string nsxtClusterId, string name)
+        public LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool GetNsxIpAddressPool(string nsxtClusterId, string name)
         {
             // Both arguments are required; a null in either throws before any request is sent.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool> localVarResponse = GetNsxIpAddressPoolWithHttpInfo(nsxtClusterId, name);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool> localVarResponse = GetNsxIpAddressPoolWithHttpInfo(nsxtClusterId, name);
             return localVarResponse.Data;
         }
 
@@ -829,7 +829,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="nsxtClusterId">Existing NSX-T Data Center cluster Id</param>
         /// <param name="name">Name of the shared NSX-T Data Center IP address pool</param>
         /// <returns>ApiResponse of NsxtIpAddressPool</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool> GetNsxIpAddressPoolWithHttpInfo(string nsxtClusterId, string name)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool> GetNsxIpAddressPoolWithHttpInfo(string nsxtClusterId, string name)
         {
             // verify the required parameter 'nsxtClusterId' is set
             if (nsxtClusterId == null)
@@ -868,7 +868,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool>("/v1/nsxt-clusters/{nsxt-cluster-id}/ip-address-pools/{name}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool>("/v1/nsxt-clusters/{nsxt-cluster-id}/ip-address-pools/{name}", localVarRequestOptions, this.Configuration);
             // A null factory returns error responses unchecked.
             if (ExceptionFactory != null)
             {
@@ -887,10 +887,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="name">Name of the shared NSX-T Data Center IP address pool</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of NsxtIpAddressPool</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool> GetNsxIpAddressPoolAsync(string nsxtClusterId, string name, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool> GetNsxIpAddressPoolAsync(string nsxtClusterId, string name, System.Threading.CancellationToken cancellationToken = default )
         {
             // ConfigureAwait(false) avoids capturing the caller's context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool> localVarResponse = await GetNsxIpAddressPoolWithHttpInfoAsync(nsxtClusterId, name, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool> localVarResponse = await GetNsxIpAddressPoolWithHttpInfoAsync(nsxtClusterId, name, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -903,7 +903,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="name">Name of the shared NSX-T Data Center IP address pool</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (NsxtIpAddressPool)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool>> GetNsxIpAddressPoolWithHttpInfoAsync(string nsxtClusterId, string name, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool>> GetNsxIpAddressPoolWithHttpInfoAsync(string nsxtClusterId, string name, System.Threading.CancellationToken cancellationToken = default )
         {
             // verify the required parameter 'nsxtClusterId' is set
             if (nsxtClusterId == null)
@@ -938,7 +938,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool>("/v1/nsxt-clusters/{nsxt-cluster-id}/ip-address-pools/{name}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool>("/v1/nsxt-clusters/{nsxt-cluster-id}/ip-address-pools/{name}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetNsxIpAddressPool", localVarResponse);
@@ -954,10 +954,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="nsxtClusterId">Existing NSX-T Data Center cluster Id</param>
         /// <returns>NsxtIpAddressPool</returns>
-        public LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool GetNsxIpAddressPools(string nsxtClusterId)
+        public LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool GetNsxIpAddressPools(string nsxtClusterId)
         {
             // Only Data is returned; use the WithHttpInfo variant to see the status and headers.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool> localVarResponse = GetNsxIpAddressPoolsWithHttpInfo(nsxtClusterId);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool> localVarResponse = GetNsxIpAddressPoolsWithHttpInfo(nsxtClusterId);
             return localVarResponse.Data;
         }
 
@@ -967,7 +967,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="nsxtClusterId">Existing NSX-T Data Center cluster Id</param>
         /// <returns>ApiResponse of NsxtIpAddressPool</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool> GetNsxIpAddressPoolsWithHttpInfo(string nsxtClusterId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool> GetNsxIpAddressPoolsWithHttpInfo(string nsxtClusterId)
         {
             // verify the required parameter 'nsxtClusterId' is set
             if (nsxtClusterId == null)
@@ -998,7 +998,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool>("/v1/nsxt-clusters/{nsxt-cluster-id}/ip-address-pools", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool>("/v1/nsxt-clusters/{nsxt-cluster-id}/ip-address-pools", localVarRequestOptions, this.Configuration);
             // A multicast factory makes this getter throw.
             if (ExceptionFactory != null)
             {
@@ -1016,10 +1016,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="nsxtClusterId">Existing NSX-T Data Center cluster Id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of NsxtIpAddressPool</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool> GetNsxIpAddressPoolsAsync(string nsxtClusterId, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool> GetNsxIpAddressPoolsAsync(string nsxtClusterId, System.Threading.CancellationToken cancellationToken = default )
         {
             // ConfigureAwait(false) avoids resuming on the caller's context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool> localVarResponse = await GetNsxIpAddressPoolsWithHttpInfoAsync(nsxtClusterId, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool> localVarResponse = await GetNsxIpAddressPoolsWithHttpInfoAsync(nsxtClusterId, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1031,7 +1031,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="nsxtClusterId">Existing NSX-T Data Center cluster Id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (NsxtIpAddressPool)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool>> GetNsxIpAddressPoolsWithHttpInfoAsync(string nsxtClusterId, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool>> GetNsxIpAddressPoolsWithHttpInfoAsync(string nsxtClusterId, System.Threading.CancellationToken cancellationToken = default )
         {
             // verify the required parameter 'nsxtClusterId' is set
             if (nsxtClusterId == null)
@@ -1061,7 +1061,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool>("/v1/nsxt-clusters/{nsxt-cluster-id}/ip-address-pools", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool>("/v1/nsxt-clusters/{nsxt-cluster-id}/ip-address-pools", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetNsxIpAddressPools", localVarResponse);
@@ -1077,10 +1077,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="nsxtClusterId">Existing NSX-T Data Center cluster Id.</param>
         /// <returns>PageOfNsxtTransportZoneInfo</returns>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfNsxtTransportZoneInfo GetNsxTransportZones(string nsxtClusterId)
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxtTransportZoneInfo GetNsxTransportZones(string nsxtClusterId)
         {
             // Only the page body is returned.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxtTransportZoneInfo> localVarResponse = GetNsxTransportZonesWithHttpInfo(nsxtClusterId);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxtTransportZoneInfo> localVarResponse = GetNsxTransportZonesWithHttpInfo(nsxtClusterId);
             return localVarResponse.Data;
         }
 
@@ -1090,7 +1090,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="nsxtClusterId">Existing NSX-T Data Center cluster Id.</param>
         /// <returns>ApiResponse of PageOfNsxtTransportZoneInfo</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxtTransportZoneInfo> GetNsxTransportZonesWithHttpInfo(string nsxtClusterId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxtTransportZoneInfo> GetNsxTransportZonesWithHttpInfo(string nsxtClusterId)
         {
             // verify the required parameter 'nsxtClusterId' is set
             if (nsxtClusterId == null)
@@ -1121,7 +1121,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfNsxtTransportZoneInfo>("/v1/nsxt-clusters/{nsxt-cluster-id}/transport-zones", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxtTransportZoneInfo>("/v1/nsxt-clusters/{nsxt-cluster-id}/transport-zones", localVarRequestOptions, this.Configuration);
             // A null factory returns error responses unchecked.
             if (ExceptionFactory != null)
             {
@@ -1139,10 +1139,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="nsxtClusterId">Existing NSX-T Data Center cluster Id.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of PageOfNsxtTransportZoneInfo</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfNsxtTransportZoneInfo> GetNsxTransportZonesAsync(string nsxtClusterId, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxtTransportZoneInfo> GetNsxTransportZonesAsync(string nsxtClusterId, System.Threading.CancellationToken cancellationToken = default )
         {
             // ConfigureAwait(false) avoids capturing the caller's context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxtTransportZoneInfo> localVarResponse = await GetNsxTransportZonesWithHttpInfoAsync(nsxtClusterId, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxtTransportZoneInfo> localVarResponse = await GetNsxTransportZonesWithHttpInfoAsync(nsxtClusterId, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1154,7 +1154,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="nsxtClusterId">Existing NSX-T Data Center cluster Id.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (PageOfNsxtTransportZoneInfo)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfNsxtTransportZoneInfo>> GetNsxTransportZonesWithHttpInfoAsync(string nsxtClusterId, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxtTransportZoneInfo>> GetNsxTransportZonesWithHttpInfoAsync(string nsxtClusterId, System.Threading.CancellationToken cancellationToken = default )
         {
             // verify the required parameter 'nsxtClusterId' is set
             if (nsxtClusterId == null)
@@ -1184,7 +1184,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfNsxtTransportZoneInfo>("/v1/nsxt-clusters/{nsxt-cluster-id}/transport-zones", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxtTransportZoneInfo>("/v1/nsxt-clusters/{nsxt-cluster-id}/transport-zones", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetNsxTransportZones", localVarResponse);
@@ -1200,10 +1200,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Id of the validation task. Get the Id from the validation task resource returned from the execution of the validation task.</param>
         /// <returns>Validation</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Validation GetValidationResultUsingGET(string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.Validation GetValidationResultUsingGET(string id)
         {
             // The id comes from the Validation returned by ValidateIpPoolUsingPOST.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> localVarResponse = GetValidationResultUsingGETWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> localVarResponse = GetValidationResultUsingGETWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -1213,7 +1213,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">Id of the validation task. Get the Id from the validation task resource returned from the execution of the validation task.</param>
         /// <returns>ApiResponse of Validation</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> GetValidationResultUsingGETWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> GetValidationResultUsingGETWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1244,7 +1244,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.Validation>("/v1/nsxt-clusters/ip-address-pools/validations/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.Validation>("/v1/nsxt-clusters/ip-address-pools/validations/{id}", localVarRequestOptions, this.Configuration);
             // A null factory returns error responses unchecked.
             if (ExceptionFactory != null)
             {
@@ -1262,10 +1262,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">Id of the validation task. Get the Id from the validation task resource returned from the execution of the validation task.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Validation</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Validation> GetValidationResultUsingGETAsync(string id, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Validation> GetValidationResultUsingGETAsync(string id, System.Threading.CancellationToken cancellationToken = default )
         {
             // ConfigureAwait(false) avoids resuming on the caller's context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> localVarResponse = await GetValidationResultUsingGETWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> localVarResponse = await GetValidationResultUsingGETWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1277,7 +1277,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">Id of the validation task. Get the Id from the validation task resource returned from the execution of the validation task.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Validation)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation>> GetValidationResultUsingGETWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation>> GetValidationResultUsingGETWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default )
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1307,7 +1307,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.Validation>("/v1/nsxt-clusters/ip-address-pools/validations/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.Validation>("/v1/nsxt-clusters/ip-address-pools/validations/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("GetValidationResultUsingGET", localVarResponse);
@@ -1323,10 +1323,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="nsxtCriterion">The specification for the NSX-T Data Center criteria query.</param>
         /// <returns>NsxTQueryResponse</returns>
-        public LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse StartNsxCriteriaQuery(LorvaRio.Vcf.SddcManager.Model.NsxTCriterion nsxtCriterion)
+        public LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse StartNsxCriteriaQuery(LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion nsxtCriterion)
         {
             // The returned NsxTQueryResponse is what GetNsxClusterQueryResponse later reads by id.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse> localVarResponse = StartNsxCriteriaQueryWithHttpInfo(nsxtCriterion);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse> localVarResponse = StartNsxCriteriaQueryWithHttpInfo(nsxtCriterion);
             return localVarResponse.Data;
         }
 
@@ -1336,7 +1336,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="nsxtCriterion">The specification for the NSX-T Data Center criteria query.</param>
         /// <returns>ApiResponse of NsxTQueryResponse</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse> StartNsxCriteriaQueryWithHttpInfo(LorvaRio.Vcf.SddcManager.Model.NsxTCriterion nsxtCriterion)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse> StartNsxCriteriaQueryWithHttpInfo(LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion nsxtCriterion)
         {
             // verify the required parameter 'nsxtCriterion' is set
             if (nsxtCriterion == null)
@@ -1371,7 +1371,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse>("/v1/nsxt-clusters/queries", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse>("/v1/nsxt-clusters/queries", localVarRequestOptions, this.Configuration);
             // A null factory returns error responses unchecked.
             if (ExceptionFactory != null)
             {
@@ -1389,10 +1389,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="nsxtCriterion">The specification for the NSX-T Data Center criteria query.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of NsxTQueryResponse</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse> StartNsxCriteriaQueryAsync(LorvaRio.Vcf.SddcManager.Model.NsxTCriterion nsxtCriterion, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse> StartNsxCriteriaQueryAsync(LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion nsxtCriterion, System.Threading.CancellationToken cancellationToken = default )
         {
             // ConfigureAwait(false) avoids capturing the caller's context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse> localVarResponse = await StartNsxCriteriaQueryWithHttpInfoAsync(nsxtCriterion, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse> localVarResponse = await StartNsxCriteriaQueryWithHttpInfoAsync(nsxtCriterion, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1404,7 +1404,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="nsxtCriterion">The specification for the NSX-T Data Center criteria query.</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (NsxTQueryResponse)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse>> StartNsxCriteriaQueryWithHttpInfoAsync(LorvaRio.Vcf.SddcManager.Model.NsxTCriterion nsxtCriterion, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse>> StartNsxCriteriaQueryWithHttpInfoAsync(LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion nsxtCriterion, System.Threading.CancellationToken cancellationToken = default )
         {
             // verify the required parameter 'nsxtCriterion' is set
             if (nsxtCriterion == null)
@@ -1434,7 +1434,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.NsxTQueryResponse>("/v1/nsxt-clusters/queries", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.NsxTQueryResponse>("/v1/nsxt-clusters/queries", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             if (ExceptionFactory != null)
             {
                 Exception _exception = ExceptionFactory("StartNsxCriteriaQuery", localVarResponse);
@@ -1450,10 +1450,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="nsxtIpAddressPoolValidationSpec"></param>
         /// <returns>Validation</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Validation ValidateIpPoolUsingPOST(LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPoolValidationSpec nsxtIpAddressPoolValidationSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.Validation ValidateIpPoolUsingPOST(LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPoolValidationSpec nsxtIpAddressPoolValidationSpec)
         {
             // The returned Validation's id is what GetValidationResultUsingGET expects.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> localVarResponse = ValidateIpPoolUsingPOSTWithHttpInfo(nsxtIpAddressPoolValidationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> localVarResponse = ValidateIpPoolUsingPOSTWithHttpInfo(nsxtIpAddressPoolValidationSpec);
             return localVarResponse.Data;
         }
 
@@ -1463,7 +1463,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="nsxtIpAddressPoolValidationSpec"></param>
         /// <returns>ApiResponse of Validation</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> ValidateIpPoolUsingPOSTWithHttpInfo(LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPoolValidationSpec nsxtIpAddressPoolValidationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> ValidateIpPoolUsingPOSTWithHttpInfo(LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPoolValidationSpec nsxtIpAddressPoolValidationSpec)
         {
             // verify the required parameter 'nsxtIpAddressPoolValidationSpec' is set
             if (nsxtIpAddressPoolValidationSpec == null)
@@ -1495,7 +1495,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.Validation>("/v1/nsxt-clusters/ip-address-pools/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.Validation>("/v1/nsxt-clusters/ip-address-pools/validations", localVarRequestOptions, this.Configuration);
             // A multicast factory makes this getter throw; a null factory skips the check.
             if (ExceptionFactory != null)
             {
@@ -1513,10 +1513,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="nsxtIpAddressPoolValidationSpec"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Validation</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Validation> ValidateIpPoolUsingPOSTAsync(LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPoolValidationSpec nsxtIpAddressPoolValidationSpec, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Validation> ValidateIpPoolUsingPOSTAsync(LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPoolValidationSpec nsxtIpAddressPoolValidationSpec, System.Threading.CancellationToken cancellationToken = default )
         {
             // ConfigureAwait(false) avoids resuming on the caller's context.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation> localVarResponse = await ValidateIpPoolUsingPOSTWithHttpInfoAsync(nsxtIpAddressPoolValidationSpec, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation> localVarResponse = await ValidateIpPoolUsingPOSTWithHttpInfoAsync(nsxtIpAddressPoolValidationSpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -1528,7 +1528,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="nsxtIpAddressPoolValidationSpec"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Validation)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Validation>> ValidateIpPoolUsingPOSTWithHttpInfoAsync(LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPoolValidationSpec nsxtIpAddressPoolValidationSpec, System.Threading.CancellationToken cancellationToken = default )
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Validation>> ValidateIpPoolUsingPOSTWithHttpInfoAsync(LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPoolValidationSpec nsxtIpAddressPoolValidationSpec, System.Threading.CancellationToken cancellationToken = default )
         {
             // verify the required parameter 'nsxtIpAddressPoolValidationSpec' is set
             if (nsxtIpAddressPoolValidationSpec == null)
@@ -1558,7 +1558,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.Validation>("/v1/nsxt-clusters/ip-address-pools/validations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.Validation>("/v1/nsxt-clusters/ip-address-pools/validations", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // A null factory returns error responses unchecked.
             if (ExceptionFactory != null)
             {

@@ -7,7 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -195,11 +195,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">External PSC instance Id</param>
         /// <returns>Psc</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Psc GetPsc(string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.Psc GetPsc(string id)
         {
             // Data may be null when no exception is produced for a failed response, for example
             // when ExceptionFactory is null.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Psc> localVarResponse = GetPscWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Psc> localVarResponse = GetPscWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -209,7 +209,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">External PSC instance Id</param>
         /// <returns>ApiResponse of Psc</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Psc> GetPscWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Psc> GetPscWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -245,7 +245,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.Psc>("/v1/pscs/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.Psc>("/v1/pscs/{id}", localVarRequestOptions, this.Configuration);
             // The factory sees the full response, including status and headers, and decides
             // whether it counts as an error. The same response object is returned when it yields
             // null.
@@ -267,11 +267,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">External PSC instance Id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Psc</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Psc> GetPscAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Psc> GetPscAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // ConfigureAwait(false) keeps the continuation off the caller's context, so callers
             // that block on the task do not deadlock on it.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Psc> localVarResponse = await GetPscWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Psc> localVarResponse = await GetPscWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -283,7 +283,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">External PSC instance Id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Psc)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Psc>> GetPscWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Psc>> GetPscWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -315,7 +315,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.Psc>("/v1/pscs/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.Psc>("/v1/pscs/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The factory is applied only after the awaited call completes. Cancellation or
             // transport failures surface from the client before this point.
@@ -333,11 +333,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PageOfPsc</returns>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfPsc GetPscs()
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfPsc GetPscs()
         {
             // The page object is returned as sent by the server. An empty result depends on how
             // the server represents it.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfPsc> localVarResponse = GetPscsWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfPsc> localVarResponse = GetPscsWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -346,7 +346,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PageOfPsc</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfPsc> GetPscsWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfPsc> GetPscsWithHttpInfo()
         {
             // The listing takes no paging or filter arguments. Every call requests the same path
             // with default server paging.
@@ -373,7 +373,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfPsc>("/v1/pscs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfPsc>("/v1/pscs", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // The name passed to the factory is GetPscs, distinct from GetPsc, so a factory
@@ -391,9 +391,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of PageOfPsc</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfPsc> GetPscsAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfPsc> GetPscsAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfPsc> localVarResponse = await GetPscsWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfPsc> localVarResponse = await GetPscsWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -404,7 +404,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (PageOfPsc)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfPsc>> GetPscsWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfPsc>> GetPscsWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -429,7 +429,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfPsc>("/v1/pscs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfPsc>("/v1/pscs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {

@@ -7,7 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -200,9 +200,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ProxyConfiguration</returns>
-        public LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration GetProxyConfiguration()
+        public LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration GetProxyConfiguration()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration> localVarResponse = GetProxyConfigurationWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration> localVarResponse = GetProxyConfigurationWithHttpInfo();
             // Data is returned without a check. If the factory is null or returns no exception for
             // a failed response, this may be null or a default value rather than an exception.
             return localVarResponse.Data;
@@ -213,7 +213,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of ProxyConfiguration</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration> GetProxyConfigurationWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration> GetProxyConfigurationWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -243,7 +243,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration>("/v1/system/proxy-configuration", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration>("/v1/system/proxy-configuration", localVarRequestOptions, this.Configuration);
             // The getter is read twice here, once for the null test and once for the call. Each
             // read repeats the multicast check above.
             if (ExceptionFactory != null)
@@ -264,12 +264,12 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ProxyConfiguration</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration> GetProxyConfigurationAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration> GetProxyConfigurationAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // ConfigureAwait(false) lets the continuation run without the caller's synchronization
             // context. Callers that block on the task then do not wait on a context the
             // continuation needs.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration> localVarResponse = await GetProxyConfigurationWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration> localVarResponse = await GetProxyConfigurationWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -280,7 +280,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (ProxyConfiguration)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration>> GetProxyConfigurationWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration>> GetProxyConfigurationWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -307,7 +307,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration>("/v1/system/proxy-configuration", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration>("/v1/system/proxy-configuration", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -326,9 +326,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="proxyConfig"></param>
         /// <returns>Task</returns>
-        public LorvaRio.Vcf.SddcManager.Model.Task UpdateProxyConfiguration(LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration proxyConfig)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task UpdateProxyConfiguration(LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration proxyConfig)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = UpdateProxyConfigurationWithHttpInfo(proxyConfig);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = UpdateProxyConfigurationWithHttpInfo(proxyConfig);
             return localVarResponse.Data;
         }
 
@@ -338,7 +338,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="proxyConfig"></param>
         /// <returns>ApiResponse of Task</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> UpdateProxyConfigurationWithHttpInfo(LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration proxyConfig)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> UpdateProxyConfigurationWithHttpInfo(LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration proxyConfig)
         {
             // verify the required parameter 'proxyConfig' is set
             if (proxyConfig == null)
@@ -375,7 +375,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/system/proxy-configuration", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/system/proxy-configuration", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // The result is a model Task describing the server-side operation, not a
@@ -395,11 +395,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="proxyConfig"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Task</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> UpdateProxyConfigurationAsync(LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration proxyConfig, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> UpdateProxyConfigurationAsync(LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration proxyConfig, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // The asynchronous update has the same null check on proxyConfig, so a missing body
             // fails before any request in both forms.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await UpdateProxyConfigurationWithHttpInfoAsync(proxyConfig, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await UpdateProxyConfigurationWithHttpInfoAsync(proxyConfig, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -411,7 +411,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="proxyConfig"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> UpdateProxyConfigurationWithHttpInfoAsync(LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration proxyConfig, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> UpdateProxyConfigurationWithHttpInfoAsync(LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration proxyConfig, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'proxyConfig' is set
             if (proxyConfig == null)
@@ -445,7 +445,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/system/proxy-configuration", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/system/proxy-configuration", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {

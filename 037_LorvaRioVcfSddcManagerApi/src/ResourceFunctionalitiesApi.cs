@@ -8,7 +8,7 @@ using Newtonsoft.Json;
 using System.Security.Cryptography;
 using System.Web;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 

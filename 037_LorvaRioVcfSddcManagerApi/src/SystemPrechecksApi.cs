@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -185,11 +185,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">The unique ID for the task.</param>
         /// <returns>Task</returns>
         [Obsolete]
-        public LorvaRio.Vcf.SddcManager.Model.Task GetPrecheckTask(string id)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task GetPrecheckTask(string id)
         {
             // Only the body is returned; status code and headers are dropped. Use the WithHttpInfo
             // variant to inspect them.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = GetPrecheckTaskWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = GetPrecheckTaskWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -200,7 +200,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="id">The unique ID for the task.</param>
         /// <returns>ApiResponse of Task</returns>
         [Obsolete]
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> GetPrecheckTaskWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> GetPrecheckTaskWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -239,7 +239,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/system/prechecks/tasks/{id}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/system/prechecks/tasks/{id}", localVarRequestOptions, this.Configuration);
             // The factory property is read twice, and each read repeats the multicast check.
             if (ExceptionFactory != null)
             {
@@ -260,11 +260,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Task</returns>
         [Obsolete]
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> GetPrecheckTaskAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> GetPrecheckTaskAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // ConfigureAwait(false) keeps the continuation off the caller's synchronization
             // context, so callers that block on the task do not deadlock.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await GetPrecheckTaskWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await GetPrecheckTaskWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -277,7 +277,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
         [Obsolete]
-        public async Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> GetPrecheckTaskWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> GetPrecheckTaskWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -311,7 +311,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/system/prechecks/tasks/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/system/prechecks/tasks/{id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // The factory runs only after the await finishes; a cancelled token ends the call
             // before any mapping happens.
@@ -331,11 +331,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="precheckSpec"></param>
         /// <returns>Task</returns>
         [Obsolete]
-        public LorvaRio.Vcf.SddcManager.Model.Task StartPrecheck(LorvaRio.Vcf.SddcManager.Model.PrecheckSpec precheckSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.Task StartPrecheck(LorvaRio.Vcf.CloudBuilder.Model.PrecheckSpec precheckSpec)
         {
             // The returned Task model describes the started precheck; its id is what
             // GetPrecheckTask takes.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = StartPrecheckWithHttpInfo(precheckSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = StartPrecheckWithHttpInfo(precheckSpec);
             return localVarResponse.Data;
         }
 
@@ -346,7 +346,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="precheckSpec"></param>
         /// <returns>ApiResponse of Task</returns>
         [Obsolete]
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> StartPrecheckWithHttpInfo(LorvaRio.Vcf.SddcManager.Model.PrecheckSpec precheckSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> StartPrecheckWithHttpInfo(LorvaRio.Vcf.CloudBuilder.Model.PrecheckSpec precheckSpec)
         {
             // verify the required parameter 'precheckSpec' is set
             if (precheckSpec == null)
@@ -381,7 +381,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = this.Client.Post<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/system/prechecks", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = this.Client.Post<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/system/prechecks", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 Exception exception = ExceptionFactory("StartPrecheck", localVarResponse);
@@ -399,11 +399,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Task</returns>
         [Obsolete]
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.Task> StartPrecheckAsync(LorvaRio.Vcf.SddcManager.Model.PrecheckSpec precheckSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.Task> StartPrecheckAsync(LorvaRio.Vcf.CloudBuilder.Model.PrecheckSpec precheckSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // Cancellation stops only this client's wait; the precheck may already have started on
             // the server.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await StartPrecheckWithHttpInfoAsync(precheckSpec, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await StartPrecheckWithHttpInfoAsync(precheckSpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -416,7 +416,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Task)</returns>
         [Obsolete]
-        public async Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task>> StartPrecheckWithHttpInfoAsync(LorvaRio.Vcf.SddcManager.Model.PrecheckSpec precheckSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task>> StartPrecheckWithHttpInfoAsync(LorvaRio.Vcf.CloudBuilder.Model.PrecheckSpec precheckSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'precheckSpec' is set
             if (precheckSpec == null)
@@ -449,7 +449,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.Task> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.SddcManager.Model.Task>("/v1/system/prechecks", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.Task> localVarResponse = await this.AsynchronousClient.PostAsync<LorvaRio.Vcf.CloudBuilder.Model.Task>("/v1/system/prechecks", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {

@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -175,11 +175,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="domainId">Domain Identifier</param>
         /// <returns>DomainReleaseView</returns>
-        public LorvaRio.Vcf.SddcManager.Model.DomainReleaseView GetReleaseByDomain(string domainId)
+        public LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView GetReleaseByDomain(string domainId)
         {
             // Only the body is returned; use the WithHttpInfo variant when the status code or
             // headers matter.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DomainReleaseView> localVarResponse = GetReleaseByDomainWithHttpInfo(domainId);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView> localVarResponse = GetReleaseByDomainWithHttpInfo(domainId);
             return localVarResponse.Data;
         }
 
@@ -189,7 +189,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="domainId">Domain Identifier</param>
         /// <returns>ApiResponse of DomainReleaseView</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DomainReleaseView> GetReleaseByDomainWithHttpInfo(string domainId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView> GetReleaseByDomainWithHttpInfo(string domainId)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -224,7 +224,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DomainReleaseView> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.DomainReleaseView>("/v1/releases/domains/{domainId}", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView>("/v1/releases/domains/{domainId}", localVarRequestOptions, this.Configuration);
             // The factory decides whether this response becomes an exception.
             if (ExceptionFactory != null)
             {
@@ -243,10 +243,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain Identifier</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of DomainReleaseView</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.DomainReleaseView> GetReleaseByDomainAsync(string domainId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView> GetReleaseByDomainAsync(string domainId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // The context is not captured, so blocking callers do not deadlock.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DomainReleaseView> localVarResponse = await GetReleaseByDomainWithHttpInfoAsync(domainId, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView> localVarResponse = await GetReleaseByDomainWithHttpInfoAsync(domainId, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -258,7 +258,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain Identifier</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (DomainReleaseView)</returns>
-        public async Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DomainReleaseView>> GetReleaseByDomainWithHttpInfoAsync(string domainId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView>> GetReleaseByDomainWithHttpInfoAsync(string domainId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -291,7 +291,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.DomainReleaseView> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.DomainReleaseView>("/v1/releases/domains/{domainId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView>("/v1/releases/domains/{domainId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             // Runs after the response arrives; a cancelled call throws before it is reached.
             if (ExceptionFactory != null)
@@ -308,10 +308,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>PageOfDomainReleaseView</returns>
-        public LorvaRio.Vcf.SddcManager.Model.PageOfDomainReleaseView GetReleaseByDomain1()
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainReleaseView GetReleaseByDomain1()
         {
             // Returns one page object covering all domains. No paging parameters are sent.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomainReleaseView> localVarResponse = GetReleaseByDomain1WithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainReleaseView> localVarResponse = GetReleaseByDomain1WithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -320,7 +320,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of PageOfDomainReleaseView</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomainReleaseView> GetReleaseByDomain1WithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainReleaseView> GetReleaseByDomain1WithHttpInfo()
         {
             // No required parameters, so there is no validation step before building the request.
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
@@ -347,7 +347,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomainReleaseView> localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.PageOfDomainReleaseView>("/v1/releases/domains", localVarRequestOptions, this.Configuration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainReleaseView> localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainReleaseView>("/v1/releases/domains", localVarRequestOptions, this.Configuration);
             if (ExceptionFactory != null)
             {
                 // The operation name passed to the factory is "GetReleaseByDomain1", matching this
@@ -365,10 +365,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of PageOfDomainReleaseView</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.PageOfDomainReleaseView> GetReleaseByDomain1Async(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainReleaseView> GetReleaseByDomain1Async(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // Context is not captured; cancellation is passed through to the HTTP call.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomainReleaseView> localVarResponse = await GetReleaseByDomain1WithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainReleaseView> localVarResponse = await GetReleaseByDomain1WithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -379,7 +379,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (PageOfDomainReleaseView)</returns>
-        public async Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomainReleaseView>> GetReleaseByDomain1WithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainReleaseView>> GetReleaseByDomain1WithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // Same request shape as the sync variant; change both together.
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
@@ -406,7 +406,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.PageOfDomainReleaseView> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.PageOfDomainReleaseView>("/v1/releases/domains", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainReleaseView> localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainReleaseView>("/v1/releases/domains", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (ExceptionFactory != null)
             {
@@ -426,7 +426,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain identifier for the release association</param>
         /// <param name="domainRelease"> (optional)</param>
         /// <returns></returns>
-        public void UpdateReleaseByDomainID(string domainId, LorvaRio.Vcf.SddcManager.Model.DomainRelease domainRelease = null)
+        public void UpdateReleaseByDomainID(string domainId, LorvaRio.Vcf.CloudBuilder.Model.DomainRelease domainRelease = null)
         {
              // The response is thrown away; failures surface only as exceptions from the factory.
              UpdateReleaseByDomainIDWithHttpInfo(domainId, domainRelease);
@@ -439,7 +439,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain identifier for the release association</param>
         /// <param name="domainRelease"> (optional)</param>
         /// <returns>ApiResponse of Object(void)</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateReleaseByDomainIDWithHttpInfo(string domainId, LorvaRio.Vcf.SddcManager.Model.DomainRelease domainRelease = null)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateReleaseByDomainIDWithHttpInfo(string domainId, LorvaRio.Vcf.CloudBuilder.Model.DomainRelease domainRelease = null)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -497,7 +497,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainRelease"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
-        public async System.Threading.Tasks.Task UpdateReleaseByDomainIDAsync(string domainId, LorvaRio.Vcf.SddcManager.Model.DomainRelease domainRelease = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task UpdateReleaseByDomainIDAsync(string domainId, LorvaRio.Vcf.CloudBuilder.Model.DomainRelease domainRelease = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // Awaited only for completion and errors; the response object is not returned.
             await UpdateReleaseByDomainIDWithHttpInfoAsync(domainId, domainRelease, cancellationToken).ConfigureAwait(false);
@@ -511,7 +511,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainRelease"> (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
-        public async Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> UpdateReleaseByDomainIDWithHttpInfoAsync(string domainId, LorvaRio.Vcf.SddcManager.Model.DomainRelease domainRelease = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async Task<EvteTo.Binding.OpenApi.Client.ApiResponse<object>> UpdateReleaseByDomainIDWithHttpInfoAsync(string domainId, LorvaRio.Vcf.CloudBuilder.Model.DomainRelease domainRelease = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)

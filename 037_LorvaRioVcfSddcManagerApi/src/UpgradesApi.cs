@@ -7,7 +7,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Runtime.InteropServices;
 using System.Security;
 using Newtonsoft.Json.Converters;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace LorvaRio.Vcf.SddcManager.Api

@@ -184,9 +184,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain Identifier</param>
         /// <param name="status">To filter the list with query result (optional)</param>
         /// <returns>HealthCheckQueryResult</returns>
-        public LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult GetVsanHealthCheckByDomain(string domainId, string status = null )
+        public LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult GetVsanHealthCheckByDomain(string domainId, string status = null )
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult> localVarResponse = GetVsanHealthCheckByDomainWithHttpInfo(domainId, status);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult> localVarResponse = GetVsanHealthCheckByDomainWithHttpInfo(domainId, status);
             // Only the deserialized body is returned. Whether a failing status throws depends on
             // the ExceptionFactory check inside the WithHttpInfo call.
             return localVarResponse.Data;
@@ -199,7 +199,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain Identifier</param>
         /// <param name="status">To filter the list with query result (optional)</param>
         /// <returns>ApiResponse of HealthCheckQueryResult</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult > GetVsanHealthCheckByDomainWithHttpInfo(string domainId, string status = null)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult > GetVsanHealthCheckByDomainWithHttpInfo(string domainId, string status = null)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -250,7 +250,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult>("/v1/domains/{domainId}/health-checks", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult>("/v1/domains/{domainId}/health-checks", localVarRequestOptions, this.Configuration);
             // The response is handed to the factory under the operation's name. A non-null result
             // is thrown; a null result means the response is returned unchanged, including error
             // statuses. Setting the property to null skips this step entirely.
@@ -275,11 +275,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="status">To filter the list with query result (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of HealthCheckQueryResult</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult> GetVsanHealthCheckByDomainAsync(string domainId, string status = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult> GetVsanHealthCheckByDomainAsync(string domainId, string status = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // ConfigureAwait(false) avoids resuming on the caller's synchronization context. This
             // helps prevent deadlocks when the caller blocks on the returned task.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult> localVarResponse = await GetVsanHealthCheckByDomainWithHttpInfoAsync(domainId, status, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult> localVarResponse = await GetVsanHealthCheckByDomainWithHttpInfoAsync(domainId, status, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -292,7 +292,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="status">To filter the list with query result (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (HealthCheckQueryResult)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult>> GetVsanHealthCheckByDomainWithHttpInfoAsync(string domainId, string status = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult>> GetVsanHealthCheckByDomainWithHttpInfoAsync(string domainId, string status = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -331,7 +331,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
 
             // make the HTTP request
 
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult>("/v1/domains/{domainId}/health-checks", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult>("/v1/domains/{domainId}/health-checks", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // The async path applies the same factory rule as the blocking one. Cancellation or
             // transport failures surface from the await above, before this check.
             if (ExceptionFactory != null)
@@ -350,9 +350,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain Identifier</param>
         /// <param name="queryId">Health check query Identifier</param>
         /// <returns>HealthCheckQueryResult</returns>
-        public LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult GetVsanHealthCheckByQueryID(string domainId, string queryId)
+        public LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult GetVsanHealthCheckByQueryID(string domainId, string queryId)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult> localVarResponse = GetVsanHealthCheckByQueryIDWithHttpInfo(domainId, queryId);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult> localVarResponse = GetVsanHealthCheckByQueryIDWithHttpInfo(domainId, queryId);
             // The query result is deserialized from JSON into HealthCheckQueryResult. Only the
             // body is kept.
             return localVarResponse.Data;
@@ -365,7 +365,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain Identifier</param>
         /// <param name="queryId">Health check query Identifier</param>
         /// <returns>ApiResponse of HealthCheckQueryResult</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult > GetVsanHealthCheckByQueryIDWithHttpInfo(string domainId, string queryId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult > GetVsanHealthCheckByQueryIDWithHttpInfo(string domainId, string queryId)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -405,7 +405,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult>("/v1/domains/{domainId}/health-checks/queries/{queryId}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult>("/v1/domains/{domainId}/health-checks/queries/{queryId}", localVarRequestOptions, this.Configuration);
             // Failures are reported under the name GetVsanHealthCheckByQueryID, which the factory
             // can use to tell operations apart.
             if (ExceptionFactory != null)
@@ -425,10 +425,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="queryId">Health check query Identifier</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of HealthCheckQueryResult</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult> GetVsanHealthCheckByQueryIDAsync(string domainId, string queryId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult> GetVsanHealthCheckByQueryIDAsync(string domainId, string queryId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // ConfigureAwait(false) is used for the same reason as in the other async wrappers.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult> localVarResponse = await GetVsanHealthCheckByQueryIDWithHttpInfoAsync(domainId, queryId, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult> localVarResponse = await GetVsanHealthCheckByQueryIDWithHttpInfoAsync(domainId, queryId, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -441,7 +441,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="queryId">Health check query Identifier</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (HealthCheckQueryResult)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult>> GetVsanHealthCheckByQueryIDWithHttpInfoAsync(string domainId, string queryId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult>> GetVsanHealthCheckByQueryIDWithHttpInfoAsync(string domainId, string queryId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -480,7 +480,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
 
             // make the HTTP request
 
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.HealthCheckQueryResult>("/v1/domains/{domainId}/health-checks/queries/{queryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckQueryResult>("/v1/domains/{domainId}/health-checks/queries/{queryId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // The same operation name is used here as in the blocking form, so the factory treats
             // both alike.
             if (ExceptionFactory != null)
@@ -499,9 +499,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain Identifier</param>
         /// <param name="taskId">Task Identifier</param>
         /// <returns>HealthCheckTask</returns>
-        public LorvaRio.Vcf.SddcManager.Model.HealthCheckTask GetVsanHealthCheckByTaskID(string domainId, string taskId)
+        public LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask GetVsanHealthCheckByTaskID(string domainId, string taskId)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask> localVarResponse = GetVsanHealthCheckByTaskIDWithHttpInfo(domainId, taskId);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask> localVarResponse = GetVsanHealthCheckByTaskIDWithHttpInfo(domainId, taskId);
             // This returns the task state as reported at the time of the call. Repeated calls are
             // needed to follow its progress.
             return localVarResponse.Data;
@@ -514,7 +514,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain Identifier</param>
         /// <param name="taskId">Task Identifier</param>
         /// <returns>ApiResponse of HealthCheckTask</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.HealthCheckTask > GetVsanHealthCheckByTaskIDWithHttpInfo(string domainId, string taskId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask > GetVsanHealthCheckByTaskIDWithHttpInfo(string domainId, string taskId)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -554,7 +554,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask>("/v1/domains/{domainId}/health-checks/tasks/{taskId}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask>("/v1/domains/{domainId}/health-checks/tasks/{taskId}", localVarRequestOptions, this.Configuration);
             // Failures are reported under GetVsanHealthCheckByTaskID.
             if (ExceptionFactory != null)
             {
@@ -573,10 +573,10 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="taskId">Task Identifier</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of HealthCheckTask</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask> GetVsanHealthCheckByTaskIDAsync(string domainId, string taskId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask> GetVsanHealthCheckByTaskIDAsync(string domainId, string taskId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // The token is passed through unchanged. The default token never cancels.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask> localVarResponse = await GetVsanHealthCheckByTaskIDWithHttpInfoAsync(domainId, taskId, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask> localVarResponse = await GetVsanHealthCheckByTaskIDWithHttpInfoAsync(domainId, taskId, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -589,7 +589,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="taskId">Task Identifier</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (HealthCheckTask)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask>> GetVsanHealthCheckByTaskIDWithHttpInfoAsync(string domainId, string taskId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask>> GetVsanHealthCheckByTaskIDWithHttpInfoAsync(string domainId, string taskId, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -628,7 +628,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
 
             // make the HTTP request
 
-            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask>("/v1/domains/{domainId}/health-checks/tasks/{taskId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask>("/v1/domains/{domainId}/health-checks/tasks/{taskId}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // Same name and rule as the blocking task lookup.
             if (ExceptionFactory != null)
             {
@@ -646,9 +646,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain Identifier</param>
         /// <param name="healthCheckUpdateSpec">Health Check Update specification</param>
         /// <returns>HealthCheckTask</returns>
-        public LorvaRio.Vcf.SddcManager.Model.HealthCheckTask UpdateVsanHealthCheckByDomain(string domainId, List<LorvaRio.Vcf.SddcManager.Model.HealthCheckSpec> healthCheckUpdateSpec)
+        public LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask UpdateVsanHealthCheckByDomain(string domainId, List<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckSpec> healthCheckUpdateSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask> localVarResponse = UpdateVsanHealthCheckByDomainWithHttpInfo(domainId, healthCheckUpdateSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask> localVarResponse = UpdateVsanHealthCheckByDomainWithHttpInfo(domainId, healthCheckUpdateSpec);
             // Only Data is returned, so callers lose access to the status code. Use the
             // WithHttpInfo form when the status matters.
             return localVarResponse.Data;
@@ -661,7 +661,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="domainId">Domain Identifier</param>
         /// <param name="healthCheckUpdateSpec">Health Check Update specification</param>
         /// <returns>ApiResponse of HealthCheckTask</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.SddcManager.Model.HealthCheckTask > UpdateVsanHealthCheckByDomainWithHttpInfo(string domainId, List<LorvaRio.Vcf.SddcManager.Model.HealthCheckSpec> healthCheckUpdateSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse< LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask > UpdateVsanHealthCheckByDomainWithHttpInfo(string domainId, List<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckSpec> healthCheckUpdateSpec)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -704,7 +704,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
             }
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask>("/v1/domains/{domainId}/health-checks", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask>("/v1/domains/{domainId}/health-checks", localVarRequestOptions, this.Configuration);
             // A returned HealthCheckTask describes the started checks. Polling its progress goes
             // through GetVsanHealthCheckByTaskID.
             if (ExceptionFactory != null)
@@ -724,11 +724,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="healthCheckUpdateSpec">Health Check Update specification</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of HealthCheckTask</returns>
-        public async System.Threading.Tasks.Task<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask> UpdateVsanHealthCheckByDomainAsync(string domainId, List<LorvaRio.Vcf.SddcManager.Model.HealthCheckSpec> healthCheckUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask> UpdateVsanHealthCheckByDomainAsync(string domainId, List<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckSpec> healthCheckUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // The cancellation token is passed down to the HTTP call. Cancelling it abandons the
             // wait, but the server may already have started the checks.
-            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask> localVarResponse = await UpdateVsanHealthCheckByDomainWithHttpInfoAsync(domainId, healthCheckUpdateSpec, cancellationToken).ConfigureAwait(false);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask> localVarResponse = await UpdateVsanHealthCheckByDomainWithHttpInfoAsync(domainId, healthCheckUpdateSpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
 
         }
@@ -741,7 +741,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <param name="healthCheckUpdateSpec">Health Check Update specification</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (HealthCheckTask)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask>> UpdateVsanHealthCheckByDomainWithHttpInfoAsync(string domainId, List<LorvaRio.Vcf.SddcManager.Model.HealthCheckSpec> healthCheckUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask>> UpdateVsanHealthCheckByDomainWithHttpInfoAsync(string domainId, List<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckSpec> healthCheckUpdateSpec, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -783,7 +783,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
 
             // make the HTTP request
 
-            var localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.SddcManager.Model.HealthCheckTask>("/v1/domains/{domainId}/health-checks", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.PatchAsync<LorvaRio.Vcf.CloudBuilder.Model.HealthCheckTask>("/v1/domains/{domainId}/health-checks", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // The async update uses the same factory rule, under the operation name
             // UpdateVsanHealthCheckByDomain.
             if (ExceptionFactory != null)

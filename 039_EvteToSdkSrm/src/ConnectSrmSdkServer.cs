@@ -6,7 +6,6 @@ using System.Management.Automation;
 using System.Security.Authentication;
 
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Common.Util10.Certificate;
 using EvteTo.VimAutomation.ViCore.Util10;

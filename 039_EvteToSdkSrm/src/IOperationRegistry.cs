@@ -1,12 +1,5 @@
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Sdk.OpenApi.Services;
-using EvteTo.VimAutomation.Srm.Commands.V1.VersionOnly;
-using EvteTo.Common;
-using EvteTo.Common.Appliance;
-using EvteTo.Common.Json.Detail;
-using EvteTo.Common.Logging;
-using EvteTo.Common.Utility;
 
 namespace EvteTo.Sdk.Srm
 {

@@ -9,6 +9,7 @@ using System.Security;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Task = System.Threading.Tasks.Task;
 
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.Sdk.OpenApi.Cmdlets;

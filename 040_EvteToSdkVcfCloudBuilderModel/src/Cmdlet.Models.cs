@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Security;
 using LorvaRio.Vcf.CloudBuilder;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.Sdk.Vcf.CloudBuilder.Cmdlet;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
   #pragma warning disable CS0108
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
   /// Builds a BaseImageInfo from its parameters, validates it, and writes it to the pipeline only
   /// if validation returns no results.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "VcfCbBaseImageInfo")]
+  [Cmdlet(VerbsData.Initialize, "VcfCbBaseImageInfo")]
   [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BaseImageInfo))]
   public class InitializeVcfCbBaseImageInfo : PSCmdlet {
 
@@ -83,7 +82,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
   /// Builds a BasicAuthDetails object. Status is required and Username optional; both are passed
   /// through as given, and any format rules are left to Validate.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "VcfCbBasicAuthDetails")]
+  [Cmdlet(VerbsData.Initialize, "VcfCbBasicAuthDetails")]
   [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BasicAuthDetails))]
   public class InitializeVcfCbBasicAuthDetails : PSCmdlet {
 
@@ -127,7 +126,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
   /// Builds a BgpPeerSpec. All three parameters are mandatory, so every flag is set whenever
   /// ProcessRecord runs. Asn is a long, so values above the int range bind without overflow.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "VcfCbBgpPeerSpec")]
+  [Cmdlet(VerbsData.Initialize, "VcfCbBgpPeerSpec")]
   [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BgpPeerSpec))]
   public class InitializeVcfCbBgpPeerSpec : PSCmdlet {
 
@@ -183,7 +182,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
   /// Builds a Bundle. Only DownloadStatus and Type are mandatory; every other property stays at the
   /// model's default unless it is bound.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "VcfCbBundle")]
+  [Cmdlet(VerbsData.Initialize, "VcfCbBundle")]
   [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Bundle))]
   public class InitializeVcfCbBundle : PSCmdlet {
 
@@ -350,7 +349,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
   /// Builds a BundleComponent. ImageType is the only mandatory parameter; the version range fields
   /// are optional and are not compared with each other here.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleComponent")]
+  [Cmdlet(VerbsData.Initialize, "VcfCbBundleComponent")]
   [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BundleComponent))]
   public class InitializeVcfCbBundleComponent : PSCmdlet {
 
@@ -442,7 +441,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
   /// Builds a BundleDownloadSpec. Both parameters are optional, so an empty spec is produced when
   /// neither is given, provided Validate accepts it.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleDownloadSpec")]
+  [Cmdlet(VerbsData.Initialize, "VcfCbBundleDownloadSpec")]
   [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BundleDownloadSpec))]
   public class InitializeVcfCbBundleDownloadSpec : PSCmdlet {
 
@@ -493,7 +492,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
   /// Builds a BundleRecall. RecalledBundleIds and ReplacementBundleStatus are mandatory. Duplicate
   /// or empty ids are not filtered here.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleRecall")]
+  [Cmdlet(VerbsData.Initialize, "VcfCbBundleRecall")]
   [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BundleRecall))]
   public class InitializeVcfCbBundleRecall : PSCmdlet {
 
@@ -549,7 +548,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
   /// Builds a BundleUpdateSpec. A download spec can be piped in, for example from
   /// Initialize-VcfCbBundleDownloadSpec, and each piped spec yields one output object.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleUpdateSpec")]
+  [Cmdlet(VerbsData.Initialize, "VcfCbBundleUpdateSpec")]
   [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BundleUpdateSpec))]
   public class InitializeVcfCbBundleUpdateSpec : PSCmdlet {
 
@@ -600,7 +599,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
   /// Builds a BundleUploadSpec. BundleFilePath and ManifestFilePath are mandatory; the signature,
   /// compatibility-set and partner extension inputs are optional.
   /// </summary>
-  [Cmdlet(VerbsCommon.Initialize, "VcfCbBundleUploadSpec")]
+  [Cmdlet(VerbsData.Initialize, "VcfCbBundleUploadSpec")]
   [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BundleUploadSpec))]
   public class InitializeVcfCbBundleUploadSpec : PSCmdlet {
 

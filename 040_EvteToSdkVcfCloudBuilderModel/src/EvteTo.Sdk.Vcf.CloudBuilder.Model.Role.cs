@@ -1,6 +1,5 @@
 using System;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Lib;
 using EvteTo.Sdk.Vcf.CloudBuilder;
 using VimAutomation = EvteTo.VimAutomation;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Lib;
 using EvteTo.Sdk.Vcf.CloudBuilder;
 using VimAutomation = EvteTo.VimAutomation;
 

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Helpers;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.Sdk.Vcf.CloudBuilder.Engine.Cmdlet;
-using EvteTo.Sdk.Vcf.CloudBuilder.Integration;
 using XNETBindings = LorvaRio.Vcf.CloudBuilder;
 using XNETStructures = LorvaRio.Vcf.CloudBuilder.Model;
 

@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 
     /// <summary>Initialize a LorvaRio.Vcf.CloudBuilder.Model.BackupConfigurationSpec in preparation for invoking a method.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupConfigurationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupConfigurationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BackupConfigurationSpec))]
     public class InitializeVcfCbBackupConfigurationSpec : System.Management.Automation.PSCmdlet {
 

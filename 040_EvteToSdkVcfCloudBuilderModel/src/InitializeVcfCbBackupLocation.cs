@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 
     /// <summary>Initialize a LorvaRio.Vcf.CloudBuilder.Model.BackupLocation in preparation for invoking a method.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupLocation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupLocation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BackupLocation))]
     public class InitializeVcfCbBackupLocation : System.Management.Automation.PSCmdlet {
 

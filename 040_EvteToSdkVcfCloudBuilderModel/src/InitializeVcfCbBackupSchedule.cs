@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 
     /// <summary>Initialize a LorvaRio.Vcf.CloudBuilder.Model.BackupSchedule in preparation for invoking a method.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupSchedule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupSchedule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BackupSchedule))]
     public class InitializeVcfCbBackupSchedule : System.Management.Automation.PSCmdlet {
 

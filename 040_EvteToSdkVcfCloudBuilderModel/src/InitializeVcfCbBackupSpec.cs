@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 
     /// <summary>Initialize a LorvaRio.Vcf.CloudBuilder.Model.BackupSpec in preparation for invoking a method.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBackupSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBackupSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BackupSpec))]
     public class InitializeVcfCbBackupSpec : System.Management.Automation.PSCmdlet {
 

@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 
     /// <summary>Initialize a LorvaRio.Vcf.CloudBuilder.Model.BaseAlias in preparation for invoking a method.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbBaseAlias", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbBaseAlias", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.BaseAlias))]
     public class InitializeVcfCbBaseAlias : System.Management.Automation.PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a CheckSetResourceSelection from the bound parameters, validates it, and writes it to
     /// the pipeline only when validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCheckSetResourceSelection")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCheckSetResourceSelection")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CheckSetResourceSelection))]
     public class InitializeVcfCbCheckSetResourceSelection : PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a CheckSetRunInput from a query id and a list of resource selections, validates it,
     /// and emits it only if it is valid.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCheckSetRunInput")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCheckSetRunInput")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CheckSetRunInput))]
     public class InitializeVcfCbCheckSetRunInput : PSCmdlet {
         private string _QueryId;

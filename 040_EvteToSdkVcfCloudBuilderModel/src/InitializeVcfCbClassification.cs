@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a Classification, validates it, and emits it; every parameter is optional, so an
     /// empty object is possible if validation allows it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClassification")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClassification")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Classification))]
     public class InitializeVcfCbClassification : PSCmdlet {
         private string _Description;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a Cluster model from optional parameters, validates it, and emits it only when there
     /// are no validation problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCluster")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCluster")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Cluster))]
     public class InitializeVcfCbCluster : PSCmdlet {
         private LorvaRio.Vcf.CloudBuilder.Model.Capacity _Capacity;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a ClusterCompactionSpec from two boolean flags and an optional host list, validates
     /// it, and emits it if valid.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterCompactionSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterCompactionSpec")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterCompactionSpec))]
     public class InitializeVcfCbClusterCompactionSpec : PSCmdlet {
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a ClusterComplianceCheckSpec whose only field, ClusterImageId, is optional; whether
     /// an empty spec is acceptable depends on the model's validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterComplianceCheckSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterComplianceCheckSpec")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterComplianceCheckSpec))]
     public class InitializeVcfCbClusterComplianceCheckSpec : PSCmdlet {
         private string _ClusterImageId;

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a ClusterCreationSpec from a mandatory ComputeSpec and domain id, validates it, and
     /// emits it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterCreationSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterCreationSpec")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterCreationSpec))]
     public class InitializeVcfCbClusterCreationSpec : PSCmdlet {
         private LorvaRio.Vcf.CloudBuilder.Model.ComputeSpec _ComputeSpec;

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a ClusterCriterion from a name, a description and a string-to-string argument map,
     /// validates it, and emits it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterCriterion")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterCriterion")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion))]
     public class InitializeVcfCbClusterCriterion : PSCmdlet {
         private System.Collections.Generic.Dictionary<string, string> _Arguments;

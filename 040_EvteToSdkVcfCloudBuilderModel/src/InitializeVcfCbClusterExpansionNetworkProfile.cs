@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a ClusterExpansionNetworkProfile from a name, a description and a list of host-switch
     /// configurations, validates it, and emits it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterExpansionNetworkProfile")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterExpansionNetworkProfile")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkProfile))]
     public class InitializeVcfCbClusterExpansionNetworkProfile : PSCmdlet {
         private string _Description;

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 #pragma warning disable CS1591
 
     /// Initialize EvteTo.Sdk.Vcf.CloudBuilder.Model.ClusterExpansionNetworkSpec object
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterExpansionNetworkSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterExpansionNetworkSpec")]
     [OutputType(typeof(ClusterExpansionNetworkSpec))]
     public class InitializeVcfCbClusterExpansionNetworkSpec : PSCmdlet
     {

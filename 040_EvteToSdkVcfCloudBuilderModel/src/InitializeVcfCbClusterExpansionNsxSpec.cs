@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 #pragma warning disable CS1591
 
     /// Initialize EvteTo.Sdk.Vcf.CloudBuilder.Model.ClusterExpansionNsxSpec object
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterExpansionNsxSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterExpansionNsxSpec")]
     [OutputType(typeof(ClusterExpansionNsxSpec))]
     public class InitializeVcfCbClusterExpansionNsxSpec : PSCmdlet
     {

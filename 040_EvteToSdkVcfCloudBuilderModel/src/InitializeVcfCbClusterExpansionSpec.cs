@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 #pragma warning disable CS1591
 
     /// Initialize EvteTo.Sdk.Vcf.CloudBuilder.Model.ClusterExpansionSpec object
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterExpansionSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterExpansionSpec")]
     [OutputType(typeof(ClusterExpansionSpec))]
     public class InitializeVcfCbClusterExpansionSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 #pragma warning disable CS1591
 
     /// Initialize EvteTo.Sdk.Vcf.CloudBuilder.Model.ClusterNetworkConfiguration object
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterNetworkConfiguration")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterNetworkConfiguration")]
     [OutputType(typeof(ClusterNetworkConfiguration))]
     public class InitializeVcfCbClusterNetworkConfiguration : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
     /// Initialize EvteTo.Sdk.Vcf.CloudBuilder.Model.ClusterNetworkConfigurationCriterion
     /// object
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterNetworkConfigurationCriterion")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterNetworkConfigurationCriterion")]
     [OutputType(typeof(ClusterNetworkConfigurationCriterion))]
     public class InitializeVcfCbClusterNetworkConfigurationCriterion : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
     /// Initialize EvteTo.Sdk.Vcf.CloudBuilder.Model.ClusterNetworkConfigurationQueryResponse
     /// object
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterNetworkConfigurationQueryResponse")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterNetworkConfigurationQueryResponse")]
     [OutputType(typeof(ClusterNetworkConfigurationQueryResponse))]
     public class InitializeVcfCbClusterNetworkConfigurationQueryResponse : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 #pragma warning disable CS1591
 
     /// Initialize EvteTo.Sdk.Vcf.CloudBuilder.Model.ClusterProductSpec object
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterProductSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterProductSpec")]
     [OutputType(typeof(ClusterProductSpec))]
     public class InitializeVcfCbClusterProductSpec : PSCmdlet
     {

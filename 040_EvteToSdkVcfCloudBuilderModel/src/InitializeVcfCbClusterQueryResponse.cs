@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 #pragma warning disable CS1591
 
     /// Initialize EvteTo.Sdk.Vcf.CloudBuilder.Model.ClusterQueryResponse object
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbClusterQueryResponse")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbClusterQueryResponse")]
     [OutputType(typeof(ClusterQueryResponse))]
     public class InitializeVcfCbClusterQueryResponse : PSCmdlet
     {

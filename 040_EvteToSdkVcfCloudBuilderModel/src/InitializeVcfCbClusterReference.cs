@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Runtime.Cmdlet.Infrastructure;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>

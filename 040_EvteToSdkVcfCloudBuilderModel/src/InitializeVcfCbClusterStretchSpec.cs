@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Runtime.Cmdlet.Infrastructure;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// <para type="synopsis">Initializes the LorvaRio.Vcf.CloudBuilder.Model.ComponentDetails</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbComponentDetails", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbComponentDetails", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ComponentDetails))]
     public class InitializeVcfCbComponentDetails : PSCmdlet {
 

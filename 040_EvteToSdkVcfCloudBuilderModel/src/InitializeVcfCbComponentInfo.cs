@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// <para type="synopsis">Initializes the LorvaRio.Vcf.CloudBuilder.Model.ComponentInfo</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbComponentInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbComponentInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ComponentInfo))]
     public class InitializeVcfCbComponentInfo : PSCmdlet {
 

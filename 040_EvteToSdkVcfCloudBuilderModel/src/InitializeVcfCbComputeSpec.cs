@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// <para type="synopsis">Initializes the LorvaRio.Vcf.CloudBuilder.Model.ComputeSpec</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbComputeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbComputeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ComputeSpec))]
     public class InitializeVcfCbComputeSpec : PSCmdlet {
 

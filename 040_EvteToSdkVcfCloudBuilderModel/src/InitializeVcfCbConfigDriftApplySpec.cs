@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// <para type="synopsis">Initializes the LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbConfigDriftApplySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbConfigDriftApplySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ConfigDriftApplySpec))]
     public class InitializeVcfCbConfigDriftApplySpec : PSCmdlet {
 

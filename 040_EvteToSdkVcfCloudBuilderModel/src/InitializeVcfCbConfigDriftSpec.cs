@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// <para type="synopsis">Initializes the LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftSpec</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbConfigDriftSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbConfigDriftSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ConfigDriftSpec))]
     public class InitializeVcfCbConfigDriftSpec : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// <para type="synopsis">Initializes the LorvaRio.Vcf.CloudBuilder.Model.Cpu</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCpu", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCpu", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Cpu))]
     public class InitializeVcfCbCpu : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// <para type="synopsis">Initializes the LorvaRio.Vcf.CloudBuilder.Model.CpuCore</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCpuCore", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCpuCore", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CpuCore))]
     public class InitializeVcfCbCpuCore : PSCmdlet {
 

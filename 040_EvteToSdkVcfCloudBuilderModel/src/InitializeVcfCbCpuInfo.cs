@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// <para type="synopsis">Initializes the LorvaRio.Vcf.CloudBuilder.Model.CpuInfo</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCpuInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCpuInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CpuInfo))]
     public class InitializeVcfCbCpuInfo : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// <para type="synopsis">Initializes the LorvaRio.Vcf.CloudBuilder.Model.Credential</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredential", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredential", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Credential))]
     public class InitializeVcfCbCredential : PSCmdlet {
 

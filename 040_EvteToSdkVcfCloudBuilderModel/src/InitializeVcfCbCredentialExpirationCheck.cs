@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// PowerShell cmdlet that builds a CredentialExpirationCheck from whichever parameters were
     /// bound, validates it, and writes it to the pipeline only when validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialExpirationCheck", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialExpirationCheck", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CredentialExpirationCheck))]
     public class InitializeVcfCbCredentialExpirationCheck : PSCmdlet {
         /// <summary>
@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         private bool _UsernameSpecified;
         
         [Parameter(Mandatory = false)]
-        public System.String CompletionTimestamp {
+        public global::System.String CompletionTimestamp {
             get { return _CompletionTimestamp; }
             // Setting the flag in the setter is what marks the parameter as supplied; assigning
             // the backing field directly would bypass it and the value would be dropped.
@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         }
         
         [Parameter(Mandatory = false)]
-        public System.String CreationTimestamp {
+        public global::System.String CreationTimestamp {
             get { return _CreationTimestamp; }
             set { _CreationTimestamp = value; _CreationTimestampSpecified = true;}
         }
@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Id {
+        public global::System.String Id {
             get { return _Id; }
             set { _Id = value; _IdSpecified = true;}
         }
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Username {
+        public global::System.String Username {
             get { return _Username; }
             set { _Username = value; _UsernameSpecified = true;}
         }

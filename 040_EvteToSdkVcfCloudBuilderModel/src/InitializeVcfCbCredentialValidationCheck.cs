@@ -10,7 +10,7 @@ using LorvaRio.Vcf.CloudBuilder.Model;
 /// <summary>
 /// Initialize the VcfCbCredentialValidationCheck with specified properties.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialValidationCheck", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbCredentialValidationCheck", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(CredentialValidationCheck))]
 public class InitializeVcfCbCredentialValidationCheck : PSCmdlet {
     /// <summary>
@@ -189,11 +189,11 @@ public class InitializeVcfCbCredentialValidationCheck : PSCmdlet {
             // Every problem is written as its own non-terminating error before failing, so the
             // user sees all of them at once rather than only the first.
             foreach (IValidationResult problem in validationProblems) {
-                WriteError(new ErrorRecord(new System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
+                WriteError(new ErrorRecord(new global::System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
             }
             // This terminating throw stops the cmdlet after the errors are reported, so no object
             // is written when validation fails.
-            throw new System.ArgumentException();
+            throw new global::System.ArgumentException();
         }
 
         // This line is reached only when validation reported no problems.

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a CredentialsExpiration from the bound parameters and emits it only if its own
     /// validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialsExpiration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialsExpiration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CredentialsExpiration))]
     public class InitializeVcfCbCredentialsExpiration : PSCmdlet {
         private string _CompletionTimestamp;
@@ -29,13 +29,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         private bool _StatusSpecified;
         
         [Parameter(Mandatory = false)]
-        public System.String CompletionTimestamp {
+        public global::System.String CompletionTimestamp {
             get { return _CompletionTimestamp; }
             set { _CompletionTimestamp = value; _CompletionTimestampSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String CreationTimestamp {
+        public global::System.String CreationTimestamp {
             get { return _CreationTimestamp; }
             set { _CreationTimestamp = value; _CreationTimestampSpecified = true;}
         }
@@ -47,13 +47,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Id {
+        public global::System.String Id {
             get { return _Id; }
             set { _Id = value; _IdSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Status {
+        public global::System.String Status {
             get { return _Status; }
             set { _Status = value; _StatusSpecified = true;}
         }

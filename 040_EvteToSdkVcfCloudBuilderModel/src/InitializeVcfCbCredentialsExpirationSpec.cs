@@ -10,10 +10,10 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a CredentialsExpirationSpec, with ResourceType required by PowerShell binding before
     /// ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialsExpirationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialsExpirationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CredentialsExpirationSpec))]
     public class InitializeVcfCbCredentialsExpirationSpec : PSCmdlet {
-        private List<System.String> _CredentialIds;
+        private List<global::System.String> _CredentialIds;
         private bool _CredentialIdsSpecified;            
         private string _DomainName;
         private bool _DomainNameSpecified;            
@@ -21,13 +21,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         private bool _ResourceTypeSpecified;
         
         [Parameter(Mandatory = false)]
-        public List<System.String> CredentialIds {
+        public List<global::System.String> CredentialIds {
             get { return _CredentialIds; }
             set { _CredentialIds = value; _CredentialIdsSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String DomainName {
+        public global::System.String DomainName {
             get { return _DomainName; }
             set { _DomainName = value; _DomainNameSpecified = true;}
         }
@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         /// is missing, so its flag is always set by the time the object is built.
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String ResourceType {
+        public global::System.String ResourceType {
             get { return _ResourceType; }
             set { _ResourceType = value; _ResourceTypeSpecified = true;}
         }

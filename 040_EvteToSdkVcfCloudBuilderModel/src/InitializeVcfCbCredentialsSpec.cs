@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a CredentialsSpec; both Username and Password are mandatory at binding time.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CredentialsSpec))]
     public class InitializeVcfCbCredentialsSpec : PSCmdlet {
         /// <summary>
@@ -20,13 +20,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         private bool _UsernameSpecified;
         
         [Parameter(Mandatory = true)]
-        public System.String Password {
+        public global::System.String Password {
             get { return _Password; }
             set { _Password = value; _PasswordSpecified = true;}
         }
         
         [Parameter(Mandatory = true)]
-        public System.String Username {
+        public global::System.String Username {
             get { return _Username; }
             set { _Username = value; _UsernameSpecified = true;}
         }

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a CredentialsSubTask from any subset of its parameters and emits it once validation
     /// passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialsSubTask", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialsSubTask", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CredentialsSubTask))]
     public class InitializeVcfCbCredentialsSubTask : PSCmdlet {
         private string _CreationTimestamp;
@@ -49,13 +49,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         private bool _UsernameSpecified;
         
         [Parameter(Mandatory = false)]
-        public System.String CreationTimestamp {
+        public global::System.String CreationTimestamp {
             get { return _CreationTimestamp; }
             set { _CreationTimestamp = value; _CreationTimestampSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String CredentialType {
+        public global::System.String CredentialType {
             get { return _CredentialType; }
             set { _CredentialType = value; _CredentialTypeSpecified = true;}
         }
@@ -67,13 +67,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Description {
+        public global::System.String Description {
             get { return _Description; }
             set { _Description = value; _DescriptionSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String EntityType {
+        public global::System.String EntityType {
             get { return _EntityType; }
             set { _EntityType = value; _EntityTypeSpecified = true;}
         }
@@ -85,43 +85,43 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Id {
+        public global::System.String Id {
             get { return _Id; }
             set { _Id = value; _IdSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Name {
+        public global::System.String Name {
             get { return _Name; }
             set { _Name = value; _NameSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String NewPassword {
+        public global::System.String NewPassword {
             get { return _NewPassword; }
             set { _NewPassword = value; _NewPasswordSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String OldPassword {
+        public global::System.String OldPassword {
             get { return _OldPassword; }
             set { _OldPassword = value; _OldPasswordSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String ResourceName {
+        public global::System.String ResourceName {
             get { return _ResourceName; }
             set { _ResourceName = value; _ResourceNameSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Status {
+        public global::System.String Status {
             get { return _Status; }
             set { _Status = value; _StatusSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Username {
+        public global::System.String Username {
             get { return _Username; }
             set { _Username = value; _UsernameSpecified = true;}
         }

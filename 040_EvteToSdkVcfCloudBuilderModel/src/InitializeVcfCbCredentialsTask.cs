@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a CredentialsTask with optional subtasks and emits it only if validation returns
     /// nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialsTask", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialsTask", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CredentialsTask))]
     public class InitializeVcfCbCredentialsTask : PSCmdlet {
         private string _CreationTimestamp;
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         private bool _TypeSpecified;
         
         [Parameter(Mandatory = false)]
-        public System.String CreationTimestamp {
+        public global::System.String CreationTimestamp {
             get { return _CreationTimestamp; }
             set { _CreationTimestamp = value; _CreationTimestampSpecified = true;}
         }
@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Id {
+        public global::System.String Id {
             get { return _Id; }
             set { _Id = value; _IdSpecified = true;}
         }
@@ -57,19 +57,19 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         /// PowerShell, for example with $true.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Boolean IsAutoRotate {
+        public global::System.Boolean IsAutoRotate {
             get { return _IsAutoRotate; }
             set { _IsAutoRotate = value; _IsAutoRotateSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Name {
+        public global::System.String Name {
             get { return _Name; }
             set { _Name = value; _NameSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Status {
+        public global::System.String Status {
             get { return _Status; }
             set { _Status = value; _StatusSpecified = true;}
         }
@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Type {
+        public global::System.String Type {
             get { return _Type; }
             set { _Type = value; _TypeSpecified = true;}
         }

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a CredentialsUpdateSpec; Elements and OperationType must be bound, and
     /// AutoRotatePolicy may also arrive from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CredentialsUpdateSpec))]
     public class InitializeVcfCbCredentialsUpdateSpec : PSCmdlet {
         private AutoRotateCredentialPolicyInputSpec _AutoRotatePolicy;
@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         }
         
         [Parameter(Mandatory = true)]
-        public System.String OperationType {
+        public global::System.String OperationType {
             get { return _OperationType; }
             set { _OperationType = value; _OperationTypeSpecified = true;}
         }

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a CredentialsValidation from the bound parameters and emits it after validation
     /// passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbCredentialsValidation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbCredentialsValidation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CredentialsValidation))]
     public class InitializeVcfCbCredentialsValidation : PSCmdlet {
         private string _Description;
@@ -27,19 +27,19 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
         private bool _ValidationChecksSpecified;
         
         [Parameter(Mandatory = false)]
-        public System.String Description {
+        public global::System.String Description {
             get { return _Description; }
             set { _Description = value; _DescriptionSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String ExecutionStatus {
+        public global::System.String ExecutionStatus {
             get { return _ExecutionStatus; }
             set { _ExecutionStatus = value; _ExecutionStatusSpecified = true;}
         }
         
         [Parameter(Mandatory = false)]
-        public System.String Id {
+        public global::System.String Id {
             get { return _Id; }
             set { _Id = value; _IdSpecified = true;}
         }

@@ -9,7 +9,7 @@ using LorvaRio.Vcf.CloudBuilder.Model;
 /// <summary>
 /// Initialize the VcfCbCsr with specified properties.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbCsr", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbCsr", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(Csr))]
 public class InitializeVcfCbCsr : PSCmdlet {
     /// <summary>
@@ -79,11 +79,11 @@ public class InitializeVcfCbCsr : PSCmdlet {
             foreach (IValidationResult problem in validationProblems) {
                 // Each problem becomes its own InvalidArgument error record, with the problem
                 // object as its target.
-                WriteError(new ErrorRecord(new System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
+                WriteError(new ErrorRecord(new global::System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
             }
             // The terminating exception follows the reported errors, so the pipeline stops and
             // returns no Csr.
-            throw new System.ArgumentException();
+            throw new global::System.ArgumentException();
         }
 
         WriteObject(output);

@@ -9,7 +9,7 @@ using LorvaRio.Vcf.CloudBuilder.Model;
 /// <summary>
 /// Initialize the VcfCbCsrGenerationSpec with specified properties.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbCsrGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbCsrGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(CsrGenerationSpec))]
 public class InitializeVcfCbCsrGenerationSpec : PSCmdlet {
     /// <summary>
@@ -166,10 +166,10 @@ public class InitializeVcfCbCsrGenerationSpec : PSCmdlet {
             // All problems are reported before the throw, so several bad subject fields show up in
             // a single run.
             foreach (IValidationResult problem in validationProblems) {
-                WriteError(new ErrorRecord(new System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
+                WriteError(new ErrorRecord(new global::System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
             }
             // Throwing after WriteError ends the command, so no partial spec reaches the pipeline.
-            throw new System.ArgumentException();
+            throw new global::System.ArgumentException();
         }
 
         WriteObject(output);

@@ -10,7 +10,7 @@ using LorvaRio.Vcf.CloudBuilder.Model;
 /// <summary>
 /// Initialize the VcfCbCsrsGenerationSpec with specified properties.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbCsrsGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbCsrsGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(CsrsGenerationSpec))]
 public class InitializeVcfCbCsrsGenerationSpec : PSCmdlet {
     /// <summary>
@@ -63,10 +63,10 @@ public class InitializeVcfCbCsrsGenerationSpec : PSCmdlet {
         var validationProblems = output.Validate();
         if ((validationProblems != null) && validationProblems.Any()) {
             foreach (IValidationResult problem in validationProblems) {
-                WriteError(new ErrorRecord(new System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
+                WriteError(new ErrorRecord(new global::System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
             }
             // The throw comes after all of this record's problems have been written.
-            throw new System.ArgumentException();
+            throw new global::System.ArgumentException();
         }
 
         WriteObject(output);

@@ -10,7 +10,7 @@ using LorvaRio.Vcf.CloudBuilder.Model;
 /// <summary>
 /// Initialize the VcfCbCustomISOSpec with specified properties.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbCustomISOSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbCustomISOSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(CustomISOSpec))]
 public class InitializeVcfCbCustomISOSpec : PSCmdlet {
     /// <summary>
@@ -62,10 +62,10 @@ public class InitializeVcfCbCustomISOSpec : PSCmdlet {
         if ((validationProblems != null) && validationProblems.Any()) {
             foreach (IValidationResult problem in validationProblems) {
                 // Each validation problem is written separately so all of them are shown.
-                WriteError(new ErrorRecord(new System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
+                WriteError(new ErrorRecord(new global::System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
             }
             // A terminating exception follows, so no spec is emitted.
-            throw new System.ArgumentException();
+            throw new global::System.ArgumentException();
         }
 
         WriteObject(output);

@@ -9,7 +9,7 @@ using LorvaRio.Vcf.CloudBuilder.Model;
 /// <summary>
 /// Initialize the VcfCbDataMetric with specified properties.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbDataMetric", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbDataMetric", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(DataMetric))]
 public class InitializeVcfCbDataMetric : PSCmdlet {
     /// <summary>
@@ -61,10 +61,10 @@ public class InitializeVcfCbDataMetric : PSCmdlet {
         if ((validationProblems != null) && validationProblems.Any()) {
             foreach (IValidationResult problem in validationProblems) {
                 // Problems are reported one by one before the failure.
-                WriteError(new ErrorRecord(new System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
+                WriteError(new ErrorRecord(new global::System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
             }
             // The throw ends the command without output.
-            throw new System.ArgumentException();
+            throw new global::System.ArgumentException();
         }
 
         WriteObject(output);

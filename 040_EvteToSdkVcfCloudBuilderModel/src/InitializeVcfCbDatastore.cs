@@ -10,7 +10,7 @@ using LorvaRio.Vcf.CloudBuilder.Model;
 /// <summary>
 /// Initialize the VcfCbDatastore with specified properties.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbDatastore", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbDatastore", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(Datastore))]
 public class InitializeVcfCbDatastore : PSCmdlet {
     /// <summary>
@@ -205,10 +205,10 @@ public class InitializeVcfCbDatastore : PSCmdlet {
             foreach (IValidationResult problem in validationProblems) {
                 // Each problem becomes a separate InvalidArgument error so the user sees the whole
                 // list.
-                WriteError(new ErrorRecord(new System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
+                WriteError(new ErrorRecord(new global::System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
             }
             // The throw follows the written errors, so nothing is written to the pipeline.
-            throw new System.ArgumentException();
+            throw new global::System.ArgumentException();
         }
 
         WriteObject(output);

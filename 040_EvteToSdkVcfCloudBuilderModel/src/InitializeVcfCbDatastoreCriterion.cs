@@ -10,7 +10,7 @@ using LorvaRio.Vcf.CloudBuilder.Model;
 /// <summary>
 /// Initialize the VcfCbDatastoreCriterion with specified properties.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbDatastoreCriterion", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbDatastoreCriterion", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(DatastoreCriterion))]
 public class InitializeVcfCbDatastoreCriterion : PSCmdlet {
     /// <summary>
@@ -80,10 +80,10 @@ public class InitializeVcfCbDatastoreCriterion : PSCmdlet {
         if ((validationProblems != null) && validationProblems.Any()) {
             foreach (IValidationResult problem in validationProblems) {
                 // Each problem is written separately before the cmdlet fails.
-                WriteError(new ErrorRecord(new System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
+                WriteError(new ErrorRecord(new global::System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
             }
             // A terminating throw, so no criterion is emitted.
-            throw new System.ArgumentException();
+            throw new global::System.ArgumentException();
         }
 
         WriteObject(output);

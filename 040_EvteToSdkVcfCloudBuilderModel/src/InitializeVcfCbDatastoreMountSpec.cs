@@ -9,7 +9,7 @@ using LorvaRio.Vcf.CloudBuilder.Model;
 /// <summary>
 /// Initialize the VcfCbDatastoreMountSpec with specified properties.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbDatastoreMountSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbDatastoreMountSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(DatastoreMountSpec))]
 public class InitializeVcfCbDatastoreMountSpec : PSCmdlet {
     /// <summary>
@@ -43,11 +43,11 @@ public class InitializeVcfCbDatastoreMountSpec : PSCmdlet {
         var validationProblems = output.Validate();
         if ((validationProblems != null) && validationProblems.Any()) {
             foreach (IValidationResult problem in validationProblems) {
-                WriteError(new ErrorRecord(new System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
+                WriteError(new ErrorRecord(new global::System.ArgumentException(problem.ErrorMessage), "", ErrorCategory.InvalidArgument, problem));
             }
             // Errors are written first and then the throw, so the user sees every problem before
             // the pipeline stops.
-            throw new System.ArgumentException();
+            throw new global::System.ArgumentException();
         }
 
         WriteObject(output);

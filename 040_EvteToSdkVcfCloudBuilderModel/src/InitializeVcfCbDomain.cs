@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Creates a local instance of <see cref="VSCB.Model.Domain"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomain", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomain", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VSCB.Model.Domain))]
     public class InitializeVcfCbDomain : PSCmdlet
     {

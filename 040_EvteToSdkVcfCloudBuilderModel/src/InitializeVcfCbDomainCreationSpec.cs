@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Creates a local instance of <see cref="VSCB.Model.DomainCreationSpec"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainCreationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainCreationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VSCB.Model.DomainCreationSpec))]
     public class InitializeVcfCbDomainCreationSpec : PSCmdlet
     {

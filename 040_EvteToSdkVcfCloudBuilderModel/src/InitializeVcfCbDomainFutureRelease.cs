@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Creates a local instance of <see cref="VSCB.Model.DomainFutureRelease"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainFutureRelease", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainFutureRelease", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VSCB.Model.DomainFutureRelease))]
     public class InitializeVcfCbDomainFutureRelease : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Creates a local instance of <see cref="VSCB.Model.DomainInfo"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VSCB.Model.DomainInfo))]
     public class InitializeVcfCbDomainInfo : PSCmdlet
     {

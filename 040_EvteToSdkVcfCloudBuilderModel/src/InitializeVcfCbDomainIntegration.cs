@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Creates a local instance of <see cref="VSCB.Model.DomainIntegration"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainIntegration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainIntegration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VSCB.Model.DomainIntegration))]
     public class InitializeVcfCbDomainIntegration : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Creates a local instance of <see cref="VSCB.Model.DomainReference"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VSCB.Model.DomainReference))]
     public class InitializeVcfCbDomainReference : PSCmdlet
     {

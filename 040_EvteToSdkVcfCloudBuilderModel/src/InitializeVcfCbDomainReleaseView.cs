@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet to initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView"/>.
     /// </summary>
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DomainReleaseView))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainReleaseView", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainReleaseView", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbDomainReleaseView : PSCmdlet
     {
         #region Properties / Parameters

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet to initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.DomainUpdateSpec"/>.
     /// </summary>
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DomainUpdateSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomainUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomainUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbDomainUpdateSpec : PSCmdlet
     {
         #region Properties / Parameters

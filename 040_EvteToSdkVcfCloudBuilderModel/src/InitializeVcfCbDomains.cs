@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet to initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.Domains"/>.
     /// </summary>
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Domains))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDomains", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDomains", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbDomains : PSCmdlet
     {
         #region Properties / Parameters

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet to initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.DvsSpec"/>.
     /// </summary>
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DvsSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbDvsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbDvsSpec", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbDvsSpec : PSCmdlet
     {
         #region Properties / Parameters

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet to initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.EdgeCluster"/>.
     /// </summary>
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeCluster))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEdgeCluster", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEdgeCluster", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbEdgeCluster : PSCmdlet
     {
         #region Properties / Parameters

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet to initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpec"/>.
     /// </summary>
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEdgeClusterCreationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEdgeClusterCreationSpec", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbEdgeClusterCreationSpec : PSCmdlet
     {
         #region Properties / Parameters

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <p>Initialize VcfCbEdgeClusterExpansionSpec object.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEdgeClusterExpansionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEdgeClusterExpansionSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EdgeClusterExpansionSpec))]
     public class InitializeVcfCbEdgeClusterExpansionSpec : PSCmdlet
     {
@@ -20,13 +20,13 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// omitted parameter from one passed explicitly; only flagged values are copied to the
         /// output object.
         /// </summary>
-        private List<System.String> _AdditionalTier1Names;
+        private List<global::System.String> _AdditionalTier1Names;
         private bool _AdditionalTier1NamesSpecified = false;
-        private System.String _EdgeNodeAdminPassword;
+        private global::System.String _EdgeNodeAdminPassword;
         private bool _EdgeNodeAdminPasswordSpecified = false;
-        private System.String _EdgeNodeAuditPassword;
+        private global::System.String _EdgeNodeAuditPassword;
         private bool _EdgeNodeAuditPasswordSpecified = false;
-        private System.String _EdgeNodeRootPassword;
+        private global::System.String _EdgeNodeRootPassword;
         private bool _EdgeNodeRootPasswordSpecified = false;
         private List<NsxTEdgeNodeSpec> _EdgeNodeSpecs;
         private bool _EdgeNodeSpecsSpecified = false;
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Secondary tier-1 gateway names.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public List<System.String> AdditionalTier1Names
+        public List<global::System.String> AdditionalTier1Names
         {
             get { return _AdditionalTier1Names; }
             // Setting the property, even to null, marks it as supplied, so an explicit null is
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Edge node admin user password.</p>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String EdgeNodeAdminPassword
+        public global::System.String EdgeNodeAdminPassword
         {
             get { return _EdgeNodeAdminPassword; }
             set { _EdgeNodeAdminPassword = value; _EdgeNodeAdminPasswordSpecified = true; }
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Edge node audit user password.</p>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String EdgeNodeAuditPassword
+        public global::System.String EdgeNodeAuditPassword
         {
             get { return _EdgeNodeAuditPassword; }
             set { _EdgeNodeAuditPassword = value; _EdgeNodeAuditPasswordSpecified = true; }
@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Edge node root user password.</p>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String EdgeNodeRootPassword
+        public global::System.String EdgeNodeRootPassword
         {
             get { return _EdgeNodeRootPassword; }
             set { _EdgeNodeRootPassword = value; _EdgeNodeRootPasswordSpecified = true; }
@@ -111,7 +111,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Bypass TEP routability check for Edge node expansion.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Boolean SkipTepRoutabilityCheck
+        public global::System.Boolean SkipTepRoutabilityCheck
         {
             get { return _SkipTepRoutabilityCheck; }
             // For a switch-like boolean the flag is what matters: false passed explicitly is
@@ -124,7 +124,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Whether the Tier-1(s) are unhosted on the Edge cluster.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Boolean Tier1Unhosted
+        public global::System.Boolean Tier1Unhosted
         {
             get { return _Tier1Unhosted; }
             set { _Tier1Unhosted = value; _Tier1UnhostedSpecified = true; }
@@ -159,11 +159,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 // the caller sees all faults at once instead of only the first.
                 foreach (IValidationResult validationResult in validationResults)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
                 // Throwing after the errors stops this record from reaching the pipeline; an
                 // invalid object is never written.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             // Reached only when validation reported nothing.
             WriteObject(outputObject);

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <p>Initialize VcfCbEdgeClusterNsxtEntityCriterion object.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEdgeClusterNsxtEntityCriterion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEdgeClusterNsxtEntityCriterion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EdgeClusterNsxtEntityCriterion))]
     public class InitializeVcfCbEdgeClusterNsxtEntityCriterion : PSCmdlet
     {
@@ -21,9 +21,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// </summary>
         private Dictionary<string, string> _Arguments;
         private bool _ArgumentsSpecified = false;
-        private System.String _Description;
+        private global::System.String _Description;
         private bool _DescriptionSpecified = false;
-        private System.String _Name;
+        private global::System.String _Name;
         private bool _NameSpecified = false;
 
         #region Properties
@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Edge Cluster NSX entity criterion description .</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Description
+        public global::System.String Description
         {
             get { return _Description; }
             set { _Description = value; _DescriptionSpecified = true; }
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Name of Edge Cluster NSX entity.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Name
+        public global::System.String Name
         {
             get { return _Name; }
             set { _Name = value; _NameSpecified = true; }
@@ -83,9 +83,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (IValidationResult validationResult in validationResults)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(outputObject);
         }

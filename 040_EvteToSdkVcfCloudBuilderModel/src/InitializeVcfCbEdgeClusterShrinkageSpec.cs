@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <p>Initialize VcfCbEdgeClusterShrinkageSpec object.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEdgeClusterShrinkageSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEdgeClusterShrinkageSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EdgeClusterShrinkageSpec))]
     public class InitializeVcfCbEdgeClusterShrinkageSpec : PSCmdlet
     {
@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// The list is passed through by reference; an empty list still counts as supplied, and
         /// whether empty is acceptable is left to Validate.
         /// </summary>
-        private List<System.String> _EdgeNodeIds;
+        private List<global::System.String> _EdgeNodeIds;
         private bool _EdgeNodeIdsSpecified = false;
 
         #region Properties
@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>The unique IDs of Edge nodes participating in Edge cluster.</p>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public List<System.String> EdgeNodeIds
+        public List<global::System.String> EdgeNodeIds
         {
             get { return _EdgeNodeIds; }
             set { _EdgeNodeIds = value; _EdgeNodeIdsSpecified = true; }
@@ -53,9 +53,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (IValidationResult validationResult in validationResults)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(outputObject);
         }

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <p>Initialize VcfCbEdgeClusterUpdateSpec object.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEdgeClusterUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEdgeClusterUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EdgeClusterUpdateSpec))]
     public class InitializeVcfCbEdgeClusterUpdateSpec : PSCmdlet
     {
@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         private bool _EdgeClusterExpansionSpecSpecified = false;
         private EdgeClusterShrinkageSpec _EdgeClusterShrinkageSpec;
         private bool _EdgeClusterShrinkageSpecSpecified = false;
-        private System.String _Operation;
+        private global::System.String _Operation;
         private bool _OperationSpecified = false;
 
         #region Properties
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Edge cluster update operation type</p>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String Operation
+        public global::System.String Operation
         {
             get { return _Operation; }
             set { _Operation = value; _OperationSpecified = true; }
@@ -80,9 +80,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (IValidationResult validationResult in validationResults)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(outputObject);
         }

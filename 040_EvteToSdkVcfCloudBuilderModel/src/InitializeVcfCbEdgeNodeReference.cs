@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <p>Initialize VcfCbEdgeNodeReference object.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEdgeNodeReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEdgeNodeReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EdgeNodeReference))]
     public class InitializeVcfCbEdgeNodeReference : PSCmdlet
     {
@@ -18,9 +18,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// Both values are mandatory, so PowerShell prompts or fails before ProcessRecord if either
         /// is missing.
         /// </summary>
-        private System.String _HostName;
+        private global::System.String _HostName;
         private bool _HostNameSpecified = false;
-        private System.String _Id;
+        private global::System.String _Id;
         private bool _IdSpecified = false;
 
         #region Properties
@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>The host name of the Edge node.</p>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String HostName
+        public global::System.String HostName
         {
             get { return _HostName; }
             set { _HostName = value; _HostNameSpecified = true; }
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>The ID of the Edge node.</p>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String Id
+        public global::System.String Id
         {
             get { return _Id; }
             set { _Id = value; _IdSpecified = true; }
@@ -66,9 +66,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (IValidationResult validationResult in validationResults)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(outputObject);
         }

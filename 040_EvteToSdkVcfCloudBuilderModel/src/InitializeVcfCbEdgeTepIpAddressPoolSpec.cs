@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <p>Initialize VcfCbEdgeTepIpAddressPoolSpec object.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEdgeTepIpAddressPoolSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEdgeTepIpAddressPoolSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EdgeTepIpAddressPoolSpec))]
     public class InitializeVcfCbEdgeTepIpAddressPoolSpec : PSCmdlet
     {
@@ -18,9 +18,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// Both fields are optional, so a pool may be identified by name, by NSX id, or by both;
         /// any rule requiring one of them lives in Validate.
         /// </summary>
-        private System.String _Name;
+        private global::System.String _Name;
         private bool _NameSpecified = false;
-        private System.String _NsxId;
+        private global::System.String _NsxId;
         private bool _NsxIdSpecified = false;
 
         #region Properties
@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>The TEP IP address pool name.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Name
+        public global::System.String Name
         {
             get { return _Name; }
             set { _Name = value; _NameSpecified = true; }
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>The TEP IP address pool identifier in NSX-T.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String NsxId
+        public global::System.String NsxId
         {
             get { return _NsxId; }
             set { _NsxId = value; _NsxIdSpecified = true; }
@@ -65,9 +65,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (IValidationResult validationResult in validationResults)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(outputObject);
         }

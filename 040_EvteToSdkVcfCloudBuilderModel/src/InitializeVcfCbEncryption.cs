@@ -10,14 +10,14 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <p>Initialize VcfCbEncryption object.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEncryption", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEncryption", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Encryption))]
     public class InitializeVcfCbEncryption : PSCmdlet
     {
         /// <summary>
         /// The passphrase is kept as a plain string and copied as is to the output object.
         /// </summary>
-        private System.String _Passphrase;
+        private global::System.String _Passphrase;
         private bool _PassphraseSpecified = false;
 
         #region Properties
@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Passphrase to be used to generate a secret key using key derivation function, which is used to encrypt sensitive data.</p>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String Passphrase
+        public global::System.String Passphrase
         {
             get { return _Passphrase; }
             set { _Passphrase = value; _PassphraseSpecified = true; }
@@ -51,9 +51,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (IValidationResult validationResult in validationResults)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(outputObject);
         }

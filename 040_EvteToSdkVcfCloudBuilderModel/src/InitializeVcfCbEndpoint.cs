@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <p>Initialize VcfCbEndpoint object.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEndpoint", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEndpoint", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Endpoint))]
     public class InitializeVcfCbEndpoint : PSCmdlet
     {
@@ -18,9 +18,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// Both Type and Url are mandatory and copied without parsing, so any format check on the
         /// url is left to Validate.
         /// </summary>
-        private System.String _Type;
+        private global::System.String _Type;
         private bool _TypeSpecified = false;
-        private System.String _Url;
+        private global::System.String _Url;
         private bool _UrlSpecified = false;
 
         #region Properties
@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Endpoint type.</p>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String Type
+        public global::System.String Type
         {
             get { return _Type; }
             set { _Type = value; _TypeSpecified = true; }
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Endpoint url.</p>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String Url
+        public global::System.String Url
         {
             get { return _Url; }
             set { _Url = value; _UrlSpecified = true; }
@@ -64,9 +64,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (IValidationResult validationResult in validationResults)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(outputObject);
         }

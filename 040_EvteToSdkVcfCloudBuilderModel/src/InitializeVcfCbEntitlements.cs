@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <p>Initialize VcfCbEntitlements object.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEntitlements", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEntitlements", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Entitlements))]
     public class InitializeVcfCbEntitlements : PSCmdlet
     {
@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Indicates if NSX entitlement is present.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Boolean HasNsxEntitlement
+        public global::System.Boolean HasNsxEntitlement
         {
             get { return _HasNsxEntitlement; }
             set { _HasNsxEntitlement = value; _HasNsxEntitlementSpecified = true; }
@@ -51,9 +51,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (IValidationResult validationResult in validationResults)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(outputObject);
         }

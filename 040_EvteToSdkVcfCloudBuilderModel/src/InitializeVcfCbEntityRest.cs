@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// <p>Initialize VcfCbEntityRest object.</p>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbEntityRest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbEntityRest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EntityRest))]
     public class InitializeVcfCbEntityRest : PSCmdlet
     {
@@ -23,11 +23,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         private bool _ChildEntitiesSpecified = false;
         private List<Classification> _Classifications;
         private bool _ClassificationsSpecified = false;
-        private System.String _Description;
+        private global::System.String _Description;
         private bool _DescriptionSpecified = false;
-        private System.String _Id;
+        private global::System.String _Id;
         private bool _IdSpecified = false;
-        private System.String _Name;
+        private global::System.String _Name;
         private bool _NameSpecified = false;
         /// <summary>
         /// Properties is untyped; whatever object is bound is copied as is, and its shape is
@@ -35,9 +35,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// </summary>
         private object _Properties;
         private bool _PropertiesSpecified = false;
-        private System.String _SourceAddress;
+        private global::System.String _SourceAddress;
         private bool _SourceAddressSpecified = false;
-        private System.String _Type;
+        private global::System.String _Type;
         private bool _TypeSpecified = false;
 
         #region Properties
@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Description of the entity.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Description
+        public global::System.String Description
         {
             get { return _Description; }
             set { _Description = value; _DescriptionSpecified = true; }
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Entity identifier.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Id
+        public global::System.String Id
         {
             get { return _Id; }
             set { _Id = value; _IdSpecified = true; }
@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Entity name.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Name
+        public global::System.String Name
         {
             get { return _Name; }
             set { _Name = value; _NameSpecified = true; }
@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Source of entity.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String SourceAddress
+        public global::System.String SourceAddress
         {
             get { return _SourceAddress; }
             set { _SourceAddress = value; _SourceAddressSpecified = true; }
@@ -123,7 +123,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <p>Entity type.</p>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Type
+        public global::System.String Type
         {
             get { return _Type; }
             set { _Type = value; _TypeSpecified = true; }
@@ -156,9 +156,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (IValidationResult validationResult in validationResults)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             // Only a fully valid entity is written to the pipeline.
             WriteObject(outputObject);

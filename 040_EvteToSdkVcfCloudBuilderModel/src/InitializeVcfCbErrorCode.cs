@@ -10,10 +10,10 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds an ErrorCode from whichever parameters were bound and writes it to the pipeline only
     /// if it passes its own validation.
     /// </summary>
-    [System.Management.Automation.OutputTypeAttribute(typeof(ErrorCode))]
-    [System.Management.Automation.Cmdlet(
-        System.Management.Automation.VerbsCommon.Initialize, "VcfCbErrorCode", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    public class InitializeVcfCbErrorCode : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.OutputTypeAttribute(typeof(ErrorCode))]
+    [global::System.Management.Automation.Cmdlet(
+        global::System.Management.Automation.VerbsData.Initialize, "VcfCbErrorCode", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    public class InitializeVcfCbErrorCode : global::System.Management.Automation.PSCmdlet
     {
 
         #region Properties
@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property BundleName.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = false)]
         public string BundleName {
             get {
@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property Code.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = false)]
         public string Code {
             get {
@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property Component.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = false)]
         public string Component {
             get {
@@ -113,16 +113,16 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 foreach (var validationError in validationErrors) {
                     // Each failure is reported separately so the caller sees every problem at once
                     // rather than only the first.
-                    WriteError(new System.Management.Automation.ErrorRecord(
-                        new System.ArgumentException(validationError.ErrorMessage),
+                    WriteError(new global::System.Management.Automation.ErrorRecord(
+                        new global::System.ArgumentException(validationError.ErrorMessage),
                         string.Empty,
-                        System.Management.Automation.ErrorCategory.InvalidArgument,
+                        global::System.Management.Automation.ErrorCategory.InvalidArgument,
                         validationError
                     ));
                 }
                 // Throwing after the errors are written stops the cmdlet, so an invalid object is
                 // never written to the pipeline.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(workspace);

@@ -10,10 +10,10 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds an FcSpec; DatastoreName is mandatory, so PowerShell prompts for it or fails before
     /// ProcessRecord is reached.
     /// </summary>
-    [System.Management.Automation.OutputTypeAttribute(typeof(FcSpec))]
-    [System.Management.Automation.Cmdlet(
-        System.Management.Automation.VerbsCommon.Initialize, "VcfCbFcSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    public class InitializeVcfCbFcSpec : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.OutputTypeAttribute(typeof(FcSpec))]
+    [global::System.Management.Automation.Cmdlet(
+        global::System.Management.Automation.VerbsData.Initialize, "VcfCbFcSpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    public class InitializeVcfCbFcSpec : global::System.Management.Automation.PSCmdlet
     {
 
         #region Properties
@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property DatastoreName.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = true)]
         public string DatastoreName {
             get {
@@ -61,15 +61,15 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
             if (validationErrors != null && validationErrors.Any()) {
                 foreach (var validationError in validationErrors) {
-                    WriteError(new System.Management.Automation.ErrorRecord(
-                        new System.ArgumentException(validationError.ErrorMessage),
+                    WriteError(new global::System.Management.Automation.ErrorRecord(
+                        new global::System.ArgumentException(validationError.ErrorMessage),
                         string.Empty,
-                        System.Management.Automation.ErrorCategory.InvalidArgument,
+                        global::System.Management.Automation.ErrorCategory.InvalidArgument,
                         validationError
                     ));
                 }
                 // Stops after reporting the errors, so an invalid spec is never output.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(workspace);

@@ -10,10 +10,10 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds FederatedIdentityProviderInfo. DirectoryList can come from the pipeline, and each
     /// piped directory yields its own object.
     /// </summary>
-    [System.Management.Automation.OutputTypeAttribute(typeof(FederatedIdentityProviderInfo))]
-    [System.Management.Automation.Cmdlet(
-        System.Management.Automation.VerbsCommon.Initialize, "VcfCbFederatedIdentityProviderInfo", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    public class InitializeVcfCbFederatedIdentityProviderInfo : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.OutputTypeAttribute(typeof(FederatedIdentityProviderInfo))]
+    [global::System.Management.Automation.Cmdlet(
+        global::System.Management.Automation.VerbsData.Initialize, "VcfCbFederatedIdentityProviderInfo", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    public class InitializeVcfCbFederatedIdentityProviderInfo : global::System.Management.Automation.PSCmdlet
     {
 
         #region Properties
@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property DirectoryList.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = false,
             ValueFromPipeline = true)]
         public LorvaRio.Vcf.CloudBuilder.Model.IdentityProviderDirectory DirectoryList {
@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property Name.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = false)]
         public string Name {
             get {
@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property Source.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = false)]
         public string Source {
             get {
@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property OidcInfo.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = false)]
         public LorvaRio.Vcf.CloudBuilder.Model.OidcInfo OidcInfo {
             get {
@@ -107,7 +107,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property SyncClientTokenTTL.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = false)]
         public long SyncClientTokenTTL {
             get {
@@ -162,16 +162,16 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             if (validationErrors != null && validationErrors.Any()) {
                 foreach (var validationError in validationErrors) {
                     // Each failure is written on its own before the cmdlet stops.
-                    WriteError(new System.Management.Automation.ErrorRecord(
-                        new System.ArgumentException(validationError.ErrorMessage),
+                    WriteError(new global::System.Management.Automation.ErrorRecord(
+                        new global::System.ArgumentException(validationError.ErrorMessage),
                         string.Empty,
-                        System.Management.Automation.ErrorCategory.InvalidArgument,
+                        global::System.Management.Automation.ErrorCategory.InvalidArgument,
                         validationError
                     ));
                 }
                 // This stops the whole pipeline, so later piped directories are never processed
                 // either.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(workspace);

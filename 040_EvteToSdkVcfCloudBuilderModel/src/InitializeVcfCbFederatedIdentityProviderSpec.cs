@@ -10,10 +10,10 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds FederatedIdentityProviderSpec. Directory, Name and OidcSpec are mandatory, and
     /// Directory can also arrive from the pipeline.
     /// </summary>
-    [System.Management.Automation.OutputTypeAttribute(typeof(FederatedIdentityProviderSpec))]
-    [System.Management.Automation.Cmdlet(
-        System.Management.Automation.VerbsCommon.Initialize, "VcfCbFederatedIdentityProviderSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    public class InitializeVcfCbFederatedIdentityProviderSpec : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.OutputTypeAttribute(typeof(FederatedIdentityProviderSpec))]
+    [global::System.Management.Automation.Cmdlet(
+        global::System.Management.Automation.VerbsData.Initialize, "VcfCbFederatedIdentityProviderSpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    public class InitializeVcfCbFederatedIdentityProviderSpec : global::System.Management.Automation.PSCmdlet
     {
 
         #region Properties
@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property Directory.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = true,
             ValueFromPipeline = true)]
         public LorvaRio.Vcf.CloudBuilder.Model.IdentityProviderDirectory Directory {
@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property Name.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = true)]
         public string Name {
             get {
@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property OidcSpec.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = true)]
         public LorvaRio.Vcf.CloudBuilder.Model.OidcSpec OidcSpec {
             get {
@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property SyncClientTokenTTL.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = false)]
         public long SyncClientTokenTTL {
             get {
@@ -135,16 +135,16 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
             if (validationErrors != null && validationErrors.Any()) {
                 foreach (var validationError in validationErrors) {
-                    WriteError(new System.Management.Automation.ErrorRecord(
-                        new System.ArgumentException(validationError.ErrorMessage),
+                    WriteError(new global::System.Management.Automation.ErrorRecord(
+                        new global::System.ArgumentException(validationError.ErrorMessage),
                         string.Empty,
-                        System.Management.Automation.ErrorCategory.InvalidArgument,
+                        global::System.Management.Automation.ErrorCategory.InvalidArgument,
                         validationError
                     ));
                 }
                 // Throwing ends processing, so no object is written for this or any later piped
                 // record.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(workspace);

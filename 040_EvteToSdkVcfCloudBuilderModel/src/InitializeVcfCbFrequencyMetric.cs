@@ -9,10 +9,10 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Builds a FrequencyMetric from an optional unit and value.
     /// </summary>
-    [System.Management.Automation.OutputTypeAttribute(typeof(FrequencyMetric))]
-    [System.Management.Automation.Cmdlet(
-        System.Management.Automation.VerbsCommon.Initialize, "VcfCbFrequencyMetric", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    public class InitializeVcfCbFrequencyMetric : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.OutputTypeAttribute(typeof(FrequencyMetric))]
+    [global::System.Management.Automation.Cmdlet(
+        global::System.Management.Automation.VerbsData.Initialize, "VcfCbFrequencyMetric", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    public class InitializeVcfCbFrequencyMetric : global::System.Management.Automation.PSCmdlet
     {
 
         #region Properties
@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property Unit.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = false)]
         public LorvaRio.Vcf.CloudBuilder.Model.FrequencyMetric.UnitEnum Unit {
             get {
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or sets the property Value.
         /// </summary>
-        [System.Management.Automation.Parameter (
+        [global::System.Management.Automation.Parameter (
             Mandatory = false)]
         public double Value {
             get {
@@ -87,15 +87,15 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
             if (validationErrors != null && validationErrors.Any()) {
                 foreach (var validationError in validationErrors) {
-                    WriteError(new System.Management.Automation.ErrorRecord(
-                        new System.ArgumentException(validationError.ErrorMessage),
+                    WriteError(new global::System.Management.Automation.ErrorRecord(
+                        new global::System.ArgumentException(validationError.ErrorMessage),
                         string.Empty,
-                        System.Management.Automation.ErrorCategory.InvalidArgument,
+                        global::System.Management.Automation.ErrorCategory.InvalidArgument,
                         validationError
                     ));
                 }
                 // Stops after the errors, so a metric is output only when it is valid.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(workspace);

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// pipeline. All three parameters are optional, so a bare call yields an object that carries
     /// only its own default values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbFunctionality", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbFunctionality", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Functionality))]
     public class InitializeVcfCbFunctionality: PSCmdlet {
         private string _ErrorMessage;

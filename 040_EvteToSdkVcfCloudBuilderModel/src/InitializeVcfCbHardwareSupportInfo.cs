@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HardwareSupportInfo from a dictionary of package infos keyed by string. The
     /// dictionary is assigned by reference, so later changes to it show through the result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHardwareSupportInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHardwareSupportInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HardwareSupportInfo))]
     public class InitializeVcfCbHardwareSupportInfo: PSCmdlet {
         private Dictionary<string,HardwareSupportPackageInfo> _Packages;

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HardwareSupportPackage. Name and Pkg are required, while DisplayName may be omitted
     /// and then stays at the model default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHardwareSupportPackage", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHardwareSupportPackage", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HardwareSupportPackage))]
     public class InitializeVcfCbHardwareSupportPackage: PSCmdlet {
         private string _DisplayName;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a HardwareSupportPackageInfo. Both Pkg and the version string are mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHardwareSupportPackageInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHardwareSupportPackageInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HardwareSupportPackageInfo))]
     public class InitializeVcfCbHardwareSupportPackageInfo: PSCmdlet {
         private string _Pkg;

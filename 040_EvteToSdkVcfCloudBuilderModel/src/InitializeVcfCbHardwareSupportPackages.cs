@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HardwareSupportPackages object, and all three parameters are mandatory. Packages is
     /// a list of PackageSpec objects, unlike the dictionary used by HardwareSupportInfo.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHardwareSupportPackages", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHardwareSupportPackages", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HardwareSupportPackages))]
     public class InitializeVcfCbHardwareSupportPackages: PSCmdlet {
         private string _DisplayName;

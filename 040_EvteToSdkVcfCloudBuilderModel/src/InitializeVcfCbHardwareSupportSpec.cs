@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HardwareSupportSpec that pairs a name with one PackageSpec. Both values are
     /// mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHardwareSupportSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHardwareSupportSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HardwareSupportSpec))]
     public class InitializeVcfCbHardwareSupportSpec: PSCmdlet {
         private string _Name;

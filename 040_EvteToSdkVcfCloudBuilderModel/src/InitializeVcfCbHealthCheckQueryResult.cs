@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HealthCheckQueryResult. ResultId and Status are required, while the list of
     /// individual results is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHealthCheckQueryResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHealthCheckQueryResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HealthCheckQueryResult))]
     public class InitializeVcfCbHealthCheckQueryResult: PSCmdlet {
         private List<HealthCheckResult> _Result;

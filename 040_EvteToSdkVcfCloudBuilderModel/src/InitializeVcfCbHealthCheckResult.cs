@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds one HealthCheckResult. Description, Id and Name are mandatory, and the five resource
     /// and status fields are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHealthCheckResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHealthCheckResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HealthCheckResult))]
     public class InitializeVcfCbHealthCheckResult: PSCmdlet {
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HealthChecks selection from twelve optional switches, each one turning a category
     /// of health check on or off. With no arguments, the object contains only its model defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHealthChecks", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHealthChecks", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HealthChecks))]
     public class InitializeVcfCbHealthChecks: PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <b>Note:</b> This cmdlet is for advanced scenarios where partial initialization is needed (for example in conjunction with JSON serialization/deserialization).
     /// Use the regular parameters of cmdlets where possible.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHighAvailability", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHighAvailability", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.HighAvailability))]
     public class InitializeVcfCbHighAvailability : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Validate reports no problems. Parameters left off are not assigned, so the object keeps its
     /// own defaults for them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHost", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHost", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Host))]
     public class InitializeVcfCbHost : PSCmdlet {
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HostCommissionSpec. Fqdn, NetworkPoolId, Password, StorageType and Username are
     /// mandatory, so PowerShell prompts for or rejects their absence before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHostCommissionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHostCommissionSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HostCommissionSpec))]
     public class InitializeVcfCbHostCommissionSpec : PSCmdlet {
         /// <summary>

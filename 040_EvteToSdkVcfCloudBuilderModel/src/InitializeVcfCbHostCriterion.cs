@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HostCriterion. All three values are optional, so an empty criterion is passed to
     /// Validate as is.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHostCriterion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHostCriterion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HostCriterion))]
     public class InitializeVcfCbHostCriterion : PSCmdlet {
         /// <summary>

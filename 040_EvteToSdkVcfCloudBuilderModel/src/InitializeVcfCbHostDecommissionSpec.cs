@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a HostDecommissionSpec from a mandatory Fqdn.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHostDecommissionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHostDecommissionSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HostDecommissionSpec))]
     public class InitializeVcfCbHostDecommissionSpec : PSCmdlet {
         [Parameter(Mandatory=true)]

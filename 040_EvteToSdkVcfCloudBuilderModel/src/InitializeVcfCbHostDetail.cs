@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a HostDetail. Every value is optional, so any subset may be given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHostDetail", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHostDetail", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HostDetail))]
     public class InitializeVcfCbHostDetail : PSCmdlet {
         [Parameter(Mandatory=false)]

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HostNetworkConfiguration. Its VmNics list holds HostVmnicUplinkConfiguration
     /// entries, which differ from the VmNic entries of HostNetworkSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHostNetworkConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHostNetworkConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HostNetworkConfiguration))]
     public class InitializeVcfCbHostNetworkConfiguration : PSCmdlet {
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HostNetworkSpec. It has the same property names as HostNetworkConfiguration, but
     /// VmNics holds VmNic entries.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHostNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHostNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HostNetworkSpec))]
     public class InitializeVcfCbHostNetworkSpec : PSCmdlet {
         [Parameter(Mandatory=false)]

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Model.Attributes;
-using EvteTo.Binding.OpenApi.Model.Values;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using LorvaRio.Vcf.CloudBuilder.Model;
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// bound are copied onto the record, so unbound ones keep whatever default the model type gives
     /// them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHostQueryResponse", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHostQueryResponse", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HostQueryResponse))]
     public class InitializeVcfCbHostQueryResponse : PSCmdlet {
         private QueryInfo _QueryInfo;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Model.Attributes;
-using EvteTo.Binding.OpenApi.Model.Values;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using LorvaRio.Vcf.CloudBuilder.Model;
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HostReference. None of its parameters are mandatory, so any missing field is left
     /// to the model's Validate to reject.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHostReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHostReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HostReference))]
     public class InitializeVcfCbHostReference : PSCmdlet {
         private string _AzName;

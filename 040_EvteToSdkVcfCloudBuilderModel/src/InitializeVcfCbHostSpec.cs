@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Model.Attributes;
-using EvteTo.Binding.OpenApi.Model.Values;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using LorvaRio.Vcf.CloudBuilder.Model;
@@ -11,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HostSpec. Id is the only parameter PowerShell requires. Every other field is copied
     /// only when it is bound, and Validate checks the assembled record.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHostSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHostSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HostSpec))]
     public class InitializeVcfCbHostSpec : PSCmdlet {
         private string _AzName;

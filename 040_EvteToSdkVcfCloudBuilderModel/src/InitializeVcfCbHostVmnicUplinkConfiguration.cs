@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Model.Attributes;
-using EvteTo.Binding.OpenApi.Model.Values;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using LorvaRio.Vcf.CloudBuilder.Model;
@@ -11,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a HostVmnicUplinkConfiguration linking Id, VdsName and Uplink. All three are optional
     /// at binding, and Validate enforces any rule on them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbHostVmnicUplinkConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbHostVmnicUplinkConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(HostVmnicUplinkConfiguration))]
     public class InitializeVcfCbHostVmnicUplinkConfiguration : PSCmdlet {
         private string _Id;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Model.Attributes;
-using EvteTo.Binding.OpenApi.Model.Values;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using LorvaRio.Vcf.CloudBuilder.Model;
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds an IdentityProvider record. No parameter is mandatory, so which of Ldap, Oidc or
     /// FedIdp must go with a given Type is left entirely to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIdentityProvider", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIdentityProvider", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityProvider))]
     public class InitializeVcfCbIdentityProvider : PSCmdlet {
         /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Model.Attributes;
-using EvteTo.Binding.OpenApi.Model.Values;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using LorvaRio.Vcf.CloudBuilder.Model;
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds an IdentityProviderDirectory. DefaultDomain, Domains and Name are mandatory at
     /// binding, and DirectoryId is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIdentityProviderDirectory", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIdentityProviderDirectory", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityProviderDirectory))]
     public class InitializeVcfCbIdentityProviderDirectory : PSCmdlet {
         private string _DefaultDomain;

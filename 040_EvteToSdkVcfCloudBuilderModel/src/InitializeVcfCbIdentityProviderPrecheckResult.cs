@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Model.Attributes;
-using EvteTo.Binding.OpenApi.Model.Values;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using LorvaRio.Vcf.CloudBuilder.Model;
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds an IdentityProviderPrecheckResult. Status is required, and PrecheckInfo may be
     /// omitted, in which case the model's default is kept.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIdentityProviderPrecheckResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIdentityProviderPrecheckResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityProviderPrecheckResult))]
     public class InitializeVcfCbIdentityProviderPrecheckResult : PSCmdlet {
         private string _Status;

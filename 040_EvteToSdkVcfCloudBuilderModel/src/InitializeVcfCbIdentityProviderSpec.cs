@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Model.Attributes;
-using EvteTo.Binding.OpenApi.Model.Values;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using LorvaRio.Vcf.CloudBuilder.Model;
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds an IdentityProviderSpec. Name and Type are mandatory. The matching Ldap, Oidc or
     /// FedIdpSpec block is optional at binding, and Validate judges whether it fits Type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbIdentityProviderSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbIdentityProviderSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityProviderSpec))]
     public class InitializeVcfCbIdentityProviderSpec : PSCmdlet {
         /// <summary>

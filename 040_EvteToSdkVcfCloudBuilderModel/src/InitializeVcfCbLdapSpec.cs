@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds an LdapSpec from the bound parameters and emits it only if its own validation passes;
     /// nothing is sent anywhere by this command.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLdapSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLdapSpec")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LdapSpec))]
     public class InitializeVcfCbLdapSpec : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a LicenseCheckResource from an optional ProductInfo and a required ResourceInfo.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicenseCheckResource")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicenseCheckResource")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicenseCheckResource))]
     public class InitializeVcfCbLicenseCheckResource : PSCmdlet {
 

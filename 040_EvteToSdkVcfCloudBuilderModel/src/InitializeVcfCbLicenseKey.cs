@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a LicenseKey; Description, Key and ProductType are mandatory, the rest optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicenseKey")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicenseKey")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicenseKey))]
     public class InitializeVcfCbLicenseKey : PSCmdlet {
 

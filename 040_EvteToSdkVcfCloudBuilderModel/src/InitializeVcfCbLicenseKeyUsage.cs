@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a LicenseKeyUsage; every parameter is optional, so an empty usage object may be
     /// produced if its validation allows it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicenseKeyUsage")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicenseKeyUsage")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicenseKeyUsage))]
     public class InitializeVcfCbLicenseKeyUsage : PSCmdlet {
 

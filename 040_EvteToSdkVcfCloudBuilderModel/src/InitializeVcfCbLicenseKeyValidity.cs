@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a LicenseKeyValidity; both fields are optional strings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicenseKeyValidity")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicenseKeyValidity")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicenseKeyValidity))]
     public class InitializeVcfCbLicenseKeyValidity : PSCmdlet {
 

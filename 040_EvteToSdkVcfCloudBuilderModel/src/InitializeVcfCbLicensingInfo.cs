@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a LicensingInfo; ResourceType is the only mandatory parameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicensingInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicensingInfo")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicensingInfo))]
     public class InitializeVcfCbLicensingInfo : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a LicensingSpec around a required list of ResourceLicensingInfo entries.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLicensingSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLicensingSpec")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicensingSpec))]
     public class InitializeVcfCbLicensingSpec : PSCmdlet {
 

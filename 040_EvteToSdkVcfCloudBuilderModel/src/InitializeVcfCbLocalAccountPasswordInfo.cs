@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds a LocalAccountPasswordInfo; NewPassword is required, OldPassword optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbLocalAccountPasswordInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbLocalAccountPasswordInfo")]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LocalAccountPasswordInfo))]
     public class InitializeVcfCbLocalAccountPasswordInfo : PSCmdlet {
 

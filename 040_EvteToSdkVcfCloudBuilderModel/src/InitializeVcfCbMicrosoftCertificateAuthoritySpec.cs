@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// authority server Url, user name, secret for making service calls and certificate template.
     /// </summary>
     [OutputType(typeof(MicrosoftCertificateAuthoritySpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbMicrosoftCertificateAuthoritySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbMicrosoftCertificateAuthoritySpec", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbMicrosoftCertificateAuthoritySpec : PSCmdlet
     {
         #region Properties

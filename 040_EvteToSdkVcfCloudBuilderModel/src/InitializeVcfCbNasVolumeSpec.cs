@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This structure contains the information required to mount a NFS share on the ESXi host.
     /// </summary>
     [OutputType(typeof(NasVolumeSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNasVolumeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNasVolumeSpec", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbNasVolumeSpec : PSCmdlet
     {
         #region Properties

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// of IP addresses and VLAN ID.
     /// </summary>
     [OutputType(typeof(Network))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetwork", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetwork", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbNetwork : PSCmdlet
     {
         #region Properties

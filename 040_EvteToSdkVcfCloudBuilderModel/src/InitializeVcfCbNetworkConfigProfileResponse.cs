@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// NetworkConfigProfileResponse
     /// </summary>
     [OutputType(typeof(NetworkConfigProfileResponse))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkConfigProfileResponse", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkConfigProfileResponse", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbNetworkConfigProfileResponse : PSCmdlet
     {
         #region Properties

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// NetworkDetailsSpec
     /// </summary>
     [OutputType(typeof(NetworkDetailsSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkDetailsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkDetailsSpec", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbNetworkDetailsSpec : PSCmdlet
     {
         #region Properties

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// NetworkPool
     /// </summary>
     [OutputType(typeof(NetworkPool))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkPool", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkPool", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbNetworkPool : PSCmdlet
     {
         #region Properties

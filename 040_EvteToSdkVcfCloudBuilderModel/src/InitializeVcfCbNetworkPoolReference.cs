@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// NetworkPoolReference
     /// </summary>
     [OutputType(typeof(NetworkPoolReference))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkPoolReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkPoolReference", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbNetworkPoolReference : PSCmdlet
     {
         #region Properties

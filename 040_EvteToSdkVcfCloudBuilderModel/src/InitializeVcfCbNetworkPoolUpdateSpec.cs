@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// NetworkPoolUpdateSpec
     /// </summary>
     [OutputType(typeof(NetworkPoolUpdateSpec))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkPoolUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkPoolUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbNetworkPoolUpdateSpec : PSCmdlet
     {
         #region Properties

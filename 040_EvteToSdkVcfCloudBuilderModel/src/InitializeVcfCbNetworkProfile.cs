@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// NetworkProfile
     /// </summary>
     [OutputType(typeof(NetworkProfile))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkProfile", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbNetworkProfile : PSCmdlet
     {
         #region Properties

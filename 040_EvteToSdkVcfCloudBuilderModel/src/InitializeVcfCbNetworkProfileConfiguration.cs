@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// NetworkProfileConfiguration
     /// </summary>
     [OutputType(typeof(NetworkProfileConfiguration))]
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNetworkProfileConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNetworkProfileConfiguration", ConfirmImpact = ConfirmImpact.None)]
     public class InitializeVcfCbNetworkProfileConfiguration : PSCmdlet
     {
         #region Properties

@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        private System.Collections.Generic.List<VdsSpec> _VdsSpecs { get; set; }
+        private global::System.Collections.Generic.List<VdsSpec> _VdsSpecs { get; set; }
 
         /// <summary>
         /// The Specified flags copy a property only when its parameter was bound, so an omitted
@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// </para>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<VdsSpec> VdsSpecs
+        public global::System.Collections.Generic.List<VdsSpec> VdsSpecs
         {
             get => _VdsSpecs;
             set 
@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        private System.Collections.Generic.List<NetworkProfile> _NetworkProfiles { get; set; }
+        private global::System.Collections.Generic.List<NetworkProfile> _NetworkProfiles { get; set; }
 
         private bool _NetworkProfilesSpecified;
 
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// </para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<NetworkProfile> NetworkProfiles
+        public global::System.Collections.Generic.List<NetworkProfile> NetworkProfiles
         {
             get => _NetworkProfiles;
             set 

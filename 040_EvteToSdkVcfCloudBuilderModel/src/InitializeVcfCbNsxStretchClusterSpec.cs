@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     [OutputType(typeof(NsxStretchClusterSpec))]
     public class InitializeVcfCbNsxStretchClusterSpec : PSCmdlet
     {
-        private System.Collections.Generic.List<IpAddressPoolSpec> _IpAddressPoolsSpec { get; set; }
+        private global::System.Collections.Generic.List<IpAddressPoolSpec> _IpAddressPoolsSpec { get; set; }
 
         /// <summary>
         /// Tracks whether IpAddressPoolsSpec was bound, so an omitted list is never replaced with
@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// </para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<IpAddressPoolSpec> IpAddressPoolsSpec
+        public global::System.Collections.Generic.List<IpAddressPoolSpec> IpAddressPoolsSpec
         {
             get => _IpAddressPoolsSpec;
             set 
@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        private System.Collections.Generic.List<UplinkProfile> _UplinkProfiles { get; set; }
+        private global::System.Collections.Generic.List<UplinkProfile> _UplinkProfiles { get; set; }
 
         private bool _UplinkProfilesSpecified;
 
@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// </para>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<UplinkProfile> UplinkProfiles
+        public global::System.Collections.Generic.List<UplinkProfile> UplinkProfiles
         {
             get => _UplinkProfiles;
             set 

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.Sdk.Vcf.CloudBuilder.Cmdlet.Args;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Cmdlet that builds an NsxTCluster from whichever parameters were bound; parameters left
     /// unbound stay at the model's defaults rather than being overwritten with null or false.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxTCluster", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxTCluster", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTCluster))]
     public class InitializeVcfCbNsxTCluster : PSCmdlet {
 

@@ -3,14 +3,13 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.Sdk.Vcf.CloudBuilder.Cmdlet.Args;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Cmdlet that builds an NsxTClusterReference; all three parameters are optional, so any check
     /// that one is present comes only from Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxTClusterReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxTClusterReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTClusterReference))]
     public class InitializeVcfCbNsxTClusterReference : PSCmdlet {
 

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.Sdk.Vcf.CloudBuilder.Cmdlet.Args;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Cmdlet that builds an NsxTClusterSpec; IpAddressPoolSpec (a single pool) and
     /// IpAddressPoolsSpec (a list) are separate parameters and may both be set.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxTClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxTClusterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTClusterSpec))]
     public class InitializeVcfCbNsxTClusterSpec : PSCmdlet {
 

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.Sdk.Vcf.CloudBuilder.Cmdlet.Args;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Cmdlet that builds an NsxTCriterion from a name, a description and a string-to-string
     /// argument map.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxTCriterion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxTCriterion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTCriterion))]
     public class InitializeVcfCbNsxTCriterion : PSCmdlet {
 

@@ -3,14 +3,13 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.Sdk.Vcf.CloudBuilder.Cmdlet.Args;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Cmdlet that builds an NsxTEdgeClusterProfileSpec; every parameter is mandatory, so
     /// PowerShell prompts for or rejects missing values before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxTEdgeClusterProfileSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxTEdgeClusterProfileSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTEdgeClusterProfileSpec))]
     public class InitializeVcfCbNsxTEdgeClusterProfileSpec : PSCmdlet {
 

@@ -1,8 +1,6 @@
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.CloudBuilder.Facade;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.VimAutomation.Common.Types.V1.Logging;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,8 +12,8 @@ using Microsoft.Win32;
     ///  Initialize an instance of NsxTEdgeNodeSpec.
     /// </summary>
     #region PowerShell_Metadata
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfCbNsxTEdgeNodeSpec", ConfirmImpact = ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(NsxTEdgeNodeSpec) })]
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfCbNsxTEdgeNodeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(NsxTEdgeNodeSpec) })]
     #endregion
     public class InitializeVcfCbNsxTEdgeNodeSpec : PSCmdlet {
         #region Fields
@@ -168,7 +166,7 @@ using Microsoft.Win32;
                 foreach (IValidationResult validationResult in result) {
                     // One non-terminating error per failed rule, with the validation result
                     // attached as target object so callers can inspect which rule failed.
-                    WriteError(new System.Management.Automation.ErrorRecord(new ArgumentException(validationResult.ErrorMessage), String.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new ArgumentException(validationResult.ErrorMessage), String.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, validationResult));
                 }
                 // Throwing after the errors stops the record from being output; a partly invalid
                 // object never reaches the pipeline.

@@ -3,14 +3,13 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.Sdk.Vcf.CloudBuilder.Cmdlet.Args;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Cmdlet that builds an NsxtEdgeCluster; all fields are optional and are copied only when
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtEdgeCluster", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtEdgeCluster", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxtEdgeCluster))]
     public class InitializeVcfCbNsxtEdgeCluster : PSCmdlet {
 

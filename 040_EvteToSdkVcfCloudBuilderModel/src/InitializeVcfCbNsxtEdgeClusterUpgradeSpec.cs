@@ -3,14 +3,13 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.Sdk.Vcf.CloudBuilder.Cmdlet.Args;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Cmdlet that builds an NsxtEdgeClusterUpgradeSpec; EdgeClusterId is mandatory and
     /// EdgeParallelUpgrade is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtEdgeClusterUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtEdgeClusterUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxtEdgeClusterUpgradeSpec))]
     public class InitializeVcfCbNsxtEdgeClusterUpgradeSpec : PSCmdlet {
 

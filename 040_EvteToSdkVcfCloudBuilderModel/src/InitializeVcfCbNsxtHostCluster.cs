@@ -1,8 +1,6 @@
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.CloudBuilder.Facade;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.VimAutomation.Common.Types.V1.Logging;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,8 +12,8 @@ using Microsoft.Win32;
     ///  Initialize an instance of NsxtHostCluster.
     /// </summary>
     #region PowerShell_Metadata
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfCbNsxtHostCluster", ConfirmImpact = ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(NsxtHostCluster) })]
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfCbNsxtHostCluster", ConfirmImpact = ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(NsxtHostCluster) })]
     #endregion
     public class InitializeVcfCbNsxtHostCluster : PSCmdlet {
         #region Fields
@@ -141,7 +139,7 @@ using Microsoft.Win32;
                 foreach (IValidationResult validationResult in result) {
                     // Each failed rule becomes its own error record carrying the validation result
                     // as its target object.
-                    WriteError(new System.Management.Automation.ErrorRecord(new ArgumentException(validationResult.ErrorMessage), String.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new ArgumentException(validationResult.ErrorMessage), String.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, validationResult));
                 }
                 // The throw ends processing of this record, so no object is emitted once any rule
                 // has failed.

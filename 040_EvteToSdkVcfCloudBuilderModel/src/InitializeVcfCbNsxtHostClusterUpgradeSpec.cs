@@ -1,8 +1,6 @@
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.CloudBuilder.Facade;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.VimAutomation.Common.Types.V1.Logging;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,8 +12,8 @@ using Microsoft.Win32;
     ///  Initialize an instance of NsxtHostClusterUpgradeSpec.
     /// </summary>
     #region PowerShell_Metadata
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfCbNsxtHostClusterUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(NsxtHostClusterUpgradeSpec) })]
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfCbNsxtHostClusterUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(NsxtHostClusterUpgradeSpec) })]
     #endregion
     public class InitializeVcfCbNsxtHostClusterUpgradeSpec : PSCmdlet {
         #region Fields
@@ -63,7 +61,7 @@ using Microsoft.Win32;
             IEnumerable<IValidationResult> result = output.Validate();
             if (result != null && result.Any()) {
                 foreach (IValidationResult validationResult in result) {
-                    WriteError(new System.Management.Automation.ErrorRecord(new ArgumentException(validationResult.ErrorMessage), String.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new ArgumentException(validationResult.ErrorMessage), String.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, validationResult));
                 }
                 // Output happens only when validation returned null or nothing.
                 throw new ArgumentException();

@@ -1,8 +1,6 @@
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.CloudBuilder.Facade;
 using LorvaRio.Vcf.CloudBuilder.Model;
-using EvteTo.VimAutomation.Common.Types.V1.Logging;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,8 +12,8 @@ using Microsoft.Win32;
     /// Initialize an instance of NsxtHostSwitchConfig.
     /// </summary>
     #region PowerShell_Metadata
-    [System.Management.Automation.CmdletAttribute("Initialize", "VcfCbNsxtHostSwitchConfig", ConfirmImpact = ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(NsxtHostSwitchConfig) })]
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "VcfCbNsxtHostSwitchConfig", ConfirmImpact = ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(NsxtHostSwitchConfig) })]
     #endregion
     public class InitializeVcfCbNsxtHostSwitchConfig : PSCmdlet {
         #region Fields
@@ -73,7 +71,7 @@ using Microsoft.Win32;
             IEnumerable<IValidationResult> result = output.Validate();
             if (result != null && result.Any()) {
                 foreach (IValidationResult validationResult in result) {
-                    WriteError(new System.Management.Automation.ErrorRecord(new ArgumentException(validationResult.ErrorMessage), String.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new ArgumentException(validationResult.ErrorMessage), String.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, validationResult));
                 }
                 // Errors are written first and the throw follows, so an invalid object is never
                 // written to the pipeline.

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 {
     ///<summary>Initializes "NsxtResources" model.</summary>
     ///<remarks>Generated from Container 'default'.</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtResources", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtResources", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtResources))]
     public class InitializeVcfCbNsxtResources : PSCmdlet
     {
@@ -164,7 +164,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
     ///<summary>Initializes "NsxTSpec" model.</summary>
     ///<remarks>Generated from Container 'default'.</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxTSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxTSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxTSpec))]
     public class InitializeVcfCbNsxTSpec : PSCmdlet
     {
@@ -344,7 +344,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
     ///<summary>Initializes "NsxtSwitchConfig" model.</summary>
     ///<remarks>Generated from Container 'default'.</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtSwitchConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtSwitchConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtSwitchConfig))]
     public class InitializeVcfCbNsxtSwitchConfig : PSCmdlet
     {
@@ -413,7 +413,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
     ///<summary>Initializes "NsxtSwitchConfiguration" model.</summary>
     ///<remarks>Generated from Container 'default'.</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtSwitchConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtSwitchConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtSwitchConfiguration))]
     public class InitializeVcfCbNsxtSwitchConfiguration : PSCmdlet
     {
@@ -485,7 +485,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
     ///<summary>Initializes "NsxtTag" model.</summary>
     ///<remarks>Generated from Container 'default'.</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtTag", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtTag", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtTag))]
     public class InitializeVcfCbNsxtTag : PSCmdlet
     {
@@ -554,7 +554,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
     ///<summary>Initializes "NsxtTransportZone" model.</summary>
     ///<remarks>Generated from Container 'default'.</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtTransportZone", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtTransportZone", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtTransportZone))]
     public class InitializeVcfCbNsxtTransportZone : PSCmdlet
     {
@@ -622,7 +622,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
     ///<summary>Initializes "NsxtTransportZoneInfo" model.</summary>
     ///<remarks>Generated from Container 'default'.</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtTransportZoneInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtTransportZoneInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtTransportZoneInfo))]
     public class InitializeVcfCbNsxtTransportZoneInfo : PSCmdlet
     {
@@ -729,7 +729,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
     ///<summary>Initializes "NsxtUpgradeCoordinator" model.</summary>
     ///<remarks>Generated from Container 'default'.</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtUpgradeCoordinator", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtUpgradeCoordinator", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtUpgradeCoordinator))]
     public class InitializeVcfCbNsxtUpgradeCoordinator : PSCmdlet
     {
@@ -855,7 +855,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
     ///<summary>Initializes "NsxtUpgradeOptions" model.</summary>
     ///<remarks>Generated from Container 'default'.</remarks>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbNsxtUpgradeOptions", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbNsxtUpgradeOptions", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtUpgradeOptions))]
     public class InitializeVcfCbNsxtUpgradeOptions : PSCmdlet
     {

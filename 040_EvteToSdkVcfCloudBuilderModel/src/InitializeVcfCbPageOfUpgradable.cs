@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a PageOfUpgradable from the bound parameters and writes it only if Validate finds no
     /// problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfUpgradable", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfUpgradable", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfUpgradable))]
     public class InitializeVcfCbPageOfUpgradable : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a PageOfUpgradablesClusterResource from Elements and writes it only if Validate finds
     /// no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfUpgradablesClusterResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfUpgradablesClusterResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfUpgradablesClusterResource))]
     public class InitializeVcfCbPageOfUpgradablesClusterResource : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a PageOfUpgrade from the bound parameters; nothing reaches the pipeline unless
     /// validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfUpgrade", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfUpgrade", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfUpgrade))]
     public class InitializeVcfCbPageOfUpgrade : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a PageOfUser from the bound parameters and writes it only when Validate reports
     /// nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfUser", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfUser", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfUser))]
     public class InitializeVcfCbPageOfUser : PSCmdlet
     {

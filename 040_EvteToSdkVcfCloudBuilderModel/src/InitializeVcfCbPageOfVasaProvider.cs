@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a PageOfVasaProvider from the bound parameters, validates it, and writes it only when
     /// valid.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVasaProvider", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVasaProvider", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfVasaProvider))]
     public class InitializeVcfCbPageOfVasaProvider : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a PageOfVcenter from the bound parameters; the object is output only after Validate
     /// returns no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVcenter", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVcenter", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfVcenter))]
     public class InitializeVcfCbPageOfVcenter : PSCmdlet
     {

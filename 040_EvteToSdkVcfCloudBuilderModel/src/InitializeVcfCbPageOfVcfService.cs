@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a PageOfVcfService from the bound parameters and writes it only when Validate finds
     /// nothing wrong.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVcfService", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVcfService", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfVcfService))]
     public class InitializeVcfCbPageOfVcfService : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a PageOfVersionAliasesForBundleComponentType from the bound parameters, validates it
     /// and outputs it only if valid.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVersionAliasesForBundleComponentType", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVersionAliasesForBundleComponentType", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfVersionAliasesForBundleComponentType))]
     public class InitializeVcfCbPageOfVersionAliasesForBundleComponentType : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a PageOfVrli from the bound parameters; validation must pass before it is written
     /// out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVrli", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVrli", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfVrli))]
     public class InitializeVcfCbPageOfVrli : PSCmdlet
     {

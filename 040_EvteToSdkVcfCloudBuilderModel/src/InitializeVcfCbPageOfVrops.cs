@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a PageOfVrops from the bound parameters and writes it only when Validate reports no
     /// problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVrops", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVrops", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfVrops))]
     public class InitializeVcfCbPageOfVrops : PSCmdlet
     {

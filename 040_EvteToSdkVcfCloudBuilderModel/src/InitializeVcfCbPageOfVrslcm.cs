@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a PageOfVrslcm from the bound parameters and outputs it only if Validate finds no
     /// problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbPageOfVrslcm", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbPageOfVrslcm", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfVrslcm))]
     public class InitializeVcfCbPageOfVrslcm : PSCmdlet
     {

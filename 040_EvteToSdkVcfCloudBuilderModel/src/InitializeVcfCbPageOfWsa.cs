@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Linq;
 
     using LorvaRio.Vcf.CloudBuilder.Model;
-    using EvteTo.Binding.OpenApi.Model.DataValues;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 
@@ -13,9 +12,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This class provides the ability to create a sample instance of the
     /// Model class.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "VcfCbPageOfWsa", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfWsa)})]
-    public class InitializeVcfCbPageOfWsa : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsData.Initialize, "VcfCbPageOfWsa", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfWsa)})]
+    public class InitializeVcfCbPageOfWsa : global::System.Management.Automation.PSCmdlet
     {
         #region private fields
 
@@ -35,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         #region cmdlet parameters
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public List<LorvaRio.Vcf.CloudBuilder.Model.Wsa> Elements
         {
             get { return _Elements; }
@@ -48,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public LorvaRio.Vcf.CloudBuilder.Model.PageMetadata PageMetadata
         {
             get { return _PageMetadata; }
@@ -93,11 +92,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 {
                     // One error record goes out per validation failure, so the caller sees every
                     // problem before the call stops.
-                    WriteError(new System.Management.Automation.ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, result));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, result));
                 }
                 // Throwing after the loop makes the cmdlet fail as a whole, and no object is
                 // written once any check fails.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(resultObject);

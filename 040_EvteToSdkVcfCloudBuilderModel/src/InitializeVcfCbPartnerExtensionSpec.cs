@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Linq;
 
     using LorvaRio.Vcf.CloudBuilder.Model;
-    using EvteTo.Binding.OpenApi.Model.DataValues;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 
@@ -12,9 +11,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This class provides the ability to create a sample instance of the
     /// Model class.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "VcfCbPartnerExtensionSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PartnerExtensionSpec)})]
-    public class InitializeVcfCbPartnerExtensionSpec : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsData.Initialize, "VcfCbPartnerExtensionSpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PartnerExtensionSpec)})]
+    public class InitializeVcfCbPartnerExtensionSpec : global::System.Management.Automation.PSCmdlet
     {
         #region private fields
 
@@ -32,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         #region cmdlet parameters
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public string PartnerBundleMetadataFilePath
         {
             get { return _PartnerBundleMetadataFilePath; }
@@ -45,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public string PartnerBundleVersion
         {
             get { return _PartnerBundleVersion; }
@@ -88,11 +87,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 {
                     // Each failure becomes its own InvalidArgument error carrying the validation
                     // result as target object.
-                    WriteError(new System.Management.Automation.ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, result));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, result));
                 }
                 // This terminating exception carries no message, because the details have already
                 // been written as separate errors.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(resultObject);

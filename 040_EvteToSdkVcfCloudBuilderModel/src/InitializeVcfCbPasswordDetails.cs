@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Linq;
 
     using LorvaRio.Vcf.CloudBuilder.Model;
-    using EvteTo.Binding.OpenApi.Model.DataValues;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 
@@ -12,9 +11,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This class provides the ability to create a sample instance of the
     /// Model class.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "VcfCbPasswordDetails", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PasswordDetails)})]
-    public class InitializeVcfCbPasswordDetails : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsData.Initialize, "VcfCbPasswordDetails", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PasswordDetails)})]
+    public class InitializeVcfCbPasswordDetails : global::System.Management.Automation.PSCmdlet
     {
         #region private fields
 
@@ -38,7 +37,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         #region cmdlet parameters
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public string ExpiryDataRetrievalStatus
         {
             get { return _ExpiryDataRetrievalStatus; }
@@ -49,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public int NumberOfDaysToExpiry
         {
             get { return _NumberOfDaysToExpiry; }
@@ -62,7 +61,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public string ValidityStatus
         {
             get { return _ValidityStatus; }
@@ -107,11 +106,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var result in validationResults)
                 {
-                    WriteError(new System.Management.Automation.ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, result));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, result));
                 }
                 // Errors are written first and then this exception stops the pipeline, so no
                 // partial object is ever emitted.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(resultObject);

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Linq;
 
     using LorvaRio.Vcf.CloudBuilder.Model;
-    using EvteTo.Binding.OpenApi.Model.DataValues;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 
@@ -13,9 +12,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This class provides the ability to create a sample instance of the
     /// Model class.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "VcfCbPatchBundle", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PatchBundle)})]
-    public class InitializeVcfCbPatchBundle : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsData.Initialize, "VcfCbPatchBundle", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PatchBundle)})]
+    public class InitializeVcfCbPatchBundle : global::System.Management.Automation.PSCmdlet
     {
         #region private fields
 
@@ -41,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         // All four parameters are mandatory, so PowerShell prompts or fails before ProcessRecord
         // if any one is missing.
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public List<string> BundleElements
         {
             get { return _BundleElements; }
@@ -54,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string BundleId
         {
             get { return _BundleId; }
@@ -65,7 +64,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string BundleType
         {
             get { return _BundleType; }
@@ -76,7 +75,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string CumulativeFromVcfVersion
         {
             get { return _CumulativeFromVcfVersion; }
@@ -129,11 +128,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var result in validationResults)
                 {
-                    WriteError(new System.Management.Automation.ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, result));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, result));
                 }
                 // Stops the cmdlet after reporting, so a pipeline never gets an invalid
                 // PatchBundle.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(resultObject);

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Linq;
 
     using LorvaRio.Vcf.CloudBuilder.Model;
-    using EvteTo.Binding.OpenApi.Model.DataValues;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 
@@ -13,9 +12,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This class provides the ability to create a sample instance of the
     /// Model class.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "VcfCbPersonality", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.Personality)})]
-    public class InitializeVcfCbPersonality : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsData.Initialize, "VcfCbPersonality", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.Personality)})]
+    public class InitializeVcfCbPersonality : global::System.Management.Automation.PSCmdlet
     {
         #region private fields
 
@@ -86,7 +85,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         #region cmdlet parameters
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public string CreatedBy
         {
             get { return _CreatedBy; }
@@ -97,7 +96,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string Description
         {
             get { return _Description; }
@@ -108,7 +107,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string DisplayName
         {
             get { return _DisplayName; }
@@ -119,7 +118,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string ImageChecksum
         {
             get { return _ImageChecksum; }
@@ -130,7 +129,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string ImageSize
         {
             get { return _ImageSize; }
@@ -141,7 +140,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public LorvaRio.Vcf.CloudBuilder.Model.URL KbArticles
         {
             get { return _KbArticles; }
@@ -152,7 +151,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string PersonalityId
         {
             get { return _PersonalityId; }
@@ -163,7 +162,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string PersonalityName
         {
             get { return _PersonalityName; }
@@ -176,7 +175,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         // Optional long, and no unit or range is enforced here, so any value reaches the model
         // unchanged.
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public long ReleaseDate
         {
             get { return _ReleaseDate; }
@@ -189,7 +188,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         // Mandatory complex object, usually built with its own Initialize cmdlet and passed in
         // whole by reference.
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public LorvaRio.Vcf.CloudBuilder.Model.SoftwareInfo SoftwareInfo
         {
             get { return _SoftwareInfo; }
@@ -202,7 +201,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         // Optional list, stored by reference, so later changes to the caller's list show up in the
         // output object.
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public List<string> Tags
         {
             get { return _Tags; }
@@ -215,7 +214,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         // The leading underscore in the parameter name matches the model property _Version, and
         // callers must use the same name.
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string _Version
         {
             get { return __Version; }
@@ -226,7 +225,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string VsphereExportedIsoPath
         {
             get { return _VsphereExportedIsoPath; }
@@ -237,7 +236,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string VsphereExportedJsonPath
         {
             get { return _VsphereExportedJsonPath; }
@@ -248,7 +247,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string VsphereExportedZipPath
         {
             get { return _VsphereExportedZipPath; }
@@ -358,10 +357,10 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var result in validationResults)
                 {
-                    WriteError(new System.Management.Automation.ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, result));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, result));
                 }
                 // Aborts after all errors are written, so no personality object is returned.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(resultObject);

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Linq;
 
     using LorvaRio.Vcf.CloudBuilder.Model;
-    using EvteTo.Binding.OpenApi.Model.DataValues;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 
@@ -13,9 +12,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This class provides the ability to create a sample instance of the
     /// Model class.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "VcfCbPersonalitySpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalitySpec)})]
-    public class InitializeVcfCbPersonalitySpec : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsData.Initialize, "VcfCbPersonalitySpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalitySpec)})]
+    public class InitializeVcfCbPersonalitySpec : global::System.Management.Automation.PSCmdlet
     {
         #region private fields
 
@@ -32,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         #region cmdlet parameters
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public List<LorvaRio.Vcf.CloudBuilder.Model.HardwareSupportSpec> HardwareSupportSpecs
         {
             get { return _HardwareSupportSpecs; }
@@ -45,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         // PersonalityId is the only mandatory parameter, so a spec with no hardware support specs
         // can still be built.
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string PersonalityId
         {
             get { return _PersonalityId; }
@@ -85,10 +84,10 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var result in validationResults)
                 {
-                    WriteError(new System.Management.Automation.ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, result));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, result));
                 }
                 // Terminates after reporting each failure, and nothing is written to the pipeline.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(resultObject);

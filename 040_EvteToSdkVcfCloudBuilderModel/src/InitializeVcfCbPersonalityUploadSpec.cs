@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Linq;
 
     using LorvaRio.Vcf.CloudBuilder.Model;
-    using EvteTo.Binding.OpenApi.Model.DataValues;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 
@@ -12,9 +11,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This class provides the ability to create a sample instance of the
     /// Model class.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "VcfCbPersonalityUploadSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpec)})]
-    public class InitializeVcfCbPersonalityUploadSpec : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsData.Initialize, "VcfCbPersonalityUploadSpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpec)})]
+    public class InitializeVcfCbPersonalityUploadSpec : global::System.Management.Automation.PSCmdlet
     {
         #region private fields
 
@@ -43,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         #region cmdlet parameters
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public string Name
         {
             get { return _Name; }
@@ -56,7 +55,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         // UploadMode is mandatory, but nothing here ties its value to which payload parameter is
         // given.
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string UploadMode
         {
             get { return _UploadMode; }
@@ -69,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 
         // Mode payloads are not exclusive at this level, so several can be bound at once and all
         // are copied.
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRaw UploadSpecRawMode
         {
             get { return _UploadSpecRawMode; }
@@ -80,7 +79,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRawWithFileUploadId UploadSpecRawWithFileUploadIdMode
         {
             get { return _UploadSpecRawWithFileUploadIdMode; }
@@ -91,7 +90,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecReferred UploadSpecReferredMode
         {
             get { return _UploadSpecReferredMode; }
@@ -149,10 +148,10 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var result in validationResults)
                 {
-                    WriteError(new System.Management.Automation.ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, result));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, result));
                 }
                 // Terminating here keeps an inconsistent upload spec from reaching the pipeline.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(resultObject);

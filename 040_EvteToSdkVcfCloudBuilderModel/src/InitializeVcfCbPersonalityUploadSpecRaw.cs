@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     using System.Linq;
 
     using LorvaRio.Vcf.CloudBuilder.Model;
-    using EvteTo.Binding.OpenApi.Model.DataValues;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 
@@ -12,9 +11,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// This class provides the ability to create a sample instance of the
     /// Model class.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "VcfCbPersonalityUploadSpecRaw", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRaw)})]
-    public class InitializeVcfCbPersonalityUploadSpecRaw : System.Management.Automation.PSCmdlet
+    [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsData.Initialize, "VcfCbPersonalityUploadSpecRaw", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRaw)})]
+    public class InitializeVcfCbPersonalityUploadSpecRaw : global::System.Management.Automation.PSCmdlet
     {
         #region private fields
 
@@ -39,7 +38,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         #region cmdlet parameters
 
         // The ISO path is the only optional one; the info JSON, JSON and ZIP paths are mandatory.
-        [System.Management.Automation.ParameterAttribute(Mandatory =  false)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  false)]
         public string PersonalityISOFilePath
         {
             get { return _PersonalityISOFilePath; }
@@ -52,7 +51,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string PersonalityInfoJSONFilePath
         {
             get { return _PersonalityInfoJSONFilePath; }
@@ -63,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string PersonalityJSONFilePath
         {
             get { return _PersonalityJSONFilePath; }
@@ -74,7 +73,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             }
         }
 
-        [System.Management.Automation.ParameterAttribute(Mandatory =  true)]
+        [global::System.Management.Automation.ParameterAttribute(Mandatory =  true)]
         public string PersonalityZIPFilePath
         {
             get { return _PersonalityZIPFilePath; }
@@ -126,10 +125,10 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var result in validationResults)
                 {
-                    WriteError(new System.Management.Automation.ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, System.Management.Automation.ErrorCategory.InvalidArgument, result));
+                    WriteError(new global::System.Management.Automation.ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, global::System.Management.Automation.ErrorCategory.InvalidArgument, result));
                 }
                 // Throws after listing every failure, so one call reports all bad paths together.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(resultObject);

@@ -18,14 +18,14 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// the parameter at all, so an unbound parameter is told apart from one bound to null or a
         /// default value.
         /// </summary>
-        private System.String _FileUploadId;
+        private global::System.String _FileUploadId;
         private bool _FileUploadIdSpecified;
 
         /// <summary>
         /// <para type="description">File upload id for the personality file. This is received after the file is uploaded using the file upload API.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String FileUploadId
+        public global::System.String FileUploadId
         {
             get { return _FileUploadId; }
             // Binding any value, null included, sets the flag, and that value is then copied onto

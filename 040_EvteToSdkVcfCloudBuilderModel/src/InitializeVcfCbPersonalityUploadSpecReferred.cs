@@ -17,24 +17,24 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// ClusterId and VCenterId are mandatory, so PowerShell requires them before ProcessRecord
         /// runs and their flags are always set there.
         /// </summary>
-        private System.String _ClusterId;
+        private global::System.String _ClusterId;
         private bool _ClusterIdSpecified;
 
-        private System.String _VCenterId;
+        private global::System.String _VCenterId;
         private bool _VCenterIdSpecified;
 
         /// <summary>
         /// VcenterId differs from VCenterId only in case. It has its own field and flag and is
         /// copied to a separate model property.
         /// </summary>
-        private System.String _VcenterId;
+        private global::System.String _VcenterId;
         private bool _VcenterIdSpecified;
 
         /// <summary>
         /// <para type="description">Cluster Id for the Cluster selected in the job for VCF bring-up.</para>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String ClusterId
+        public global::System.String ClusterId
         {
             get { return _ClusterId; }
             set { _ClusterId = value; _ClusterIdSpecified = true; }
@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">vCenter Id for the vCenter selected in the job for VCF bring-up.</para>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String VCenterId
+        public global::System.String VCenterId
         {
             get { return _VCenterId; }
             set { _VCenterId = value; _VCenterIdSpecified = true; }
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">vCenter Id for the vCenter selected in the job for VCF bring-up.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String VcenterId
+        public global::System.String VcenterId
         {
             get { return _VcenterId; }
             set { _VcenterId = value; _VcenterIdSpecified = true; }

@@ -20,17 +20,17 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// Every parameter here is optional, so an object with no fields set is still passed to
         /// validation.
         /// </summary>
-        private System.String _DeviceName;
+        private global::System.String _DeviceName;
         private bool _DeviceNameSpecified;
 
-        private System.String _MacAddress;
+        private global::System.String _MacAddress;
         private bool _MacAddressSpecified;
 
         /// <summary>
         /// Speed and Unit are value types. Without the flags, an unbound Speed of 0 or the enum's
         /// default Unit would be sent as if the caller chose them.
         /// </summary>
-        private System.Int64 _Speed;
+        private global::System.Int64 _Speed;
         private bool _SpeedSpecified;
 
         private PhysicalNic.UnitEnum _Unit;
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Name of the device.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String DeviceName
+        public global::System.String DeviceName
         {
             get { return _DeviceName; }
             set { _DeviceName = value; _DeviceNameSpecified = true; }
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">MAC address of the device.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String MacAddress
+        public global::System.String MacAddress
         {
             get { return _MacAddress; }
             set { _MacAddress = value; _MacAddressSpecified = true; }
@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Speed of the network interface.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Int64 Speed
+        public global::System.Int64 Speed
         {
             get { return _Speed; }
             set { _Speed = value; _SpeedSpecified = true; }

@@ -19,37 +19,37 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// Both uplink lists are optional, and an unbound list stays unassigned rather than
         /// becoming empty. Binding an empty list still sets the flag, and the empty list is copied.
         /// </summary>
-        private System.Collections.Generic.List<System.String> _ActiveUplinks;
+        private global::System.Collections.Generic.List<global::System.String> _ActiveUplinks;
         private bool _ActiveUplinksSpecified;
 
-        private System.String _Name;
+        private global::System.String _Name;
         private bool _NameSpecified;
 
         /// <summary>
         /// PortBindingType and TransportType are plain strings. Any allowed values are left to the
         /// model's validation.
         /// </summary>
-        private System.String _PortBindingType;
+        private global::System.String _PortBindingType;
         private bool _PortBindingTypeSpecified;
 
-        private System.Collections.Generic.List<System.String> _StandbyUplinks;
+        private global::System.Collections.Generic.List<global::System.String> _StandbyUplinks;
         private bool _StandbyUplinksSpecified;
 
-        private System.String _TransportType;
+        private global::System.String _TransportType;
         private bool _TransportTypeSpecified;
 
         /// <summary>
         /// VlanId is an Int32, so 0 is a real value a caller can bind. The flag is the only way an
         /// unbound VlanId stays off the object.
         /// </summary>
-        private System.Int32 _VlanId;
+        private global::System.Int32 _VlanId;
         private bool _VlanIdSpecified;
 
         /// <summary>
         /// <para type="description">Active uplinks.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<System.String> ActiveUplinks
+        public global::System.Collections.Generic.List<global::System.String> ActiveUplinks
         {
             get { return _ActiveUplinks; }
             set { _ActiveUplinks = value; _ActiveUplinksSpecified = true; }
@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Port group name.</para>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String Name
+        public global::System.String Name
         {
             get { return _Name; }
             set { _Name = value; _NameSpecified = true; }
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Port binding type.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String PortBindingType
+        public global::System.String PortBindingType
         {
             get { return _PortBindingType; }
             set { _PortBindingType = value; _PortBindingTypeSpecified = true; }
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Standby uplinks.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<System.String> StandbyUplinks
+        public global::System.Collections.Generic.List<global::System.String> StandbyUplinks
         {
             get { return _StandbyUplinks; }
             set { _StandbyUplinks = value; _StandbyUplinksSpecified = true; }
@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Port group network traffic type.</para>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String TransportType
+        public global::System.String TransportType
         {
             get { return _TransportType; }
             set { _TransportType = value; _TransportTypeSpecified = true; }
@@ -99,7 +99,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">VLAN id.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Int32 VlanId
+        public global::System.Int32 VlanId
         {
             get { return _VlanId; }
             set { _VlanId = value; _VlanIdSpecified = true; }

@@ -18,33 +18,33 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// Unlike the port group cmdlet, every parameter here is optional, even Name and
         /// TransportType.
         /// </summary>
-        private System.String _Name;
+        private global::System.String _Name;
         private bool _NameSpecified;
 
-        private System.String _TransportType;
+        private global::System.String _TransportType;
         private bool _TransportTypeSpecified;
 
-        private System.Collections.Generic.List<System.String> _ActiveUplinks;
+        private global::System.Collections.Generic.List<global::System.String> _ActiveUplinks;
         private bool _ActiveUplinksSpecified;
 
         /// <summary>
         /// StandByUplinks uses a capital B, which differs from the StandbyUplinks parameter of the
         /// port group cmdlet. Scripts must use the spelling of the cmdlet they call.
         /// </summary>
-        private System.Collections.Generic.List<System.String> _StandByUplinks;
+        private global::System.Collections.Generic.List<global::System.String> _StandByUplinks;
         private bool _StandByUplinksSpecified;
 
-        private System.String _Policy;
+        private global::System.String _Policy;
         private bool _PolicySpecified;
 
         /// <summary>
         /// SupportedTeamingPolicies is typed as Object, so the binder accepts any value. Its shape
         /// is checked, if at all, only by Validate.
         /// </summary>
-        private System.Object _SupportedTeamingPolicies;
+        private global::System.Object _SupportedTeamingPolicies;
         private bool _SupportedTeamingPoliciesSpecified;
 
-        private System.Int32 _VlanId;
+        private global::System.Int32 _VlanId;
         private bool _VlanIdSpecified;
 
         /// <summary>
@@ -52,14 +52,14 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// object unless the caller binds them, because an unbound Mtu of 0 would fall outside the
         /// 1500 to 9000 range the help text gives.
         /// </summary>
-        private System.Int32 _Mtu;
+        private global::System.Int32 _Mtu;
         private bool _MtuSpecified;
 
         /// <summary>
         /// <para type="description">Port group name.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Name
+        public global::System.String Name
         {
             get { return _Name; }
             set { _Name = value; _NameSpecified = true; }
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Port group network traffic type.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String TransportType
+        public global::System.String TransportType
         {
             get { return _TransportType; }
             set { _TransportType = value; _TransportTypeSpecified = true; }
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Active uplinks.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<System.String> ActiveUplinks
+        public global::System.Collections.Generic.List<global::System.String> ActiveUplinks
         {
             get { return _ActiveUplinks; }
             set { _ActiveUplinks = value; _ActiveUplinksSpecified = true; }
@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Standby uplinks.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<System.String> StandByUplinks
+        public global::System.Collections.Generic.List<global::System.String> StandByUplinks
         {
             get { return _StandByUplinks; }
             set { _StandByUplinks = value; _StandByUplinksSpecified = true; }
@@ -99,7 +99,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Port Group policy. One of [MANAGEMENT, VM_MANAGEMENT, VSAN, VMOTION, K8S, WORKLOAD_MANAGEMENT, EDGE, AVN].</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Policy
+        public global::System.String Policy
         {
             get { return _Policy; }
             set { _Policy = value; _PolicySpecified = true; }
@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">A list of teaming policies to be supported by a port group.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Object SupportedTeamingPolicies
+        public global::System.Object SupportedTeamingPolicies
         {
             get { return _SupportedTeamingPolicies; }
             set { _SupportedTeamingPolicies = value; _SupportedTeamingPoliciesSpecified = true; }
@@ -119,7 +119,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">VLAN ID.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Int32 VlanId
+        public global::System.Int32 VlanId
         {
             get { return _VlanId; }
             set { _VlanId = value; _VlanIdSpecified = true; }
@@ -129,7 +129,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Maximum transmission unit (MTU) parameter value. Minimal value must be between 1500 and 9000 inclusive.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Int32 Mtu
+        public global::System.Int32 Mtu
         {
             get { return _Mtu; }
             set { _Mtu = value; _MtuSpecified = true; }

@@ -19,34 +19,34 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// The uplink lists and TeamingPolicy are optional. An unbound one is never assigned, so
         /// the model's default stays in place.
         /// </summary>
-        private System.Collections.Generic.List<System.String> _ActiveUplinks;
+        private global::System.Collections.Generic.List<global::System.String> _ActiveUplinks;
         private bool _ActiveUplinksSpecified;
 
-        private System.Collections.Generic.List<System.String> _StandByUplinks;
+        private global::System.Collections.Generic.List<global::System.String> _StandByUplinks;
         private bool _StandByUplinksSpecified;
 
         /// <summary>
         /// TeamingPolicy is a free string here. Any allowed set is enforced only by the model's
         /// validation.
         /// </summary>
-        private System.String _TeamingPolicy;
+        private global::System.String _TeamingPolicy;
         private bool _TeamingPolicySpecified;
 
         /// <summary>
         /// Name and TransportType are mandatory, so PowerShell prompts for them or fails binding
         /// before ProcessRecord runs.
         /// </summary>
-        private System.String _Name;
+        private global::System.String _Name;
         private bool _NameSpecified;
 
-        private System.String _TransportType;
+        private global::System.String _TransportType;
         private bool _TransportTypeSpecified;
 
         /// <summary>
         /// <para type="description">Active uplinks.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<System.String> ActiveUplinks
+        public global::System.Collections.Generic.List<global::System.String> ActiveUplinks
         {
             get { return _ActiveUplinks; }
             set { _ActiveUplinks = value; _ActiveUplinksSpecified = true; }
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Standby uplinks.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<System.String> StandByUplinks
+        public global::System.Collections.Generic.List<global::System.String> StandByUplinks
         {
             get { return _StandByUplinks; }
             set { _StandByUplinks = value; _StandByUplinksSpecified = true; }
@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Teaming policy.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String TeamingPolicy
+        public global::System.String TeamingPolicy
         {
             get { return _TeamingPolicy; }
             set { _TeamingPolicy = value; _TeamingPolicySpecified = true; }
@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Port group name.</para>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String Name
+        public global::System.String Name
         {
             get { return _Name; }
             set { _Name = value; _NameSpecified = true; }
@@ -86,7 +86,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Port group network traffic type.</para>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String TransportType
+        public global::System.String TransportType
         {
             get { return _TransportType; }
             set { _TransportType = value; _TransportTypeSpecified = true; }

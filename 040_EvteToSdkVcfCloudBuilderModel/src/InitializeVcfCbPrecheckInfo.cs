@@ -18,17 +18,17 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// Type is mandatory, so it is always set by the time ProcessRecord runs. Message is
         /// optional and stays unassigned unless bound.
         /// </summary>
-        private System.String _Type;
+        private global::System.String _Type;
         private bool _TypeSpecified;
 
-        private System.String _Message;
+        private global::System.String _Message;
         private bool _MessageSpecified;
 
         /// <summary>
         /// <para type="description">Precheck type. Can take one of the values: [INFO, IGNORABLE_ERROR, ERROR]</para>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String Type
+        public global::System.String Type
         {
             // Type is a string, not an enum. Values outside INFO, IGNORABLE_ERROR and ERROR reach
             // Validate rather than being rejected by the binder.
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Precheck message indicating the context of this Precheck.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Message
+        public global::System.String Message
         {
             get { return _Message; }
             set { _Message = value; _MessageSpecified = true; }

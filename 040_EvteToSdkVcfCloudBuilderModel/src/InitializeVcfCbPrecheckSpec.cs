@@ -16,27 +16,27 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     [OutputType(typeof(PrecheckSpec))]
     public class InitializeVcfCbPrecheckSpec : PSCmdlet
     {
-        private System.String _BundleId;
+        private global::System.String _BundleId;
         private bool _BundleIdSpecified;
 
         /// <summary>
         /// Mode is a free string. The values listed in the help text are not checked at binding.
         /// </summary>
-        private System.String _Mode;
+        private global::System.String _Mode;
         private bool _ModeSpecified;
 
         /// <summary>
         /// Resources is mandatory, but an empty list still satisfies the binder. Whether an empty
         /// set is accepted is decided by Validate.
         /// </summary>
-        private System.Collections.Generic.List<Resource> _Resources;
+        private global::System.Collections.Generic.List<Resource> _Resources;
         private bool _ResourcesSpecified;
 
         /// <summary>
         /// <para type="description">ID of the deployment bundle.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String BundleId
+        public global::System.String BundleId
         {
             get { return _BundleId; }
             set { _BundleId = value; _BundleIdSpecified = true; }
@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Mode of the precheck. Can take one of the values: [VALIDATE_DEPLOY, VALIDATE_CONVERT, VALIDATE_COMMISSION, VALIDATE_REMOVE].</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Mode
+        public global::System.String Mode
         {
             get { return _Mode; }
             set { _Mode = value; _ModeSpecified = true; }
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Set of resources on which precheck needs to be performed.</para>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<Resource> Resources
+        public global::System.Collections.Generic.List<Resource> Resources
         {
             get { return _Resources; }
             set { _Resources = value; _ResourcesSpecified = true; }

@@ -20,27 +20,27 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         private Error _ErrorResponse;
         private bool _ErrorResponseSpecified;
 
-        private System.String _LicenseKey;
+        private global::System.String _LicenseKey;
         private bool _LicenseKeySpecified;
 
         /// <summary>
         /// LicenseKeyExpirationDate is kept as a string with no parsing here. Any format rule is
         /// enforced only by Validate.
         /// </summary>
-        private System.String _LicenseKeyExpirationDate;
+        private global::System.String _LicenseKeyExpirationDate;
         private bool _LicenseKeyExpirationDateSpecified;
 
-        private System.String _LicenseKeyStatus;
+        private global::System.String _LicenseKeyStatus;
         private bool _LicenseKeyStatusSpecified;
 
         /// <summary>
         /// LicensingMode is a free string. Values outside SERVICE, STANDARD_KEY and HORIZON reach
         /// Validate rather than being rejected by the binder.
         /// </summary>
-        private System.String _LicensingMode;
+        private global::System.String _LicensingMode;
         private bool _LicensingModeSpecified;
 
-        private System.String _Type;
+        private global::System.String _Type;
         private bool _TypeSpecified;
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// the SKUs they are bringing into their SDDC. </para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String LicenseKey
+        public global::System.String LicenseKey
         {
             get { return _LicenseKey; }
             set { _LicenseKey = value; _LicenseKeySpecified = true; }
@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">License key expiration date.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String LicenseKeyExpirationDate
+        public global::System.String LicenseKeyExpirationDate
         {
             get { return _LicenseKeyExpirationDate; }
             set { _LicenseKeyExpirationDate = value; _LicenseKeyExpirationDateSpecified = true; }
@@ -82,7 +82,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">License key status.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String LicenseKeyStatus
+        public global::System.String LicenseKeyStatus
         {
             get { return _LicenseKeyStatus; }
             set { _LicenseKeyStatus = value; _LicenseKeyStatusSpecified = true; }
@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// STANDARD_KEY, HORIZON].</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String LicensingMode
+        public global::System.String LicensingMode
         {
             get { return _LicensingMode; }
             set { _LicensingMode = value; _LicensingModeSpecified = true; }
@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">Product type.</para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String Type
+        public global::System.String Type
         {
             get { return _Type; }
             set { _Type = value; _TypeSpecified = true; }

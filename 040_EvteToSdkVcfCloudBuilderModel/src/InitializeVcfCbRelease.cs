@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// to the pipeline only when no rule fails; otherwise every failure is reported and the record
     /// is aborted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbRelease",
+    [Cmdlet(VerbsData.Initialize, "VcfCbRelease",
              ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Release) })]
     public class InitializeVcfCbRelease : PSCmdlet

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ReleaseUpdate from the given values and emits it only when its Validate reports
     /// nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbReleaseUpdate",
+    [Cmdlet(VerbsData.Initialize, "VcfCbReleaseUpdate",
              ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ReleaseUpdate) })]
     public class InitializeVcfCbReleaseUpdate : PSCmdlet

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a Resource; only ResourceId and Type are mandatory at binding, and everything else is
     /// checked by the model's Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResource",
+    [Cmdlet(VerbsData.Initialize, "VcfCbResource",
              ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Resource) })]
     public class InitializeVcfCbResource : PSCmdlet

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourceCertificateSpec; every parameter is optional here, so which combination is
     /// required is left wholly to the model's Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceCertificateSpec",
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceCertificateSpec",
              ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ResourceCertificateSpec) })]
     public class InitializeVcfCbResourceCertificateSpec : PSCmdlet

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds ResourceCredentials; Credentials and ResourceType are required at binding, and the
     /// resource id and name stay optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceCredentials",
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceCredentials",
              ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ResourceCredentials) })]
     public class InitializeVcfCbResourceCredentials : PSCmdlet

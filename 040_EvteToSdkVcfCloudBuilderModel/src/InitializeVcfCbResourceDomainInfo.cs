@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds ResourceDomainInfo; all three members are optional, so a call with no parameters is
     /// still checked by Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceDomainInfo",
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceDomainInfo",
              ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ResourceDomainInfo) })]
     public class InitializeVcfCbResourceDomainInfo : PSCmdlet

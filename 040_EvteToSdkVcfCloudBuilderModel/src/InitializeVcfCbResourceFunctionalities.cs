@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds ResourceFunctionalities; all parameters are optional, and the list goes to the model
     /// without copying.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceFunctionalities",
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceFunctionalities",
              ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ResourceFunctionalities) })]
     public class InitializeVcfCbResourceFunctionalities : PSCmdlet

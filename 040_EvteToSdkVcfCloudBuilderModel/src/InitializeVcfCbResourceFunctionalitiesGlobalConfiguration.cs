@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Builds ResourceFunctionalitiesGlobalConfiguration from two optional values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceFunctionalitiesGlobalConfiguration",
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceFunctionalitiesGlobalConfiguration",
              ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ResourceFunctionalitiesGlobalConfiguration) })]
     public class InitializeVcfCbResourceFunctionalitiesGlobalConfiguration : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Builds ResourceInfo; DomainId must be bound, while cluster and host ids are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceInfo",
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceInfo",
              ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(ResourceInfo) })]
     public class InitializeVcfCbResourceInfo : PSCmdlet

@@ -5,9 +5,6 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Sdk.OpenApi;
-using EvteTo.Sdk.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Client.Exceptions;
-using EvteTo.Sdk.OpenApi.SchemaFormats;
 using BindM = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -16,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourceLicensingInfo from the bound parameters, validates it and writes it to the
     /// pipeline, or writes one error per validation failure and then throws.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BindM.ResourceLicensingInfo))]
     public class InitializeVcfCbResourceLicensingInfo : PSCmdlet
     {

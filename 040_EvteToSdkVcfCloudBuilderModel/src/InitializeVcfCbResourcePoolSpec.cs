@@ -5,9 +5,6 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Sdk.OpenApi;
-using EvteTo.Sdk.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Client.Exceptions;
-using EvteTo.Sdk.OpenApi.SchemaFormats;
 using BindM = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -16,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourcePoolSpec from the bound parameters and emits it only if model validation
     /// passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourcePoolSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourcePoolSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BindM.ResourcePoolSpec))]
     public class InitializeVcfCbResourcePoolSpec : PSCmdlet
     {

@@ -6,9 +6,6 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Sdk.OpenApi;
-using EvteTo.Sdk.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Client.Exceptions;
-using EvteTo.Sdk.OpenApi.SchemaFormats;
 using BindM = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -16,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <summary>
     /// Builds a ResourceUpgradableError from the bound parameters; both are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceUpgradableError", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceUpgradableError", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BindM.ResourceUpgradableError))]
     public class InitializeVcfCbResourceUpgradableError : PSCmdlet
     {

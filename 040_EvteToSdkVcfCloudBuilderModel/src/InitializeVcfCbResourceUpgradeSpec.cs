@@ -5,9 +5,6 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Sdk.OpenApi;
-using EvteTo.Sdk.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Client.Exceptions;
-using EvteTo.Sdk.OpenApi.SchemaFormats;
 using BindM = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -16,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourceUpgradeSpec from the bound parameters, validates it and writes it out only
     /// if no validation errors come back.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourceUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourceUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BindM.ResourceUpgradeSpec))]
     public class InitializeVcfCbResourceUpgradeSpec : PSCmdlet
     {

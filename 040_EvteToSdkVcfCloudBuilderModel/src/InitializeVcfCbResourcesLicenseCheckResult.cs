@@ -6,9 +6,6 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Sdk.OpenApi;
-using EvteTo.Sdk.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Client.Exceptions;
-using EvteTo.Sdk.OpenApi.SchemaFormats;
 using BindM = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -17,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourcesLicenseCheckResult from the bound parameters; every field is optional, so
     /// an empty object is valid input as far as this cmdlet goes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourcesLicenseCheckResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourcesLicenseCheckResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BindM.ResourcesLicenseCheckResult))]
     public class InitializeVcfCbResourcesLicenseCheckResult : PSCmdlet
     {

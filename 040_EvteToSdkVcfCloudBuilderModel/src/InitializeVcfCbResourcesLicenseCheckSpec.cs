@@ -6,9 +6,6 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Sdk.OpenApi;
-using EvteTo.Sdk.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Client.Exceptions;
-using EvteTo.Sdk.OpenApi.SchemaFormats;
 using BindM = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
@@ -17,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Builds a ResourcesLicenseCheckSpec; neither parameter is mandatory, and no rule between them
     /// is enforced beyond model validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbResourcesLicenseCheckSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbResourcesLicenseCheckSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BindM.ResourcesLicenseCheckSpec))]
     public class InitializeVcfCbResourcesLicenseCheckSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// only if validation reports nothing. Each call of ProcessRecord makes a fresh object, so
     /// piped input yields one spec per record.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSddcSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSddcSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SddcSpec))]
     public class InitializeVcfCbSddcSpec : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds an SddcVcenterSpec from the given parameters and outputs it only if Validate reports
     /// no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSddcVcenterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSddcVcenterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SddcVcenterSpec))]
     public class InitializeVcfCbSddcVcenterSpec : PSCmdlet {
 

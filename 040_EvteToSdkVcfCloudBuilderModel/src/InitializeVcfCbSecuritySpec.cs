@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a SecuritySpec. Both parameters are optional, so the cmdlet can run with no
     /// arguments; what Validate makes of that decides whether anything is written.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSecuritySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSecuritySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SecuritySpec))]
     public class InitializeVcfCbSecuritySpec : PSCmdlet {
 

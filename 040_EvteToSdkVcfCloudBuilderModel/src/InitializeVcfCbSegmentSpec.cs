@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a SegmentSpec. Name is mandatory; VlanId is an optional string and is passed on as
     /// given, without parsing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSegmentSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSegmentSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SegmentSpec))]
     public class InitializeVcfCbSegmentSpec : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a SelectedCheckSetCandidate from a single mandatory id. Binding enforces that the id
     /// is present, so the guard below always passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSelectedCheckSetCandidate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSelectedCheckSetCandidate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SelectedCheckSetCandidate))]
     public class InitializeVcfCbSelectedCheckSetCandidate : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// Builds a SharesInfo. Shares is an int, so the Specified flag is what tells an explicit 0
     /// apart from an unbound parameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSharesInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSharesInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SharesInfo))]
     public class InitializeVcfCbSharesInfo : PSCmdlet {
 

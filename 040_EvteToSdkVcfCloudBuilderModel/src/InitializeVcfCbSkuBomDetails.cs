@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
     /// <summary>
     /// Builds SkuBomDetails. Bom is mandatory and the other three properties are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSkuBomDetails", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSkuBomDetails", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SkuBomDetails))]
     public class InitializeVcfCbSkuBomDetails : PSCmdlet {
 

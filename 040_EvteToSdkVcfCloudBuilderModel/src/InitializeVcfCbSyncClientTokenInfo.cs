@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <see cref="SyncClientTokenInfo"/> representing the model data object used
     /// to hold expiration information of a token
     /// </summary> 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSyncClientTokenInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSyncClientTokenInfo")]
     [OutputType(typeof(SyncClientTokenInfo))]
     public class InitializeVcfCbSyncClientTokenInfo : PSCmdlet 
     {

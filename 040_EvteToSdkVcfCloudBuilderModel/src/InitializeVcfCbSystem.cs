@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <see cref="MySystem"/> representing the model data object used
     /// to hold Data Transfer Object(DTO) containing system information
     /// </summary> 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSystem")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSystem")]
     [OutputType(typeof(MySystem))]
     public class InitializeVcfCbSystem : PSCmdlet 
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <see cref="SystemUpdateSpec"/> representing the model data object used
     /// to hold the DTO containing  system information that needs to be updated
     /// </summary> 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbSystemUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbSystemUpdateSpec")]
     [OutputType(typeof(SystemUpdateSpec))]
     public class InitializeVcfCbSystemUpdateSpec : PSCmdlet 
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// NSX Tagging Utility Class
     /// .
     /// </summary> 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbTag")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbTag")]
     [OutputType(typeof(Tag))]
     public class InitializeVcfCbTag : PSCmdlet 
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <see cref="TagAssignmentResult"/> representing the model data object used
     /// to hold Result of attach or detach tag method invocations
     /// </summary> 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbTagAssignmentResult")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbTagAssignmentResult")]
     [OutputType(typeof(TagAssignmentResult))]
     public class InitializeVcfCbTagAssignmentResult : PSCmdlet 
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// vAPI URL for the Tagging
     ///  Manager service.
     /// </summary> 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbTagManagerModel")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbTagManagerModel")]
     [OutputType(typeof(TagManagerModel))]
     public class InitializeVcfCbTagManagerModel : PSCmdlet 
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <see cref="TaggedResource"/> representing the model data object used
     /// to hold Id and type of the resource to attach or detach tag
     /// </summary> 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbTaggedResource")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbTaggedResource")]
     [OutputType(typeof(TaggedResource))]
     public class InitializeVcfCbTaggedResource : PSCmdlet 
     {

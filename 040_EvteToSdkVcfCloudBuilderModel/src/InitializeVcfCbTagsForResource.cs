@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <see cref="TagsForResource"/> representing the model data object used
     /// to hold Object containing a Tagged resource and its list of attached tags
     /// </summary> 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbTagsForResource")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbTagsForResource")]
     [OutputType(typeof(TagsForResource))]
     public class InitializeVcfCbTagsForResource : PSCmdlet 
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// to hold Specification containing the identifiers of tags to be associated with a
     /// resource
     /// </summary> 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbTagsSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbTagsSpec")]
     [OutputType(typeof(TagsSpec))]
     public class InitializeVcfCbTagsSpec : PSCmdlet 
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <see cref="TaskModel"/> representing the model data object used
     /// to hold Task creation status and additional other task details
     /// </summary> 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbTask")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbTask")]
     [OutputType(typeof(TaskModel))]
     public class InitializeVcfCbTask : PSCmdlet 
     {

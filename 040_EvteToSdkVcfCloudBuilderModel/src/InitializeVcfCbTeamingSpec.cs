@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// to hold Specification object containing the uplink Specification of a port group.
     /// .
     /// </summary> 
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbTeamingSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfCbTeamingSpec")]
     [OutputType(typeof(TeamingSpec))]
     public class InitializeVcfCbTeamingSpec : PSCmdlet 
     {

@@ -11,11 +11,7 @@ using System;
 using System.Dynamic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.Structs.Request;
-using EvteTo.Binding.OpenApi.Fluent.Structure;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.Core.Client;
-using EvteTo.Sdk.Vcf.CloudBuilder.Client;
 using EvteTo.Sdk.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an UpgradablesClusterResource from its parameters, validates it and
     /// writes it to the pipeline only when validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbUpgradablesClusterResource" , ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbUpgradablesClusterResource" , ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(UpgradablesClusterResource))]
     public class InitializeVcfCbUpgradablesClusterResource : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an UpgradablesResource; both parameters are optional, so calling it with
     /// no arguments yields an object holding only model defaults, provided validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbUpgradablesResource" , ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbUpgradablesResource" , ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(UpgradablesResource))]
     public class InitializeVcfCbUpgradablesResource : PSCmdlet
     {

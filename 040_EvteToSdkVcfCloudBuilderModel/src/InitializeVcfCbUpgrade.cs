@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an Upgrade record; BundleId, Id, ResourceType, ResourceUpgradeSpecs,
     /// Status and TaskId are mandatory and enforced by parameter binding before this code runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbUpgrade" , ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbUpgrade" , ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(Upgrade))]
     public class InitializeVcfCbUpgrade : PSCmdlet
     {

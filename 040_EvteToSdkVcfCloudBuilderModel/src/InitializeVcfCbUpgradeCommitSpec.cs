@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an UpgradeCommitSpec; both parameters are optional, and this code places
     /// no constraint between ScheduledTimestamp and UpgradeNow, leaving any such rule to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbUpgradeCommitSpec" , ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbUpgradeCommitSpec" , ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(UpgradeCommitSpec))]
     public class InitializeVcfCbUpgradeCommitSpec : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an UpgradeSpec; BundleId, ResourceType and ResourceUpgradeSpecs are
     /// mandatory, and the NSX-T and vCenter input lists are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbUpgradeSpec" , ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbUpgradeSpec" , ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(UpgradeSpec))]
     public class InitializeVcfCbUpgradeSpec : PSCmdlet
     {

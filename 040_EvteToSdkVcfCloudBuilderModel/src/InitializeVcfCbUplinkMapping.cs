@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that pairs an NSX uplink name with a VDS uplink name; both are mandatory, so
     /// parameter binding rejects a call that omits either one.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbUplinkMapping" , ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbUplinkMapping" , ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(UplinkMapping))]
     public class InitializeVcfCbUplinkMapping : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// Cmdlet that builds an UplinkProfile; every parameter is optional, so each one is copied onto
     /// the model only when it was actually bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCbUplinkProfile" , ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfCbUplinkProfile" , ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(UplinkProfile))]
     public class InitializeVcfCbUplinkProfile : PSCmdlet
     {

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     /// <remarks>
     /// EvteTo.Sdk.Vcf.CloudBuilder.Model.Initialize-VcfCbUser is for constructing instance of LorvaRio.Vcf.CloudBuilder.Model.User.
     /// </remarks>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize,
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize,
         "VcfCbUser",
         ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.User))]

@@ -6,8 +6,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 using LorvaRio.Vcf.CloudBuilder;
 using LorvaRio.Vcf.CloudBuilder.Model;
 

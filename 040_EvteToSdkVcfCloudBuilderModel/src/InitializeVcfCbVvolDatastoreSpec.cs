@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     public class InitializeVcfCbVvolDatastoreSpec : PSCmdlet
     {
         [Parameter(Mandatory = true)]
-        public System.String Name
+        public global::System.String Name
         {
             get
             {
@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _NameSpecified = true;
             }
         }
-        private System.String _Name;
+        private global::System.String _Name;
         private bool _NameSpecified;
 
         [Parameter(Mandatory = true)]
@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 {
                     // Each failure becomes its own non-terminating error so every problem is
                     // reported, not just the first.
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
                 // The bare exception then stops the command after all errors are written; its
                 // message is empty, so the detail lives only in the error records.

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     public class InitializeVcfCbVvsVersionAliases : PSCmdlet
     {
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<System.String> Aliases
+        public global::System.Collections.Generic.List<global::System.String> Aliases
         {
             get
             {
@@ -33,11 +33,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _AliasesSpecified = true;
             }
         }
-        private System.Collections.Generic.List<System.String> _Aliases;
+        private global::System.Collections.Generic.List<global::System.String> _Aliases;
         private bool _AliasesSpecified;
 
         [Parameter(Mandatory = true)]
-        public System.String _Version
+        public global::System.String _Version
         {
             get
             {
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 __VersionSpecified = true;
             }
         }
-        private System.String __Version;
+        private global::System.String __Version;
         private bool __VersionSpecified;
 
         protected override void ProcessRecord()
@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var validationResult in result)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
                 throw new ArgumentException();
             }

@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// default.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String SshThumbprint
+        public global::System.String SshThumbprint
         {
             get
             {
@@ -72,11 +72,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _SshThumbprintSpecified = true;
             }
         }
-        private System.String _SshThumbprint;
+        private global::System.String _SshThumbprint;
         private bool _SshThumbprintSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String SslThumbprint
+        public global::System.String SslThumbprint
         {
             get
             {
@@ -89,11 +89,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _SslThumbprintSpecified = true;
             }
         }
-        private System.String _SslThumbprint;
+        private global::System.String _SslThumbprint;
         private bool _SslThumbprintSpecified;
 
         [Parameter(Mandatory = true)]
-        public System.String VxManagerHostName
+        public global::System.String VxManagerHostName
         {
             get
             {
@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _VxManagerHostNameSpecified = true;
             }
         }
-        private System.String _VxManagerHostName;
+        private global::System.String _VxManagerHostName;
         private bool _VxManagerHostNameSpecified;
 
         protected override void ProcessRecord()
@@ -144,7 +144,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var validationResult in result)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
                 // Throwing after writing the errors makes the failure terminating for this record,
                 // so no partial spec is written.

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     public class InitializeVcfCbVxRailArrayAssociationContext : PSCmdlet
     {
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.Dictionary<System.String, System.String> ArrayAttributeIdsKeyValue
+        public global::System.Collections.Generic.Dictionary<global::System.String, global::System.String> ArrayAttributeIdsKeyValue
         {
             get
             {
@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _ArrayAttributeIdsKeyValueSpecified = true;
             }
         }
-        private System.Collections.Generic.Dictionary<System.String, System.String> _ArrayAttributeIdsKeyValue;
+        private global::System.Collections.Generic.Dictionary<global::System.String, global::System.String> _ArrayAttributeIdsKeyValue;
         private bool _ArrayAttributeIdsKeyValueSpecified;
 
         [Parameter(Mandatory = false)]
@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var validationResult in result)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
                 throw new ArgumentException();
             }

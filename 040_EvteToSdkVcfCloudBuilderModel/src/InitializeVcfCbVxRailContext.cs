@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     public class InitializeVcfCbVxRailContext : PSCmdlet
     {
         [Parameter(Mandatory = false)]
-        public System.String AttributeName
+        public global::System.String AttributeName
         {
             get
             {
@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _AttributeNameSpecified = true;
             }
         }
-        private System.String _AttributeName;
+        private global::System.String _AttributeName;
         private bool _AttributeNameSpecified;
 
         [Parameter(Mandatory = false)]
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         private bool _DatatypeSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String Value
+        public global::System.String Value
         {
             get
             {
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _ValueSpecified = true;
             }
         }
-        private System.String _Value;
+        private global::System.String _Value;
         private bool _ValueSpecified;
 
         protected override void ProcessRecord()
@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var validationResult in result)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
                 throw new ArgumentException();
             }

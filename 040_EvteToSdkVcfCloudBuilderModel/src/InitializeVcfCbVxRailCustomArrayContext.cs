@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         private bool _ArrayAssociationContextSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<VxRailContext> SimpleAttributes
+        public global::System.Collections.Generic.List<VxRailContext> SimpleAttributes
         {
             get
             {
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _SimpleAttributesSpecified = true;
             }
         }
-        private System.Collections.Generic.List<VxRailContext> _SimpleAttributes;
+        private global::System.Collections.Generic.List<VxRailContext> _SimpleAttributes;
         private bool _SimpleAttributesSpecified;
 
         protected override void ProcessRecord()
@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var validationResult in result)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
                 throw new ArgumentException();
             }

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// levels are passed through without copying.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.List<VxRailCustomArrayContext>>> ArrayContextWithKeyValuePair
+        public global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.List<VxRailCustomArrayContext>>> ArrayContextWithKeyValuePair
         {
             get
             {
@@ -56,14 +56,14 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _ArrayContextWithKeyValuePairSpecified = true;
             }
         }
-        private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.List<VxRailCustomArrayContext>>> _ArrayContextWithKeyValuePair;
+        private global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.List<VxRailCustomArrayContext>>> _ArrayContextWithKeyValuePair;
         private bool _ArrayContextWithKeyValuePairSpecified;
 
         /// <summary>
         /// Same two level shape as the array map but holding plain VxRailContext lists.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.List<VxRailContext>>> ContextWithKeyValuePair
+        public global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.List<VxRailContext>>> ContextWithKeyValuePair
         {
             get
             {
@@ -76,14 +76,14 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _ContextWithKeyValuePairSpecified = true;
             }
         }
-        private System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.List<VxRailContext>>> _ContextWithKeyValuePair;
+        private global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.Dictionary<global::System.String, global::System.Collections.Generic.List<VxRailContext>>> _ContextWithKeyValuePair;
         private bool _ContextWithKeyValuePairSpecified;
 
         /// <summary>
         /// DnsName and IpAddress are both optional, and nothing here requires either one to be set.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String DnsName
+        public global::System.String DnsName
         {
             get
             {
@@ -96,11 +96,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _DnsNameSpecified = true;
             }
         }
-        private System.String _DnsName;
+        private global::System.String _DnsName;
         private bool _DnsNameSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String IpAddress
+        public global::System.String IpAddress
         {
             get
             {
@@ -113,11 +113,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _IpAddressSpecified = true;
             }
         }
-        private System.String _IpAddress;
+        private global::System.String _IpAddress;
         private bool _IpAddressSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<Network> Networks
+        public global::System.Collections.Generic.List<Network> Networks
         {
             get
             {
@@ -130,11 +130,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _NetworksSpecified = true;
             }
         }
-        private System.Collections.Generic.List<Network> _Networks;
+        private global::System.Collections.Generic.List<Network> _Networks;
         private bool _NetworksSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String NicProfile
+        public global::System.String NicProfile
         {
             get
             {
@@ -147,7 +147,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _NicProfileSpecified = true;
             }
         }
-        private System.String _NicProfile;
+        private global::System.String _NicProfile;
         private bool _NicProfileSpecified;
 
         [Parameter(Mandatory = false)]
@@ -168,7 +168,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         private bool _RootCredentialsSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String SshThumbprint
+        public global::System.String SshThumbprint
         {
             get
             {
@@ -181,11 +181,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _SshThumbprintSpecified = true;
             }
         }
-        private System.String _SshThumbprint;
+        private global::System.String _SshThumbprint;
         private bool _SshThumbprintSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String SslThumbprint
+        public global::System.String SslThumbprint
         {
             get
             {
@@ -198,7 +198,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _SslThumbprintSpecified = true;
             }
         }
-        private System.String _SslThumbprint;
+        private global::System.String _SslThumbprint;
         private bool _SslThumbprintSpecified;
 
         protected override void ProcessRecord()
@@ -258,7 +258,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var validationResult in result)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
                 // All errors are written before this throw, so callers see the complete list from
                 // one failed call.

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     public class InitializeVcfCbWitnessSpec : PSCmdlet
     {
         [Parameter(Mandatory = true)]
-        public System.String Fqdn
+        public global::System.String Fqdn
         {
             get
             {
@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _FqdnSpecified = true;
             }
         }
-        private System.String _Fqdn;
+        private global::System.String _Fqdn;
         private bool _FqdnSpecified;
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// here.
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String VsanCidr
+        public global::System.String VsanCidr
         {
             get
             {
@@ -51,11 +51,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _VsanCidrSpecified = true;
             }
         }
-        private System.String _VsanCidr;
+        private global::System.String _VsanCidr;
         private bool _VsanCidrSpecified;
 
         [Parameter(Mandatory = true)]
-        public System.String VsanIp
+        public global::System.String VsanIp
         {
             get
             {
@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _VsanIpSpecified = true;
             }
         }
-        private System.String _VsanIp;
+        private global::System.String _VsanIp;
         private bool _VsanIpSpecified;
 
         protected override void ProcessRecord()
@@ -98,7 +98,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var validationResult in result)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
                 throw new ArgumentException();
             }

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     public class InitializeVcfCbWsa : PSCmdlet
     {
         [Parameter(Mandatory = false)]
-        public System.String Id
+        public global::System.String Id
         {
             get
             {
@@ -31,11 +31,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _IdSpecified = true;
             }
         }
-        private System.String _Id;
+        private global::System.String _Id;
         private bool _IdSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String LoadBalancerFqdn
+        public global::System.String LoadBalancerFqdn
         {
             get
             {
@@ -48,11 +48,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _LoadBalancerFqdnSpecified = true;
             }
         }
-        private System.String _LoadBalancerFqdn;
+        private global::System.String _LoadBalancerFqdn;
         private bool _LoadBalancerFqdnSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String LoadBalancerIpAddress
+        public global::System.String LoadBalancerIpAddress
         {
             get
             {
@@ -65,11 +65,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _LoadBalancerIpAddressSpecified = true;
             }
         }
-        private System.String _LoadBalancerIpAddress;
+        private global::System.String _LoadBalancerIpAddress;
         private bool _LoadBalancerIpAddressSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<VrealizeProductNode> Nodes
+        public global::System.Collections.Generic.List<VrealizeProductNode> Nodes
         {
             get
             {
@@ -86,11 +86,11 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// The node list is stored by reference and passed through unchanged, including any
         /// duplicates or nulls it holds.
         /// </summary>
-        private System.Collections.Generic.List<VrealizeProductNode> _Nodes;
+        private global::System.Collections.Generic.List<VrealizeProductNode> _Nodes;
         private bool _NodesSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String Status
+        public global::System.String Status
         {
             get
             {
@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 _StatusSpecified = true;
             }
         }
-        private System.String _Status;
+        private global::System.String _Status;
         private bool _StatusSpecified;
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// parameter is also named _Version.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String _Version
+        public global::System.String _Version
         {
             get
             {
@@ -124,7 +124,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 __VersionSpecified = true;
             }
         }
-        private System.String __Version;
+        private global::System.String __Version;
         private bool __VersionSpecified;
 
         protected override void ProcessRecord()
@@ -166,7 +166,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
             {
                 foreach (var validationResult in result)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
                 }
                 throw new ArgumentException();
             }

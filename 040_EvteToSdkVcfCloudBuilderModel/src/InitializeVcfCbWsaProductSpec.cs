@@ -5,10 +5,10 @@ using System.Linq;
 using System.Collections.Generic;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using Model = ref_EvteTo_Vcf_CloudBuilder::LorvaRio.Vcf.CloudBuilder.Model;
 using SM = ref_System_Management_Automation::System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
+    using Model = ref_EvteTo_Vcf_CloudBuilder::LorvaRio.Vcf.CloudBuilder.Model;
     /// <summary>
     /// Create a <see cref="Model.WsaProductSpec"/> object.
     /// </summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 /// Builds a LocalUser request object; Name, Role and Type must be supplied because PowerShell
 /// enforces the Mandatory flag before ProcessRecord runs.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbLocalUser", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbLocalUser", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(new Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.LocalUser)})]
 public class InitializeVcfCbLocalUser : PSCmdlet
 {

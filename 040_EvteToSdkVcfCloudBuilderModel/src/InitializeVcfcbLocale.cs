@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 /// Builds a Locale request object from whichever parameters the caller bound, validates it, and
 /// writes it to the pipeline only if validation reports no errors.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbLocale", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbLocale", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(new Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.Locale)})]
 public class InitializeVcfCbLocale : PSCmdlet
 {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 /// Builds a Logs request object whose flags select which log sources are included; only flags the
 /// caller passed are set.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbLogs", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbLogs", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(new Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.Logs)})]
 public class InitializeVcfCbLogs : PSCmdlet
 {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 /// Builds a Manifest request object; CreationTime, PublishedDate, Releases, SequenceNumber and
 /// _Version are mandatory and enforced by PowerShell before ProcessRecord runs.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbManifest", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbManifest", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(new Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.Manifest)})]
 public class InitializeVcfCbManifest : PSCmdlet
 {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 /// <summary>
 /// Builds a Memory object holding capacity figures in megabytes; both values are optional.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbMemory", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbMemory", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(new Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.Memory)})]
 public class InitializeVcfCbMemory : PSCmdlet
 {

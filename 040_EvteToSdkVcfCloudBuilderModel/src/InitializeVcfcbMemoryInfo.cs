@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
 /// <summary>
 /// Builds a MemoryInfo object from two DataMetric values; Total can also come from the pipeline.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "VcfCbMemoryInfo", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "VcfCbMemoryInfo", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(new Type[] {typeof(LorvaRio.Vcf.CloudBuilder.Model.MemoryInfo)})]
 public class InitializeVcfCbMemoryInfo : PSCmdlet
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Security;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using CollectionConverter = LorvaRio.Vcf.CloudBuilder.Provider.CollectionConverter;
 using CbModel = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Model

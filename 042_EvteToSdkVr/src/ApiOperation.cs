@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Vr
             string[] tags,
             string[] specs,
             CommandInfo commandInfo,
-            CommandInfo[] relatedCommandInfos)
+            CommandInfo[] relatedCommandInfos = null)
         {
             this.Name = operationName;
             this.ApiName = apiName;

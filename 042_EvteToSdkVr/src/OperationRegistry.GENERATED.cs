@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrDeleteVrPairing", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrDeleteVrPairing))
             ));
             registry.AddOperation(new ApiOperation(
@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetAllVrDetailsInPairing", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrGetAllVrDetailsInPairing))
             ));
             registry.AddOperation(new ApiOperation(
@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetAllVrServersInPairing", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrGetAllVrServersInPairing))
             ));
             registry.AddOperation(new ApiOperation(
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetVrInfoInPairing", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrGetVrInfoInPairing))
             ));
             registry.AddOperation(new ApiOperation(
@@ -90,7 +90,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetVrPairing", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrGetVrPairing))
             ));
             registry.AddOperation(new ApiOperation(
@@ -101,7 +101,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetVrPairingIssues", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrGetVrPairingIssues))
             ));
             registry.AddOperation(new ApiOperation(
@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetVrPairings", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrGetVrPairings))
             ));
             registry.AddOperation(new ApiOperation(
@@ -123,7 +123,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetVrServerInPairing", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrGetVrServerInPairing))
             ));
             // PairVr and ReconnectVrPairing both name Initialize-VrPairingSpec as the command that
@@ -136,7 +136,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrPairVr", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrPairVr)),
                 new[] { new CmdletInfo("Initialize-VrPairingSpec", typeof(EvteTo.Sdk.Vr.Model.InitializeVrPairingSpec)) } 
             ));
@@ -148,7 +148,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrReconnectVrPairing", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrReconnectVrPairing)),
                 new[] { new CmdletInfo("Initialize-VrPairingSpec", typeof(EvteTo.Sdk.Vr.Model.InitializeVrPairingSpec)) } 
             ));
@@ -160,7 +160,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrReconnectVrServerInPairing", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrReconnectVrServerInPairing))
             ));
             // RegisterVrServerInPairing uses the same Initialize-VrStringDrData body builder as
@@ -173,7 +173,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrRegisterVrServerInPairing", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrRegisterVrServerInPairing)),
                 new[] { new CmdletInfo("Initialize-VrStringDrData", typeof(EvteTo.Sdk.Vr.Model.InitializeVrStringDrData)) } 
             ));
@@ -185,7 +185,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.PairingApi),
                 GetPairingApiAccessor,
                 new[] { @"pairing" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrUnregisterVrServerInPairing", typeof(EvteTo.Sdk.Vr.Api.PairingApi.InvokeVrUnregisterVrServerInPairing))
             ));
         }
@@ -213,7 +213,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrBrowseDatastore", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrBrowseDatastore)),
                 new[] { new CmdletInfo("Initialize-VrDatastoreBrowserRequest", typeof(EvteTo.Sdk.Vr.Model.InitializeVrDatastoreBrowserRequest)) } 
             ));
@@ -225,7 +225,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrCheckStoragePolicyCompliance", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrCheckStoragePolicyCompliance))
             ));
             registry.AddOperation(new ApiOperation(
@@ -236,7 +236,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrConfigureReplication", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrConfigureReplication))
             ));
             registry.AddOperation(new ApiOperation(
@@ -247,7 +247,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrDestroyReplication", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrDestroyReplication))
             ));
             registry.AddOperation(new ApiOperation(
@@ -258,7 +258,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetAllReplications", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrGetAllReplications))
             ));
             registry.AddOperation(new ApiOperation(
@@ -269,7 +269,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetLocalVmDisks", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrGetLocalVmDisks))
             ));
             registry.AddOperation(new ApiOperation(
@@ -280,7 +280,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetLocalVms", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrGetLocalVms))
             ));
             registry.AddOperation(new ApiOperation(
@@ -291,7 +291,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetReplicatedVmDisks", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrGetReplicatedVmDisks))
             ));
             registry.AddOperation(new ApiOperation(
@@ -302,7 +302,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetReplicationInfo", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrGetReplicationInfo))
             ));
             // The literal segments "count" and "issues" sit where "{replication_id}" appears in
@@ -316,7 +316,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetReplicationsCount", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrGetReplicationsCount))
             ));
             registry.AddOperation(new ApiOperation(
@@ -327,7 +327,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetReplicationsIssues", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrGetReplicationsIssues))
             ));
             registry.AddOperation(new ApiOperation(
@@ -338,7 +338,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetSeedsForDisks", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrGetSeedsForDisks))
             ));
             registry.AddOperation(new ApiOperation(
@@ -349,7 +349,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetVcStoragePolicies", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrGetVcStoragePolicies))
             ));
             registry.AddOperation(new ApiOperation(
@@ -360,7 +360,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetVmCapability", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrGetVmCapability))
             ));
             registry.AddOperation(new ApiOperation(
@@ -371,7 +371,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetVrCapableTargetDatastores", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrGetVrCapableTargetDatastores))
             ));
             registry.AddOperation(new ApiOperation(
@@ -382,7 +382,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrPauseReplication", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrPauseReplication))
             ));
             registry.AddOperation(new ApiOperation(
@@ -393,7 +393,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrReconfigureReplication", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrReconfigureReplication)),
                 new[] { new CmdletInfo("Initialize-VrReconfigureReplicationSpec", typeof(EvteTo.Sdk.Vr.Model.InitializeVrReconfigureReplicationSpec)) } 
             ));
@@ -405,7 +405,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrResumeReplication", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrResumeReplication))
             ));
             registry.AddOperation(new ApiOperation(
@@ -416,7 +416,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrSyncReplication", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrSyncReplication))
             ));
             registry.AddOperation(new ApiOperation(
@@ -427,7 +427,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ReplicationApi),
                 GetReplicationApiAccessor,
                 new[] { @"replication" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrUnconfigureReplication", typeof(EvteTo.Sdk.Vr.Api.ReplicationApi.InvokeVrUnconfigureReplication))
             ));
         }
@@ -455,7 +455,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ServerApi),
                 GetServerApiAccessor,
                 new[] { @"server" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetAllVrServers", typeof(EvteTo.Sdk.Vr.Api.ServerApi.InvokeVrGetAllVrServers))
             ));
             // "/info" is the only registered path outside the pairings, replication-servers and
@@ -468,7 +468,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ServerApi),
                 GetServerApiAccessor,
                 new[] { @"server" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetVrInfo", typeof(EvteTo.Sdk.Vr.Api.ServerApi.InvokeVrGetVrInfo))
             ));
             registry.AddOperation(new ApiOperation(
@@ -479,7 +479,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ServerApi),
                 GetServerApiAccessor,
                 new[] { @"server" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetVrServer", typeof(EvteTo.Sdk.Vr.Api.ServerApi.InvokeVrGetVrServer))
             ));
             registry.AddOperation(new ApiOperation(
@@ -490,7 +490,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ServerApi),
                 GetServerApiAccessor,
                 new[] { @"server" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrReconnectVrServer", typeof(EvteTo.Sdk.Vr.Api.ServerApi.InvokeVrReconnectVrServer))
             ));
             registry.AddOperation(new ApiOperation(
@@ -501,7 +501,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ServerApi),
                 GetServerApiAccessor,
                 new[] { @"server" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrRegisterVrServer", typeof(EvteTo.Sdk.Vr.Api.ServerApi.InvokeVrRegisterVrServer)),
                 new[] { new CmdletInfo("Initialize-VrStringDrData", typeof(EvteTo.Sdk.Vr.Model.InitializeVrStringDrData)) } 
             ));
@@ -513,7 +513,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.ServerApi),
                 GetServerApiAccessor,
                 new[] { @"server" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrUnregisterVrServer", typeof(EvteTo.Sdk.Vr.Api.ServerApi.InvokeVrUnregisterVrServer))
             ));
         }
@@ -541,7 +541,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.TasksApi),
                 GetTasksApiAccessor,
                 new[] { @"tasks" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetRecentTasksInfo", typeof(EvteTo.Sdk.Vr.Api.TasksApi.InvokeVrGetRecentTasksInfo))
             ));
             registry.AddOperation(new ApiOperation(
@@ -552,7 +552,7 @@ namespace EvteTo.Sdk.Vr
                 typeof(LorvaRio.Vr.Api.TasksApi),
                 GetTasksApiAccessor,
                 new[] { @"tasks" },
-                new[] {  },
+                new string[] {  },
                 new CmdletInfo("Invoke-VrGetTaskInfo", typeof(EvteTo.Sdk.Vr.Api.TasksApi.InvokeVrGetTaskInfo))
             ));
         }

@@ -7,7 +7,7 @@ using System.Reflection;
 using Ixdavan.Infra.GoogleAnalytics.AnalyticsClient;
 using Ixdavan.Infra.GoogleAnalytics.EventQueueSender;
 using Ixdavan.Infra.GoogleAnalytics.Telemetrics;
-using Ixdavan.Infra.GoogleAnalytics.Telemetrics.TelemetryBuilder;
+using static Ixdavan.Infra.GoogleAnalytics.Telemetrics.TelemetryBuilder;
 using Ixdavan.Infra.GoogleAnalytics.ThrottlingClient;
 
 namespace Ixdavan.Infrastructure.Analytics

@@ -53,6 +53,25 @@ namespace ScriptsServiceMain
             LogManager.Configuration.Variables["min_level"] =
                 Configuration.TryRead("SCRIPT_SERVICE_LOGS_MIN_LEVEL", "Info");
         }
+
+        public void ConfigureServices(IServiceCollection services)
+        {
+            services.AddControllers()
+                .ConfigureApiBehaviorOptions(options =>
+                    options.InvalidModelStateResponseFactory = actionContext =>
+                        new BadRequestObjectResult(ModelStateFormatter.FormatOutput(actionContext.ModelState)));
+
+            ConfigureAuthentication(services);
+            ConfigureAuthorization(services);
+
+            services.AddApiVersioning(options => options.ReportApiVersions = true);
+            services.AddVersionedApiExplorer(options =>
+            {
+                options.GroupNameFormat = "'v'VVV";
+                options.SubstituteApiVersionInUrl = true;
+            });
+        }
+
         public void ConfigureContainer(ContainerBuilder autofacBuilder)
         {
             IIxdavanContainerBuilder builder = new IxdavanContainerBuilder(autofacBuilder);

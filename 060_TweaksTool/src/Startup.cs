@@ -9,9 +9,11 @@ namespace TweaksTool
     using Microsoft.AspNetCore.Builder;
     using Microsoft.AspNetCore.Hosting;
     using Microsoft.AspNetCore.Http;
+    using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.ApiExplorer;
     using Microsoft.Extensions.DependencyInjection;
     using Microsoft.Extensions.Logging;
+    using Microsoft.Extensions.Options;
     using Microsoft.OpenApi;
     using Microsoft.OpenApi.Models;
     using NLog;
@@ -27,6 +29,7 @@ namespace TweaksTool
     using Ixdavan.Infrastructure.Mapping.Abstractions;
     using Ixdavan.Infrastructure.Swagger;
     using Ixdavan.Infrastructure.Swagger.Configuration;
+    using Ixdavan.Infrastructure.Swagger.OperationFilters;
     using Ixdavan.Infrastructure.Utils;
     using Ixdavan.Infrastructure.WebApi.Middlewares;
     using Ixdavan.Tools.Analytics;
@@ -72,6 +75,37 @@ namespace TweaksTool
         private IIxdavanConfiguration Configuration { get; }
 
         private IRegistrations Registrations { get; set; }
+
+        /// <summary>
+        /// Registers the server's framework services: controllers, authentication, the "Admin"
+        /// policy, API versioning and Swagger.
+        /// </summary>
+        /// <param name="services">The service collection.</param>
+        public void ConfigureServices(IServiceCollection services)
+        {
+            services.AddControllers()
+                .ConfigureApiBehaviorOptions(options =>
+                    options.InvalidModelStateResponseFactory = actionContext =>
+                        new BadRequestObjectResult(ModelStateFormatter.FormatOutput(actionContext.ModelState)));
+
+            this.ConfigureAuthentication(services);
+            ConfigureAuthorization(services);
+
+            services.AddApiVersioning(options => options.ReportApiVersions = true);
+            services.AddVersionedApiExplorer(options =>
+            {
+                options.GroupNameFormat = "'v'VVV";
+                options.SubstituteApiVersionInUrl = true;
+            });
+
+            services.AddTransient<IConfigureOptions<SwaggerGenOptions>>(sp =>
+                new ConfigureSwaggerOptions(sp.GetRequiredService<IApiVersionDescriptionProvider>(), "Tweaks Service REST API"));
+            services.AddSwaggerGen(options =>
+            {
+                options.OperationFilter<SwaggerDefaultValues>();
+                ConfigureSwaggerAuthentication(options);
+            });
+        }
 
         /// <summary>
         /// Configures dependencies for the server.

@@ -2,15 +2,8 @@ using System;
 
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.converter;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.std;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

@@ -1,22 +1,12 @@
 using System; 
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using com.evteto.cis.data_structures;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.invocation; 
-using evteto.vapi.bindings.response; 
-using evteto.vapi.bindings.stub; 
-using evteto.vapi.bindings.server; 
-using evteto.vapi.common;
 using evteto.vapi.core; 
 using evteto.vapi.data; 
-using evteto.vapi.lib; 
-using evteto.vapi.lib.rest;
-using evteto.vapi.protocol.client.rpc.provider;
 using evteto.vapi.std;
  
 

@@ -4,7 +4,6 @@ using vapi = evteto.vapi;
 using vapi_bindings = evteto.vapi.bindings;
 using vapi_core = evteto.vapi.core;
 using vapi_provider = evteto.vapi.provider;
-using vapi_stdlib = evteto.vapi.stdlib.client;
 
 namespace evteto { 
 namespace appliance { 

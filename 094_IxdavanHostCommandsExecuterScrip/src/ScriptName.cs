@@ -34,5 +34,25 @@ public enum ScriptName
     SetVaultConfiguration,
     AddSecretsEncryption,
     InitializeKeycloakServiceAccounts,
-    InitializeKeycloakTruststore
+    InitializeKeycloakTruststore,
+
+    // Names the tasks use for the same scripts.
+    SetZAdminPasswordScript = SetZAdminCredentials,
+    SetKeycloakAdminPasswordScript = SetKeycloakAdminPassword,
+    RunInitializeZvmDb = InitializeZvmDb,
+    RunInitializeKeycloakDb = InitializeKeycloakDb,
+    RunInitializeKeycloakTruststore = InitializeKeycloakTruststore,
+    SetApplicationAdminPasswordScript = SetApplicationAdminPassword,
+    SetInitializedStateToManagementConsoleScript = SetInitializedStateToManagementConsole,
+    GetAddLocalHostToTHD = CollectGAMetrics,
+    SetDbManagementSecretScript = SetDbManagementSecretKey,
+    ProxySettingsScript = SetProxySettings,
+    InstallKeyCloakHelm = InstallKeycloakHelm,
+    RunInstallDbManagementHelm = InstallDbManagementHelm,
+    CollectLogLocally = CollectApplianceLogs,
+    ZvmStartAfterReboot = ScheduleZvmStartAfterReboot,
+    GetFipsDesiredConfig = GetBootloaderFipsConfiguration,
+    SetVaultConfigurationScript = SetVaultConfiguration,
+    RunAddSecretsEncryption = AddSecretsEncryption,
+    RunInitializeKeycloakServicesAccounts = InitializeKeycloakServiceAccounts
 }

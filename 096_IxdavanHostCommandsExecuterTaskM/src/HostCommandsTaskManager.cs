@@ -2,6 +2,7 @@ using Ixdavan.HostCommandsExecuter.ScriptsEngine;
 using Ixdavan.HostCommandsExecuter.TaskManager.Tasks;
 using Ixdavan.HostCommandExecuter.DataModel.DataModels;
 using Ixdavan.Infrastructure.Tasks.Abstractions;
+using TaskIdentifier = Ixdavan.Infrastructure.Tasks.Abstractions.TaskIdentifier;
 
 namespace Ixdavan.HostCommandsExecuter.TaskManager
 {

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Ixdavan.HostCommandExecuter.DataModel.DataModels;
 using Ixdavan.HostCommandsExecuter.TaskManager.TasksRepositories;
 using Ixdavan.Infrastructure.Tasks.Abstractions;
+using TaskIdentifier = Ixdavan.Infrastructure.Tasks.Abstractions.TaskIdentifier;
 
 namespace Ixdavan.HostCommandsExecuter.TaskManager
 {

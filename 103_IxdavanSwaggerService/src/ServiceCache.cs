@@ -7,9 +7,9 @@ namespace Ixdavan.SwaggerService
     public class ServiceCache : IServiceCache
     {
         /// <summary>
-        /// Null until the first refresh stores a list.
+        /// Empty until the first refresh stores a list.
         /// </summary>
-        private List<UrlDescriptor>? m_services;
+        private List<UrlDescriptor>? m_services = new();
 
         public void SetServices(List<UrlDescriptor> services)
         {

@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 using System;
 using System.Linq;
 using System.Management.Automation;
@@ -5,7 +6,7 @@ using System.Collections;
 using System.Collections.Generic;
 using ST = System.Threading;
 using System.Dynamic;
-using Ixdavan.Zvml; using Ixdavan.Zvml.Models; using Ixdavan.Zvml.Support; namespace Ixdavan.Zvml.Models {
+using Ixdavan.Zvml; using Ixdavan.Zvml.Models; namespace Ixdavan.Zvml.Models {
     /// <summary>
     /// Error Response
     /// </summary>

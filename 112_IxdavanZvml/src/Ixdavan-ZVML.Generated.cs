@@ -48,7 +48,7 @@ namespace Ixdavan.Zvml
                 // by empty query parts: a trailing '?' with any '&' after it is dropped, trailing
                 // '&' are trimmed, and runs such as '?&&' or '&&&' collapse to a single '?' or
                 // '&'. This path has no query, so it normally passes through unchanged.
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{global::System.Uri.EscapeDataString(siteIdentifier)}/publiccloud/securityGroups", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{(global::System.Uri.EscapeDataString(siteIdentifier))}/publiccloud/securityGroups", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
                 
                 // ApplyUri receives the full absolute URL and may rewrite it before it is parsed.
                 // The Uri constructor throws if the result is not a valid absolute URI.
@@ -279,7 +279,7 @@ namespace Ixdavan.Zvml
                 // cleanup regex strips the bare '?'. Example:
                 // "/v1/virtualizationsites/s1/publiccloud/subnets?" becomes ".../subnets". With
                 // "vn 1" the query becomes "?virtualNetworkIdentifier=vn%201".
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{global::System.Uri.EscapeDataString(siteIdentifier)}/publiccloud/subnets?{(string.IsNullOrEmpty(virtualNetworkIdentifier) ? string.Empty : $"virtualNetworkIdentifier={global::System.Uri.EscapeDataString(virtualNetworkIdentifier)}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{(global::System.Uri.EscapeDataString(siteIdentifier))}/publiccloud/subnets?{(string.IsNullOrEmpty(virtualNetworkIdentifier) ? string.Empty : $"virtualNetworkIdentifier={(global::System.Uri.EscapeDataString(virtualNetworkIdentifier))}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
                 
                 var _url = new global::System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 
@@ -336,7 +336,7 @@ namespace Ixdavan.Zvml
                 
                 // Same query assembly as the direct form. An empty filter leaves no query at all,
                 // and the site segment is used as captured, without escaping.
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{siteIdentifier}/publiccloud/subnets?{(string.IsNullOrEmpty(virtualNetworkIdentifier) ? string.Empty : $"virtualNetworkIdentifier={global::System.Uri.EscapeDataString(virtualNetworkIdentifier)}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{siteIdentifier}/publiccloud/subnets?{(string.IsNullOrEmpty(virtualNetworkIdentifier) ? string.Empty : $"virtualNetworkIdentifier={(global::System.Uri.EscapeDataString(virtualNetworkIdentifier))}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
                 
                 var _url = new global::System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 
@@ -476,7 +476,7 @@ namespace Ixdavan.Zvml
         
                 // The path has no query, so the cleanup regex leaves it as built. The site
                 // identifier is escaped into a single segment.
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{global::System.Uri.EscapeDataString(siteIdentifier)}/publiccloud/vmInstanceTypes", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{(global::System.Uri.EscapeDataString(siteIdentifier))}/publiccloud/vmInstanceTypes", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
                 
                 var _url = new global::System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 
@@ -665,7 +665,7 @@ namespace Ixdavan.Zvml
         
                 // The operation identifier is escaped, so a '/' in it becomes "%2F" and stays one
                 // path segment instead of adding another level.
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/reports/recovery/{global::System.Uri.EscapeDataString(recoveryOperationIdentifier)}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/reports/recovery/{(global::System.Uri.EscapeDataString(recoveryOperationIdentifier))}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
                 
                 var _url = new global::System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 
@@ -744,7 +744,7 @@ namespace Ixdavan.Zvml
                 // the path is just "/v1/reports/recovery". An empty string counts as no filter,
                 // and page numbers of any int value, including 0 or negatives, are sent as given.
                 // Dates and state are sent as text and are not checked here.
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/reports/recovery?{(string.IsNullOrEmpty(startTime) ? string.Empty : $"startTime={global::System.Uri.EscapeDataString(startTime)}")}&{(string.IsNullOrEmpty(endTime) ? string.Empty : $"endTime={global::System.Uri.EscapeDataString(endTime)}")}&{(!pageNumber.HasValue ? string.Empty : $"pageNumber={global::System.Uri.EscapeDataString(pageNumber.ToString())}")}&{(!pageSize.HasValue ? string.Empty : $"pageSize={global::System.Uri.EscapeDataString(pageSize.ToString())}")}&{(string.IsNullOrEmpty(vpgName) ? string.Empty : $"vpgName={global::System.Uri.EscapeDataString(vpgName)}")}&{(string.IsNullOrEmpty(recoveryType) ? string.Empty : $"recoveryType={global::System.Uri.EscapeDataString(recoveryType)}")}&{(string.IsNullOrEmpty(state) ? string.Empty : $"state={global::System.Uri.EscapeDataString(state)}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/reports/recovery?{(string.IsNullOrEmpty(startTime) ? string.Empty : $"startTime={(global::System.Uri.EscapeDataString(startTime))}")}&{(string.IsNullOrEmpty(endTime) ? string.Empty : $"endTime={(global::System.Uri.EscapeDataString(endTime))}")}&{(!pageNumber.HasValue ? string.Empty : $"pageNumber={(global::System.Uri.EscapeDataString(pageNumber.ToString()))}")}&{(!pageSize.HasValue ? string.Empty : $"pageSize={(global::System.Uri.EscapeDataString(pageSize.ToString()))}")}&{(string.IsNullOrEmpty(vpgName) ? string.Empty : $"vpgName={(global::System.Uri.EscapeDataString(vpgName))}")}&{(string.IsNullOrEmpty(recoveryType) ? string.Empty : $"recoveryType={(global::System.Uri.EscapeDataString(recoveryType))}")}&{(string.IsNullOrEmpty(state) ? string.Empty : $"state={(global::System.Uri.EscapeDataString(state))}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "URLCreated" , pathAndQuery ) ;if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
                 
                 var _url = new global::System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 

@@ -74,7 +74,7 @@ namespace Ixdavan.Zvml
                 // format, so a UTC value gives 2020-03-13T10:26:18.4764871Z, a Local value gives a
                 // numeric offset instead of Z, and an Unspecified value gives no zone at all. Type
                 // and status are escaped as one value, so their commas are sent as %2C.
-                await eventListener.Signal(Event.URLCreated, urlString).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, urlString).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // A handler that cancels on URLCreated ends the call quietly. No request is
@@ -88,7 +88,7 @@ namespace Ixdavan.Zvml
                 var _httpRequestMessage = new System.Net.Http.HttpRequestMessage(Ixdavan.Zvml.Runtime.Method.Get, uri);
                 // Handlers receive the path and query as parsed by Uri, which may differ from
                 // urlString if parsing normalizes it.
-                await eventListener.Signal(Event.RequestCreated, _httpRequestMessage.RequestUri.PathAndQuery).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, _httpRequestMessage.RequestUri.PathAndQuery).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // Cancelling at RequestCreated discards the message before any header is
@@ -97,7 +97,7 @@ namespace Ixdavan.Zvml
                 }
                 // make any additional modifications to the request message that you wish
                 // stuff that you add here, will not get overwritten by autorest.
-                await eventListener.Signal(Event.HeaderParametersAdded).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // This is the last point where cancellation is checked. After it, the request
@@ -161,7 +161,7 @@ namespace Ixdavan.Zvml
                 // add segments. A null vpgIdentifier makes EscapeDataString throw. The unset date
                 // slots are removed by the Replace: with only endDate set, "?&endDate=..." becomes
                 // "?endDate=...", and with neither set the trailing "?&" is dropped.
-                await eventListener.Signal(Event.URLCreated, urlString).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, urlString).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // Cancelling here returns without sending anything and without calling onOk.
@@ -171,7 +171,7 @@ namespace Ixdavan.Zvml
                 var uri = new Uri(ApplyUri("https://192.168.222.159"+urlString));
                 // generate the HttpRequestMessage for the operation
                 var _httpRequestMessage = new System.Net.Http.HttpRequestMessage(Ixdavan.Zvml.Runtime.Method.Get, uri);
-                await eventListener.Signal(Event.RequestCreated, _httpRequestMessage.RequestUri.PathAndQuery).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, _httpRequestMessage.RequestUri.PathAndQuery).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // Cancelling at RequestCreated discards the message before any header is set.
@@ -179,7 +179,7 @@ namespace Ixdavan.Zvml
                 }
                 // make any additional modifications to the request message that you wish
                 // stuff that you add here, will not get overwritten by autorest.
-                await eventListener.Signal(Event.HeaderParametersAdded).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // After this check the request is always sent.
@@ -254,7 +254,7 @@ namespace Ixdavan.Zvml
                 // The unset date slots are removed by the Replace in the same way as in
                 // GetVpgCheckpointAll. For example, "?&" with both dates unset is dropped
                 // entirely.
-                await eventListener.Signal(Event.URLCreated, urlString).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, urlString).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // Cancelling here returns without a request and without calling onOk.
@@ -264,7 +264,7 @@ namespace Ixdavan.Zvml
                 var uri = new Uri(ApplyUri("https://192.168.222.159"+urlString));
                 // generate the HttpRequestMessage for the operation
                 var _httpRequestMessage = new System.Net.Http.HttpRequestMessage(Ixdavan.Zvml.Runtime.Method.Get, uri);
-                await eventListener.Signal(Event.RequestCreated, _httpRequestMessage.RequestUri.PathAndQuery).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, _httpRequestMessage.RequestUri.PathAndQuery).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // Cancelling at RequestCreated discards the message before any header is set.
@@ -272,7 +272,7 @@ namespace Ixdavan.Zvml
                 }
                 // make any additional modifications to the request message that you wish
                 // stuff that you add here, will not get overwritten by autorest.
-                await eventListener.Signal(Event.HeaderParametersAdded).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // After this check the request is always sent.
@@ -335,7 +335,7 @@ namespace Ixdavan.Zvml
                 // The template ends in a bare "?", which the Replace removes, so the URL is
                 // "/v1/vms/{escaped id}/pointsInTime". A null vmIdentifier makes EscapeDataString
                 // throw before this point.
-                await eventListener.Signal(Event.URLCreated, urlString).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, urlString).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // Cancelling here returns without a request and without calling onOk.
@@ -345,7 +345,7 @@ namespace Ixdavan.Zvml
                 var uri = new Uri(ApplyUri("https://192.168.222.159"+urlString));
                 // generate the HttpRequestMessage for the operation
                 var _httpRequestMessage = new System.Net.Http.HttpRequestMessage(Ixdavan.Zvml.Runtime.Method.Get, uri);
-                await eventListener.Signal(Event.RequestCreated, _httpRequestMessage.RequestUri.PathAndQuery).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, _httpRequestMessage.RequestUri.PathAndQuery).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // Cancelling at RequestCreated discards the message before any header is set.
@@ -353,7 +353,7 @@ namespace Ixdavan.Zvml
                 }
                 // make any additional modifications to the request message that you wish
                 // stuff that you add here, will not get overwritten by autorest.
-                await eventListener.Signal(Event.HeaderParametersAdded).ConfigureAwait(false);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
                 if (eventListener.Token.IsCancellationRequested) {
                     // After this check the request is always sent.

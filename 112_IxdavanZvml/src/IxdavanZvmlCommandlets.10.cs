@@ -39,10 +39,10 @@ namespace Ixdavan.Zvml
             // removes the extra separators. With only endTime set to "x",
             // "/v1/reports/recovery?&endTime=x&&&&&" becomes "/v1/reports/recovery?endTime=x".
             // With nothing set, "?&&&&&&" is removed entirely.
-            var pathAndQuery = new System.Text.RegularExpressions.Regex(@"\?&*$|&*$|(\?)&+|(&)&+").Replace($"/v1/reports/recovery?{(string.IsNullOrEmpty(startTime) ? string.Empty : $"startTime={global::System.Uri.EscapeDataString(startTime)}")}&{(string.IsNullOrEmpty(endTime) ? string.Empty : $"endTime={global::System.Uri.EscapeDataString(endTime)}")}&{(pageNumber == null ? string.Empty : $"pageNumber={global::System.Uri.EscapeDataString(pageNumber.ToString())}")}&{(pageSize == null ? string.Empty : $"pageSize={global::System.Uri.EscapeDataString(pageSize.ToString())}")}&{(string.IsNullOrEmpty(vpgName) ? string.Empty : $"vpgName={global::System.Uri.EscapeDataString(vpgName)}")}&{(string.IsNullOrEmpty(recoveryType) ? string.Empty : $"recoveryType={global::System.Uri.EscapeDataString(recoveryType)}")}&{(string.IsNullOrEmpty(state) ? string.Empty : $"state={global::System.Uri.EscapeDataString(state)}")}", "$1$2");
+            var pathAndQuery = new System.Text.RegularExpressions.Regex(@"\?&*$|&*$|(\?)&+|(&)&+").Replace($"/v1/reports/recovery?{(string.IsNullOrEmpty(startTime) ? string.Empty : $"startTime={(global::System.Uri.EscapeDataString(startTime))}")}&{(string.IsNullOrEmpty(endTime) ? string.Empty : $"endTime={(global::System.Uri.EscapeDataString(endTime))}")}&{(pageNumber == null ? string.Empty : $"pageNumber={(global::System.Uri.EscapeDataString(pageNumber.ToString()))}")}&{(pageSize == null ? string.Empty : $"pageSize={(global::System.Uri.EscapeDataString(pageSize.ToString()))}")}&{(string.IsNullOrEmpty(vpgName) ? string.Empty : $"vpgName={(global::System.Uri.EscapeDataString(vpgName))}")}&{(string.IsNullOrEmpty(recoveryType) ? string.Empty : $"recoveryType={(global::System.Uri.EscapeDataString(recoveryType))}")}&{(string.IsNullOrEmpty(state) ? string.Empty : $"state={(global::System.Uri.EscapeDataString(state))}")}", "$1$2");
             // Listeners see the relative path and query before it is joined to the host.
             // Cancelling here returns before any request object exists.
-            await eventListener.Signal(Event.URLCreated, pathAndQuery);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -52,7 +52,7 @@ namespace Ixdavan.Zvml
             // must already be escaped at this point.
             var _url = new global::System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
             var request = new global::System.Net.Http.HttpRequestMessage( Method.Get, _url);
-            await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -60,7 +60,7 @@ namespace Ixdavan.Zvml
 
             // This event is signalled before the headers are added. A cancellation here therefore
             // returns before AddTokenHeaderAsync runs, and no token is fetched.
-            await eventListener.Signal(Event.HeaderParametersAdded);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -94,7 +94,7 @@ namespace Ixdavan.Zvml
                     // The send has already started when BeforeCall is signalled. A cancellation at
                     // the next check returns without awaiting sendTask, and the finally block then
                     // disposes the request.
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
         
                     //cancellation point 1 - before main request
                     if (eventListener.Token.IsCancellationRequested)
@@ -103,7 +103,7 @@ namespace Ixdavan.Zvml
                     }
         
                     _response = await sendTask;
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
         
                     //cancellation point 2 - after main request
                     if (eventListener.Token.IsCancellationRequested)
@@ -119,7 +119,7 @@ namespace Ixdavan.Zvml
                         case global::System.Net.HttpStatusCode.OK:
                     
                 // handle response.
-                await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
                 //cancellation point 3 - do last min header tinkering then dispatch
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -138,7 +138,7 @@ namespace Ixdavan.Zvml
                 } finally {
                     // Finally is signalled before disposal, so listeners can still inspect the
                     // response and the request.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     _response?.Dispose();
                     request?.Dispose();
                 }
@@ -179,7 +179,7 @@ namespace Ixdavan.Zvml
             var recoveryOperationIdentifier = _match.Groups["recoveryOperationIdentifier"].Value;
             // replace URI parameters with values from identity
             var pathAndQuery = new System.Text.RegularExpressions.Regex(@"\?&*$|&*$|(\?)&+|(&)&+").Replace($"/v1/reports/recovery/{recoveryOperationIdentifier}", "$1$2");
-            await eventListener.Signal(Event.URLCreated, pathAndQuery);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -187,13 +187,13 @@ namespace Ixdavan.Zvml
 
             var _url = new global::System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
             var request = new global::System.Net.Http.HttpRequestMessage( Method.Get, _url);
-            await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
             }
 
-            await eventListener.Signal(Event.HeaderParametersAdded);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -219,7 +219,7 @@ internal async Task GetRecoveryReport_Call( global::System.Net.Http.HttpRequestM
                 try {
                     // make the call
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
         
                     //cancellation point 1 - before main request
                     if (eventListener.Token.IsCancellationRequested)
@@ -228,7 +228,7 @@ internal async Task GetRecoveryReport_Call( global::System.Net.Http.HttpRequestM
                     }
         
                     _response = await sendTask;
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
         
                     //cancellation point 2 - after main request
                     if (eventListener.Token.IsCancellationRequested)
@@ -242,7 +242,7 @@ internal async Task GetRecoveryReport_Call( global::System.Net.Http.HttpRequestM
                     {
                         case global::System.Net.HttpStatusCode.OK:
                     
-                await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
                 //cancellation point 3 - do last min header tinkering then dispatch
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -257,7 +257,7 @@ internal async Task GetRecoveryReport_Call( global::System.Net.Http.HttpRequestM
                 
                     }
                 } finally {
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     _response?.Dispose();
                     request?.Dispose();
                 }
@@ -284,8 +284,8 @@ internal async Task GetRecoveryReport_Call( global::System.Net.Http.HttpRequestM
             {
             // There is no query part, so the cleanup regex only removes trailing '&' characters,
             // and the path contains none.
-            var pathAndQuery = new System.Text.RegularExpressions.Regex(@"\?&*$|&*$|(\?)&+|(&)&+").Replace($"/v1/ltr/repositories/{global::System.Uri.EscapeDataString(repositoryId)}", "$1$2");
-            await eventListener.Signal(Event.URLCreated, pathAndQuery);
+            var pathAndQuery = new System.Text.RegularExpressions.Regex(@"\?&*$|&*$|(\?)&+|(&)&+").Replace($"/v1/ltr/repositories/{(global::System.Uri.EscapeDataString(repositoryId))}", "$1$2");
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -293,13 +293,13 @@ internal async Task GetRecoveryReport_Call( global::System.Net.Http.HttpRequestM
 
             var _url = new global::System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
             var request = new global::System.Net.Http.HttpRequestMessage( Method.Get, _url);
-            await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
             }
 
-            await eventListener.Signal(Event.HeaderParametersAdded);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -330,7 +330,7 @@ internal async Task GetRecoveryReport_Call( global::System.Net.Http.HttpRequestM
             var repositoryId = _match.Groups["repositoryId"].Value;
             // replace URI parameters with values from identity
             var pathAndQuery = new System.Text.RegularExpressions.Regex(@"\?&*$|&*$|(\?)&+|(&)&+").Replace($"/v1/ltr/repositories/{repositoryId}", "$1$2");
-            await eventListener.Signal(Event.URLCreated, pathAndQuery);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -338,13 +338,13 @@ internal async Task GetRecoveryReport_Call( global::System.Net.Http.HttpRequestM
 
             var _url = new global::System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
             var request = new global::System.Net.Http.HttpRequestMessage( Method.Get, _url);
-            await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
             }
 
-            await eventListener.Signal(Event.HeaderParametersAdded);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -371,7 +371,7 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
                 try {
                     // make the call
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
         
                     //cancellation point 1 - before main request
                     if (eventListener.Token.IsCancellationRequested)
@@ -380,7 +380,7 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
                     }
         
                     _response = await sendTask;
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
         
                     //cancellation point 2 - after main request
                     if (eventListener.Token.IsCancellationRequested)
@@ -395,7 +395,7 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
                         case global::System.Net.HttpStatusCode.OK:
                     
                 // assert - no content supplied for 200. NOT parsing response body.
-                await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
                 //cancellation point 3 - do last min header tinkering then dispatch
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -405,7 +405,7 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
                 break;
                         case global::System.Net.HttpStatusCode.InternalServerError:
                     
-                await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
                 //cancellation point 3 - do last min header tinkering then dispatch
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -423,7 +423,7 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
                 
                     }
                 } finally {
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     _response?.Dispose();
                     request?.Dispose();
                 }
@@ -454,8 +454,8 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
             // The slot order here defines the order of the query string. Empty slots collapse in
             // the same way as in the recovery query: a lone "?" followed only by '&' characters is
             // removed, and runs of '&' shrink to one.
-            var pathAndQuery = new System.Text.RegularExpressions.Regex(@"\?&*$|&*$|(\?)&+|(&)&+").Replace($"/v1/reports/resources?{(string.IsNullOrEmpty(startTime) ? string.Empty : $"startTime={global::System.Uri.EscapeDataString(startTime)}")}&{(string.IsNullOrEmpty(endTime) ? string.Empty : $"endTime={global::System.Uri.EscapeDataString(endTime)}")}&{(pageNumber == null ? string.Empty : $"pageNumber={global::System.Uri.EscapeDataString(pageNumber.ToString())}")}&{(pageSize == null ? string.Empty : $"pageSize={global::System.Uri.EscapeDataString(pageSize.ToString())}")}&{(string.IsNullOrEmpty(zorgName) ? string.Empty : $"zorgName={global::System.Uri.EscapeDataString(zorgName)}")}&{(string.IsNullOrEmpty(vpgName) ? string.Empty : $"vpgName={global::System.Uri.EscapeDataString(vpgName)}")}&{(string.IsNullOrEmpty(vmName) ? string.Empty : $"vmName={global::System.Uri.EscapeDataString(vmName)}")}&{(string.IsNullOrEmpty(protectedSiteName) ? string.Empty : $"protectedSiteName={global::System.Uri.EscapeDataString(protectedSiteName)}")}&{(string.IsNullOrEmpty(protectedClusterName) ? string.Empty : $"protectedClusterName={global::System.Uri.EscapeDataString(protectedClusterName)}")}&{(string.IsNullOrEmpty(protectedHostName) ? string.Empty : $"protectedHostName={global::System.Uri.EscapeDataString(protectedHostName)}")}&{(string.IsNullOrEmpty(protectedOrgVdc) ? string.Empty : $"protectedOrgVdc={global::System.Uri.EscapeDataString(protectedOrgVdc)}")}&{(string.IsNullOrEmpty(protectedVcdOrg) ? string.Empty : $"protectedVcdOrg={global::System.Uri.EscapeDataString(protectedVcdOrg)}")}&{(string.IsNullOrEmpty(recoverySiteName) ? string.Empty : $"recoverySiteName={global::System.Uri.EscapeDataString(recoverySiteName)}")}&{(string.IsNullOrEmpty(recoveryClusterName) ? string.Empty : $"recoveryClusterName={global::System.Uri.EscapeDataString(recoveryClusterName)}")}&{(string.IsNullOrEmpty(recoveryHostName) ? string.Empty : $"recoveryHostName={global::System.Uri.EscapeDataString(recoveryHostName)}")}&{(string.IsNullOrEmpty(recoveryOrgVdc) ? string.Empty : $"recoveryOrgVdc={global::System.Uri.EscapeDataString(recoveryOrgVdc)}")}&{(string.IsNullOrEmpty(recoveryVcdOrg) ? string.Empty : $"recoveryVcdOrg={global::System.Uri.EscapeDataString(recoveryVcdOrg)}")}", "$1$2");
-            await eventListener.Signal(Event.URLCreated, pathAndQuery);
+            var pathAndQuery = new System.Text.RegularExpressions.Regex(@"\?&*$|&*$|(\?)&+|(&)&+").Replace($"/v1/reports/resources?{(string.IsNullOrEmpty(startTime) ? string.Empty : $"startTime={(global::System.Uri.EscapeDataString(startTime))}")}&{(string.IsNullOrEmpty(endTime) ? string.Empty : $"endTime={(global::System.Uri.EscapeDataString(endTime))}")}&{(pageNumber == null ? string.Empty : $"pageNumber={(global::System.Uri.EscapeDataString(pageNumber.ToString()))}")}&{(pageSize == null ? string.Empty : $"pageSize={(global::System.Uri.EscapeDataString(pageSize.ToString()))}")}&{(string.IsNullOrEmpty(zorgName) ? string.Empty : $"zorgName={(global::System.Uri.EscapeDataString(zorgName))}")}&{(string.IsNullOrEmpty(vpgName) ? string.Empty : $"vpgName={(global::System.Uri.EscapeDataString(vpgName))}")}&{(string.IsNullOrEmpty(vmName) ? string.Empty : $"vmName={(global::System.Uri.EscapeDataString(vmName))}")}&{(string.IsNullOrEmpty(protectedSiteName) ? string.Empty : $"protectedSiteName={(global::System.Uri.EscapeDataString(protectedSiteName))}")}&{(string.IsNullOrEmpty(protectedClusterName) ? string.Empty : $"protectedClusterName={(global::System.Uri.EscapeDataString(protectedClusterName))}")}&{(string.IsNullOrEmpty(protectedHostName) ? string.Empty : $"protectedHostName={(global::System.Uri.EscapeDataString(protectedHostName))}")}&{(string.IsNullOrEmpty(protectedOrgVdc) ? string.Empty : $"protectedOrgVdc={(global::System.Uri.EscapeDataString(protectedOrgVdc))}")}&{(string.IsNullOrEmpty(protectedVcdOrg) ? string.Empty : $"protectedVcdOrg={(global::System.Uri.EscapeDataString(protectedVcdOrg))}")}&{(string.IsNullOrEmpty(recoverySiteName) ? string.Empty : $"recoverySiteName={(global::System.Uri.EscapeDataString(recoverySiteName))}")}&{(string.IsNullOrEmpty(recoveryClusterName) ? string.Empty : $"recoveryClusterName={(global::System.Uri.EscapeDataString(recoveryClusterName))}")}&{(string.IsNullOrEmpty(recoveryHostName) ? string.Empty : $"recoveryHostName={(global::System.Uri.EscapeDataString(recoveryHostName))}")}&{(string.IsNullOrEmpty(recoveryOrgVdc) ? string.Empty : $"recoveryOrgVdc={(global::System.Uri.EscapeDataString(recoveryOrgVdc))}")}&{(string.IsNullOrEmpty(recoveryVcdOrg) ? string.Empty : $"recoveryVcdOrg={(global::System.Uri.EscapeDataString(recoveryVcdOrg))}")}", "$1$2");
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -463,7 +463,7 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
 
             var _url = new global::System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
             var request = new global::System.Net.Http.HttpRequestMessage( Method.Get, _url);
-            await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -471,7 +471,7 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
 
             // Headers are added only after this last cancellation check, so a cancelled call never
             // adds the token.
-            await eventListener.Signal(Event.HeaderParametersAdded);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -500,8 +500,8 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
             {
                 throw new System.Exception("Invalid identity for URI '/v1/reports/resources'");
             }
-            var pathAndQuery = new System.Text.RegularExpressions.Regex(@"\?&*$|&*$|(\?)&+|(&)&+").Replace($"/v1/reports/resources?{(string.IsNullOrEmpty(startTime) ? string.Empty : $"startTime={global::System.Uri.EscapeDataString(startTime)}")}&{(string.IsNullOrEmpty(endTime) ? string.Empty : $"endTime={global::System.Uri.EscapeDataString(endTime)}")}&{(pageNumber == null ? string.Empty : $"pageNumber={global::System.Uri.EscapeDataString(pageNumber.ToString())}")}&{(pageSize == null ? string.Empty : $"pageSize={global::System.Uri.EscapeDataString(pageSize.ToString())}")}&{(string.IsNullOrEmpty(zorgName) ? string.Empty : $"zorgName={global::System.Uri.EscapeDataString(zorgName)}")}&{(string.IsNullOrEmpty(vpgName) ? string.Empty : $"vpgName={global::System.Uri.EscapeDataString(vpgName)}")}&{(string.IsNullOrEmpty(vmName) ? string.Empty : $"vmName={global::System.Uri.EscapeDataString(vmName)}")}&{(string.IsNullOrEmpty(protectedSiteName) ? string.Empty : $"protectedSiteName={global::System.Uri.EscapeDataString(protectedSiteName)}")}&{(string.IsNullOrEmpty(protectedClusterName) ? string.Empty : $"protectedClusterName={global::System.Uri.EscapeDataString(protectedClusterName)}")}&{(string.IsNullOrEmpty(protectedHostName) ? string.Empty : $"protectedHostName={global::System.Uri.EscapeDataString(protectedHostName)}")}&{(string.IsNullOrEmpty(protectedOrgVdc) ? string.Empty : $"protectedOrgVdc={global::System.Uri.EscapeDataString(protectedOrgVdc)}")}&{(string.IsNullOrEmpty(protectedVcdOrg) ? string.Empty : $"protectedVcdOrg={global::System.Uri.EscapeDataString(protectedVcdOrg)}")}&{(string.IsNullOrEmpty(recoverySiteName) ? string.Empty : $"recoverySiteName={global::System.Uri.EscapeDataString(recoverySiteName)}")}&{(string.IsNullOrEmpty(recoveryClusterName) ? string.Empty : $"recoveryClusterName={global::System.Uri.EscapeDataString(recoveryClusterName)}")}&{(string.IsNullOrEmpty(recoveryHostName) ? string.Empty : $"recoveryHostName={global::System.Uri.EscapeDataString(recoveryHostName)}")}&{(string.IsNullOrEmpty(recoveryOrgVdc) ? string.Empty : $"recoveryOrgVdc={global::System.Uri.EscapeDataString(recoveryOrgVdc)}")}&{(string.IsNullOrEmpty(recoveryVcdOrg) ? string.Empty : $"recoveryVcdOrg={global::System.Uri.EscapeDataString(recoveryVcdOrg)}")}", "$1$2");
-            await eventListener.Signal(Event.URLCreated, pathAndQuery);
+            var pathAndQuery = new System.Text.RegularExpressions.Regex(@"\?&*$|&*$|(\?)&+|(&)&+").Replace($"/v1/reports/resources?{(string.IsNullOrEmpty(startTime) ? string.Empty : $"startTime={(global::System.Uri.EscapeDataString(startTime))}")}&{(string.IsNullOrEmpty(endTime) ? string.Empty : $"endTime={(global::System.Uri.EscapeDataString(endTime))}")}&{(pageNumber == null ? string.Empty : $"pageNumber={(global::System.Uri.EscapeDataString(pageNumber.ToString()))}")}&{(pageSize == null ? string.Empty : $"pageSize={(global::System.Uri.EscapeDataString(pageSize.ToString()))}")}&{(string.IsNullOrEmpty(zorgName) ? string.Empty : $"zorgName={(global::System.Uri.EscapeDataString(zorgName))}")}&{(string.IsNullOrEmpty(vpgName) ? string.Empty : $"vpgName={(global::System.Uri.EscapeDataString(vpgName))}")}&{(string.IsNullOrEmpty(vmName) ? string.Empty : $"vmName={(global::System.Uri.EscapeDataString(vmName))}")}&{(string.IsNullOrEmpty(protectedSiteName) ? string.Empty : $"protectedSiteName={(global::System.Uri.EscapeDataString(protectedSiteName))}")}&{(string.IsNullOrEmpty(protectedClusterName) ? string.Empty : $"protectedClusterName={(global::System.Uri.EscapeDataString(protectedClusterName))}")}&{(string.IsNullOrEmpty(protectedHostName) ? string.Empty : $"protectedHostName={(global::System.Uri.EscapeDataString(protectedHostName))}")}&{(string.IsNullOrEmpty(protectedOrgVdc) ? string.Empty : $"protectedOrgVdc={(global::System.Uri.EscapeDataString(protectedOrgVdc))}")}&{(string.IsNullOrEmpty(protectedVcdOrg) ? string.Empty : $"protectedVcdOrg={(global::System.Uri.EscapeDataString(protectedVcdOrg))}")}&{(string.IsNullOrEmpty(recoverySiteName) ? string.Empty : $"recoverySiteName={(global::System.Uri.EscapeDataString(recoverySiteName))}")}&{(string.IsNullOrEmpty(recoveryClusterName) ? string.Empty : $"recoveryClusterName={(global::System.Uri.EscapeDataString(recoveryClusterName))}")}&{(string.IsNullOrEmpty(recoveryHostName) ? string.Empty : $"recoveryHostName={(global::System.Uri.EscapeDataString(recoveryHostName))}")}&{(string.IsNullOrEmpty(recoveryOrgVdc) ? string.Empty : $"recoveryOrgVdc={(global::System.Uri.EscapeDataString(recoveryOrgVdc))}")}&{(string.IsNullOrEmpty(recoveryVcdOrg) ? string.Empty : $"recoveryVcdOrg={(global::System.Uri.EscapeDataString(recoveryVcdOrg))}")}", "$1$2");
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
@@ -509,13 +509,13 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
 
             var _url = new global::System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
             var request = new global::System.Net.Http.HttpRequestMessage( Method.Get, _url);
-            await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;
             }
 
-            await eventListener.Signal(Event.HeaderParametersAdded);
+            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
             if (eventListener.Token.IsCancellationRequested)
             {
                 return ;

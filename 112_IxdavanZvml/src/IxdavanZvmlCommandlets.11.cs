@@ -7,7 +7,6 @@ using System.Net.Http.Headers;
 using Ixdavan.Zvml.Models;
 using Ixdavan.Zvml.Runtime;
 using Ixdavan.Zvml.Runtime.Json;
-using Ixdavan.Zvml.Runtime.Attributes;
 using static Ixdavan.Zvml.Runtime.Extensions;
 
 namespace Ixdavan.Zvml
@@ -25,12 +24,12 @@ namespace Ixdavan.Zvml
                     // already in flight while the listener runs; returning on cancellation here
                     // does not stop the task, it only skips awaiting it.
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.BeforeCall, request );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request );
                     // Every cancellation return still runs the finally block, so Finally is
                     // signalled and the request is disposed even when no response was read.
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     _response = await sendTask;
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.ResponseCreated, _response );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
                     // Only 200 OK reaches onOk; every other status, including other 2xx codes,
@@ -38,7 +37,7 @@ namespace Ixdavan.Zvml
                     // block.
                     switch(_response.StatusCode) {
                         case global::System.Net.HttpStatusCode.OK: {
-                            await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.BeforeResponseDispatch, _response );
+                            await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response );
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
                             // The body is handed over as an unawaited task, so deserialisation
                             // happens only if onOk awaits it. When the body does not parse as a
@@ -55,7 +54,7 @@ namespace Ixdavan.Zvml
                     // Finally is signalled before disposal so the listener can still read the
                     // request and response; the response is null if sending failed or was
                     // cancelled first.
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.Finally, request, _response );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.Finally, request, _response );
                     _response?.Dispose();
                     // This method takes ownership of the request and disposes it; callers must not
                     // reuse the message afterwards.
@@ -98,16 +97,16 @@ namespace Ixdavan.Zvml
                     // leaves no stray separator. The identifier is escaped, so a "/" inside it
                     // stays within one path segment.
                     var pathAndQuery = System.Text.RegularExpressions.Regex.Replace("" +"/v1/serviceprofiles/" + global::System.Uri.EscapeDataString(serviceProfileIdentifier)+"","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.URLCreated, pathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                 // make the request
                 var _url = new global::System.Uri(ApplyUri("https://203.0.113.10" + pathAndQuery));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Get, _url);
                 // The listener receives only path and query, not the full URI with host.
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.RequestCreated, request.RequestUri.PathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -128,15 +127,15 @@ namespace Ixdavan.Zvml
                     // An empty or null siteIdentifier adds nothing after "?", and the regex then
                     // strips the lone "?", giving "/v1/serviceprofiles" with no query.
                     var pathAndQuery = System.Text.RegularExpressions.Regex.Replace("" +"/v1/serviceprofiles?"+ (string.IsNullOrEmpty(siteIdentifier) ? string.Empty : "siteIdentifier=" + global::System.Uri.EscapeDataString(siteIdentifier)) +"","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.URLCreated, pathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                 // make the request
                 var _url = new global::System.Uri(ApplyUri("https://203.0.113.10" + pathAndQuery));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Get, _url);
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.RequestCreated, request.RequestUri.PathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -156,15 +155,15 @@ namespace Ixdavan.Zvml
                 var _match = new System.Text.RegularExpressions.Regex("^/v1/serviceprofiles$",System.Text.RegularExpressions.RegexOptions.IgnoreCase).Match(viaIdentity);
                 if(!_match.Success) { throw new global::System.Exception("Invalid identity for URI '/v1/serviceprofiles'"); }
                     var pathAndQuery = System.Text.RegularExpressions.Regex.Replace("" +"/v1/serviceprofiles?"+ (string.IsNullOrEmpty(siteIdentifier) ? string.Empty : "siteIdentifier=" + global::System.Uri.EscapeDataString(siteIdentifier)) +"","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.URLCreated, pathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                 // make the request
                 var _url = new global::System.Uri(ApplyUri("https://203.0.113.10" + pathAndQuery));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Get, _url);
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.RequestCreated, request.RequestUri.PathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -184,15 +183,15 @@ namespace Ixdavan.Zvml
                 try
                 {
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.BeforeCall, request );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     _response = await sendTask;
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.ResponseCreated, _response );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
                     switch(_response.StatusCode) {
                         case global::System.Net.HttpStatusCode.OK: {
-                            await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.BeforeResponseDispatch, _response );
+                            await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response );
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
                             // A non-array body yields null instead of an empty array, so onOk must
                             // handle null separately from a profile list with no entries.
@@ -204,7 +203,7 @@ namespace Ixdavan.Zvml
                 }
                 finally
                 {
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.Finally, request, _response );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.Finally, request, _response );
                     _response?.Dispose();
                     request?.Dispose();
                 }
@@ -235,15 +234,15 @@ namespace Ixdavan.Zvml
                     // inserted without EscapeDataString; the capture cannot contain "/" because
                     // the pattern only takes [^/]+.
                     var pathAndQuery = System.Text.RegularExpressions.Regex.Replace("" +"/v1/serviceprofiles/" + serviceProfileIdentifier +"","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.URLCreated, pathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                 // make the request
                 var _url = new global::System.Uri(ApplyUri("https://203.0.113.10" + pathAndQuery));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Get, _url);
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.RequestCreated, request.RequestUri.PathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -263,15 +262,15 @@ namespace Ixdavan.Zvml
                 try
                 {
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.BeforeCall, request );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     _response = await sendTask;
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.ResponseCreated, _response );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
                     switch(_response.StatusCode) {
                         case global::System.Net.HttpStatusCode.OK: {
-                            await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.BeforeResponseDispatch, _response );
+                            await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response );
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
                             // A single object is expected here; the body is parsed with
                             // JsonNode.Parse and converted by ServiceProfileApi.FromJson, with no
@@ -284,7 +283,7 @@ namespace Ixdavan.Zvml
                 }
                 finally
                 {
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.Finally, request, _response );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.Finally, request, _response );
                     _response?.Dispose();
                     request?.Dispose();
                 }
@@ -305,15 +304,15 @@ namespace Ixdavan.Zvml
                     // The task identifier is escaped into one path segment, so an identifier of
                     // "types" yields the same path as GetTaskTypeAll.
                     var pathAndQuery = System.Text.RegularExpressions.Regex.Replace("" +"/v1/tasks/" + global::System.Uri.EscapeDataString(taskIdentifier)+"","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.URLCreated, pathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                 // make the request
                 var _url = new global::System.Uri(ApplyUri("https://203.0.113.10" + pathAndQuery));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Get, _url);
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.RequestCreated, request.RequestUri.PathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -333,15 +332,15 @@ namespace Ixdavan.Zvml
                 try
                 {
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.BeforeCall, request );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     _response = await sendTask;
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.ResponseCreated, _response );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
                     switch(_response.StatusCode) {
                         case global::System.Net.HttpStatusCode.OK: {
-                            await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.BeforeResponseDispatch, _response );
+                            await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response );
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
                             // A body that is not a JSON array yields null; each element is
                             // converted with TaskApi.FromJson.
@@ -353,7 +352,7 @@ namespace Ixdavan.Zvml
                 }
                 finally
                 {
-                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.Finally, request, _response );
+                    await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.Finally, request, _response );
                     _response?.Dispose();
                     request?.Dispose();
                 }
@@ -378,15 +377,15 @@ namespace Ixdavan.Zvml
             {
                     // The path has no query part, so the separator cleanup leaves it unchanged.
                     var pathAndQuery = System.Text.RegularExpressions.Regex.Replace("" +"/v1/tasks/types" +"","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.URLCreated, pathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                 // make the request
                 var _url = new global::System.Uri(ApplyUri("https://203.0.113.10" + pathAndQuery));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Get, _url);
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.RequestCreated, request.RequestUri.PathAndQuery );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded );
+                await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded );
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);

@@ -58,7 +58,7 @@ namespace Ixdavan.Zvml
                 // collapses repeated '&' after '?' or '&'; with no query string here it only trims
                 // trailing characters, e.g. "/v1/virtualizationsites/a%2Fb/networks" is left as
                 // is.
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{global::System.Uri.EscapeDataString(siteIdentifier)}/networks", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{(global::System.Uri.EscapeDataString(siteIdentifier))}/networks", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", $"{pathAndQuery}");
                 // Each cancellation check before the request is created simply returns without
                 // signalling "Finally" or sending anything, and the caller's onOk is never
@@ -265,7 +265,7 @@ namespace Ixdavan.Zvml
             
                 // Same escaping and trimming as the other site paths, with "orgvdcs" as the final
                 // segment.
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{global::System.Uri.EscapeDataString(siteIdentifier)}/orgvdcs", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{(global::System.Uri.EscapeDataString(siteIdentifier))}/orgvdcs", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", $"{pathAndQuery}");
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -441,7 +441,7 @@ namespace Ixdavan.Zvml
             
                 // Both identifiers are escaped separately so each stays one path segment; the site
                 // comes before the datacenter in the path.
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{global::System.Uri.EscapeDataString(siteIdentifier)}/orgvdcs/{global::System.Uri.EscapeDataString(orgVdcIdentifier)}/networks", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{(global::System.Uri.EscapeDataString(siteIdentifier))}/orgvdcs/{(global::System.Uri.EscapeDataString(orgVdcIdentifier))}/networks", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", $"{pathAndQuery}");
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -621,7 +621,7 @@ namespace Ixdavan.Zvml
             
                 // The repository list path uses the escaped site identifier followed by
                 // "repositories".
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{global::System.Uri.EscapeDataString(siteIdentifier)}/repositories", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/virtualizationsites/{(global::System.Uri.EscapeDataString(siteIdentifier))}/repositories", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", $"{pathAndQuery}");
                 if (eventListener.Token.IsCancellationRequested)
                 {

@@ -72,7 +72,7 @@ namespace Ixdavan.Zvml
                             // onOk must read the body before returning. A body that is not a JSON
                             // array yields null, not an empty array. An array of two objects
                             // yields two records, in the same order.
-                            await onOk(_response, _response.Content.ReadAsStringAsync().ContinueWith( body => { JsonArray _v;  return If( JsonArray.Parse(body.Result), out _v) ? (()=>_v.Select(_x => Ixdavan.Zvml.Models.BackupTargetInfoRepositoriesApi.FromJson(_x) ).ToArray())() : null;} ) );
+                            await onOk(_response, _response.Content.ReadAsStringAsync().ContinueWith( body => { JsonArray _v;  return If( JsonArray.Parse(body.Result), out _v) ? (_v.Select(_x => Ixdavan.Zvml.Models.BackupTargetInfoRepositoriesApi.FromJson(_x) ).ToArray()) : null;} ) );
                             break;
                         }
                         default:
@@ -338,7 +338,7 @@ namespace Ixdavan.Zvml
                             // A non-array body passes null to onOk. An empty array [] passes an
                             // empty record array. body.Result rethrows any failure from reading
                             // the content, wrapped in an AggregateException.
-                            await onOk(_response, _response.Content.ReadAsStringAsync().ContinueWith( body => { JsonArray _v;  return If( JsonArray.Parse(body.Result), out _v) ? (()=>_v.Select(_x => Ixdavan.Zvml.Models.ResourcePoolNativeApi.FromJson(_x) ).ToArray())() : null;} ) );
+                            await onOk(_response, _response.Content.ReadAsStringAsync().ContinueWith( body => { JsonArray _v;  return If( JsonArray.Parse(body.Result), out _v) ? (_v.Select(_x => Ixdavan.Zvml.Models.ResourcePoolNativeApi.FromJson(_x) ).ToArray()) : null;} ) );
                             break;
                         }
                         default:
@@ -597,7 +597,7 @@ namespace Ixdavan.Zvml
 
                             // The body is delivered as a task. A body that is not an array gives
                             // null, and each array element becomes one record, in order.
-                            await onOk(_response, _response.Content.ReadAsStringAsync().ContinueWith( body => { JsonArray _v;  return If( JsonArray.Parse(body.Result), out _v) ? (()=>_v.Select(_x => Ixdavan.Zvml.Models.StoragePolicyApi.FromJson(_x) ).ToArray())() : null;} ) );
+                            await onOk(_response, _response.Content.ReadAsStringAsync().ContinueWith( body => { JsonArray _v;  return If( JsonArray.Parse(body.Result), out _v) ? (_v.Select(_x => Ixdavan.Zvml.Models.StoragePolicyApi.FromJson(_x) ).ToArray()) : null;} ) );
                             break;
                         }
                         default:
@@ -840,7 +840,7 @@ namespace Ixdavan.Zvml
 
                             // A body that is not an array gives null to onOk. Records keep the
                             // order of the array.
-                            await onOk(_response, _response.Content.ReadAsStringAsync().ContinueWith( body => { JsonArray _v;  return If( JsonArray.Parse(body.Result), out _v) ? (()=>_v.Select(_x => Ixdavan.Zvml.Models.VMNativeApi.FromJson(_x) ).ToArray())() : null;} ) );
+                            await onOk(_response, _response.Content.ReadAsStringAsync().ContinueWith( body => { JsonArray _v;  return If( JsonArray.Parse(body.Result), out _v) ? (_v.Select(_x => Ixdavan.Zvml.Models.VMNativeApi.FromJson(_x) ).ToArray()) : null;} ) );
                             break;
                         }
                         default:

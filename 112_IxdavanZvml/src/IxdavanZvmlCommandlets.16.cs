@@ -68,7 +68,7 @@ namespace Ixdavan.Zvml
             {
                 // The identifier is escaped, so a "/" or "?" inside it stays part of the single
                 // path segment. The regex makes no change here because the path has no query.
-                var pathAndQuery = Regex.Replace($"/v1/vpgs/{global::System.Uri.EscapeDataString(vpgIdentifier)}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = Regex.Replace($"/v1/vpgs/{(global::System.Uri.EscapeDataString(vpgIdentifier))}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)
                 {

@@ -218,103 +218,7 @@ namespace Ixdavan.Zvml
             }
         }
 
-        /// <summary>
-        /// Checkpoints
-        /// </summary>
-        /// <param name="vpgIdentifier">
-        /// VPG Identifier
-        /// </param>
-        /// <param name="startDate" start-date="false">
-        /// filter: checkpoints that are generated after the start date
-        /// </param>
-        /// <param name="endDate" end-date="false">
-        /// filter: checkpoints that are generated before the end date
-        /// </param>
-        /// <param name="onOk">
-        /// A delegate that is invoked for each response with an http status code of 200
-        /// </param>
-        /// <param name="eventListener">
-        /// A delegate, which is invoked throughout the processing of the cmdlet. Can be
-        /// used for logging, or to cancel the invocation.
-        /// </param>
-        /// <param name="sender">
-        /// Used for sending the request to the server, and returning the response.
-        /// </param>
-        public async Task GetVpgCheckpointAll(string vpgIdentifier, global::System.DateTime? startDate, global::System.DateTime? endDate, global::System.Func<global::System.Net.Http.HttpResponseMessage, global::System.Threading.Tasks.Task<Ixdavan.Zvml.Models.ICheckpointApi[]>, global::System.Threading.Tasks.Task> onOk, Ixdavan.Zvml.Runtime.IEventListener eventListener, Ixdavan.Zvml.Runtime.ISendAsync sender)
-        {
-            using( NoSynchronizationContext )
-            {
-                // construct URL
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{global::System.Uri.EscapeDataString(vpgIdentifier)}/checkpoints?{(!startDate.HasValue ? string.Empty : "start-date=" + global::System.Uri.EscapeDataString(startDate.Value.ToString()))}&{(!endDate.HasValue ? string.Empty : "end-date=" + global::System.Uri.EscapeDataString(endDate.Value.ToString()))}","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
-                await eventListener.Signal("URLCreated", pathAndQuery); if( eventListener.Token.IsCancellationRequested ) { return; }
-                // The same fixed host and ApplyUri step are used as in the other calls in this
-                // class.
-                var _url = new global::System.Uri(ApplyUri($"https://203.0.113.10{pathAndQuery}"));
-                // generate request object
-                var request = new global::System.Net.Http.HttpRequestMessage(Ixdavan.Zvml.Runtime.Method.Get, _url);
-                await eventListener.Signal("RequestCreated", request.RequestUri.PathAndQuery); if( eventListener.Token.IsCancellationRequested ) { return; }
-                await eventListener.Signal("HeaderParametersAdded"); if( eventListener.Token.IsCancellationRequested ) { return; }                AddTriggeredByHeader(request);
-                AddEnumAsStringHeader(request);
 
-                await AddTokenHeaderAsync(request).ConfigureAwait(false);
-                // The request passes to the _Call method, which disposes it.
-                await GetVpgCheckpointAll_Call(request,onOk, eventListener, sender);
-            }
-        }
-
-        /// <summary>
-        /// Checkpoints
-        /// </summary>
-        /// <param name="viaIdentity" vpg-identifier="false">
-        /// vpg identifier
-        /// </param>
-        /// <param name="startDate" start-date="false">
-        /// filter: checkpoints that are generated after the start date
-        /// </param>
-        /// <param name="endDate" end-date="false">
-        /// filter: checkpoints that are generated before the end date
-        /// </param>
-        /// <param name="onOk">
-        /// A delegate that is invoked for each response with an http status code of 200
-        /// </param>
-        /// <param name="eventListener">
-        /// A delegate, which is invoked throughout the processing of the cmdlet. Can be
-        /// used for logging, or to cancel the invocation.
-        /// </param>
-        /// <param name="sender">
-        /// Used for sending the request to the server, and returning the response.
-        /// </param>
-        public async Task GetVpgCheckpointAllViaIdentity(string viaIdentity, global::System.DateTime? startDate, global::System.DateTime? endDate, global::System.Func<global::System.Net.Http.HttpResponseMessage, global::System.Threading.Tasks.Task<Ixdavan.Zvml.Models.ICheckpointApi[]>, global::System.Threading.Tasks.Task> onOk, Ixdavan.Zvml.Runtime.IEventListener eventListener, Ixdavan.Zvml.Runtime.ISendAsync sender)
-        {
-            using( NoSynchronizationContext )
-            {
-                // construct URL
-                var uriRegex = new global::System.Text.RegularExpressions.Regex("^/v1/vpgs/(?<vpgIdentifier>[^/]+)/checkpoints$",global::System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-                var match = uriRegex.Match(viaIdentity);
-                if (!match.Success)
-                {
-                    // A malformed identity fails here before any signal is sent.
-                    throw new Exception("Invalid identity for URI '/v1/vpgs/{vpgIdentifier}/checkpoints'");
-                }
-                // The captured segment is used as it appears in the path, without escaping again,
-                // so any percent-encoding already present is kept.
-                var vpgIdentifier = match.Groups["vpgIdentifier"].Value;
-                
-                // This builds the same query as GetVpgCheckpointAll. Only the source of the
-                // identifier differs.
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{vpgIdentifier}/checkpoints?{(!startDate.HasValue ? string.Empty : "start-date=" + global::System.Uri.EscapeDataString(startDate.Value.ToString()))}&{(!endDate.HasValue ? string.Empty : "end-date=" + global::System.Uri.EscapeDataString(endDate.Value.ToString()))}","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
-                await eventListener.Signal("URLCreated", pathAndQuery); if( eventListener.Token.IsCancellationRequested ) { return; }
-                var _url = new global::System.Uri(ApplyUri($"https://203.0.113.10{pathAndQuery}"));
-                // generate request object
-                var request = new global::System.Net.Http.HttpRequestMessage(Ixdavan.Zvml.Runtime.Method.Get, _url);
-                await eventListener.Signal("RequestCreated", request.RequestUri.PathAndQuery); if( eventListener.Token.IsCancellationRequested ) { return; }
-                await eventListener.Signal("HeaderParametersAdded"); if( eventListener.Token.IsCancellationRequested ) { return; }                AddTriggeredByHeader(request);
-                AddEnumAsStringHeader(request);
-
-                await AddTokenHeaderAsync(request).ConfigureAwait(false);
-                await GetVpgCheckpointAll_Call(request,onOk, eventListener, sender);
-            }
-        }
 
         /// <summary>
         /// Actual call that implements API invocation, after parameter validation and HTTP request construction      
@@ -409,7 +313,7 @@ namespace Ixdavan.Zvml
             using( NoSynchronizationContext )
             {
                 // construct URL
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{global::System.Uri.EscapeDataString(vpgIdentifier)}/checkpoints/stats","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{(global::System.Uri.EscapeDataString(vpgIdentifier))}/checkpoints/stats","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery); if( eventListener.Token.IsCancellationRequested ) { return; }
                 var _url = new global::System.Uri(ApplyUri($"https://203.0.113.10{pathAndQuery}"));
                 // generate request object

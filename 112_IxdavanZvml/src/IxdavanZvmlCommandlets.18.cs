@@ -391,7 +391,7 @@ namespace Ixdavan.Zvml
       {
         // The identifier is escaped as a data string so characters such as "/" or "?" stay inside
         // the single path segment, e.g. "a/b" becomes "a%2Fb".
-        var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
+        var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
         await eventListener.Signal("URLCreated", pathAndQuery);
         if (eventListener.Token.IsCancellationRequested)
         {
@@ -530,7 +530,7 @@ namespace Ixdavan.Zvml
       {
         // Escaping keeps the identifier to one segment so the "/basic" suffix still addresses the
         // basic-settings resource.
-        var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}/basic", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
+        var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}/basic", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
         await eventListener.Signal("URLCreated", pathAndQuery);
         if (eventListener.Token.IsCancellationRequested)
         {

@@ -154,7 +154,7 @@ namespace Ixdavan.Zvml
                     // The identifier is escaped so it stays one path segment: "a/b" becomes
                     // "a%2Fb" and "?" becomes "%3F". A null identifier makes EscapeDataString
                     // throw ArgumentNullException before any event is signalled.
-                    var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}/bootgroup",
+                    var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}/bootgroup",
                         "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2" );
                     // The listener sees the relative path before the host is prepended and can
                     // cancel before any request object exists.
@@ -313,7 +313,7 @@ namespace Ixdavan.Zvml
                 {
                     // Escaping keeps the identifier a single segment; null throws before
                     // URLCreated.
-                    var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}/journal",
+                    var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}/journal",
                         "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2" );
                     await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                     if(eventListener.Token.IsCancellationRequested) { return; }
@@ -459,7 +459,7 @@ namespace Ixdavan.Zvml
                 {
                     // The operation is named for LTR networks, but the path segment is "/networks"
                     // with no "ltr" part.
-                    var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}/networks",
+                    var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}/networks",
                         "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2" );
                     await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                     if(eventListener.Token.IsCancellationRequested) { return; }
@@ -602,7 +602,7 @@ namespace Ixdavan.Zvml
             {
                 {
                     // "/ltr" and "/networks" are sibling paths under the same settings identifier.
-                    var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}/ltr",
+                    var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}/ltr",
                         "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2" );
                     await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                     if(eventListener.Token.IsCancellationRequested) { return; }

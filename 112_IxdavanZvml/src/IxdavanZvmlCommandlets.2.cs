@@ -77,7 +77,7 @@ using( NoSynchronizationContext )
             // Regex.Replace then drops a trailing "?" or trailing "&" runs and collapses repeated
             // "&" after "?" or "&". For example, "/x?&&k=1&" becomes "/x?k=1". This path has no
             // query, so it passes through unchanged.
-            var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}/ltr",@"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
+            var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}/ltr",@"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
             await eventListener.Signal("URLCreated", pathAndQuery);
 
             // Cancellation is checked between every step. Once it is requested, the method returns
@@ -330,7 +330,7 @@ using( NoSynchronizationContext )
             // The same escaping and query clean-up as the long-term retention route, here for the
             // "/networks" segment. For example, the identifier "g 1" becomes
             // "/v1/vpgSettings/g%201/networks".
-            var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}/networks",@"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
+            var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}/networks",@"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
             await eventListener.Signal("URLCreated", pathAndQuery);
 
             if (eventListener.Token.IsCancellationRequested) return ;
@@ -548,7 +548,7 @@ using( NoSynchronizationContext )
 {
             // The "/recovery" route is built with the escaped identifier. The Regex.Replace
             // changes nothing because there is no query.
-            var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}/recovery",@"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
+            var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}/recovery",@"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
             await eventListener.Signal("URLCreated", pathAndQuery);
 
             if (eventListener.Token.IsCancellationRequested) return ;
@@ -743,7 +743,7 @@ using( NoSynchronizationContext )
 using( NoSynchronizationContext )
 {
             // The "/scratch" route is built with the escaped identifier.
-            var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}/scratch",@"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
+            var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}/scratch",@"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
             await eventListener.Signal("URLCreated", pathAndQuery);
 
             if (eventListener.Token.IsCancellationRequested) return ;

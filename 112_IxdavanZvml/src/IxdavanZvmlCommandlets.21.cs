@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 using System.Linq;
 
 namespace Ixdavan.Zvml

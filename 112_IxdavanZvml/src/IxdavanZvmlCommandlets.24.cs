@@ -47,7 +47,7 @@ namespace Ixdavan.Zvml
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vras/{vraIdentifier}/changerecoveryvra/recommendation","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
 
                 // signal that the URL has been been calculated.
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -57,7 +57,7 @@ namespace Ixdavan.Zvml
                 // POST is used because this recommendation takes a request body, even though the
                 // operation only reads a result.
                 var request = new global::System.Net.Http.HttpRequestMessage( global::System.Net.Http.HttpMethod.Post , _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -65,7 +65,7 @@ namespace Ixdavan.Zvml
                 // No header parameters are declared for this operation, so the event is raised
                 // with nothing added, keeping the event sequence the same as for operations that
                 // do have headers.
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -78,7 +78,7 @@ namespace Ixdavan.Zvml
 
                 // When body is null, the content sent is the literal "{}", so the server always
                 // receives a JSON object rather than an empty body.
-                await eventListener.Signal(Event.BodyContentSet);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BodyContentSet);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -116,7 +116,7 @@ namespace Ixdavan.Zvml
                     // already be in flight when listeners see that event, and a cancellation seen
                     // right after it does not stop the send already started.
                     var sendTask = sender.SendAsync(request, eventListener );
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -125,7 +125,7 @@ namespace Ixdavan.Zvml
                     _response = await sendTask;
                     // Cancelling after the response arrives returns without calling onOk; the
                     // finally block still runs and disposes the response.
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -143,7 +143,7 @@ namespace Ixdavan.Zvml
                         {
                             // Listeners can inspect the response here and cancel before the body
                             // is read or onOk is invoked.
-                            await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
 
                             // check for cancellation
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -165,7 +165,7 @@ namespace Ixdavan.Zvml
                     // Finally is signalled on every exit path, including early cancellation
                     // returns and thrown exceptions, with _response still null if no response
                     // arrived.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     // The response and the request are disposed here, so onOk must finish reading
                     // the content before it returns.
                     _response?.Dispose();
@@ -213,7 +213,7 @@ namespace Ixdavan.Zvml
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vras/clusters/{System.Uri.EscapeDataString(clusterIdentifier)}/settings","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
 
                 // signal that the URL has been been calculated.
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -223,12 +223,12 @@ namespace Ixdavan.Zvml
                 // Unlike the identity variant, clusterIdentifier is escaped, so a value with "/"
                 // or spaces stays one path segment, for example "a/b" becomes "a%2Fb".
                 var request = new global::System.Net.Http.HttpRequestMessage( global::System.Net.Http.HttpMethod.Get , _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -277,7 +277,7 @@ namespace Ixdavan.Zvml
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vras/clusters/{clusterIdentifier}/settings","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
 
                 // signal that the URL has been been calculated.
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -286,12 +286,12 @@ namespace Ixdavan.Zvml
                 var _url = new System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 // GET carries no body; request.Content stays unset.
                 var request = new global::System.Net.Http.HttpRequestMessage( global::System.Net.Http.HttpMethod.Get , _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -327,7 +327,7 @@ namespace Ixdavan.Zvml
                     // The send begins before BeforeCall is raised; a listener cancelling on that
                     // event does not abort the send already under way.
                     var sendTask = sender.SendAsync(request, eventListener );
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -336,7 +336,7 @@ namespace Ixdavan.Zvml
                     _response = await sendTask;
                     // A cancel after this point returns without invoking onOk; the response is
                     // still disposed.
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -351,7 +351,7 @@ namespace Ixdavan.Zvml
                         case global::System.Net.HttpStatusCode.OK:
                         {
                             // This is the last chance for a listener to cancel before onOk runs.
-                            await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
 
                             // check for cancellation
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -370,7 +370,7 @@ namespace Ixdavan.Zvml
                 } finally {
                     // Finally fires on every path, with a null response when the send failed or
                     // never finished.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     // After disposal the content can no longer be read, so callers must consume it
                     // within onOk.
                     _response?.Dispose();
@@ -413,7 +413,7 @@ namespace Ixdavan.Zvml
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vras/ipconfigurationtypes","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
 
                 // signal that the URL has been been calculated.
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -422,13 +422,13 @@ namespace Ixdavan.Zvml
                 var _url = new System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 // This operation has no parameters, so the path is fixed.
                 var request = new global::System.Net.Http.HttpRequestMessage( global::System.Net.Http.HttpMethod.Get , _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                 // Raised with no headers added so the event order matches the other operations.
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -461,7 +461,7 @@ namespace Ixdavan.Zvml
                 try {
                     // The send starts before BeforeCall is signalled.
                     var sendTask = sender.SendAsync(request, eventListener );
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -469,7 +469,7 @@ namespace Ixdavan.Zvml
                     // make the call
                     _response = await sendTask;
                     // Cancelling here skips onOk but still runs the finally block.
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -484,13 +484,13 @@ namespace Ixdavan.Zvml
                         case global::System.Net.HttpStatusCode.OK:
                         {
                             // Listeners may cancel here before the body is read.
-                            await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
 
                             // check for cancellation
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                             // Deserialize Body for response: 200
-                            await onOk(_response,_response.Content.ReadAsStringAsync().ContinueWith( body => global::Ixdavan.Zvml.Runtime.Json.JsonArray.Parse(body.Result) is  global::Ixdavan.Zvml.Runtime.Json.JsonArray __y ? ( global::System.Func<string[]>) (()=>global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Select(__y,(__x)=>( __x as global::Ixdavan.Zvml.Runtime.Json.JsonString) is var __w && __w != null ? __w.ToString() : null )))() : null)); 
+                            await onOk(_response,_response.Content.ReadAsStringAsync().ContinueWith( body => global::Ixdavan.Zvml.Runtime.Json.JsonArray.Parse(body.Result) is  global::Ixdavan.Zvml.Runtime.Json.JsonArray __y ? (global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Select(__y,(__x)=>( __x as global::Ixdavan.Zvml.Runtime.Json.JsonString) is var __w && __w != null ? __w.ToString() : null ))) : null)); 
 
                             // The callback is awaited before the response is disposed.
                             break ;
@@ -501,7 +501,7 @@ namespace Ixdavan.Zvml
                     }
                 } finally {
                     // Signalled on every exit, including cancellation returns and exceptions.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     // Response and request are disposed here; do not keep references to them past
                     // onOk.
                     _response?.Dispose();
@@ -540,7 +540,7 @@ namespace Ixdavan.Zvml
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vras/statuses","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
 
                 // signal that the URL has been been calculated.
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -549,13 +549,13 @@ namespace Ixdavan.Zvml
                 var _url = new System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 // This operation has no parameters, so the path is constant.
                 var request = new global::System.Net.Http.HttpRequestMessage( global::System.Net.Http.HttpMethod.Get , _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                 // No header parameters exist; the event keeps the usual sequence.
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -589,7 +589,7 @@ namespace Ixdavan.Zvml
                     // The send begins before BeforeCall; cancelling at that event does not stop
                     // it.
                     var sendTask = sender.SendAsync(request, eventListener );
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -597,7 +597,7 @@ namespace Ixdavan.Zvml
                     // make the call
                     _response = await sendTask;
                     // Cancelling after this skips onOk.
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -612,13 +612,13 @@ namespace Ixdavan.Zvml
                         case global::System.Net.HttpStatusCode.OK:
                         {
                             // Last point to cancel before onOk runs.
-                            await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
 
                             // check for cancellation
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                             // Deserialize Body for response: 200
-                            await onOk(_response,_response.Content.ReadAsStringAsync().ContinueWith( body => global::Ixdavan.Zvml.Runtime.Json.JsonArray.Parse(body.Result) is  global::Ixdavan.Zvml.Runtime.Json.JsonArray __y ? ( global::System.Func<string[]>) (()=>global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Select(__y,(__x)=>( __x as global::Ixdavan.Zvml.Runtime.Json.JsonString) is var __w && __w != null ? __w.ToString() : null )))() : null)); 
+                            await onOk(_response,_response.Content.ReadAsStringAsync().ContinueWith( body => global::Ixdavan.Zvml.Runtime.Json.JsonArray.Parse(body.Result) is  global::Ixdavan.Zvml.Runtime.Json.JsonArray __y ? (global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Select(__y,(__x)=>( __x as global::Ixdavan.Zvml.Runtime.Json.JsonString) is var __w && __w != null ? __w.ToString() : null ))) : null)); 
 
                             // onOk completes before disposal.
                             break ;
@@ -629,7 +629,7 @@ namespace Ixdavan.Zvml
                     }
                 } finally {
                     // Runs on all paths with whatever response exists, possibly null.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     // Disposal happens here, after onOk has returned.
                     _response?.Dispose();
                     request?.Dispose();
@@ -679,7 +679,7 @@ namespace Ixdavan.Zvml
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/vras/{vraIdentifier}","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
 
                 // signal that the URL has been been calculated.
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -688,13 +688,13 @@ namespace Ixdavan.Zvml
                 var _url = new System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 // GET, so no body is set.
                 var request = new global::System.Net.Http.HttpRequestMessage( global::System.Net.Http.HttpMethod.Get , _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                 // Raised with nothing added to keep the event order uniform.
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -727,7 +727,7 @@ namespace Ixdavan.Zvml
                 try {
                     // The send starts before BeforeCall is signalled.
                     var sendTask = sender.SendAsync(request, eventListener );
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -735,7 +735,7 @@ namespace Ixdavan.Zvml
                     // make the call
                     _response = await sendTask;
                     // Cancelling here skips onOk but still disposes the response.
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -750,7 +750,7 @@ namespace Ixdavan.Zvml
                         case global::System.Net.HttpStatusCode.OK:
                         {
                             // Last chance to cancel before onOk.
-                            await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
 
                             // check for cancellation
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -767,7 +767,7 @@ namespace Ixdavan.Zvml
                     }
                 } finally {
                     // Signalled on all exits, with a null response if none arrived.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     // onOk must finish with the content before this disposal.
                     _response?.Dispose();
                     request?.Dispose();
@@ -809,7 +809,7 @@ namespace Ixdavan.Zvml
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/zorgs/{System.Uri.EscapeDataString(zorgIdentifier)}","\\?&*$|&*$|(\\?)&+|(&)&+","$1$2");
 
                 // signal that the URL has been been calculated.
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -819,13 +819,13 @@ namespace Ixdavan.Zvml
                 // zorgIdentifier was escaped above, so reserved characters stay inside one path
                 // segment.
                 var request = new global::System.Net.Http.HttpRequestMessage( global::System.Net.Http.HttpMethod.Get , _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                 // Raised with no headers added, matching the other operations.
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 // check for cancellation
                 if( eventListener.Token.IsCancellationRequested ) { return ; }

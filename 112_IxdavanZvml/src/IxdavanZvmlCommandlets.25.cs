@@ -117,7 +117,7 @@ namespace Ixdavan.Zvml
                 // returns them unchanged. With a query it keeps "?" and drops "&" right after it,
                 // collapses "&&" to "&", and trims a trailing "?" or "&". For example,
                 // "/v1/x?&&a=1&&b=2&" becomes "/v1/x?a=1&b=2".
-                var pathAndQuery = (new Regex("\\?&*$|&*$|(\\?)&+|(&)&+")).Replace($"/v1/alerts/{global::System.Uri.EscapeDataString(alertIdentifier)}/dismiss", "$1$2");
+                var pathAndQuery = (new Regex("\\?&*$|&*$|(\\?)&+|(&)&+")).Replace($"/v1/alerts/{(global::System.Uri.EscapeDataString(alertIdentifier))}/dismiss", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -425,7 +425,7 @@ namespace Ixdavan.Zvml
             {
                 // The repository identifier is escaped so that it stays a single segment under
                 // "/v1/ltr/repositories/".
-                var pathAndQuery = (new Regex("\\?&*$|&*$|(\\?)&+|(&)&+")).Replace($"/v1/ltr/repositories/{global::System.Uri.EscapeDataString(repositoryIdentifier)}", "$1$2");
+                var pathAndQuery = (new Regex("\\?&*$|&*$|(\\?)&+|(&)&+")).Replace($"/v1/ltr/repositories/{(global::System.Uri.EscapeDataString(repositoryIdentifier))}", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -599,7 +599,7 @@ namespace Ixdavan.Zvml
             using( NoSynchronizationContext )
             {
                 // The identifier is escaped into a single segment under "/v1/vpgSettings/".
-                var pathAndQuery = (new Regex("\\?&*$|&*$|(\\?)&+|(&)&+")).Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}", "$1$2");
+                var pathAndQuery = (new Regex("\\?&*$|&*$|(\\?)&+|(&)&+")).Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -644,7 +644,7 @@ namespace Ixdavan.Zvml
             {
                 // This path targets only the journal part of the settings,
                 // "/v1/vpgSettings/{id}/journal".
-                var pathAndQuery = (new Regex("\\?&*$|&*$|(\\?)&+|(&)&+")).Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}/journal", "$1$2");
+                var pathAndQuery = (new Regex("\\?&*$|&*$|(\\?)&+|(&)&+")).Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}/journal", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -820,7 +820,7 @@ namespace Ixdavan.Zvml
             {
                 // This path targets the LTR part of the settings, "/v1/vpgSettings/{id}/ltr", with
                 // the identifier escaped into one segment.
-                var pathAndQuery = (new Regex("\\?&*$|&*$|(\\?)&+|(&)&+")).Replace($"/v1/vpgSettings/{global::System.Uri.EscapeDataString(vpgSettingsIdentifier)}/ltr", "$1$2");
+                var pathAndQuery = (new Regex("\\?&*$|&*$|(\\?)&+|(&)&+")).Replace($"/v1/vpgSettings/{(global::System.Uri.EscapeDataString(vpgSettingsIdentifier))}/ltr", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)
                 {

@@ -127,7 +127,7 @@ namespace Ixdavan.Zvml
                 // The Replace drops a trailing '?' or '&' and collapses repeated separators. For
                 // example, "/x?&" becomes "/x", "/x?&&a" becomes "/x?a", and "a&&b" becomes "a&b".
                 // For these query-less paths it normally leaves the text unchanged.
-                var pathAndQuery = Regex.Replace($"/v1/peersites/{global::System.Uri.EscapeDataString(siteIdentifier)}","\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = Regex.Replace($"/v1/peersites/{(global::System.Uri.EscapeDataString(siteIdentifier))}","\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 // Each Signal is followed by a cancellation check, so a listener can stop the
                 // command at any stage before anything is sent.
@@ -337,7 +337,7 @@ namespace Ixdavan.Zvml
             {
                 // The escaped identifier is placed in the middle of the path, ahead of the fixed
                 // "/CloneStart" action segment.
-                var pathAndQuery = Regex.Replace($"/v1/vpgs/{global::System.Uri.EscapeDataString(vpgIdentifier)}/CloneStart","\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = Regex.Replace($"/v1/vpgs/{(global::System.Uri.EscapeDataString(vpgIdentifier))}/CloneStart","\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if( eventListener.Token.IsCancellationRequested )
                 {
@@ -527,7 +527,7 @@ namespace Ixdavan.Zvml
             {
                 // Deletion targets the VPG resource path itself with no action segment, and sends
                 // a DELETE with a JSON body.
-                var pathAndQuery = Regex.Replace($"/v1/vpgs/{global::System.Uri.EscapeDataString(vpgIdentifier)}","\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = Regex.Replace($"/v1/vpgs/{(global::System.Uri.EscapeDataString(vpgIdentifier))}","\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if( eventListener.Token.IsCancellationRequested )
                 {
@@ -713,7 +713,7 @@ namespace Ixdavan.Zvml
             {
                 // The failover action path follows the same escaping and separator cleanup as
                 // clone.
-                var pathAndQuery = Regex.Replace($"/v1/vpgs/{global::System.Uri.EscapeDataString(vpgIdentifier)}/Failover","\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = Regex.Replace($"/v1/vpgs/{(global::System.Uri.EscapeDataString(vpgIdentifier))}/Failover","\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if( eventListener.Token.IsCancellationRequested )
                 {

@@ -50,12 +50,12 @@ namespace Ixdavan.Zvml
                 // query, so it passes through unchanged unless the captured identifier holds "?"
                 // or "&".
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace("/v1/vpgs/" + vpgIdentifier + "/forcesync", @"\?&*$|&*$|(\?)&+|(&)&+" , "$1$2" );
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 var _url = new global::System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery ));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Post , _url);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -91,7 +91,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // flight while listeners run. A cancellation return after this point only skips
                 // handling the response.
                 var sendTask = sender.SendAsync(request, eventListener);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BeforeCall , request );
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -99,7 +99,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // Awaiting sendTask here brings any transport exception out inside the try, so the
                 // finally block still runs.
                 _response = await sendTask;
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.ResponseCreated , _response );
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -109,7 +109,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                     
                     case global::System.Net.HttpStatusCode.OK:
                     {
-                        await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BeforeResponseDispatch , _response );
+                        await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch , _response );
                         if ( eventListener.Token.IsCancellationRequested )
                         {
                             return ;
@@ -132,7 +132,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
             finally {
                 // Finally is signalled on success, on a thrown exception and on a cancellation
                 // return alike. _response is still null if the send failed or never completed.
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.Finally ,request,_response);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.Finally ,request,_response);
                 // Both messages are disposed here, so neither the request nor the response can be
                 // used once this method returns.
                 _response?.Dispose();
@@ -179,11 +179,11 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // The identifier is escaped before it goes into the path, so "a/b" becomes "a%2Fb"
                 // and stays a single segment.
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace("/v1/vpgs/" + global::System.Uri.EscapeDataString(vpgIdentifier) + "/Move", @"\?&*$|&*$|(\?)&+|(&)&+" , "$1$2" );
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 var _url = new global::System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery ));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Post , _url);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -195,7 +195,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 request.Content.Headers.ContentType = global::System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
                  // The body is set before the headers are added, so a cancellation here returns
                  // before any token is fetched.
-                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BodyContentSet); if ( eventListener.Token.IsCancellationRequested ) { return ; } 
+                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BodyContentSet); if ( eventListener.Token.IsCancellationRequested ) { return ; } 
                 // The triggered-by and enum headers are added after every cancellation check, just
                 // before the send.
                 AddTriggeredByHeader(request);
@@ -228,11 +228,11 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // The literal segment is "MoveCommit" with capitals. The ViaIdentity overload
                 // matches it without regard to case but rebuilds it with this spelling.
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace("/v1/vpgs/" + global::System.Uri.EscapeDataString(vpgIdentifier) + "/MoveCommit", @"\?&*$|&*$|(\?)&+|(&)&+" , "$1$2" );
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 var _url = new global::System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery ));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Post , _url);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -241,7 +241,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // body when it is used.
                 request.Content = new global::System.Net.Http.StringContent(body != null ? body.ToJson(null,global::Ixdavan.Zvml.Runtime.SerializationMode.None).ToString() : "{}" , global::System.Text.Encoding.UTF8);
                 request.Content.Headers.ContentType = global::System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
-                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BodyContentSet); if ( eventListener.Token.IsCancellationRequested ) { return ; } 
+                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BodyContentSet); if ( eventListener.Token.IsCancellationRequested ) { return ; } 
                 AddTriggeredByHeader(request);
 AddEnumAsStringHeader(request);
 await AddTokenHeaderAsync(request).ConfigureAwait(false);
@@ -278,12 +278,12 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // The identifier is taken from the identity string as is, with no escaping.
                 var vpgIdentifier = _match.Groups["vpgIdentifier"].Value;
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace("/v1/vpgs/" + vpgIdentifier + "/MoveCommit", @"\?&*$|&*$|(\?)&+|(&)&+" , "$1$2" );
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 var _url = new global::System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery ));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Post , _url);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -292,7 +292,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // in for null.
                 request.Content = new global::System.Net.Http.StringContent(body != null ? body.ToJson(null,global::Ixdavan.Zvml.Runtime.SerializationMode.None).ToString() : "{}" , global::System.Text.Encoding.UTF8);
                 request.Content.Headers.ContentType = global::System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
-                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BodyContentSet); if ( eventListener.Token.IsCancellationRequested ) { return ; } 
+                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BodyContentSet); if ( eventListener.Token.IsCancellationRequested ) { return ; } 
                 AddTriggeredByHeader(request);
 AddEnumAsStringHeader(request);
 await AddTokenHeaderAsync(request).ConfigureAwait(false);
@@ -322,13 +322,13 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // The send is already running when BeforeCall fires, so listeners cannot change
                 // the request at this point.
                 var sendTask = sender.SendAsync(request, eventListener);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BeforeCall , request );
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
                 }
                 _response = await sendTask;
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.ResponseCreated , _response );
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -338,7 +338,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                     
                     case global::System.Net.HttpStatusCode.OK:
                     {
-                        await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BeforeResponseDispatch , _response );
+                        await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch , _response );
                         if ( eventListener.Token.IsCancellationRequested )
                         {
                             return ;
@@ -360,7 +360,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
             }
             finally {
                 // This signal always fires, even when _response is null.
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.Finally ,request,_response);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.Finally ,request,_response);
                 _response?.Dispose();
                 request?.Dispose();
             }
@@ -410,11 +410,11 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // The rollback segment is lower camel case "moveRollback", unlike "Move" and
                 // "MoveCommit".
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace("/v1/vpgs/" + global::System.Uri.EscapeDataString(vpgIdentifier) + "/moveRollback", @"\?&*$|&*$|(\?)&+|(&)&+" , "$1$2" );
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 var _url = new global::System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery ));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Post , _url);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -455,12 +455,12 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 var vpgIdentifier = _match.Groups["vpgIdentifier"].Value;
                 // The unescaped captured identifier is placed back into the path.
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace("/v1/vpgs/" + vpgIdentifier + "/moveRollback", @"\?&*$|&*$|(\?)&+|(&)&+" , "$1$2" );
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 var _url = new global::System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery ));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Post , _url);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -492,13 +492,13 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
             try {
                 // The same order holds here: send first, then the BeforeCall signal.
                 var sendTask = sender.SendAsync(request, eventListener);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BeforeCall , request );
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
                 }
                 _response = await sendTask;
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.ResponseCreated , _response );
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -508,7 +508,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                     
                     case global::System.Net.HttpStatusCode.OK:
                     {
-                        await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BeforeResponseDispatch , _response );
+                        await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch , _response );
                         if ( eventListener.Token.IsCancellationRequested )
                         {
                             return ;
@@ -529,7 +529,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
             finally {
                 // Listeners see the request and the response, which may be null, before both are
                 // disposed.
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.Finally ,request,_response);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.Finally ,request,_response);
                 _response?.Dispose();
                 request?.Dispose();
             }
@@ -580,12 +580,12 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 }
                 var vpgIdentifier = _match.Groups["vpgIdentifier"].Value;
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace("/v1/vpgs/" + vpgIdentifier + "/Move", @"\?&*$|&*$|(\?)&+|(&)&+" , "$1$2" );
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 var _url = new global::System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery ));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Post , _url);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -594,7 +594,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // null body.
                 request.Content = new global::System.Net.Http.StringContent(body != null ? body.ToJson(null,global::Ixdavan.Zvml.Runtime.SerializationMode.None).ToString() : "{}" , global::System.Text.Encoding.UTF8);
                 request.Content.Headers.ContentType = global::System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
-                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BodyContentSet); if ( eventListener.Token.IsCancellationRequested ) { return ; } 
+                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BodyContentSet); if ( eventListener.Token.IsCancellationRequested ) { return ; } 
                 AddTriggeredByHeader(request);
 AddEnumAsStringHeader(request);
 await AddTokenHeaderAsync(request).ConfigureAwait(false);
@@ -624,13 +624,13 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // The send starts before BeforeCall, so a cancellation afterwards does not stop
                 // the request.
                 var sendTask = sender.SendAsync(request, eventListener);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BeforeCall , request );
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
                 }
                 _response = await sendTask;
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.ResponseCreated , _response );
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -640,7 +640,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                     
                     case global::System.Net.HttpStatusCode.OK:
                     {
-                        await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.BeforeResponseDispatch , _response );
+                        await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch , _response );
                         if ( eventListener.Token.IsCancellationRequested )
                         {
                             return ;
@@ -661,7 +661,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
             }
             finally {
                 // This runs for success, failure and cancellation, with _response possibly null.
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.Finally ,request,_response);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.Finally ,request,_response);
                 _response?.Dispose();
                 request?.Dispose();
             }
@@ -707,11 +707,11 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // The identifier is escaped, so reserved characters cannot add path segments or a
                 // query.
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace("/v1/vpgs/" + global::System.Uri.EscapeDataString(vpgIdentifier) + "/pause", @"\?&*$|&*$|(\?)&+|(&)&+" , "$1$2" );
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 var _url = new global::System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery ));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Post , _url);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
@@ -752,12 +752,12 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 var vpgIdentifier = _match.Groups["vpgIdentifier"].Value;
                 // The captured identifier is reinserted without escaping.
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace("/v1/vpgs/" + vpgIdentifier + "/pause", @"\?&*$|&*$|(\?)&+|(&)&+" , "$1$2" );
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.URLCreated,pathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 var _url = new global::System.Uri(ApplyUri("https://192.168.222.159" + pathAndQuery ));
                 var request = new global::System.Net.Http.HttpRequestMessage(global::Ixdavan.Zvml.Runtime.Method.Post , _url);
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.RequestCreated,request.RequestUri.PathAndQuery);  if (eventListener.Token.IsCancellationRequested) { return; }
                 
-                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Event.HeaderParametersAdded);
+                await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;

@@ -115,7 +115,7 @@ namespace Ixdavan.Zvml
                 // "?" and "&&" to "&", for example "/v1/vras/a?&&b" becomes "/v1/vras/a?b". This
                 // path has no query, so only a stray trailing "&" could change.
                 var pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vras/{System.Uri.EscapeDataString(vraIdentifier)}", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                 // Each Signal is followed by a token check so a listener can cancel between steps;
                 // a return here leaves nothing to dispose because no request exists yet.
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -124,11 +124,11 @@ namespace Ixdavan.Zvml
                 Uri _url = new Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 
                 var request = new System.Net.Http.HttpRequestMessage( Method.Put, _url );
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
                 // After this point a cancellation return leaves the new request undisposed,
                 // because disposal happens only inside the _Call method.
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 // A null body is sent as the empty JSON object "{}" rather than as no content; the
                 // _Validate method rejects a null body, but this method does not check it.
@@ -136,7 +136,7 @@ namespace Ixdavan.Zvml
                 // The content type is set after StringContent is built, replacing its default
                 // text/plain type so the server reads the body as JSON.
                 request.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
-                await eventListener.Signal(Event.BodyContentSet);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BodyContentSet);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 // Headers are added after the body and after the last cancellation check, so a
                 // cancelled call never fetches a token.
@@ -221,18 +221,18 @@ namespace Ixdavan.Zvml
                 // The identifier captured from viaIdentity is inserted as it stands, without
                 // EscapeDataString, so the caller must pass an already-encoded segment.
                 var pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vras/{vraIdentifier}", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 Uri _url = new Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 
                 var request = new System.Net.Http.HttpRequestMessage( Method.Put, _url );
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 request.Content = new System.Net.Http.StringContent( body?.ToJson(null,Ixdavan.Zvml.Runtime.SerializationMode.None).ToString() ?? "{}", Encoding.UTF8);
                 request.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
-                await eventListener.Signal(Event.BodyContentSet);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BodyContentSet);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -303,7 +303,7 @@ namespace Ixdavan.Zvml
                 {
                     // Create a task that completes when the send is done
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
                     // Returning here still runs the finally block, which disposes the request
                     // while sendTask may still be using it, and reports a null response.
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
@@ -311,7 +311,7 @@ namespace Ixdavan.Zvml
                     // Awaiting here surfaces any exception from the sender; the finally block
                     // still signals Finally and disposes the request.
                     _response = await sendTask;
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     string _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -323,7 +323,7 @@ namespace Ixdavan.Zvml
                         case global::System.Net.HttpStatusCode.OK:
                         {
                             // response for 200 / application/json
-                            await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                             // The body is handed to onOk as an unread task rather than a string.
@@ -346,7 +346,7 @@ namespace Ixdavan.Zvml
                     // Finally is signalled before disposal so the listener can still inspect the
                     // request and response; the response is null when the send failed or the call
                     // returned early before it was assigned.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     // This method owns both the request and the response. Callers must not reuse
                     // the request after this call, whether it succeeds, throws or is cancelled.
                     _response?.Dispose();
@@ -453,22 +453,22 @@ namespace Ixdavan.Zvml
                 // The install path has no identifier, so the regex cleanup leaves "/v1/vras"
                 // unchanged.
                 var pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vras", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 Uri _url = new Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 
                 // Install creates a VRA with POST to the collection path, while edit uses PUT to
                 // the single VRA path.
                 var request = new System.Net.Http.HttpRequestMessage( Method.Post, _url );
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 // As with edit, a null body becomes "{}"; StartVraInstall_Validate is where a null
                 // body is rejected.
                 request.Content = new System.Net.Http.StringContent( body?.ToJson(null,Ixdavan.Zvml.Runtime.SerializationMode.None).ToString() ?? "{}", Encoding.UTF8);
                 request.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse("application/json");
-                await eventListener.Signal(Event.BodyContentSet);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BodyContentSet);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -539,11 +539,11 @@ namespace Ixdavan.Zvml
                 {
                     // Create a task that completes when the send is done
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     _response = await sendTask;
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     string _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -553,7 +553,7 @@ namespace Ixdavan.Zvml
                         case global::System.Net.HttpStatusCode.OK:
                         {
                             // response for 200 / application/json
-                            await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                             // onOk must await the body task before returning, because the response
@@ -573,7 +573,7 @@ namespace Ixdavan.Zvml
                 {
                     // Runs on success, failure and cancellation alike; the response is null if the
                     // send did not complete.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     _response?.Dispose();
                     request?.Dispose();
                 }
@@ -676,16 +676,16 @@ namespace Ixdavan.Zvml
                 // The identifier is escaped into a single path segment; the same path as edit is
                 // used, with DELETE to remove the VRA.
                 var pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vras/{System.Uri.EscapeDataString(vraIdentifier)}", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 Uri _url = new Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 
                 // DELETE carries no body, so no content or content type is set and there is no
                 // BodyContentSet event.
                 var request = new System.Net.Http.HttpRequestMessage( Method.Delete, _url );
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -759,14 +759,14 @@ namespace Ixdavan.Zvml
                 // The captured segment goes into the path unescaped, unlike StartVraUninstall,
                 // which escapes its identifier.
                 var pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vras/{vraIdentifier}", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 Uri _url = new Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 
                 var request = new System.Net.Http.HttpRequestMessage( Method.Delete, _url );
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -835,11 +835,11 @@ namespace Ixdavan.Zvml
                 {
                     // Create a task that completes when the send is done
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     _response = await sendTask;
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     string _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -849,7 +849,7 @@ namespace Ixdavan.Zvml
                         case global::System.Net.HttpStatusCode.OK:
                         {
                             // response for 200 / application/json
-                            await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                             // The body task must be awaited inside onOk, before the finally block
@@ -866,7 +866,7 @@ namespace Ixdavan.Zvml
                 finally
                 {
                     // Finally is always signalled before the response and request are disposed.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     _response?.Dispose();
                     request?.Dispose();
                 }
@@ -968,15 +968,15 @@ namespace Ixdavan.Zvml
                 // The escaped identifier is followed by the fixed "/upgrade" action segment; "vra
                 // 1" gives "/v1/vras/vra%201/upgrade".
                 var pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vras/{System.Uri.EscapeDataString(vraIdentifier)}/upgrade", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 Uri _url = new Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 
                 // Upgrade is a POST with no body, so no content is attached before the headers.
                 var request = new System.Net.Http.HttpRequestMessage( Method.Post, _url );
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -1046,14 +1046,14 @@ namespace Ixdavan.Zvml
 
                 // The captured identifier is used unescaped in the rebuilt path.
                 var pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vras/{vraIdentifier}/upgrade", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 Uri _url = new Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 
                 var request = new System.Net.Http.HttpRequestMessage( Method.Post, _url );
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -1122,11 +1122,11 @@ namespace Ixdavan.Zvml
                 {
                     // Create a task that completes when the send is done
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     _response = await sendTask;
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     string _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -1136,7 +1136,7 @@ namespace Ixdavan.Zvml
                         case global::System.Net.HttpStatusCode.OK:
                         {
                             // response for 200 / application/json
-                            await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                            await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
                             if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                             // onOk must read the body task before it returns; the response is
@@ -1153,7 +1153,7 @@ namespace Ixdavan.Zvml
                 finally
                 {
                     // Signalled in every outcome, with a null response if none was received.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     _response?.Dispose();
                     request?.Dispose();
                 }
@@ -1252,16 +1252,16 @@ namespace Ixdavan.Zvml
                 // exactly as written, while the identity pattern in StopVpgCloneViaIdentity
                 // matches it without regard to case.
                 var pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{System.Uri.EscapeDataString(vpgIdentifier)}/CloneAbort", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 Uri _url = new Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 
                 // The abort is a POST without a body; onOk here takes only the response, because
                 // no body task is passed.
                 var request = new System.Net.Http.HttpRequestMessage( Method.Post, _url );
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);
@@ -1332,14 +1332,14 @@ namespace Ixdavan.Zvml
                 // The VPG identifier from the identity is used unescaped, unlike StopVpgClone,
                 // which escapes it.
                 var pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{vpgIdentifier}/CloneAbort", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 Uri _url = new Uri(ApplyUri("https://192.168.222.159" + pathAndQuery));
                 
                 var request = new System.Net.Http.HttpRequestMessage( Method.Post, _url );
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
                 if( eventListener.Token.IsCancellationRequested ) { return ; }
                 AddTriggeredByHeader(request);
                 AddEnumAsStringHeader(request);

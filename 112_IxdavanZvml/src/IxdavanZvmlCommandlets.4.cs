@@ -331,7 +331,7 @@ namespace Ixdavan.Zvml
                 // "/v1/ltr/repositories"; with only repositoryName "x", "?&repositoryName=x"
                 // becomes "?repositoryName=x".
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace(
-                    $"/v1/ltr/repositories?{(string.IsNullOrEmpty(connectionType) ? string.Empty : $"connectionType={global::System.Uri.EscapeDataString(connectionType)}")}&{(string.IsNullOrEmpty(repositoryName) ? string.Empty : $"repositoryName={global::System.Uri.EscapeDataString(repositoryName)}")}",
+                    $"/v1/ltr/repositories?{(string.IsNullOrEmpty(connectionType) ? string.Empty : $"connectionType={(global::System.Uri.EscapeDataString(connectionType))}")}&{(string.IsNullOrEmpty(repositoryName) ? string.Empty : $"repositoryName={(global::System.Uri.EscapeDataString(repositoryName))}")}",
                     "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)
@@ -400,7 +400,7 @@ namespace Ixdavan.Zvml
                 }
                 
                 var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace(
-                    $"/v1/ltr/repositories?{(string.IsNullOrEmpty(connectionType) ? string.Empty : $"connectionType={global::System.Uri.EscapeDataString(connectionType)}")}&{(string.IsNullOrEmpty(repositoryName) ? string.Empty : $"repositoryName={global::System.Uri.EscapeDataString(repositoryName)}")}",
+                    $"/v1/ltr/repositories?{(string.IsNullOrEmpty(connectionType) ? string.Empty : $"connectionType={(global::System.Uri.EscapeDataString(connectionType))}")}&{(string.IsNullOrEmpty(repositoryName) ? string.Empty : $"repositoryName={(global::System.Uri.EscapeDataString(repositoryName))}")}",
                     "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)

@@ -16,7 +16,6 @@ using JsonArray = Ixdavan.Zvml.Runtime.Json.JsonArray;
 using JsonString = Ixdavan.Zvml.Runtime.Json.JsonString;
 using JsonNumber = Ixdavan.Zvml.Runtime.Json.JsonNumber;
 using JsonBoolean = Ixdavan.Zvml.Runtime.Json.JsonBoolean;
-using JsonDateTime = Ixdavan.Zvml.Runtime.Json.JsonDateTime;
 using JsonNode = Ixdavan.Zvml.Runtime.Json.JsonNode;
 
 namespace Ixdavan.Zvml

@@ -71,7 +71,7 @@ namespace Ixdavan.Zvml
                             // response for a 200 code
                             await onOk(
                                  _response,
-                                _response.Content.ReadAsStringAsync().ContinueWith(body => global::Ixdavan.Zvml.Runtime.Json.JsonArray.Parse(body.Result) is global::Ixdavan.Zvml.Runtime.Json.JsonArray __y ? (()=> __y.Select(__x => (global::Ixdavan.Zvml.Models.IFlrSessionInformationApi) global::Ixdavan.Zvml.Models.FlrSessionInformationApi.FromJson(__x)).ToArray())() : null )
+                                _response.Content.ReadAsStringAsync().ContinueWith(body => global::Ixdavan.Zvml.Runtime.Json.JsonArray.Parse(body.Result) is global::Ixdavan.Zvml.Runtime.Json.JsonArray __y ? ( __y.Select(__x => (global::Ixdavan.Zvml.Models.IFlrSessionInformationApi) global::Ixdavan.Zvml.Models.FlrSessionInformationApi.FromJson(__x)).ToArray()) : null )
                             ).ConfigureAwait(false);
                             // onOk receives a task that reads and parses the body, not the parsed
                             // value itself. The response is disposed in the finally block once
@@ -548,7 +548,7 @@ namespace Ixdavan.Zvml
                             // response for a 200 code
                             await onOk(
                                  _response,
-                                _response.Content.ReadAsStringAsync().ContinueWith(body => global::Ixdavan.Zvml.Runtime.Json.JsonArray.Parse(body.Result) is global::Ixdavan.Zvml.Runtime.Json.JsonArray __y ? (()=> __y.Select(__x => (__x is global::Ixdavan.Zvml.Runtime.Json.JsonString b) ? ((global::Ixdavan.Zvml.Runtime.Json.JsonString)b).ToString() : default(string)).ToArray())() : null )
+                                _response.Content.ReadAsStringAsync().ContinueWith(body => global::Ixdavan.Zvml.Runtime.Json.JsonArray.Parse(body.Result) is global::Ixdavan.Zvml.Runtime.Json.JsonArray __y ? ( __y.Select(__x => (__x is global::Ixdavan.Zvml.Runtime.Json.JsonString b) ? ((global::Ixdavan.Zvml.Runtime.Json.JsonString)b).ToString() : default(string)).ToArray()) : null )
                             ).ConfigureAwait(false);
                             // Array length is preserved: an element that is not a JSON string
                             // becomes null in its slot, so ["a", 1] gives { "a", null }. If the

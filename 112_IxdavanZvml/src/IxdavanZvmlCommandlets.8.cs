@@ -36,7 +36,7 @@ namespace Ixdavan.Zvml
             using( NoSynchronizationContext )
             {
                 // construct URL
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/ltr/catalog/fullretentionsets/{global::System.Uri.EscapeDataString(retentionSetIdentifier)}/incrementals", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/ltr/catalog/fullretentionsets/{(global::System.Uri.EscapeDataString(retentionSetIdentifier))}/incrementals", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 // On cancellation the method returns quietly without an exception, so callers must
                 // check the token to tell a cancelled call from a finished one.
@@ -344,7 +344,7 @@ namespace Ixdavan.Zvml
             using( NoSynchronizationContext )
             {
                 // construct URL
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/ltr/catalog/vms/{global::System.Uri.EscapeDataString(vmIdentifier)}/retentionsets/{global::System.Uri.EscapeDataString(retentionSetIdentifier)}/settings", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/ltr/catalog/vms/{(global::System.Uri.EscapeDataString(vmIdentifier))}/retentionsets/{(global::System.Uri.EscapeDataString(retentionSetIdentifier))}/settings", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -517,7 +517,7 @@ namespace Ixdavan.Zvml
             using( NoSynchronizationContext )
             {
                 // construct URL
-                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/ltr/catalog/vms/{global::System.Uri.EscapeDataString(vmIdentifier)}/retentionsets", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = global::System.Text.RegularExpressions.Regex.Replace($"/v1/ltr/catalog/vms/{(global::System.Uri.EscapeDataString(vmIdentifier))}/retentionsets", @"\?&*$|&*$|(\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested)
                 {

@@ -31,7 +31,7 @@ namespace Ixdavan.Zvml
                 // with any "&" after it, trailing "&"s, a run of "&" after "?" (keeping the "?"),
                 // and a run of "&" (keeping one). Here there is no query, so the path passes
                 // through unchanged.
-                var pathAndQuery = Regex.Replace($"/v1/peersites/{global::System.Uri.EscapeDataString(siteIdentifier)}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = Regex.Replace($"/v1/peersites/{(global::System.Uri.EscapeDataString(siteIdentifier))}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested) { return  ; }
                 
@@ -78,7 +78,7 @@ namespace Ixdavan.Zvml
                 // "/v1/peersites?&pairingStatus=x&&&port=5", and the regex collapses it to
                 // "/v1/peersites?pairingStatus=x&port=5". With no filters it becomes
                 // "/v1/peersites?&&&&", and the regex reduces that to "/v1/peersites".
-                var pathAndQuery = Regex.Replace($"/v1/peersites?{(string.IsNullOrEmpty(peerName) ? string.Empty : $"peerName={global::System.Uri.EscapeDataString(peerName)}")}&{(string.IsNullOrEmpty(pairingStatus) ? string.Empty : $"pairingStatus={global::System.Uri.EscapeDataString(pairingStatus)}")}&{(string.IsNullOrEmpty(location) ? string.Empty : $"location={global::System.Uri.EscapeDataString(location)}")}&{(string.IsNullOrEmpty(hostName) ? string.Empty : $"hostName={global::System.Uri.EscapeDataString(hostName)}")}&{(!port.HasValue ? string.Empty : $"port={global::System.Uri.EscapeDataString(port.ToString())}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = Regex.Replace($"/v1/peersites?{(string.IsNullOrEmpty(peerName) ? string.Empty : $"peerName={(global::System.Uri.EscapeDataString(peerName))}")}&{(string.IsNullOrEmpty(pairingStatus) ? string.Empty : $"pairingStatus={(global::System.Uri.EscapeDataString(pairingStatus))}")}&{(string.IsNullOrEmpty(location) ? string.Empty : $"location={(global::System.Uri.EscapeDataString(location))}")}&{(string.IsNullOrEmpty(hostName) ? string.Empty : $"hostName={(global::System.Uri.EscapeDataString(hostName))}")}&{(!port.HasValue ? string.Empty : $"port={(global::System.Uri.EscapeDataString(port.ToString()))}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested) { return  ; }
                 
@@ -132,7 +132,7 @@ namespace Ixdavan.Zvml
                  
                 // The filters come from the separate parameters, not from viaIdentity, which is
                 // only checked against the pattern.
-                var pathAndQuery = Regex.Replace($"/v1/peersites?{(string.IsNullOrEmpty(peerName) ? string.Empty : $"peerName={global::System.Uri.EscapeDataString(peerName)}")}&{(string.IsNullOrEmpty(pairingStatus) ? string.Empty : $"pairingStatus={global::System.Uri.EscapeDataString(pairingStatus)}")}&{(string.IsNullOrEmpty(location) ? string.Empty : $"location={global::System.Uri.EscapeDataString(location)}")}&{(string.IsNullOrEmpty(hostName) ? string.Empty : $"hostName={global::System.Uri.EscapeDataString(hostName)}")}&{(!port.HasValue ? string.Empty : $"port={global::System.Uri.EscapeDataString(port.ToString())}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = Regex.Replace($"/v1/peersites?{(string.IsNullOrEmpty(peerName) ? string.Empty : $"peerName={(global::System.Uri.EscapeDataString(peerName))}")}&{(string.IsNullOrEmpty(pairingStatus) ? string.Empty : $"pairingStatus={(global::System.Uri.EscapeDataString(pairingStatus))}")}&{(string.IsNullOrEmpty(location) ? string.Empty : $"location={(global::System.Uri.EscapeDataString(location))}")}&{(string.IsNullOrEmpty(hostName) ? string.Empty : $"hostName={(global::System.Uri.EscapeDataString(hostName))}")}&{(!port.HasValue ? string.Empty : $"port={(global::System.Uri.EscapeDataString(port.ToString()))}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested) { return  ; }
                 
@@ -416,7 +416,7 @@ namespace Ixdavan.Zvml
                 // the route. If virtualNetworkIdentifier is empty, the regex removes the dangling
                 // "?". A comma-separated list of identifiers is escaped as one value, so each
                 // comma becomes "%2C".
-                var pathAndQuery = Regex.Replace($"/v1/virtualizationsites/{global::System.Uri.EscapeDataString(siteIdentifier)}/publiccloud/virtualNetworks?{(string.IsNullOrEmpty(virtualNetworkIdentifier) ? string.Empty : $"virtualNetworkIdentifier={global::System.Uri.EscapeDataString(virtualNetworkIdentifier)}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = Regex.Replace($"/v1/virtualizationsites/{(global::System.Uri.EscapeDataString(siteIdentifier))}/publiccloud/virtualNetworks?{(string.IsNullOrEmpty(virtualNetworkIdentifier) ? string.Empty : $"virtualNetworkIdentifier={(global::System.Uri.EscapeDataString(virtualNetworkIdentifier))}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested) { return  ; }
                 
@@ -463,7 +463,7 @@ namespace Ixdavan.Zvml
                 var siteIdentifier = _match.Groups["siteIdentifier"].Value;
                 // As in GetPeerViaIdentity, the captured siteIdentifier is inserted without
                 // escaping. Only the filter value is escaped.
-                var pathAndQuery = Regex.Replace($"/v1/virtualizationsites/{siteIdentifier}/publiccloud/virtualNetworks?{(string.IsNullOrEmpty(virtualNetworkIdentifier) ? string.Empty : $"virtualNetworkIdentifier={global::System.Uri.EscapeDataString(virtualNetworkIdentifier)}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
+                var pathAndQuery = Regex.Replace($"/v1/virtualizationsites/{siteIdentifier}/publiccloud/virtualNetworks?{(string.IsNullOrEmpty(virtualNetworkIdentifier) ? string.Empty : $"virtualNetworkIdentifier={(global::System.Uri.EscapeDataString(virtualNetworkIdentifier))}")}", "\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if (eventListener.Token.IsCancellationRequested) { return  ; }
                 

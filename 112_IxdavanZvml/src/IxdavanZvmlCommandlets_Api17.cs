@@ -23,7 +23,7 @@ namespace Ixdavan.Zvml
                 // Replace only trims or collapses runs of '?' and '&', so this path without a
                 // query is left as it is.
                 string pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{System.Uri.EscapeDataString( vpgIdentifier )}/FailoverRollback" ,"\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 // Cancellation here and at each later check returns without sending, throwing
                 // nothing and never calling onOk.
@@ -33,7 +33,7 @@ namespace Ixdavan.Zvml
                 }
                 var _url = new System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 var request = new System.Net.Http.HttpRequestMessage(Method.Post, _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -41,7 +41,7 @@ namespace Ixdavan.Zvml
                 }
                 // Signalled before the triggered-by, enum and token headers are added below, so
                 // they are not yet on the request.
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -81,7 +81,7 @@ namespace Ixdavan.Zvml
                 // The segment is used as captured, with no escaping applied.
                 var vpgIdentifier = _match.Groups["vpgIdentifier"].Value;
                 string pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{vpgIdentifier}/FailoverRollback" ,"\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -89,13 +89,13 @@ namespace Ixdavan.Zvml
                 }
                 var _url = new System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 var request = new System.Net.Http.HttpRequestMessage(Method.Post, _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
                     return;
                 }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -125,14 +125,14 @@ namespace Ixdavan.Zvml
                     // SendAsync is started before BeforeCall is signalled. A cancellation seen at
                     // the next check leaves sendTask unawaited and _response null.
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
                     _response = await sendTask;
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -145,7 +145,7 @@ namespace Ixdavan.Zvml
                         // codes, throws UndeclaredResponseException after the finally block runs.
                         case global::System.Net.HttpStatusCode.OK:
                             {
-                                await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
 
                                 if (eventListener.Token.IsCancellationRequested)
                                 {
@@ -164,7 +164,7 @@ namespace Ixdavan.Zvml
                 finally
                 {
                     // Signalled on every exit, with _response null when no response was received.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     _response?.Dispose();
                     request?.Dispose();
                 }

@@ -30,7 +30,7 @@ namespace Ixdavan.Zvml
                 // Inserted into the path as captured, without escaping.
                 var vpgIdentifier = _match.Groups["vpgIdentifier"].Value;
                 string pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{vpgIdentifier}/Failover" ,"\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 // Cancellation at any of these checks returns without sending and without calling
                 // onOk.
@@ -40,14 +40,14 @@ namespace Ixdavan.Zvml
                 }
                 var _url = new System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 var request = new System.Net.Http.HttpRequestMessage(Method.Post, _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
                     return;
                 }
                 // Signalled before the triggered-by, enum and token headers are added at the end.
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -58,7 +58,7 @@ namespace Ixdavan.Zvml
                 // Replaces StringContent's "text/plain; charset=utf-8" with a bare
                 // "application/json". The body bytes remain UTF-8.
                 request.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(@"application/json");
-                await eventListener.Signal(Event.BodyContentSet);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BodyContentSet);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -88,14 +88,14 @@ namespace Ixdavan.Zvml
                     // BeforeCall is signalled with the send already in flight. A cancellation at
                     // the next check leaves sendTask unawaited.
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
                     _response = await sendTask;
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -108,7 +108,7 @@ namespace Ixdavan.Zvml
                         // throws UndeclaredResponseException.
                         case global::System.Net.HttpStatusCode.OK:
                             {
-                                await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
 
                                 if (eventListener.Token.IsCancellationRequested)
                                 {
@@ -125,7 +125,7 @@ namespace Ixdavan.Zvml
                 }
                 finally
                 {
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     _response?.Dispose();
                     request?.Dispose();
                 }

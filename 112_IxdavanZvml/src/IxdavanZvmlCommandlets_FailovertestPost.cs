@@ -24,7 +24,7 @@ namespace Ixdavan.Zvml
                 // Replace removes trailing '?' and '&' and collapses repeats, for example
                 // "/x?&a=1&" becomes "/x?a=1". Here there is no query, so the path is unchanged.
                 string pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{System.Uri.EscapeDataString( vpgIdentifier )}/FailoverTest" ,"\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 // Every cancellation check returns quietly before sending, with no exception and
                 // no call to onOk.
@@ -34,7 +34,7 @@ namespace Ixdavan.Zvml
                 }
                 var _url = new System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 var request = new System.Net.Http.HttpRequestMessage(Method.Post, _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -42,7 +42,7 @@ namespace Ixdavan.Zvml
                 }
                 // Signalled before the triggered-by, enum and token headers are attached at the
                 // end of the method.
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -54,7 +54,7 @@ namespace Ixdavan.Zvml
                 // Overwrites StringContent's default "text/plain; charset=utf-8" with
                 // "application/json" and no charset. The content is still encoded as UTF-8.
                 request.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(@"application/json");
-                await eventListener.Signal(Event.BodyContentSet);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BodyContentSet);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -93,7 +93,7 @@ namespace Ixdavan.Zvml
                 // viaIdentity.
                 var vpgIdentifier = _match.Groups["vpgIdentifier"].Value;
                 string pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{vpgIdentifier}/FailoverTest" ,"\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -101,13 +101,13 @@ namespace Ixdavan.Zvml
                 }
                 var _url = new System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 var request = new System.Net.Http.HttpRequestMessage(Method.Post, _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
                     return;
                 }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -115,7 +115,7 @@ namespace Ixdavan.Zvml
                 }
                 request.Content = new System.Net.Http.StringContent(body != null ? ((Runtime.IJsonSerializable)body).ToJson(null, Runtime.SerializationMode.None).ToString() : @"{}", System.Text.Encoding.UTF8);
                 request.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(@"application/json");
-                await eventListener.Signal(Event.BodyContentSet);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BodyContentSet);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -145,14 +145,14 @@ namespace Ixdavan.Zvml
                     // The send is started first and BeforeCall is signalled while it is running. A
                     // cancellation at the next check returns without awaiting it.
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
                     _response = await sendTask;
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -165,7 +165,7 @@ namespace Ixdavan.Zvml
                         // UndeclaredResponseException, including other 2xx codes.
                         case global::System.Net.HttpStatusCode.OK:
                             {
-                                await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
 
                                 if (eventListener.Token.IsCancellationRequested)
                                 {
@@ -185,7 +185,7 @@ namespace Ixdavan.Zvml
                 finally
                 {
                     // Runs on every exit, with _response null if nothing was received.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     _response?.Dispose();
                     request?.Dispose();
                 }

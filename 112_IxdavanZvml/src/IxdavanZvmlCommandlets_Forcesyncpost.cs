@@ -22,7 +22,7 @@ namespace Ixdavan.Zvml
                 // The route segment is lowercase, unlike the other operations, and it is sent
                 // exactly as written.
                 string pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{System.Uri.EscapeDataString( vpgIdentifier )}/forcesync" ,"\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -30,13 +30,13 @@ namespace Ixdavan.Zvml
                 }
                 var _url = new System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 var request = new System.Net.Http.HttpRequestMessage(Method.Post, _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
                     return;
                 }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {

@@ -26,7 +26,7 @@ namespace Ixdavan.Zvml
                 // becomes "/x?a=1". This path has no query and passes through unchanged. An empty
                 // identifier still gives "/v1/vpgs//FailoverCommit".
                 string pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{System.Uri.EscapeDataString( vpgIdentifier )}/FailoverCommit" ,"\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 // Each cancellation check returns quietly before anything is sent. The caller gets
                 // no exception and onOk is never called.
@@ -36,7 +36,7 @@ namespace Ixdavan.Zvml
                 }
                 var _url = new System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 var request = new System.Net.Http.HttpRequestMessage(Method.Post, _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -44,7 +44,7 @@ namespace Ixdavan.Zvml
                 }
                 // This is signalled before the triggered-by, enum and token headers are attached
                 // further down, so a listener inspecting headers here does not see them.
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -57,7 +57,7 @@ namespace Ixdavan.Zvml
                 // bare "application/json", which drops the charset parameter while the bytes stay
                 // UTF-8.
                 request.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(@"application/json");
-                await eventListener.Signal(Event.BodyContentSet);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BodyContentSet);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -97,7 +97,7 @@ namespace Ixdavan.Zvml
                 // StartVpgFailoverCommit the identifier is escaped.
                 var vpgIdentifier = _match.Groups["vpgIdentifier"].Value;
                 string pathAndQuery = System.Text.RegularExpressions.Regex.Replace($"/v1/vpgs/{vpgIdentifier}/FailoverCommit" ,"\\?&*$|&*$|(\\?)&+|(&)&+", "$1$2");
-                await eventListener.Signal(Event.URLCreated, pathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, pathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -105,13 +105,13 @@ namespace Ixdavan.Zvml
                 }
                 var _url = new System.Uri(ApplyUri($"https://192.168.222.159{pathAndQuery}"));
                 var request = new System.Net.Http.HttpRequestMessage(Method.Post, _url);
-                await eventListener.Signal(Event.RequestCreated, request.RequestUri.PathAndQuery);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.RequestCreated, request.RequestUri.PathAndQuery);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
                     return;
                 }
-                await eventListener.Signal(Event.HeaderParametersAdded);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.HeaderParametersAdded);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -119,7 +119,7 @@ namespace Ixdavan.Zvml
                 }
                 request.Content = new System.Net.Http.StringContent(body != null ? ((Runtime.IJsonSerializable)body).ToJson(null, Runtime.SerializationMode.None).ToString() : @"{}", System.Text.Encoding.UTF8);
                 request.Content.Headers.ContentType = System.Net.Http.Headers.MediaTypeHeaderValue.Parse(@"application/json");
-                await eventListener.Signal(Event.BodyContentSet);
+                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BodyContentSet);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -151,14 +151,14 @@ namespace Ixdavan.Zvml
                     // event with the request already in flight. A cancellation at the next check
                     // returns without awaiting sendTask.
                     var sendTask = sender.SendAsync(request, eventListener);
-                    await eventListener.Signal(Event.BeforeCall, request);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
                     _response = await sendTask;
-                    await eventListener.Signal(Event.ResponseCreated, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -171,7 +171,7 @@ namespace Ixdavan.Zvml
                         // throws UndeclaredResponseException.
                         case global::System.Net.HttpStatusCode.OK:
                             {
-                                await eventListener.Signal(Event.BeforeResponseDispatch, _response);
+                                await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeResponseDispatch, _response);
 
                                 if (eventListener.Token.IsCancellationRequested)
                                 {
@@ -192,7 +192,7 @@ namespace Ixdavan.Zvml
                 {
                     // Runs on every exit. _response is still null if cancellation or a send
                     // failure came before a response arrived.
-                    await eventListener.Signal(Event.Finally, request, _response);
+                    await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.Finally, request, _response);
                     _response?.Dispose();
                     request?.Dispose();
                 }

@@ -1,4 +1,4 @@
-namespace Ixdavan.Zvml
+namespace Ixdavan.Zvml.Runtime
 {
     using System;
     using System.Management.Automation;

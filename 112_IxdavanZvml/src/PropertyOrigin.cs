@@ -1,4 +1,4 @@
-namespace Ixdavan.Zvml
+namespace Ixdavan.Zvml.Runtime
 {
     /// <summary>
     /// Describes where a given model property is assigned from. Needed due to "flattened" support

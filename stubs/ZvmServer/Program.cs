@@ -9,4 +9,8 @@ var startedAt = DateTime.UtcNow;
 
 app.MapGet("/v1/localsite/healthcheck", () => Results.Json(new { Status = "Healthy", UpSince = startedAt }));
 
+app.MapWorkUnitEndpoints();
+
+app.MapZvmlEndpoints();
+app.MapTweaksEndpoints();
 app.Run();

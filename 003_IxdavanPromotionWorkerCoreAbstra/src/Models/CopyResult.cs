@@ -20,6 +20,15 @@ namespace Ixdavan.PromotionWorker.Core.Abstractions.Models
         ErrorZero = 106,
         ErrorWrite = 107,
         ErrorPoison = 108,
-        ErrorVisibilityTimeout = 109
+        ErrorVisibilityTimeout = 109,
+
+        /// <summary>
+        /// The copy pipeline's names for the same failures.
+        /// </summary>
+        ParseIosFailed = ErrorParse,
+        ReadFailed = ErrorRead,
+        DecompressionFailed = ErrorDecompress,
+        WriteFailed = ErrorWrite,
+        UnknownFailed = ErrorUnknown
     }
 }

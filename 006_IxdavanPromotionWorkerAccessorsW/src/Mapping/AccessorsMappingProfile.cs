@@ -1,10 +1,11 @@
 using AutoMapper;
 using Ixdavan.PromotionWorker.Accessors.WorkUnits.Mapping.Converters;
-using Abstractions = Ixdavan.PromotionWorker.Accessors.Abstractions.Models;
-using Models = Ixdavan.PromotionWorker.Accessors.WorkUnits.Models;
 
 namespace Ixdavan.PromotionWorker.Accessors.WorkUnits.Mapping
 {
+    using Abstractions = Ixdavan.PromotionWorker.Accessors.Abstractions.Models;
+    using Models = Ixdavan.PromotionWorker.Accessors.WorkUnits.Models;
+
     /// <summary>
     /// Maps server work units inward and worker results outward; each direction is a full custom
     /// conversion, so no members are mapped by name.

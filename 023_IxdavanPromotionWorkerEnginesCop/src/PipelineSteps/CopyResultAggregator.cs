@@ -2,7 +2,6 @@ using Microsoft.Extensions.Logging;
 using Ixdavan.PromotionWorker.Core.Abstractions.Models;
 using Ixdavan.PromotionWorker.Engines.Copying.Abstractions.Models;
 using Ixdavan.Infrastructure.Utils.System;
-using Ixdavan.PromotionWorker.Core.Abstractions.Threads;
 using Ixdavan.PromotionWorker.Engines.Copying.Models;
 
 namespace Ixdavan.PromotionWorker.Engines.Copying.PipelineSteps

@@ -39,7 +39,7 @@ internal class IoDecompressor : IIoDecompressor
                 decompressCommand.IoJob.ContentType == SourceType.JournalCompressed ? (ulong)result.Length : 0,
                 startTime,
                 m_clock.UtcNow,
-                retryCount: 0,
+                RetryCount: 0,
                 startTime - decompressCommand.RequestTime);
             m_logger.LogTrace("Decompressor stats: CompressedBytes={CompressedBytes}, DecompressedBytes={DecompressedBytes}, Time={Time}, Retries={Retries}, WaitTime={WaitTime}", currentOperationStats.CompressedBytes, currentOperationStats.DecompressedBytes, currentOperationStats.EndTime - currentOperationStats.StartTime, currentOperationStats.RetryCount, currentOperationStats.WaitTime);
 
@@ -110,7 +110,7 @@ internal class IoDecompressor : IIoDecompressor
             byte[] decompressedData = new byte[job.DecompressionContentLength];
             // An offset past the end leaves the stream positioned beyond its data, so the read
             // returns fewer bytes and the length check below throws.
-            decompressionStream.Seek(job.DecompressionOffset, SeekOrigin.Begin);
+            decompressionStream.Seek((long)job.DecompressionOffset, SeekOrigin.Begin);
             // A single read from a MemoryStream returns everything available up to the requested
             // count, so a short result means the decompressed data is too small, not that more
             // data is pending.

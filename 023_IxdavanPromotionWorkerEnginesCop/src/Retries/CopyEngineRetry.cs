@@ -1,5 +1,4 @@
 using Microsoft.Extensions.Logging;
-using Ixdavan.PromotionWorker.Core.Abstractions.Threads;
 using Ixdavan.PromotionWorker.Utils.Retry.Abstractions;
 
 namespace Ixdavan.PromotionWorker.Engines.Copying.Retries

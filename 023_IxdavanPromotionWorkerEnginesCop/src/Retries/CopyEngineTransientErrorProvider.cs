@@ -1,4 +1,3 @@
-using Ixdavan.PromotionWorker.Core.Abstractions.Threads;
 using Ixdavan.PromotionWorker.Engines.Copying.Exceptions;
 using Ixdavan.PromotionWorker.Utils.Retry.Abstractions;
 

@@ -4,6 +4,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using LorvaRio.Srm.Model;
+using Binding = EvteTo.Binding;
 
 namespace LorvaRio.Srm.Api
 {

@@ -6,7 +6,6 @@ using System.Security.Cryptography.X509Certificates;
 using EvteTo.Binding.OpenApi.Client;
 using Newtonsoft.Json;
 
-using LorvaRio.Srm.Client;
 using LorvaRio.Srm.Model;
 
 namespace LorvaRio.Srm.Api

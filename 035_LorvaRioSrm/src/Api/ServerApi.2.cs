@@ -1,6 +1,5 @@
 using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Provider;
 using System.Threading;
 using System.Threading.Tasks;
 using LorvaRio.Srm.Model;

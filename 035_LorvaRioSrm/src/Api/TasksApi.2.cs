@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Provider;
 using System.Threading;
 using System.Threading.Tasks;
 using LorvaRio.Srm.Model;

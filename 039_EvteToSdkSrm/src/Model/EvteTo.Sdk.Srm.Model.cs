@@ -11,7 +11,7 @@ using System;
 /// <remarks>
 /// <para>Creates a <see cref="LorvaRio.Srm.Model.GeneralIpV4Setting"/> object.</para>
 /// </remarks>
-[Cmdlet(VerbsCommon.Initialize, "SrmGeneralIpV4Setting", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "SrmGeneralIpV4Setting", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(LorvaRio.Srm.Model.GeneralIpV4Setting))]
 public class InitializeSrmGeneralIpV4Setting : PSCmdlet {
 
@@ -155,7 +155,7 @@ public class InitializeSrmGeneralIpV4Setting : PSCmdlet {
 /// <remarks>
 /// <para>Creates a <see cref="LorvaRio.Srm.Model.GeneralIpV6Setting"/> object.</para>
 /// </remarks>
-[Cmdlet(VerbsCommon.Initialize, "SrmGeneralIpV6Setting", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "SrmGeneralIpV6Setting", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(LorvaRio.Srm.Model.GeneralIpV6Setting))]
 public class InitializeSrmGeneralIpV6Setting : PSCmdlet {
 
@@ -282,7 +282,7 @@ public class InitializeSrmGeneralIpV6Setting : PSCmdlet {
 /// <remarks>
 /// <para>Creates a <see cref="LorvaRio.Srm.Model.HbrProtectionGroupSpec"/> object.</para>
 /// </remarks>
-[Cmdlet(VerbsCommon.Initialize, "SrmHbrProtectionGroupSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "SrmHbrProtectionGroupSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(LorvaRio.Srm.Model.HbrProtectionGroupSpec))]
 public class InitializeSrmHbrProtectionGroupSpec : PSCmdlet {
 
@@ -333,7 +333,7 @@ public class InitializeSrmHbrProtectionGroupSpec : PSCmdlet {
 /// <remarks>
 /// <para>Creates a <see cref="LorvaRio.Srm.Model.IPMapping"/> object.</para>
 /// </remarks>
-[Cmdlet(VerbsCommon.Initialize, "SrmIPMapping", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "SrmIPMapping", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(LorvaRio.Srm.Model.IPMapping))]
 public class InitializeSrmIPMapping : PSCmdlet {
 
@@ -401,7 +401,7 @@ public class InitializeSrmIPMapping : PSCmdlet {
 /// <remarks>
 /// <para>Creates a <see cref="LorvaRio.Srm.Model.IpSettings"/> object.</para>
 /// </remarks>
-[Cmdlet(VerbsCommon.Initialize, "SrmIpSettings", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "SrmIpSettings", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(LorvaRio.Srm.Model.IpSettings))]
 public class InitializeSrmIpSettings : PSCmdlet {
 
@@ -510,7 +510,7 @@ public class InitializeSrmIpSettings : PSCmdlet {
 /// <remarks>
 /// <para>Creates a <see cref="LorvaRio.Srm.Model.IssueInfoDrResponseEntity"/> object.</para>
 /// </remarks>
-[Cmdlet(VerbsCommon.Initialize, "SrmIssueInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "SrmIssueInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(LorvaRio.Srm.Model.IssueInfoDrResponseEntity))]
 public class InitializeSrmIssueInfoDrResponseEntity : PSCmdlet {
 
@@ -654,7 +654,7 @@ public class InitializeSrmIssueInfoDrResponseEntity : PSCmdlet {
 /// <remarks>
 /// <para>Creates a <see cref="LorvaRio.Srm.Model.MoveObjectSpec"/> object.</para>
 /// </remarks>
-[Cmdlet(VerbsCommon.Initialize, "SrmMoveObjectSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "SrmMoveObjectSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(LorvaRio.Srm.Model.MoveObjectSpec))]
 public class InitializeSrmMoveObjectSpec : PSCmdlet {
 
@@ -700,7 +700,7 @@ public class InitializeSrmMoveObjectSpec : PSCmdlet {
 /// <remarks>
 /// <para>Creates a <see cref="LorvaRio.Srm.Model.NetworkMappingsSpec"/> object.</para>
 /// </remarks>
-[Cmdlet(VerbsCommon.Initialize, "SrmNetworkMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "SrmNetworkMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(LorvaRio.Srm.Model.NetworkMappingsSpec))]
 public class InitializeSrmNetworkMappingsSpec : PSCmdlet {
 
@@ -764,7 +764,7 @@ public class InitializeSrmNetworkMappingsSpec : PSCmdlet {
 /// <remarks>
 /// <para>Creates a <see cref="LorvaRio.Srm.Model.NicSettings"/> object.</para>
 /// </remarks>
-[Cmdlet(VerbsCommon.Initialize, "SrmNicSettings", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "SrmNicSettings", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(LorvaRio.Srm.Model.NicSettings))]
 public class InitializeSrmNicSettings : PSCmdlet {
 
@@ -854,7 +854,7 @@ public class InitializeSrmNicSettings : PSCmdlet {
 /// <remarks>
 /// <para>Creates a <see cref="LorvaRio.Srm.Model.PairingSpec"/> object.</para>
 /// </remarks>
-[Cmdlet(VerbsCommon.Initialize, "SrmPairingSpec", ConfirmImpact = ConfirmImpact.None)]
+[Cmdlet(VerbsData.Initialize, "SrmPairingSpec", ConfirmImpact = ConfirmImpact.None)]
 [OutputType(typeof(LorvaRio.Srm.Model.PairingSpec))]
 public class InitializeSrmPairingSpec : PSCmdlet {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds an AbrProtectionGroupSpec from the bound parameters, validates it, and writes it to
     /// the pipeline only when validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmAbrProtectionGroupSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmAbrProtectionGroupSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Srm.Model.AbrProtectionGroupSpec))]
     public class InitializeSrmAbrProtectionGroupSpec : PSCmdlet
     {

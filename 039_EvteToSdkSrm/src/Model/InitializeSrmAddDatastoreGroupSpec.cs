@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds an AddDatastoreGroupSpec. Datastores is optional, so with no arguments the model goes
     /// to Validate with its default list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmAddDatastoreGroupSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmAddDatastoreGroupSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Srm.Model.AddDatastoreGroupSpec))]
     public class InitializeSrmAddDatastoreGroupSpec : PSCmdlet
     {

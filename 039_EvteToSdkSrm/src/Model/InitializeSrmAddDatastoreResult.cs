@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds an AddDatastoreResult from a required DatastoreId and an optional ErrorMsg, validates
     /// it, and outputs it or reports each problem.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmAddDatastoreResult", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmAddDatastoreResult", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Srm.Model.AddDatastoreResult))]
     public class InitializeSrmAddDatastoreResult : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds an AddPlaceholderDatastoreSpec. Unlike AddDatastoreGroupSpec, Datastores is mandatory
     /// here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmAddPlaceholderDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmAddPlaceholderDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Srm.Model.AddPlaceholderDatastoreSpec))]
     public class InitializeSrmAddPlaceholderDatastoreSpec : PSCmdlet
     {

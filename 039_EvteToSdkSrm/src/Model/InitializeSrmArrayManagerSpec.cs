@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds an ArrayManagerSpec from a name, a storage adapter and optional connection parameter
     /// groups, such as those from Initialize-SrmConnectionParamGroup.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmArrayManagerSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmArrayManagerSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Srm.Model.ArrayManagerSpec))]
     public class InitializeSrmArrayManagerSpec : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a Callout with all six fields required, including Id and StepType, which the create
     /// and modify specs do not carry.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmCallout", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmCallout", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Srm.Model.Callout))]
     public class InitializeSrmCallout : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a CalloutCreateSpec. It has no Id but takes a Position, and all five parameters are
     /// required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmCalloutCreateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmCalloutCreateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Srm.Model.CalloutCreateSpec))]
     public class InitializeSrmCalloutCreateSpec : PSCmdlet
     {

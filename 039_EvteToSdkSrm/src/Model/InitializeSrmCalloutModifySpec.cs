@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a CalloutModifySpec. It has the same fields as the create spec, minus Position, and
     /// all are required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmCalloutModifySpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmCalloutModifySpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Srm.Model.CalloutModifySpec))]
     public class InitializeSrmCalloutModifySpec : PSCmdlet
     {

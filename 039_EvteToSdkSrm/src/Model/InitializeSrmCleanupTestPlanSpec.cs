@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// <summary>
     /// Builds a CleanupTestPlanSpec whose only field, Forced, is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmCleanupTestPlanSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmCleanupTestPlanSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Srm.Model.CleanupTestPlanSpec))]
     public class InitializeSrmCleanupTestPlanSpec : PSCmdlet
     {

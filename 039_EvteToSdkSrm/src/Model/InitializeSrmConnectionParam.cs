@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds one ConnectionParam, suitable for ConnectionParamGroup.ConnectionParams. Every field
     /// is required except Value.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmConnectionParam", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmConnectionParam", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Srm.Model.ConnectionParam))]
     public class InitializeSrmConnectionParam : PSCmdlet
     {

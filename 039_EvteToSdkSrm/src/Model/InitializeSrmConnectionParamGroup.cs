@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a ConnectionParamGroup. It holds a name, key, an optional hint and a required list of
     /// ConnectionParam objects, and it feeds ArrayManagerSpec.ConnectionParams.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmConnectionParamGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmConnectionParamGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Srm.Model.ConnectionParamGroup))]
     public class InitializeSrmConnectionParamGroup : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds one ConnectionParamGroupDrResponseEntity per pipeline record; only parameters
     /// actually bound are copied, so unbound ones keep the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmConnectionParamGroupDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmConnectionParamGroupDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ConnectionParamGroupDrResponseEntity))]
     public class InitializeSrmConnectionParamGroupDrResponseEntity : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// <summary>
     /// Builds a CreateFolderSpec from the bound parameters and returns it only if it validates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmCreateFolderSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmCreateFolderSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CreateFolderSpec))]
     public class InitializeSrmCreateFolderSpec : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a DependentVm; Id and Name are required, and the other fields are set only when
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmDependentVm", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmDependentVm", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DependentVm))]
     public class InitializeSrmDependentVm : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Same fields and rules as Initialize-SrmDependentVm, but it returns the DR response entity
     /// type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmDependentVmDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmDependentVmDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DependentVmDrResponseEntity))]
     public class InitializeSrmDependentVmDrResponseEntity : PSCmdlet
     {

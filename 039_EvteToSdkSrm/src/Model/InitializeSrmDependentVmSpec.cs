@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a DependentVmSpec; with no parameters the spec is still created and validated with
     /// DependentVms unset.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmDependentVmSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmDependentVmSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DependentVmSpec))]
     public class InitializeSrmDependentVmSpec : PSCmdlet
     {

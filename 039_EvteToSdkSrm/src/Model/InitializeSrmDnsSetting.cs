@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// <summary>
     /// Builds a DnsSetting; only Type is required, and the server and suffix fields are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmDnsSetting", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmDnsSetting", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DnsSetting))]
     public class InitializeSrmDnsSetting : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// <summary>
     /// Builds one datastore browse result; Name, Path and Type are required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmEnvironmentBrowserDataDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmEnvironmentBrowserDataDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EnvironmentBrowserDataDrResponseEntity))]
     public class InitializeSrmEnvironmentBrowserDataDrResponseEntity : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// <summary>
     /// Builds one source-to-target folder mapping; both ends are required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmFolderMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmFolderMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FolderMappingsSpec))]
     public class InitializeSrmFolderMappingsSpec : PSCmdlet
     {

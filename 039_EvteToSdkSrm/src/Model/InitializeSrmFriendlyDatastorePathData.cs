@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Every parameter is optional, so with no arguments an empty FriendlyDatastorePathData is
     /// still created and validated.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmFriendlyDatastorePathData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmFriendlyDatastorePathData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(FriendlyDatastorePathData))]
     public class InitializeSrmFriendlyDatastorePathData : PSCmdlet
     {

@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Srm.Model {
     using System.Management.Automation;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Interop.V1;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     using LorvaRio.Srm.Model;

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create RenameObjectSpec objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmRenameObjectSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmRenameObjectSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(RenameObjectSpec))]
     public class InitializeSrmRenameObjectSpec : PSCmdlet {
 

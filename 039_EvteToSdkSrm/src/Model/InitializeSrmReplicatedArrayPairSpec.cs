@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create ReplicatedArrayPairSpec objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmReplicatedArrayPairSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmReplicatedArrayPairSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ReplicatedArrayPairSpec))]
     public class InitializeSrmReplicatedArrayPairSpec : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create ReprotectPlanSpec objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmReprotectPlanSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmReprotectPlanSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ReprotectPlanSpec))]
     public class InitializeSrmReprotectPlanSpec : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create ResourceMappingsSpec objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmResourceMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmResourceMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceMappingsSpec))]
     public class InitializeSrmResourceMappingsSpec : PSCmdlet {
 

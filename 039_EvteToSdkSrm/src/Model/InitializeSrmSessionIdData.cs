@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create SessionIdData objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmSessionIdData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmSessionIdData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SessionIdData))]
     public class InitializeSrmSessionIdData : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create SessionInfo objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmSessionInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmSessionInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SessionInfo))]
     public class InitializeSrmSessionInfo : PSCmdlet {
 

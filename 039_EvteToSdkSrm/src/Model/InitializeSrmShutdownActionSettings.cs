@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create ShutdownActionSettings objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmShutdownActionSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmShutdownActionSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ShutdownActionSettings))]
     public class InitializeSrmShutdownActionSettings : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create StartupActionSettings objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmStartupActionSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmStartupActionSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(StartupActionSettings))]
     public class InitializeSrmStartupActionSettings : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create StoragePolicyMappingsSpec objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmStoragePolicyMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmStoragePolicyMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(StoragePolicyMappingsSpec))]
     public class InitializeSrmStoragePolicyMappingsSpec : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create SubnetRule objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmSubnetRule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmSubnetRule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SubnetRule))]
     public class InitializeSrmSubnetRule : PSCmdlet {
 

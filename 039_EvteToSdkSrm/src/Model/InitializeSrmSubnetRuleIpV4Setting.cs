@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create SubnetRuleIpV4Setting objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmSubnetRuleIpV4Setting", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmSubnetRuleIpV4Setting", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SubnetRuleIpV4Setting))]
     public class InitializeSrmSubnetRuleIpV4Setting : PSCmdlet {
 

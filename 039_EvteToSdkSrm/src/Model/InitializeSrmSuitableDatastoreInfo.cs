@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create SuitableDatastoreInfo objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmSuitableDatastoreInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmSuitableDatastoreInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SuitableDatastoreInfo))]
     public class InitializeSrmSuitableDatastoreInfo : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model {
     /// <summary>
     /// Cmdlet used to create TestNetworkMappingsSpec objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmTestNetworkMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmTestNetworkMappingsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(TestNetworkMappingsSpec))]
     public class InitializeSrmTestNetworkMappingsSpec : PSCmdlet {
 

@@ -13,7 +13,7 @@ using EvteTo.Binding.OpenApi.Model;
 using SrmModel = LorvaRio.Srm.Model;
 
 namespace EvteTo.Sdk.Srm.Model {
-  [Cmdlet(VerbsCommon.Initialize, "SrmTestPlanSpec", ConfirmImpact = ConfirmImpact.None)]
+  [Cmdlet(VerbsData.Initialize, "SrmTestPlanSpec", ConfirmImpact = ConfirmImpact.None)]
   [OutputType(typeof(SrmModel.TestPlanSpec))]
   public class InitializeSrmTestPlanSpec : PSCmdlet {
     private bool _SyncData;

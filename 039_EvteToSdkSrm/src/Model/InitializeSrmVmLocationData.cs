@@ -13,7 +13,7 @@ using EvteTo.Binding.OpenApi.Model;
 using SrmModel = LorvaRio.Srm.Model;
 
 namespace EvteTo.Sdk.Srm.Model {
-  [Cmdlet(VerbsCommon.Initialize, "SrmVmLocationData", ConfirmImpact = ConfirmImpact.None)]
+  [Cmdlet(VerbsData.Initialize, "SrmVmLocationData", ConfirmImpact = ConfirmImpact.None)]
   [OutputType(typeof(SrmModel.VmLocationData))]
   public class InitializeSrmVmLocationData : PSCmdlet {
     private string _Name;

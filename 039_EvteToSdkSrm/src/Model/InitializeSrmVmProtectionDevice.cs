@@ -14,7 +14,7 @@ using EvteTo.Binding.OpenApi.Model;
 using SrmModel = LorvaRio.Srm.Model;
 
 namespace EvteTo.Sdk.Srm.Model {
-  [Cmdlet(VerbsCommon.Initialize, "SrmVmProtectionDevice", ConfirmImpact = ConfirmImpact.None)]
+  [Cmdlet(VerbsData.Initialize, "SrmVmProtectionDevice", ConfirmImpact = ConfirmImpact.None)]
   [OutputType(typeof(SrmModel.VmProtectionDevice))]
   public class InitializeSrmVmProtectionDevice : PSCmdlet {
     private int _Key;

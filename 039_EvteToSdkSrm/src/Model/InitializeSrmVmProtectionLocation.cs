@@ -13,7 +13,7 @@ using EvteTo.Binding.OpenApi.Model;
 using SrmModel = LorvaRio.Srm.Model;
 
 namespace EvteTo.Sdk.Srm.Model {
-  [Cmdlet(VerbsCommon.Initialize, "SrmVmProtectionLocation", ConfirmImpact = ConfirmImpact.None)]
+  [Cmdlet(VerbsData.Initialize, "SrmVmProtectionLocation", ConfirmImpact = ConfirmImpact.None)]
   [OutputType(typeof(SrmModel.VmProtectionLocation))]
   public class InitializeSrmVmProtectionLocation : PSCmdlet {
     private bool _Editable;

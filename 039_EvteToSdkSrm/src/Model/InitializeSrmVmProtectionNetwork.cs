@@ -13,7 +13,7 @@ using EvteTo.Binding.OpenApi.Model;
 using SrmModel = LorvaRio.Srm.Model;
 
 namespace EvteTo.Sdk.Srm.Model {
-  [Cmdlet(VerbsCommon.Initialize, "SrmVmProtectionNetwork", ConfirmImpact = ConfirmImpact.None)]
+  [Cmdlet(VerbsData.Initialize, "SrmVmProtectionNetwork", ConfirmImpact = ConfirmImpact.None)]
   [OutputType(typeof(SrmModel.VmProtectionNetwork))]
   public class InitializeSrmVmProtectionNetwork : PSCmdlet {
     private bool _Editable;

@@ -14,7 +14,7 @@ using EvteTo.Binding.OpenApi.Model;
 using SrmModel = LorvaRio.Srm.Model;
 
 namespace EvteTo.Sdk.Srm.Model {
-  [Cmdlet(VerbsCommon.Initialize, "SrmVmProtectionSettings", ConfirmImpact = ConfirmImpact.None)]
+  [Cmdlet(VerbsData.Initialize, "SrmVmProtectionSettings", ConfirmImpact = ConfirmImpact.None)]
   [OutputType(typeof(SrmModel.VmProtectionSettings))]
   public class InitializeSrmVmProtectionSettings : PSCmdlet {
     private bool _PlaceholderNeedsRepair;

@@ -14,7 +14,7 @@ using EvteTo.Binding.OpenApi.Model;
 using SrmModel = LorvaRio.Srm.Model;
 
 namespace EvteTo.Sdk.Srm.Model {
-  [Cmdlet(VerbsCommon.Initialize, "SrmVmRecoveryIpCustomizationSettingsSpec", ConfirmImpact = ConfirmImpact.None)]
+  [Cmdlet(VerbsData.Initialize, "SrmVmRecoveryIpCustomizationSettingsSpec", ConfirmImpact = ConfirmImpact.None)]
   [OutputType(typeof(SrmModel.VmRecoveryIpCustomizationSettingsSpec))]
   public class InitializeSrmVmRecoveryIpCustomizationSettingsSpec : PSCmdlet {
     private SrmModel.VmRecoveryIpCustomizationSettingsSpec.IpCustomizationTypeEnum _IpCustomizationType;

@@ -1,6 +1,7 @@
 using System;
 using System.Management.Automation;
 using LorvaRio.Srm.Model;
+using Bindings = LorvaRio;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Linq;
 using System.Collections.Generic;
@@ -10,7 +11,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a VmRecoverySettingsSpec from the bound parameters, validates it, and writes it to
     /// the pipeline only if validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVmRecoverySettingsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmVmRecoverySettingsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmRecoverySettingsSpec))]
     public class InitializeSrmVmRecoverySettingsSpec : PSCmdlet
     {

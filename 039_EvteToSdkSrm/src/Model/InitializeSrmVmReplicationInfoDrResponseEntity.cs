@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a VmReplicationInfoDrResponseEntity from the parameters and validates it before
     /// output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVmReplicationInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmVmReplicationInfoDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmReplicationInfoDrResponseEntity))]
     public class InitializeSrmVmReplicationInfoDrResponseEntity : PSCmdlet
     {

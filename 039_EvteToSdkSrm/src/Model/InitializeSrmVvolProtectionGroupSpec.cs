@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a VvolProtectionGroupSpec wrapping the replication group list, usually made with
     /// Initialize-SrmVvolReplicationGroupData.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVvolProtectionGroupSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmVvolProtectionGroupSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VvolProtectionGroupSpec))]
     public class InitializeSrmVvolProtectionGroupSpec : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// <summary>
     /// Builds one VvolReplicationGroupData entry pairing a fault domain id with a device group id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmVvolReplicationGroupData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmVvolReplicationGroupData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VvolReplicationGroupData))]
     public class InitializeSrmVvolReplicationGroupData : PSCmdlet
     {

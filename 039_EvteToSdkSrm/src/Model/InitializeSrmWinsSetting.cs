@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Srm.Model
     /// Builds a WinsSetting; both servers are optional, so an object with neither set is allowed
     /// through to validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SrmWinsSetting", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SrmWinsSetting", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(WinsSetting))]
     public class InitializeSrmWinsSetting : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// <summary>
     /// Cmdlet to initialize instance of <see cref="LorvaRio.Vr.Model.ConfigureReplicationSpec"/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrConfigureReplicationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrConfigureReplicationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vr.Model.ConfigureReplicationSpec))]
     public class InitializeVrConfigureReplicationSpec : PSCmdlet {
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// <summary>
     /// Cmdlet to initialize instance of <see cref="LorvaRio.Vr.Model.ConfigureReplicationVmDisk"/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrConfigureReplicationVmDisk", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrConfigureReplicationVmDisk", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vr.Model.ConfigureReplicationVmDisk))]
     public class InitializeVrConfigureReplicationVmDisk : PSCmdlet {
         /// <summary>

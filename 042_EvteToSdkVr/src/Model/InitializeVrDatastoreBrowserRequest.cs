@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// <summary>
     /// Cmdlet to initialize instance of <see cref="LorvaRio.Vr.Model.DatastoreBrowserRequest"/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrDatastoreBrowserRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrDatastoreBrowserRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vr.Model.DatastoreBrowserRequest))]
     public class InitializeVrDatastoreBrowserRequest : PSCmdlet {
         /// <summary>

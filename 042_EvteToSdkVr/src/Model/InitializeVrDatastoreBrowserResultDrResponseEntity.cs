@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// <summary>
     /// Cmdlet to initialize instance of <see cref="LorvaRio.Vr.Model.DatastoreBrowserResultDrResponseEntity"/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrDatastoreBrowserResultDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrDatastoreBrowserResultDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vr.Model.DatastoreBrowserResultDrResponseEntity))]
     public class InitializeVrDatastoreBrowserResultDrResponseEntity : PSCmdlet {
         /// <summary>

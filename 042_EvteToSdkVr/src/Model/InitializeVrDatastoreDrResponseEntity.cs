@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// <summary>
     /// Cmdlet to initialize instance of <see cref="LorvaRio.Vr.Model.DatastoreDrResponseEntity"/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrDatastoreDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrDatastoreDrResponseEntity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vr.Model.DatastoreDrResponseEntity))]
     public class InitializeVrDatastoreDrResponseEntity : PSCmdlet {
         /// <summary>

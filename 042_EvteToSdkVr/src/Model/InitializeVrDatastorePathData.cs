@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vr.Model {
     /// <summary>
     /// Cmdlet to initialize instance of <see cref="LorvaRio.Vr.Model.DatastorePathData"/>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrDatastorePathData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VrDatastorePathData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Vr.Model.DatastorePathData))]
     public class InitializeVrDatastorePathData : PSCmdlet {
         /// <summary>

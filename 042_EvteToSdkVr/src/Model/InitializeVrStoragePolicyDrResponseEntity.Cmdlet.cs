@@ -6,7 +6,6 @@ namespace EvteTo.Sdk.Vr.Model
     using System.Management.Automation;
     using System.Net.Http;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Runtime.Client;
 
     /// <summary>
     /// <para type="synopsis"><span>Initializes a LorvaRio.Vr.Model.StoragePolicyDrResponseEntity model object</span></para>
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Vr.Model
     /// <para type="description"><span> </span><span>-&lt;Property_Name&gt;</span><span> </span><span>&lt;Property_Value&gt;</span></para>
     /// <para type="description"><span>2) Pass the object to the operation you wish to invoke.</span></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VrStoragePolicyDrResponseEntity")]
+    [Cmdlet(VerbsData.Initialize, "VrStoragePolicyDrResponseEntity")]
     [OutputType(typeof(LorvaRio.Vr.Model.StoragePolicyDrResponseEntity))]
     public class InitializeVrStoragePolicyDrResponseEntity : PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vr.Model {
 
    // InitializeVrStringDrData
    
-   [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VrStringDrData", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
+   [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VrStringDrData", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
    [System.Management.Automation.OutputType(
       typeof(LorvaRio.Vr.Model.StringDrData))]
 
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vr.Model {
 
    // InitializeVrVirtualMachineDrResponseEntity
    
-   [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VrVirtualMachineDrResponseEntity", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
+   [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VrVirtualMachineDrResponseEntity", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
    [System.Management.Automation.OutputType(
       typeof(LorvaRio.Vr.Model.VirtualMachineDrResponseEntity))]
 
@@ -260,7 +260,7 @@ namespace EvteTo.Sdk.Vr.Model {
 
    // InitializeVrVmDisk
    
-   [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VrVmDisk", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
+   [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VrVmDisk", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
    [System.Management.Automation.OutputType(
       typeof(LorvaRio.Vr.Model.VmDisk))]
 
@@ -545,7 +545,7 @@ namespace EvteTo.Sdk.Vr.Model {
 
    // InitializeVrVmDiskDrResponseEntity
    
-   [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VrVmDiskDrResponseEntity", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
+   [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VrVmDiskDrResponseEntity", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
    [System.Management.Automation.OutputType(
       typeof(LorvaRio.Vr.Model.VmDiskDrResponseEntity))]
 
@@ -828,7 +828,7 @@ namespace EvteTo.Sdk.Vr.Model {
 
    // InitializeVrVmDiskFindSeedSpec
    
-   [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VrVmDiskFindSeedSpec", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
+   [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VrVmDiskFindSeedSpec", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
    [System.Management.Automation.OutputType(
       typeof(LorvaRio.Vr.Model.VmDiskFindSeedSpec))]
 
@@ -925,7 +925,7 @@ namespace EvteTo.Sdk.Vr.Model {
 
    // InitializeVrVmDiskIdentifier
    
-   [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VrVmDiskIdentifier", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
+   [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VrVmDiskIdentifier", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
    [System.Management.Automation.OutputType(
       typeof(LorvaRio.Vr.Model.VmDiskIdentifier))]
 
@@ -999,7 +999,7 @@ namespace EvteTo.Sdk.Vr.Model {
 
    // InitializeVrVmDiskSeedInformationDrResponseEntity
    
-   [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VrVmDiskSeedInformationDrResponseEntity", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
+   [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VrVmDiskSeedInformationDrResponseEntity", ConfirmImpact=System.Management.Automation.ConfirmImpact.None)]
    [System.Management.Automation.OutputType(
       typeof(LorvaRio.Vr.Model.VmDiskSeedInformationDrResponseEntity))]
 

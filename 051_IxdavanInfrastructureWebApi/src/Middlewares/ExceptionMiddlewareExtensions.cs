@@ -21,4 +21,17 @@ public static class ExceptionMiddlewareExtensions
     public delegate string ErrorMessageGenerator(string url, string method);
 
     public delegate object ErrorResponseGenerator(string url, string method, Exception? exception);
+
+    /// <summary>
+    /// The error body a failed request gets, e.g. {"Message":"..."}.
+    /// </summary>
+    public class ErrorResponseModel<T>
+    {
+        public ErrorResponseModel(T message)
+        {
+            Message = message;
+        }
+
+        public T Message { get; }
+    }
 }

@@ -75,7 +75,7 @@ public class RemoteAPITweaksStore : ITweaksStore, IZTimerElapsedCommand
     {
         // A missing or empty remote value falls back to the default. A non-empty value that does
         // not parse makes Parse throw on read.
-        return new RemoteTweakRef<int>(() => TweakValue<bool>.Create(name, GetTweakValueString(name) is { Length: > 0 } s ? int.Parse(s) : value));
+        return new RemoteTweakRef<int>(() => TweakValue<int>.Create(name, GetTweakValueString(name) is { Length: > 0 } s ? int.Parse(s) : value));
     }
 
     public RangeTweakRef<int> RegisterTweak(string name, int value, string description, Func<int, bool> validator)
@@ -85,7 +85,7 @@ public class RemoteAPITweaksStore : ITweaksStore, IZTimerElapsedCommand
 
     public TweakRef<long> RegisterTweak(string name, long value, string description)
     {
-        return new RemoteTweakRef<long>(() => TweakValue<bool>.Create(name, GetTweakValueString(name) is { Length: > 0 } s ? long.Parse(s) : value));
+        return new RemoteTweakRef<long>(() => TweakValue<long>.Create(name, GetTweakValueString(name) is { Length: > 0 } s ? long.Parse(s) : value));
     }
 
     public RangeTweakRef<long> RegisterTweak(string name, long value, string description, Func<long, bool> validator)
@@ -95,7 +95,7 @@ public class RemoteAPITweaksStore : ITweaksStore, IZTimerElapsedCommand
 
     public TweakRef<double> RegisterTweak(string name, double value, string description)
     {
-        return new RemoteTweakRef<double>(() => TweakValue<bool>.Create(name, GetTweakValueString(name) is { Length: > 0 } s ? double.Parse(s) : value));
+        return new RemoteTweakRef<double>(() => TweakValue<double>.Create(name, GetTweakValueString(name) is { Length: > 0 } s ? double.Parse(s) : value));
     }
 
     public RangeTweakRef<double> RegisterTweak(string name, double value, string description, Func<double, bool> validator)

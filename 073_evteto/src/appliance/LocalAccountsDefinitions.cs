@@ -4,19 +4,11 @@ using System.Collections.Generic;
 namespace evteto.appliance
 {
     using evteto.vapi.bindings; 
-    using evteto.vapi.bindings.callback; 
-    using evteto.vapi.bindings.error; 
-    using evteto.vapi.bindings.server; 
-    using evteto.vapi.bindings.stub; 
     using evteto.vapi.bindings.type; 
     using evteto.vapi.core; 
     using evteto.vapi.data; 
     using evteto.vapi.inner.bindings; 
-    using evteto.vapi.lib; 
     using evteto.vapi.protocol; 
-    using evteto.vapi.provider; 
-    using evteto.vapi.rest.security_context; 
-    using evteto.vapi.security; 
 
 
     /// <summary>

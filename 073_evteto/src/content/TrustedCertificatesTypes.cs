@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;

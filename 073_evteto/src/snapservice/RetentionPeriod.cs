@@ -4,12 +4,8 @@ using System;
 using vapi.bindings;
 using vapi.bindings.type;
 using vapi.data;
-using vapi.util;
-using vapi.bindings.server;
-using vapi.protocol.server;
 
 using vmodl = evteto.vapi.vmodl;
-using vmodlbindings = evteto.vapi.vmodl.bindings;
 
 
 

@@ -2,11 +2,8 @@ namespace evteto.vcenter {
     using System.Collections.Generic;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
-    using evteto.vapi.lib;
     using evteto.vapi.protocol.client;
     using System.Threading.Tasks;
     using IBinding = evteto.vapi.bindings.IService;

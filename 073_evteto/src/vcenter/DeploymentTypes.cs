@@ -5,12 +5,8 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib.introspection;
-using evteto.vapi.lib.constants;
 
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structEnum;
-using evteto.vapi.data.validator;
 
 namespace evteto.vcenter {
 public class DeploymentTypes {

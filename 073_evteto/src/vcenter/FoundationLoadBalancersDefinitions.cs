@@ -1,23 +1,11 @@
 namespace evteto.vcenter {
     using System;
     using System.Collections.Generic;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.skeleton;
-    using evteto.vapi.encodings;
     using evteto.vapi.protocol;
-    using evteto.vapi.security;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.length;
-    using evteto.vapi.bindings.pattern;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.bindings.validator;
-    using evteto.vapi.cis.authn;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib.rest;
-    using evteto.vapi.lib.connect;
-    using evteto.vapi.lib;
 
     public class FoundationLoadBalancersDefinitions {
 

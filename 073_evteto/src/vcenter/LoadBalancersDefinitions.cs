@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 
 namespace evteto.vcenter {
 

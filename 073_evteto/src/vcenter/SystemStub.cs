@@ -4,14 +4,10 @@ using System.Threading.Tasks;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 
@@ -21,7 +17,7 @@ namespace evteto.vcenter {
     /// Client stub for the "com.evteto.vcenter.system" interface. Each call names its method as
     /// "hello" under this interface id.
     /// </summary>
-    public class SystemStub : evteto.vapi.bindings.Stub, System, evteto.vapi.bindings.IService {
+    public class SystemStub : evteto.vapi.bindings.Stub, SystemService, evteto.vapi.bindings.IService {
 
         public SystemStub(IApiProvider iApiProvider,
                                TypeConverter typeConverter,

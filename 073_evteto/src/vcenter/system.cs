@@ -3,10 +3,9 @@ using System.Threading.Tasks;
 
 namespace evteto.vcenter {
     /// <summary>
-    /// The name System clashes with the System namespace inside evteto.vcenter, which is why this
-    /// file writes Action without a System prefix.
+    /// Service contract of "com.evteto.vcenter.system".
     /// </summary>
-    public interface System : evteto.vapi.bindings.IService {
+    public interface SystemService : evteto.vapi.bindings.IService {
         /// <summary>
         /// Hello exchanges a HelloSpec for a HelloResult.
         /// </summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
 #pragma warning disable 1591
 
 namespace evteto.vstats
@@ -9,9 +8,7 @@ namespace evteto.vstats
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.data;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.bindings.type;
 

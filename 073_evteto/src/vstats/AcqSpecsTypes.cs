@@ -3,11 +3,7 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 
 namespace evteto.vstats {
     public class AcqSpecsTypes {

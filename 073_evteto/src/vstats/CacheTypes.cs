@@ -1,16 +1,11 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.visitors;
 using evteto.vapi.protocol.client;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 
 namespace evteto.vstats {
 	public class CacheTypes {
@@ -21,7 +16,7 @@ namespace evteto.vstats {
 		/// Open-ended enumeration: names the client does not know are kept as _UNKNOWN instances
 		/// with their own name, so newer service values survive a round trip.
 		/// </summary>
-		public sealed class Status : com.evteto.vapi.bindings.ApiEnumeration<Status> {
+		public sealed class Status : evteto.vapi.bindings.ApiEnumeration<Status> {
 			readonly Values enumValue;
 
 			public enum Values {

@@ -5,11 +5,9 @@ using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using System.Collections.Generic;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 
 
 namespace evteto.vstats {

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using System.Collections.Generic;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 
 
 namespace evteto.vstats {

@@ -1,6 +1,5 @@
 using System;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 using evteto.vapi.bindings;
 using BindingsUtil = evteto.vapi.bindings.BindingsUtil;
 

@@ -2,11 +2,7 @@ namespace evteto.vstats {
 using evteto.vapi.data;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.runtime;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.common;
 using System.Collections.Generic;
 
 

@@ -28,15 +28,20 @@ namespace Ixdavan.Tools.Communication.RestAPIClient
         private readonly Uri m_hostBase;
         private readonly string m_keycloakUrl;
         private readonly RetrySettings m_retrySettings;
+        private readonly bool m_checkConnectivityWithSwagger;
+        private readonly bool m_disableAuth;
 
 
-        protected RestApiClientBase(ILogger logger, ApiConfiguration serverConfig, ApiConfiguration keyCloakConfiguration, RetrySettings retrySettings, bool enableClientCredentialsLegacyFallback = false)
+        protected RestApiClientBase(ILogger logger, ApiConfiguration serverConfig, ApiConfiguration keyCloakConfiguration, RetrySettings retrySettings, bool enableClientCredentialsLegacyFallback = false,
+            bool checkConnectivityWithSwagger = false, bool disableAuth = false)
         {
             m_logger = logger;
             m_hostBase = new Uri(serverConfig.FullAddress);
             m_retrySettings = retrySettings;
             m_keycloakUrl = keyCloakConfiguration.FullAddress + KEYCLOAK_PATH;
             m_readRepository = new ZApplianceInternalClientServiceAccountRepository(enableClientCredentialsLegacyFallback);
+            m_checkConnectivityWithSwagger = checkConnectivityWithSwagger;
+            m_disableAuth = disableAuth;
         }
 
         protected async Task<T> GetAsync<T>(string relativeUri)
@@ -52,16 +57,17 @@ namespace Ixdavan.Tools.Communication.RestAPIClient
         }
 
 
-        protected async Task<T> PostAsync<T>(string relativeUri, object postObject, bool isDataContractSerialization = false, bool isDataContractDeserialization = false)
+        /// <param name="excludeBasePath">Resolve relativeUri from the server's root rather than from the path of its address.</param>
+        protected async Task<T> PostAsync<T>(string relativeUri, object postObject = null, bool isDataContractSerialization = false, bool isDataContractDeserialization = false, bool excludeBasePath = false)
         {
             IResponseHandler<T> responseHandler = new GetFromBodyResponseHandler<T>(isDataContractDeserialization);
-            return await ProcessRequestAsync(relativeUri, HttpMethod.Post, responseHandler, postObject, isDataContractSerialization);
+            return await ProcessRequestAsync(relativeUri, HttpMethod.Post, responseHandler, postObject, isDataContractSerialization, excludeBasePath);
         }
 
-        protected async Task<T> PutAsync<T>(string relativeUri, object postObject, bool isDataContractSerialization = false, bool isDataContractDeserialization = false)
+        protected async Task<T> PutAsync<T>(string relativeUri, object postObject = null, bool isDataContractSerialization = false, bool isDataContractDeserialization = false, bool excludeBasePath = false)
         {
             IResponseHandler<T> responseHandler = new GetFromBodyResponseHandler<T>(isDataContractDeserialization);
-            return await ProcessRequestAsync(relativeUri, HttpMethod.Put, responseHandler, postObject, isDataContractSerialization);
+            return await ProcessRequestAsync(relativeUri, HttpMethod.Put, responseHandler, postObject, isDataContractSerialization, excludeBasePath);
         }
 
         /// <summary>
@@ -69,11 +75,16 @@ namespace Ixdavan.Tools.Communication.RestAPIClient
         /// success status or when the retry count runs out, and it waits RetryFrequencyMs after
         /// every attempt, the successful one included.
         /// </summary>
-        private async Task<T> ProcessRequestAsync<T>(string relativeUri, HttpMethod httpMethod, IResponseHandler<T> responseHandler, object postObject = null, bool isDataContractSerialization = false)
+        private async Task<T> ProcessRequestAsync<T>(string relativeUri, HttpMethod httpMethod, IResponseHandler<T> responseHandler, object postObject = null, bool isDataContractSerialization = false, bool excludeBasePath = false)
         {
             m_logger.LogDebug($@"{httpMethod} operation {relativeUri}");
             try
             {
+                if (m_checkConnectivityWithSwagger)
+                {
+                    await CheckConnectivityWithSwaggerAsync().ConfigureAwait(false);
+                }
+
                 // A MaxRetries of 1 or less still sends exactly one request, because the loop body
                 // runs before the check.
                 int remainingRetries = m_retrySettings.MaxRetries;
@@ -82,7 +93,7 @@ namespace Ixdavan.Tools.Communication.RestAPIClient
                 string responseString = string.Empty;
                 do
                 {
-                    using (HttpResponseMessage response = await SendHttpRequestAsync(relativeUri, httpMethod, isDataContractSerialization, postObject)
+                    using (HttpResponseMessage response = await SendHttpRequestAsync(relativeUri, httpMethod, isDataContractSerialization, postObject, excludeBasePath)
                                .ConfigureAwait(false))
                     {
                         isRequestSuccessful = response.IsSuccessStatusCode;
@@ -114,18 +125,39 @@ namespace Ixdavan.Tools.Communication.RestAPIClient
             }
         }
 
-        private async Task<HttpResponseMessage> SendHttpRequestAsync(string relativeUri, HttpMethod httpMethod, bool isDataContractSerialization, object postObject = null)
+        /// <summary>
+        /// Any answer of the server's Swagger page counts as reachable; a transport failure throws
+        /// before a token is requested.
+        /// </summary>
+        private async Task CheckConnectivityWithSwaggerAsync()
         {
-            // The token is fetched before the request is built, so a token failure throws here and
-            // is not retried.
-            string token = GetToken();
+            try
+            {
+                using (await s_client.GetAsync(new Uri(m_hostBase, @"swagger/index.html")).ConfigureAwait(false))
+                {
+                }
+            }
+            catch (HttpRequestException ex)
+            {
+                throw new IxdavanApiCommunicationException($@"{m_hostBase} is not reachable", ex);
+            }
+        }
 
+        private async Task<HttpResponseMessage> SendHttpRequestAsync(string relativeUri, HttpMethod httpMethod, bool isDataContractSerialization, object postObject = null, bool excludeBasePath = false)
+        {
+            Uri baseUri = excludeBasePath ? new Uri(m_hostBase.GetLeftPart(UriPartial.Authority)) : m_hostBase;
             HttpRequestMessage request = new HttpRequestMessage
             {
-                RequestUri = new Uri(m_hostBase, relativeUri),
-                Method = httpMethod,
-                Headers = { { @"Authorization", token } }
+                RequestUri = new Uri(baseUri, relativeUri),
+                Method = httpMethod
             };
+
+            if (!m_disableAuth)
+            {
+                // The token is fetched before the request is sent, so a token failure throws here
+                // and is not retried.
+                request.Headers.Add(@"Authorization", GetToken());
+            }
 
             if (postObject != null)
             {

@@ -19,7 +19,7 @@ namespace Ixdavan.Tools.Communication.RestAPIClient
         public int MaxRetries { get; }
         public int RetryFrequencyMs { get; }
 
-        public RetrySettings(int maxRetries, int retryFrequencyMs)
+        public RetrySettings(int maxRetries, int retryFrequencyMs = 0)
         {
             MaxRetries = maxRetries;
             RetryFrequencyMs = retryFrequencyMs;

@@ -32,7 +32,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>Client API instance</summary>
-        public global::Ixdavan.Zvml.Cmdlets.IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
+        public global::Ixdavan.Zvml.IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
 
         /// <summary>
         /// SendAsync Pipeline Steps to be appended to the front of the pipeline
@@ -55,7 +55,6 @@ namespace Ixdavan.Zvml.Cmdlets
         /// <summary>
         /// Accessor for the invocation info of this command.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         public global::System.Management.Automation.InvocationInfo InvocationInformation { get => this.__invocationInfo = this.__invocationInfo ?? this.MyInvocation; set => this.__invocationInfo = value; }
     
 
@@ -404,7 +403,7 @@ namespace Ixdavan.Zvml.Cmdlets
         }
 
         /// <summary>Client API instance used by the parameters.</summary>
-        private Cmdlets.IxdavanZvmlCommandlets Api { get => Module.Instance.ClientAPI; }
+        private IxdavanZvmlCommandlets Api { get => Module.Instance.ClientAPI; }
  
         /// <summary>ZVM host/IP</summary>
         [global::System.Management.Automation.Parameter(Mandatory = true, Position = 0, DontShow = false, HelpMessage = @"ZVM host/IP")]

@@ -37,7 +37,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>Client API instance</summary>
-        public global::Ixdavan.Zvml.Cmdlets.IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
+        public global::Ixdavan.Zvml.IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
 
         /// <summary>
         /// SendAsync Pipeline Steps to be appended to the front of the pipeline
@@ -60,7 +60,6 @@ namespace Ixdavan.Zvml.Cmdlets
         /// <summary>
         /// Accessor for the invocation info of this command.
         /// </summary>
-        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         public global::System.Management.Automation.InvocationInfo InvocationInformation { get => this.__invocationInfo = this.__invocationInfo ?? this.MyInvocation; set => this.__invocationInfo = value; }
     
 

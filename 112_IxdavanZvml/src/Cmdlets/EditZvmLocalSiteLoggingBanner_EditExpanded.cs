@@ -1,3 +1,4 @@
+using static Ixdavan.Zvml.Runtime.Extensions;
 using System;
 using Ixdavan.Zvml.Runtime;
 using System.Management.Automation;
@@ -39,7 +40,7 @@ namespace Ixdavan.Zvml.Cmdlets
 
         /// <summary>Wait for .NET debugger to attach</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="Wait for .NET debugger to attach", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
         /// <summary>The client API instance.</summary>
         public IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
@@ -47,23 +48,23 @@ namespace Ixdavan.Zvml.Cmdlets
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="SendAsync Pipeline Steps to be appended to the front of the pipeline", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
         [global::System.Management.Automation.ValidateNotNull]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelineAppend { get; set; }
         /// <summary>SendAsync Pipeline Steps to be prepended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="SendAsync Pipeline Steps to be prepended to the front of the pipeline", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
         [global::System.Management.Automation.ValidateNotNull]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelinePrepend { get; set; }
         // The switch is copied into the request body on assignment; left unbound, the body field
         // stays null and the getter reports false.
         [global::System.Management.Automation.Parameter(Mandatory = false, HelpMessage=".", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
-        [global::System.Management.Automation.Category(ParameterCategory.Body)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Body)]
         [Ixdavan.Zvml.Runtime.Info(Required = false, SerializedName = @"isLoginBannerEnabled", PossibleTypes = new [] { typeof(global::System.Management.Automation.SwitchParameter) }, Description = @".", ReadOnly = false)]
         
         public global::System.Management.Automation.SwitchParameter IsLoginBannerEnabled { get => _body.IsLoginBannerEnabled ?? default(global::System.Management.Automation.SwitchParameter); set => _body.IsLoginBannerEnabled = value; }
         // Stored on the request body; when not bound, the body keeps a null banner text.
         [global::System.Management.Automation.Parameter(Mandatory = false, HelpMessage=".", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
-        [global::System.Management.Automation.Category(ParameterCategory.Body)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Body)]
         [Ixdavan.Zvml.Runtime.Info(Required = false, SerializedName = @"loginBanner", PossibleTypes = new [] { typeof(string) }, Description = @".", ReadOnly = false)]
         
         public string LoginBanner { get => _body.LoginBanner ?? null; set => _body.LoginBanner = value; }
@@ -77,23 +78,23 @@ namespace Ixdavan.Zvml.Cmdlets
         private CancellationTokenSource _cancellationTokenSource = new CancellationTokenSource();
         /// <summary>Returns true when the command succeeds</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, HelpMessage="Returns true when the command succeeds", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter PassThru { get; set; }
         // Built fresh in each ProcessRecordAsync call, so steps prepended or appended affect only
         // that call.
         private Ixdavan.Zvml.Runtime.HttpPipeline Pipeline { get; set; }
         /// <summary>The URI for the proxy server to use</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="The URI for the proxy server to use", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Uri Proxy { get; set; }
         /// <summary>Credentials for a proxy server to use for the remote call</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="Credentials for a proxy server to use for the remote call", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
         [global::System.Management.Automation.ValidateNotNull]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.PSCredential ProxyCredential { get; set; }
         /// <summary>Use the default credentials for the proxy</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="Use the default credentials for the proxy", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter ProxyUseDefaultCredentials { get; set; }
 
         /// <summary>
@@ -122,7 +123,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 Ixdavan.Zvml.Runtime.AttachDebugger.Break();
             }
 
-            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletBeginProcessing).Wait();
+            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletBeginProcessing).Wait();
             // A listener may cancel during the begin event; returning leaves the token cancelled,
             // so later stages stop early too.
             if(((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) return;
@@ -134,7 +135,7 @@ namespace Ixdavan.Zvml.Cmdlets
         /// </summary>
         protected override void EndProcessing()
         {
-            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletEndProcessing).Wait();
+            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletEndProcessing).Wait();
             // Same pattern as the other stages; nothing follows, so this return changes no
             // behaviour.
             if(((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) return;
@@ -156,19 +157,19 @@ namespace Ixdavan.Zvml.Cmdlets
                 if (token.IsCancellationRequested) return ;
                 switch(id)
                 {
-                    case Events.Verbose:
+                    case Ixdavan.Zvml.Runtime.Events.Verbose:
                     {
                         // A null message is written as an empty string, since WriteVerbose does
                         // not accept null.
                         WriteVerbose(messageData().Message ?? string.Empty);
                         break;
                     }
-                    case Events.Warning:
+                    case Ixdavan.Zvml.Runtime.Events.Warning:
                     {
                         WriteWarning(messageData().Message ?? string.Empty);
                         break;
                     }
-                    case Events.Information:
+                    case Ixdavan.Zvml.Runtime.Events.Information:
                     {
                         var data = messageData();
                         // Unlike the other streams, a null message is passed to WriteInformation
@@ -176,12 +177,12 @@ namespace Ixdavan.Zvml.Cmdlets
                         WriteInformation(data.Message, new string[]{});
                         break;
                     }
-                    case Events.Debug:
+                    case Ixdavan.Zvml.Runtime.Events.Debug:
                     {
                         WriteDebug(messageData().Message ?? string.Empty);
                         break;
                     }
-                    case Events.Error:
+                    case Ixdavan.Zvml.Runtime.Events.Error:
                     {
                         // Event errors become non-terminating records, so the command keeps
                         // running after them.
@@ -208,7 +209,7 @@ namespace Ixdavan.Zvml.Cmdlets
         /// </summary>
         protected override void ProcessRecord()
         {
-            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletProcessRecordStart).Wait();
+            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletProcessRecordStart).Wait();
             // When the start event leads to cancellation, the remote call is skipped; the end
             // event in finally is not raised either, because this return comes before the try.
             if(((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) return;
@@ -237,7 +238,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 {
                     // Each inner exception is raised as an event first and then written as its own
                     // error record, so one failed call can produce several records.
-                    Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Events.CmdletException, $"{innerException.GetType().Name} - {innerException.Message} : {innerException.StackTrace}").Wait();
+                    Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Ixdavan.Zvml.Runtime.Events.CmdletException, $"{innerException.GetType().Name} - {innerException.Message} : {innerException.StackTrace}").Wait();
                     // Stops reporting the rest of the inner exceptions once a listener has
                     // cancelled.
                     if(((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) return;
@@ -248,7 +249,7 @@ namespace Ixdavan.Zvml.Cmdlets
             {
                 // A PipelineStoppedException without an inner exception is a normal stop, so the
                 // filter lets it pass through; every other exception is reported here.
-                Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Events.CmdletException, $"{exception.GetType().Name} - {exception.Message} : {exception.StackTrace}").Wait();
+                Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Ixdavan.Zvml.Runtime.Events.CmdletException, $"{exception.GetType().Name} - {exception.Message} : {exception.StackTrace}").Wait();
                 if(((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) return;
                 // Written as a non-terminating error, so the next pipeline record is still
                 // processed.
@@ -257,7 +258,7 @@ namespace Ixdavan.Zvml.Cmdlets
             finally
             {
                 // Raised whether the call succeeded, failed, or was declined by ShouldProcess.
-                Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Events.CmdletProcessRecordEnd).Wait();
+                Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Ixdavan.Zvml.Runtime.Events.CmdletProcessRecordEnd).Wait();
             }
         }
 
@@ -268,13 +269,13 @@ namespace Ixdavan.Zvml.Cmdlets
         {
             using( NoSynchronizationContext )
             {
-                await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletProcessRecordAsyncStart);
+                await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletProcessRecordAsyncStart);
                 if (((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested)
                 {
                     return;
                 }
 
-                await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletGetPipeline);
+                await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletGetPipeline);
                 if (((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested)
                 {
                     return;
@@ -302,7 +303,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 // blocks in ProcessRecord through Wait.
                 try
                 {
-                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletBeforeAPICall);
+                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletBeforeAPICall);
                     if (((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested)
                     {
                         return ;
@@ -310,7 +311,7 @@ namespace Ixdavan.Zvml.Cmdlets
                     // onOk runs only for a success response, and it is the only place output is
                     // written.
                     await Client.EditLocalSiteLoggingBanner(_body, onOk, this, Pipeline);
-                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletAfterAPICall);
+                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletAfterAPICall);
                     if (((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested)
                     {
                         return ;
@@ -325,7 +326,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 finally
                 {
                     // Raised even after a failure or an early return inside the try.
-                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletProcessRecordAsyncEnd);
+                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletProcessRecordAsyncEnd);
                 }
             }
             return;

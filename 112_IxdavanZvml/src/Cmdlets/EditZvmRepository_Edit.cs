@@ -1,3 +1,4 @@
+using static Ixdavan.Zvml.Runtime.Extensions;
 using System;
 using Ixdavan.Zvml.Runtime;
 using System.Management.Automation;
@@ -39,7 +40,7 @@ namespace Ixdavan.Zvml.Cmdlets
 
         /// <summary>Wait for .NET debugger to attach</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="Wait for .NET debugger to attach", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
         /// <summary>The client API instance.</summary>
         public IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
@@ -47,12 +48,12 @@ namespace Ixdavan.Zvml.Cmdlets
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="SendAsync Pipeline Steps to be appended to the front of the pipeline", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
         [global::System.Management.Automation.ValidateNotNull]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelineAppend { get; set; }
         /// <summary>SendAsync Pipeline Steps to be prepended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="SendAsync Pipeline Steps to be prepended to the front of the pipeline", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
         [global::System.Management.Automation.ValidateNotNull]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelinePrepend { get; set; }
         // Mandatory and taken from the pipeline, so each piped settings object becomes its own
         // ProcessRecord call and its own remote edit.
@@ -73,27 +74,27 @@ namespace Ixdavan.Zvml.Cmdlets
         private CancellationTokenSource _cancellationTokenSource = new CancellationTokenSource();
         /// <summary>Returns true when the command succeeds</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, HelpMessage="Returns true when the command succeeds", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter PassThru { get; set; }
         // Built fresh in each ProcessRecordAsync call, so each piped record gets its own pipeline.
         private Ixdavan.Zvml.Runtime.HttpPipeline Pipeline { get; set; }
         /// <summary>The URI for the proxy server to use</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="The URI for the proxy server to use", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Uri Proxy { get; set; }
         /// <summary>Credentials for a proxy server to use for the remote call</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="Credentials for a proxy server to use for the remote call", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
         [global::System.Management.Automation.ValidateNotNull]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.PSCredential ProxyCredential { get; set; }
         /// <summary>Use the default credentials for the proxy</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="Use the default credentials for the proxy", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
-        [global::System.Management.Automation.Category(ParameterCategory.Runtime)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter ProxyUseDefaultCredentials { get; set; }
         // Path parameter that is not taken from the pipeline, so every piped body is sent to this
         // same repository id.
         [global::System.Management.Automation.Parameter(Mandatory = true, HelpMessage=".", ValueFromPipelineByPropertyName = false , ValueFromPipeline = false )]
-        [global::System.Management.Automation.Category(ParameterCategory.Path)]
+        [global::Ixdavan.Zvml.Runtime.Category(ParameterCategory.Path)]
         [Ixdavan.Zvml.Runtime.Info(Required = true, SerializedName = @"repositoryIdentifier", PossibleTypes = new [] { typeof(string) }, Description = @"", ReadOnly = false)]
         
         public string RepositoryId { get => _repositoryId; set => _repositoryId = value; }
@@ -123,7 +124,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 Ixdavan.Zvml.Runtime.AttachDebugger.Break();
             }
 
-            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletBeginProcessing).Wait();
+            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletBeginProcessing).Wait();
             // A listener may cancel during the begin event; returning leaves the token cancelled,
             // so every later record stops early too.
             if(((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) return;
@@ -135,7 +136,7 @@ namespace Ixdavan.Zvml.Cmdlets
         /// </summary>
         protected override void EndProcessing()
         {
-            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletEndProcessing).Wait();
+            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletEndProcessing).Wait();
             if(((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) return;
         }
 
@@ -155,17 +156,17 @@ namespace Ixdavan.Zvml.Cmdlets
                 if (token.IsCancellationRequested) return ;
                 switch(id)
                 {
-                    case Events.Verbose:
+                    case Ixdavan.Zvml.Runtime.Events.Verbose:
                     {
                         WriteVerbose(messageData().Message ?? string.Empty);
                         break;
                     }
-                    case Events.Warning:
+                    case Ixdavan.Zvml.Runtime.Events.Warning:
                     {
                         WriteWarning(messageData().Message ?? string.Empty);
                         break;
                     }
-                    case Events.Information:
+                    case Ixdavan.Zvml.Runtime.Events.Information:
                     {
                         var data = messageData();
                         // Unlike the other streams, a null message is passed to WriteInformation
@@ -173,12 +174,12 @@ namespace Ixdavan.Zvml.Cmdlets
                         WriteInformation(data.Message, new string[]{});
                         break;
                     }
-                    case Events.Debug:
+                    case Ixdavan.Zvml.Runtime.Events.Debug:
                     {
                         WriteDebug(messageData().Message ?? string.Empty);
                         break;
                     }
-                    case Events.Error:
+                    case Ixdavan.Zvml.Runtime.Events.Error:
                     {
                         // Event errors become non-terminating records, so the command keeps
                         // running after them.
@@ -204,7 +205,7 @@ namespace Ixdavan.Zvml.Cmdlets
         /// </summary>
         protected override void ProcessRecord()
         {
-            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletProcessRecordStart).Wait();
+            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletProcessRecordStart).Wait();
             // When the start event leads to cancellation, this record is skipped; the end event in
             // finally is not raised either, because this return comes before the try.
             if(((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) return;
@@ -233,7 +234,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 {
                     // Each inner exception is raised as an event first and then written as its own
                     // error record, so one failed call can produce several records.
-                    Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Events.CmdletException, $"{innerException.GetType().Name} - {innerException.Message} : {innerException.StackTrace}").Wait();
+                    Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Ixdavan.Zvml.Runtime.Events.CmdletException, $"{innerException.GetType().Name} - {innerException.Message} : {innerException.StackTrace}").Wait();
                     if(((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) return;
                     WriteError( new global::System.Management.Automation.ErrorRecord( innerException , string.Empty, global::System.Management.Automation.ErrorCategory.NotSpecified, null ) );
                 }
@@ -242,7 +243,7 @@ namespace Ixdavan.Zvml.Cmdlets
             {
                 // A PipelineStoppedException without an inner exception is a normal stop, so the
                 // filter lets it pass through; every other exception is reported here.
-                Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Events.CmdletException, $"{exception.GetType().Name} - {exception.Message} : {exception.StackTrace}").Wait();
+                Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Ixdavan.Zvml.Runtime.Events.CmdletException, $"{exception.GetType().Name} - {exception.Message} : {exception.StackTrace}").Wait();
                 if(((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) return;
                 // Non-terminating, so the next piped body is still sent after a failure.
                 WriteError( new global::System.Management.Automation.ErrorRecord( exception , string.Empty, global::System.Management.Automation.ErrorCategory.NotSpecified, null ) );
@@ -251,7 +252,7 @@ namespace Ixdavan.Zvml.Cmdlets
             {
                 // Raised for every record, whether it succeeded, failed, or was declined by
                 // ShouldProcess.
-                Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Events.CmdletProcessRecordEnd).Wait();
+                Ixdavan.Zvml.Runtime.Extensions.Signal((Ixdavan.Zvml.Runtime.IEventListener)this, Ixdavan.Zvml.Runtime.Events.CmdletProcessRecordEnd).Wait();
             }
         }
 
@@ -262,13 +263,13 @@ namespace Ixdavan.Zvml.Cmdlets
         {
             using( NoSynchronizationContext )
             {
-                await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletProcessRecordAsyncStart);
+                await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletProcessRecordAsyncStart);
                 if (((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested)
                 {
                     return;
                 }
 
-                await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletGetPipeline);
+                await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletGetPipeline);
                 if (((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested)
                 {
                     return;
@@ -294,7 +295,7 @@ namespace Ixdavan.Zvml.Cmdlets
 
                 try
                 {
-                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletBeforeAPICall);
+                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletBeforeAPICall);
                     if (((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested)
                     {
                         return ;
@@ -302,7 +303,7 @@ namespace Ixdavan.Zvml.Cmdlets
                     // The id goes into the request path and the body into the content; onOk runs
                     // only for a success response.
                     await Client.EditRepository(RepositoryId, Body, onOk, this, Pipeline);
-                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletAfterAPICall);
+                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletAfterAPICall);
                     if (((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested)
                     {
                         return ;
@@ -317,7 +318,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 finally
                 {
                     // Raised even after a failure or an early return inside the try.
-                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Events.CmdletProcessRecordAsyncEnd);
+                    await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(Ixdavan.Zvml.Runtime.Events.CmdletProcessRecordAsyncEnd);
                 }
             }
             return;

@@ -238,7 +238,7 @@ namespace Ixdavan.Zvml.Cmdlets
                     }
 
                     // Call the service
-                    await Client.EditVpgSettingScratch(  vpgSettingsId: VpgSettingsId , body: Body , onOk: onOk, eventListener: this , sender: Pipeline);
+                    await Client.EditVpgSettingScratch(  vpgSettingsIdentifier: VpgSettingsId , body: Body , onOk: onOk, eventListener: this , sender: Pipeline);
                     // Reached only when the service call did not throw; onOk has already run for a
                     // successful response.
                     await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletAfterAPICall");

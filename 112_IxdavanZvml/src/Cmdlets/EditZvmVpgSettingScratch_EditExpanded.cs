@@ -236,7 +236,7 @@ namespace Ixdavan.Zvml.Cmdlets
                     }
 
                     // Call the service
-                    await Client.EditVpgSettingScratch(  vpgSettingsId: VpgSettingsId , body: _body , onOk: onOk, eventListener: this , sender: Pipeline);
+                    await Client.EditVpgSettingScratch(  vpgSettingsIdentifier: VpgSettingsId , body: _body , onOk: onOk, eventListener: this , sender: Pipeline);
                     await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletAfterAPICall");
                     if (((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested)
                     {

@@ -24,20 +24,20 @@ namespace Ixdavan.Zvml.Cmdlets
     {
         /// <summary>Wait for .NET debugger to attach</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Wait for .NET debugger to attach")]
-        [Category(global::Ixdavan.Zvml.Runtime.PowerShell.ParameterCategory.Runtime)]
+        [Category(global::Ixdavan.Zvml.Runtime.ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
         ///  <see cref="IxdavanZvmlCommandlets" />
         public IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
 
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage=@"SendAsync Pipeline Steps to be appended to the front of the pipeline")]
-        [Category(global::Ixdavan.Zvml.Runtime.PowerShell.ParameterCategory.Runtime)]
+        [Category(global::Ixdavan.Zvml.Runtime.ParameterCategory.Runtime)]
         [global::System.Management.Automation.ValidateNotNull]
         public global::Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelineAppend { get; set; }
 
         /// <summary>SendAsync Pipeline Steps to be prepended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage=@"SendAsync Pipeline Steps to be prepended to the front of the pipeline")]
-        [Category(global::Ixdavan.Zvml.Runtime.PowerShell.ParameterCategory.Runtime)]
+        [Category(global::Ixdavan.Zvml.Runtime.ParameterCategory.Runtime)]
         [global::System.Management.Automation.ValidateNotNull]
         public global::Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelinePrepend { get; set; }
 
@@ -65,16 +65,16 @@ namespace Ixdavan.Zvml.Cmdlets
 
         /// <summary>The URI for the proxy server to use</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage=@"The URI for the proxy server to use")]
-        [Category(global::Ixdavan.Zvml.Runtime.PowerShell.ParameterCategory.Runtime)]
+        [Category(global::Ixdavan.Zvml.Runtime.ParameterCategory.Runtime)]
         public global::System.Uri Proxy { get; set; }
         /// <summary>Credentials for a proxy server to use for the remote call</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage=@"Credentials for a proxy server to use for the remote call")]
-        [Category(global::Ixdavan.Zvml.Runtime.PowerShell.ParameterCategory.Runtime)]
+        [Category(global::Ixdavan.Zvml.Runtime.ParameterCategory.Runtime)]
         [global::System.Management.Automation.ValidateNotNull]
         public global::System.Management.Automation.PSCredential ProxyCredential { get; set; }
         /// <summary>Use the default credentials for the proxy</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage=@"Use the default credentials for the proxy")]
-        [Category(global::Ixdavan.Zvml.Runtime.PowerShell.ParameterCategory.Runtime)]
+        [Category(global::Ixdavan.Zvml.Runtime.ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter ProxyUseDefaultCredentials { get; set; }
 
         /// <summary>

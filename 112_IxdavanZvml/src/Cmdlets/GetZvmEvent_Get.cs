@@ -1,3 +1,5 @@
+using Ixdavan.Zvml.Runtime;
+using System.Management.Automation;
 namespace Ixdavan.Zvml.Cmdlets
 {
     using static Ixdavan.Zvml.Runtime.Extensions;

@@ -24,6 +24,7 @@ namespace Ixdavan.Zvml.Cmdlets {
     /// resulting ILocalSiteApi to the pipeline. It also serves as its own event listener.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Get", @"ZvmLocalSite_Get")]
+    [System.Management.Automation.Alias("Get-ZvmLocalSite")]
     [System.Management.Automation.OutputType(new System.Type[]{typeof(Ixdavan.Zvml.Models.ILocalSiteApi)})]
     [Description(@"Get information about the local site (Auth)")]
     [Generated()]

@@ -20,8 +20,8 @@ namespace Ixdavan.Zvml.Cmdlets
     /// </summary>
     [System.Management.Automation.CmdletAttribute(VerbsCommon.Get, "ZvmPairingToken_Get", SupportsShouldProcess = true)]
     [System.Management.Automation.OutputTypeAttribute(typeof(Ixdavan.Zvml.Models.IPairingTokenResult))]
-    [Ixdavan.Zvml.Description(@"Generate a token for pairing (Auth)")]
-    [Ixdavan.Zvml.Generated()]
+    [Ixdavan.Zvml.Runtime.Description(@"Generate a token for pairing (Auth)")]
+    [Ixdavan.Zvml.Runtime.Generated()]
     public class GetZvmPairingToken_Get : System.Management.Automation.PSCmdlet, Ixdavan.Zvml.Runtime.IEventListener
     {
         /// <summary>
@@ -117,18 +117,18 @@ namespace Ixdavan.Zvml.Cmdlets
 
         /// <summary>The URI for the proxy server to use</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = @"The URI for the proxy server to use")]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Uri Proxy { get; set; }
 
         /// <summary>Credentials for a proxy server to use for the remote call</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Credentials for a proxy server to use for the remote call")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.PSCredential ProxyCredential { get; set; }
 
         /// <summary>Use the default credentials for the proxy</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Use the default credentials for the proxy")]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter ProxyUseDefaultCredentials { get; set; }
 
         /// <summary>
@@ -151,19 +151,19 @@ namespace Ixdavan.Zvml.Cmdlets
 
         /// <summary>Wait for .NET debugger to attach</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = "Wait for .NET debugger to attach")]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>SendAsync Pipeline Steps to be prepended to the front of the pipeline</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = @"SendAsync Pipeline Steps to be prepended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelinePrepend { get; set; }
 
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = @"SendAsync Pipeline Steps to be appended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelineAppend { get; set; }
 
         /// <summary>

@@ -20,8 +20,8 @@ namespace Ixdavan.Zvml.Cmdlets
     /// </summary>
     [System.Management.Automation.CmdletAttribute(VerbsCommon.Get, "ZvmPeer_Get")]
     [System.Management.Automation.OutputTypeAttribute(typeof(Ixdavan.Zvml.Models.IPeerSiteApi))]
-    [Ixdavan.Zvml.Description(@"Get a list of all peer sites (Auth)")]
-    [Ixdavan.Zvml.Generated()]
+    [Ixdavan.Zvml.Runtime.Description(@"Get a list of all peer sites (Auth)")]
+    [Ixdavan.Zvml.Runtime.Generated()]
     public class GetZvmPeer_Get : System.Management.Automation.PSCmdlet, Ixdavan.Zvml.Runtime.IEventListener
     {
         /// <summary>
@@ -111,18 +111,18 @@ namespace Ixdavan.Zvml.Cmdlets
 
         /// <summary>The URI for the proxy server to use</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = @"The URI for the proxy server to use")]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Uri Proxy { get; set; }
 
         /// <summary>Credentials for a proxy server to use for the remote call</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Credentials for a proxy server to use for the remote call")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.PSCredential ProxyCredential { get; set; }
 
         /// <summary>Use the default credentials for the proxy</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Use the default credentials for the proxy")]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter ProxyUseDefaultCredentials { get; set; }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace Ixdavan.Zvml.Cmdlets
         /// </summary>
         [Parameter(Mandatory = false, HelpMessage = @"The IP address of a ZVM, paired with this site")]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description = @"The IP address of a ZVM, paired with this site", SerializedName = @"hostName", PossibleTypes = new [] { typeof(string) })]
-        [Ixdavan.Zvml.Category(ParameterCategory.Query)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Query)]
         public string HostName { get => _hostName; set => _hostName = value; }
         /// <summary>
         /// Backing fields stay at their defaults unless bound; the call below tells unset from
@@ -147,7 +147,7 @@ namespace Ixdavan.Zvml.Cmdlets
         /// </summary>
         [Parameter(Mandatory = false, HelpMessage = @"The site location, as specified in the site information")]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description = @"The site location, as specified in the site information", SerializedName = @"location", PossibleTypes = new [] { typeof(string) })]
-        [Ixdavan.Zvml.Category(ParameterCategory.Query)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Query)]
         public string Location { get => _location; set => _location = value; }
         private string _location;
         /// <summary>
@@ -155,7 +155,7 @@ namespace Ixdavan.Zvml.Cmdlets
         /// </summary>
         [Parameter(Mandatory = false, HelpMessage = @"The pairing status. Related endpoint: `/v1/peersites/pairingstatuses`")]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description = @"The pairing status. Related endpoint: `/v1/peersites/pairingstatuses`", SerializedName = @"pairingStatus", PossibleTypes = new [] { typeof(string) })]
-        [Ixdavan.Zvml.Category(ParameterCategory.Query)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Query)]
         public string PairingStatus { get => _pairingStatus; set => _pairingStatus = value; }
         private string _pairingStatus;
         /// <summary>
@@ -163,7 +163,7 @@ namespace Ixdavan.Zvml.Cmdlets
         /// </summary>
         [Parameter(Mandatory = false, HelpMessage = @"The name of a peer site. The name is case-sensitive")]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description = @"The name of a peer site. The name is case-sensitive", SerializedName = @"peerName", PossibleTypes = new [] { typeof(string) })]
-        [Ixdavan.Zvml.Category(ParameterCategory.Query)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Query)]
         public string PeerName { get => _peerName; set => _peerName = value; }
         private string _peerName;
         /// <summary>
@@ -171,7 +171,7 @@ namespace Ixdavan.Zvml.Cmdlets
         /// </summary>
         [Parameter(Mandatory = false, HelpMessage = @"The port used to access peer sites. The default port is 9081")]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description = @"The port used to access peer sites. The default port is 9081", SerializedName = @"port", PossibleTypes = new [] { typeof(int) })]
-        [Ixdavan.Zvml.Category(ParameterCategory.Query)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Query)]
         public int Port { get => _port; set => _port = value; }
         /// <summary>
         /// An unbound Port reads as 0 here, which is why the call checks BoundParameters instead of
@@ -194,19 +194,19 @@ namespace Ixdavan.Zvml.Cmdlets
 
         /// <summary>Wait for .NET debugger to attach</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = "Wait for .NET debugger to attach")]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>SendAsync Pipeline Steps to be prepended to the front of the pipeline</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = @"SendAsync Pipeline Steps to be prepended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelinePrepend { get; set; }
 
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [Parameter(Mandatory = false, DontShow = true, HelpMessage = @"SendAsync Pipeline Steps to be appended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelineAppend { get; set; }
 
         /// <summary>

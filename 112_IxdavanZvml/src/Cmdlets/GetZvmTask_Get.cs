@@ -49,7 +49,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>The reference to the client API class.</summary>
-        public IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
+        public IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage="SendAsync Pipeline Steps to be appended to the front of the pipeline")]
@@ -147,7 +147,7 @@ namespace Ixdavan.Zvml.Cmdlets
         protected override void BeginProcessing() { 
             // Proxy settings are applied to the shared module before any signal or request, so
             // every call made by this command uses them.
-            Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
+            Ixdavan.Zvml.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
 
             // The debugger break comes before the first signal, so it can attach ahead of any
             // processing.
@@ -248,7 +248,7 @@ namespace Ixdavan.Zvml.Cmdlets
                     {
                         // Unknown ids are handed to the module, which is given a callback that
                         // converts its event data and feeds it back through this same handler.
-                        await Module.Instance.Signal (id, token, messageData, (i, t, m) => ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal( i, t, ()=> Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())) , this.InvocationInformation, this.ParameterSetName, null);
+                        await Ixdavan.Zvml.Module.Instance.Signal (id, token, messageData, (i, t, m) => ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal( i, t, ()=> Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())) , this.InvocationInformation, this.ParameterSetName, null);
                         if (token.IsCancellationRequested)
                         {
                             // quit out if the cancellation token has been cancelled.
@@ -348,7 +348,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 }
                 // A fresh pipeline is built on each record from the invocation and parameter set
                 // before any caller-supplied steps are added.
-                this.Pipeline = Module.Instance.CreatePipeline( this.InvocationInformation , this.ParameterSetName );
+                this.Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline( this.InvocationInformation , this.ParameterSetName );
                 if( HttpPipelinePrepend != null )
                 {
                     // When the runtime supports it the steps are wrapped before prepending;

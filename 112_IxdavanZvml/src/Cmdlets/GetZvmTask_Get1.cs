@@ -141,7 +141,7 @@ namespace Ixdavan.Zvml.Cmdlets
                     // Unknown event ids go to the module-wide handler. The callback it receives
                     // routes converted events back into this method, so module code can still
                     // write to this command's streams.
-                    await Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Runtime.IEventListener)this).Signal(i, t, () => Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, ParameterSetName, null);
+                    await Ixdavan.Zvml.Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Runtime.IEventListener)this).Signal(i, t, () => Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, ParameterSetName, null);
                     // The module handler may have cancelled through this listener. If so, nothing
                     // more is written for this event.
                     if (token.IsCancellationRequested)
@@ -243,7 +243,7 @@ namespace Ixdavan.Zvml.Cmdlets
 
                 // A new pipeline is built for each record from the module. Prepended and appended
                 // steps therefore apply to this call only.
-                Pipeline = Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
+                Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
                 if (HttpPipelinePrepend!= null)
                 {
                     // When the command runtime supports it, the steps are wrapped so they run
@@ -269,7 +269,7 @@ namespace Ixdavan.Zvml.Cmdlets
 
                     // The task id goes out as given, with no default. A 200 reply goes to onOk,
                     // and other declared outcomes are reported through this listener.
-                    await  Client.GetTask(taskId : TaskId,onOk : onOk , eventListener : this , sender : Pipeline );
+                    await  Client.GetTask(taskIdentifier : TaskId,onOk : onOk , eventListener : this , sender : Pipeline );
                     // The after-call event fires only when the call returns without throwing. A
                     // cancel raised in its handlers stops the rest of the record.
                     await ((Runtime.IEventListener)this).Signal("CmdletAfterAPICall");
@@ -325,7 +325,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public string TaskId { get; set; }
 
         /// <summary>The reference to the client API class.</summary>
-        public IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
+        public IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         /// <summary>a delegate that is called when the remote service returns 200 (OK).</summary>
         /// <param name="responseMessage">The raw response from the remote service.</param>
@@ -366,7 +366,7 @@ namespace Ixdavan.Zvml.Cmdlets
         {
             // Proxy settings are applied module-wide before any pipeline is created. All three
             // values go through even when unset.
-            Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
+            Ixdavan.Zvml.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
             // This runs after the proxy is set, so an attached debugger sees the configured state.
             if (Break)
             {

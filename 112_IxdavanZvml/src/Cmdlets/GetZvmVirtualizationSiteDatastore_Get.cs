@@ -17,6 +17,7 @@ namespace Ixdavan.Zvml.Cmdlets
     /// <summary>Get information about datastores at the site (Auth)</summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1822:MarkMembersAsStatic", Justification = "This is not supposed to be static for binary compat.")]
     [global::System.Management.Automation.Cmdlet("Get", "ZvmVirtualizationSiteDatastore_Get")]
+    [System.Management.Automation.Alias("Get-ZvmVirtualizationSiteDatastore")]
     [global::System.Management.Automation.OutputType(typeof(global::Ixdavan.Zvml.Models.IDatastoreNativeApi))]
     [Description("Get information about datastores at the site (Auth)")]
     [Generated]
@@ -137,7 +138,7 @@ namespace Ixdavan.Zvml.Cmdlets
                     // Unknown event ids go to the module-wide handler. Its callback re-enters this
                     // method with converted event data, so module code writes through this
                     // command's streams.
-                    await Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Runtime.IEventListener)this).Signal(i, t, () => Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, ParameterSetName, null);
+                    await Ixdavan.Zvml.Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Runtime.IEventListener)this).Signal(i, t, () => Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, ParameterSetName, null);
                     // The module handler may have cancelled through this listener. If so, the
                     // debug echo is skipped.
                     if (token.IsCancellationRequested)
@@ -232,7 +233,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 }
 
                 // A new pipeline is built for each record, so extra steps apply only to this call.
-                Pipeline = Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
+                Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
                 if (HttpPipelinePrepend!= null)
                 {
                     // When the command runtime supports it, the steps are wrapped to run through
@@ -258,7 +259,7 @@ namespace Ixdavan.Zvml.Cmdlets
 
                     // The SiteId getter runs here. When no value was given, it is resolved through
                     // IdentifiersManager before the request is sent.
-                    await  Client.GetVirtualizationSiteDatastoreAll(siteId : SiteId,onOk : onOk , eventListener : this , sender : Pipeline );
+                    await  Client.GetVirtualizationSiteDatastoreAll(siteIdentifier : SiteId,onOk : onOk , eventListener : this , sender : Pipeline );
                     // The after-call event fires only when the call returns without throwing.
                     await ((Runtime.IEventListener)this).Signal("CmdletAfterAPICall");
                     if (((Runtime.IEventListener)this).Token.IsCancellationRequested)
@@ -314,7 +315,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public string SiteId { get => global::Ixdavan.Zvml.Runtime.Custom.IdentifiersManager.GetSiteId(this, _siteId, true); set => _siteId = value; }
 
         /// <summary>The reference to the client API class.</summary>
-        public IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
+        public IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         /// <summary>a delegate that is called when the remote service returns 200 (OK).</summary>
         /// <param name="responseMessage">The raw response from the remote service.</param>
@@ -354,7 +355,7 @@ namespace Ixdavan.Zvml.Cmdlets
         {
             // Proxy settings are applied module-wide before any pipeline is built, including unset
             // values.
-            Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
+            Ixdavan.Zvml.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
             // This runs after the proxy is set, so the debugger sees the configured state.
             if (Break)
             {

@@ -11,6 +11,7 @@ namespace Ixdavan.Zvml.Cmdlets
     /// Get information about hosts at the site (Auth)
     /// </summary>
     [System.Management.Automation.Cmdlet("Get", "ZvmVirtualizationSiteHost_Get")]
+    [System.Management.Automation.Alias("Get-ZvmVirtualizationSiteHost")]
     [System.Management.Automation.OutputType(typeof(Ixdavan.Zvml.Models.IHostNativeApi))]
     [Description("Get information about hosts at the site (Auth)")]
     [Generated]
@@ -45,7 +46,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>API client instance</summary>
-        public global::Ixdavan.Zvml.Cmdlets.IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Cmdlets.Module.Instance.ClientAPI;
+        public global::Ixdavan.Zvml.IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = "SendAsync Pipeline Steps to be appended to the front of the pipeline")]
@@ -188,7 +189,7 @@ namespace Ixdavan.Zvml.Cmdlets
                             // module's event data and re-enters this Signal. This lets the module
                             // raise Warning, Debug and similar messages that surface through this
                             // cmdlet.
-                            await Ixdavan.Zvml.Cmdlets.Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, ParameterSetName, null);
+                            await Ixdavan.Zvml.Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, ParameterSetName, null);
                             if (token.IsCancellationRequested)
                             {
                                 return ;
@@ -264,7 +265,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 // A new pipeline is built for each record from the invocation and parameter set.
                 // User steps are added to that instance only, so they do not accumulate across
                 // records.
-                Pipeline = Ixdavan.Zvml.Cmdlets.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
+                Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
                 if (HttpPipelinePrepend != null)
                 {
                     // If the command runtime supports wrapping, the user's steps are wrapped

@@ -49,7 +49,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>API client instance</summary>
-        public global::Ixdavan.Zvml.Cmdlets.IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Cmdlets.Module.Instance.ClientAPI;
+        public global::Ixdavan.Zvml.IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = "SendAsync Pipeline Steps to be appended to the front of the pipeline")]
@@ -203,7 +203,7 @@ namespace Ixdavan.Zvml.Cmdlets
                             // module-level handler. Its callback converts the data and re-enters
                             // this Signal, so module messages surface through this cmdlet's
                             // streams.
-                            await Ixdavan.Zvml.Cmdlets.Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, ParameterSetName, null);
+                            await Ixdavan.Zvml.Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, ParameterSetName, null);
                             if (token.IsCancellationRequested)
                             {
                                 return ;
@@ -276,7 +276,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 if (((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) { return; }
                 // A fresh pipeline is built for each record, so user steps added below apply to
                 // this call only and never stack across records.
-                Pipeline = Ixdavan.Zvml.Cmdlets.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
+                Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
                 if (HttpPipelinePrepend != null)
                 {
                     // If the command runtime supports wrapping, the user's steps are wrapped

@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Cmdlets
 {
     using Ixdavan.Zvml;
@@ -9,6 +10,7 @@ namespace Ixdavan.Zvml.Cmdlets
     /// (Auth)
     /// </summary>
     [System.Management.Automation.Cmdlet("Get", "ZvmVm_Get"), System.Management.Automation.OutputType(new System.Type[]{typeof(Ixdavan.Zvml.Models.IVMApi)}), System.ComponentModel.Description(@"Get information about protected virtual machines. You can filter the results with additional parameters. (Auth)"), Generated()]
+    [System.Management.Automation.Alias("Get-ZvmVm")]
     public class GetZvmVm_Get : global::System.Management.Automation.PSCmdlet, Ixdavan.Zvml.Runtime.IEventListener
     {
 

@@ -16,14 +16,14 @@ namespace Ixdavan.Zvml.Cmdlets
     /// <summary>Get information about a single protected VM. VpgId may be required if VM is protected by more than one VPG. (Auth)</summary>
     [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Get, "ZvmVm_Get1")]
     [System.Management.Automation.OutputType(typeof(Ixdavan.Zvml.Models.IVMApi))]
-    [Ixdavan.Zvml.Description(@"Get information about a single protected VM. VpgId may be required if VM is protected by more than one VPG. (Auth)")]
-    [Ixdavan.Zvml.Generated()]
+    [Ixdavan.Zvml.Runtime.Description(@"Get information about a single protected VM. VpgId may be required if VM is protected by more than one VPG. (Auth)")]
+    [Ixdavan.Zvml.Runtime.Generated()]
     public class GetZvmVm_Get1 : global::System.Management.Automation.PSCmdlet, Ixdavan.Zvml.Runtime.IEventListener
     {
 
         /// <summary>Wait for .NET debugger to attach</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow=true, HelpMessage="Wait for .NET debugger to attach")]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         public IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
@@ -31,31 +31,31 @@ namespace Ixdavan.Zvml.Cmdlets
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false,DontShow=true, HelpMessage="SendAsync Pipeline Steps to be appended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelineAppend{ get; set; }
 
         /// <summary>SendAsync Pipeline Steps to be prepended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false,DontShow=true, HelpMessage="SendAsync Pipeline Steps to be prepended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelinePrepend{ get; set; }
 
         private Ixdavan.Zvml.Runtime.HttpPipeline Pipeline { get; set; }
 
         /// <summary>The URI for the proxy server to use</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false,DontShow=true, HelpMessage="The URI for the proxy server to use")]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Uri Proxy { get; set; }
 
         /// <summary>Credentials for a proxy server to use for the remote call</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false,DontShow=true, HelpMessage="Credentials for a proxy server to use for the remote call")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.PSCredential ProxyCredential { get; set; }
 
         /// <summary>Use the default credentials for the proxy</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false,DontShow=true, HelpMessage="Use the default credentials for the proxy")]
-        [Ixdavan.Zvml.Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter ProxyUseDefaultCredentials { get; set; }
 
         private string _vmId;
@@ -63,7 +63,7 @@ namespace Ixdavan.Zvml.Cmdlets
         /// <summary>The identifier of the VM. Related endpoint: `v1/vms`</summary>
         [global::System.Management.Automation.Parameter(Mandatory = true, HelpMessage="The identifier of the VM. Related endpoint: `v1/vms`")]
         [Ixdavan.Zvml.Runtime.Info(Required = true, ReadOnly = false, Description=@"The identifier of the VM. Related endpoint: `v1/vms`", SerializedName = @"vmIdentifier", PossibleTypes = new [] { typeof(string) })]
-        [Ixdavan.Zvml.Category(ParameterCategory.Path)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Path)]
         public string VmId { get => Ixdavan.Zvml.Runtime.Custom.IdentifiersManager.GetVmId(this, _vmId, true); set => _vmId = value; }
 
         private string _vpgId;
@@ -71,20 +71,20 @@ namespace Ixdavan.Zvml.Cmdlets
         /// <summary>The identifier of the VPG. Related endpoint: `v1/vpgs`</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, HelpMessage="The identifier of the VPG. Related endpoint: `v1/vpgs`")]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description=@"The identifier of the VPG. Related endpoint: `v1/vpgs`", SerializedName = @"vpgIdentifier", PossibleTypes = new [] { typeof(string) })]
-        [Ixdavan.Zvml.Category(ParameterCategory.Query)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Query)]
         public string VpgId { get => Ixdavan.Zvml.Runtime.Custom.IdentifiersManager.GetVpgId(this, _vpgId, true); set => _vpgId = value; }
 
         /// <summary>Boolean to determine whether to include backup vms or only currently protected VMs</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, HelpMessage="Boolean to determine whether to include backup vms or only currently protected VMs")]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description=@"Boolean to determine whether to include backup vms or only currently protected VMs", SerializedName = @"includeBackupedVms", PossibleTypes = new [] { typeof(global::System.Management.Automation.SwitchParameter) })]
-        [Ixdavan.Zvml.Category(ParameterCategory.Query)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Query)]
         public global::System.Management.Automation.SwitchParameter IncludeBackupedVms { get => _includeBackupedVms; set => _includeBackupedVms = value; }
         private global::System.Management.Automation.SwitchParameter _includeBackupedVms;
 
         /// <summary>Boolean to determine whether to include mounted vms or only unmounted VMs</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, HelpMessage="Boolean to determine whether to include mounted vms or only unmounted VMs")]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description=@"Boolean to determine whether to include mounted vms or only unmounted VMs", SerializedName = @"includeMountedVms", PossibleTypes = new [] { typeof(global::System.Management.Automation.SwitchParameter) })]
-        [Ixdavan.Zvml.Category(ParameterCategory.Query)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Query)]
         public global::System.Management.Automation.SwitchParameter IncludeMountedVms { get => _includeMountedVms; set => _includeMountedVms = value; }
         private global::System.Management.Automation.SwitchParameter _includeMountedVms;
 

@@ -1,3 +1,4 @@
+using static Ixdavan.Zvml.Runtime.Extensions;
 namespace Ixdavan.Zvml.Cmdlets {
     using Ixdavan.Zvml;
     using Ixdavan.Zvml.Models;
@@ -13,6 +14,7 @@ namespace Ixdavan.Zvml.Cmdlets {
     /// Get information about all VPGs.
     /// </summary>
     [global::System.Management.Automation.CmdletAttribute(global::System.Management.Automation.VerbsCommon.Get, "ZvmVpg_Get")]
+    [System.Management.Automation.Alias("Get-ZvmVpg")]
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::Ixdavan.Zvml.Models.IVpgApi))]
     [global::System.ComponentModel.Description(@"Get information about all VPGs. (Auth)")]
     [Generated()]
@@ -260,7 +262,7 @@ namespace Ixdavan.Zvml.Cmdlets {
         /// <summary>
     /// a reference to an instance of <see cref="IxdavanZvmlCommandlets" />.
     /// </summary>
-    public IxdavanZvmlCommandlets Client => global::Ixdavan.Zvml.Cmdlets.Module.Instance.ClientAPI;
+    public IxdavanZvmlCommandlets Client => global::Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         /// <summary>
     /// A <see cref="CancellationToken" /> used to notify when this remote call should be cancelled.
@@ -357,7 +359,7 @@ namespace Ixdavan.Zvml.Cmdlets {
                     default:
                     {
                         // fallback, in case some new message type pops up...
-                        await global::Ixdavan.Zvml.Cmdlets.Module.Instance.Signal(id, token, messageData, (i, t, m) => (this as IEventListener).Signal(i, t, () => global::Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, ParameterSetName);
+                        await global::Ixdavan.Zvml.Module.Instance.Signal(id, token, messageData, (i, t, m) => (this as IEventListener).Signal(i, t, () => global::Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, ParameterSetName);
                         // The module handler may have cancelled the call, so this is checked again
                         // before the debug echo.
                         if (token.IsCancellationRequested)
@@ -382,7 +384,7 @@ namespace Ixdavan.Zvml.Cmdlets {
             // Proxy settings go to the shared module instance before any request pipeline is
             // created in ProcessRecordAsync. The switch is cast to bool, so an unset switch means
             // false.
-            global::Ixdavan.Zvml.Cmdlets.Module.Instance.SetProxyConfiguration(Proxy,ProxyCredential,(bool) ProxyUseDefaultCredentials);
+            global::Ixdavan.Zvml.Module.Instance.SetProxyConfiguration(Proxy,ProxyCredential,(bool) ProxyUseDefaultCredentials);
             if (Break)
             {
                 // This runs only when the hidden -Break switch is given, before any event is
@@ -508,7 +510,7 @@ namespace Ixdavan.Zvml.Cmdlets {
                 // A fresh pipeline is built for each record from the module instance, keyed on the
                 // invocation and parameter set. Per-call steps are added after this, so they never
                 // leak into other invocations.
-                Pipeline = global::Ixdavan.Zvml.Cmdlets.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
+                Pipeline = global::Ixdavan.Zvml.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
                 if (HttpPipelinePrepend != null)
                 {
                     // When the command runtime supports it, the steps are wrapped so they can run
@@ -538,7 +540,7 @@ namespace Ixdavan.Zvml.Cmdlets {
                     // that was bound as -BackupEnabled:$false is still sent as false rather than
                     // dropped, since the nullable SwitchParameter keeps "not given" apart from
                     // "given as false".
-                    await this.Client.GetVpgAll(vpgName: InvocationInformation.BoundParameters.ContainsKey("VpgName") ? VpgName : (string) null, status: InvocationInformation.BoundParameters.ContainsKey("Status") ? Status : (string) null, subStatus: InvocationInformation.BoundParameters.ContainsKey("SubStatus") ? SubStatus : (string) null, protectedSiteType: InvocationInformation.BoundParameters.ContainsKey("ProtectedSiteType") ? ProtectedSiteType : (string) null, recoverySiteType: InvocationInformation.BoundParameters.ContainsKey("RecoverySiteType") ? RecoverySiteType : (string) null, protectedSiteId: InvocationInformation.BoundParameters.ContainsKey("ProtectedSiteId") ? ProtectedSiteId : (string) null, recoverySiteId: InvocationInformation.BoundParameters.ContainsKey("RecoverySiteId") ? RecoverySiteId : (string) null, sourceSite: InvocationInformation.BoundParameters.ContainsKey("SourceSite") ? SourceSite : (string) null, targetSite: InvocationInformation.BoundParameters.ContainsKey("TargetSite") ? TargetSite : (string) null, sourceType: InvocationInformation.BoundParameters.ContainsKey("SourceType") ? SourceType : (string) null, targetType: InvocationInformation.BoundParameters.ContainsKey("TargetType") ? TargetType : (string) null, organizationName: InvocationInformation.BoundParameters.ContainsKey("OrganizationName") ? OrganizationName : (string) null, zorgId: InvocationInformation.BoundParameters.ContainsKey("ZorgId") ? ZorgId : (string) null, priority: InvocationInformation.BoundParameters.ContainsKey("Priority") ? Priority : (string) null, serviceProfileId: InvocationInformation.BoundParameters.ContainsKey("ServiceProfileId") ? ServiceProfileId : (string) null, backupEnabled: InvocationInformation.BoundParameters.ContainsKey("BackupEnabled") ? BackupEnabled : (global::System.Management.Automation.SwitchParameter?) null, onOk: onOk, eventListener: this, sender: Pipeline);
+                    await this.Client.GetVpgAll(name: InvocationInformation.BoundParameters.ContainsKey("VpgName") ? VpgName : (string) null, status: InvocationInformation.BoundParameters.ContainsKey("Status") ? Status : (string) null, subStatus: InvocationInformation.BoundParameters.ContainsKey("SubStatus") ? SubStatus : (string) null, protectedSiteType: InvocationInformation.BoundParameters.ContainsKey("ProtectedSiteType") ? ProtectedSiteType : (string) null, recoverySiteType: InvocationInformation.BoundParameters.ContainsKey("RecoverySiteType") ? RecoverySiteType : (string) null, protectedSiteIdentifier: InvocationInformation.BoundParameters.ContainsKey("ProtectedSiteId") ? ProtectedSiteId : (string) null, recoverySiteIdentifier: InvocationInformation.BoundParameters.ContainsKey("RecoverySiteId") ? RecoverySiteId : (string) null, sourceSite: InvocationInformation.BoundParameters.ContainsKey("SourceSite") ? SourceSite : (string) null, targetSite: InvocationInformation.BoundParameters.ContainsKey("TargetSite") ? TargetSite : (string) null, sourceType: InvocationInformation.BoundParameters.ContainsKey("SourceType") ? SourceType : (string) null, targetType: InvocationInformation.BoundParameters.ContainsKey("TargetType") ? TargetType : (string) null, organizationName: InvocationInformation.BoundParameters.ContainsKey("OrganizationName") ? OrganizationName : (string) null, zorgIdentifier: InvocationInformation.BoundParameters.ContainsKey("ZorgId") ? ZorgId : (string) null, priority: InvocationInformation.BoundParameters.ContainsKey("Priority") ? Priority : (string) null, serviceProfileIdentifier: InvocationInformation.BoundParameters.ContainsKey("ServiceProfileId") ? ServiceProfileId : (string) null, backupEnabled: InvocationInformation.BoundParameters.ContainsKey("BackupEnabled") ? BackupEnabled : (global::System.Management.Automation.SwitchParameter?) null, onOk: onOk, eventListener: this, sender: Pipeline);
                     // This event fires only after onOk has written the results, since GetVpgAll
                     // awaits the callback.
                     await ((IEventListener)this).Signal("CmdletAfterAPICall");

@@ -16,6 +16,7 @@ namespace Ixdavan.Zvml.Cmdlets
 {
 	/// <summary>Get information about all VRAs. (Auth)</summary>
 	[System.Management.Automation.Cmdlet("Get", "ZvmVra_Get")]
+	[System.Management.Automation.Alias("Get-ZvmVra")]
 	[System.Management.Automation.OutputType(typeof(Ixdavan.Zvml.Models.IVraApi))]
 	[Description(@"Get information about all VRAs. (Auth)")]
 	[Generated()]

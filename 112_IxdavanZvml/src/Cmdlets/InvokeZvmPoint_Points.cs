@@ -42,7 +42,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public global::System.DateTime EndDate { get => _endDate; set => _endDate = value; }
 
         /// <summary>The client (Ixdavan.Zvml.Cmdlets) instance.</summary>
-        public global::Ixdavan.Zvml.Cmdlets.IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Cmdlets.Module.Instance.ClientAPI;
+        public global::Ixdavan.Zvml.IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"SendAsync Pipeline Steps to be appended to the front of the pipeline")]
@@ -142,7 +142,7 @@ namespace Ixdavan.Zvml.Cmdlets
         {
             // Proxy settings are applied module-wide before any request is made. They therefore
             // affect later commands in the same session as well.
-            Ixdavan.Zvml.Cmdlets.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
+            Ixdavan.Zvml.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
             if (Break)
             {
                 // This runs after the proxy setup and before the begin event, so a debugger
@@ -215,7 +215,7 @@ namespace Ixdavan.Zvml.Cmdlets
                         // first. The callback lets that handler send events back through this
                         // cmdlet, converting their data on the way. After that, the event is also
                         // written to the debug stream unless cancellation was requested meanwhile.
-                        await Ixdavan.Zvml.Cmdlets.Module.Instance.Signal(id, token, messageData, ((i, t, m) => ((global::Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => global::Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m()))), InvocationInformation, ParameterSetName);
+                        await Ixdavan.Zvml.Module.Instance.Signal(id, token, messageData, ((i, t, m) => ((global::Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => global::Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m()))), InvocationInformation, ParameterSetName);
                         if (token.IsCancellationRequested)
                         {
                             return;
@@ -292,7 +292,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 }
                 // A fresh HTTP pipeline is built on each record. The steps supplied by the caller
                 // are then added to the front and to the back.
-                Pipeline = Ixdavan.Zvml.Cmdlets.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
+                Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
                 if (null != HttpPipelinePrepend)
                 {
                     // When the command runtime is the async one, the steps are wrapped so they can

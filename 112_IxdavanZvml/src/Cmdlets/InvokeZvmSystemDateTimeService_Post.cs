@@ -27,9 +27,9 @@ namespace Ixdavan.Zvml.Cmdlets
 
     {
         /// <summary>
-        /// The instance of the <see cref="Ixdavan.Zvml.Cmdlets.IxdavanZvmlCommandlets" /> that the remote call will use.
+        /// The instance of the <see cref="Ixdavan.Zvml.IxdavanZvmlCommandlets" /> that the remote call will use.
         /// </summary>
-        public IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Cmdlets.Module.Instance.ClientAPI;
+        public IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         /// <summary>Wait for .NET debugger to attach</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Wait for .NET debugger to attach")]
@@ -100,7 +100,7 @@ In milliseconds | In UTC format | In any other general format (Local time)")]
             // Proxy settings are applied to the shared module before any request runs, so they
             // must be set here rather than in ProcessRecord. Because the module instance is
             // shared, the settings stay in place after this cmdlet finishes.
-            Ixdavan.Zvml.Cmdlets.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
+            Ixdavan.Zvml.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
             if (Break)
             {
                 // Runs before the first signal so a debugger can attach ahead of any pipeline or
@@ -177,7 +177,7 @@ In milliseconds | In UTC format | In any other general format (Local time)")]
                         // Unknown ids go to the module first, together with a callback into this
                         // listener, so the module can report back through the same stream switch.
                         // If cancellation is requested meanwhile, the debug line below is skipped.
-                        await Ixdavan.Zvml.Cmdlets.Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => global::Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, this.ParameterSetName);
+                        await Ixdavan.Zvml.Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => global::Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, this.ParameterSetName);
                         if (token.IsCancellationRequested)
                         {
                             return;
@@ -251,7 +251,7 @@ In milliseconds | In UTC format | In any other general format (Local time)")]
                 // A fresh pipeline is built for each record. Prepend and append steps are added on
                 // top of it, wrapped by the async runtime when one is active so their output is
                 // routed correctly.
-                Pipeline = Ixdavan.Zvml.Cmdlets.Module.Instance.CreatePipeline( InvocationInformation, ParameterSetName);
+                Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline( InvocationInformation, ParameterSetName);
                 if (HttpPipelinePrepend != null)
                 {
                     Pipeline.Prepend((((System.Management.Automation.Cmdlet)this).CommandRuntime as global::Ixdavan.Zvml.Runtime.PowerShell.IAsyncCommandRuntimeExtensions)?.Wrap(HttpPipelinePrepend) ?? HttpPipelinePrepend );

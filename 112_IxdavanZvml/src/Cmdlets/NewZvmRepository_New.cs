@@ -26,9 +26,9 @@ namespace Ixdavan.Zvml.Cmdlets
 
     {
         /// <summary>
-        /// The instance of the <see cref="Ixdavan.Zvml.Cmdlets.IxdavanZvmlCommandlets" /> that the remote call will use.
+        /// The instance of the <see cref="Ixdavan.Zvml.IxdavanZvmlCommandlets" /> that the remote call will use.
         /// </summary>
-        public IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Cmdlets.Module.Instance.ClientAPI;
+        public IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         // Accepted from the pipeline, so ProcessRecord, and with it one create request, runs once
         // per piped settings object.
@@ -99,7 +99,7 @@ namespace Ixdavan.Zvml.Cmdlets
         {
             // Proxy settings go to the shared module and stay in place for later cmdlets in the
             // session.
-            Ixdavan.Zvml.Cmdlets.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
+            Ixdavan.Zvml.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
             if (Break)
             {
                 // Runs before the first signal so a debugger can attach ahead of listener code.
@@ -172,7 +172,7 @@ namespace Ixdavan.Zvml.Cmdlets
                         // Unknown ids go to the module first, with a callback into this listener;
                         // the debug line below is written only if no cancellation happened
                         // meanwhile.
-                        await Ixdavan.Zvml.Cmdlets.Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => global::Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, this.ParameterSetName);
+                        await Ixdavan.Zvml.Module.Instance.Signal(id, token, messageData, (i, t, m) => ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => global::Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m())), InvocationInformation, this.ParameterSetName);
                         if (token.IsCancellationRequested)
                         {
                             return;
@@ -248,7 +248,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletGetPipeline");
                 if (((Ixdavan.Zvml.Runtime.IEventListener)this).Token.IsCancellationRequested) { return ; }
                 // Built for each record, so steps added here apply only to this request.
-                Pipeline = Ixdavan.Zvml.Cmdlets.Module.Instance.CreatePipeline( InvocationInformation, ParameterSetName);
+                Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline( InvocationInformation, ParameterSetName);
                 if (HttpPipelinePrepend != null)
                 {
                     Pipeline.Prepend((((System.Management.Automation.Cmdlet)this).CommandRuntime as global::Ixdavan.Zvml.Runtime.PowerShell.IAsyncCommandRuntimeExtensions)?.Wrap(HttpPipelinePrepend) ?? HttpPipelinePrepend );

@@ -172,7 +172,7 @@ namespace Ixdavan.Zvml.Cmdlets
                         // Unknown ids go to the module-level handler. It gets a callback into this
                         // method, with the event data converted, so it can raise its own Verbose,
                         // Error and similar events through this cmdlet.
-                        await Module.Instance.Signal(id, token, messageData, ( i,  t,  m) => ((IEventListener)this).Signal(i, t, () => Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom( m()) ), InvocationInformation, ((global::System.Management.Automation.Cmdlet)this).ParameterSetName);
+                        await Module.Instance.Signal(id, token, messageData, ( i,  t,  m) => ((IEventListener)this).Signal(i, t, () => Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom( m()) ), InvocationInformation, ParameterSetName);
                         // The module handler may cancel; checking here stops the debug echo for a
                         // cancelled command.
                         if (token.IsCancellationRequested)
@@ -267,7 +267,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 }
                 // A fresh pipeline for this invocation and parameter set. Extra steps are added
                 // only after it exists.
-                Pipeline = Module.Instance.CreatePipeline(InvocationInformation, ((global::System.Management.Automation.Cmdlet)this).ParameterSetName);
+                Pipeline = Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
                             if (HttpPipelinePrepend != null)
             {
                 // When the command runtime can wrap the steps, the user's steps go through it so

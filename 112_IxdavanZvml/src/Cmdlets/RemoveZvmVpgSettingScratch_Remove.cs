@@ -166,7 +166,7 @@ namespace Ixdavan.Zvml.Cmdlets
                     default: {
                         // Unknown ids go to the module-level handler, with a callback into this
                         // method so it can emit converted events through this cmdlet.
-                        await Module.Instance.Signal(id, token, messageData, ( i,  t,  m) => ((IEventListener)this).Signal(i, t, () => Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom( m()) ), InvocationInformation, ((global::System.Management.Automation.Cmdlet)this).ParameterSetName);
+                        await Module.Instance.Signal(id, token, messageData, ( i,  t,  m) => ((IEventListener)this).Signal(i, t, () => Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom( m()) ), InvocationInformation, ParameterSetName);
                         // The module handler may cancel; if it does, the debug echo is skipped.
                         if (token.IsCancellationRequested)
                         {
@@ -257,7 +257,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 }
                 // The pipeline is created for this invocation and parameter set before any user
                 // steps are added.
-                Pipeline = Module.Instance.CreatePipeline(InvocationInformation, ((global::System.Management.Automation.Cmdlet)this).ParameterSetName);
+                Pipeline = Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
                             if (HttpPipelinePrepend != null)
             {
                 // User steps are wrapped by the runtime when it supports that, so their output

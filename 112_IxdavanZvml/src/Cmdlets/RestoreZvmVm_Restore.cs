@@ -40,7 +40,7 @@ namespace Ixdavan.Zvml.Cmdlets {
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>The client API instance.</summary>
-        public IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
+        public IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.ParameterAttribute(Mandatory=false , DontShow = true , HelpMessage="SendAsync Pipeline Steps to be appended to the front of the pipeline")]
@@ -97,7 +97,7 @@ namespace Ixdavan.Zvml.Cmdlets {
         {
             // Proxy settings are applied to the module before any signal or request, so every HTTP
             // call made by this command uses them.
-            Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
+            Ixdavan.Zvml.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
             if (Break)
             {
                 // This only happens with the hidden Break switch. It pauses for a debugger before
@@ -175,7 +175,7 @@ namespace Ixdavan.Zvml.Cmdlets {
                         // callback that converts its event data and re-enters this listener, so
                         // module handlers can emit Verbose, Warning and similar messages through
                         // this cmdlet.
-                        await Module.Instance.Signal(id, token, messageData, (i,t,m)=>((IEventListener)this).Signal(i,t,()=>(Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m()))), InvocationInformation, ParameterSetName);
+                        await Ixdavan.Zvml.Module.Instance.Signal(id, token, messageData, (i,t,m)=>((IEventListener)this).Signal(i,t,()=>(Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom(m()))), InvocationInformation, ParameterSetName);
                         if (token.IsCancellationRequested)
                         {
                             return;
@@ -259,7 +259,7 @@ namespace Ixdavan.Zvml.Cmdlets {
                 }
                 // A fresh pipeline is built for every input record, so per-record prepend or
                 // append steps do not accumulate.
-                this.Pipeline = Module.Instance.CreatePipeline(InvocationInformation, this.ParameterSetName);
+                this.Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline(InvocationInformation, this.ParameterSetName);
                 if (this.HttpPipelinePrepend != null)
                 {
                     // When the command runtime supports async extensions, the user steps are

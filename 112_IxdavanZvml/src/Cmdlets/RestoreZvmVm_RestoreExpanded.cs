@@ -22,7 +22,7 @@ namespace Ixdavan.Zvml.Cmdlets
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1021:AvoidOutParameters", Justification = "Complex type output parameter split into multiple outputs.")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1822:MarkMembersAsStatic", Justification = "Generated cmdlets can not be guaranteed as static methods at this time.")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Naming", "CA1720:IdentifiersShouldNotContainTypeNames", Justification = "Parameter types map the the swagger definition.")]
-    [Cmdlet(VerbsCommon.Restore, @"ZvmVm_RestoreExpanded", SupportsShouldProcess = true)]
+    [Cmdlet(VerbsData.Restore, @"ZvmVm_RestoreExpanded", SupportsShouldProcess = true)]
     [OutputType(typeof(string))]
     [Description(@"Starts Journal Vm restore operation. Returns command task identifier of the operation. (Auth)")]
     [Generated]
@@ -44,7 +44,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public string CheckpointId { get => _body.CheckpointIdentifier; set => _body.CheckpointIdentifier = value; }
 
         /// <summary>Accessor for our HttpPipeline pipeline object.</summary>
-        public Ixdavan.Zvml.IxdavanZvmlCommandlets Client => Module.Instance.ClientAPI;
+        public Ixdavan.Zvml.IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         [global::System.Management.Automation.ParameterAttribute(Mandatory = false, HelpMessage = @".")]
         [Category(ParameterCategory.Body)]
@@ -134,7 +134,7 @@ namespace Ixdavan.Zvml.Cmdlets
                     {
                         // Unknown ids go to the module listener first; whatever it signals back
                         // comes through this method again after conversion.
-                        await Module.Instance.Signal(id, token, messageData, (i,t,m)=>((IEventListener)this).Signal(i,t,()=>EventDataConverter.ConvertFrom(m())), InvocationInformation, this.ParameterSetName, null);// pass on to listener.
+                        await Ixdavan.Zvml.Module.Instance.Signal(id, token, messageData, (i,t,m)=>((IEventListener)this).Signal(i,t,()=>EventDataConverter.ConvertFrom(m())), InvocationInformation, this.ParameterSetName, null);// pass on to listener.
                         if (token.IsCancellationRequested)
                         {
                             return;
@@ -233,7 +233,7 @@ namespace Ixdavan.Zvml.Cmdlets
         {
             // Proxy settings are module-wide, so they must be applied before any pipeline is
             // created.
-            Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
+            Ixdavan.Zvml.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
             if (Break)
             {
                 AttachDebugger.Break();
@@ -348,7 +348,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 
                 // A fresh pipeline is built on each record, so prepend and append steps never pile
                 // up across records.
-                Pipeline = Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
+                Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
                 if (HttpPipelinePrepend != null)
                 {
                     // When the runtime supports it, the steps are wrapped so they run with this

@@ -1,7 +1,7 @@
 namespace Ixdavan.Zvml.Cmdlets
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
-    using Module = Ixdavan.Zvml.Runtime.Module;
+    using Module = Ixdavan.Zvml.Module;
     using Ixdavan.Zvml.Runtime.PowerShell;
     using Ixdavan.Zvml.Models;
     using Ixdavan.Zvml.Runtime;
@@ -28,7 +28,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
     
         /// <summary>The reference to the client API class.</summary>
-        public IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Runtime.Module.Instance.ClientAPI;
+        public IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
     
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow=true, HelpMessage="SendAsync Pipeline Steps to be appended to the front of the pipeline")]

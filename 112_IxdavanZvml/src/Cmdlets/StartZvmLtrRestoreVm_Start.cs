@@ -15,7 +15,7 @@ namespace Ixdavan.Zvml.Cmdlets {
     /// <summary>Restore the VM from the Repository at the recovery site. Returns a token. (Auth)</summary>
     [Cmdlet("Start", "ZvmLtrRestoreVm_Start", SupportsShouldProcess = true )]
     [OutputType(typeof(String))]
-    [Description("Restore the VM from the Repository at the recovery site. Returns a token. (Auth)")]
+    [Ixdavan.Zvml.Runtime.Description("Restore the VM from the Repository at the recovery site. Returns a token. (Auth)")]
     /// <remarks>
     /// [OpenAPI] StartLtrRestoreVM=>POST:"/v1/ltr/vms/{ltrVmIdentifier}/recoveryoperations/start"
     /// </remarks>
@@ -37,7 +37,7 @@ namespace Ixdavan.Zvml.Cmdlets {
 
         ///<summary>Wait for .NET debugger to attach</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Wait for .NET debugger to attach")]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>
@@ -48,13 +48,13 @@ namespace Ixdavan.Zvml.Cmdlets {
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"SendAsync Pipeline Steps to be appended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull()]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelineAppend { get; set; }
 
         /// <summary>SendAsync Pipeline Steps to be prepended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"SendAsync Pipeline Steps to be prepended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull()]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelinePrepend { get; set; }
         /// <summary>
         /// Stays null until first read, so a value assigned through the setter takes precedence
@@ -82,18 +82,18 @@ namespace Ixdavan.Zvml.Cmdlets {
 
         /// <summary>The URI for the proxy server to use</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"The URI for the proxy server to use")]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Uri Proxy { get; set; }
 
         /// <summary>Credentials for a proxy server to use for the remote call</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Credentials for a proxy server to use for the remote call")]
         [global::System.Management.Automation.ValidateNotNull()]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.PSCredential ProxyCredential { get; set; }
 
         /// <summary>Use the default credentials for the proxy</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Use the default credentials for the proxy")]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter ProxyUseDefaultCredentials { get; set; }
 
         /// <summary>

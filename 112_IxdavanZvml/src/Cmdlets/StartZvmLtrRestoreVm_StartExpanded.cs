@@ -15,7 +15,7 @@ namespace Ixdavan.Zvml.Cmdlets {
     /// <summary>Restore the VM from the Repository at the recovery site. Returns a token. (Auth)</summary>
     [Cmdlet("Start", "ZvmLtrRestoreVm_StartExpanded", SupportsShouldProcess = true )]
     [OutputType(typeof(String))]
-    [Description("Restore the VM from the Repository at the recovery site. Returns a token. (Auth)")]
+    [Ixdavan.Zvml.Runtime.Description("Restore the VM from the Repository at the recovery site. Returns a token. (Auth)")]
     /// <remarks>
     /// [OpenAPI] StartLtrRestoreVM=>POST:"/v1/ltr/vms/{ltrVmIdentifier}/recoveryoperations/start"
     /// </remarks>
@@ -32,13 +32,13 @@ namespace Ixdavan.Zvml.Cmdlets {
         /// The datastoreId that will store the VM.
         /// </summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, HelpMessage = @".")]
-        [Category(ParameterCategory.Body)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Body)]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description = @".", SerializedName = @"datastoreIdentifier", PossibleTypes = new [] { typeof(string) })]
         public string DatastoreId { get => _body.DatastoreIdentifier ?? null; set => _body.DatastoreIdentifier = value; }
 
         ///<summary>Wait for .NET debugger to attach</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Wait for .NET debugger to attach")]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>
@@ -50,20 +50,20 @@ namespace Ixdavan.Zvml.Cmdlets {
         /// The id of the host where the VM will be running.
         /// </summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, HelpMessage = @".")]
-        [Category(ParameterCategory.Body)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Body)]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description = @".", SerializedName = @"hostIdentifier", PossibleTypes = new [] { typeof(string) })]
         public string HostId { get => _body.HostIdentifier ?? null; set => _body.HostIdentifier = value; }
 
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"SendAsync Pipeline Steps to be appended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull()]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelineAppend { get; set; }
 
         /// <summary>SendAsync Pipeline Steps to be prepended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"SendAsync Pipeline Steps to be prepended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull()]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelinePrepend { get; set; }
         /// <summary>
         /// Stays null until first read, so a value assigned through the setter takes precedence
@@ -78,7 +78,7 @@ namespace Ixdavan.Zvml.Cmdlets {
         /// Id of the VM in the Repository to be restored.
         /// </summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, HelpMessage = @".")]
-        [Category(ParameterCategory.Body)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Body)]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description = @".", SerializedName = @"ltrVmIdentifier", PossibleTypes = new [] { typeof(string) })]
         public string LtrVmId { get => _body.LtrVmIdentifier ?? null; set => _body.LtrVmIdentifier = value; }
 
@@ -99,25 +99,25 @@ namespace Ixdavan.Zvml.Cmdlets {
 
         /// <summary>The URI for the proxy server to use</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"The URI for the proxy server to use")]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Uri Proxy { get; set; }
 
         /// <summary>Credentials for a proxy server to use for the remote call</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Credentials for a proxy server to use for the remote call")]
         [global::System.Management.Automation.ValidateNotNull()]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.PSCredential ProxyCredential { get; set; }
 
         /// <summary>Use the default credentials for the proxy</summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, DontShow = true, HelpMessage = @"Use the default credentials for the proxy")]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter ProxyUseDefaultCredentials { get; set; }
 
         /// <summary>
         /// Id of the retention set to restore the VM from.
         /// </summary>
         [global::System.Management.Automation.Parameter(Mandatory = false, HelpMessage = @".")]
-        [Category(ParameterCategory.Body)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Body)]
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description = @".", SerializedName = @"retentionSetIdentifier", PossibleTypes = new [] { typeof(string) })]
         public string RetentionSetId { get => _body.RetentionSetIdentifier ?? null; set => _body.RetentionSetIdentifier = value; }
 

@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Cmdlets
 {
     using static Ixdavan.Zvml.Runtime.Extensions;

@@ -18,8 +18,8 @@ namespace Ixdavan.Zvml.Cmdlets
     /// </summary>
     [System.Management.Automation.Cmdlet(VerbsLifecycle.Start, @"ZvmRetention_StartExpanded", SupportsShouldProcess = true)]
     [System.Management.Automation.OutputType(typeof(string))]
-    [Ixdavan.Zvml.Description(@"Start the Manual Retention process (Auth)")]
-    [Ixdavan.Zvml.Generated()]
+    [Ixdavan.Zvml.Runtime.Description(@"Start the Manual Retention process (Auth)")]
+    [Ixdavan.Zvml.Runtime.Generated()]
     public class StartZvmRetention_StartExpanded : global::System.Management.Automation.PSCmdlet,
         Ixdavan.Zvml.Runtime.IEventListener
     {

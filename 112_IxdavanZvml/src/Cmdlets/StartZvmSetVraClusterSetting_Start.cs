@@ -17,7 +17,7 @@ namespace Ixdavan.Zvml.Cmdlets{
     /// </summary>
     [global::System.Management.Automation.CmdletAttribute("Start", "ZvmSetVraClusterSetting_Start", SupportsShouldProcess=true)]
     [global::System.Management.Automation.OutputTypeAttribute(new[]{typeof(string)})]
-    [Description("Store VRA install settings for a cluster. (Auth)")]
+    [Ixdavan.Zvml.Runtime.Description("Store VRA install settings for a cluster. (Auth)")]
     [Generated()]
     public class StartZvmSetVraClusterSetting_Start : global::System.Management.Automation.PSCmdlet, Ixdavan.Zvml.Runtime.IEventListener {
         private System.Management.Automation.InvocationInfo __invocationInfo=null;
@@ -33,7 +33,7 @@ namespace Ixdavan.Zvml.Cmdlets{
 
         /// <summary>Wait for .NET debugger to attach</summary>
         [Parameter(DontShow = true, Mandatory = false, HelpMessage = "Wait for .NET debugger to attach")]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>The reference to the client API class.</summary>
@@ -43,7 +43,7 @@ namespace Ixdavan.Zvml.Cmdlets{
         /// <summary>Cluster identifier. Related endpoint `/v1/virtualizationsites/{siteIdentifier}/hostclusters`</summary>
         [global::System.Management.Automation.Parameter(Mandatory = true, HelpMessage = "Cluster identifier. Related endpoint `/v1/virtualizationsites/{siteIdentifier}/hostclusters`")]
         [Ixdavan.Zvml.Runtime.Info(Required = true,ReadOnly = false,Description = @"Cluster identifier. Related endpoint `/v1/virtualizationsites/{siteIdentifier}/hostclusters`",SerializedName = @"clusterIdentifier",PossibleTypes = new [] { typeof(string) })]
-        [Category(ParameterCategory.Path)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Path)]
         public string ClusterId { get => _clusterId; set => _clusterId = value; }
 
         // One token source per cmdlet instance; once StopProcessing cancels it, every later signal
@@ -52,13 +52,13 @@ namespace Ixdavan.Zvml.Cmdlets{
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(DontShow = true, Mandatory = false, HelpMessage = "SendAsync Pipeline Steps to be appended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelineAppend { get; set; }
 
         /// <summary>SendAsync Pipeline Steps to be prepended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(DontShow = true, Mandatory = false, HelpMessage = "SendAsync Pipeline Steps to be prepended to the front of the pipeline")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public Ixdavan.Zvml.Runtime.SendAsyncStep[] HttpPipelinePrepend { get; set; }
 
         /// <summary>Accessor for our copy of the InvocationInfo.</summary>
@@ -73,18 +73,18 @@ namespace Ixdavan.Zvml.Cmdlets{
 
         /// <summary>The URI for the proxy server to use</summary>
         [Parameter(DontShow = true, Mandatory = false, HelpMessage = "The URI for the proxy server to use")]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Uri Proxy { get; set; }
 
         /// <summary>Credentials for a proxy server to use for the remote call</summary>
         [Parameter(DontShow = true, Mandatory = false, HelpMessage = "Credentials for a proxy server to use for the remote call")]
         [global::System.Management.Automation.ValidateNotNull]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.PSCredential ProxyCredential { get; set; }
 
         /// <summary>Use the default credentials for the proxy</summary>
         [Parameter(DontShow = true, Mandatory = false, HelpMessage = "Use the default credentials for the proxy")]
-        [Category(ParameterCategory.Runtime)]
+        [Ixdavan.Zvml.Runtime.Category(ParameterCategory.Runtime)]
         public global::System.Management.Automation.SwitchParameter ProxyUseDefaultCredentials { get; set; }
 
         /// <summary>Cmdlet cleanup: starts the signal `CmdletEndProcessing`.</summary>

@@ -2,7 +2,6 @@ namespace Ixdavan.Zvml.Cmdlets
 {
     using System.Management.Automation;
     using Ixdavan.Zvml;
-    using Ixdavan.Zvml.Cmdlets.Support;
     using Ixdavan.Zvml.Runtime;
     using Ixdavan.Zvml.Runtime.PowerShell;
     using Ixdavan.Zvml.Models;
@@ -161,7 +160,7 @@ namespace Ixdavan.Zvml.Cmdlets
         protected override void BeginProcessing()
         {
             // work
-            global::Ixdavan.Zvml.Cmdlets.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
+            global::Ixdavan.Zvml.Module.Instance.SetProxyConfiguration(Proxy, ProxyCredential, ProxyUseDefaultCredentials);
             // Pre-Processing support.
             if (Break)
             {
@@ -246,7 +245,7 @@ namespace Ixdavan.Zvml.Cmdlets
                     default:
                     {
                         // fall through to the module's generic signal handler, passing in a method to create this cmdlet class's specific EventArgs-based EventData instance..
-                        await global::Ixdavan.Zvml.Cmdlets.Module.Instance.Signal(id, token, messageData, (i,t,m) => ((global::Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => global::Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom( m() )) , InvocationInformation, ParameterSetName);
+                        await global::Ixdavan.Zvml.Module.Instance.Signal(id, token, messageData, (i,t,m) => ((global::Ixdavan.Zvml.Runtime.IEventListener)this).Signal(i, t, () => global::Ixdavan.Zvml.Runtime.EventDataConverter.ConvertFrom( m() )) , InvocationInformation, ParameterSetName);
                         // A module handler may cancel the token; if it did, the debug echo below
                         // is skipped.
                         if (token.IsCancellationRequested)
@@ -340,7 +339,7 @@ namespace Ixdavan.Zvml.Cmdlets
                     }
                     // A fresh pipeline is built on every record, so steps from HttpPipelinePrepend
                     // and HttpPipelineAppend are added once per call and do not accumulate.
-                    Pipeline = global::Ixdavan.Zvml.Cmdlets.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
+                    Pipeline = global::Ixdavan.Zvml.Module.Instance.CreatePipeline(InvocationInformation, ParameterSetName);
                     if (HttpPipelinePrepend != null)
                     {
                         // When the command runtime supports wrapping, the caller's steps run

@@ -11,7 +11,6 @@ namespace Ixdavan.Zvml.Cmdlets
     using System.Threading;
     using Ixdavan.Zvml.Runtime;
     using Ixdavan.Zvml.Runtime.PowerShell;
-    using Ixdavan.Zvml.CmdletsData;
     using static Ixdavan.Zvml.Runtime.Extensions;
 
     /// <summary>Pause the protection of the VPG. (Auth)</summary>

@@ -128,7 +128,7 @@ namespace Ixdavan.Zvml.Cmdlets
             }
             // Blocks synchronously because BeginProcessing cannot be async. A handler may cancel
             // the token, so it is checked right after.
-            Signal("CmdletBeginProcessing").Wait();
+            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletBeginProcessing").Wait();
             if (((IEventListener)this).Token.IsCancellationRequested)
             {
                 return;
@@ -140,7 +140,7 @@ namespace Ixdavan.Zvml.Cmdlets
         /// </summary>
         protected override void EndProcessing()
         {
-            Signal("CmdletEndProcessing").Wait();
+            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletEndProcessing").Wait();
             if (((IEventListener)this).Token.IsCancellationRequested)
             {
                 return;
@@ -235,7 +235,7 @@ using( NoSynchronizationContext )
         // remote call and error reporting.
         protected override void ProcessRecord()
         {
-            Signal("CmdletProcessRecordStart").Wait();
+            ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletProcessRecordStart").Wait();
             if (((IEventListener)this).Token.IsCancellationRequested)
             {
                 return;
@@ -261,7 +261,7 @@ using( NoSynchronizationContext )
                 // becomes its own error record.
                 foreach( Exception e in ae.Flatten().InnerExceptions )
                 {
-                    Signal( "CmdletException", e.GetType().Name + " - " + e.Message + " : " + e.StackTrace ).Wait();
+                    ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal( "CmdletException", e.GetType().Name + " - " + e.Message + " : " + e.StackTrace ).Wait();
                     // A handler of CmdletException can cancel the run. Any remaining inner
                     // exceptions are then dropped unreported.
                     if (((IEventListener)this).Token.IsCancellationRequested)
@@ -273,7 +273,7 @@ using( NoSynchronizationContext )
             }
             catch (Exception e) when (!(e is System.Management.Automation.PipelineStoppedException) || e.InnerException != null)
             {
-                Signal( "CmdletException",  e.GetType().Name + " - " + e.Message + " : " + e.StackTrace ).Wait();
+                ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal( "CmdletException",  e.GetType().Name + " - " + e.Message + " : " + e.StackTrace ).Wait();
                 if (((IEventListener)this).Token.IsCancellationRequested)
                 {
                     return;
@@ -284,7 +284,7 @@ using( NoSynchronizationContext )
             {
                 // Signalled even after an error or cancellation, so listeners always see the end
                 // of each record.
-                Signal("CmdletProcessRecordEnd").Wait();
+                ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletProcessRecordEnd").Wait();
             }
         }
 
@@ -297,14 +297,14 @@ using( NoSynchronizationContext )
         {
 using( NoSynchronizationContext )
 {
-            await Signal("CmdletProcessRecordAsyncStart");
+            await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletProcessRecordAsyncStart");
             if (((IEventListener)this).Token.IsCancellationRequested)
             {
                 return;
             }
             // Handlers of this event run before the pipeline exists. Cancelling here skips
             // pipeline creation and the remote call.
-            await Signal("CmdletGetPipeline");
+            await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletGetPipeline");
             if (((IEventListener)this).Token.IsCancellationRequested)
             {
                 return;
@@ -328,7 +328,7 @@ using( NoSynchronizationContext )
             {
                 // This is the last point at which a listener can cancel before the request is
                 // sent.
-                await Signal("CmdletBeforeAPICall"); 
+                await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletBeforeAPICall"); 
                 if (((IEventListener)this).Token.IsCancellationRequested)
                 {
                     return;
@@ -337,7 +337,7 @@ using( NoSynchronizationContext )
                 await Client.StartVpgTaggedCheckpointInsert(VpgId, Body, onOk, this, this.Pipeline );
                 // Reached only when the call returned without throwing, after onOk has had its
                 // chance to write output.
-                await Signal("CmdletAfterAPICall"); 
+                await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletAfterAPICall"); 
                 if (((IEventListener)this).Token.IsCancellationRequested)
                 {
                     return;
@@ -358,7 +358,7 @@ using( NoSynchronizationContext )
             {
                 // Runs even when the call threw an exception type other than
                 // UndeclaredResponseException. That exception then still reaches ProcessRecord.
-                await Signal("CmdletProcessRecordAsyncEnd");
+                await ((Ixdavan.Zvml.Runtime.IEventListener)this).Signal("CmdletProcessRecordAsyncEnd");
             }
 }
         }

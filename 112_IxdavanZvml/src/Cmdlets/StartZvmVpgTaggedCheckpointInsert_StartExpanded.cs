@@ -1,3 +1,4 @@
+using static Ixdavan.Zvml.Runtime.Extensions;
 namespace Ixdavan.Zvml.Cmdlets
 {
     using Ixdavan.Zvml;

@@ -41,7 +41,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>The reference to the client API class.</summary>
-        public Ixdavan.Zvml.Cmdlets.IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Cmdlets.Module.Instance.ClientAPI;
+        public Ixdavan.Zvml.IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         /// <summary>SendAsync Pipeline Steps to be appended to the front of the pipeline</summary>
         [global::System.Management.Automation.Parameter(DontShow = true, HelpMessage = "SendAsync Pipeline Steps to be appended to the front of the pipeline")]
@@ -238,7 +238,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 return ;
             }
 
-            Pipeline = Ixdavan.Zvml.Cmdlets.Module.Instance.CreatePipeline(InvocationInformation,this.ParameterSetName);
+            Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline(InvocationInformation,this.ParameterSetName);
             if( null != HttpPipelinePrepend)
             {
                 Pipeline.Prepend( (this.CommandRuntime as Ixdavan.Zvml.Runtime.PowerShell.IAsyncCommandRuntimeExtensions)?.Wrap(HttpPipelinePrepend) ?? HttpPipelinePrepend );

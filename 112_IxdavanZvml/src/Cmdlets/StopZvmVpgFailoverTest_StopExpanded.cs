@@ -37,7 +37,7 @@ namespace Ixdavan.Zvml.Cmdlets
         public global::System.Management.Automation.SwitchParameter Break { get; set; }
 
         /// <summary>The reference to the client API class.</summary>
-        public Ixdavan.Zvml.Cmdlets.IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Cmdlets.Module.Instance.ClientAPI;
+        public Ixdavan.Zvml.IxdavanZvmlCommandlets Client => Ixdavan.Zvml.Module.Instance.ClientAPI;
 
         /// <summary>.</summary>
         [Ixdavan.Zvml.Runtime.Info(Required = false, ReadOnly = false, Description = @".", SerializedName = @"failoverTestSuccess", PossibleTypes = new [] { typeof(global::System.Management.Automation.SwitchParameter) })]
@@ -246,7 +246,7 @@ namespace Ixdavan.Zvml.Cmdlets
                 return ;
             }
 
-            Pipeline = Ixdavan.Zvml.Cmdlets.Module.Instance.CreatePipeline(InvocationInformation,this.ParameterSetName);
+            Pipeline = Ixdavan.Zvml.Module.Instance.CreatePipeline(InvocationInformation,this.ParameterSetName);
             if( null != HttpPipelinePrepend)
             {
                 Pipeline.Prepend( (this.CommandRuntime as Ixdavan.Zvml.Runtime.PowerShell.IAsyncCommandRuntimeExtensions)?.Wrap(HttpPipelinePrepend) ?? HttpPipelinePrepend );

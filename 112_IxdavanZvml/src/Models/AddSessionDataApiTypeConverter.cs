@@ -1,6 +1,5 @@
 using Ixdavan.Zvml.Runtime;
 using Ixdavan.Zvml.Runtime.Json;
-using Ixdavan.Zvml.Runtime.Reflection;
 
 namespace Ixdavan.Zvml.Models
 {

@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
@@ -22,11 +23,11 @@ namespace Ixdavan.Zvml.Models
         private string _reason;
 
         /// <summary>isAllowed</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public bool? IsAllowed { get => _isAllowed; set => _isAllowed = value; }
 
         /// <summary>reason</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Reason { get => _reason; set => _reason = value; }
 
         /// <summary>Creates an new <see cref="AllowedOperationApi" /> instance.</summary>

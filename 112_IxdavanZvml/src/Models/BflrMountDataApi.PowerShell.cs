@@ -1,9 +1,7 @@
 namespace Ixdavan.Zvml.Models
 {
     using Ixdavan.Zvml;
-    using Ixdavan.Zvml.Runtime.Attributes;
     using Ixdavan.Zvml.Runtime.Json;
-    using Ixdavan.Zvml.Models.PowerShell;
     using static Ixdavan.Zvml.Runtime.Extensions;
 
     /// <summary>

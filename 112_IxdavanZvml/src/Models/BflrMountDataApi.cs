@@ -1,9 +1,8 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Models
 {
     using Ixdavan.Zvml;
-    using Ixdavan.Zvml.Runtime.Attributes;
     using Ixdavan.Zvml.Runtime.Json;
-    using Ixdavan.Zvml.Models.PowerShell;
     using static Ixdavan.Zvml.Runtime.Extensions;
 
     /// <summary>

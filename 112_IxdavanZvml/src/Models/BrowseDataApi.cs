@@ -20,7 +20,7 @@ namespace Ixdavan.Zvml.Models
         /// <br />
         /// SchemaRef: IntegerType[format=int32]
         /// </summary>
-        [Origin(Ixdavan.Zvml.Models.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? PageNumber { get => this._pageNumber; set => this._pageNumber = value;  }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace Ixdavan.Zvml.Models
         /// <br />
         /// SchemaRef: IntegerType[format=int32]
         /// </summary>
-        [Origin(Ixdavan.Zvml.Models.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? PageSize { get => this._pageSize; set => this._pageSize = value;  }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace Ixdavan.Zvml.Models
         /// <br />
         /// SchemaRef: StringType
         /// </summary>
-        [Origin(Ixdavan.Zvml.Models.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Path { get => this._path; set => this._path = value;  }
         /// <summary>
         /// Creates an new <see cref="BrowseDataApi" /> instance.

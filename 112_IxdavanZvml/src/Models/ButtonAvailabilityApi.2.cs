@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Models
 {
     using Ixdavan.Zvml.Runtime.Json;
@@ -12,14 +13,14 @@ namespace Ixdavan.Zvml.Models
         private string _disableReasonText;
 
         /// <summary>Reason why the button is not available</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string DisableReasonText { get => _disableReasonText; set => _disableReasonText = value; }
 
         /// <summary>Backing field for <see cref="IsEnabled" /> property.</summary>
         private bool? _isEnabled;
 
         /// <summary>The availabilty of a specific button</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public bool? IsEnabled { get => _isEnabled; set => _isEnabled = value; }
 
         /// <summary>Creates an new <see cref="ButtonAvailabilityApi" /> instance.</summary>

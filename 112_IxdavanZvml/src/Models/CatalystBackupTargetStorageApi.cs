@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
@@ -186,33 +187,33 @@ namespace Ixdavan.Zvml.Models
             // a dictionary built from raw JSON names matches nothing and leaves every field null.
             if (content.Contains("CatalystServer"))
             {
-                ((ICatalystBackupTargetStorageApiInternal)this).CatalystServer = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((ICatalystBackupTargetStorageApiInternal)this).CatalystServer), ((ICatalystBackupTargetStorageApiInternal)this).CatalystServer, (v) => global::System.Convert.ToString(v));
+                ((ICatalystBackupTargetStorageApiInternal)this).CatalystServer = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(ICatalystBackupTargetStorageApiInternal.CatalystServer), ((ICatalystBackupTargetStorageApiInternal)this).CatalystServer, (v) => global::System.Convert.ToString(v));
             }
 
             // A missing key leaves the field at its default of null; the current value passed in
             // is only the fallback the conversion helper may return.
             if (content.Contains("CatalystStoreName"))
             {
-                ((ICatalystBackupTargetStorageApiInternal)this).CatalystStoreName = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((ICatalystBackupTargetStorageApiInternal)this).CatalystStoreName), ((ICatalystBackupTargetStorageApiInternal)this).CatalystStoreName, (v) => global::System.Convert.ToString(v));
+                ((ICatalystBackupTargetStorageApiInternal)this).CatalystStoreName = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(ICatalystBackupTargetStorageApiInternal.CatalystStoreName), ((ICatalystBackupTargetStorageApiInternal)this).CatalystStoreName, (v) => global::System.Convert.ToString(v));
             }
 
             // Each value goes through Convert.ToString, so a non-string entry such as a number
             // becomes its string form, and a null entry becomes an empty string rather than null.
             if (content.Contains("Username"))
             {
-                ((ICatalystBackupTargetStorageApiInternal)this).Username = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((ICatalystBackupTargetStorageApiInternal)this).Username), ((ICatalystBackupTargetStorageApiInternal)this).Username, (v) => global::System.Convert.ToString(v));
+                ((ICatalystBackupTargetStorageApiInternal)this).Username = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(ICatalystBackupTargetStorageApiInternal.Username), ((ICatalystBackupTargetStorageApiInternal)this).Username, (v) => global::System.Convert.ToString(v));
             }
 
             // The password is read like any other property, so whatever dictionary or shell object
             // is passed in supplies the credential as given.
             if (content.Contains("Password"))
             {
-                ((ICatalystBackupTargetStorageApiInternal)this).Password = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((ICatalystBackupTargetStorageApiInternal)this).Password), ((ICatalystBackupTargetStorageApiInternal)this).Password, (v) => global::System.Convert.ToString(v));
+                ((ICatalystBackupTargetStorageApiInternal)this).Password = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(ICatalystBackupTargetStorageApiInternal.Password), ((ICatalystBackupTargetStorageApiInternal)this).Password, (v) => global::System.Convert.ToString(v));
             }
 
             if (content.Contains("Path"))
             {
-                ((ICatalystBackupTargetStorageApiInternal)this).Path = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((ICatalystBackupTargetStorageApiInternal)this).Path), ((ICatalystBackupTargetStorageApiInternal)this).Path, (v) => global::System.Convert.ToString(v));
+                ((ICatalystBackupTargetStorageApiInternal)this).Path = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(ICatalystBackupTargetStorageApiInternal.Path), ((ICatalystBackupTargetStorageApiInternal)this).Path, (v) => global::System.Convert.ToString(v));
             }
         }
 
@@ -228,29 +229,29 @@ namespace Ixdavan.Zvml.Models
             // added.
             if (content.Contains("CatalystServer"))
             {
-                ((ICatalystBackupTargetStorageApiInternal)this).CatalystServer = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((ICatalystBackupTargetStorageApiInternal)this).CatalystServer), ((ICatalystBackupTargetStorageApiInternal)this).CatalystServer, (v) => global::System.Convert.ToString(v));
+                ((ICatalystBackupTargetStorageApiInternal)this).CatalystServer = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(ICatalystBackupTargetStorageApiInternal.CatalystServer), ((ICatalystBackupTargetStorageApiInternal)this).CatalystServer, (v) => global::System.Convert.ToString(v));
             }
 
             if (content.Contains("CatalystStoreName"))
             {
-                ((ICatalystBackupTargetStorageApiInternal)this).CatalystStoreName = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((ICatalystBackupTargetStorageApiInternal)this).CatalystStoreName), ((ICatalystBackupTargetStorageApiInternal)this).CatalystStoreName, (v) => global::System.Convert.ToString(v));
+                ((ICatalystBackupTargetStorageApiInternal)this).CatalystStoreName = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(ICatalystBackupTargetStorageApiInternal.CatalystStoreName), ((ICatalystBackupTargetStorageApiInternal)this).CatalystStoreName, (v) => global::System.Convert.ToString(v));
             }
 
             if (content.Contains("Username"))
             {
-                ((ICatalystBackupTargetStorageApiInternal)this).Username = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((ICatalystBackupTargetStorageApiInternal)this).Username), ((ICatalystBackupTargetStorageApiInternal)this).Username, (v) => global::System.Convert.ToString(v));
+                ((ICatalystBackupTargetStorageApiInternal)this).Username = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(ICatalystBackupTargetStorageApiInternal.Username), ((ICatalystBackupTargetStorageApiInternal)this).Username, (v) => global::System.Convert.ToString(v));
             }
 
             // As with the dictionary form, a null or absent password leaves the field null only
             // when the property is missing entirely.
             if (content.Contains("Password"))
             {
-                ((ICatalystBackupTargetStorageApiInternal)this).Password = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((ICatalystBackupTargetStorageApiInternal)this).Password), ((ICatalystBackupTargetStorageApiInternal)this).Password, (v) => global::System.Convert.ToString(v));
+                ((ICatalystBackupTargetStorageApiInternal)this).Password = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(ICatalystBackupTargetStorageApiInternal.Password), ((ICatalystBackupTargetStorageApiInternal)this).Password, (v) => global::System.Convert.ToString(v));
             }
 
             if (content.Contains("Path"))
             {
-                ((ICatalystBackupTargetStorageApiInternal)this).Path = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((ICatalystBackupTargetStorageApiInternal)this).Path), ((ICatalystBackupTargetStorageApiInternal)this).Path, (v) => global::System.Convert.ToString(v));
+                ((ICatalystBackupTargetStorageApiInternal)this).Path = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(ICatalystBackupTargetStorageApiInternal.Path), ((ICatalystBackupTargetStorageApiInternal)this).Path, (v) => global::System.Convert.ToString(v));
             }
         }
 

@@ -119,12 +119,12 @@ namespace Ixdavan.Zvml.Models
 
             // If the source is a PSObject, just use its internal .NET properties/fields
             if (typeof(PSObject).IsAssignableFrom(sourceType))
-                return CheckpointApi.DeserializeFromPSObject(typeof(CheckpointApi), sourceValue);
+                return CheckpointApi.DeserializeFromPSObject(sourceValue);
 
             // A string that failed JSON parsing matches neither this nor the PSObject check, so it
             // ends at null.
             if (typeof(IDictionary).IsAssignableFrom(sourceType))
-                return CheckpointApi.DeserializeFromDictionary(typeof(CheckpointApi), sourceValue);
+                return CheckpointApi.DeserializeFromDictionary(sourceValue);
 
             // Inputs CanConvertFrom accepts can still land here if deserialization fails above, so
             // callers must handle null.

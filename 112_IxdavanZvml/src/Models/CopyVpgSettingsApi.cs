@@ -138,7 +138,7 @@ namespace Ixdavan.Zvml.Models
     /// A reference to the newly created VPG that has the same source and target as the provided VPG and all the same settings, but it is initially created inactive and with no VMs.
     /// </summary>
     [System.ComponentModel.TypeConverter(typeof(Ixdavan.Zvml.Models.CopyVpgSettingsApiTypeConverter))]
-    public partial interface ICopyVpgSettingsApi
+    public partial interface ICopyVpgSettingsApi : Ixdavan.Zvml.Runtime.IJsonSerializable
 
     {
         /// <summary>The Identifier of the VPG</summary>

@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Models
 {
     using System.Linq;
@@ -24,19 +25,19 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// the message to display
         /// </summary>
-        [Origin(Models.PropertyOrigin.Owned)]
+        [Origin(Runtime.PropertyOrigin.Owned)]
         public string Description { get => _description; set => _description = value; }
 
         /// <summary>
         /// the alert level
         /// </summary>
-        [Origin(Models.PropertyOrigin.Owned)]
+        [Origin(Runtime.PropertyOrigin.Owned)]
         public string Level { get => _level; set => _level = value; }
 
         /// <summary>
         /// a link back to the VMs.
         /// </summary>
-        [Origin(Models.PropertyOrigin.Owned)]
+        [Origin(Runtime.PropertyOrigin.Owned)]
         public Models.IResourceLink Link { get => _link = _link ?? new ResourceLink(); set => _link = value; }
 
         /// <summary>

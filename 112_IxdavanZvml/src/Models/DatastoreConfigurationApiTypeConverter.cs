@@ -165,12 +165,12 @@ namespace Ixdavan.Zvml.Models
                         // wrapping a hashtable is read through its properties.
                         if (typeof(PSObject).IsAssignableFrom(sourceValueType))
                         {
-                            convertedValue = (DatastoreConfigurationApi.DeserializeFromPSObject(typeof(DatastoreConfigurationApi), sourceValue));
+                            convertedValue = (DatastoreConfigurationApi.DeserializeFromPSObject(sourceValue));
                         }
                         else
                         if (typeof(IDictionary).IsAssignableFrom(sourceValueType))
                         {
-                            convertedValue = (DatastoreConfigurationApi.DeserializeFromDictionary(typeof(DatastoreConfigurationApi), sourceValue));
+                            convertedValue = (DatastoreConfigurationApi.DeserializeFromDictionary(sourceValue));
                         }
                         else
                         {

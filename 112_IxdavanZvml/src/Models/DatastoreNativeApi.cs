@@ -34,19 +34,19 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// Datastore identifier
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string DatastoreIdentifier { get => _datastoreIdentifier; set => _datastoreIdentifier = value; }
 
         /// <summary>
         /// Datastore name
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string DatastoreName { get => _datastoreName; set => _datastoreName = value; }
 
         /// <summary>
         /// Datastore cluster data
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public Ixdavan.Zvml.Models.IDatastoreClusterNativeApi OwningDatastoreCluster { get => _owningDatastoreCluster = _owningDatastoreCluster ?? new Ixdavan.Zvml.Models.DatastoreClusterNativeApi() ; set => _owningDatastoreCluster = value; }
 
         /// <summary>

@@ -127,23 +127,23 @@ namespace Ixdavan.Zvml.Models
             // means an absent key leaves the property unchanged.
             if (content.Contains("NumVrAs"))
             {
-                ((IDatastoreStatisticsApiInternal)this).NumVrAs = GetValueForProperty<System.Nullable<int>>(content,"NumVrAs",((IDatastoreStatisticsApiInternal)this).NumVrAs, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
+                ((IDatastoreStatisticsApiInternal)this).NumVrAs = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<System.Nullable<int>>(content,"NumVrAs",((IDatastoreStatisticsApiInternal)this).NumVrAs, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
             }
             if (content.Contains("NumIncomingVmS"))
             {
-                ((IDatastoreStatisticsApiInternal)this).NumIncomingVmS = GetValueForProperty<System.Nullable<int>>(content,"NumIncomingVmS",((IDatastoreStatisticsApiInternal)this).NumIncomingVmS, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
+                ((IDatastoreStatisticsApiInternal)this).NumIncomingVmS = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<System.Nullable<int>>(content,"NumIncomingVmS",((IDatastoreStatisticsApiInternal)this).NumIncomingVmS, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
             }
             if (content.Contains("NumOutgoingVmS"))
             {
-                ((IDatastoreStatisticsApiInternal)this).NumOutgoingVmS = GetValueForProperty<System.Nullable<int>>(content,"NumOutgoingVmS",((IDatastoreStatisticsApiInternal)this).NumOutgoingVmS, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
+                ((IDatastoreStatisticsApiInternal)this).NumOutgoingVmS = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<System.Nullable<int>>(content,"NumOutgoingVmS",((IDatastoreStatisticsApiInternal)this).NumOutgoingVmS, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
             }
             if (content.Contains("AvailabilityStatus"))
             {
-                ((IDatastoreStatisticsApiInternal)this).AvailabilityStatus = GetValueForProperty<string>(content,"AvailabilityStatus",((IDatastoreStatisticsApiInternal)this).AvailabilityStatus, global::System.Convert.ToString );
+                ((IDatastoreStatisticsApiInternal)this).AvailabilityStatus = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"AvailabilityStatus",((IDatastoreStatisticsApiInternal)this).AvailabilityStatus, global::System.Convert.ToString );
             }
             if (content.Contains("Usage"))
             {
-                ((IDatastoreStatisticsApiInternal)this).Usage = GetValueForProperty<IDatastoreUsageApi>(content,"Usage",((IDatastoreStatisticsApiInternal)this).Usage, DatastoreUsageApiTypeConverter.ConvertFrom);
+                ((IDatastoreStatisticsApiInternal)this).Usage = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<IDatastoreUsageApi>(content,"Usage",((IDatastoreStatisticsApiInternal)this).Usage, DatastoreUsageApiTypeConverter.ConvertFrom);
             }
             // Runs after all known keys have been applied, so it sees the final property values.
             AfterFromHashtable( content );
@@ -163,23 +163,23 @@ namespace Ixdavan.Zvml.Models
             // names.
             if (content.Contains("NumVrAs"))
             {
-                ((IDatastoreStatisticsApiInternal)this).NumVrAs = GetValueForProperty<System.Nullable<int>>(content,"NumVrAs",((IDatastoreStatisticsApiInternal)this).NumVrAs, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
+                ((IDatastoreStatisticsApiInternal)this).NumVrAs = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<System.Nullable<int>>(content,"NumVrAs",((IDatastoreStatisticsApiInternal)this).NumVrAs, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
             }
             if (content.Contains("NumIncomingVmS"))
             {
-                ((IDatastoreStatisticsApiInternal)this).NumIncomingVmS = GetValueForProperty<System.Nullable<int>>(content,"NumIncomingVmS",((IDatastoreStatisticsApiInternal)this).NumIncomingVmS, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
+                ((IDatastoreStatisticsApiInternal)this).NumIncomingVmS = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<System.Nullable<int>>(content,"NumIncomingVmS",((IDatastoreStatisticsApiInternal)this).NumIncomingVmS, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
             }
             if (content.Contains("NumOutgoingVmS"))
             {
-                ((IDatastoreStatisticsApiInternal)this).NumOutgoingVmS = GetValueForProperty<System.Nullable<int>>(content,"NumOutgoingVmS",((IDatastoreStatisticsApiInternal)this).NumOutgoingVmS, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
+                ((IDatastoreStatisticsApiInternal)this).NumOutgoingVmS = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<System.Nullable<int>>(content,"NumOutgoingVmS",((IDatastoreStatisticsApiInternal)this).NumOutgoingVmS, __y => (int) System.Convert.ChangeType(__y, typeof(int)) );
             }
             if (content.Contains("AvailabilityStatus"))
             {
-                ((IDatastoreStatisticsApiInternal)this).AvailabilityStatus = GetValueForProperty<string>(content,"AvailabilityStatus",((IDatastoreStatisticsApiInternal)this).AvailabilityStatus, global::System.Convert.ToString );
+                ((IDatastoreStatisticsApiInternal)this).AvailabilityStatus = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"AvailabilityStatus",((IDatastoreStatisticsApiInternal)this).AvailabilityStatus, global::System.Convert.ToString );
             }
             if (content.Contains("Usage"))
             {
-                ((IDatastoreStatisticsApiInternal)this).Usage = GetValueForProperty<IDatastoreUsageApi>(content,"Usage",((IDatastoreStatisticsApiInternal)this).Usage, DatastoreUsageApiTypeConverter.ConvertFrom);
+                ((IDatastoreStatisticsApiInternal)this).Usage = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<IDatastoreUsageApi>(content,"Usage",((IDatastoreStatisticsApiInternal)this).Usage, DatastoreUsageApiTypeConverter.ConvertFrom);
             }
             AfterFromPSObject( content );
         }
@@ -232,7 +232,7 @@ namespace Ixdavan.Zvml.Models
     } 
     /// Datastore statistics
     [System.ComponentModel.TypeConverter(typeof(DatastoreStatisticsApiTypeConverter))]
-    public partial interface IDatastoreStatisticsApi
+    public partial interface IDatastoreStatisticsApi : Ixdavan.Zvml.Runtime.IJsonSerializable
 
     {
 

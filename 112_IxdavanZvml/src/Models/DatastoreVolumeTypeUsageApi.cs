@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 using Ixdavan.Zvml.Runtime.PowerShell;
 using static Ixdavan.Zvml.Runtime.Extensions;
 
@@ -11,14 +12,14 @@ namespace Ixdavan.Zvml.Models
         private long? _provisionedInBytes;
 
         /// <summary>Provisioned space in bytes taken by the file on datastore</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public long? ProvisionedInBytes { get => this._provisionedInBytes; set => this._provisionedInBytes = value; }
 
         /// <summary>Backing field for <see cref="UsedInBytes" /> property.</summary>
         private long? _usedInBytes;
 
         /// <summary>Used space in bytes taken by the file on datastore</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public long? UsedInBytes { get => this._usedInBytes; set => this._usedInBytes = value; }
 
         /// <summary>Creates an new <see cref="DatastoreVolumeTypeUsageApi" /> instance.</summary>

@@ -1,7 +1,5 @@
 namespace Ixdavan.Zvml.Models
 {
-    using Ixdavan.Zvml.Support;
-
     /// <summary>
     /// Download information
     /// </summary>

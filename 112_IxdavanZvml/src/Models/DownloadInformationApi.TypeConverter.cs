@@ -2,7 +2,6 @@ namespace Ixdavan.Zvml.Models
 {
     using System;
     using System.Collections;
-    using Ixdavan.Zvml.Support; 
     using Ixdavan.Zvml.Runtime.PowerShell;
     using System.Management.Automation;
 

@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
@@ -10,14 +11,14 @@ namespace Ixdavan.Zvml.Models
         private string _error;
 
         /// <summary>Error name</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Error { get => this._error; set => this._error = value; }
 
         /// <summary>Backing field for <see cref="ErrorDescription" /> property.</summary>
         private string _errorDescription;
 
         /// <summary>Error description</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ErrorDescription { get => this._errorDescription; set => this._errorDescription = value; }
 
         /// <summary>Creates an new <see cref="ErrorResult" /> instance.</summary>

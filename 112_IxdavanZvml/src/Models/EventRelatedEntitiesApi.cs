@@ -232,7 +232,7 @@ namespace Ixdavan.Zvml.Models
     }
     /// /eventrelatedentities call response model
     [System.ComponentModel.TypeConverter(typeof(EventRelatedEntitiesApiTypeConverter))]
-    public partial interface IEventRelatedEntitiesApi
+    public partial interface IEventRelatedEntitiesApi : Ixdavan.Zvml.Runtime.IJsonSerializable
 
     {
 

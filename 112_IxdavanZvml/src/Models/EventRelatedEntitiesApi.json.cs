@@ -1,7 +1,6 @@
 namespace Ixdavan.Zvml.Models
 {
     using Runtime;
-    using Runtime.Collections;
     using Runtime.Json;
     using System.Linq;
 

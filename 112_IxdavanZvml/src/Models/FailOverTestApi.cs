@@ -19,7 +19,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// This is the only data the model holds, and it is sent as the JSON "stage" property.
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Stage { get; set; }
 
         /// <summary>

@@ -128,11 +128,11 @@ namespace Ixdavan.Zvml.Models
             // This is reached only when the JSON attempt above threw.
             if (typeof(System.Management.Automation.PSObject).IsAssignableFrom(valueType))
             {
-                return FailOverTestApi.DeserializeFromPSObject(typeof(FailOverTestApi), sourceValue);
+                return FailOverTestApi.DeserializeFromPSObject(sourceValue);
             }
             if (typeof(System.Collections.IDictionary).IsAssignableFrom(valueType))
             {
-                return FailOverTestApi.DeserializeFromDictionary(typeof(FailOverTestApi), sourceValue);
+                return FailOverTestApi.DeserializeFromDictionary(sourceValue);
             }
             // Inputs that match no path yield null rather than an exception.
             return null;

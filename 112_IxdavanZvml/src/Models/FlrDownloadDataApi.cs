@@ -27,7 +27,7 @@ namespace Ixdavan.Zvml.Models
         /// </summary>
         private string[] _pathList;
 
-        [global::System.Management.Automation.Origin(global::System.Management.Automation.PropertyOrigin.Owned)]
+        [global::Ixdavan.Zvml.Runtime.Origin(global::Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string[] PathList { get => this._pathList; set => this._pathList = value; }
 
         /// <summary>

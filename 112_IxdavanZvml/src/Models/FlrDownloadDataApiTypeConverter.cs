@@ -98,12 +98,12 @@ namespace Ixdavan.Zvml.Models
 
             if (typeof(PSObject).IsAssignableFrom(sourceType))
             {
-                return FlrDownloadDataApi.DeserializeFromPSObject(typeof(FlrDownloadDataApi), sourceValue);
+                return FlrDownloadDataApi.DeserializeFromPSObject(sourceValue);
             }
 
             if (typeof(System.Collections.IDictionary).IsAssignableFrom(sourceType))
             {
-                return FlrDownloadDataApi.DeserializeFromDictionary(typeof(FlrDownloadDataApi), sourceValue);
+                return FlrDownloadDataApi.DeserializeFromDictionary(sourceValue);
             }
 
             // Unsupported input yields null rather than an exception.

@@ -1,12 +1,10 @@
 namespace Ixdavan.Zvml.Models
 {
-    using Support;
     using Ixdavan.Zvml.Runtime;
     using System.ComponentModel;
 
     /// <summary>Model Interface for AlertApi.</summary>
-    [System.ComponentModel.TypeConverter(typeof(AlertApiTypeConverter))]
-    public interface IAlertApi
+    public partial interface IAlertApi
 
         : Ixdavan.Zvml.Runtime.IJsonSerializable
     {
@@ -90,31 +88,5 @@ namespace Ixdavan.Zvml.Models
             SerializedName = @"turnedOn", 
             PossibleTypes = new [] { typeof(global::System.DateTime) })]
         global::System.DateTime? TurnedOn { get; set; }
-    }
-    /// <summary>Model Interface for AlertApi.</summary>
-    internal interface IAlertApiInternal
-    {
-
-        /// <summary>List of which VPGs created the alert</summary>
-        Ixdavan.Zvml.Models.IResourceLink[] AffectedVpgs { get; set; }
-        /// <summary>List of which ZORGs created the alert</summary>
-        Ixdavan.Zvml.Models.IResourceLink[] AffectedZorgs { get; set; }
-        /// <summary>The description and suggested fix for the alert</summary>
-        string Description { get; set; }
-        /// <summary>The entity of the alert</summary>
-        string Entity { get; set; }
-        /// <summary>The URI(identifier) to be used on the user help redirection system</summary>
-        string HelpIdentifier { get; set; }
-        /// <summary>Indicates whether the alert has been dismissed</summary>
-        bool? IsDismissed { get; set; }
-        /// <summary>What is the alert's level identifier</summary>
-        string Level { get; set; }
-        /// <summary>The resource link of the alert</summary>
-        Ixdavan.Zvml.Models.IResourceLink Link { get; set; }
-        /// <summary>The site link of the alert</summary>
-        Ixdavan.Zvml.Models.IResourceLink Site { get; set; }
-        /// <summary>The timestamp that the alert was created</summary>
-        global::System.DateTime? TurnedOn { get; set; }
-
     }
 }

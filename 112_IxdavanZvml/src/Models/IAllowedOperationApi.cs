@@ -1,6 +1,5 @@
 namespace Ixdavan.Zvml.Models
 {
-    using Support;
     using Ixdavan.Zvml.Runtime;
     using System.ComponentModel;
 

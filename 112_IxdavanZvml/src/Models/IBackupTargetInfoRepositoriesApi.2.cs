@@ -1,12 +1,11 @@
 namespace Ixdavan.Zvml.Models
 {
-    using Support;
     using Ixdavan.Zvml.Runtime;
     using System.ComponentModel;
 
     /// <summary>Model Interface for BackupTargetInfoRepositoriesApi.</summary>
     [System.ComponentModel.TypeConverter(typeof(BackupTargetInfoRepositoriesApiTypeConverter))]
-    public interface IBackupTargetInfoRepositoriesApi
+    public partial interface IBackupTargetInfoRepositoriesApi
 
         : Ixdavan.Zvml.Runtime.IJsonSerializable
     {

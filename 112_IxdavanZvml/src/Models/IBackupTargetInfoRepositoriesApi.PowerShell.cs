@@ -4,7 +4,6 @@ namespace Ixdavan.Zvml.Models
     using System.ComponentModel;
 
     /// <summary>Backup repository details</summary>
-    [System.ComponentModel.TypeConverter(typeof(BackupTargetInfoRepositoriesApiTypeConverter))]
     public partial interface IBackupTargetInfoRepositoriesApi
     {
 

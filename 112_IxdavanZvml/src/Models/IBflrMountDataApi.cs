@@ -2,12 +2,8 @@ namespace Ixdavan.Zvml.Models
 {
     using Ixdavan.Zvml;
     using Ixdavan.Zvml.Runtime;
-    using Ixdavan.Zvml.Runtime.Attributes;
     using Ixdavan.Zvml.Runtime.PowerShell;
-    using Ixdavan.Zvml.Runtime.JsonConverters;
     using Ixdavan.Zvml.Runtime.Json;
-    using Ixdavan.Zvml.Models.PowerShell;
-
     /// <summary>
     /// bflr mount information
     /// [OpenAPI] BflrMountDataApi

@@ -1,12 +1,11 @@
 namespace Ixdavan.Zvml.Models
 {
-    using Support;
     using Ixdavan.Zvml.Runtime;
     using System.ComponentModel;
 
     /// <summary>Model Interface for BrowseDataApi.</summary>
     [System.ComponentModel.TypeConverter(typeof(BrowseDataApiTypeConverter))]
-    public interface IBrowseDataApi
+    public partial interface IBrowseDataApi
 
         : Ixdavan.Zvml.Runtime.IJsonSerializable
     {
@@ -34,17 +33,5 @@ namespace Ixdavan.Zvml.Models
             SerializedName = @"path", 
             PossibleTypes = new [] { typeof(string) })]
         string Path { get; set; }
-    }
-    /// <summary>Model Interface for BrowseDataApi.</summary>
-    internal interface IBrowseDataApiInternal
-    {
-
-        /// <summary>The 1-based index of the current page</summary>
-        int? PageNumber { get; set; }
-        /// <summary>The page Size</summary>
-        int? PageSize { get; set; }
-        /// <summary>The directory or file path of the document to browse</summary>
-        string Path { get; set; }
-
     }
 }

@@ -1,7 +1,6 @@
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
-    using static Ixdavan.Zvml.PowerShell.ModuleHelperMethods;
 
     /// <summary>ZVM local site stats</summary>
     [System.ComponentModel.TypeConverter(typeof(LocalSiteApiTypeConverter))]

@@ -1,7 +1,6 @@
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
-    using static Ixdavan.Zvml.PowerShell.ModuleHelperMethods;
 
     /// <summary>Login banner settings</summary>
     [System.ComponentModel.TypeConverter(typeof(LoginBannerSettingsApiTypeConverter))]

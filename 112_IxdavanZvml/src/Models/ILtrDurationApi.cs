@@ -1,11 +1,10 @@
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
-    using static Ixdavan.Zvml.PowerShell.ModuleHelperMethods;
 
     /// <summary>The duration data for a long term retention policy</summary>
     [System.ComponentModel.TypeConverter(typeof(LtrDurationApiTypeConverter))]
-    public interface ILtrDurationApi :
+    public partial interface ILtrDurationApi :
         Ixdavan.Zvml.Runtime.IJsonSerializable
     {
         /// <summary>The number of items to retain</summary>
@@ -21,16 +20,6 @@ namespace Ixdavan.Zvml.Models
         Description = @"",
         SerializedName = @"durationType",
         PossibleTypes = new [] { typeof(string) })]
-        string DurationType { get; set; }
-
-    }
-    /// <summary>The duration data for a long term retention policy</summary>
-    internal interface ILtrDurationApiInternal
-
-    {
-        /// <summary>The number of items to retain</summary>
-        int? Count { get; set; }
-        /// <summary>The duration type such as days, weeks, months, etc</summary>
         string DurationType { get; set; }
 
     }

@@ -1,7 +1,6 @@
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
-    using static Ixdavan.Zvml.PowerShell.ModuleHelperMethods;
 
     /// <summary>Data for a weekly long term retention scheduler policy</summary>
     [System.ComponentModel.TypeConverter(typeof(LtrWeeklySchedulerPolicyApiTypeConverter))]

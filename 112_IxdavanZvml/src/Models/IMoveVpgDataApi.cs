@@ -1,7 +1,6 @@
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
-    using static Ixdavan.Zvml.PowerShell.ModuleHelperMethods;
 
     /// <summary>
     /// Body for starting a group move. All fields are nullable, so unset options are omitted and

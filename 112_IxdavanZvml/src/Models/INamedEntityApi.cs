@@ -1,7 +1,6 @@
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
-    using static Ixdavan.Zvml.PowerShell.ModuleHelperMethods;
 
     /// <summary>EntityTemplate All named entities inherit from this EntityTemplate</summary>
     [System.ComponentModel.TypeConverter(typeof(NamedEntityApiTypeConverter))]

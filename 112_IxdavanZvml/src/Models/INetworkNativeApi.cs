@@ -1,7 +1,6 @@
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
-    using static Ixdavan.Zvml.PowerShell.ModuleHelperMethods;
 
     /// <summary>
     /// A network as the platform names it, paired with the server's identifier.

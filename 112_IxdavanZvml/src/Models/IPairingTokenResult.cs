@@ -1,7 +1,6 @@
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
-    using static Ixdavan.Zvml.PowerShell.ModuleHelperMethods;
 
     /// <summary>Site pairing token data</summary>
     [System.ComponentModel.TypeConverter(typeof(PairingTokenResultTypeConverter))]

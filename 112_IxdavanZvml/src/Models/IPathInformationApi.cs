@@ -1,7 +1,6 @@
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
-    using static Ixdavan.Zvml.PowerShell.ModuleHelperMethods;
 
     /// <summary>
     /// Result of browsing a backup path: the browsed item plus its entries.

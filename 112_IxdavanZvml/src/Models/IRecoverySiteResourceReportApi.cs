@@ -6,7 +6,7 @@ namespace Ixdavan.Zvml.Models
     /// Recovery site resources report   
     /// </summary>  
     [TypeConverter(typeof(RecoverySiteResourceReportApiTypeConverter))]
-    public interface IRecoverySiteResourceReportApi : Ixdavan.Zvml.Runtime.IJsonSerializable
+    public partial interface IRecoverySiteResourceReportApi : Ixdavan.Zvml.Runtime.IJsonSerializable
     {
         /// <summary>
         /// Recovery site compute resources report

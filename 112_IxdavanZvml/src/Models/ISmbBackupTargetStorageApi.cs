@@ -3,8 +3,6 @@ using System.IO;
 using System.Runtime;
 using Ixdavan.Zvml.Runtime;
 using Ixdavan.Zvml;
-using Ixdavan.Zvml.Runtime.Serialization;
-
 namespace Ixdavan.Zvml.Models
 {
     /// <summary>

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Runtime;
 using Ixdavan.Zvml.Runtime;
 using Ixdavan.Zvml;
-using Ixdavan.Zvml.Runtime.Serialization;
-
 namespace Ixdavan.Zvml.Models
 {
     /// <summary>

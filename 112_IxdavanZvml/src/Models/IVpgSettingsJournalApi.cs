@@ -22,21 +22,4 @@ namespace Ixdavan.Zvml.Models
         [Info(Required = false, ReadOnly = false, Description = @"", SerializedName = @"limitation", PossibleTypes = new [] { typeof(IVpgSettingsJournalLimitationApi) })]
         IVpgSettingsJournalLimitationApi Limitation { get; set; }
     }
-    /// <summary>
-    /// Settings of a journal
-    /// </summary>
-    internal partial interface IVpgSettingsJournalApiInternal
-    {
-
-        /// <summary>
-        /// The datastore where the VM???s will be stored.
-        /// </summary>
-        string DatastoreIdentifier { get; set; }
-
-
-        /// <summary>
-        /// The journal's limitations.
-        /// </summary>
-        IVpgSettingsJournalLimitationApi Limitation { get; set; }
-    }
 }

@@ -2,8 +2,6 @@ using Newtonsoft.Json;
 using System;
 
 namespace Ixdavan.Zvml.Models {
-    using Ixdavan.Zvml.Serializer;
-
     /// <summary>
     /// specifies the datastore or datastore cluster for the replica VM volume, when this is set IsBoot MUST be false
     /// </summary>

@@ -5,9 +5,6 @@ using Newtonsoft.Json;
 namespace Ixdavan.Zvml.Models {
     using Ixdavan.Zvml;
     using Ixdavan.Zvml.Runtime;
-    using Ixdavan.Zvml.Runtime.JsonConverters;
-    using Ixdavan.Zvml.Serializer;
-
     [System.ComponentModel.TypeConverter(typeof(VpgSettingsVMVolumePreseedApiTypeConverter))]
     public partial interface IVpgSettingsVMVolumePreseedApi :
         Ixdavan.Zvml.Runtime.IJsonSerializable

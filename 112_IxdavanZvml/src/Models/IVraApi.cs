@@ -6,9 +6,6 @@ using Newtonsoft.Json;
 namespace Ixdavan.Zvml.Models {
     using Ixdavan.Zvml;
     using Ixdavan.Zvml.Runtime;
-    using Ixdavan.Zvml.Runtime.JsonConverters;
-    using Ixdavan.Zvml.Serializer;
-
     /// <summary>
     /// A site can have at most one ZVMLs but multiple VRAs.
     /// </summary>

@@ -6,9 +6,6 @@ using Newtonsoft.Json;
 namespace Ixdavan.Zvml.Models {
     using Ixdavan.Zvml;
     using Ixdavan.Zvml.Runtime;
-    using Ixdavan.Zvml.Runtime.JsonConverters;
-    using Ixdavan.Zvml.Serializer;
-
     /// <summary>
     /// A VRA represents a host, volume and networking on the recovery site.
     /// </summary>

@@ -83,11 +83,11 @@ namespace Ixdavan.Zvml.Models
                 { }
                 if (typeof(System.Management.Automation.PSObject).IsAssignableFrom(sourceType))
                 {
-                    return ResourcePoolNativeApi.DeserializeFromPSObject(typeof(ResourcePoolNativeApi), sourceValue);
+                    return ResourcePoolNativeApi.DeserializeFromPSObject(sourceValue);
                 }
                 else if (typeof(System.Collections.IDictionary).IsAssignableFrom(sourceType))
                 {
-                    return ResourcePoolNativeApi.DeserializeFromDictionary(typeof(ResourcePoolNativeApi), sourceValue);
+                    return ResourcePoolNativeApi.DeserializeFromDictionary(sourceValue);
                 }
                 // A value that is not JSON, a PSObject or a dictionary yields null rather than an
                 // error.

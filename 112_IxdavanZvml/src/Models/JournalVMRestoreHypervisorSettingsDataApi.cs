@@ -29,19 +29,19 @@ namespace Ixdavan.Zvml.Models
         private bool? _shouldReplaceMacAddress;
 
         /// <summary>Gets or sets the connection dns suffix (required for Hyper-V).</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string DnsSuffix { get => _dnsSuffix; set => _dnsSuffix = value; }
 
         /// <summary>Gets or sets the VM IP configuration defined by user for unplanned failover or set on reverse replication.</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public Ixdavan.Zvml.Models.IJournalVMRestoreIpsettingsDataApi IPConfig { get => _iPConfig ?? (_iPConfig = new JournalVMRestoreIpsettingsDataApi()); set => _iPConfig = value; }
 
         /// <summary>Gets or sets the identifier of the VM NIC network.</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string NetworkIdentifier { get => _networkIdentifier; set => _networkIdentifier = value; }
 
         /// <summary>Gets or sets wether to replace the MAC address for the VM NIC.</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public bool? ShouldReplaceMacAddress { get => _shouldReplaceMacAddress; set => _shouldReplaceMacAddress = value; }
 
         /// <summary>Creates a new instance of <see cref="JournalVMRestoreHypervisorSettingsDataApi" />.</summary>
@@ -67,13 +67,13 @@ namespace Ixdavan.Zvml.Models
                 // Each field keeps its current value (null at construction) when the key is absent
                 // or holds the wrong JSON type; a "dnsSuffix" given as a number is ignored rather
                 // than converted.
-                _dnsSuffix = json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("dnsSuffix").If(out var __v) ? (string)__v : DnsSuffix;
-                _networkIdentifier = json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("networkIdentifier").If(out var __vb) ? (string)__vb : NetworkIdentifier;
-                _shouldReplaceMacAddress = json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonBoolean>("shouldReplaceMacAddress").If(out var __vc) ? (bool)__vc : ShouldReplaceMacAddress;
+                _dnsSuffix = (json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("dnsSuffix")).If(out var __v) ? (string)__v : DnsSuffix;
+                _networkIdentifier = (json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("networkIdentifier")).If(out var __vb) ? (string)__vb : NetworkIdentifier;
+                _shouldReplaceMacAddress = (json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonBoolean>("shouldReplaceMacAddress")).If(out var __vc) ? (bool)__vc : ShouldReplaceMacAddress;
                 // The fallback reads the IPConfig getter, which creates an empty settings object,
                 // so a missing "ipConfig" key leaves a default object, never null. An "ipConfig"
                 // value that is present but not a JsonObject also takes this path.
-                _iPConfig = json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonObject>("ipConfig").If(out var __vd) ? Ixdavan.Zvml.Models.JournalVMRestoreIpsettingsDataApi.FromJson(__vd) : (Ixdavan.Zvml.Models.IJournalVMRestoreIpsettingsDataApi)IPConfig;
+                _iPConfig = (json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonObject>("ipConfig")).If(out var __vd) ? Ixdavan.Zvml.Models.JournalVMRestoreIpsettingsDataApi.FromJson(__vd) : (Ixdavan.Zvml.Models.IJournalVMRestoreIpsettingsDataApi)IPConfig;
             }
         }
 

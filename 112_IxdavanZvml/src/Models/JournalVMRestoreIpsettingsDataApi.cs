@@ -40,27 +40,27 @@ namespace Ixdavan.Zvml.Models
         #region Properties
 
         /// <summary>IP gateway</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Gateway { get => this._gateway; set => this._gateway = value; }
 
         /// <summary>Whether to use DHCP (true) or static IP (false)</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public bool? IsDhcp { get => this._isDhcp; set => this._isDhcp = value; }
 
         /// <summary>Primary DNS</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string PrimaryDns { get => this._primaryDns; set => this._primaryDns = value; }
 
         /// <summary>Secondary DNS</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string SecondaryDns { get => this._secondaryDns; set => this._secondaryDns = value; }
 
         /// <summary>Static IP</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string StaticIP { get => this._staticIP; set => this._staticIP = value; }
 
         /// <summary>Subnet mask</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string SubnetMask { get => this._subnetMask; set => this._subnetMask = value; }
 
         #endregion

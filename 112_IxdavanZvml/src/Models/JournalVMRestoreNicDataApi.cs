@@ -18,7 +18,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// NIC Hypervisor settings
         /// </summary>
-        [Ixdavan.Zvml.Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public Ixdavan.Zvml.Models.IJournalVMRestoreHypervisorSettingsDataApi Hypervisor { get => this._hypervisor ?? (this._hypervisor = new Ixdavan.Zvml.Models.JournalVMRestoreHypervisorSettingsDataApi()); set => this._hypervisor = value; }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// used to separately rename nics. used as a temporary nic name for nics created during the restore
         /// </summary>
-        [Ixdavan.Zvml.Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string NicIdentifier { get => this._nicIdentifier; set => this._nicIdentifier = value; }
 
         /// <summary>

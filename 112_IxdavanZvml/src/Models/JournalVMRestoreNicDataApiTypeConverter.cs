@@ -86,11 +86,11 @@ namespace Ixdavan.Zvml.Models
     }
 
     if(typeof(global::System.Management.Automation.PSObject).IsAssignableFrom(type)) {
-        return  global::Ixdavan.Zvml.Models.JournalVMRestoreNicDataApi.DeserializeFromPSObject(typeof(global::Ixdavan.Zvml.Models.JournalVMRestoreNicDataApi), sourceValue);
+        return  global::Ixdavan.Zvml.Models.JournalVMRestoreNicDataApi.DeserializeFromPSObject(sourceValue);
     }
     
     if(typeof(global::System.Collections.IDictionary).IsAssignableFrom(type)) {
-        return  global::Ixdavan.Zvml.Models.JournalVMRestoreNicDataApi.DeserializeFromDictionary(typeof(global::Ixdavan.Zvml.Models.JournalVMRestoreNicDataApi), sourceValue);
+        return  global::Ixdavan.Zvml.Models.JournalVMRestoreNicDataApi.DeserializeFromDictionary(sourceValue);
     }
     // Returns null when no path applies, so callers can get null even after CanConvertFrom said
     // true.

@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 using System.ComponentModel;
 using static Ixdavan.Zvml.Runtime.Extensions;
 

@@ -19,17 +19,17 @@ namespace Ixdavan.Zvml.Models
         /// </summary>
         private string _expiryTime;
 
-        [Ixdavan.Zvml.Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ExpiryTime { get => this._expiryTime; set => this._expiryTime = value; }
 
         private string _licenseKey;
 
-        [Ixdavan.Zvml.Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string LicenseKey { get => this._licenseKey; set => this._licenseKey = value; }
 
         private string _licenseType;
 
-        [Ixdavan.Zvml.Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string LicenseType { get => this._licenseType; set => this._licenseType = value; }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace Ixdavan.Zvml.Models
         /// </summary>
         private int? _maxVms;
 
-        [Ixdavan.Zvml.Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? MaxVms { get => this._maxVms; set => this._maxVms = value; }
 
         /// <summary>Creates an new <see cref="LicenseDetailsApi" /> instance.</summary>

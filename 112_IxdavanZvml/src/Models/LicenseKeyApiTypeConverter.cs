@@ -64,11 +64,11 @@ namespace Ixdavan.Zvml.Models
             catch { }
             if (typeof(PSObject).IsAssignableFrom(sourceType))
             {
-                return LicenseKeyApi.DeserializeFromPSObject(typeof(LicenseKeyApi), sourceValue);
+                return LicenseKeyApi.DeserializeFromPSObject(sourceValue);
             }
             if (typeof(IDictionary).IsAssignableFrom(sourceType))
             {
-                return LicenseKeyApi.DeserializeFromDictionary(typeof(LicenseKeyApi), sourceValue);
+                return LicenseKeyApi.DeserializeFromDictionary(sourceValue);
             }
 
             // Unrecognized input yields null rather than throwing.

@@ -5,7 +5,6 @@ namespace Ixdavan.Zvml.Models
     using static Ixdavan.Zvml.Runtime.Extensions;
     using Ixdavan.Zvml.Runtime;
     using Ixdavan.Zvml.Runtime.Json;
-    using Ixdavan.Zvml.Runtime.JsonSerialization;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -117,13 +117,13 @@ namespace Ixdavan.Zvml.Models
             // depending on the dictionary's key comparer.
             if (content.Contains("IsLoginBannerEnabled"))
             {
-                ((ILoginBannerSettingsApiInternal)this).IsLoginBannerEnabled = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<bool?>(content, nameof(((ILoginBannerSettingsApiInternal)this).IsLoginBannerEnabled), ((ILoginBannerSettingsApiInternal)this).IsLoginBannerEnabled, (__y) => (bool)global::System.Convert.ChangeType(__y, typeof(bool)));
+                ((ILoginBannerSettingsApiInternal)this).IsLoginBannerEnabled = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<bool?>(content, nameof(ILoginBannerSettingsApiInternal.IsLoginBannerEnabled), ((ILoginBannerSettingsApiInternal)this).IsLoginBannerEnabled, (__y) => (bool)global::System.Convert.ChangeType(__y, typeof(bool)));
             }
             // A key that is present always goes through the converter; the current value is passed
             // along as the fallback for the value that comes back.
             if (content.Contains("LoginBanner"))
             {
-                ((ILoginBannerSettingsApiInternal)this).LoginBanner = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(((ILoginBannerSettingsApiInternal)this).LoginBanner), ((ILoginBannerSettingsApiInternal)this).LoginBanner, global::System.Convert.ToString);
+                ((ILoginBannerSettingsApiInternal)this).LoginBanner = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(ILoginBannerSettingsApiInternal.LoginBanner), ((ILoginBannerSettingsApiInternal)this).LoginBanner, global::System.Convert.ToString);
             }
         }
 
@@ -138,13 +138,13 @@ namespace Ixdavan.Zvml.Models
             // output can be passed back in.
             if (global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "IsLoginBannerEnabled"))
             {
-                ((ILoginBannerSettingsApiInternal)this).IsLoginBannerEnabled = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<bool?>(content, nameof(((ILoginBannerSettingsApiInternal)this).IsLoginBannerEnabled), ((ILoginBannerSettingsApiInternal)this).IsLoginBannerEnabled, (__y) => (bool)global::System.Convert.ChangeType(__y, typeof(bool)));
+                ((ILoginBannerSettingsApiInternal)this).IsLoginBannerEnabled = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<bool?>(content, nameof(ILoginBannerSettingsApiInternal.IsLoginBannerEnabled), ((ILoginBannerSettingsApiInternal)this).IsLoginBannerEnabled, (__y) => (bool)global::System.Convert.ChangeType(__y, typeof(bool)));
             }
             // Convert.ToString turns non-string values such as numbers into their text, so a
             // banner given as any type still ends up as a string.
             if (global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "LoginBanner"))
             {
-                ((ILoginBannerSettingsApiInternal)this).LoginBanner = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(((ILoginBannerSettingsApiInternal)this).LoginBanner), ((ILoginBannerSettingsApiInternal)this).LoginBanner, global::System.Convert.ToString);
+                ((ILoginBannerSettingsApiInternal)this).LoginBanner = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(ILoginBannerSettingsApiInternal.LoginBanner), ((ILoginBannerSettingsApiInternal)this).LoginBanner, global::System.Convert.ToString);
             }
         }
 

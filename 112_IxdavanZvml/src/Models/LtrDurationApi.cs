@@ -19,6 +19,16 @@ namespace Ixdavan.Zvml.Models
         Ixdavan.Zvml.Runtime.IJsonSerializable,
         ILtrDurationApiInternal
     {
+        // Hooks the methods below call; no other part of the class fills them.
+        partial void AfterDeserializeFromDictionary(System.Collections.IDictionary content);
+        partial void AfterDeserializeFromPSObject(System.Management.Automation.PSObject content);
+        partial void AfterFromJson(Ixdavan.Zvml.Runtime.Json.JsonObject json);
+        partial void AfterToJson(ref Ixdavan.Zvml.Runtime.Json.JsonObject container);
+        partial void BeforeDeserializeFromDictionary(System.Collections.IDictionary content, ref bool returnNow);
+        partial void BeforeDeserializeFromPSObject(System.Management.Automation.PSObject content, ref bool returnNow);
+        partial void BeforeFromJson(Ixdavan.Zvml.Runtime.Json.JsonObject json, ref bool returnNow);
+        partial void BeforeToJson(ref Ixdavan.Zvml.Runtime.Json.JsonObject container, ref bool returnNow);
+
 
         /// <summary>
         /// Backing field for <see cref="Count" /> property.
@@ -220,7 +230,6 @@ namespace Ixdavan.Zvml.Models
         public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
     }
     /// Duration for which data needs to be retained
-    [System.ComponentModel.TypeConverter(typeof(LtrDurationApiTypeConverter))]
     public partial interface ILtrDurationApi
 
     {

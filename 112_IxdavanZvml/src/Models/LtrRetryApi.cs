@@ -36,19 +36,19 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// Enables to-LTR job retry
         /// </summary>
-        [Origin(Ixdavan.Zvml.Models.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public bool? Enabled { get => _enabled; set => _enabled = value; }
 
         /// <summary>
         /// Interval between retries, in minutes
         /// </summary>
-        [Origin(Ixdavan.Zvml.Models.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? IntervalInMinutes { get => _intervalInMinutes; set => _intervalInMinutes = value; }
 
         /// <summary>
         /// Number of retries
         /// </summary>
-        [Origin(Ixdavan.Zvml.Models.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? Number { get => _number; set => _number = value; }
 
         /// <summary>

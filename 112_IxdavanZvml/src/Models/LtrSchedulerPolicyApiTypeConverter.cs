@@ -98,11 +98,11 @@ namespace Ixdavan.Zvml.Models
                 // dictionary then yields null.
                 if (typeof(PSObject).IsAssignableFrom(typeOfSourceValue))
                 {
-                    return LtrSchedulerPolicyApi.DeserializeFromPSObject(typeof(LtrSchedulerPolicyApi), sourceValue);
+                    return LtrSchedulerPolicyApi.DeserializeFromPSObject(sourceValue);
                 }
                 if (typeof(System.Collections.IDictionary).IsAssignableFrom(typeOfSourceValue))
                 {
-                    return LtrSchedulerPolicyApi.DeserializeFromDictionary(typeof(LtrSchedulerPolicyApi), sourceValue);
+                    return LtrSchedulerPolicyApi.DeserializeFromDictionary(sourceValue);
                 }
                 return null;
             }

@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Models
 {
     using Ixdavan.Zvml.Runtime.Json;using static Ixdavan.Zvml.Runtime.Extensions;
@@ -165,19 +166,19 @@ namespace Ixdavan.Zvml.Models
             // none of these checks, and every property stays null. A null content throws before
             // any property is read.
             if (content.Contains("ActiveGuestMemoryInMb"))
-            {(((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ActiveGuestMemoryInMb = content.GetValueForProperty("ActiveGuestMemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ActiveGuestMemoryInMb, (__y)=> (long) global::System.Convert.ChangeType(__y, typeof(long))));}
+            {((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ActiveGuestMemoryInMb = content.GetValueForProperty("ActiveGuestMemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ActiveGuestMemoryInMb, (__y)=> (long) global::System.Convert.ChangeType(__y, typeof(long)));}
             if (content.Contains("ConsumedHostMemoryInMb"))
-            {(((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ConsumedHostMemoryInMb = content.GetValueForProperty("ConsumedHostMemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ConsumedHostMemoryInMb, (__y)=> (long) global::System.Convert.ChangeType(__y, typeof(long))));}
+            {((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ConsumedHostMemoryInMb = content.GetValueForProperty("ConsumedHostMemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ConsumedHostMemoryInMb, (__y)=> (long) global::System.Convert.ChangeType(__y, typeof(long)));}
             // Convert.ChangeType to int throws OverflowException when a value lies outside the
             // Int32 range, for example 3000000000. It throws FormatException for a string that is
             // not a number. MemoryInMb, MemoryLimitationInMb and MemoryReservedInMb are int, while
             // the two memory-use values are long, so only those two accept such values.
             if (content.Contains("MemoryInMb"))
-            {(((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryInMb = content.GetValueForProperty("MemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int))));}
+            {((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryInMb = content.GetValueForProperty("MemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int)));}
             if (content.Contains("MemoryLimitationInMb"))
-            {(((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryLimitationInMb = content.GetValueForProperty("MemoryLimitationInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryLimitationInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int))));}
+            {((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryLimitationInMb = content.GetValueForProperty("MemoryLimitationInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryLimitationInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int)));}
             if (content.Contains("MemoryReservedInMb"))
-            {(((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryReservedInMb = content.GetValueForProperty("MemoryReservedInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryReservedInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int))));}
+            {((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryReservedInMb = content.GetValueForProperty("MemoryReservedInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryReservedInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int)));}
         }
 
         /// <summary>
@@ -196,18 +197,18 @@ namespace Ixdavan.Zvml.Models
             // absent leaves its property at null, because GetValueForProperty is only reached when
             // Contains is true.
             if (content.Contains("ActiveGuestMemoryInMb"))
-            {(((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ActiveGuestMemoryInMb = content.GetValueForProperty("ActiveGuestMemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ActiveGuestMemoryInMb, (__y)=> (long) global::System.Convert.ChangeType(__y, typeof(long))));}
+            {((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ActiveGuestMemoryInMb = content.GetValueForProperty("ActiveGuestMemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ActiveGuestMemoryInMb, (__y)=> (long) global::System.Convert.ChangeType(__y, typeof(long)));}
             if (content.Contains("ConsumedHostMemoryInMb"))
-            {(((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ConsumedHostMemoryInMb = content.GetValueForProperty("ConsumedHostMemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ConsumedHostMemoryInMb, (__y)=> (long) global::System.Convert.ChangeType(__y, typeof(long))));}
+            {((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ConsumedHostMemoryInMb = content.GetValueForProperty("ConsumedHostMemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).ConsumedHostMemoryInMb, (__y)=> (long) global::System.Convert.ChangeType(__y, typeof(long)));}
             // The same Int32 range applies here as in the dictionary path. A PowerShell value of
             // 3000000000 arrives as a long or a double and fails the conversion to int instead of
             // being truncated.
             if (content.Contains("MemoryInMb"))
-            {(((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryInMb = content.GetValueForProperty("MemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int))));}
+            {((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryInMb = content.GetValueForProperty("MemoryInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int)));}
             if (content.Contains("MemoryLimitationInMb"))
-            {(((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryLimitationInMb = content.GetValueForProperty("MemoryLimitationInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryLimitationInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int))));}
+            {((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryLimitationInMb = content.GetValueForProperty("MemoryLimitationInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryLimitationInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int)));}
             if (content.Contains("MemoryReservedInMb"))
-            {(((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryReservedInMb = content.GetValueForProperty("MemoryReservedInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryReservedInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int))));}
+            {((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryReservedInMb = content.GetValueForProperty("MemoryReservedInMb",((Ixdavan.Zvml.Models.IMemoryResourceReportApiInternal)this).MemoryReservedInMb, (__y)=> (int) global::System.Convert.ChangeType(__y, typeof(int)));}
         }
 
         /// <summary>

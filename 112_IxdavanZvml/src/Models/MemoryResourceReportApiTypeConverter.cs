@@ -2,7 +2,6 @@ namespace Ixdavan.Zvml.Models
 {
     using System;
     using Microsoft.IdentityModel.Tokens;
-    using Ixdavan.Zvml.Runtime.Auth;
     using Ixdavan.Zvml.Runtime.Json;
     using System.Collections.Generic;
     using System.Management.Automation;

@@ -26,7 +26,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// mount point
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Path { get => _path; set => _path = value; }
 
         /// <summary>

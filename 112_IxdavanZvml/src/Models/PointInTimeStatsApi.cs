@@ -22,7 +22,7 @@ namespace Ixdavan.Zvml.Models
         /// PointInTimeApi on first read, so callers of the property never see null.
         /// </summary>
         private IPointInTimeApi _earliest;
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public Ixdavan.Zvml.Models.IPointInTimeApi Earliest { get => _earliest = _earliest ?? new Ixdavan.Zvml.Models.PointInTimeApi(); set => _earliest = value; }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace Ixdavan.Zvml.Models
         /// PointInTimeApi.
         /// </summary>
         private IPointInTimeApi _latest;
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public Ixdavan.Zvml.Models.IPointInTimeApi Latest { get => _latest = _latest ?? new Ixdavan.Zvml.Models.PointInTimeApi(); set => _latest = value; }
 
         /// <summary>

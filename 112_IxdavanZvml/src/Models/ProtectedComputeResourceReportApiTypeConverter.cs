@@ -81,12 +81,12 @@ namespace Ixdavan.Zvml.Models
 
                 if (typeof(PSObject).IsAssignableFrom(type))
                 {
-                    return (IProtectedComputeResourceReportApi)ProtectedComputeResourceReportApi.DeserializeFromPSObject(typeof(ProtectedComputeResourceReportApi), sourceValue);
+                    return (IProtectedComputeResourceReportApi)ProtectedComputeResourceReportApi.DeserializeFromPSObject(sourceValue);
                 }
 
                 if (typeof(IDictionary).IsAssignableFrom(type))
                 {
-                    return (IProtectedComputeResourceReportApi)ProtectedComputeResourceReportApi.DeserializeFromDictionary(typeof(ProtectedComputeResourceReportApi), sourceValue);
+                    return (IProtectedComputeResourceReportApi)ProtectedComputeResourceReportApi.DeserializeFromDictionary(sourceValue);
                 }
             }
             return null;

@@ -176,13 +176,13 @@ namespace Ixdavan.Zvml.Models
             }
             // Keys are the PascalCase property names, unlike the camelCase keys used for JSON;
             // only present keys are touched, so absent ones stay null rather than false.
-            if( content.Contains("IsSearchable")) {(((IRecoverableVMApiInternal)this).IsSearchable = ((bool?) TypeConverterExtensions.GetValueForProperty<bool?>(content,"IsSearchable", ((IRecoverableVMApiInternal)this).IsSearchable, (__y)=> (bool?) System.Convert.ChangeType(__y, typeof(bool)))));}
-            if( content.Contains("IsVmExist")) {(((IRecoverableVMApiInternal)this).IsVmExist = ((bool?) TypeConverterExtensions.GetValueForProperty<bool?>(content,"IsVmExist", ((IRecoverableVMApiInternal)this).IsVmExist, (__y)=> (bool?) System.Convert.ChangeType(__y, typeof(bool)))));}
+            if( content.Contains("IsSearchable")) {((IRecoverableVMApiInternal)this).IsSearchable = ((bool?) TypeConverterExtensions.GetValueForProperty<bool?>(content,"IsSearchable", ((IRecoverableVMApiInternal)this).IsSearchable, (__y)=> (bool?) System.Convert.ChangeType(__y, typeof(bool))));}
+            if( content.Contains("IsVmExist")) {((IRecoverableVMApiInternal)this).IsVmExist = ((bool?) TypeConverterExtensions.GetValueForProperty<bool?>(content,"IsVmExist", ((IRecoverableVMApiInternal)this).IsVmExist, (__y)=> (bool?) System.Convert.ChangeType(__y, typeof(bool))));}
             // Reading the Vm property as the fallback value creates an empty NamedEntityApi, so an
             // object built from a dictionary that has a "Vm" key always ends up with a non-null
             // Vm.
-            if( content.Contains("Vm")) {(((IRecoverableVMApiInternal)this).Vm = ((Ixdavan.Zvml.Models.INamedEntityApi) TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.INamedEntityApi>(content,"Vm", ((IRecoverableVMApiInternal)this).Vm, Ixdavan.Zvml.Models.NamedEntityApiTypeConverter.ConvertFrom)));}
-            if( content.Contains("Vpg")) {(((IRecoverableVMApiInternal)this).Vpg = ((Ixdavan.Zvml.Models.INamedEntityApi) TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.INamedEntityApi>(content,"Vpg", ((IRecoverableVMApiInternal)this).Vpg, Ixdavan.Zvml.Models.NamedEntityApiTypeConverter.ConvertFrom)));}
+            if( content.Contains("Vm")) {((IRecoverableVMApiInternal)this).Vm = ((Ixdavan.Zvml.Models.INamedEntityApi) TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.INamedEntityApi>(content,"Vm", ((IRecoverableVMApiInternal)this).Vm, Ixdavan.Zvml.Models.NamedEntityApiTypeConverter.ConvertFrom));}
+            if( content.Contains("Vpg")) {((IRecoverableVMApiInternal)this).Vpg = ((Ixdavan.Zvml.Models.INamedEntityApi) TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.INamedEntityApi>(content,"Vpg", ((IRecoverableVMApiInternal)this).Vpg, Ixdavan.Zvml.Models.NamedEntityApiTypeConverter.ConvertFrom));}
             // Runs after only the keys that were present have been applied.
             AfterFromDictionary(content);
         }
@@ -205,11 +205,11 @@ namespace Ixdavan.Zvml.Models
             }
             // Same rules as the dictionary path: PascalCase member names, and values turned into
             // bool through System.Convert.ChangeType, so a string such as "True" is accepted.
-            if( content.Contains("IsSearchable")) {(((IRecoverableVMApiInternal)this).IsSearchable = ((bool?) TypeConverterExtensions.GetValueForProperty<bool?>(content,"IsSearchable", ((IRecoverableVMApiInternal)this).IsSearchable, (__y)=> (bool?) System.Convert.ChangeType(__y, typeof(bool)))));}
-            if( content.Contains("IsVmExist")) {(((IRecoverableVMApiInternal)this).IsVmExist = ((bool?) TypeConverterExtensions.GetValueForProperty<bool?>(content,"IsVmExist", ((IRecoverableVMApiInternal)this).IsVmExist, (__y)=> (bool?) System.Convert.ChangeType(__y, typeof(bool)))));}
+            if( content.Contains("IsSearchable")) {((IRecoverableVMApiInternal)this).IsSearchable = ((bool?) TypeConverterExtensions.GetValueForProperty<bool?>(content,"IsSearchable", ((IRecoverableVMApiInternal)this).IsSearchable, (__y)=> (bool?) System.Convert.ChangeType(__y, typeof(bool))));}
+            if( content.Contains("IsVmExist")) {((IRecoverableVMApiInternal)this).IsVmExist = ((bool?) TypeConverterExtensions.GetValueForProperty<bool?>(content,"IsVmExist", ((IRecoverableVMApiInternal)this).IsVmExist, (__y)=> (bool?) System.Convert.ChangeType(__y, typeof(bool))));}
             // The fallback read of Vm creates an empty entity, as in the dictionary path.
-            if( content.Contains("Vm")) {(((IRecoverableVMApiInternal)this).Vm = ((Ixdavan.Zvml.Models.INamedEntityApi) TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.INamedEntityApi>(content,"Vm", ((IRecoverableVMApiInternal)this).Vm, Ixdavan.Zvml.Models.NamedEntityApiTypeConverter.ConvertFrom)));}
-            if( content.Contains("Vpg")) {(((IRecoverableVMApiInternal)this).Vpg = ((Ixdavan.Zvml.Models.INamedEntityApi) TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.INamedEntityApi>(content,"Vpg", ((IRecoverableVMApiInternal)this).Vpg, Ixdavan.Zvml.Models.NamedEntityApiTypeConverter.ConvertFrom)));}
+            if( content.Contains("Vm")) {((IRecoverableVMApiInternal)this).Vm = ((Ixdavan.Zvml.Models.INamedEntityApi) TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.INamedEntityApi>(content,"Vm", ((IRecoverableVMApiInternal)this).Vm, Ixdavan.Zvml.Models.NamedEntityApiTypeConverter.ConvertFrom));}
+            if( content.Contains("Vpg")) {((IRecoverableVMApiInternal)this).Vpg = ((Ixdavan.Zvml.Models.INamedEntityApi) TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.INamedEntityApi>(content,"Vpg", ((IRecoverableVMApiInternal)this).Vpg, Ixdavan.Zvml.Models.NamedEntityApiTypeConverter.ConvertFrom));}
             AfterFromPSObject(content);
         }
         /// <summary>

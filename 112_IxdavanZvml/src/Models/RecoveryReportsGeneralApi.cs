@@ -19,6 +19,16 @@ namespace Ixdavan.Zvml.Models {
         Ixdavan.Zvml.Runtime.IJsonSerializable,
         Ixdavan.Zvml.Models.IRecoveryReportsGeneralApiInternal
     {
+        // Hooks the methods below call; no other part of the class fills them.
+        partial void AfterDeserializeFromDictionary(ref System.Collections.IDictionary content);
+        partial void AfterDeserializeFromJson(ref Ixdavan.Zvml.Runtime.Json.JsonObject json);
+        partial void AfterDeserializeFromPSObject(ref System.Management.Automation.PSObject content);
+        partial void AfterToJson(ref Ixdavan.Zvml.Runtime.Json.JsonObject container);
+        partial void BeforeDeserializeFromDictionary(ref System.Collections.IDictionary content, ref bool returnNow);
+        partial void BeforeDeserializeFromPSObject(ref System.Management.Automation.PSObject content, ref bool returnNow);
+        partial void BeforeToJson(ref Ixdavan.Zvml.Runtime.Json.JsonObject container, ref bool returnNow);
+        partial void OnCreated(Ixdavan.Zvml.Runtime.Json.JsonObject json, ref bool returnNow);
+
 
         /// <summary>
         /// Every field is a plain string with no validation; times, the RTO and the status are kept

@@ -7,7 +7,6 @@ namespace Ixdavan.Zvml.Models
     /// <summary>
     /// Execution step of settings.
     /// </summary>
-    [System.ComponentModel.TypeConverter(typeof(RecoverySettingsStepApiTypeConverter))]
     public partial class RecoverySettingsStepApi 
     {
         /// <summary>

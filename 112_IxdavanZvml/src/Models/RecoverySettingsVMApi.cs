@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -218,34 +219,34 @@ namespace Ixdavan.Zvml.Models
             // actually deserialize
             if (content.Contains("VmName"))
             {
-                ((IRecoverySettingsVMApiInternal)this).VmName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).VmName), ((IRecoverySettingsVMApiInternal)this).VmName, global::System.Convert.ToString);
+                ((IRecoverySettingsVMApiInternal)this).VmName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.VmName), ((IRecoverySettingsVMApiInternal)this).VmName, global::System.Convert.ToString);
             }
             // Keys are matched by IDictionary.Contains, whose case sensitivity depends on the
             // dictionary passed in, and the PowerShell property names are in Pascal case, unlike
             // the camel-case JSON keys.
             if (content.Contains("HostName"))
             {
-                ((IRecoverySettingsVMApiInternal)this).HostName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).HostName), ((IRecoverySettingsVMApiInternal)this).HostName, global::System.Convert.ToString);
+                ((IRecoverySettingsVMApiInternal)this).HostName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.HostName), ((IRecoverySettingsVMApiInternal)this).HostName, global::System.Convert.ToString);
             }
             if (content.Contains("DatastoreName"))
             {
-                ((IRecoverySettingsVMApiInternal)this).DatastoreName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).DatastoreName), ((IRecoverySettingsVMApiInternal)this).DatastoreName, global::System.Convert.ToString);
+                ((IRecoverySettingsVMApiInternal)this).DatastoreName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.DatastoreName), ((IRecoverySettingsVMApiInternal)this).DatastoreName, global::System.Convert.ToString);
             }
             if (content.Contains("FolderName"))
             {
-                ((IRecoverySettingsVMApiInternal)this).FolderName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).FolderName), ((IRecoverySettingsVMApiInternal)this).FolderName, global::System.Convert.ToString);
+                ((IRecoverySettingsVMApiInternal)this).FolderName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.FolderName), ((IRecoverySettingsVMApiInternal)this).FolderName, global::System.Convert.ToString);
             }
             // Each element is converted with Convert.ToString, so non-string entries become their
             // string form rather than failing the cast.
             if (content.Contains("NetworkNames"))
             {
-                ((IRecoverySettingsVMApiInternal)this).NetworkNames = (string[]) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).NetworkNames), ((IRecoverySettingsVMApiInternal)this).NetworkNames, (__y)=> TypeConverterExtensions.SelectToArray<string>(__y, global::System.Convert.ToString));
+                ((IRecoverySettingsVMApiInternal)this).NetworkNames = (string[]) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.NetworkNames), ((IRecoverySettingsVMApiInternal)this).NetworkNames, (__y)=> TypeConverterExtensions.SelectToArray<string>(__y, global::System.Convert.ToString));
             }
             // Each volume goes through the volume type converter, so the entries may be
             // dictionaries, PSObjects or existing volume instances.
             if (content.Contains("Volumes"))
             {
-                ((IRecoverySettingsVMApiInternal)this).Volumes = (Ixdavan.Zvml.Models.IRecoverySettingVMVolumeApi[]) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).Volumes), ((IRecoverySettingsVMApiInternal)this).Volumes, (__y)=> TypeConverterExtensions.SelectToArray<Ixdavan.Zvml.Models.IRecoverySettingVMVolumeApi>(__y, RecoverySettingVMVolumeApiTypeConverter.ConvertFrom));
+                ((IRecoverySettingsVMApiInternal)this).Volumes = (Ixdavan.Zvml.Models.IRecoverySettingVMVolumeApi[]) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.Volumes), ((IRecoverySettingsVMApiInternal)this).Volumes, (__y)=> TypeConverterExtensions.SelectToArray<Ixdavan.Zvml.Models.IRecoverySettingVMVolumeApi>(__y, RecoverySettingVMVolumeApiTypeConverter.ConvertFrom));
             }
             // This hook runs only when deserialization was not cut short by
             // BeforeDeserializeDictionary.
@@ -270,29 +271,29 @@ namespace Ixdavan.Zvml.Models
             // actually deserialize
             if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "VmName"))
             {
-                ((IRecoverySettingsVMApiInternal)this).VmName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).VmName), ((IRecoverySettingsVMApiInternal)this).VmName, global::System.Convert.ToString);
+                ((IRecoverySettingsVMApiInternal)this).VmName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.VmName), ((IRecoverySettingsVMApiInternal)this).VmName, global::System.Convert.ToString);
             }
             // Property presence is tested through the helper rather than on the PSObject directly,
             // so a missing property leaves the field unchanged rather than setting it to null.
             if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "HostName"))
             {
-                ((IRecoverySettingsVMApiInternal)this).HostName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).HostName), ((IRecoverySettingsVMApiInternal)this).HostName, global::System.Convert.ToString);
+                ((IRecoverySettingsVMApiInternal)this).HostName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.HostName), ((IRecoverySettingsVMApiInternal)this).HostName, global::System.Convert.ToString);
             }
             if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "DatastoreName"))
             {
-                ((IRecoverySettingsVMApiInternal)this).DatastoreName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).DatastoreName), ((IRecoverySettingsVMApiInternal)this).DatastoreName, global::System.Convert.ToString);
+                ((IRecoverySettingsVMApiInternal)this).DatastoreName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.DatastoreName), ((IRecoverySettingsVMApiInternal)this).DatastoreName, global::System.Convert.ToString);
             }
             if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "FolderName"))
             {
-                ((IRecoverySettingsVMApiInternal)this).FolderName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).FolderName), ((IRecoverySettingsVMApiInternal)this).FolderName, global::System.Convert.ToString);
+                ((IRecoverySettingsVMApiInternal)this).FolderName = (string) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.FolderName), ((IRecoverySettingsVMApiInternal)this).FolderName, global::System.Convert.ToString);
             }
             if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "NetworkNames"))
             {
-                ((IRecoverySettingsVMApiInternal)this).NetworkNames = (string[]) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).NetworkNames), ((IRecoverySettingsVMApiInternal)this).NetworkNames, (__y)=> TypeConverterExtensions.SelectToArray<string>(__y, global::System.Convert.ToString));
+                ((IRecoverySettingsVMApiInternal)this).NetworkNames = (string[]) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.NetworkNames), ((IRecoverySettingsVMApiInternal)this).NetworkNames, (__y)=> TypeConverterExtensions.SelectToArray<string>(__y, global::System.Convert.ToString));
             }
             if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "Volumes"))
             {
-                ((IRecoverySettingsVMApiInternal)this).Volumes = (Ixdavan.Zvml.Models.IRecoverySettingVMVolumeApi[]) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(((IRecoverySettingsVMApiInternal)this).Volumes), ((IRecoverySettingsVMApiInternal)this).Volumes, (__y)=> TypeConverterExtensions.SelectToArray<Ixdavan.Zvml.Models.IRecoverySettingVMVolumeApi>(__y, RecoverySettingVMVolumeApiTypeConverter.ConvertFrom));
+                ((IRecoverySettingsVMApiInternal)this).Volumes = (Ixdavan.Zvml.Models.IRecoverySettingVMVolumeApi[]) global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty(content,nameof(IRecoverySettingsVMApiInternal.Volumes), ((IRecoverySettingsVMApiInternal)this).Volumes, (__y)=> TypeConverterExtensions.SelectToArray<Ixdavan.Zvml.Models.IRecoverySettingVMVolumeApi>(__y, RecoverySettingVMVolumeApiTypeConverter.ConvertFrom));
             }
             // This runs after all properties are copied, so it can adjust the final values.
             AfterDeserializePSObject(content);

@@ -206,7 +206,6 @@ namespace Ixdavan.Zvml.Models
     /// <remarks>
     /// [OpenAPI] RecoverySiteResourceReportApi.yaml#/definitions/RecoverySiteResourceReportApi
     /// </remarks>
-    [System.ComponentModel.TypeConverter(typeof(RecoverySiteResourceReportApiTypeConverter))]
     public partial interface IRecoverySiteResourceReportApi : Ixdavan.Zvml.Runtime.IJsonSerializable
     {
     }

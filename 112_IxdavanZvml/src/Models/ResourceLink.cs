@@ -27,19 +27,19 @@ namespace Ixdavan.Zvml.Models
         private string _type;
 
         /// <summary>Hyperlink reference</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Href { get => this._href; set => this._href = value; }
 
         /// <summary>Hyperlink identifier</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Identifier { get => this._identifier; set => this._identifier = value; }
 
         /// <summary>Link relativity</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Rel { get => this._rel; set => this._rel = value; }
 
         /// <summary>Mime type</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Type { get => this._type; set => this._type = value; }
 
         /// <summary>Creates an instance of the <see cref="ResourceLink" /> class.</summary>

@@ -42,11 +42,11 @@ namespace Ixdavan.Zvml.Models
         private string _resourcepoolName;
 
         /// <summary>Gets or sets the resource pool identifier.</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ResourcePoolIdentifier { get => _resourcePoolIdentifier; set => _resourcePoolIdentifier = value; }
 
         /// <summary>Gets or sets the resource pool name.</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ResourcepoolName { get => _resourcepoolName; set => _resourcepoolName = value; }
 
         /// <summary>

@@ -144,7 +144,7 @@ namespace Ixdavan.Zvml.Models
         Ixdavan.Zvml.Models.IButtonAvailabilityApi DeleteAction { get; set; }
     }
     /// <summary>A class that contains information about actions available on restore points.</summary>
-    public interface IRetentionSetActionsInformationApi
+    public interface IRetentionSetActionsInformationApi : Ixdavan.Zvml.Runtime.IJsonSerializable
 
     {
         /// <summary>Whether or not the delete action is available.</summary>

@@ -30,7 +30,7 @@ namespace Ixdavan.Zvml.Models
         /// Owned
         ///<br />[JsonType: Boolean]
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public bool? IsApplicationAware { get => _isApplicationAware; set => _isApplicationAware = value; }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace Ixdavan.Zvml.Models
         /// Owned
         ///<br />[JsonType: Integer]
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? NumberOfVolumes { get => _numberOfVolumes; set => _numberOfVolumes = value; }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace Ixdavan.Zvml.Models
         /// Owned
         ///<br />[JsonType: String]
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string RepositoryIdentifier { get => _repositoryIdentifier; set => _repositoryIdentifier = value; }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace Ixdavan.Zvml.Models
         /// Owned
         ///<br />[JsonType: String]
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string RepositorySiteIdentifier { get => _repositorySiteIdentifier; set => _repositorySiteIdentifier = value; }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace Ixdavan.Zvml.Models
         /// Owned
         ///<br />[JsonType: String]
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string RetentionSetIdentifier { get => _retentionSetIdentifier; set => _retentionSetIdentifier = value; }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Ixdavan.Zvml.Models
         /// Owned
         ///<br />[JsonType: Integer]
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? Tier { get => _tier; set => _tier = value; }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace Ixdavan.Zvml.Models
         /// Owned
         ///<br />[JsonType: String]
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string TimeStamp { get => _timeStamp; set => _timeStamp = value; }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace Ixdavan.Zvml.Models
         /// Owned
         ///<br />[JsonType: String]
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ZorgIdentifier { get => _zorgIdentifier; set => _zorgIdentifier = value; }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Models
 {
     using System.Linq;

@@ -114,12 +114,12 @@ namespace Ixdavan.Zvml.Models
             {
                 // Reached only when JSON conversion threw, so PSObject input is read property by
                 // property.
-                return RetentionSetsInfoApi.DeserializeFromPSObject(typeof(RetentionSetsInfoApi), sourceValue);
+                return RetentionSetsInfoApi.DeserializeFromPSObject(sourceValue);
             }
 
             if (typeof(IDictionary).IsAssignableFrom(sourceType))
             {
-                return RetentionSetsInfoApi.DeserializeFromDictionary(typeof(RetentionSetsInfoApi), sourceValue);
+                return RetentionSetsInfoApi.DeserializeFromDictionary(sourceValue);
             }
 
             // return the result

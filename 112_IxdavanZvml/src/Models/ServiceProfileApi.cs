@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 using Ixdavan.Zvml.Runtime.Json;
 using System;
 using System.Collections;

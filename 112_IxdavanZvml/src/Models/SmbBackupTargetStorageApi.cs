@@ -22,19 +22,19 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// Password for the folder authentication
         /// </summary>
-        [global::Ixdavan.Zvml.Origin(global::Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [global::Ixdavan.Zvml.Runtime.Origin(global::Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Password { get => _password; set => _password = value; }
 
         /// <summary>
         /// The folder path
         /// </summary>
-        [global::Ixdavan.Zvml.Origin(global::Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [global::Ixdavan.Zvml.Runtime.Origin(global::Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Path { get => _path; set => _path = value; }
 
         /// <summary>
         /// User name for the folder authentication
         /// </summary>
-        [global::Ixdavan.Zvml.Origin(global::Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [global::Ixdavan.Zvml.Runtime.Origin(global::Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string UserName { get => _userName; set => _userName = value; }
 
         /// <summary>Backing field for <see cref="Password" /> property.</summary>

@@ -71,11 +71,11 @@ public class StoragePolicyApiTypeConverter : PSTypeConverter
         catch { }
         if (typeof(PSObject).IsAssignableFrom(sourceValue.GetType()))
         {
-            return StoragePolicyApi.DeserializeFromPSObject(typeof(StoragePolicyApi), sourceValue);
+            return StoragePolicyApi.DeserializeFromPSObject(sourceValue);
         }
         if (typeof(IDictionary).IsAssignableFrom(sourceValue.GetType()))
         {
-            return StoragePolicyApi.DeserializeFromDictionary(typeof(StoragePolicyApi), sourceValue);
+            return StoragePolicyApi.DeserializeFromDictionary(sourceValue);
         }
         // Unrecognized input yields null rather than an exception.
         return null;

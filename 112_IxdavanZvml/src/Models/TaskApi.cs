@@ -254,12 +254,12 @@ public static Ixdavan.Zvml.Models.ITaskApi FromJson(Ixdavan.Zvml.Runtime.Json.Js
             // depends on the IDictionary implementation passed in.
             if (content.Contains("Type"))
             {
-                ((ITaskApiInternal)this).Type = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((ITaskApiInternal)this).Type), ((ITaskApiInternal)this).Type, (v)=> (string) System.Convert.ToString(v));
+                ((ITaskApiInternal)this).Type = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(ITaskApiInternal.Type), ((ITaskApiInternal)this).Type, (v)=> (string) System.Convert.ToString(v));
             }
 
             if (content.Contains("InitiatedBy"))
             {
-                ((ITaskApiInternal)this).InitiatedBy = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((ITaskApiInternal)this).InitiatedBy), ((ITaskApiInternal)this).InitiatedBy, (v)=> (string) System.Convert.ToString(v));
+                ((ITaskApiInternal)this).InitiatedBy = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(ITaskApiInternal.InitiatedBy), ((ITaskApiInternal)this).InitiatedBy, (v)=> (string) System.Convert.ToString(v));
             }
 
             // A DateTime value is taken as is. Anything else is turned into a string and parsed as
@@ -268,45 +268,45 @@ public static Ixdavan.Zvml.Models.ITaskApi FromJson(Ixdavan.Zvml.Runtime.Json.Js
             // FormatException inside the converter.
             if (content.Contains("Started"))
             {
-                ((ITaskApiInternal)this).Started = TypeConverterExtensions.GetValueForProperty<System.Nullable<System.DateTime>>(content,nameof(((ITaskApiInternal)this).Started), ((ITaskApiInternal)this).Started, (v)=> (System.Nullable<System.DateTime>) (v is System.DateTime _v_v_v ? _v_v_v : System.Xml.XmlConvert.ToDateTime(v.ToString(),System.Xml.XmlDateTimeSerializationMode.Unspecified)));
+                ((ITaskApiInternal)this).Started = TypeConverterExtensions.GetValueForProperty<System.Nullable<System.DateTime>>(content,nameof(ITaskApiInternal.Started), ((ITaskApiInternal)this).Started, (v)=> (System.Nullable<System.DateTime>) (v is System.DateTime _v_v_v ? _v_v_v : System.Xml.XmlConvert.ToDateTime(v.ToString(),System.Xml.XmlDateTimeSerializationMode.Unspecified)));
             }
 
             if (content.Contains("Completed"))
             {
-                ((ITaskApiInternal)this).Completed = TypeConverterExtensions.GetValueForProperty<System.Nullable<System.DateTime>>(content,nameof(((ITaskApiInternal)this).Completed), ((ITaskApiInternal)this).Completed, (v)=> (System.Nullable<System.DateTime>) (v is System.DateTime _v_v_v ? _v_v_v : System.Xml.XmlConvert.ToDateTime(v.ToString(),System.Xml.XmlDateTimeSerializationMode.Unspecified)));
+                ((ITaskApiInternal)this).Completed = TypeConverterExtensions.GetValueForProperty<System.Nullable<System.DateTime>>(content,nameof(ITaskApiInternal.Completed), ((ITaskApiInternal)this).Completed, (v)=> (System.Nullable<System.DateTime>) (v is System.DateTime _v_v_v ? _v_v_v : System.Xml.XmlConvert.ToDateTime(v.ToString(),System.Xml.XmlDateTimeSerializationMode.Unspecified)));
             }
 
             if (content.Contains("CompleteReason"))
             {
-                ((ITaskApiInternal)this).CompleteReason = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((ITaskApiInternal)this).CompleteReason), ((ITaskApiInternal)this).CompleteReason, (v)=> (string) System.Convert.ToString(v));
+                ((ITaskApiInternal)this).CompleteReason = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(ITaskApiInternal.CompleteReason), ((ITaskApiInternal)this).CompleteReason, (v)=> (string) System.Convert.ToString(v));
             }
 
             // Convert.ChangeType accepts values such as the string "True" or a number, where zero
             // gives false. Other strings make Convert throw.
             if (content.Contains("IsCancellable"))
             {
-                ((ITaskApiInternal)this).IsCancellable = TypeConverterExtensions.GetValueForProperty<System.Nullable<bool>>(content,nameof(((ITaskApiInternal)this).IsCancellable), ((ITaskApiInternal)this).IsCancellable, (__y)=> (System.Nullable<bool>) (bool) System.Convert.ChangeType(__y, typeof(bool)));
+                ((ITaskApiInternal)this).IsCancellable = TypeConverterExtensions.GetValueForProperty<System.Nullable<bool>>(content,nameof(ITaskApiInternal.IsCancellable), ((ITaskApiInternal)this).IsCancellable, (__y)=> (System.Nullable<bool>) (bool) System.Convert.ChangeType(__y, typeof(bool)));
             }
 
             // Reading Link for the default argument goes through the getter. So when the key is
             // present, an empty ResourceLink is created before conversion.
             if (content.Contains("Link"))
             {
-                ((ITaskApiInternal)this).Link = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.IResourceLink>(content,nameof(((ITaskApiInternal)this).Link), ((ITaskApiInternal)this).Link, (__y)=> (Ixdavan.Zvml.Models.IResourceLink) Ixdavan.Zvml.Models.ResourceLinkTypeConverter.ConvertFrom(__y));
+                ((ITaskApiInternal)this).Link = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.IResourceLink>(content,nameof(ITaskApiInternal.Link), ((ITaskApiInternal)this).Link, (__y)=> (Ixdavan.Zvml.Models.IResourceLink) Ixdavan.Zvml.Models.ResourceLinkTypeConverter.ConvertFrom(__y));
             }
 
             // As with Link, reading Status here creates an empty TaskStatusApi before the
             // converter runs.
             if (content.Contains("Status"))
             {
-                ((ITaskApiInternal)this).Status = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.ITaskStatusApi>(content,nameof(((ITaskApiInternal)this).Status), ((ITaskApiInternal)this).Status, (__y)=> (Ixdavan.Zvml.Models.ITaskStatusApi) Ixdavan.Zvml.Models.TaskStatusApiTypeConverter.ConvertFrom(__y));
+                ((ITaskApiInternal)this).Status = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.ITaskStatusApi>(content,nameof(ITaskApiInternal.Status), ((ITaskApiInternal)this).Status, (__y)=> (Ixdavan.Zvml.Models.ITaskStatusApi) Ixdavan.Zvml.Models.TaskStatusApiTypeConverter.ConvertFrom(__y));
             }
 
             // As with Link, reading RelatedEntities here creates an empty TaskRelatedEntitiesApi
             // before the converter runs.
             if (content.Contains("RelatedEntities"))
             {
-                ((ITaskApiInternal)this).RelatedEntities = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.ITaskRelatedEntitiesApi>(content,nameof(((ITaskApiInternal)this).RelatedEntities), ((ITaskApiInternal)this).RelatedEntities, (__y)=> (Ixdavan.Zvml.Models.ITaskRelatedEntitiesApi) Ixdavan.Zvml.Models.TaskRelatedEntitiesApiTypeConverter.ConvertFrom(__y));
+                ((ITaskApiInternal)this).RelatedEntities = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.ITaskRelatedEntitiesApi>(content,nameof(ITaskApiInternal.RelatedEntities), ((ITaskApiInternal)this).RelatedEntities, (__y)=> (Ixdavan.Zvml.Models.ITaskRelatedEntitiesApi) Ixdavan.Zvml.Models.TaskRelatedEntitiesApiTypeConverter.ConvertFrom(__y));
             }
 
             // Not reached if BeforeDeserializeFromDictionaryInfo cancelled.
@@ -334,56 +334,56 @@ public static Ixdavan.Zvml.Models.ITaskApi FromJson(Ixdavan.Zvml.Runtime.Json.Js
             // current value.
             if (content.Contains("Type"))
             {
-                ((ITaskApiInternal)this).Type = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((ITaskApiInternal)this).Type), ((ITaskApiInternal)this).Type, (v)=> (string) System.Convert.ToString(v));
+                ((ITaskApiInternal)this).Type = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(ITaskApiInternal.Type), ((ITaskApiInternal)this).Type, (v)=> (string) System.Convert.ToString(v));
             }
 
             if (content.Contains("InitiatedBy"))
             {
-                ((ITaskApiInternal)this).InitiatedBy = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((ITaskApiInternal)this).InitiatedBy), ((ITaskApiInternal)this).InitiatedBy, (v)=> (string) System.Convert.ToString(v));
+                ((ITaskApiInternal)this).InitiatedBy = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(ITaskApiInternal.InitiatedBy), ((ITaskApiInternal)this).InitiatedBy, (v)=> (string) System.Convert.ToString(v));
             }
 
             // Same conversion as the dictionary path: a DateTime is kept as is, and other values
             // are parsed as XML date text with Unspecified kind.
             if (content.Contains("Started"))
             {
-                ((ITaskApiInternal)this).Started = TypeConverterExtensions.GetValueForProperty<System.Nullable<System.DateTime>>(content,nameof(((ITaskApiInternal)this).Started), ((ITaskApiInternal)this).Started, (v)=> (System.Nullable<System.DateTime>) (v is System.DateTime _v_v_v ? _v_v_v : System.Xml.XmlConvert.ToDateTime(v.ToString(),System.Xml.XmlDateTimeSerializationMode.Unspecified)));
+                ((ITaskApiInternal)this).Started = TypeConverterExtensions.GetValueForProperty<System.Nullable<System.DateTime>>(content,nameof(ITaskApiInternal.Started), ((ITaskApiInternal)this).Started, (v)=> (System.Nullable<System.DateTime>) (v is System.DateTime _v_v_v ? _v_v_v : System.Xml.XmlConvert.ToDateTime(v.ToString(),System.Xml.XmlDateTimeSerializationMode.Unspecified)));
             }
 
             if (content.Contains("Completed"))
             {
-                ((ITaskApiInternal)this).Completed = TypeConverterExtensions.GetValueForProperty<System.Nullable<System.DateTime>>(content,nameof(((ITaskApiInternal)this).Completed), ((ITaskApiInternal)this).Completed, (v)=> (System.Nullable<System.DateTime>) (v is System.DateTime _v_v_v ? _v_v_v : System.Xml.XmlConvert.ToDateTime(v.ToString(),System.Xml.XmlDateTimeSerializationMode.Unspecified)));
+                ((ITaskApiInternal)this).Completed = TypeConverterExtensions.GetValueForProperty<System.Nullable<System.DateTime>>(content,nameof(ITaskApiInternal.Completed), ((ITaskApiInternal)this).Completed, (v)=> (System.Nullable<System.DateTime>) (v is System.DateTime _v_v_v ? _v_v_v : System.Xml.XmlConvert.ToDateTime(v.ToString(),System.Xml.XmlDateTimeSerializationMode.Unspecified)));
             }
 
             if (content.Contains("CompleteReason"))
             {
-                ((ITaskApiInternal)this).CompleteReason = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((ITaskApiInternal)this).CompleteReason), ((ITaskApiInternal)this).CompleteReason, (v)=> (string) System.Convert.ToString(v));
+                ((ITaskApiInternal)this).CompleteReason = TypeConverterExtensions.GetValueForProperty<string>(content,nameof(ITaskApiInternal.CompleteReason), ((ITaskApiInternal)this).CompleteReason, (v)=> (string) System.Convert.ToString(v));
             }
 
             // Convert.ChangeType decides which inputs become true or false. Values it cannot
             // convert throw.
             if (content.Contains("IsCancellable"))
             {
-                ((ITaskApiInternal)this).IsCancellable = TypeConverterExtensions.GetValueForProperty<System.Nullable<bool>>(content,nameof(((ITaskApiInternal)this).IsCancellable), ((ITaskApiInternal)this).IsCancellable, (__y)=> (System.Nullable<bool>) (bool) System.Convert.ChangeType(__y, typeof(bool)));
+                ((ITaskApiInternal)this).IsCancellable = TypeConverterExtensions.GetValueForProperty<System.Nullable<bool>>(content,nameof(ITaskApiInternal.IsCancellable), ((ITaskApiInternal)this).IsCancellable, (__y)=> (System.Nullable<bool>) (bool) System.Convert.ChangeType(__y, typeof(bool)));
             }
 
             // Reading Link for the default value creates an empty ResourceLink when it was null.
             if (content.Contains("Link"))
             {
-                ((ITaskApiInternal)this).Link = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.IResourceLink>(content,nameof(((ITaskApiInternal)this).Link), ((ITaskApiInternal)this).Link, (__y)=> (Ixdavan.Zvml.Models.IResourceLink) Ixdavan.Zvml.Models.ResourceLinkTypeConverter.ConvertFrom(__y));
+                ((ITaskApiInternal)this).Link = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.IResourceLink>(content,nameof(ITaskApiInternal.Link), ((ITaskApiInternal)this).Link, (__y)=> (Ixdavan.Zvml.Models.IResourceLink) Ixdavan.Zvml.Models.ResourceLinkTypeConverter.ConvertFrom(__y));
             }
 
             // Reading Status for the default value creates an empty TaskStatusApi when it was
             // null.
             if (content.Contains("Status"))
             {
-                ((ITaskApiInternal)this).Status = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.ITaskStatusApi>(content,nameof(((ITaskApiInternal)this).Status), ((ITaskApiInternal)this).Status, (__y)=> (Ixdavan.Zvml.Models.ITaskStatusApi) Ixdavan.Zvml.Models.TaskStatusApiTypeConverter.ConvertFrom(__y));
+                ((ITaskApiInternal)this).Status = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.ITaskStatusApi>(content,nameof(ITaskApiInternal.Status), ((ITaskApiInternal)this).Status, (__y)=> (Ixdavan.Zvml.Models.ITaskStatusApi) Ixdavan.Zvml.Models.TaskStatusApiTypeConverter.ConvertFrom(__y));
             }
 
             // Reading RelatedEntities for the default value creates an empty
             // TaskRelatedEntitiesApi when it was null.
             if (content.Contains("RelatedEntities"))
             {
-                ((ITaskApiInternal)this).RelatedEntities = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.ITaskRelatedEntitiesApi>(content,nameof(((ITaskApiInternal)this).RelatedEntities), ((ITaskApiInternal)this).RelatedEntities, (__y)=> (Ixdavan.Zvml.Models.ITaskRelatedEntitiesApi) Ixdavan.Zvml.Models.TaskRelatedEntitiesApiTypeConverter.ConvertFrom(__y));
+                ((ITaskApiInternal)this).RelatedEntities = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.ITaskRelatedEntitiesApi>(content,nameof(ITaskApiInternal.RelatedEntities), ((ITaskApiInternal)this).RelatedEntities, (__y)=> (Ixdavan.Zvml.Models.ITaskRelatedEntitiesApi) Ixdavan.Zvml.Models.TaskRelatedEntitiesApiTypeConverter.ConvertFrom(__y));
             }
 
             // Not reached if BeforeDeserializeFromPSObjectInfo cancelled.

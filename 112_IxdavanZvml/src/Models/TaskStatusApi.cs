@@ -28,7 +28,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         ///  A <see cref="int?" /> property.
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? Progress { get => this._progress; set => this._progress = value; }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace Ixdavan.Zvml.Models
         /// The state of the task.
         ///  A <see cref="int?" /> property.
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? State { get => this._state; set => this._state = value; }
 
         /// <summary>

@@ -63,9 +63,9 @@ namespace Ixdavan.Zvml.Models
             {
             }
             if (typeof(PSObject).IsAssignableFrom(sourceType))
-                return VMInfoResourceReportApi.DeserializeFromPSObject(typeof(VMInfoResourceReportApi), sourceValue);
+                return VMInfoResourceReportApi.DeserializeFromPSObject(sourceValue);
             if (typeof(IDictionary).IsAssignableFrom(sourceType))
-                return VMInfoResourceReportApi.DeserializeFromDictionary(typeof(VMInfoResourceReportApi), sourceValue);
+                return VMInfoResourceReportApi.DeserializeFromDictionary(sourceValue);
             return default;
         }
 

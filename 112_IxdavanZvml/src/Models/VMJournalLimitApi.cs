@@ -2,7 +2,6 @@ namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
     using Ixdavan.Zvml.Runtime;
-    using Ixdavan.Zvml.Runtime.Attributes;
     using Ixdavan.Zvml.Runtime.Json;
     using Ixdavan.Zvml.Runtime.PowerShell;
     using System;  

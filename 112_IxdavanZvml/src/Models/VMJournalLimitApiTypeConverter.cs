@@ -95,8 +95,8 @@ namespace Ixdavan.Zvml.Models
             
             // These fallbacks are reached only when JSON conversion threw, so order matters:
             // moving them first would bypass the JSON path for objects that support it.
-            if (typeof(PSObject).IsAssignableFrom(type)) return (IVMJournalLimitApi)(VMJournalLimitApi.DeserializeFromPSObject(typeof(VMJournalLimitApi), sourceValue));
-            if (typeof(System.Collections.IDictionary).IsAssignableFrom(type)) return (IVMJournalLimitApi)(VMJournalLimitApi.DeserializeFromDictionary(typeof(VMJournalLimitApi), sourceValue));
+            if (typeof(PSObject).IsAssignableFrom(type)) return (IVMJournalLimitApi)(VMJournalLimitApi.DeserializeFromPSObject(sourceValue));
+            if (typeof(System.Collections.IDictionary).IsAssignableFrom(type)) return (IVMJournalLimitApi)(VMJournalLimitApi.DeserializeFromDictionary(sourceValue));
 
             // Unrecognized input gives null rather than an exception.
             return null;

@@ -17,7 +17,7 @@ namespace Ixdavan.Zvml.Models
         private string _vmVolumeIdentifier;
 
         /// <summary>The VM Volume identifier</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string VmVolumeIdentifier { get => _vmVolumeIdentifier; set => _vmVolumeIdentifier = value; }
 
         /// <summary>Creates an new <see cref="VMVolumeApi" /> instance.</summary>

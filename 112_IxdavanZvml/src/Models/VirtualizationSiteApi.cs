@@ -144,14 +144,14 @@ namespace Ixdavan.Zvml.Models
             // actually deserialize
             if (content.Contains("SiteIdentifier"))
             {
-                ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).SiteIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).SiteIdentifier), ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).SiteIdentifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).SiteIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(IVirtualizationSiteApiInternal.SiteIdentifier), ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).SiteIdentifier, global::System.Convert.ToString);
             }
             // The dictionary lookup uses the exact key "VirtualizationSiteName". Whether a
             // differently cased key matches depends on the dictionary's own comparer: a PowerShell
             // hashtable ignores case, a plain Dictionary does not.
             if (content.Contains("VirtualizationSiteName"))
             {
-                ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).VirtualizationSiteName = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).VirtualizationSiteName), ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).VirtualizationSiteName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).VirtualizationSiteName = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(IVirtualizationSiteApiInternal.VirtualizationSiteName), ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).VirtualizationSiteName, global::System.Convert.ToString);
             }
         }
 
@@ -164,14 +164,14 @@ namespace Ixdavan.Zvml.Models
             // actually deserialize
             if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "SiteIdentifier"))
             {
-                ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).SiteIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).SiteIdentifier), ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).SiteIdentifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).SiteIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(IVirtualizationSiteApiInternal.SiteIdentifier), ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).SiteIdentifier, global::System.Convert.ToString);
             }
             // The current property value is passed as the fallback, so if the value cannot be read
             // the property keeps what it held, which is null on a new instance; values of other
             // types are turned into strings with Convert.ToString.
             if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "VirtualizationSiteName"))
             {
-                ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).VirtualizationSiteName = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).VirtualizationSiteName), ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).VirtualizationSiteName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).VirtualizationSiteName = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, nameof(IVirtualizationSiteApiInternal.VirtualizationSiteName), ((Ixdavan.Zvml.Models.IVirtualizationSiteApiInternal)this).VirtualizationSiteName, global::System.Convert.ToString);
             }
         }
     }

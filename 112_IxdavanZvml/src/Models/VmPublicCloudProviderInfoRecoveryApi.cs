@@ -151,7 +151,7 @@ namespace Ixdavan.Zvml.Models
     }
     
     [System.ComponentModel.TypeConverter(typeof(VpgSettingsVMPublicCloudProviderInfoRecoveryApiTypeConverter))]
-    public partial interface IVpgSettingsVMPublicCloudProviderInfoRecoveryApi
+    public partial interface IVpgSettingsVMPublicCloudProviderInfoRecoveryApi : Ixdavan.Zvml.Runtime.IJsonSerializable
 
     {
         /// <summary>The selected Azure Managed Disk storage account type to use during the failover for all disks</summary>

@@ -2,9 +2,6 @@ namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
     using Ixdavan.Zvml.Runtime;
-    using Ixdavan.Zvml.Runtime.Attributes;
-    using Ixdavan.Zvml.Runtime.Collections;
-    using Ixdavan.Zvml.Runtime.JsonConverters;
     using Ixdavan.Zvml.Runtime.PowerShell;
     using System;
     using System.Collections;
@@ -145,12 +142,12 @@ namespace Ixdavan.Zvml.Models
             // try deserialize property 'Identifier' (modelProperty)
             if (content.Contains("Identifier"))
             {
-                ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Identifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Identifier), ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Identifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Identifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(IVolumeDatastoreApiInternal.Identifier), ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Identifier, global::System.Convert.ToString);
             }
             // try deserialize property 'Name' (modelProperty)
             if (content.Contains("Name"))
             {
-                ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Name = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Name), ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Name, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Name = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(IVolumeDatastoreApiInternal.Name), ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Name, global::System.Convert.ToString);
             }
         }
 
@@ -167,12 +164,12 @@ namespace Ixdavan.Zvml.Models
             // try deserialize property 'Identifier' 
             if (content.Contains("Identifier"))
             {
-                ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Identifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Identifier), ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Identifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Identifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(IVolumeDatastoreApiInternal.Identifier), ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Identifier, global::System.Convert.ToString);
             }
             // try deserialize property 'Name' 
             if (content.Contains("Name"))
             {
-                ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Name = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Name), ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Name, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Name = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(IVolumeDatastoreApiInternal.Name), ((Ixdavan.Zvml.Models.IVolumeDatastoreApiInternal)this).Name, global::System.Convert.ToString);
             }
         }
     }

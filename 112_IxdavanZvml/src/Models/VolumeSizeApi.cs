@@ -15,14 +15,14 @@ namespace Ixdavan.Zvml.Models {
         private long? _provisionedInBytes;
 
         /// <summary>The size of the volume</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public long? ProvisionedInBytes { get => _provisionedInBytes; set => _provisionedInBytes = value; }
 
         /// <summary>Backing field for <see cref="UsedInBytes" /> property.</summary>
         private long? _usedInBytes;
 
         /// <summary>The used size of the volume</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public long? UsedInBytes { get => _usedInBytes; set => _usedInBytes = value; }
 
         /// <summary>Creates an new <see cref="VolumeSizeApi" /> instance.</summary>
@@ -31,15 +31,15 @@ namespace Ixdavan.Zvml.Models {
         }
     }
     /// the volume size API model.
-    public partial interface IVolumeSizeApi
+    public partial interface IVolumeSizeApi : Ixdavan.Zvml.Runtime.IJsonSerializable
 
     {
         /// <summary>The size of the volume</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         long? ProvisionedInBytes { get; set; }
 
         /// <summary>The used size of the volume</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         long? UsedInBytes { get; set; }
 
     }
@@ -48,11 +48,11 @@ namespace Ixdavan.Zvml.Models {
 
     {
         /// <summary>The size of the volume</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         new long? ProvisionedInBytes { get; set; }
 
         /// <summary>The used size of the volume</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         new long? UsedInBytes { get; set; }
 
     }

@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
@@ -10,13 +11,13 @@ namespace Ixdavan.Zvml.Models
         private string _identifier;
         
         /// <summary>VPG identifier at VMS</summary>
-        [Origin(Ixdavan.Zvml.Support.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Identifier { get => _identifier; set => _identifier = value; }
 
         private string _name;
         
         /// <summary>VPG name at VMS</summary>
-        [Origin(Ixdavan.Zvml.Support.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Name { get => _name; set => _name = value; }
 
         /// <summary>

@@ -3,7 +3,6 @@ namespace Ixdavan.Zvml.Models
     using Ixdavan.Zvml.Runtime;
     using Ixdavan.Zvml.Runtime.Json;
     using Ixdavan.Zvml.Runtime.PowerShell;
-    using Ixdavan.Zvml.Support;
     using static Ixdavan.Zvml.Runtime.Extensions;
     using System.Collections;
     using System.ComponentModel;

@@ -396,44 +396,44 @@ namespace Ixdavan.Zvml.Models
             // depends on the dictionary passed in.
             if (content.Contains("ProgressPercentage"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProgressPercentage = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProgressPercentage),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProgressPercentage, (__y)=> (double)global::System.Convert.ChangeType(__y, typeof(double)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProgressPercentage = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ProgressPercentage),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProgressPercentage, (__y)=> (double)global::System.Convert.ChangeType(__y, typeof(double)));
             }
             // Convert.ChangeType rounds a fractional value to the nearest even integer, so 2.5
             // gives 2 and 3.5 gives 4. A value outside the int range throws OverflowException
             // instead of wrapping.
             if (content.Contains("Priority"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Priority = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).Priority),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Priority, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Priority = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.Priority),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Priority, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             if (content.Contains("VmsCount"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VmsCount = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).VmsCount),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VmsCount, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VmsCount = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.VmsCount),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VmsCount, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             // Storage figures convert to long so that megabyte counts above the int range still
             // fit. A fractional input is rounded in the same way as the int members.
             if (content.Contains("ProvisionedStorageInMb"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProvisionedStorageInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProvisionedStorageInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProvisionedStorageInMb, (__y)=> (long)global::System.Convert.ChangeType(__y, typeof(long)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProvisionedStorageInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ProvisionedStorageInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProvisionedStorageInMb, (__y)=> (long)global::System.Convert.ChangeType(__y, typeof(long)));
             }
             if (content.Contains("UsedStorageInMb"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).UsedStorageInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).UsedStorageInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).UsedStorageInMb, (__y)=> (long)global::System.Convert.ChangeType(__y, typeof(long)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).UsedStorageInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.UsedStorageInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).UsedStorageInMb, (__y)=> (long)global::System.Convert.ChangeType(__y, typeof(long)));
             }
             if (content.Contains("IoPs"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).IoPs = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).IoPs),((Ixdavan.Zvml.Models.IVpgApiInternal)this).IoPs, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).IoPs = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.IoPs),((Ixdavan.Zvml.Models.IVpgApiInternal)this).IoPs, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             if (content.Contains("ThroughputInMb"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ThroughputInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ThroughputInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ThroughputInMb, (__y)=> (double)global::System.Convert.ChangeType(__y, typeof(double)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ThroughputInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ThroughputInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ThroughputInMb, (__y)=> (double)global::System.Convert.ChangeType(__y, typeof(double)));
             }
             if (content.Contains("ActualRpo"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActualRpo = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActualRpo),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActualRpo, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActualRpo = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ActualRpo),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActualRpo, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             if (content.Contains("ConfiguredRpoSeconds"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ConfiguredRpoSeconds = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ConfiguredRpoSeconds),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ConfiguredRpoSeconds, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ConfiguredRpoSeconds = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ConfiguredRpoSeconds),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ConfiguredRpoSeconds, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             // A DateTime passes through as is. Any other value is formatted as text and parsed as
             // an XML date with no time zone conversion, unlike the JSON constructor, which adjusts
@@ -441,88 +441,88 @@ namespace Ixdavan.Zvml.Models
             // source.
             if (content.Contains("LastTest"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).LastTest = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).LastTest),((Ixdavan.Zvml.Models.IVpgApiInternal)this).LastTest, (v)=> (DateTime)(v is DateTime ? (DateTime)v : global::System.Xml.XmlConvert.ToDateTime(v.ToString(), global::System.Xml.XmlDateTimeSerializationMode.Unspecified)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).LastTest = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.LastTest),((Ixdavan.Zvml.Models.IVpgApiInternal)this).LastTest, (v)=> (DateTime)(v is DateTime ? (DateTime)v : global::System.Xml.XmlConvert.ToDateTime(v.ToString(), global::System.Xml.XmlDateTimeSerializationMode.Unspecified)));
             }
             // Convert.ToString turns a non-string value into its text form, so a number given for
             // a name is stored as its digits.
             if (content.Contains("VpgName"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgName = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgName = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.VpgName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgName, global::System.Convert.ToString);
             }
             if (content.Contains("VpgDescription"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgDescription = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgDescription),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgDescription, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgDescription = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.VpgDescription),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgDescription, global::System.Convert.ToString);
             }
             if (content.Contains("VpgType"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgType = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgType),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgType, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgType = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.VpgType),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgType, global::System.Convert.ToString);
             }
             if (content.Contains("ProtectedSiteName"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSiteName = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSiteName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSiteName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSiteName = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ProtectedSiteName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSiteName, global::System.Convert.ToString);
             }
             if (content.Contains("RecoverySiteName"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySiteName = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySiteName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySiteName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySiteName = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.RecoverySiteName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySiteName, global::System.Convert.ToString);
             }
             if (content.Contains("Status"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Status = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).Status),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Status, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Status = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.Status),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Status, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             if (content.Contains("SubStatus"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).SubStatus = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).SubStatus),((Ixdavan.Zvml.Models.IVpgApiInternal)this).SubStatus, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).SubStatus = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.SubStatus),((Ixdavan.Zvml.Models.IVpgApiInternal)this).SubStatus, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             // Convert.ChangeType to bool accepts text such as "True" or "false" and numbers, where
             // any non-zero value becomes true. Other text throws FormatException.
             if (content.Contains("BackupEnabled"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).BackupEnabled = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).BackupEnabled),((Ixdavan.Zvml.Models.IVpgApiInternal)this).BackupEnabled, (__y)=> (bool)global::System.Convert.ChangeType(__y, typeof(bool)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).BackupEnabled = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.BackupEnabled),((Ixdavan.Zvml.Models.IVpgApiInternal)this).BackupEnabled, (__y)=> (bool)global::System.Convert.ChangeType(__y, typeof(bool)));
             }
             if (content.Contains("AlertStatus"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).AlertStatus = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).AlertStatus),((Ixdavan.Zvml.Models.IVpgApiInternal)this).AlertStatus, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).AlertStatus = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.AlertStatus),((Ixdavan.Zvml.Models.IVpgApiInternal)this).AlertStatus, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             // The current value handed to the converter is read through the getter, which creates
             // an empty link. That happens only inside this branch, so an absent key leaves the
             // field null.
             if (content.Contains("Zorg"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Zorg = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).Zorg),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Zorg, ResourceLinkTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Zorg = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.Zorg),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Zorg, ResourceLinkTypeConverter.ConvertFrom);
             }
             if (content.Contains("Link"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Link = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).Link),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Link, ResourceLinkTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Link = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.Link),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Link, ResourceLinkTypeConverter.ConvertFrom);
             }
             if (content.Contains("ProtectedSite"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSite = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSite),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSite, ResourceLinkTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSite = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ProtectedSite),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSite, ResourceLinkTypeConverter.ConvertFrom);
             }
             if (content.Contains("RecoverySite"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySite = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySite),((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySite, ResourceLinkTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySite = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.RecoverySite),((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySite, ResourceLinkTypeConverter.ConvertFrom);
             }
             // Entities use their own type converter rather than the resource link one, because the
             // member holds counts, not a link.
             if (content.Contains("Entities"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Entities = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).Entities),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Entities, VpgEntitiesApiTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Entities = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.Entities),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Entities, VpgEntitiesApiTypeConverter.ConvertFrom);
             }
             if (content.Contains("ActiveProcessesApi"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActiveProcessesApi = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActiveProcessesApi),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActiveProcessesApi, VpgActiveProcessesApiTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActiveProcessesApi = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ActiveProcessesApi),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActiveProcessesApi, VpgActiveProcessesApiTypeConverter.ConvertFrom);
             }
             if (content.Contains("ServiceProfile"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ServiceProfile = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ServiceProfile),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ServiceProfile, ResourceLinkTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ServiceProfile = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ServiceProfile),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ServiceProfile, ResourceLinkTypeConverter.ConvertFrom);
             }
             if (content.Contains("FailSafeHistory"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).FailSafeHistory = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).FailSafeHistory),((Ixdavan.Zvml.Models.IVpgApiInternal)this).FailSafeHistory, JournalHealthStatusApiTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).FailSafeHistory = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.FailSafeHistory),((Ixdavan.Zvml.Models.IVpgApiInternal)this).FailSafeHistory, JournalHealthStatusApiTypeConverter.ConvertFrom);
             }
             if (content.Contains("HistoryStatusApi"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).HistoryStatusApi = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).HistoryStatusApi),((Ixdavan.Zvml.Models.IVpgApiInternal)this).HistoryStatusApi, HistoryStatusApiTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).HistoryStatusApi = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.HistoryStatusApi),((Ixdavan.Zvml.Models.IVpgApiInternal)this).HistoryStatusApi, HistoryStatusApiTypeConverter.ConvertFrom);
             }
         }
         /// <param name="content">a <see cref="global::System.Management.Automation.PSObject" /> to deserialize from.</param>
@@ -533,132 +533,132 @@ namespace Ixdavan.Zvml.Models
             // dictionary constructor. A member that is missing leaves its property untouched.
             if (content.Contains("ProgressPercentage"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProgressPercentage = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProgressPercentage),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProgressPercentage, (__y)=> (double)global::System.Convert.ChangeType(__y, typeof(double)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProgressPercentage = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ProgressPercentage),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProgressPercentage, (__y)=> (double)global::System.Convert.ChangeType(__y, typeof(double)));
             }
             // Convert.ChangeType rounds a fractional value to the nearest even integer, and a
             // value outside the int range throws OverflowException.
             if (content.Contains("Priority"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Priority = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).Priority),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Priority, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Priority = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.Priority),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Priority, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             if (content.Contains("VmsCount"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VmsCount = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).VmsCount),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VmsCount, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VmsCount = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.VmsCount),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VmsCount, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             // Storage figures convert to long, so values above the int range are kept. Fractional
             // input is rounded in the same way as the int members.
             if (content.Contains("ProvisionedStorageInMb"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProvisionedStorageInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProvisionedStorageInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProvisionedStorageInMb, (__y)=> (long)global::System.Convert.ChangeType(__y, typeof(long)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProvisionedStorageInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ProvisionedStorageInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProvisionedStorageInMb, (__y)=> (long)global::System.Convert.ChangeType(__y, typeof(long)));
             }
             if (content.Contains("UsedStorageInMb"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).UsedStorageInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).UsedStorageInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).UsedStorageInMb, (__y)=> (long)global::System.Convert.ChangeType(__y, typeof(long)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).UsedStorageInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.UsedStorageInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).UsedStorageInMb, (__y)=> (long)global::System.Convert.ChangeType(__y, typeof(long)));
             }
             if (content.Contains("IoPs"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).IoPs = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).IoPs),((Ixdavan.Zvml.Models.IVpgApiInternal)this).IoPs, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).IoPs = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.IoPs),((Ixdavan.Zvml.Models.IVpgApiInternal)this).IoPs, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             if (content.Contains("ThroughputInMb"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ThroughputInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ThroughputInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ThroughputInMb, (__y)=> (double)global::System.Convert.ChangeType(__y, typeof(double)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ThroughputInMb = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ThroughputInMb),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ThroughputInMb, (__y)=> (double)global::System.Convert.ChangeType(__y, typeof(double)));
             }
             if (content.Contains("ActualRpo"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActualRpo = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActualRpo),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActualRpo, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActualRpo = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ActualRpo),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActualRpo, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             if (content.Contains("ConfiguredRpoSeconds"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ConfiguredRpoSeconds = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ConfiguredRpoSeconds),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ConfiguredRpoSeconds, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ConfiguredRpoSeconds = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ConfiguredRpoSeconds),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ConfiguredRpoSeconds, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             // A DateTime passes through unchanged. Anything else is parsed as an XML date with no
             // UTC adjustment, which differs from the JSON constructor.
             if (content.Contains("LastTest"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).LastTest = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).LastTest),((Ixdavan.Zvml.Models.IVpgApiInternal)this).LastTest, (v)=> (DateTime)(v is DateTime ? (DateTime)v : global::System.Xml.XmlConvert.ToDateTime(v.ToString(), global::System.Xml.XmlDateTimeSerializationMode.Unspecified)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).LastTest = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.LastTest),((Ixdavan.Zvml.Models.IVpgApiInternal)this).LastTest, (v)=> (DateTime)(v is DateTime ? (DateTime)v : global::System.Xml.XmlConvert.ToDateTime(v.ToString(), global::System.Xml.XmlDateTimeSerializationMode.Unspecified)));
             }
             // Convert.ToString stores the text form of whatever value the member holds.
             if (content.Contains("VpgName"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgName = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgName = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.VpgName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgName, global::System.Convert.ToString);
             }
             if (content.Contains("VpgDescription"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgDescription = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgDescription),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgDescription, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgDescription = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.VpgDescription),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgDescription, global::System.Convert.ToString);
             }
             if (content.Contains("VpgType"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgType = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgType),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgType, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgType = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.VpgType),((Ixdavan.Zvml.Models.IVpgApiInternal)this).VpgType, global::System.Convert.ToString);
             }
             if (content.Contains("ProtectedSiteName"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSiteName = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSiteName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSiteName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSiteName = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ProtectedSiteName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSiteName, global::System.Convert.ToString);
             }
             if (content.Contains("RecoverySiteName"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySiteName = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySiteName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySiteName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySiteName = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.RecoverySiteName),((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySiteName, global::System.Convert.ToString);
             }
             if (content.Contains("Status"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Status = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).Status),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Status, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Status = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.Status),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Status, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             if (content.Contains("SubStatus"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).SubStatus = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).SubStatus),((Ixdavan.Zvml.Models.IVpgApiInternal)this).SubStatus, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).SubStatus = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.SubStatus),((Ixdavan.Zvml.Models.IVpgApiInternal)this).SubStatus, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             // Text such as "True" or "false", or a number, converts to bool; any non-zero number
             // is true. Other text throws FormatException.
             if (content.Contains("BackupEnabled"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).BackupEnabled = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).BackupEnabled),((Ixdavan.Zvml.Models.IVpgApiInternal)this).BackupEnabled, (__y)=> (bool)global::System.Convert.ChangeType(__y, typeof(bool)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).BackupEnabled = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.BackupEnabled),((Ixdavan.Zvml.Models.IVpgApiInternal)this).BackupEnabled, (__y)=> (bool)global::System.Convert.ChangeType(__y, typeof(bool)));
             }
             if (content.Contains("AlertStatus"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).AlertStatus = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).AlertStatus),((Ixdavan.Zvml.Models.IVpgApiInternal)this).AlertStatus, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).AlertStatus = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.AlertStatus),((Ixdavan.Zvml.Models.IVpgApiInternal)this).AlertStatus, (__y)=> (int)global::System.Convert.ChangeType(__y, typeof(int)));
             }
             // The getter passed as the current value creates an empty link, but only inside this
             // branch, so an absent member leaves the field null.
             if (content.Contains("Zorg"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Zorg = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).Zorg),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Zorg, ResourceLinkTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Zorg = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.Zorg),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Zorg, ResourceLinkTypeConverter.ConvertFrom);
             }
             if (content.Contains("Link"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Link = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).Link),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Link, ResourceLinkTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Link = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.Link),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Link, ResourceLinkTypeConverter.ConvertFrom);
             }
             if (content.Contains("ProtectedSite"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSite = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSite),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSite, ResourceLinkTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSite = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ProtectedSite),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ProtectedSite, ResourceLinkTypeConverter.ConvertFrom);
             }
             if (content.Contains("RecoverySite"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySite = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySite),((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySite, ResourceLinkTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySite = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.RecoverySite),((Ixdavan.Zvml.Models.IVpgApiInternal)this).RecoverySite, ResourceLinkTypeConverter.ConvertFrom);
             }
             // Entities use their own type converter rather than the resource link one, because the
             // member holds counts, not a link.
             if (content.Contains("Entities"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Entities = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).Entities),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Entities, VpgEntitiesApiTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).Entities = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.Entities),((Ixdavan.Zvml.Models.IVpgApiInternal)this).Entities, VpgEntitiesApiTypeConverter.ConvertFrom);
             }
             if (content.Contains("ActiveProcessesApi"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActiveProcessesApi = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActiveProcessesApi),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActiveProcessesApi, VpgActiveProcessesApiTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActiveProcessesApi = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ActiveProcessesApi),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ActiveProcessesApi, VpgActiveProcessesApiTypeConverter.ConvertFrom);
             }
             if (content.Contains("ServiceProfile"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ServiceProfile = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).ServiceProfile),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ServiceProfile, ResourceLinkTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).ServiceProfile = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.ServiceProfile),((Ixdavan.Zvml.Models.IVpgApiInternal)this).ServiceProfile, ResourceLinkTypeConverter.ConvertFrom);
             }
             // Fail-safe history converts through the journal health status converter, which
             // matches the declared type of the member.
             if (content.Contains("FailSafeHistory"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).FailSafeHistory = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).FailSafeHistory),((Ixdavan.Zvml.Models.IVpgApiInternal)this).FailSafeHistory, JournalHealthStatusApiTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).FailSafeHistory = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.FailSafeHistory),((Ixdavan.Zvml.Models.IVpgApiInternal)this).FailSafeHistory, JournalHealthStatusApiTypeConverter.ConvertFrom);
             }
             // History status is the last member read; the order of these blocks does not matter,
             // since each one sets only its own property.
             if (content.Contains("HistoryStatusApi"))
             {
-                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).HistoryStatusApi = TypeConverterExtensions.GetValueForProperty(content,nameof(((Ixdavan.Zvml.Models.IVpgApiInternal)this).HistoryStatusApi),((Ixdavan.Zvml.Models.IVpgApiInternal)this).HistoryStatusApi, HistoryStatusApiTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgApiInternal)this).HistoryStatusApi = TypeConverterExtensions.GetValueForProperty(content,nameof(IVpgApiInternal.HistoryStatusApi),((Ixdavan.Zvml.Models.IVpgApiInternal)this).HistoryStatusApi, HistoryStatusApiTypeConverter.ConvertFrom);
             }
         }
     }

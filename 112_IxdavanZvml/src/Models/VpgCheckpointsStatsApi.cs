@@ -16,7 +16,7 @@ namespace Ixdavan.Zvml.Models
         private ICheckpointApi _earliest;
 
         /// <summary>The first checkpoint in the VPG</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public ICheckpointApi Earliest { get => (_earliest = _earliest ?? new CheckpointApi()); set => _earliest = value; }
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace Ixdavan.Zvml.Models
         private ICheckpointApi _latest;
 
         /// <summary>The last checkpoint in the VPG</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public ICheckpointApi Latest { get => (_latest = _latest ?? new CheckpointApi()); set => _latest = value; }
 
         /// <summary>

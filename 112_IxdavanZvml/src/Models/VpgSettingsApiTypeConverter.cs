@@ -1,6 +1,5 @@
 using System;
 using Ixdavan.Zvml.Models;
-using Ixdavan.Zvml.Internal;
 using Ixdavan.Zvml.Runtime.Json;
 using System.Management.Automation;
 using System.Collections;

@@ -85,11 +85,11 @@ namespace Ixdavan.Zvml.Models
 
             if (typeof(PSObject).IsAssignableFrom(type))
             {
-                return (IVpgSettingsBasicApi)VpgSettingsBasicApi.DeserializeFromPSObject(typeof(VpgSettingsBasicApi), sourceValue);
+                return (IVpgSettingsBasicApi)VpgSettingsBasicApi.DeserializeFromPSObject(sourceValue);
             }
             else if (typeof(IDictionary).IsAssignableFrom(type))
             {
-                return (IVpgSettingsBasicApi)VpgSettingsBasicApi.DeserializeFromDictionary(typeof(VpgSettingsBasicApi), sourceValue);
+                return (IVpgSettingsBasicApi)VpgSettingsBasicApi.DeserializeFromDictionary(sourceValue);
             }
             else
             {

@@ -60,7 +60,7 @@ namespace Ixdavan.Zvml.Models
                 // Any other value counts only if its trimmed text is braced and parses as a JSON
                 // object. A JSON array or scalar yields false, and a parse error is caught.
                 string stringValue = sourceValue.ToString()?.Trim();
-                return stringValue?.StartsWith("{") == true && stringValue?.EndsWith("}") == true && Json.JsonNode.Parse(stringValue).Type == JsonType.Object;
+                return stringValue?.StartsWith("{") == true && stringValue?.EndsWith("}") == true && Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(stringValue).Type == JsonType.Object;
             }
             catch {}
 

@@ -1,7 +1,7 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Models
 {
     using System.ComponentModel;
-    using Support;
     using Runtime.PowerShell;
 
     /// <summary>
@@ -36,7 +36,6 @@ namespace Ixdavan.Zvml.Models
     /// <summary>
     /// Journal settings
     /// </summary>
-    [System.ComponentModel.TypeConverter(typeof(VpgSettingsJournalApiTypeConverter))]
     public partial interface IVpgSettingsJournalApi : 
         Ixdavan.Zvml.Runtime.IJsonSerializable
     {

@@ -1,8 +1,6 @@
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
-    using Support;
-
     using NUM = System.Double;
     using NUM_P= System.Double?;
     using NUM_A = System.Double[];

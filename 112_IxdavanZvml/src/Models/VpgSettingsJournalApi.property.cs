@@ -1,6 +1,5 @@
 namespace Ixdavan.Zvml.Models 
 {
-    using Support;
     /// <summary>
     /// Journal settings
     /// </summary>

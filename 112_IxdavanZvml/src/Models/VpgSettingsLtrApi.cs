@@ -67,7 +67,7 @@ namespace Ixdavan.Zvml.Models
         /// <br />
         /// Policy Unassigned
         /// </summary>
-        [Ixdavan.Zvml.Models.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Compression { get => _compression; set => _compression = value; }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace Ixdavan.Zvml.Models
         /// <br />
         /// Policy Unassigned
         /// </summary>
-        [Ixdavan.Zvml.Models.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public bool? Enabled { get => _enabled; set => _enabled = value; }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace Ixdavan.Zvml.Models
         /// <br />
         /// Policy Unassigned
         /// </summary>
-        [Ixdavan.Zvml.Models.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public Ixdavan.Zvml.Models.IVpgSettingsLtrVMIndexingApi Indexing { get => _indexing = (_indexing ?? new Ixdavan.Zvml.Models.VpgSettingsLtrVMIndexingApi()); set => _indexing = value; }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace Ixdavan.Zvml.Models
         /// <br />
         /// Policy Unassigned
         /// </summary>
-        [Ixdavan.Zvml.Models.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string RepositoryIdentifier { get => _repositoryIdentifier; set => _repositoryIdentifier = value; }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace Ixdavan.Zvml.Models
         /// <br />
         /// Policy Unassigned
         /// </summary>
-        [Ixdavan.Zvml.Models.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string RetentionRunTime { get => _retentionRunTime; set => _retentionRunTime = value; }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace Ixdavan.Zvml.Models
         /// <br />
         /// Policy Unassigned
         /// </summary>
-        [Ixdavan.Zvml.Models.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public Ixdavan.Zvml.Models.ILtrRetryApi Retry { get => _retry = (_retry ?? new Ixdavan.Zvml.Models.LtrRetryApi()); set => _retry = value; }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace Ixdavan.Zvml.Models
         /// <br />
         /// Policy Unassigned
         /// </summary>
-        [Ixdavan.Zvml.Models.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public Ixdavan.Zvml.Models.ILtrSchedulerPolicyApi SchedulerPolicy { get => _schedulerPolicy = (_schedulerPolicy ?? new Ixdavan.Zvml.Models.LtrSchedulerPolicyApi()); set => _schedulerPolicy = value; }
 
         /// <summary>

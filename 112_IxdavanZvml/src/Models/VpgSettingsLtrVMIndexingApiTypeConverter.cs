@@ -93,11 +93,11 @@ namespace Ixdavan.Zvml.Models
     
             if (typeof(PSObject).IsAssignableFrom(sourceType))
             {
-                return (IVpgSettingsLtrVMIndexingApi)VpgSettingsLtrVMIndexingApi.DeserializeFromPSObject(typeof(VpgSettingsLtrVMIndexingApi), sourceValue);
+                return (IVpgSettingsLtrVMIndexingApi)VpgSettingsLtrVMIndexingApi.DeserializeFromPSObject(sourceValue);
             }
             if (typeof(IDictionary).IsAssignableFrom(sourceType))
             {
-                return (IVpgSettingsLtrVMIndexingApi)VpgSettingsLtrVMIndexingApi.DeserializeFromDictionary(typeof(VpgSettingsLtrVMIndexingApi), sourceValue);
+                return (IVpgSettingsLtrVMIndexingApi)VpgSettingsLtrVMIndexingApi.DeserializeFromDictionary(sourceValue);
             }
             // Reached when no path applies; callers get null rather than an exception.
             return null;

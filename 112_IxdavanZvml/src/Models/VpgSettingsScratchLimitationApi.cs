@@ -30,16 +30,16 @@ namespace Ixdavan.Zvml.Models
 
         private int? _warningThresholdInPercent;
 
-        [Origin(Ixdavan.Zvml.Models.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? HardLimitInMb { get => _hardLimitInMb; set => _hardLimitInMb = value; }
 
-        [Origin(Ixdavan.Zvml.Models.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? HardLimitInPercent { get => _hardLimitInPercent; set => _hardLimitInPercent = value; }
 
-        [Origin(Ixdavan.Zvml.Models.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? WarningThresholdInMb { get => _warningThresholdInMb; set => _warningThresholdInMb = value; }
 
-        [Origin(Ixdavan.Zvml.Models.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public int? WarningThresholdInPercent { get => _warningThresholdInPercent; set => _warningThresholdInPercent = value; }
         /// <summary>Creates an instance of the <see cref="VpgSettingsScratchLimitationApi" /> class.</summary>
         public VpgSettingsScratchLimitationApi() 

@@ -99,12 +99,12 @@ namespace Ixdavan.Zvml.Models
             // ToJsonString member.
             if (typeof(PSObject).IsAssignableFrom(sourceType))
             {
-                return VpgSettingsScriptsApi.DeserializeFromPSObject(typeof(VpgSettingsScriptsApi), sourceValue);
+                return VpgSettingsScriptsApi.DeserializeFromPSObject(sourceValue);
             }
 
             if (typeof(System.Collections.IDictionary).IsAssignableFrom(sourceType))
             {
-                return VpgSettingsScriptsApi.DeserializeFromDictionary(typeof(VpgSettingsScriptsApi), sourceValue);
+                return VpgSettingsScriptsApi.DeserializeFromDictionary(sourceValue);
             }
 
             // Unreadable input yields null instead of throwing.

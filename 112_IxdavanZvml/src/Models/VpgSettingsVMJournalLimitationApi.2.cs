@@ -9,7 +9,7 @@ namespace Ixdavan.Zvml.Models
 	/// Ixdavan ZVML VpgSettingsVMJournalLimitationApi PowerShell custom object.
 	/// </summary>
     [System.ComponentModel.TypeConverter(typeof(VpgSettingsVMJournalLimitationApiTypeConverter))]
-    public interface IVpgSettingsVMJournalLimitationApi : Ixdavan.Zvml.Runtime.IJsonSerializable
+    public partial interface IVpgSettingsVMJournalLimitationApi : Ixdavan.Zvml.Runtime.IJsonSerializable
     {
         /// <summary>
         /// Same four nullable limits as the scratch limitation, declared as a separate type. The
@@ -30,18 +30,4 @@ namespace Ixdavan.Zvml.Models
     }
     #endregion
 
-    /// <summary>
-    /// Internal mirror of the journal limitation members.
-    /// </summary>
-    internal interface IVpgSettingsVMJournalLimitationApiInternal
-    {
-        int? HardLimitInMb {get;set;}
-        
-        int? HardLimitInPercent {get;set;}
-        
-        int? WarningThresholdInMb {get;set;}
-        
-        int? WarningThresholdInPercent {get;set;}
-    
-    }
 }

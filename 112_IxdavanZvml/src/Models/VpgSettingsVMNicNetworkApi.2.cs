@@ -9,7 +9,7 @@ namespace Ixdavan.Zvml.Models
 	/// Ixdavan ZVML VpgSettingsVMNicNetworkApi PowerShell custom object.
 	/// </summary>
     [System.ComponentModel.TypeConverter(typeof(VpgSettingsVMNicNetworkApiTypeConverter))]
-    public interface IVpgSettingsVMNicNetworkApi : Ixdavan.Zvml.Runtime.IJsonSerializable
+    public partial interface IVpgSettingsVMNicNetworkApi : Ixdavan.Zvml.Runtime.IJsonSerializable
     {
         /// <summary>
         /// One slot per platform kind. Nothing here enforces that only one of them is set.
@@ -26,16 +26,4 @@ namespace Ixdavan.Zvml.Models
     }
     #endregion
 
-    /// <summary>
-    /// Internal mirror of the per-platform slots.
-    /// </summary>
-    internal interface IVpgSettingsVMNicNetworkApiInternal
-    {
-        Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApi Hypervisor {get;set;}
-        
-        Ixdavan.Zvml.Models.IVpgSettingsVMNicPublicCloudNetworkApi PublicCloud {get;set;}
-        
-        Ixdavan.Zvml.Models.IVpgSettingsVMNicVcdNetworkApi Vcd {get;set;}
-    
-    }
 }

@@ -1,3 +1,4 @@
+using Ixdavan.Zvml.Runtime;
 namespace Ixdavan.Zvml.Models
 {
     using static Ixdavan.Zvml.Runtime.Extensions;
@@ -23,11 +24,11 @@ namespace Ixdavan.Zvml.Models
         private IVpgSettingsVMPublicCloudInfoRecoveryApi _failoverTest;
 
         /// <summary>Failover settings for the VM.</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public IVpgSettingsVMPublicCloudInfoRecoveryApi Failover { get => this._failover = this._failover ?? new Ixdavan.Zvml.Models.VpgSettingsVMPublicCloudInfoRecoveryApi(); set => this._failover = value; }
 
         /// <summary>Failover test settings for the VM.</summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public IVpgSettingsVMPublicCloudInfoRecoveryApi FailoverTest { get => this._failoverTest = this._failoverTest ?? new Ixdavan.Zvml.Models.VpgSettingsVMPublicCloudInfoRecoveryApi(); set => this._failoverTest = value; }
 
         /// <summary>Creates an new instance.</summary>

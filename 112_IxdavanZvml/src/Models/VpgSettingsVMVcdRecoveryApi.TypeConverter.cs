@@ -70,10 +70,10 @@ namespace Ixdavan.Zvml.Models {
             }
             catch {
                 if (typeof(PSObject).IsAssignableFrom(valueType)) {
-                    return VpgSettingsVMVcdRecoveryApi.DeserializeFromPSObject(typeof(VpgSettingsVMVcdRecoveryApi), sourceValue);
+                    return VpgSettingsVMVcdRecoveryApi.DeserializeFromPSObject(sourceValue);
                 }
                 if (typeof(System.Collections.IDictionary).IsAssignableFrom(valueType)) {
-                    return VpgSettingsVMVcdRecoveryApi.DeserializeFromDictionary(typeof(VpgSettingsVMVcdRecoveryApi), sourceValue);
+                    return VpgSettingsVMVcdRecoveryApi.DeserializeFromDictionary(sourceValue);
                 }
             }
             // Reached when JSON fails and the input is neither a shell object nor a dictionary.

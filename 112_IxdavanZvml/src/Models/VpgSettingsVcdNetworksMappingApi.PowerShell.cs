@@ -65,19 +65,19 @@ namespace Ixdavan.Zvml.Models
             // hashtable. A missing key leaves the property null.
             if (content.Contains("ProtectedOrgVdcNetworkIdentifier"))
             {
-                ((IVpgSettingsVcdNetworksMappingApiInternal)this).ProtectedOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((IVpgSettingsVcdNetworksMappingApiInternal)this).ProtectedOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).ProtectedOrgVdcNetworkIdentifier, global::System.Convert.ToString);
+                ((IVpgSettingsVcdNetworksMappingApiInternal)this).ProtectedOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(IVpgSettingsVcdNetworksMappingApiInternal.ProtectedOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).ProtectedOrgVdcNetworkIdentifier, global::System.Convert.ToString);
             }
             // When the key is present, its value is converted with Convert.ToString, and the
             // current value, null on a new instance, is passed as the fallback.
             if (content.Contains("RecoveryOrgVdcNetworkIdentifier"))
             {
-                ((IVpgSettingsVcdNetworksMappingApiInternal)this).RecoveryOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((IVpgSettingsVcdNetworksMappingApiInternal)this).RecoveryOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).RecoveryOrgVdcNetworkIdentifier, global::System.Convert.ToString);
+                ((IVpgSettingsVcdNetworksMappingApiInternal)this).RecoveryOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(IVpgSettingsVcdNetworksMappingApiInternal.RecoveryOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).RecoveryOrgVdcNetworkIdentifier, global::System.Convert.ToString);
             }
             // Each key is handled on its own, so a dictionary holding only some of the three keys
             // sets only those properties.
             if (content.Contains("ReverseTestOrgVdcNetworkIdentifier"))
             {
-                ((IVpgSettingsVcdNetworksMappingApiInternal)this).ReverseTestOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((IVpgSettingsVcdNetworksMappingApiInternal)this).ReverseTestOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).ReverseTestOrgVdcNetworkIdentifier, global::System.Convert.ToString);
+                ((IVpgSettingsVcdNetworksMappingApiInternal)this).ReverseTestOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(IVpgSettingsVcdNetworksMappingApiInternal.ReverseTestOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).ReverseTestOrgVdcNetworkIdentifier, global::System.Convert.ToString);
             }
         }
 
@@ -91,19 +91,19 @@ namespace Ixdavan.Zvml.Models
             // dictionary constructor uses; absent properties stay null.
             if (content.Contains("ProtectedOrgVdcNetworkIdentifier"))
             {
-                ((IVpgSettingsVcdNetworksMappingApiInternal)this).ProtectedOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((IVpgSettingsVcdNetworksMappingApiInternal)this).ProtectedOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).ProtectedOrgVdcNetworkIdentifier, global::System.Convert.ToString);
+                ((IVpgSettingsVcdNetworksMappingApiInternal)this).ProtectedOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(IVpgSettingsVcdNetworksMappingApiInternal.ProtectedOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).ProtectedOrgVdcNetworkIdentifier, global::System.Convert.ToString);
             }
             // Values that are not strings, such as numbers, are turned into strings by
             // Convert.ToString instead of being rejected.
             if (content.Contains("RecoveryOrgVdcNetworkIdentifier"))
             {
-                ((IVpgSettingsVcdNetworksMappingApiInternal)this).RecoveryOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((IVpgSettingsVcdNetworksMappingApiInternal)this).RecoveryOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).RecoveryOrgVdcNetworkIdentifier, global::System.Convert.ToString);
+                ((IVpgSettingsVcdNetworksMappingApiInternal)this).RecoveryOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(IVpgSettingsVcdNetworksMappingApiInternal.RecoveryOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).RecoveryOrgVdcNetworkIdentifier, global::System.Convert.ToString);
             }
             // A property may exist on the PSObject with a null value; the value passed through
             // then decides what is stored.
             if (content.Contains("ReverseTestOrgVdcNetworkIdentifier"))
             {
-                ((IVpgSettingsVcdNetworksMappingApiInternal)this).ReverseTestOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(((IVpgSettingsVcdNetworksMappingApiInternal)this).ReverseTestOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).ReverseTestOrgVdcNetworkIdentifier, global::System.Convert.ToString);
+                ((IVpgSettingsVcdNetworksMappingApiInternal)this).ReverseTestOrgVdcNetworkIdentifier = global::Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(IVpgSettingsVcdNetworksMappingApiInternal.ReverseTestOrgVdcNetworkIdentifier), ((IVpgSettingsVcdNetworksMappingApiInternal)this).ReverseTestOrgVdcNetworkIdentifier, global::System.Convert.ToString);
             }
         }
     }

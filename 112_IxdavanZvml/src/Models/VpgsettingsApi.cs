@@ -30,7 +30,7 @@ namespace Ixdavan.Zvml.Models
             // changes what ToJson writes later. Assigning null lasts only until the next read,
             // which replaces it with a fresh default.
             get { return (this._basic = this._basic ?? new Ixdavan.Zvml.Models.VpgSettingsBasicApi()); }
-            set { (this._basic = value); }
+            set { this._basic = value; }
         }
 
         private Ixdavan.Zvml.Models.IVpgSettingsBootGroupsApi _bootGroups;
@@ -39,7 +39,7 @@ namespace Ixdavan.Zvml.Models
         public Ixdavan.Zvml.Models.IVpgSettingsBootGroupsApi BootGroups
         {
             get { return (this._bootGroups = this._bootGroups ?? new Ixdavan.Zvml.Models.VpgSettingsBootGroupsApi()); }
-            set { (this._bootGroups = value); }
+            set { this._bootGroups = value; }
         }
 
         private Ixdavan.Zvml.Models.IVpgSettingsJournalApi _journal;
@@ -48,7 +48,7 @@ namespace Ixdavan.Zvml.Models
         public Ixdavan.Zvml.Models.IVpgSettingsJournalApi Journal
         {
             get { return (this._journal = this._journal ?? new Ixdavan.Zvml.Models.VpgSettingsJournalApi()); }
-            set { (this._journal = value); }
+            set { this._journal = value; }
         }
 
         private Ixdavan.Zvml.Models.IVpgSettingsLtrApi _longTermRetention;
@@ -57,7 +57,7 @@ namespace Ixdavan.Zvml.Models
         public Ixdavan.Zvml.Models.IVpgSettingsLtrApi LongTermRetention
         {
             get { return (this._longTermRetention = this._longTermRetention ?? new Ixdavan.Zvml.Models.VpgSettingsLtrApi()); }
-            set { (this._longTermRetention = value); }
+            set { this._longTermRetention = value; }
         }
 
         private Ixdavan.Zvml.Models.IVpgSettingsNetworksApi _networks;
@@ -66,7 +66,7 @@ namespace Ixdavan.Zvml.Models
         public Ixdavan.Zvml.Models.IVpgSettingsNetworksApi Networks
         {
             get { return (this._networks = this._networks ?? new Ixdavan.Zvml.Models.VpgSettingsNetworksApi()); }
-            set { (this._networks = value); }
+            set { this._networks = value; }
         }
 
         private Ixdavan.Zvml.Models.IVpgSettingsProtectedApi _protected;
@@ -75,7 +75,7 @@ namespace Ixdavan.Zvml.Models
         public Ixdavan.Zvml.Models.IVpgSettingsProtectedApi Protected
         {
             get { return (this._protected = this._protected ?? new Ixdavan.Zvml.Models.VpgSettingsProtectedApi()); }
-            set { (this._protected = value); }
+            set { this._protected = value; }
         }
 
         private Ixdavan.Zvml.Models.IVpgSettingsRecoveryApi _recovery;
@@ -84,7 +84,7 @@ namespace Ixdavan.Zvml.Models
         public Ixdavan.Zvml.Models.IVpgSettingsRecoveryApi Recovery
         {
             get { return (this._recovery = this._recovery ?? new Ixdavan.Zvml.Models.VpgSettingsRecoveryApi()); }
-            set { (this._recovery = value); }
+            set { this._recovery = value; }
         }
 
         private Ixdavan.Zvml.Models.IVpgSettingsScratchApi _scratch;
@@ -93,7 +93,7 @@ namespace Ixdavan.Zvml.Models
         public Ixdavan.Zvml.Models.IVpgSettingsScratchApi Scratch
         {
             get { return (this._scratch = this._scratch ?? new Ixdavan.Zvml.Models.VpgSettingsScratchApi()); }
-            set { (this._scratch = value); }
+            set { this._scratch = value; }
         }
 
         private Ixdavan.Zvml.Models.IVpgSettingsScriptsApi _scripting;
@@ -102,7 +102,7 @@ namespace Ixdavan.Zvml.Models
         public Ixdavan.Zvml.Models.IVpgSettingsScriptsApi Scripting
         {
             get { return (this._scripting = this._scripting ?? new Ixdavan.Zvml.Models.VpgSettingsScriptsApi()); }
-            set { (this._scripting = value); }
+            set { this._scripting = value; }
         }
 
         /// <summary>

@@ -73,10 +73,10 @@ namespace Ixdavan.Zvml.Models
             }catch {
             }
             if (typeof(System.Management.Automation.PSObject).IsAssignableFrom(sourceType)) {
-                return ((IVraProtectionCountersApi)(VraProtectionCountersApi.DeserializeFromPSObject(typeof(VraProtectionCountersApi), sourceValue)));
+                return ((IVraProtectionCountersApi)(VraProtectionCountersApi.DeserializeFromPSObject(sourceValue)));
             }
             if (typeof(System.Collections.IDictionary).IsAssignableFrom(sourceType)) {
-                return ((IVraProtectionCountersApi)(VraProtectionCountersApi.DeserializeFromDictionary(typeof(VraProtectionCountersApi), sourceValue)));
+                return ((IVraProtectionCountersApi)(VraProtectionCountersApi.DeserializeFromDictionary(sourceValue)));
             }
             // Input matching no path gives null instead of throwing.
             return default(IVraProtectionCountersApi);

@@ -28,12 +28,12 @@ namespace Ixdavan.Zvml.Models
         /// </summary>
         private string _hostIdentifier;
 
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string HostIdentifier { get => _hostIdentifier; set => _hostIdentifier = value; }
 
         private string _vmIdentifier;
 
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string VmIdentifier { get => _vmIdentifier; set => _vmIdentifier = value; }
 
         /// <summary>Creates an instance of the <see cref="VraVMAllocationApi" /> class.</summary>

@@ -27,37 +27,37 @@ namespace Ixdavan.Zvml.Models
         /// Owned marks this value as held directly by this model rather than taken from a nested
         /// one; every property here is owned, so the model is flat and has no child objects.
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string CreationTime { get => _creationTime; set => _creationTime = value; }
 
         private string _logoutRedirectUrl;
 
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string LogoutRedirectUrl { get => _logoutRedirectUrl; set => _logoutRedirectUrl = value; }
 
         private string _url;
 
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string Url { get => _url; set => _url = value; }
 
         private string _zorgIdentifier;
 
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ZorgIdentifier { get => _zorgIdentifier; set => _zorgIdentifier = value; }
 
         private string _zorgUserName;
 
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ZorgUserName { get => _zorgUserName; set => _zorgUserName = value; }
 
         private string _zsspAddress;
 
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ZsspAddress { get => _zsspAddress; set => _zsspAddress = value; }
 
         private string _zsspSessionIdentifier;
 
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ZsspSessionIdentifier { get => _zsspSessionIdentifier; set => _zsspSessionIdentifier = value; }
 
         /// <summary>Creates an new <see cref="ZsspSessionDetailsApi" /> instance.</summary>

@@ -8,7 +8,6 @@ namespace Ixdavan.Zvml.Models
     using System.Management.Automation;
     using Runtime.PowerShell;
     using Ixdavan.Zvml.Runtime;
-    using Ixdavan.Zvml.Runtime.Attributes;
     using Ixdavan.Zvml.Runtime.Json;
     using static Ixdavan.Zvml.Runtime.Extensions;
 
@@ -27,7 +26,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// When performing logout, this is the address it is redirected to after the logout is complete. This is only applicable to a browser, and will not work for any script operation against ZORG.
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string LogoutRedirectUrl { get => this._logoutRedirectUrl; set => this._logoutRedirectUrl = value; }
 
         /// <summary>
@@ -38,7 +37,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// The id of the ZORG instance to login to. This must match what is output when logging into the ZSSP with credentials.
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ZorgIdentifier { get => this._zorgIdentifier; set => this._zorgIdentifier = value; }
 
         /// <summary>
@@ -49,7 +48,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// The user name from the client's perspective. This is an email address.
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ZorgUserName { get => this._zorgUserName; set => this._zorgUserName = value; }
 
         /// <summary>
@@ -60,7 +59,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// The address of the ZSSP to retrieve a token.
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string ZsspAddress { get => this._zsspAddress; set => this._zsspAddress = value; }
 
         /// <summary>

@@ -1,6 +1,4 @@
     using Ixdavan.Zvml.Runtime;
-
-    using Ixdavan.Zvml.Runtime.Attributes;
     using Ixdavan.Zvml.Runtime.PowerShell;
 #pragma warning disable 1591
 
@@ -20,7 +18,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// String - optional Identifier of a folder
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string FolderIdentifier { get => this._folderIdentifier; set => this._folderIdentifier = value; }
 
         /// <summary>Backing field for <see cref="FolderName" /> property.</summary>
@@ -29,7 +27,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// String - optional Name of folder
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string FolderName { get => this._folderName; set => this._folderName = value; }
 
         /// <summary>Creates an new <see cref="FolderNativeApi" /> instance.</summary>

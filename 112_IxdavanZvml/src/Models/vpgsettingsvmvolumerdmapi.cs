@@ -25,7 +25,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// the physical identifier path of the device.
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string DeviceIdentifier{ get => _deviceIdentifier; set => _deviceIdentifier = value; }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace Ixdavan.Zvml.Models
         /// <summary>
         /// is physical RDM
         /// </summary>
-        [Origin(Ixdavan.Zvml.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public bool? IsPhysical{ get => _isPhysical; set => _isPhysical = value; }
 
         /// <summary>

@@ -1,9 +1,10 @@
 using AutoMapper;
-using Abstractions = Ixdavan.PromotionWorker.Accessors.Abstractions.Models;
-using Models = Ixdavan.PromotionWorker.Accessors.WorkUnits.Models;
 
 namespace Ixdavan.PromotionWorker.Accessors.WorkUnits.Mapping.Converters
 {
+    using Abstractions = Ixdavan.PromotionWorker.Accessors.Abstractions.Models;
+    using Models = Ixdavan.PromotionWorker.Accessors.WorkUnits.Models;
+
     /// <summary>
     /// Builds the abstraction work unit from the server model by position; the destination argument
     /// is ignored and a new record is always returned.

@@ -1,9 +1,10 @@
 using AutoMapper;
-using Abstractions = Ixdavan.PromotionWorker.Accessors.Abstractions.Models;
-using Models = Ixdavan.PromotionWorker.Accessors.WorkUnits.Models;
 
 namespace Ixdavan.PromotionWorker.Accessors.WorkUnits.Mapping.Converters
 {
+    using Abstractions = Ixdavan.PromotionWorker.Accessors.Abstractions.Models;
+    using Models = Ixdavan.PromotionWorker.Accessors.WorkUnits.Models;
+
     internal class WorkUnitResultConverter : ITypeConverter<Abstractions.WorkUnitResult, Models.WorkUnitResult>
     {
         /// <summary>

@@ -16,33 +16,33 @@ public class CopyOperationResultToWorkUnitResponseConverter : ITypeConverter<Cop
         // 1.5), and DateTimeOffsets drop their offset via DateTime, so the times keep the source
         // clock value without converting to UTC.
         return new WorkUnitResult(
-            status: (int)source.Result,
-            statusDescription: source.ResultDescription,
-            jobId: source.WorkUnitJobId,
-            workUnitId: source.WorkUnitId,
+            Result: (int)source.Result,
+            ResultDescription: source.ResultDescription,
+            JobId: source.WorkUnitJobId,
+            WorkUnitId: source.WorkUnitId,
             // Dates
-            processedAt: source.ProcessStartTime.DateTime,
-            processEndedAt: source.ProcessEndTime.DateTime,
+            ProcessStartTime: source.ProcessStartTime.DateTime,
+            ProcessEndTime: source.ProcessEndTime.DateTime,
             // Write
-            writtenIos: source.WrittenIos,
-            writtenBytes: source.WrittenBytes,
-            writeSeconds: source.WriteTime.TotalSeconds,
-            writeRetryCount: (int)source.WriteRetryCount,
-            writeWaitSeconds: source.WriteWait.TotalSeconds,
+            WrittenIos: source.WrittenIos,
+            WrittenBytes: source.WrittenBytes,
+            WriteTimeSeconds: source.WriteTime.TotalSeconds,
+            WriteRetryCount: (int)source.WriteRetryCount,
+            WriteWaitSeconds: source.WriteWait.TotalSeconds,
             // Read
-            readIos: source.ReadIos,
-            readBytes: source.ReadBytes,
-            readSeconds: source.ReadTime.TotalSeconds,
-            readRetryCount: (int)source.ReadRetryCount,
-            readWaitSeconds: source.ReadWait.TotalSeconds,
+            ReadIos: source.ReadIos,
+            ReadBytes: source.ReadBytes,
+            ReadTimeSeconds: source.ReadTime.TotalSeconds,
+            ReadRetryCount: (int)source.ReadRetryCount,
+            ReadWaitSeconds: source.ReadWait.TotalSeconds,
             // Decompress
-            decompressedIos: source.DecompressedIos,
-            decompressIosBytes: source.DecompressedBytes,
-            compressedBytes: source.CompressedBytes,
-            decompressSeconds: source.DecompressTime.TotalSeconds,
+            DecompressedIos: source.DecompressedIos,
+            DecompressedBytes: source.DecompressedBytes,
+            CompressedBytes: source.CompressedBytes,
+            DecompressTimeSeconds: source.DecompressTime.TotalSeconds,
             // Zeros
-            zeroIos: source.ZeroIos,
-            zeroBytes: source.ZeroBytes
+            ZeroIos: source.ZeroIos,
+            ZeroBytes: source.ZeroBytes
             );
     }
 }

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using Util = EvteTo.Sdk.OpenApi.Util;
 using API = LorvaRio.Srm.Api;
 using Model = LorvaRio.Srm.Model;
 

@@ -2,8 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Srm.Services;
-using EvteTo.Common.Attributes;
 using EvteTo.Sdk.Srm;
 using LorvaRio.Srm.Model;
 using LorvaRio.Srm.Api;

@@ -8,16 +8,13 @@ namespace EvteTo.Sdk.Srm.Api.ReplicationApi {
    using Newtonsoft.Json;
    using Newtonsoft.Json.Converters;
    using Newtonsoft.Json.Linq;
-   using EvteTo.Sdk.OpenApi.Runtime.Data;
-   using EvteTo.Sdk.OpenApi.Binding;
-   using EvteTo.Sdk.OpenApi.Runtime.Protocol;
 
    /// <summary>
    /// Creates an array manager on the server SrmId within the pairing. The output is a task entity,
    /// not the created manager itself.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmCreateArrayManager",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -67,7 +64,7 @@ namespace EvteTo.Sdk.Srm.Api.ReplicationApi {
    /// Creates a replicated array pair from the given spec and returns a task entity.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmCreateReplicatedArrayPair",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -112,7 +109,7 @@ namespace EvteTo.Sdk.Srm.Api.ReplicationApi {
    /// Deletes the array manager ArrayManagerId and returns a task entity.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmDeleteArrayManager",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -158,7 +155,7 @@ namespace EvteTo.Sdk.Srm.Api.ReplicationApi {
    /// Deletes the replicated array pair ArrayPairId and returns a task entity.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmDeleteReplicatedArrayPair",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -203,7 +200,7 @@ namespace EvteTo.Sdk.Srm.Api.ReplicationApi {
    /// Starts discovery of replicated array pairs for ArrayManagerId and returns a task entity.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmDiscoverReplicatedArrayPairs",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -248,7 +245,7 @@ namespace EvteTo.Sdk.Srm.Api.ReplicationApi {
    /// Starts discovery of storage devices for ArrayPairId and returns a task entity.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmDiscoverStorageDevices",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -294,7 +291,7 @@ namespace EvteTo.Sdk.Srm.Api.ReplicationApi {
    /// paging.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmGetAllVvolFaultDomainReplicationGroups",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(

@@ -8,16 +8,13 @@ namespace EvteTo.Sdk.Srm.Api.ServerApi {
    using Newtonsoft.Json;
    using Newtonsoft.Json.Converters;
    using Newtonsoft.Json.Linq;
-   using EvteTo.Sdk.OpenApi.Runtime.Data;
-   using EvteTo.Sdk.OpenApi.Binding;
-   using EvteTo.Sdk.OpenApi.Runtime.Protocol;
 
    /// <summary>
    /// Returns information about the server itself. It declares no parameters of its own, so only
    /// those of the base class apply.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmGetInfo",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(

@@ -8,15 +8,12 @@ namespace EvteTo.Sdk.Srm.Api.TasksApi {
    using Newtonsoft.Json;
    using Newtonsoft.Json.Converters;
    using Newtonsoft.Json.Linq;
-   using EvteTo.Sdk.OpenApi.Runtime.Data;
-   using EvteTo.Sdk.OpenApi.Binding;
-   using EvteTo.Sdk.OpenApi.Runtime.Protocol;
 
    /// <summary>
    /// Lists recent tasks. No parameter is mandatory, so the cmdlet runs with no arguments.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmGetRecentTasksInfo",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -80,7 +77,7 @@ namespace EvteTo.Sdk.Srm.Api.TasksApi {
    /// its ID can be used here.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmGetTaskInfo",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(

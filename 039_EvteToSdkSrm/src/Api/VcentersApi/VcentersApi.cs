@@ -8,9 +8,6 @@ namespace EvteTo.Sdk.Srm.Api.VcentersApi {
    using Newtonsoft.Json;
    using Newtonsoft.Json.Converters;
    using Newtonsoft.Json.Linq;
-   using EvteTo.Sdk.OpenApi.Runtime.Data;
-   using EvteTo.Sdk.OpenApi.Binding;
-   using EvteTo.Sdk.OpenApi.Runtime.Protocol;
 
    /// <summary>
    /// Cmdlet that fetches one datastore of a server within a pairing. ConfirmImpact is High, so
@@ -18,7 +15,7 @@ namespace EvteTo.Sdk.Srm.Api.VcentersApi {
    /// class calls ShouldProcess.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmGetVcenterDatastoreItem",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -81,7 +78,7 @@ namespace EvteTo.Sdk.Srm.Api.VcentersApi {
    /// Lists datastores of a server within a pairing.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmGetVcenterDatastores",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -131,7 +128,7 @@ namespace EvteTo.Sdk.Srm.Api.VcentersApi {
    /// Lists network inventory of a server within a pairing, optionally under a Path.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmGetVcenterNetworkInventory",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -176,7 +173,7 @@ namespace EvteTo.Sdk.Srm.Api.VcentersApi {
    /// Fetches one network item by NetworkId.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmGetVcenterNetworkItem",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -221,7 +218,7 @@ namespace EvteTo.Sdk.Srm.Api.VcentersApi {
    /// Fetches one VM folder by VmFolderId.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmGetVcenterVmFolder",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -266,7 +263,7 @@ namespace EvteTo.Sdk.Srm.Api.VcentersApi {
    /// Lists the VM folder inventory, with optional filtering, sorting and paging.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmGetVcenterVmFolderInventory",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(
@@ -342,7 +339,7 @@ namespace EvteTo.Sdk.Srm.Api.VcentersApi {
    /// Lists servers within a pairing, with optional filtering, sorting and paging.
    /// </summary>
    [Cmdlet(
-      VerbsCommon.Invoke,
+      VerbsLifecycle.Invoke,
       "SrmGetVcenters",
       ConfirmImpact = ConfirmImpact.High)]
    [OutputType(

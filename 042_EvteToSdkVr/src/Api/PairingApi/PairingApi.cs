@@ -1,6 +1,5 @@
 using LorvaRio.Vr.Api;
 using LorvaRio.Vr.Model;
-using EvteTo.Sdk.Vr.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using Newtonsoft.Json;
 using System.Collections;

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vr.Api.TasksApi {
    /// High confirm impact means PowerShell prompts under the default preference even though this
    /// only reads recent tasks.
    /// </summary>
-   [System.Management.Automation.Cmdlet(VerbsCommon.Invoke, "VrGetRecentTasksInfo", ConfirmImpact=System.Management.Automation.ConfirmImpact.High)]
+   [System.Management.Automation.Cmdlet(VerbsLifecycle.Invoke, "VrGetRecentTasksInfo", ConfirmImpact=System.Management.Automation.ConfirmImpact.High)]
    [System.Management.Automation.OutputType(
       typeof(LorvaRio.Vr.Model.TaskDrResponseList))]
 

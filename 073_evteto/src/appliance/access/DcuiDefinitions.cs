@@ -10,9 +10,6 @@ namespace evteto.appliance.access {
 
  using System.Collections.Generic;
  using evteto.vapi.bindings;
- using evteto.vapi.bindings.error;
- using evteto.vapi.bindings.stub;
- using evteto.vapi.bindings.structref;
  using evteto.vapi.bindings.type;
  using evteto.vapi.core;
  using evteto.vapi.data;

@@ -3,18 +3,10 @@ namespace evteto.appliance.certificates {
     using System.Collections.Generic;
     using System.Threading.Tasks;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.async;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.task;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.bindings.converter;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.converter;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
     using evteto.vapi.protocol.client;
     using evteto.vapi.std;
     using evteto.vapi.std.errors;

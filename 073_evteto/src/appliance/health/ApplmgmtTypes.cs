@@ -1,11 +1,7 @@
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

@@ -4,12 +4,9 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.data.validator;
 
 /// <summary>
 /// Each descriptor is Lazy, so definitions that refer to one another are resolved on first use

@@ -7,13 +7,11 @@ using System.Threading.Tasks;
 
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
-using evteto.vapi.provider;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

@@ -2,8 +2,6 @@ namespace evteto.appliance.local_accounts {
 using System;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;

@@ -2,11 +2,6 @@ namespace evteto.appliance.logging {
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.request;
-using evteto.vapi.bindings.response;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;

@@ -6,16 +6,10 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 using evteto.vapi.inner.bindings;
-using evteto.vapi.lib;
-using evteto.vapi.message;
 namespace evteto.appliance.recovery {
     public class RestoreDefinitions {
         /// <summary>

@@ -2,14 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.rest;
-using evteto.vapi.lib;
-using evteto.vapi.provider;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.provider;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 
 namespace evteto.appliance.support_bundle {

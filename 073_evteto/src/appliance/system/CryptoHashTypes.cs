@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Reflection;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 
 using evteto.vapi.data;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.rest;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

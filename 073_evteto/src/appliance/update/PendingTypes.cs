@@ -3,14 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.converter;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
 using evteto.vapi.protocol.client;
 using evteto.vapi.std;
 

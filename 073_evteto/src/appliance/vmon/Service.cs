@@ -3,13 +3,10 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.data.mapper;
 
 namespace evteto.appliance.vmon {
     /// <summary>

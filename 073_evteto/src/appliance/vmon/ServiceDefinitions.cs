@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using evteto.appliance.vmon.service;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 

@@ -1,12 +1,8 @@
 using System;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
-using evteto.vapi.stdlib.client.protocol;
 using evteto.vapi.data;
 using System.Collections.Generic;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.server;
 using evteto.vapi.core;
 using TagTypes = evteto.cis.tagging.TagTypes;
 namespace evteto.cis.tagging {

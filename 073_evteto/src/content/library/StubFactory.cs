@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.protocol.client;
 using System.Threading.Tasks;
 using evteto.vapi.bindings.client;
@@ -10,7 +9,6 @@ using evteto.vapi.bindings.client;
 
 namespace evteto.content.library {
     using MethodResultJson = System.Collections.Generic.Dictionary<string, System.Object>;
-    using evteto.vapi.bindings.method;
 
 
     /// <summary>

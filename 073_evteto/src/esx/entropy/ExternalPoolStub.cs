@@ -4,15 +4,8 @@ using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol.client;
 using evteto.esx.entropy;
 

@@ -1,12 +1,7 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.serializers;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings.type;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using evteto.esx.esxio;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;

@@ -1,11 +1,6 @@
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.serializers;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings.type;
 

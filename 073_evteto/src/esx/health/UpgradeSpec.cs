@@ -1,7 +1,5 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.core;

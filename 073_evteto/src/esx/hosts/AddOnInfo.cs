@@ -1,11 +1,7 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
 using evteto.vapi.bindings.type;
 
 namespace evteto.esx.hosts {

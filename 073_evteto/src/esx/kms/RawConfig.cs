@@ -2,8 +2,6 @@ using System;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
 
 #pragma warning disable 1591
 

@@ -1,7 +1,5 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
 
 namespace evteto.esx.settings {
     /**

@@ -3,16 +3,11 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.task;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.rest;
 using evteto.vapi.bindings.type;
 using evteto.esx.settings;
-using evteto.vapi.data.validator;
 
 namespace evteto.esx.settings {
 public class CapabilitiesDefinitions {

@@ -1,8 +1,6 @@
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
 
 #pragma warning disable 1591
 

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.mime;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.lib;
 using System.Linq;
 using oas=System.Collections.Generic.List<evteto.vapi.protocol.client.OperationAttribute>;
 

@@ -1,16 +1,9 @@
 using System;
-using com.evteto.vapi.std;
+using evteto.vapi.std;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.request;
-using evteto.vapi.bindings.response;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.core;
-using evteto.vapi.lib.constants;
 
 namespace evteto.esx.settings_daemon {
 /// <summary>

@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.helpers;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structure;
 
 namespace evteto.esx.system {
     /// <summary>

@@ -1,28 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
-using com.evteto.cis;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structEnum;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.jsonrpc;
-using evteto.vapi.lib.rest;
-using evteto.vapi.protocol.client.local;
-using evteto.vapi.protocol.client.rpc.http;
-using evteto.vapi.protocol.client.rest;
-using evteto.vapi.protocol.client.rpc.provider;
-using evteto.vapi.security;
-using evteto.vapi.stdlib.client;
 
 namespace evteto.snapservice.clusters {
 /// <summary>

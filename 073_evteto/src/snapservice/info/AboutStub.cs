@@ -5,9 +5,7 @@ using System.Threading.Tasks;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
-using evteto.vapi.runtime;
 using evteto.vapi.std;
 using evteto.vapi.data;
 

@@ -4,15 +4,10 @@ using System;
 
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.common;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
 
 using evteto.snapservice.info;
-using evteto.vapi.lib;
 
 namespace evteto.snapservice.info {
     public class AboutTypes {

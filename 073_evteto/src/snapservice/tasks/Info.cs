@@ -5,7 +5,6 @@ using System.Linq;
 namespace evteto.snapservice.tasks {
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.util;
 using evteto.vapi.data;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;

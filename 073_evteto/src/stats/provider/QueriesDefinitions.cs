@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 
 namespace evteto.stats.provider {
 public class QueriesDefinitions {

@@ -3,27 +3,11 @@ using System.Collections;
 using System.Collections.Generic;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.echo;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.introspect;
-using evteto.vapi.lib.invoke;
-using evteto.vapi.lib.jsonrpc;
-using evteto.vapi.lib.load;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.rpc;
-using evteto.vapi.protocol.client.rest;
-using evteto.vapi.stdlib.client.introspection;
-using IntrospectionModel = evteto.vapi.lib.introspect.model_client;
 namespace evteto.stats.provider
 {
 

@@ -2,15 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.request;
-using evteto.vapi.bindings.response;
-using evteto.vapi.bindings.stream;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.validator;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.core;
 using evteto.vapi.protocol;
 

@@ -4,8 +4,6 @@ namespace evteto.stats.v1 {
     using System.Reflection;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
-    using evteto.vapi.message;
     using evteto.vapi.protocol.client;
     using evteto.vapi.std;
     using evteto.vapi.std.errors;

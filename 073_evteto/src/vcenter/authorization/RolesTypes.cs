@@ -2,17 +2,9 @@ namespace evteto.vcenter.authorization {
     using System;
     using System.Collections.Generic;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.data;
-    using evteto.vapi.bindings.method;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.metadata;
-    using evteto.vapi.bindings.metadata.data;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;
     using evteto.vapi.protocol;
-    using evteto.vapi.provider;
-    using evteto.vapi.stdlib.client.introspection;
-    using evteto.vapi.stdlib.client.introspection.@default;
 
     /// <summary>
     /// Holds the role structures as nested types. The class itself keeps no state, so the

@@ -4,8 +4,6 @@ using evteto.vcenter.cluster;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.converter;
-using evteto.vapi.bindings.provider;
 using evteto.vapi.core;
 using evteto.vapi.data;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using evteto.vapi;
 using evteto.vapi.data;
 using evteto.vapi.inner.bindings;
-using evteto.vapi.bindings.enumtype;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 
 namespace evteto.vcenter.deployment {

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.core;
-using evteto.vapi.security;
 using evteto.vapi.protocol;
-using evteto.vapi.lib;
 using evteto.vapi.bindings.type;
 
 namespace evteto.vcenter.deployment

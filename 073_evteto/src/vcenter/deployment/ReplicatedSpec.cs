@@ -7,8 +7,6 @@ using evteto.vapi.data;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
 using System.Runtime.Serialization.Json;
 
 

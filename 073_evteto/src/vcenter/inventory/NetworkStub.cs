@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.client;
 using evteto.vapi.data;
 using evteto.vapi.std;

@@ -1,11 +1,7 @@
 using System.Linq;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.array;
-using evteto.vapi.bindings.error;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.data.definition;
-using evteto.vapi.data.serializers.introspection;
 
 namespace evteto.vcenter.lcm {
 /// <summary>

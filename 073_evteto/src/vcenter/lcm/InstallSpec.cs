@@ -1,23 +1,13 @@
 using System;
 using System.Linq;
 
-using com.evteto.cis;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.builders;
-using evteto.vapi.bindings.readers;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.typeconverter;
-using evteto.vapi.bindings.writers;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
 using evteto.vapi.protocol;
 
 namespace evteto.vcenter.lcm {

@@ -3,7 +3,6 @@ namespace evteto.vcenter.lcm
     using evteto.vapi.std;
     using evteto.vapi.data;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
     using evteto.vapi.bindings.type;
     using evteto.vapi.std.errors;
 

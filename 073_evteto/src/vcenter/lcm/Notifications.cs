@@ -6,8 +6,6 @@ namespace evteto.vcenter.lcm
     using evteto.vapi.core;
     using evteto.vapi.data;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.std.errors;
     

@@ -2,7 +2,6 @@ namespace evteto.vcenter.lcm {
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.bindings.error;
     using evteto.vapi.core;
     using evteto.vapi.data;
     using evteto.vapi.protocol;

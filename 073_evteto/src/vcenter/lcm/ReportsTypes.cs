@@ -1,7 +1,6 @@
 namespace evteto.vcenter.lcm {
 
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;

@@ -5,16 +5,10 @@ namespace evteto.vcenter.lcm {
     using Newtonsoft.Json.Linq;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using EvtetoVapiProvider = evteto.vapi.protocol.client.msg.Provider;
-    using evteto.vapi.data.serializers.rest;
     using evteto.vapi.protocol.client;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.constants;
-    using evteto.vapi.security.session;
     using evteto.vapi.core;
     using evteto.vapi.std;
     using evteto.vapi.std.errors;
-    using evteto.vapi.rest.client;
 
     /// <summary>
     /// Client contract for task cleanup. Delete takes a task identifier string.

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.introspection;
 using evteto.vapi.core;
 using evteto.vapi.protocol.client;
 

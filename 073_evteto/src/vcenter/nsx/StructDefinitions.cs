@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.stub;
 namespace evteto.vcenter.nsx {
     public class StructDefinitions {
         /// <summary>

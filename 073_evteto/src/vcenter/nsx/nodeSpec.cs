@@ -3,11 +3,7 @@ using System.Dynamic;
 using System.Linq;
 using System.Reflection;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.data;
-using evteto.vapi.lib.constants;
 using evteto.vapi.protocol;
 
 

@@ -8,14 +8,13 @@
 //-- </auto_generated>
 
 namespace evteto.vcenter.ovf {
-    using com.evteto.vapi.bindings.client;
+    using evteto.vapi.bindings.client;
     using System;
     using System.Collections.Generic;
     using System.Threading.Tasks;
     using evteto.vapi.bindings;
     using evteto.vapi.protocol;
     using evteto.vapi.core;
-    using evteto.vapi.stdlib.client.task;
 
     /// <summary>
     /// The <see cref="ImportSession"/> interface provides methods to create, delete a

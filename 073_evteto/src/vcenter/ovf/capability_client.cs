@@ -3,13 +3,9 @@ namespace evteto.vcenter.ovf {
     using System.Collections.Generic;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.server;
     using evteto.vapi.core;
     using evteto.vapi.data;
     using evteto.vapi.protocol;
-    using evteto.vapi.provider;
-    using evteto.vapi.lib;
     using evteto.vapi.bindings.type;
     using System.Threading.Tasks;
     

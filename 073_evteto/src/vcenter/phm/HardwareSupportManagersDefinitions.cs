@@ -1,5 +1,4 @@
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using System;

@@ -2,7 +2,6 @@ using System;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.type;
 
 

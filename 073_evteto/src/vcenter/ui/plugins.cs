@@ -2,17 +2,12 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 using evteto.vapi.bindings.type;
 using evteto.vapi.std.errors;
 using evteto.vapi.std;
-using evteto.vapi.bindings.structref;
 
 
 namespace evteto.vcenter.ui {

@@ -1,8 +1,5 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.enumeration;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;

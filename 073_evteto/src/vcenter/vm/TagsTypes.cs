@@ -4,10 +4,7 @@ namespace evteto.vcenter.vm {
 
     using evteto.vapi.data;
     using evteto.vapi.core;
-    using evteto.vapi.exception;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.structref;
 
     using evteto.vapi.bindings;
 

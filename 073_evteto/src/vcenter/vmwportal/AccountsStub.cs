@@ -2,21 +2,15 @@ using System;
 using System.Collections.Generic;
 
 using System.Threading.Tasks;
-using com.evteto.cis;
 using Newtonsoft.Json.Linq;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.introspection;
 
-using evteto.vapi.common.@internal;
 
 namespace evteto.vcenter.vmwportal {
 #pragma warning disable 1591

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 namespace Ixdavan.HostCommandExecuter.DataModel.DataModels
 {
     /// <summary>
-    /// Only Running is not final; Timeout, Completed and Failed end a task.
+    /// Only Running is not final; Timeout, Completed, Failed and Canceled end a task.
     /// </summary>
     [DataContract]
     public enum TaskStatus
@@ -25,7 +25,23 @@ namespace Ixdavan.HostCommandExecuter.DataModel.DataModels
         /// Reported when the server has no state for a task.
         /// </summary>
         [EnumMember]
-        Unknown
+        Unknown,
+
+        /// <summary>
+        /// Ended by cancellation.
+        /// </summary>
+        [EnumMember]
+        Canceled,
+
+        // Names the services use for the same states. The server reports SucceededWithErrors for
+        // a task whose script ended with a nonzero code; its callers wait on it as Failed.
+        TimedOut = Timeout,
+        SucceededSuccessfully = Completed,
+        Succeeded = Completed,
+        Successful = Completed,
+        Success = Completed,
+        SucceededWithErrors = Failed,
+        NotFound = Unknown
     }
 
     /// <summary>

@@ -39,5 +39,9 @@ namespace Ixdavan.HostCommandExecuter.DataModel.Enums
         InitializeKeycloakTruststore,
         AddSecretsEncryption,
         InitializeKeycloakServiceAccounts,
+
+        // Names the server uses for the same commands.
+        ReplacingIngressCertificate = ReplaceIngressCertificate,
+        AddSecretsEncryptionConfiguration = AddSecretsEncryption,
     }
 }

@@ -5,11 +5,7 @@ using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.server;
-using evteto.vapi.client.constants;
 using evteto.vapi.data;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 namespace evteto.appliance.access.ssh {

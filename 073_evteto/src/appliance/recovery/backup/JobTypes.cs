@@ -2,8 +2,6 @@ namespace evteto.appliance.recovery.backup {
 
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using System.Collections.Generic;
 
 /// <summary>

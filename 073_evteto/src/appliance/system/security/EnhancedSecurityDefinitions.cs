@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;
 
 
-using evteto.vapi.bindings.stub;
 using evteto.vapi.protocol.client;
 
 using collection = System.Collections.Generic;

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.converter;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
 using evteto.vapi.inner.bindings;
 

@@ -3,20 +3,12 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.client;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cts;
 using evteto.vapi.protocol.client;
 using evteto.vapi.bindings.type;
 using evteto.vapi.inner.bindings;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.rest;
 using System.Security.Cryptography.X509Certificates;
 
 

@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.data.definition;
-using evteto.vapi.data.serializers.jsonrpc;
 namespace evteto.appliance.tls.manual_parameters {
     /// <summary>
     /// One lazily built type description for each structure and for each operation's input and

@@ -1,11 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
-using evteto.vapi.stdlib.client.protocol;
 using evteto.vapi.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.server;
 using evteto.vapi.core;
 using ResourceModelTypes = evteto.cis.data.provider.ResourceModelTypes;
 namespace evteto.cis.data.provider {

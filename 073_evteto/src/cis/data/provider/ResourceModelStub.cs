@@ -6,12 +6,9 @@ using System.Threading.Tasks;
 
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 using stdErrors = evteto.vapi.std.errors;
 using MapType = evteto.vapi.bindings.type.MapType;

@@ -1,11 +1,8 @@
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.data;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.exception;
-using evteto.vapi.util;
 
 namespace evteto.content.type.ovf {
         /// Defines the floppy disk

@@ -2,25 +2,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using com.evteto.vapi.std;
+using evteto.vapi.std;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.rest.provider;
-using evteto.vapi.security;
-using evteto.vapi.stdlib.client.security;
 
 namespace evteto.esx.infravisor.namespaces {
 

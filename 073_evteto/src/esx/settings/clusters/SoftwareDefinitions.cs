@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings.type;
-using evteto.vapi.converter;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.core;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol.client;
 
 namespace evteto.esx.settings.clusters {

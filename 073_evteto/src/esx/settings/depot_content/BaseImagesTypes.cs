@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.core;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.rest;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

@@ -4,12 +4,8 @@ using System.Resources;
 using System.Reflection;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.exception;
-using evteto.vapi.lib.rest;
 
 
 

@@ -4,14 +4,7 @@ using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.constants;
-using evteto.vapi.bindings.description;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.util;
-using evteto.vapi.core.cis;
 using evteto.vapi.protocol.client;
 
 using evteto.vapi.bindings.client;

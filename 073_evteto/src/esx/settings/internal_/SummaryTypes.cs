@@ -1,16 +1,8 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.description;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.rest;
-using evteto.vapi.lib.std;
 using evteto.vapi.protocol.client;
 
 namespace evteto.esx.settings.internal_ {

@@ -5,7 +5,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;
 using evteto.vapi.std;
-using evteto.vapi.bindings.stub;
 namespace evteto.esx.settings.internal_ {
 
 /// <summary>

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.stream;
 using evteto.vapi.bindings.client;
 using evteto.vapi.data;
 using evteto.vapi.std;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
 namespace evteto.esx.settings.internal_ {
 

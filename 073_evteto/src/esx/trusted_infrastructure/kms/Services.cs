@@ -4,11 +4,7 @@ using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
-using evteto.vapi.lib.provider;
 using evteto.vapi.protocol.client;
 using CoreException = evteto.vapi.core.Exception;
 

@@ -1,20 +1,12 @@
 using System;
 using System.Collections.Generic;
 
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.content;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.converter;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.approuter;
-using evteto.vapi.lib.version_check;
 
 namespace evteto.snapservice.clusters.protection_groups {
 /// <summary>

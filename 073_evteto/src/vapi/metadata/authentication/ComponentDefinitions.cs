@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bundle;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 using evteto.vapi.data;
 
 namespace evteto.vapi.metadata.authentication

@@ -1,4 +1,3 @@
-using evteto.vapi.lib;
 
 namespace evteto.vapi.metadata.authentication
 {

@@ -2,19 +2,10 @@ namespace evteto.vcenter.authorization.vt_containers {
     using System;
     using System.Collections.Generic;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structref;
-    using evteto.vapi.bindings.task;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.lib;
     using evteto.vapi.protocol;
-    using evteto.vapi.provider;
-    using evteto.vapi.security;
-    using evteto.vapi.bindings.enumeration;
 
     /// <summary>
     /// Runtime type descriptions for the mapping operations. Each is wrapped in Lazy&lt;T&gt;, so

@@ -1,18 +1,10 @@
 using System;
 using System.Collections.Generic;
-using com.evteto.cis.task;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.validator;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.rest;
-using evteto.vapi.stdlib.client.task;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
 
 namespace evteto.vcenter.certificate_management.vcenter
 {

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using evteto.vcenter.crypto_manager.kms;
 using System.Runtime.CompilerServices;
 using evteto.vapi.std;
-using evteto.vapi.bindings.description;
-using evteto.vapi.bindings.util;
 using evteto.vapi.core;
-using evteto.vapi.bindings.server;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 namespace evteto.vcenter.crypto_manager.kms {
 /// <summary>

@@ -2,15 +2,9 @@ namespace evteto.vcenter.files.nfc {
     using System;
     using evteto.vapi.data;
     using evteto.vapi.protocol;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.core;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.constants;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.structure;
     using evteto.vapi.bindings.type;
-    using evteto.vapi.data.serializers.cruzer;
 
 /// <summary>
 /// Binding for the ticket structure. Field values live in the private fields and are copied into

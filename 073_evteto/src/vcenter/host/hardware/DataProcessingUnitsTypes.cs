@@ -5,18 +5,8 @@ namespace evteto.vcenter.host.hardware {
     using System.Collections.Generic;
 
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.structure;
-    using evteto.vapi.bindings.structure.factories;
     using evteto.vapi.data;
-    using evteto.vapi.exception;
     using evteto.vapi.core;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.connect;
-    using evteto.vapi.lib.constants;
-    using evteto.vapi.lib.converters;
-    using evteto.vapi.lib.invocation;
-    using evteto.vapi.lib.rest;
     using evteto.vapi.protocol.client;
 
 /// <summary>

@@ -1,24 +1,10 @@
-using com.evteto.vapi.std.errors_client;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.data.serializers.introspection;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.jsonconversion;
-using evteto.vapi.lib.log;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.rest.provider;
-using evteto.vapi.protocol.client.rest.authn.provider;
 using Struct = evteto.vapi.bindings.type.StructType;
 
 namespace evteto.vcenter.host.maintenance {

@@ -1,8 +1,6 @@
 namespace evteto.vcenter.lcm.deployment {
     using System;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;

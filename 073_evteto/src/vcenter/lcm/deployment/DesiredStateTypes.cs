@@ -4,11 +4,6 @@ namespace evteto.vcenter.lcm.deployment {
     using evteto.vapi.core;
     using evteto.vapi.data;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.data;
-    using evteto.vapi.bindings.converter;
-    using evteto.vapi.bindings.helper;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
 
     public class DesiredStateTypes {

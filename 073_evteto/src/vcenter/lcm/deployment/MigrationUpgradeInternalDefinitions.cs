@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
 
 namespace evteto.vcenter.lcm.deployment {
-    using evteto.vapi.json.bindings;
     using JsonSerializer = global::Newtonsoft.Json.JsonSerializer;
     using JsonWriter = global::Newtonsoft.Json.JsonWriter;
     using JsonReader = global::Newtonsoft.Json.JsonReader;

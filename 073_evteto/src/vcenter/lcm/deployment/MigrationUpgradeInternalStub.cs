@@ -3,21 +3,14 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.protocol.client;
-using evteto.vapi.settings;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 
 namespace evteto.vcenter.lcm.deployment {
-    using evteto.vapi.json.bindings;
     using JsonSerializer = global::Newtonsoft.Json.JsonSerializer;
     using JsonWriter = global::Newtonsoft.Json.JsonWriter;
     using JsonReader = global::Newtonsoft.Json.JsonReader;

@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.helpers;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.converter;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.bindings.server;
 
 namespace evteto.vcenter.lcm.deployment {
 
-    using evteto.vapi.json.bindings;
     using JsonSerializer = global::Newtonsoft.Json.JsonSerializer;
     using JsonWriter = global::Newtonsoft.Json.JsonWriter;
     using JsonReader = global::Newtonsoft.Json.JsonReader;

@@ -7,8 +7,6 @@ namespace evteto.vcenter.lcm.security {
     using evteto.vapi.std.errors;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
     using evteto.vapi.data;

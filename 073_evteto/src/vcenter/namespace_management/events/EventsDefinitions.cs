@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 using evteto.vapi.inner.bindings;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.jsonrpc;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol.client;
 using evteto.vapi.std.errors;
 

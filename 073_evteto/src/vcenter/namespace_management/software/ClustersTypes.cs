@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
@@ -12,8 +9,6 @@ using evteto.vapi.protocol.client;
 
 
 using evteto.vapi.core;
-using evteto.vapi.rest;
-using evteto.vapi.l10n;
 
 namespace evteto.vcenter.namespace_management.software {
     /// <summary>

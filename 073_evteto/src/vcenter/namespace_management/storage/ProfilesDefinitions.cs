@@ -2,16 +2,12 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.response;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 
 using Summary = evteto.vcenter.namespace_management.storage.ProfilesTypes.Summary;
-using Item = evteto.vcenter.namespace_management.storage.ProfilesTypes.Item;
-using FilterSpec = evteto.vcenter.namespace_management.storage.ProfilesTypes.FilterSpec;
 
 namespace evteto.vcenter.namespace_management.storage
 {

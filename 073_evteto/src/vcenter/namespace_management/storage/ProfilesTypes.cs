@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
 
 using Binding = evteto.vapi.bindings;
-using Factory = evteto.vapi.bindings.structure.factory;
 
 namespace evteto.vcenter.namespace_management.storage
 {

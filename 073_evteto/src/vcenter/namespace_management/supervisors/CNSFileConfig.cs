@@ -2,16 +2,9 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.raw;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.cis.authn;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
-using evteto.vapi.provider;
-using evteto.vapi.security;
 using System.IO;
 
 

@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using evteto.vapi.@internal;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.common;
-using evteto.vapi.bindings.server;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.client.security.context;
 
 
 namespace evteto.vcenter.namespace_management.supervisors {

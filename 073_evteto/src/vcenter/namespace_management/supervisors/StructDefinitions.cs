@@ -1,16 +1,10 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.core.builtinservice;
 using evteto.vapi.data;
-using evteto.vapi.data.validator;
 using evteto.vapi.protocol.client;
-using evteto.vapi.provider.local;
 
 namespace evteto.vcenter.namespace_management.supervisors{
 /// <summary>

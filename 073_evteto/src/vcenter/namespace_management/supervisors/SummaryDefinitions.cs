@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.interfaces;
 using evteto.vapi.std;
 
 namespace evteto.vcenter.namespace_management.supervisors

@@ -2,8 +2,6 @@ namespace evteto.vcenter.nsx.deployment {
     using System;
     using System.Collections.Generic;    
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.data;    
-    using evteto.vapi.bindings.enumeration;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;
     using evteto.vapi.std;
@@ -11,7 +9,6 @@ namespace evteto.vcenter.nsx.deployment {
 
     using System.Collections.Generic;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.data;
     using evteto.vapi.bindings.type;
     using evteto.vapi.data;
 

@@ -8,14 +8,13 @@
 //-- </auto_generated>
 
 namespace evteto.vcenter.nsx.deployment {
-    using com.evteto.vapi.bindings.client;
+    using evteto.vapi.bindings.client;
     using System;
     using System.Linq;
     using System.Threading.Tasks;
     using evteto.vapi.bindings;
     using evteto.vapi.protocol;
     using evteto.vapi.core;
-    using evteto.vapi.stdlib.client.task;
 
     /// <summary>
     /// The <see cref="Upgrade"/> interface provides methods to upgrade NSX&amp;nbsp;VDS from one

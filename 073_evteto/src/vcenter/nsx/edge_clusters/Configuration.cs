@@ -8,13 +8,12 @@
 //-- </auto_generated>
 
 namespace evteto.vcenter.nsx.edge_clusters {
-    using com.evteto.vapi.bindings.client;
+    using evteto.vapi.bindings.client;
     using System;
     using System.Threading.Tasks;
     using evteto.vapi.bindings;
     using evteto.vapi.protocol;
     using evteto.vapi.core;
-    using evteto.vapi.stdlib.client.task;
 
     /// <summary>
     /// The <see cref="Configuration"/> interface provides methods to configure NSX&amp;nbsp;VNI

@@ -8,13 +8,12 @@
 //-- </auto_generated>
 
 namespace evteto.vcenter.phm.hardware_support_managers {
-    using com.evteto.vapi.bindings.client;
+    using evteto.vapi.bindings.client;
     using System;
     using System.Threading.Tasks;
     using evteto.vapi.bindings;
     using evteto.vapi.protocol;
     using evteto.vapi.core;
-    using evteto.vapi.stdlib.client.task;
 
     /// <summary>
     /// The <see cref="ResourceBundle"/> interface provides methods to get or set the

@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 
-using com.evteto.cis.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.server;
 
 namespace evteto.vcenter.spbm.authorization {
 /// <summary>

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.std.errors;
 using evteto.vapi.protocol.client;
-using evteto.vapi.data.serializers.cbor;
 
 namespace evteto.vcenter.system_config.features {
     /// <summary>

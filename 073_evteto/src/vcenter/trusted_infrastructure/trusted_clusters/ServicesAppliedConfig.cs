@@ -3,15 +3,9 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.naming;
-using evteto.vapi.bindings.provider;
-using evteto.vapi.bindings.skeleton;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib.constants;
 
 namespace evteto.vcenter.trusted_infrastructure.trusted_clusters {
 

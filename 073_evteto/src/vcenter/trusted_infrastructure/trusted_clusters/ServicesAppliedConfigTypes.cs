@@ -5,7 +5,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.std;
-using evteto.vapi.bindings.error;
 
 namespace evteto.vcenter.trusted_infrastructure.trusted_clusters {
     public class ServicesAppliedConfigTypes {

@@ -1,19 +1,13 @@
 using System;
 using System.Collections.Generic;
 
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.util;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.inner.bindings;
-using evteto.vapi.io;
-using evteto.vapi.lib;
 using evteto.vapi.protocol;
 
 

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors_client;
+using evteto.vapi.std;
 
 using evteto.vapi;
 using evteto.vapi.core;
@@ -11,7 +10,6 @@ using evteto.vapi.data;
 
 
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structure;
 
 using evteto.vapi.inner;
 using evteto.vapi.inner.bindings;

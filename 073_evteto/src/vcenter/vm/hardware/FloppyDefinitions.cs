@@ -4,13 +4,9 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.server;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.rest;
 using evteto.vapi.protocol;
 
 using evteto.vapi.inner.bindings;

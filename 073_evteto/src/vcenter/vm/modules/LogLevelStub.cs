@@ -6,9 +6,6 @@ namespace evteto.vcenter.vm.modules {
     using evteto.vapi.data;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.task;
     using evteto.vapi.bindings.type;
     using evteto.vapi.std.errors;
     using evteto.vapi.std;

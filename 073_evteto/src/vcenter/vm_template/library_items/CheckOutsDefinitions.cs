@@ -3,15 +3,12 @@ namespace evteto.vcenter.vm_template.library_items {
 
     using System.Collections.Generic;
 
-    using com.evteto.vapi.std_apis;
 
     using evteto.vapi.bindings;
 
     using evteto.vapi.bindings.type;
 
-    using evteto.vapi.bindings.error;
 
-    using evteto.vapi.bindings.raw_std_types;
 
     using evteto.vapi.core;
 
@@ -19,7 +16,6 @@ namespace evteto.vcenter.vm_template.library_items {
 
     using evteto.vapi.protocol;
 
-    using evteto.vapi.stdlib.client.constants;
 
 
 public class CheckOutsDefinitions {

@@ -2,27 +2,17 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol.client;
-using evteto.vapi.security.sso;
 
 namespace evteto.vsan.internal_.settings {
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.enumeration;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;

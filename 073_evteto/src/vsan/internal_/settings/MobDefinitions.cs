@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 
-using evteto.vapi.bindings.server;
 
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

@@ -2,10 +2,10 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
 	/// <summary>
 	/// Lets PowerShell bind PSObject, hashtable or JSON text input to an

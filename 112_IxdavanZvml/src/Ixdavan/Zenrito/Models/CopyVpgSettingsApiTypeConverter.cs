@@ -1,10 +1,10 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     using System.Collections;
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Runtime.CompilerServices;
-    using Json = Ixdavan.Zenrito.Runtime.Json;
+    using Json = Ixdavan.Zvml.Runtime.Json;
 
     public class CopyVpgSettingsApiTypeConverter: PSTypeConverter
     {
@@ -79,7 +79,7 @@ namespace Ixdavan.Zenrito.Models
 
         public override object ConvertFrom(object sourceValue, System.Type destinationType, System.IFormatProvider formatProvider, bool ignoreCase) => CopyVpgSettingsApiTypeConverter.ConvertFrom(sourceValue: sourceValue);
 
-        public static Ixdavan.Zenrito.Models.ICopyVpgSettingsApi ConvertFrom(dynamic sourceValue)
+        public static Ixdavan.Zvml.Models.ICopyVpgSettingsApi ConvertFrom(dynamic sourceValue)
         {
             if (sourceValue == null)
             {
@@ -88,7 +88,7 @@ namespace Ixdavan.Zenrito.Models
 
             System.Type sourceType = sourceValue.GetType();
 
-            if (typeof(Ixdavan.Zenrito.Models.ICopyVpgSettingsApi).IsAssignableFrom(sourceType))
+            if (typeof(Ixdavan.Zvml.Models.ICopyVpgSettingsApi).IsAssignableFrom(sourceType))
             {
                 return sourceValue;
             }
@@ -99,7 +99,7 @@ namespace Ixdavan.Zenrito.Models
                 // own ToJsonString, so models and JSON-capable objects take this path before the
                 // shell-object and dictionary fallbacks. Parse or member failures fall through
                 // silently.
-                return Ixdavan.Zenrito.Models.CopyVpgSettingsApi.FromJsonString(typeof(string) == sourceValue.GetType() ? sourceValue : sourceValue.ToJsonString());
+                return Ixdavan.Zvml.Models.CopyVpgSettingsApi.FromJsonString(typeof(string) == sourceValue.GetType() ? sourceValue : sourceValue.ToJsonString());
             }
             catch
             {
@@ -107,14 +107,14 @@ namespace Ixdavan.Zenrito.Models
 
             if (typeof(PSObject).IsAssignableFrom(sourceType))
             {
-                return Ixdavan.Zenrito.Models.CopyVpgSettingsApi.DeserializeFromPSObject(
+                return Ixdavan.Zvml.Models.CopyVpgSettingsApi.DeserializeFromPSObject(
                     sourceValue
                 );
             }
 
             if (typeof(IDictionary).IsAssignableFrom(sourceType))
             {
-                return Ixdavan.Zenrito.Models.CopyVpgSettingsApi.DeserializeFromDictionary(
+                return Ixdavan.Zvml.Models.CopyVpgSettingsApi.DeserializeFromDictionary(
                     sourceValue
                 );
             }

@@ -3,9 +3,9 @@ using System.Collections;
 using System.Linq;
 using System.Reflection;
 using System.Management.Automation;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// TypeConverter specialization for ZENRITO model type CpuResourceReportApi.
@@ -107,7 +107,7 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// an instance of <c>ICpuResourceReportApi</c>, or <c>null</c> if there is no suitable conversion.
         /// </returns>
-        public static Ixdavan.Zenrito.Models.ICpuResourceReportApi ConvertFrom(dynamic sourceValue)
+        public static Ixdavan.Zvml.Models.ICpuResourceReportApi ConvertFrom(dynamic sourceValue)
         {
             if (null == sourceValue)
             {
@@ -116,7 +116,7 @@ namespace Ixdavan.Zenrito.Models
             Type type = sourceValue.GetType();
             // A value that already implements the report interface is returned unchanged, with no
             // copy made.
-            if (typeof(Ixdavan.Zenrito.Models.ICpuResourceReportApi).IsAssignableFrom(type))
+            if (typeof(Ixdavan.Zvml.Models.ICpuResourceReportApi).IsAssignableFrom(type))
             {
                 return sourceValue;
             }
@@ -127,7 +127,7 @@ namespace Ixdavan.Zenrito.Models
                 // Strings are parsed as JSON directly; any other value is first asked for its own
                 // JSON form through the dynamic call, which throws at runtime when the type has no
                 // such member.
-                return Ixdavan.Zenrito.Models.CpuResourceReportApi.FromJsonString(typeof(string) == sourceValue.GetType() ? sourceValue : sourceValue.ToJsonString());
+                return Ixdavan.Zvml.Models.CpuResourceReportApi.FromJsonString(typeof(string) == sourceValue.GetType() ? sourceValue : sourceValue.ToJsonString());
             } catch {
                 // Do nothing and pass through.
             }
@@ -135,11 +135,11 @@ namespace Ixdavan.Zenrito.Models
             // fallback path.
             if (typeof(PSObject).IsAssignableFrom(type))
             {
-                return Ixdavan.Zenrito.Models.CpuResourceReportApi.DeserializeFromPSObject(sourceValue);
+                return Ixdavan.Zvml.Models.CpuResourceReportApi.DeserializeFromPSObject(sourceValue);
             }
             if (typeof(IDictionary).IsAssignableFrom(type))
             {
-                return Ixdavan.Zenrito.Models.CpuResourceReportApi.DeserializeFromDictionary(sourceValue);
+                return Ixdavan.Zvml.Models.CpuResourceReportApi.DeserializeFromDictionary(sourceValue);
             }
             // Null here signals that no conversion applies, matching the documented contract.
             return null;

@@ -1,19 +1,19 @@
 using System.Collections;
 using System.Collections.Generic;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel;
-using Ixdavan.Zenrito.Runtime.PowerShell;
+using Ixdavan.Zvml.Runtime.PowerShell;
 using System;
-using Ixdavan.Zenrito.Runtime;
-using static Ixdavan.Zenrito.Runtime.Extensions;
+using Ixdavan.Zvml.Runtime;
+using static Ixdavan.Zvml.Runtime.Extensions;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>the native storage APIs with which the Ixdavan Virtual Manager is currently connected</summary>
     [System.ComponentModel.TypeConverter(typeof(DatastoreClusterNativeApiTypeConverter))]
-    public class DatastoreClusterNativeApi : IDatastoreClusterNativeApi, Ixdavan.Zenrito.Runtime.IJsonSerializable, IDatastoreClusterNativeApiInternal
+    public class DatastoreClusterNativeApi : IDatastoreClusterNativeApi, Ixdavan.Zvml.Runtime.IJsonSerializable, IDatastoreClusterNativeApiInternal
     {
         /// <summary>
         /// Backing field written directly by the JSON constructor and ToJson; may be null when the
@@ -47,22 +47,22 @@ namespace Ixdavan.Zenrito.Models
 
         /// <summary>Deserializes a <see cref="JsonNode"/> into an instance of <see cref="DatastoreClusterNativeApi" />.</summary>
         /// <param name="json">The JSON node to deserialize.</param>
-        internal DatastoreClusterNativeApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        internal DatastoreClusterNativeApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
-            {_datastoreClusterName = If(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("datastoreClusterName"), out var __jsonDatastoreClusterName) ? (string)__jsonDatastoreClusterName : (string)DatastoreClusterName;}
-            {_datastoreClusterIdentifier = If(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("datastoreClusterIdentifier"), out var __jsonDatastoreClusterIdentifier) ? (string)__jsonDatastoreClusterIdentifier : (string)DatastoreClusterIdentifier;}
+            {_datastoreClusterName = If(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("datastoreClusterName"), out var __jsonDatastoreClusterName) ? (string)__jsonDatastoreClusterName : (string)DatastoreClusterName;}
+            {_datastoreClusterIdentifier = If(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("datastoreClusterIdentifier"), out var __jsonDatastoreClusterIdentifier) ? (string)__jsonDatastoreClusterIdentifier : (string)DatastoreClusterIdentifier;}
         }
 
         /// <summary>Deserializes a <see cref="JsonNode"/> into an instance of <see cref="IDatastoreClusterNativeApi" />.</summary>
         /// <param name="node">The JSON node to deserialize.</param>
         /// <returns>
-        /// an instance of Ixdavan.Zenrito.Models.IDatastoreClusterNativeApi
+        /// an instance of Ixdavan.Zvml.Models.IDatastoreClusterNativeApi
         /// </returns>
-        public static Ixdavan.Zenrito.Models.IDatastoreClusterNativeApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        public static Ixdavan.Zvml.Models.IDatastoreClusterNativeApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object, including null, gives null rather than an
             // exception, so callers must check the result.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject json ? new DatastoreClusterNativeApi(json) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject json ? new DatastoreClusterNativeApi(json) : null;
         }
 
         /// <summary>
@@ -74,16 +74,16 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// a serialized instance of <see cref="DatastoreClusterNativeApi" /> wrapped in a <see cref="JsonNode" />.
         /// </returns>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // A null container yields a fresh object; a supplied one is filled in place and
             // returned, so properties merge into what the caller passed.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
             // A null name adds no key rather than a JSON null, so a round trip through ToJson and
             // the JSON constructor leaves an unset property unset. serializationMode is not
             // consulted; both properties are always candidates.
-            AddIf( null != (((object)this._datastoreClusterName)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._datastoreClusterName.ToString()) : null, "datastoreClusterName" ,container.Add );
-            AddIf( null != (((object)this._datastoreClusterIdentifier)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._datastoreClusterIdentifier.ToString()) : null, "datastoreClusterIdentifier" ,container.Add );
+            AddIf( null != (((object)this._datastoreClusterName)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._datastoreClusterName.ToString()) : null, "datastoreClusterName" ,container.Add );
+            AddIf( null != (((object)this._datastoreClusterIdentifier)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._datastoreClusterIdentifier.ToString()) : null, "datastoreClusterIdentifier" ,container.Add );
             // Returned node is the same instance as container, letting callers chain further
             // additions.
             return container;
@@ -142,15 +142,15 @@ namespace Ixdavan.Zenrito.Models
 
         /// <summary>Serializes this instance of <see cref="DatastoreClusterNativeApi" /> into a JSON string.</summary>
         /// <returns>a serialized instance of DatastoreClusterNativeApi in JSON format.</returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
 
 
         /// <summary>Deserializes a string into an instance of <see cref="DatastoreClusterNativeApi" />.</summary>
         /// <param name="jsonText">a string containing a JSON serialized instance of <see cref="DatastoreClusterNativeApi" />.</param>
         /// <returns>
-        /// an instance of Ixdavan.Zenrito.Models.IDatastoreClusterNativeApi
+        /// an instance of Ixdavan.Zvml.Models.IDatastoreClusterNativeApi
         /// </returns>
-        public static Ixdavan.Zenrito.Models.IDatastoreClusterNativeApi FromJsonString(string jsonText) =>             FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static Ixdavan.Zvml.Models.IDatastoreClusterNativeApi FromJsonString(string jsonText) =>             FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
     }
 }

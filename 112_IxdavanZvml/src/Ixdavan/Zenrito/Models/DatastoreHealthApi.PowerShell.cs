@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     using Runtime;
     using Runtime.PowerShell;
@@ -17,13 +17,13 @@ namespace Ixdavan.Zenrito.Models
             // case-insensitively depends on the dictionary passed in, such as a Hashtable.
             if (content.Contains("Status"))
             {
-                ((Models.IDatastoreHealthApiInternal)this).Status = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(Status),((Models.IDatastoreHealthApiInternal)this).Status, global::System.Convert.ToString);
+                ((Models.IDatastoreHealthApiInternal)this).Status = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,nameof(Status),((Models.IDatastoreHealthApiInternal)this).Status, global::System.Convert.ToString);
             }
             // Each element is converted through the alert type converter, so the items may be
             // dictionaries or shell objects rather than alert instances.
             if (content.Contains("Alerts"))
             {
-                ((Models.IDatastoreHealthApiInternal)this).Alerts = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<Models.IDatastoreAlertApi[]>(content,nameof(Alerts),((Models.IDatastoreHealthApiInternal)this).Alerts, __y => Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.SelectToArray<Models.IDatastoreAlertApi>(__y,DatastoreAlertApiTypeConverter.ConvertFrom));
+                ((Models.IDatastoreHealthApiInternal)this).Alerts = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<Models.IDatastoreAlertApi[]>(content,nameof(Alerts),((Models.IDatastoreHealthApiInternal)this).Alerts, __y => Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.SelectToArray<Models.IDatastoreAlertApi>(__y,DatastoreAlertApiTypeConverter.ConvertFrom));
             }
         }
 
@@ -33,14 +33,14 @@ namespace Ixdavan.Zenrito.Models
         {
             // Unlike the dictionary constructor, the property names here are literal strings, so
             // renaming a property does not update them.
-            if (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.Contains(content,"Status"))
+            if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content,"Status"))
             {
-                ((Models.IDatastoreHealthApiInternal)this).Status = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Status",((Models.IDatastoreHealthApiInternal)this).Status, global::System.Convert.ToString);
+                ((Models.IDatastoreHealthApiInternal)this).Status = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Status",((Models.IDatastoreHealthApiInternal)this).Status, global::System.Convert.ToString);
             }
             // When "Alerts" is absent the current value, null after construction, is kept.
-            if (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.Contains(content,"Alerts"))
+            if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content,"Alerts"))
             {
-                ((Models.IDatastoreHealthApiInternal)this).Alerts = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<Models.IDatastoreAlertApi[]>(content,"Alerts",((Models.IDatastoreHealthApiInternal)this).Alerts, __y => Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.SelectToArray<Models.IDatastoreAlertApi>(__y,DatastoreAlertApiTypeConverter.ConvertFrom));
+                ((Models.IDatastoreHealthApiInternal)this).Alerts = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<Models.IDatastoreAlertApi[]>(content,"Alerts",((Models.IDatastoreHealthApiInternal)this).Alerts, __y => Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.SelectToArray<Models.IDatastoreAlertApi>(__y,DatastoreAlertApiTypeConverter.ConvertFrom));
             }
         }
 
@@ -69,21 +69,21 @@ namespace Ixdavan.Zenrito.Models
         }
 
         /// <summary>
-        /// Deserializes a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> into an instance of <see cref="DatastoreHealthApi" />.
+        /// Deserializes a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> into an instance of <see cref="DatastoreHealthApi" />.
         /// </summary>
-        /// <param name="jsonText">The <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> instance to deserialize from.</param>
+        /// <param name="jsonText">The <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> instance to deserialize from.</param>
         /// <returns>
         /// an instance of <see cref="IDatastoreHealthApi" />.
         /// </returns>
-        public static IDatastoreHealthApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static IDatastoreHealthApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>
-        /// Serializes this instance of <see cref="DatastoreHealthApi" /> into a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" />.
+        /// Serializes this instance of <see cref="DatastoreHealthApi" /> into a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" />.
         /// </summary>
         /// <returns>
         /// a <see cref="string" /> serialized from this object.
         /// </returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
     }
 }
 #pragma warning restore 1591

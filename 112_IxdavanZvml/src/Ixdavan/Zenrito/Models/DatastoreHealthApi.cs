@@ -1,12 +1,13 @@
+using Ixdavan.Zvml.Runtime;
 #pragma warning disable 1591
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// Datastore health
     /// </summary>
     [System.ComponentModel.TypeConverter(typeof(DatastoreHealthApiTypeConverter))]
-    public partial class DatastoreHealthApi : IDatastoreHealthApi, Ixdavan.Zenrito.Runtime.IJsonSerializable, IDatastoreHealthApiInternal
+    public partial class DatastoreHealthApi : IDatastoreHealthApi, Ixdavan.Zvml.Runtime.IJsonSerializable, IDatastoreHealthApiInternal
     {
         private IDatastoreAlertApi[] _alerts;
 

@@ -2,9 +2,9 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// PowerShell type converter that builds the failover-test start settings from a PSObject, a

@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using System.Management.Automation;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 
-namespace Ixdavan.Zenrito.Models;
+namespace Ixdavan.Zvml.Models;
 
 /// <summary>
 /// A PowerShell PSTypeConverter to provide conversion between JSON and PowerShell dynamic variables.

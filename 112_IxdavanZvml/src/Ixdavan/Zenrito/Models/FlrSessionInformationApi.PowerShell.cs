@@ -1,12 +1,12 @@
-using Ixdavan.Zenrito.Runtime;
+using Ixdavan.Zvml.Runtime;
 using System.Linq;
 using System.Collections;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 using System.Management.Automation; 
-using static Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions;
+using static Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions;
 
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// The FLR session information class.
@@ -19,7 +19,7 @@ namespace Ixdavan.Zenrito.Models
         /// </summary>
         /// <param name="content">The global::System.Collections.IDictionary content that should be used.</param>
         /// <returns>an instance of <see cref="IFlrSessionInformationApi" />.</returns>
-        public static Ixdavan.Zenrito.Models.IFlrSessionInformationApi DeserializeFromDictionary(IDictionary content)
+        public static Ixdavan.Zvml.Models.IFlrSessionInformationApi DeserializeFromDictionary(IDictionary content)
         {
             return new FlrSessionInformationApi(content);
         }
@@ -29,7 +29,7 @@ namespace Ixdavan.Zenrito.Models
         /// </summary>
         /// <param name="content">The global::System.Management.Automation.PSObject content that should be used.</param>
         /// <returns>an instance of <see cref="IFlrSessionInformationApi" />.</returns>
-        public static Ixdavan.Zenrito.Models.IFlrSessionInformationApi DeserializeFromPSObject(PSObject content)
+        public static Ixdavan.Zvml.Models.IFlrSessionInformationApi DeserializeFromPSObject(PSObject content)
         {
             return new FlrSessionInformationApi(content);
         }

@@ -1,18 +1,18 @@
 using System.ComponentModel;
-using Ixdavan.Zenrito.Runtime;
+using Ixdavan.Zvml.Runtime;
 using System.Linq;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 using System.Management.Automation; 
-using static Ixdavan.Zenrito.Runtime.Extensions;
-using static Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions;
+using static Ixdavan.Zvml.Runtime.Extensions;
+using static Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// The FLR session information class.
     /// </summary>
     [System.ComponentModel.TypeConverter(typeof(FlrSessionInformationApiTypeConverter))]
-    public partial class FlrSessionInformationApi : Ixdavan.Zenrito.Models.IFlrSessionInformationApi, Ixdavan.Zenrito.Runtime.IJsonSerializable, Ixdavan.Zenrito.Models.IFlrSessionInformationApiInternal
+    public partial class FlrSessionInformationApi : Ixdavan.Zvml.Models.IFlrSessionInformationApi, Ixdavan.Zvml.Runtime.IJsonSerializable, Ixdavan.Zvml.Models.IFlrSessionInformationApiInternal
     {
 
         /// <summary>
@@ -211,7 +211,7 @@ namespace Ixdavan.Zenrito.Models
         /// Deserializes a <see cref="Runtime.Json.JsonNode"/> into an instance of <see cref="IFlrSessionInformationApi" />.
         /// </summary>
         /// <param name="node">a <see cref="Runtime.Json.JsonNode"/> to deserialize from.</param>
-        public static Ixdavan.Zenrito.Models.IFlrSessionInformationApi FromJson(Runtime.Json.JsonNode node)
+        public static Ixdavan.Zvml.Models.IFlrSessionInformationApi FromJson(Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object, including a JSON null, an array or a bare
             // string, yields null rather than an exception, so callers must check the result.
@@ -269,7 +269,7 @@ namespace Ixdavan.Zenrito.Models
         /// </summary>
         /// <param name="jsonText"> a string containing a JSON serialized instance of this model.</param>
         /// <returns>A new instance of the <see cref="FlrSessionInformationApi" /> class.</returns>
-        public static Ixdavan.Zenrito.Models.IFlrSessionInformationApi FromJsonString(string jsonText) => FromJson(Runtime.Json.JsonNode.Parse(jsonText));
+        public static Ixdavan.Zvml.Models.IFlrSessionInformationApi FromJsonString(string jsonText) => FromJson(Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>
         /// Serializes this instance of <see cref="FlrSessionInformationApi" /> into a json string.

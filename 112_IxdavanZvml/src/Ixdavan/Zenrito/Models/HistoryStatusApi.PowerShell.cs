@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Management.Automation;
-using Ixdavan.Zenrito.Runtime.PowerShell;
+using Ixdavan.Zvml.Runtime.PowerShell;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// Details about the history. See summary at <see cref="IHistoryStatusApi"/>.

@@ -1,8 +1,8 @@
-using Ixdavan.Zenrito.Runtime;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime;
+using Ixdavan.Zvml.Runtime.Json;
 using System.Linq;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// Details about the history.
@@ -23,13 +23,13 @@ namespace Ixdavan.Zenrito.Models
         private Models.ICheckpointApi _earliestCheckpoint;
 
         /// <summary>The actual history, in minutes.</summary>
-        [Models.Origin(Models.PropertyOrigin.Owned)]
+        [Runtime.Origin(Runtime.PropertyOrigin.Owned)]
         public int? ActualHistoryInMinutes { get => _actualHistoryInMinutes; set => _actualHistoryInMinutes = value; }
         /// <summary>The configured history, in minutes.</summary>
-        [Models.Origin(Models.PropertyOrigin.Owned)]
+        [Runtime.Origin(Runtime.PropertyOrigin.Owned)]
         public int? ConfiguredHistoryInMinutes { get => _configuredHistoryInMinutes; set => _configuredHistoryInMinutes = value; }
         /// <summary>The earliest checkpoint.</summary>
-        [Models.Origin(Models.PropertyOrigin.Owned)]
+        [Runtime.Origin(Runtime.PropertyOrigin.Owned)]
         public Models.ICheckpointApi EarliestCheckpoint { get => _earliestCheckpoint = _earliestCheckpoint ?? new Models.CheckpointApi(); set => _earliestCheckpoint = value; }
 
         /// <summary>Creates a new instance of <see cref="HistoryStatusApi" />.</summary>

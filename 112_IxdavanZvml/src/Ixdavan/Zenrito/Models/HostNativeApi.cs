@@ -1,8 +1,8 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using Ixdavan.Zenrito.Runtime;
-    using Ixdavan.Zenrito.Runtime.Json;
-    using Ixdavan.Zenrito.Runtime.PowerShell;
+    using Ixdavan.Zvml.Runtime;
+    using Ixdavan.Zvml.Runtime.Json;
+    using Ixdavan.Zvml.Runtime.PowerShell;
     using System;
 
     /// <summary>
@@ -240,6 +240,6 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// a serialized instance of <see cref="string" /> containing the current instance.
         /// </returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
     }
 }

@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using System.Management.Automation;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     public class HostNativeApiTypeConverter : PSTypeConverter
     {
@@ -80,11 +80,11 @@ namespace Ixdavan.Zenrito.Models
                     catch { }
                     if (typeof(PSObject).IsAssignableFrom(sourceType))
                     {
-                        return HostNativeApi.DeserializeFromPSObject(typeof(HostNativeApi), sourceValue);
+                        return HostNativeApi.DeserializeFromPSObject(sourceValue);
                     }
                     else if (typeof(IDictionary).IsAssignableFrom(sourceType))
                     {
-                        return HostNativeApi.DeserializeFromDictionary(typeof(HostNativeApi), sourceValue);
+                        return HostNativeApi.DeserializeFromDictionary(sourceValue);
                     }
                 }
             }

@@ -1,9 +1,9 @@
 using System.Management.Automation;
 using System.Collections;
 using System;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// PowerShell type converter that accepts hashtables, shell objects, JSON text, or objects with

@@ -1,11 +1,12 @@
-namespace Ixdavan.Zenrito.Models
+using Ixdavan.Zvml.Runtime;
+namespace Ixdavan.Zvml.Models
 {
-    using static Ixdavan.Zenrito.Runtime.Extensions;
-    using static Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions;
+    using static Ixdavan.Zvml.Runtime.Extensions;
+    using static Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions;
 
     /// <summary> Represents a datastore in the vCenter site.</summary>
     [System.ComponentModel.TypeConverter(typeof(JournalVMRestoreDatastoreDataApiTypeConverter))]
-    public partial class JournalVMRestoreDatastoreDataApi : Ixdavan.Zenrito.Runtime.IJsonSerializable, IJournalVMRestoreDatastoreDataApi, IJournalVMRestoreDatastoreDataApiInternal
+    public partial class JournalVMRestoreDatastoreDataApi : Ixdavan.Zvml.Runtime.IJsonSerializable, IJournalVMRestoreDatastoreDataApi, IJournalVMRestoreDatastoreDataApiInternal
     {
         /// <summary>Backing field for <see cref="DatastoreIdentifier" /> property.</summary>
         private string _datastoreIdentifier;
@@ -113,50 +114,50 @@ namespace Ixdavan.Zenrito.Models
     public partial class JournalVMRestoreDatastoreDataApi
     {
         /// <summary>
-        /// Deserializes a Ixdavan.Zenrito.Runtime.Json.JsonNode into an instance of Ixdavan.Zenrito.Models.IJournalVMRestoreDatastoreDataApi.
+        /// Deserializes a Ixdavan.Zvml.Runtime.Json.JsonNode into an instance of Ixdavan.Zvml.Models.IJournalVMRestoreDatastoreDataApi.
         /// </summary>
-        /// <param name="node">a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> to deserialize from.</param>
-        /// <returns>an instance of Ixdavan.Zenrito.Models.IJournalVMRestoreDatastoreDataApi.</returns>
-        public static IJournalVMRestoreDatastoreDataApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        /// <param name="node">a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> to deserialize from.</param>
+        /// <returns>an instance of Ixdavan.Zvml.Models.IJournalVMRestoreDatastoreDataApi.</returns>
+        public static IJournalVMRestoreDatastoreDataApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object, including a null node, yields null instead of
             // throwing. Callers of FromJson and FromJsonString must therefore check the result for
             // null.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject json ? new JournalVMRestoreDatastoreDataApi(json) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject json ? new JournalVMRestoreDatastoreDataApi(json) : null;
         }
 
         /// <summary>
-        /// Deserializes a Ixdavan.Zenrito.Runtime.Json.JsonObject into a new instance of <see cref="JournalVMRestoreDatastoreDataApi" />.
+        /// Deserializes a Ixdavan.Zvml.Runtime.Json.JsonObject into a new instance of <see cref="JournalVMRestoreDatastoreDataApi" />.
         /// </summary>
-        /// <param name="json">A Ixdavan.Zenrito.Runtime.Json.JsonObject instance to deserialize from.</param>
-        internal JournalVMRestoreDatastoreDataApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        /// <param name="json">A Ixdavan.Zvml.Runtime.Json.JsonObject instance to deserialize from.</param>
+        internal JournalVMRestoreDatastoreDataApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
-            {_datastoreIdentifier = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("datastoreIdentifier"), out var __jsonDatastoreIdentifier) ? (string)__jsonDatastoreIdentifier : (string)DatastoreIdentifier;}
-            {_isThin = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonBoolean>("isThin"), out var __jsonIsThin) ? (bool?)__jsonIsThin : IsThin;}
+            {_datastoreIdentifier = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("datastoreIdentifier"), out var __jsonDatastoreIdentifier) ? (string)__jsonDatastoreIdentifier : (string)DatastoreIdentifier;}
+            {_isThin = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonBoolean>("isThin"), out var __jsonIsThin) ? (bool?)__jsonIsThin : IsThin;}
         }
 
         /// <summary>
-        /// Serializes this instance of <see cref="JournalVMRestoreDatastoreDataApi" /> into a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" />.
+        /// Serializes this instance of <see cref="JournalVMRestoreDatastoreDataApi" /> into a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" />.
         /// </summary>
-        /// <param name="container">The <see cref="Ixdavan.Zenrito.Runtime.Json.JsonObject"/> container to serialize this object into. If the caller
+        /// <param name="container">The <see cref="Ixdavan.Zvml.Runtime.Json.JsonObject"/> container to serialize this object into. If the caller
         /// passes in <c>null</c>, a new instance will be created and returned to the caller.</param>
-        /// <param name="serializationMode">Allows the caller to choose the depth of the serialization. See <see cref="Ixdavan.Zenrito.Runtime.SerializationMode"/>.</param>
+        /// <param name="serializationMode">Allows the caller to choose the depth of the serialization. See <see cref="Ixdavan.Zvml.Runtime.SerializationMode"/>.</param>
         /// <returns>
-        /// a serialized instance of <see cref="JournalVMRestoreDatastoreDataApi" /> as a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" />.
+        /// a serialized instance of <see cref="JournalVMRestoreDatastoreDataApi" /> as a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" />.
         /// </returns>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // When no container is supplied, a new object is created here. A caller-supplied
             // container is filled in place and also returned.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
 
             // A null identifier is left out of the JSON entirely rather than written as null. An
             // empty string is still written.
-            AddIf( null != (((object)this._datastoreIdentifier)?.ToString()) ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) new Ixdavan.Zenrito.Runtime.Json.JsonString(this._datastoreIdentifier.ToString()) : null, "datastoreIdentifier", container.Add );
+            AddIf( null != (((object)this._datastoreIdentifier)?.ToString()) ? (Ixdavan.Zvml.Runtime.Json.JsonNode) new Ixdavan.Zvml.Runtime.Json.JsonString(this._datastoreIdentifier.ToString()) : null, "datastoreIdentifier", container.Add );
             // A null IsThin is omitted from the JSON so that the service keeps the original value.
             // Writing false in its place would force thick provisioning. Only an explicit true or
             // false reaches the JSON.
-            AddIf( null != this._isThin ? (Ixdavan.Zenrito.Runtime.Json.JsonNode)new Ixdavan.Zenrito.Runtime.Json.JsonBoolean((bool)this._isThin) : null, "isThin", container.Add );
+            AddIf( null != this._isThin ? (Ixdavan.Zvml.Runtime.Json.JsonNode)new Ixdavan.Zvml.Runtime.Json.JsonBoolean((bool)this._isThin) : null, "isThin", container.Add );
             // Only the two wire names "datastoreIdentifier" and "isThin" are emitted, in
             // camelCase. These names must match the ones read by the JSON constructor for the
             // object to survive a round trip.
@@ -168,12 +169,12 @@ namespace Ixdavan.Zenrito.Models
         /// </summary>
         /// <param name="jsonText">a string containing a JSON serialization of an instance of <see cref="JournalVMRestoreDatastoreDataApi" />.</param>
         /// <returns>an instance of the <see cref="JournalVMRestoreDatastoreDataApi" /> model class.</returns>
-        public static IJournalVMRestoreDatastoreDataApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static IJournalVMRestoreDatastoreDataApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>
         /// Serializes this instance of <see cref="JournalVMRestoreDatastoreDataApi" /> into a json string.
         /// </summary>
         /// <returns>a <see cref="System.String" /> containing this model serialized to JSON text.</returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
     }
 }

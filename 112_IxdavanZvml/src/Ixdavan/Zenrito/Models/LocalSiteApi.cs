@@ -1,4 +1,4 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     using System.ComponentModel;
     using System.Collections;
@@ -7,17 +7,17 @@ namespace Ixdavan.Zenrito.Models
     using System.Management.Automation;
     using System.Linq;
 
-    using Ixdavan.Zenrito.Runtime;
-    using Ixdavan.Zenrito.Runtime.Json;
-    using Ixdavan.Zenrito.Runtime.PowerShell;
-    using static Ixdavan.Zenrito.Runtime.Extensions;
+    using Ixdavan.Zvml.Runtime;
+    using Ixdavan.Zvml.Runtime.Json;
+    using Ixdavan.Zvml.Runtime.PowerShell;
+    using static Ixdavan.Zvml.Runtime.Extensions;
 
     
     /// <summary>
     /// Card describing the local site.
     /// </summary>
     [System.ComponentModel.TypeConverter(typeof(LocalSiteApiTypeConverter))]
-    public partial class LocalSiteApi : ILocalSiteApi, Ixdavan.Zenrito.Runtime.IJsonSerializable, ILocalSiteApiInternal
+    public partial class LocalSiteApi : ILocalSiteApi, Ixdavan.Zvml.Runtime.IJsonSerializable, ILocalSiteApiInternal
     {
 
         /// <summary>
@@ -101,13 +101,13 @@ namespace Ixdavan.Zenrito.Models
         /// <summary>
         /// Backing field for <see cref="Link" /> property.
         /// </summary>
-        private Ixdavan.Zenrito.Models.IResourceLink _link;
+        private Ixdavan.Zvml.Models.IResourceLink _link;
 
         /// <summary>
         /// The resource descriptor of the site
         /// </summary>
         [Origin(PropertyOrigin.Owned)]
-        public Ixdavan.Zenrito.Models.IResourceLink Link { get => (_link = _link ?? new Ixdavan.Zenrito.Models.ResourceLink()); set => _link = value; }
+        public Ixdavan.Zvml.Models.IResourceLink Link { get => (_link = _link ?? new Ixdavan.Zvml.Models.ResourceLink()); set => _link = value; }
 
         /// <summary>
         /// Backing field for <see cref="Location" /> property.
@@ -201,11 +201,11 @@ namespace Ixdavan.Zenrito.Models
         /// A partial method with no implementing part is removed along with all calls to it.
         /// Without an implementation, returnNow stays false and every member is read.
         /// </summary>
-        partial void BeforeFromJson(Ixdavan.Zenrito.Runtime.Json.JsonObject json, ref bool returnNow);
+        partial void BeforeFromJson(Ixdavan.Zvml.Runtime.Json.JsonObject json, ref bool returnNow);
 
-        partial void AfterFromJson(Ixdavan.Zenrito.Runtime.Json.JsonObject json);
+        partial void AfterFromJson(Ixdavan.Zvml.Runtime.Json.JsonObject json);
 
-        partial void BeforeToJson(ref Ixdavan.Zenrito.Runtime.Json.JsonObject container, ref bool returnNow);
+        partial void BeforeToJson(ref Ixdavan.Zvml.Runtime.Json.JsonObject container, ref bool returnNow);
 
         partial void BeforeDeserializeFromDictionary(IDictionary content, ref bool returnNow);
 
@@ -224,22 +224,22 @@ namespace Ixdavan.Zenrito.Models
 
         }
         /// <summary>
-        /// Deserializes a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> into an instance of Ixdavan.Zenrito.Models.ILocalSiteApi.
+        /// Deserializes a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> into an instance of Ixdavan.Zvml.Models.ILocalSiteApi.
         /// </summary>
-        /// <param name="node">Deserializes a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> into an instance of Ixdavan.Zenrito.Models.ILocalSiteApi.</param>
-        /// <returns>An instance of Ixdavan.Zenrito.Models.ILocalSiteApi.</returns>
-        public static ILocalSiteApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        /// <param name="node">Deserializes a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> into an instance of Ixdavan.Zvml.Models.ILocalSiteApi.</param>
+        /// <returns>An instance of Ixdavan.Zvml.Models.ILocalSiteApi.</returns>
+        public static ILocalSiteApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object yields null instead of throwing. This includes a
             // null node, an array or a bare string.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject json ? new LocalSiteApi(json) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject json ? new LocalSiteApi(json) : null;
         }
 
         /// <summary>
-        /// Deserializes a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonObject" /> into a new instance of <see cref="LocalSiteApi" />.
+        /// Deserializes a <see cref="Ixdavan.Zvml.Runtime.Json.JsonObject" /> into a new instance of <see cref="LocalSiteApi" />.
         /// </summary>
-        /// <param name="json">A <see cref="Ixdavan.Zenrito.Runtime.Json.JsonObject" /> instance to deserialize from.</param>
-        internal LocalSiteApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        /// <param name="json">A <see cref="Ixdavan.Zvml.Runtime.Json.JsonObject" /> instance to deserialize from.</param>
+        internal LocalSiteApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
             // If a partial hook sets returnNow, every field keeps its default and AfterFromJson is
             // not called.
@@ -250,22 +250,22 @@ namespace Ixdavan.Zenrito.Models
                 // An early return leaves the object with all fields at their defaults.
                 return;
             }
-            {_siteName = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("siteName"), out var __jsonSiteName) ? (string)__jsonSiteName : (string)SiteName;}
-            {_location = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("location"), out var __jsonLocation) ? (string)__jsonLocation : (string)Location;}
-            {_version = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("version"), out var __jsonVersion) ? (string)__jsonVersion : (string)Version;}
-            {_zVmApiVersion = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("zvmApiVersion"), out var __jsonZvmApiVersion) ? (string)__jsonZvmApiVersion : (string)ZVmApiVersion;}
-            {_contactEmail = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("contactEmail"), out var __jsonContactEmail) ? (string)__jsonContactEmail : (string)ContactEmail;}
-            {_contactName = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("contactName"), out var __jsonContactName) ? (string)__jsonContactName : (string)ContactName;}
-            {_contactPhone = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("contactPhone"), out var __jsonContactPhone) ? (string)__jsonContactPhone : (string)ContactPhone;}
-            {_isReplicationToSelfEnabled = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonBoolean>("isReplicationToSelfEnabled"), out var __jsonIsReplicationToSelfEnabled) ? (bool?)__jsonIsReplicationToSelfEnabled : IsReplicationToSelfEnabled;}
-            {_utcOffsetInMinutes = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonNumber>("utcOffsetInMinutes"), out var __jsonUtcOffsetInMinutes) ? (int?)__jsonUtcOffsetInMinutes : UtcOffsetInMinutes;}
-            {_siteType = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("siteType"), out var __jsonSiteType) ? (string)__jsonSiteType : (string)SiteType;}
-            {_iPAddress = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("ipAddress"), out var __jsonIpAddress) ? (string)__jsonIpAddress : (string)IPAddress;}
-            {_bandwidthThrottlingInMBs = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonNumber>("bandwidthThrottlingInMBs"), out var __jsonBandwidthThrottlingInMBs) ? (double?)__jsonBandwidthThrottlingInMBs : BandwidthThrottlingInMBs;}
-            {_siteTypeVersion = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("siteTypeVersion"), out var __jsonSiteTypeVersion) ? (string)__jsonSiteTypeVersion : (string)SiteTypeVersion;}
-            {_isLoginBannerEnabled = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonBoolean>("isLoginBannerEnabled"), out var __jsonIsLoginBannerEnabled) ? (bool?)__jsonIsLoginBannerEnabled : IsLoginBannerEnabled;}
-            {_loginBanner = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("loginBanner"), out var __jsonLoginBanner) ? (string)__jsonLoginBanner : (string)LoginBanner;}
-            {_link = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonObject>("link"), out var __jsonLink) ? Ixdavan.Zenrito.Models.ResourceLink.FromJson(__jsonLink) : Link;}
+            {_siteName = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("siteName"), out var __jsonSiteName) ? (string)__jsonSiteName : (string)SiteName;}
+            {_location = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("location"), out var __jsonLocation) ? (string)__jsonLocation : (string)Location;}
+            {_version = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("version"), out var __jsonVersion) ? (string)__jsonVersion : (string)Version;}
+            {_zVmApiVersion = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("zvmApiVersion"), out var __jsonZvmApiVersion) ? (string)__jsonZvmApiVersion : (string)ZVmApiVersion;}
+            {_contactEmail = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("contactEmail"), out var __jsonContactEmail) ? (string)__jsonContactEmail : (string)ContactEmail;}
+            {_contactName = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("contactName"), out var __jsonContactName) ? (string)__jsonContactName : (string)ContactName;}
+            {_contactPhone = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("contactPhone"), out var __jsonContactPhone) ? (string)__jsonContactPhone : (string)ContactPhone;}
+            {_isReplicationToSelfEnabled = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonBoolean>("isReplicationToSelfEnabled"), out var __jsonIsReplicationToSelfEnabled) ? (bool?)__jsonIsReplicationToSelfEnabled : IsReplicationToSelfEnabled;}
+            {_utcOffsetInMinutes = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonNumber>("utcOffsetInMinutes"), out var __jsonUtcOffsetInMinutes) ? (int?)__jsonUtcOffsetInMinutes : UtcOffsetInMinutes;}
+            {_siteType = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("siteType"), out var __jsonSiteType) ? (string)__jsonSiteType : (string)SiteType;}
+            {_iPAddress = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("ipAddress"), out var __jsonIpAddress) ? (string)__jsonIpAddress : (string)IPAddress;}
+            {_bandwidthThrottlingInMBs = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonNumber>("bandwidthThrottlingInMBs"), out var __jsonBandwidthThrottlingInMBs) ? (double?)__jsonBandwidthThrottlingInMBs : BandwidthThrottlingInMBs;}
+            {_siteTypeVersion = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("siteTypeVersion"), out var __jsonSiteTypeVersion) ? (string)__jsonSiteTypeVersion : (string)SiteTypeVersion;}
+            {_isLoginBannerEnabled = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonBoolean>("isLoginBannerEnabled"), out var __jsonIsLoginBannerEnabled) ? (bool?)__jsonIsLoginBannerEnabled : IsLoginBannerEnabled;}
+            {_loginBanner = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("loginBanner"), out var __jsonLoginBanner) ? (string)__jsonLoginBanner : (string)LoginBanner;}
+            {_link = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonObject>("link"), out var __jsonLink) ? Ixdavan.Zvml.Models.ResourceLink.FromJson(__jsonLink) : Link;}
             // Any key missing from the JSON, or holding a different JSON type, falls back to the
             // current property value. Because of this, the fallback for "link" reads the Link
             // getter, which creates an empty ResourceLink. So after this constructor runs in full,
@@ -275,18 +275,18 @@ namespace Ixdavan.Zenrito.Models
         }
 
         /// <summary>
-        /// Serializes this instance of LocalSiteApi into a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" />.
+        /// Serializes this instance of LocalSiteApi into a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" />.
         /// </summary>
         /// <param name="container">The container that this serialized instance should be placed into.</param>
         /// <param name="serializationMode">Determines how serialization will behave.</param>
         /// <returns>
-        /// A <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> containing the serialized instance of Ixdavan.Zenrito.Models.LocalSiteApi.
+        /// A <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> containing the serialized instance of Ixdavan.Zvml.Models.LocalSiteApi.
         /// </returns>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // A null container is replaced with a new empty object, so callers may pass null, as
             // ToJsonString does.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
             bool returnNow = false;
             // The hook receives the container by ref and may swap it. Setting returnNow makes the
             // method return that container without adding any members.
@@ -299,33 +299,33 @@ namespace Ixdavan.Zenrito.Models
             }
             // String members are written only when non-null, so a null value is left out rather
             // than written as JSON null. An empty string is still written as "".
-            AddIf( null != (((object)this._siteName)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._siteName.ToString()) : null, "siteName" ,container.Add );
-            AddIf( null != (((object)this._location)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._location.ToString()) : null, "location" ,container.Add );
-            AddIf( null != (((object)this._version)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._version.ToString()) : null, "version" ,container.Add );
-            AddIf( null != (((object)this._zVmApiVersion)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._zVmApiVersion.ToString()) : null, "zvmApiVersion" ,container.Add );
-            AddIf( null != (((object)this._contactEmail)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._contactEmail.ToString()) : null, "contactEmail" ,container.Add );
-            AddIf( null != (((object)this._contactName)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._contactName.ToString()) : null, "contactName" ,container.Add );
-            AddIf( null != (((object)this._contactPhone)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._contactPhone.ToString()) : null, "contactPhone" ,container.Add );
+            AddIf( null != (((object)this._siteName)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._siteName.ToString()) : null, "siteName" ,container.Add );
+            AddIf( null != (((object)this._location)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._location.ToString()) : null, "location" ,container.Add );
+            AddIf( null != (((object)this._version)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._version.ToString()) : null, "version" ,container.Add );
+            AddIf( null != (((object)this._zVmApiVersion)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._zVmApiVersion.ToString()) : null, "zvmApiVersion" ,container.Add );
+            AddIf( null != (((object)this._contactEmail)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._contactEmail.ToString()) : null, "contactEmail" ,container.Add );
+            AddIf( null != (((object)this._contactName)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._contactName.ToString()) : null, "contactName" ,container.Add );
+            AddIf( null != (((object)this._contactPhone)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._contactPhone.ToString()) : null, "contactPhone" ,container.Add );
             // Nullable flags and numbers are written only when they have a value. A value of false
             // or 0 is still written, and only an unset value is left out.
-            AddIf( null != this._isReplicationToSelfEnabled ? new Ixdavan.Zenrito.Runtime.Json.JsonBoolean(this._isReplicationToSelfEnabled.Value) : null, "isReplicationToSelfEnabled" ,container.Add );
+            AddIf( null != this._isReplicationToSelfEnabled ? new Ixdavan.Zvml.Runtime.Json.JsonBoolean(this._isReplicationToSelfEnabled.Value) : null, "isReplicationToSelfEnabled" ,container.Add );
             // The offset is written as a whole number of minutes. For example, -300 stays -300,
             // and no conversion to hours takes place.
-            AddIf( null != this._utcOffsetInMinutes ? new Ixdavan.Zenrito.Runtime.Json.JsonNumber(this._utcOffsetInMinutes.Value) : null, "utcOffsetInMinutes" ,container.Add );
-            AddIf( null != (((object)this._siteType)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._siteType.ToString()) : null, "siteType" ,container.Add );
-            AddIf( null != (((object)this._iPAddress)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._iPAddress.ToString()) : null, "ipAddress" ,container.Add );
+            AddIf( null != this._utcOffsetInMinutes ? new Ixdavan.Zvml.Runtime.Json.JsonNumber(this._utcOffsetInMinutes.Value) : null, "utcOffsetInMinutes" ,container.Add );
+            AddIf( null != (((object)this._siteType)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._siteType.ToString()) : null, "siteType" ,container.Add );
+            AddIf( null != (((object)this._iPAddress)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._iPAddress.ToString()) : null, "ipAddress" ,container.Add );
             // The throttling value is written as a double, so a whole-number value such as 50 is
             // written from 50.0.
-            AddIf( null != this._bandwidthThrottlingInMBs ? new Ixdavan.Zenrito.Runtime.Json.JsonNumber(this._bandwidthThrottlingInMBs.Value) : null, "bandwidthThrottlingInMBs" ,container.Add );
-            AddIf( null != (((object)this._siteTypeVersion)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._siteTypeVersion.ToString()) : null, "siteTypeVersion" ,container.Add );
+            AddIf( null != this._bandwidthThrottlingInMBs ? new Ixdavan.Zvml.Runtime.Json.JsonNumber(this._bandwidthThrottlingInMBs.Value) : null, "bandwidthThrottlingInMBs" ,container.Add );
+            AddIf( null != (((object)this._siteTypeVersion)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._siteTypeVersion.ToString()) : null, "siteTypeVersion" ,container.Add );
             // The flag and the banner text are written independently. A banner may be written
             // while the flag is false or unset.
-            AddIf( null != this._isLoginBannerEnabled ? new Ixdavan.Zenrito.Runtime.Json.JsonBoolean(this._isLoginBannerEnabled.Value) : null, "isLoginBannerEnabled" ,container.Add );
-            AddIf( null != (((object)this._loginBanner)?.ToString()) ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._loginBanner.ToString()) : null, "loginBanner" ,container.Add );
+            AddIf( null != this._isLoginBannerEnabled ? new Ixdavan.Zvml.Runtime.Json.JsonBoolean(this._isLoginBannerEnabled.Value) : null, "isLoginBannerEnabled" ,container.Add );
+            AddIf( null != (((object)this._loginBanner)?.ToString()) ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._loginBanner.ToString()) : null, "loginBanner" ,container.Add );
             // The link is serialized into its own new container, and it is the only member that
             // receives serializationMode. A non-null _link is always written, including the empty
             // ResourceLink that the Link getter creates on first read.
-            AddIf( null != this._link ? ((Ixdavan.Zenrito.Runtime.IJsonSerializable)this._link).ToJson(null, serializationMode) : null, "link" ,container.Add );
+            AddIf( null != this._link ? ((Ixdavan.Zvml.Runtime.IJsonSerializable)this._link).ToJson(null, serializationMode) : null, "link" ,container.Add );
             // The same container is returned that was passed in or created above, so callers can
             // chain further additions onto it.
             return container;
@@ -336,7 +336,7 @@ namespace Ixdavan.Zenrito.Models
         /// </summary>
         /// <param name="content"></param>        
         /// <returns>an instance of ILocalSiteApi.</returns>
-        public static Ixdavan.Zenrito.Models.ILocalSiteApi DeserializeFromDictionary(IDictionary content)
+        public static Ixdavan.Zvml.Models.ILocalSiteApi DeserializeFromDictionary(IDictionary content)
         {
             // A new instance is always returned, even for an empty dictionary. In that case every
             // property stays null, apart from Link, which is created on first read.
@@ -349,7 +349,7 @@ namespace Ixdavan.Zenrito.Models
         /// <param name="content"></param>        
         /// <returns>an instance of ILocalSiteApi.</returns>
 
-        public static Ixdavan.Zenrito.Models.ILocalSiteApi DeserializeFromPSObject(PSObject content)
+        public static Ixdavan.Zvml.Models.ILocalSiteApi DeserializeFromPSObject(PSObject content)
         {
             // A new instance is always returned. Properties whose names are absent from the object
             // stay unset.
@@ -363,7 +363,7 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// A new instance of <see cref="LocalSiteApi" />.
         /// </returns>
-        public static Ixdavan.Zenrito.Models.ILocalSiteApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static Ixdavan.Zvml.Models.ILocalSiteApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
 
         /// <summary>
@@ -462,7 +462,7 @@ namespace Ixdavan.Zenrito.Models
             // PSObject can describe the link.
             if (content.Contains("Link"))
             {
-                ((ILocalSiteApiInternal)this).Link = content.GetValueForProperty<Ixdavan.Zenrito.Models.IResourceLink>("Link",((ILocalSiteApiInternal)this).Link, (__y) => ResourceLinkTypeConverter.ConvertFrom(__y));
+                ((ILocalSiteApiInternal)this).Link = content.GetValueForProperty<Ixdavan.Zvml.Models.IResourceLink>("Link",((ILocalSiteApiInternal)this).Link, (__y) => ResourceLinkTypeConverter.ConvertFrom(__y));
             }
             // This hook runs after every present key has been applied, so it sees the final
             // values.
@@ -555,7 +555,7 @@ namespace Ixdavan.Zenrito.Models
             // objects.
             if (content.Contains("Link"))
             {
-                ((ILocalSiteApiInternal)this).Link = content.GetValueForProperty<Ixdavan.Zenrito.Models.IResourceLink>("Link",((ILocalSiteApiInternal)this).Link, (__y) => ResourceLinkTypeConverter.ConvertFrom(__y));
+                ((ILocalSiteApiInternal)this).Link = content.GetValueForProperty<Ixdavan.Zvml.Models.IResourceLink>("Link",((ILocalSiteApiInternal)this).Link, (__y) => ResourceLinkTypeConverter.ConvertFrom(__y));
             }
             // This hook runs only when the before-hook did not stop deserialization.
             AfterDeserializePSObject(content);
@@ -565,8 +565,8 @@ namespace Ixdavan.Zenrito.Models
         /// Serializes this instance of LocalSiteApi into a json string.
         /// </summary>
         /// <returns>
-        /// A <see cref="System.String" /> containing the serialized instance of Ixdavan.Zenrito.Models.LocalSiteApi.
+        /// A <see cref="System.String" /> containing the serialized instance of Ixdavan.Zvml.Models.LocalSiteApi.
         /// </returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
     }
 }

@@ -1,9 +1,9 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using Ixdavan.Zenrito.Runtime;
-    using Ixdavan.Zenrito.Runtime.Json;
-    using Ixdavan.Zenrito.Runtime.PowerShell;
-    using static Ixdavan.Zenrito.Runtime.Extensions;
+    using Ixdavan.Zvml.Runtime;
+    using Ixdavan.Zvml.Runtime.Json;
+    using Ixdavan.Zvml.Runtime.PowerShell;
+    using static Ixdavan.Zvml.Runtime.Extensions;
     using System.Collections;
     using System.Management.Automation;
     using System.ComponentModel;
@@ -12,7 +12,7 @@ namespace Ixdavan.Zenrito.Models
     [System.ComponentModel.TypeConverter(typeof(PerformanceResourceReportApiTypeConverter))]
     public partial class PerformanceResourceReportApi : 
         IPerformanceResourceReportApi,
-        Ixdavan.Zenrito.Runtime.IJsonSerializable,
+        Ixdavan.Zvml.Runtime.IJsonSerializable,
         IPerformanceResourceReportApiInternal
     {
         
@@ -34,13 +34,13 @@ namespace Ixdavan.Zenrito.Models
         {
         }
 
-        partial void BeforeDeserialization(Ixdavan.Zenrito.Runtime.Json.JsonObject json, ref bool returnNow);
+        partial void BeforeDeserialization(Ixdavan.Zvml.Runtime.Json.JsonObject json, ref bool returnNow);
 
-        partial void AfterDeserialization(Ixdavan.Zenrito.Runtime.Json.JsonObject json);
+        partial void AfterDeserialization(Ixdavan.Zvml.Runtime.Json.JsonObject json);
 
-        partial void BeforeSerialization(Ixdavan.Zenrito.Runtime.Json.JsonObject container, ref bool returnNow);
+        partial void BeforeSerialization(Ixdavan.Zvml.Runtime.Json.JsonObject container, ref bool returnNow);
 
-        partial void AfterSerialization(Ixdavan.Zenrito.Runtime.Json.JsonObject container);
+        partial void AfterSerialization(Ixdavan.Zvml.Runtime.Json.JsonObject container);
 
         partial void BeforeDeserialization(System.Collections.IDictionary content, ref bool returnNow);
 
@@ -64,7 +64,7 @@ namespace Ixdavan.Zenrito.Models
         /// Deserializes a <see cref="JsonNode" /> into a new instance of <see cref="PerformanceResourceReportApi" />.
         /// </summary>
         /// <param name="json">The JsonNode containing the data to deserialize from</param>
-        internal PerformanceResourceReportApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        internal PerformanceResourceReportApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
             // The hook may set returnNow to take over deserialization entirely. When it does,
             // neither field is read and AfterDeserialization is not called, so both values stay
@@ -75,8 +75,8 @@ namespace Ixdavan.Zenrito.Models
             {
                 return;
             }
-            {_bandwidthInBps = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonNumber>("bandwidthInBps"), out var __jsonBandwidthInBps) ? (double)__jsonBandwidthInBps : BandwidthInBps;}
-            {_throughputInBps = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonNumber>("throughputInBps"), out var __jsonThroughputInBps) ? (double)__jsonThroughputInBps : ThroughputInBps;}
+            {_bandwidthInBps = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonNumber>("bandwidthInBps"), out var __jsonBandwidthInBps) ? (double)__jsonBandwidthInBps : BandwidthInBps;}
+            {_throughputInBps = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonNumber>("throughputInBps"), out var __jsonThroughputInBps) ? (double)__jsonThroughputInBps : ThroughputInBps;}
             // Runs only after both fields have been read, so a hook here sees the final values. A
             // property that is absent or not a JSON number keeps its current value, which is null
             // for a new instance.
@@ -91,11 +91,11 @@ namespace Ixdavan.Zenrito.Models
         /// <param name="container">The <see cref="JsonNode" /> container that should be populated. If this is null, a new object is created and populated.</param>
         /// <param name="serializationMode" />
         /// <returns>The <see cref="JsonNode" /> that was populated.</returns> 
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, SerializationMode serializationMode)
         {
             // A null container is replaced by a new object, so ToJsonString can pass null and
             // still get a populated node back.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
             bool returnNow = false;
             BeforeSerialization( container, ref returnNow );
             if( returnNow )
@@ -107,8 +107,8 @@ namespace Ixdavan.Zenrito.Models
             // AddIf skips null values, so an unset property is omitted from the JSON rather than
             // written out. A JSON round trip therefore keeps the difference between unset and
             // zero.
-            AddIf( null != this._bandwidthInBps ? new Ixdavan.Zenrito.Runtime.Json.JsonNumber(_bandwidthInBps.Value) : null, "bandwidthInBps" ,container.Add );
-            AddIf( null != this._throughputInBps ? new Ixdavan.Zenrito.Runtime.Json.JsonNumber(_throughputInBps.Value) : null, "throughputInBps" ,container.Add );
+            AddIf( null != this._bandwidthInBps ? new Ixdavan.Zvml.Runtime.Json.JsonNumber(_bandwidthInBps.Value) : null, "bandwidthInBps" ,container.Add );
+            AddIf( null != this._throughputInBps ? new Ixdavan.Zvml.Runtime.Json.JsonNumber(_throughputInBps.Value) : null, "throughputInBps" ,container.Add );
             // Runs after both properties have been written, so a hook here can adjust or add
             // entries on the finished object.
             AfterSerialization( container );
@@ -153,7 +153,7 @@ namespace Ixdavan.Zenrito.Models
         /// </summary>
         /// <param name="jsonText">the json string to deserialize</param>
         /// <returns>an instance of <see cref="IPerformanceResourceReportApi" /></returns>
-        public static IPerformanceResourceReportApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static IPerformanceResourceReportApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>
         /// Deserializes a <see cref="IDictionary" /> into an instance of <see cref="PerformanceResourceReportApi" />.
@@ -216,6 +216,6 @@ namespace Ixdavan.Zenrito.Models
         /// Serializes this instance of <see cref="PerformanceResourceReportApi" />into a json string.
         /// </summary>
         /// <returns>the serialized json string of this instance</returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll )?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll )?.ToString();
     }
 }

@@ -1,9 +1,8 @@
 #pragma warning disable 1591
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using Ixdavan.Zenrito;
-    using Ixdavan.Zenrito.Runtime.Json;
+    using Ixdavan.Zvml.Runtime.Json;
     using System;
     using System.Collections.Generic;
     using System.Collections;

@@ -1,8 +1,8 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     using System;
     using System.Management.Automation;
-    using Ixdavan.Zenrito.Runtime.Json;
+    using Ixdavan.Zvml.Runtime.Json;
 
     /// <summary>
     /// Converts script values into IRecoveryComputeResourceReportApi only; conversion in the other
@@ -10,13 +10,13 @@ namespace Ixdavan.Zenrito.Models
     /// </summary>
     public class RecoveryComputeResourceReportApiTypeConverter : PSTypeConverter
     {
-        /// <summary>Determines if the converter can convert the parameter to the Ixdavan.Zenrito.Models type.</summary>
+        /// <summary>Determines if the converter can convert the parameter to the Ixdavan.Zvml.Models type.</summary>
         /// <param name="sourceValue">the value to convert from</param>
         /// <param name="destinationType">the type this converter is being asked to convert to.</param>
         /// <returns>true if the converter can convert the parameter, otherwise false.</returns>
         public override bool CanConvertFrom(object sourceValue, Type destinationType) => CanConvertFrom(sourceValue);
 
-        /// <summary>Determines if the converter can convert the PSObject to Ixdavan.Zenrito.Models.RecoveryComputeResourceReportApi.</summary>
+        /// <summary>Determines if the converter can convert the PSObject to Ixdavan.Zvml.Models.RecoveryComputeResourceReportApi.</summary>
         /// <param name="sourceValue">the value to convert from</param>
         /// <returns>true if the converter can convert the parameter, otherwise false.</returns>
         public static bool CanConvertFrom(dynamic sourceValue)
@@ -74,13 +74,13 @@ namespace Ixdavan.Zenrito.Models
             return false;
         }
 
-        /// <summary>Determines if the converter can convert the Ixdavan.Zenrito.Models type to the parameter.</summary>
+        /// <summary>Determines if the converter can convert the Ixdavan.Zvml.Models type to the parameter.</summary>
         /// <param name="sourceValue">the value to convert from</param>
         /// <param name="destinationType">the type this converter is being asked to convert to.</param>
         /// <returns>true if the converter can convert the parameter, otherwise false.</returns>
         public override bool CanConvertTo(object sourceValue, Type destinationType) => false;
 
-        /// <summary>Converts the parameter to the Ixdavan.Zenrito.Models type.</summary>
+        /// <summary>Converts the parameter to the Ixdavan.Zvml.Models type.</summary>
         /// <param name="sourceValue">the value to convert from</param>
         /// <param name="destinationType">the type this converter is being asked to convert to.</param>
         /// <param name="formatProvider">the culture formatting information.</param>
@@ -88,9 +88,9 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>the converted object, or null if the parameter could not be converted.</returns>
         public override object ConvertFrom(object sourceValue, Type destinationType, IFormatProvider formatProvider, bool ignoreCase) => ConvertFrom(sourceValue);
 
-        /// <summary>Converts a PSObject to Ixdavan.Zenrito.Models.RecoveryComputeResourceReportApi</summary>
+        /// <summary>Converts a PSObject to Ixdavan.Zvml.Models.RecoveryComputeResourceReportApi</summary>
         /// <param name="sourceValue">the value to convert from</param>
-        /// <returns>the output object as Ixdavan.Zenrito.Models.RecoveryComputeResourceReportApi</returns>
+        /// <returns>the output object as Ixdavan.Zvml.Models.RecoveryComputeResourceReportApi</returns>
         public static IRecoveryComputeResourceReportApi ConvertFrom(dynamic sourceValue)
         {
             if (sourceValue == null)
@@ -132,7 +132,7 @@ namespace Ixdavan.Zenrito.Models
             return null;
         }
 
-        /// <summary>Converts a Ixdavan.Zenrito.Models type to a PSObject</summary>
+        /// <summary>Converts a Ixdavan.Zvml.Models type to a PSObject</summary>
         /// <param name="sourceValue">the value to convert from</param>
         /// <param name="destinationType">the type this converter is being asked to convert to.</param>
         /// <param name="formatProvider">the culture formatting information.</param>

@@ -1,9 +1,9 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using static Ixdavan.Zenrito.Runtime.Extensions;
-    using Ixdavan.Zenrito.Runtime.Json;
-    using Ixdavan.Zenrito.Runtime;
-    using Ixdavan.Zenrito.Runtime.PowerShell;
+    using static Ixdavan.Zvml.Runtime.Extensions;
+    using Ixdavan.Zvml.Runtime.Json;
+    using Ixdavan.Zvml.Runtime;
+    using Ixdavan.Zvml.Runtime.PowerShell;
     using System.Collections;
     using System.Linq;
     using System;
@@ -13,8 +13,8 @@ namespace Ixdavan.Zenrito.Models
     /// <summary>
     /// What settings to use when a VPG is recovered, if different from the original settings.
     /// </summary>
-    [System.ComponentModel.TypeConverter(typeof(Ixdavan.Zenrito.Models.RecoverySettingsVpgApiTypeConverter))]
-    public class RecoverySettingsVpgApi : Ixdavan.Zenrito.Models.IRecoverySettingsVpgApi,Ixdavan.Zenrito.Runtime.IJsonSerializable, Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal
+    [System.ComponentModel.TypeConverter(typeof(Ixdavan.Zvml.Models.RecoverySettingsVpgApiTypeConverter))]
+    public class RecoverySettingsVpgApi : Ixdavan.Zvml.Models.IRecoverySettingsVpgApi,Ixdavan.Zvml.Runtime.IJsonSerializable, Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal
     {
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace Ixdavan.Zenrito.Models
         private string _defaultDatastoreName;
 
         /// <summary>The identifier of the destination datastore.</summary>
-        [Ixdavan.Zenrito.Runtime.Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string DefaultDatastoreName { get => this._defaultDatastoreName; set => this._defaultDatastoreName = value; }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace Ixdavan.Zenrito.Models
         private string _defaultHostName;
 
         /// <summary>The identifier of the destination host or VM host cluster.</summary>
-        [Ixdavan.Zenrito.Runtime.Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string DefaultHostName { get => this._defaultHostName; set => this._defaultHostName = value; }
 
         /// <summary>
@@ -44,7 +44,7 @@ namespace Ixdavan.Zenrito.Models
         private string _defaultNetworkName;
 
         /// <summary>The identifier of the destination network.</summary>
-        [Ixdavan.Zenrito.Runtime.Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string DefaultNetworkName { get => this._defaultNetworkName; set => this._defaultNetworkName = value; }
 
         /// <summary>Creates an new <see cref="RecoverySettingsVpgApi" /> instance.</summary>
@@ -59,22 +59,22 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// An instance of <see cref="Models.IRecoverySettingsVpgApi" />.
         /// </returns>
-        public static Models.IRecoverySettingsVpgApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        public static Models.IRecoverySettingsVpgApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object, including an array, a string or null, yields
             // null rather than an exception, so callers must check the result.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject json ? new RecoverySettingsVpgApi(json) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject json ? new RecoverySettingsVpgApi(json) : null;
         }
 
         /// <summary>
         /// Deserializes a <see cref="JsonObject"/> into a new instance of <see cref="Models.RecoverySettingsVpgApi" />.
         /// </summary>
         /// <param name="json">The <see cref="JsonObject" /> instance to deserialize.</param>
-        internal RecoverySettingsVpgApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        internal RecoverySettingsVpgApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
-            {_defaultHostName = If(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("defaultHostName"), out var __jsonDefaultHostName) ? (string)__jsonDefaultHostName : (string)DefaultHostName;}
-            {_defaultDatastoreName = If(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("defaultDatastoreName"), out var __jsonDefaultDatastoreName) ? (string)__jsonDefaultDatastoreName : (string)DefaultDatastoreName;}
-            {_defaultNetworkName = If(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("defaultNetworkName"), out var __jsonDefaultNetworkName) ? (string)__jsonDefaultNetworkName : (string)DefaultNetworkName;}
+            {_defaultHostName = If(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("defaultHostName"), out var __jsonDefaultHostName) ? (string)__jsonDefaultHostName : (string)DefaultHostName;}
+            {_defaultDatastoreName = If(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("defaultDatastoreName"), out var __jsonDefaultDatastoreName) ? (string)__jsonDefaultDatastoreName : (string)DefaultDatastoreName;}
+            {_defaultNetworkName = If(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("defaultNetworkName"), out var __jsonDefaultNetworkName) ? (string)__jsonDefaultNetworkName : (string)DefaultNetworkName;}
         }
         /// <summary>
         /// Serializes this instance of <see cref="RecoverySettingsVpgApi" /> into a <see cref="JsonNode"/>.
@@ -84,16 +84,16 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// A serialized instance of <see cref="JsonNode"/> containing this instance.
         /// </returns>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // A null container starts a fresh object; a supplied one is filled in place and
             // returned, so keys already in it are kept beside these three.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
             // A null field adds no key at all, so an unset name is left out of the output rather
             // than written as a JSON null; readers then keep their own default for it.
-            AddIf( null != (((object)this._defaultHostName)?.ToString()) ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) new Ixdavan.Zenrito.Runtime.Json.JsonString(((object)this._defaultHostName)?.ToString()) : null ,"defaultHostName" ,container.Add );
-            AddIf( null != (((object)this._defaultDatastoreName)?.ToString()) ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) new Ixdavan.Zenrito.Runtime.Json.JsonString(((object)this._defaultDatastoreName)?.ToString()) : null ,"defaultDatastoreName" ,container.Add );
-            AddIf( null != (((object)this._defaultNetworkName)?.ToString()) ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) new Ixdavan.Zenrito.Runtime.Json.JsonString(((object)this._defaultNetworkName)?.ToString()) : null ,"defaultNetworkName" ,container.Add );
+            AddIf( null != (((object)this._defaultHostName)?.ToString()) ? (Ixdavan.Zvml.Runtime.Json.JsonNode) new Ixdavan.Zvml.Runtime.Json.JsonString(((object)this._defaultHostName)?.ToString()) : null ,"defaultHostName" ,container.Add );
+            AddIf( null != (((object)this._defaultDatastoreName)?.ToString()) ? (Ixdavan.Zvml.Runtime.Json.JsonNode) new Ixdavan.Zvml.Runtime.Json.JsonString(((object)this._defaultDatastoreName)?.ToString()) : null ,"defaultDatastoreName" ,container.Add );
+            AddIf( null != (((object)this._defaultNetworkName)?.ToString()) ? (Ixdavan.Zvml.Runtime.Json.JsonNode) new Ixdavan.Zvml.Runtime.Json.JsonString(((object)this._defaultNetworkName)?.ToString()) : null ,"defaultNetworkName" ,container.Add );
             // The same container is returned as a JsonNode, so a caller that passed its own object
             // gets that object back rather than a copy.
             return container;
@@ -138,7 +138,7 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// Returns a  new instance of <see cref="Models.RecoverySettingsVpgApi" />.
         /// </returns>
-        public static Models.IRecoverySettingsVpgApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static Models.IRecoverySettingsVpgApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>
         /// Deserializes a <see cref="IDictionary" />  into an instance of <see cref="Models.IRecoverySettingsVpgApi" />.
@@ -149,19 +149,19 @@ namespace Ixdavan.Zenrito.Models
             // actually deserialize
             if (content.Contains("DefaultHostName"))
             {
-                ((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultHostName = content.GetValueForProperty<string>("DefaultHostName",((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultHostName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultHostName = content.GetValueForProperty<string>("DefaultHostName",((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultHostName, global::System.Convert.ToString);
             }
             // Each key is read only if present, so a missing key keeps the current value, which is
             // null on a new instance; the current value is also passed as the fallback.
             if (content.Contains("DefaultDatastoreName"))
             {
-                ((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultDatastoreName = content.GetValueForProperty<string>("DefaultDatastoreName",((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultDatastoreName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultDatastoreName = content.GetValueForProperty<string>("DefaultDatastoreName",((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultDatastoreName, global::System.Convert.ToString);
             }
             // Keys here are matched by the property names in their capitalised form, unlike the
             // lower camel case names used in JSON.
             if (content.Contains("DefaultNetworkName"))
             {
-                ((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultNetworkName = content.GetValueForProperty<string>("DefaultNetworkName",((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultNetworkName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultNetworkName = content.GetValueForProperty<string>("DefaultNetworkName",((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultNetworkName, global::System.Convert.ToString);
             }
         }
 
@@ -174,24 +174,24 @@ namespace Ixdavan.Zenrito.Models
             // actually deserialize
             if (content.Contains("DefaultHostName"))
             {
-                ((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultHostName = content.GetValueForProperty<string>("DefaultHostName",((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultHostName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultHostName = content.GetValueForProperty<string>("DefaultHostName",((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultHostName, global::System.Convert.ToString);
             }
             // The PowerShell path mirrors the dictionary path step for step; a property added to
             // one should be added to the other and to both JSON methods, or the round trips lose
             // it.
             if (content.Contains("DefaultDatastoreName"))
             {
-                ((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultDatastoreName = content.GetValueForProperty<string>("DefaultDatastoreName",((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultDatastoreName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultDatastoreName = content.GetValueForProperty<string>("DefaultDatastoreName",((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultDatastoreName, global::System.Convert.ToString);
             }
             if (content.Contains("DefaultNetworkName"))
             {
-                ((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultNetworkName = content.GetValueForProperty<string>("DefaultNetworkName",((Ixdavan.Zenrito.Models.IRecoverySettingsVpgApiInternal)this).DefaultNetworkName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultNetworkName = content.GetValueForProperty<string>("DefaultNetworkName",((Ixdavan.Zvml.Models.IRecoverySettingsVpgApiInternal)this).DefaultNetworkName, global::System.Convert.ToString);
             }
         }
 
         /// <summary>
         /// Serializes this instance of <see cref="RecoverySettingsVpgApi" /> into a json string.
         /// </summary>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
     }
 }

@@ -2,12 +2,12 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using Ixdavan.Zenrito.Runtime;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime;
+using Ixdavan.Zvml.Runtime.Json;
 
 
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     public class RecoverySettingsReportApiTypeConverter : PSTypeConverter
     {

@@ -1,5 +1,5 @@
-namespace Ixdavan.Zenrito.Models {
-    using Ixdavan.Zenrito.Runtime.Json;
+namespace Ixdavan.Zvml.Models {
+    using Ixdavan.Zvml.Runtime.Json;
     using System;
     using System.Collections;
     using System.Management.Automation;

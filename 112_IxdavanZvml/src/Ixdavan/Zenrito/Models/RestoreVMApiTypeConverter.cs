@@ -1,10 +1,10 @@
-using Ixdavan.Zenrito.Runtime;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime;
+using Ixdavan.Zvml.Runtime.Json;
 using System;
 using System.Collections;
 using System.Management.Automation;
 
-namespace Ixdavan.Zenrito.Models {
+namespace Ixdavan.Zvml.Models {
     /// <summary>
     /// PowerShell converter that builds an IRestoreVMApi from a hashtable, a PSObject or a JSON
     /// object string. Only conversion into that type is supported.
@@ -91,10 +91,10 @@ namespace Ixdavan.Zenrito.Models {
             } catch {
             }
             if (typeof(PSObject).IsAssignableFrom(type)) {
-                return RestoreVMApi.DeserializeFromPSObject(typeof(RestoreVMApi), sourceValue);
+                return RestoreVMApi.DeserializeFromPSObject(sourceValue);
             }
             if (typeof(IDictionary).IsAssignableFrom(type)) {
-                return RestoreVMApi.DeserializeFromDictionary(typeof(RestoreVMApi), sourceValue);
+                return RestoreVMApi.DeserializeFromDictionary(sourceValue);
             }
             // This is reached when JSON parsing failed and the input is neither a PSObject nor a
             // dictionary.

@@ -3,9 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Runtime.CompilerServices;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// Registered as a PSTypeConverter so PowerShell can bind objects, hashtables or JSON text to

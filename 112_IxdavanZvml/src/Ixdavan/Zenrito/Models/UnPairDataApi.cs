@@ -1,13 +1,14 @@
-namespace Ixdavan.Zenrito.Models
+using Ixdavan.Zvml.Runtime;
+namespace Ixdavan.Zvml.Models
 {
-    using static Ixdavan.Zenrito.Runtime.Extensions;
-    using Ixdavan.Zenrito.Runtime.PowerShell;
-    using JsonNode = Ixdavan.Zenrito.Runtime.Json.JsonNode;
-    using JsonObject = Ixdavan.Zenrito.Runtime.Json.JsonObject;
+    using static Ixdavan.Zvml.Runtime.Extensions;
+    using Ixdavan.Zvml.Runtime.PowerShell;
+    using JsonNode = Ixdavan.Zvml.Runtime.Json.JsonNode;
+    using JsonObject = Ixdavan.Zvml.Runtime.Json.JsonObject;
 
     /// <summary>Optional unpair parameters</summary>
     [System.ComponentModel.TypeConverter(typeof(UnPairDataApiTypeConverter))]
-    public class UnPairDataApi : IUnPairDataApi, Ixdavan.Zenrito.Runtime.IJsonSerializable, IUnPairDataApiInternal
+    public class UnPairDataApi : IUnPairDataApi, Ixdavan.Zvml.Runtime.IJsonSerializable, IUnPairDataApiInternal
     {
         private bool? _isKeepTargetDisks;
 
@@ -22,11 +23,11 @@ namespace Ixdavan.Zenrito.Models
         }
 
         /// <summary>
-        /// Deserializes a <see cref="JsonNode"/> into an instance of Ixdavan.Zenrito.Models.IUnPairDataApi.
+        /// Deserializes a <see cref="JsonNode"/> into an instance of Ixdavan.Zvml.Models.IUnPairDataApi.
         /// </summary>
         /// <param name="node">a <see cref="JsonNode" /> to deserialize from.</param>
         /// <returns>
-        /// an instance of Ixdavan.Zenrito.Models.IUnPairDataApi.
+        /// an instance of Ixdavan.Zvml.Models.IUnPairDataApi.
         /// </returns>
         public static IUnPairDataApi FromJson(JsonNode node)
         {
@@ -43,11 +44,11 @@ namespace Ixdavan.Zenrito.Models
         /// <param name="serializationMode">Represents serialization mode options.</param>
         /// <returns>a <see cref="JsonNode" /> 
         /// </returns>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // Passing an existing container merges this property into it, and any key with the
             // same name is handled by that container's Add; passing null starts an empty object.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
             bool returnNow = false;
             if (returnNow)
             {
@@ -56,7 +57,7 @@ namespace Ixdavan.Zenrito.Models
             // A null field writes no key at all, so "not set" and false stay distinct: false is
             // emitted as a JSON boolean, while null leaves the container without
             // "isKeepTargetDisks".
-            AddIf((_isKeepTargetDisks != null ? (Ixdavan.Zenrito.Runtime.Json.JsonNode)new Ixdavan.Zenrito.Runtime.Json.JsonBoolean((bool)_isKeepTargetDisks) : null) ,"isKeepTargetDisks" ,container.Add );
+            AddIf((_isKeepTargetDisks != null ? (Ixdavan.Zvml.Runtime.Json.JsonNode)new Ixdavan.Zvml.Runtime.Json.JsonBoolean((bool)_isKeepTargetDisks) : null) ,"isKeepTargetDisks" ,container.Add );
 
             return container;
         }
@@ -68,7 +69,7 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// A <see cref="UnPairDataApi" />
         /// </returns>
-        internal UnPairDataApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        internal UnPairDataApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
             bool returnNow = false;
             if ( returnNow )
@@ -79,7 +80,7 @@ namespace Ixdavan.Zenrito.Models
             // dictionary and PSObject constructors; keep each spelling as it stands. If the
             // property is missing or not a JSON boolean, the field falls back to the current
             // property value, which is null on a fresh instance.
-            _isKeepTargetDisks = If<Ixdavan.Zenrito.Runtime.Json.JsonBoolean>(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonBoolean>("isKeepTargetDisks"), out var __jsonIsKeepTargetDisks) ? (bool) __jsonIsKeepTargetDisks : IsKeepTargetDisks;
+            _isKeepTargetDisks = If<Ixdavan.Zvml.Runtime.Json.JsonBoolean>(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonBoolean>("isKeepTargetDisks"), out var __jsonIsKeepTargetDisks) ? (bool) __jsonIsKeepTargetDisks : IsKeepTargetDisks;
         }
 
         #pragma warning disable 108, 114
@@ -103,13 +104,13 @@ namespace Ixdavan.Zenrito.Models
         /// Creates an instance of <see cref="UnPairDataApi" /> from a json string.
         /// </summary>
         /// <param name="jsonText">the json string that the instance will be created from.</param>
-        /// <returns>an instance of Ixdavan.Zenrito.Models.IUnPairDataApi.</returns>
+        /// <returns>an instance of Ixdavan.Zvml.Models.IUnPairDataApi.</returns>
         public static IUnPairDataApi FromJsonString(string jsonText) => FromJson(JsonNode.Parse(jsonText));
         /// <summary>
         /// Serializes this instance of <see cref="UnPairDataApi" /> into a json string.
         /// </summary>
         /// <returns>a serialized json string representing this instance</returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
 
         /// <summary>
         /// Deserializes a <see cref="global::System.Collections.IDictionary" /> into a new instance of <see cref="UnPairDataApi" />.

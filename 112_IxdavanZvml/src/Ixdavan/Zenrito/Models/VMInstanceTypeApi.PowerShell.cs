@@ -1,8 +1,8 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using static Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions;
-    using Ixdavan.Zenrito.Runtime;
-    using Ixdavan.Zenrito.Runtime.PowerShell;
+    using static Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions;
+    using Ixdavan.Zvml.Runtime;
+    using Ixdavan.Zvml.Runtime.PowerShell;
     using System;
 
     /// <summary>The Azure VM Instance Type</summary>
@@ -51,25 +51,25 @@ namespace Ixdavan.Zenrito.Models
             // and the current value is passed as the fallback.
             if (content.Contains("VmInstanceType"))
             {
-                ((IVMInstanceTypeApiInternal)this).VmInstanceType = GetValueForProperty<string>(content, "VmInstanceType", ((IVMInstanceTypeApiInternal)this).VmInstanceType,  (__y)=> (string) global::System.Convert.ToString( __y ) );
+                ((IVMInstanceTypeApiInternal)this).VmInstanceType = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "VmInstanceType", ((IVMInstanceTypeApiInternal)this).VmInstanceType,  (__y)=> (string) global::System.Convert.ToString( __y ) );
             }
             // Convert.ToString turns any value into text, so a number given here is stored as its
             // string form.
             if (content.Contains("Description"))
             {
-                ((IVMInstanceTypeApiInternal)this).Description = GetValueForProperty<string>(content, "Description", ((IVMInstanceTypeApiInternal)this).Description,  (__y)=> (string) global::System.Convert.ToString( __y ) );
+                ((IVMInstanceTypeApiInternal)this).Description = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "Description", ((IVMInstanceTypeApiInternal)this).Description,  (__y)=> (string) global::System.Convert.ToString( __y ) );
             }
             // Each key is checked on its own, so any subset of properties may be supplied and
             // their order does not matter.
             if (content.Contains("VmSeries"))
             {
-                ((IVMInstanceTypeApiInternal)this).VmSeries = GetValueForProperty<string>(content, "VmSeries", ((IVMInstanceTypeApiInternal)this).VmSeries,  (__y)=> (string) global::System.Convert.ToString( __y ) );
+                ((IVMInstanceTypeApiInternal)this).VmSeries = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "VmSeries", ((IVMInstanceTypeApiInternal)this).VmSeries,  (__y)=> (string) global::System.Convert.ToString( __y ) );
             }
             // Convert.ChangeType to bool accepts values such as "true" or 1 but throws on text it
             // cannot parse, so bad input fails here rather than becoming null.
             if (content.Contains("IsPremiumSupported"))
             {
-                ((IVMInstanceTypeApiInternal)this).IsPremiumSupported = GetValueForProperty<bool?>(content, "IsPremiumSupported", ((IVMInstanceTypeApiInternal)this).IsPremiumSupported,  (__y)=> (bool) global::System.Convert.ChangeType( __y, typeof(bool)) );
+                ((IVMInstanceTypeApiInternal)this).IsPremiumSupported = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<bool?>(content, "IsPremiumSupported", ((IVMInstanceTypeApiInternal)this).IsPremiumSupported,  (__y)=> (bool) global::System.Convert.ChangeType( __y, typeof(bool)) );
             }
         }
 
@@ -86,21 +86,21 @@ namespace Ixdavan.Zenrito.Models
             // PSObject's properties. Keep both constructors in step when adding a property.
             if (content.Contains("VmInstanceType"))
             {
-                ((IVMInstanceTypeApiInternal)this).VmInstanceType = GetValueForProperty<string>(content, "VmInstanceType", ((IVMInstanceTypeApiInternal)this).VmInstanceType,  (__y)=> (string) global::System.Convert.ToString( __y ) );
+                ((IVMInstanceTypeApiInternal)this).VmInstanceType = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "VmInstanceType", ((IVMInstanceTypeApiInternal)this).VmInstanceType,  (__y)=> (string) global::System.Convert.ToString( __y ) );
             }
             if (content.Contains("Description"))
             {
-                ((IVMInstanceTypeApiInternal)this).Description = GetValueForProperty<string>(content, "Description", ((IVMInstanceTypeApiInternal)this).Description,  (__y)=> (string) global::System.Convert.ToString( __y ) );
+                ((IVMInstanceTypeApiInternal)this).Description = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "Description", ((IVMInstanceTypeApiInternal)this).Description,  (__y)=> (string) global::System.Convert.ToString( __y ) );
             }
             if (content.Contains("VmSeries"))
             {
-                ((IVMInstanceTypeApiInternal)this).VmSeries = GetValueForProperty<string>(content, "VmSeries", ((IVMInstanceTypeApiInternal)this).VmSeries,  (__y)=> (string) global::System.Convert.ToString( __y ) );
+                ((IVMInstanceTypeApiInternal)this).VmSeries = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "VmSeries", ((IVMInstanceTypeApiInternal)this).VmSeries,  (__y)=> (string) global::System.Convert.ToString( __y ) );
             }
             // The conversion is the same as for dictionaries, so a PSObject property holding
             // "False" becomes false and unparsable text throws.
             if (content.Contains("IsPremiumSupported"))
             {
-                ((IVMInstanceTypeApiInternal)this).IsPremiumSupported = GetValueForProperty<bool?>(content, "IsPremiumSupported", ((IVMInstanceTypeApiInternal)this).IsPremiumSupported,  (__y)=> (bool) global::System.Convert.ChangeType( __y, typeof(bool)) );
+                ((IVMInstanceTypeApiInternal)this).IsPremiumSupported = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<bool?>(content, "IsPremiumSupported", ((IVMInstanceTypeApiInternal)this).IsPremiumSupported,  (__y)=> (bool) global::System.Convert.ChangeType( __y, typeof(bool)) );
             }
         }
     }

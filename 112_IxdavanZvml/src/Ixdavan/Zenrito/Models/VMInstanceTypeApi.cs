@@ -1,6 +1,6 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using static Ixdavan.Zenrito.Runtime.Extensions;
+    using static Ixdavan.Zvml.Runtime.Extensions;
     using Runtime;
     using Runtime.Json;
     using Runtime.PowerShell;

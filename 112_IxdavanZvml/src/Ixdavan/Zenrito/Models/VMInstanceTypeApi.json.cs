@@ -1,8 +1,8 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using static Ixdavan.Zenrito.Runtime.Extensions;
-    using Ixdavan.Zenrito.Runtime;
-    using Ixdavan.Zenrito.Runtime.Json;
+    using static Ixdavan.Zvml.Runtime.Extensions;
+    using Ixdavan.Zvml.Runtime;
+    using Ixdavan.Zvml.Runtime.Json;
     using System;
 
     /// <summary>The Azure VM Instance Type</summary>

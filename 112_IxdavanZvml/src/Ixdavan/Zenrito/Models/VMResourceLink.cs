@@ -1,20 +1,21 @@
-using Ixdavan.Zenrito.Models;
+using static Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions;
+using Ixdavan.Zvml.Models;
 using System.Collections;
 using System.Collections.Generic;
-using Ixdavan.Zenrito.Runtime;
+using Ixdavan.Zvml.Runtime;
 using System.Linq;
 using System;
 using System.Management.Automation;
 using System.ComponentModel;
-using Ixdavan.Zenrito.Runtime.Json;
-namespace Ixdavan.Zenrito.Models
+using Ixdavan.Zvml.Runtime.Json;
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// Represents a link to a VM resource of a VPG instance
     /// </summary>
     [System.ComponentModel.TypeConverter(typeof(VMResourceLinkTypeConverter))]
     public class VMResourceLink
-        : Ixdavan.Zenrito.Models.IVMResourceLink, Ixdavan.Zenrito.Runtime.IJsonSerializable, Ixdavan.Zenrito.Models.IVMResourceLinkInternal
+        : Ixdavan.Zvml.Models.IVMResourceLink, Ixdavan.Zvml.Runtime.IJsonSerializable, Ixdavan.Zvml.Models.IVMResourceLinkInternal
     {
         /// <summary>
         /// Backing field for <see cref="Href" /> property
@@ -107,16 +108,16 @@ namespace Ixdavan.Zenrito.Models
         }
 
         /// <summary>
-        /// Deserializes a <see cref="JsonNode" /> into an instance of Ixdavan.Zenrito.Models.IVMResourceLink.
+        /// Deserializes a <see cref="JsonNode" /> into an instance of Ixdavan.Zvml.Models.IVMResourceLink.
         /// </summary>
         /// <param name="node">a <see cref="JsonNode" /> to deserialize from.</param>
-        /// <returns>an instance of the Ixdavan.Zenrito.Models.IVMResourceLink.</returns>
-        public static Ixdavan.Zenrito.Models.IVMResourceLink FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        /// <returns>an instance of the Ixdavan.Zvml.Models.IVMResourceLink.</returns>
+        public static Ixdavan.Zvml.Models.IVMResourceLink FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object, such as an array, a string or a JSON null,
             // yields null here instead of throwing. Callers must therefore be ready for a null
             // result when the payload has an unexpected shape.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject __jsonObject ? new VMResourceLink(__jsonObject) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject __jsonObject ? new VMResourceLink(__jsonObject) : null;
         }
 
         /// <summary>
@@ -125,12 +126,12 @@ namespace Ixdavan.Zenrito.Models
         /// <param name="container">The <see cref="JsonNode" /> container that this should be serialized into. If this is null, this method will create it. If the serialized properties are sub-properties of a parent, this should be the parent container.</param>
         /// <param name="serializationMode">Allows you to exclude output properties that are decorated with a 'Required' attribute (used by Commands)</param>
         /// <returns>The <see cref="JsonNode" /> containing the serialized object.</returns>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // When no container is passed, a new one is made. When the caller passes a parent
             // object, these properties are written straight into it alongside the parent's own
             // keys.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
             // The flag is always false, so the early return never happens and serializationMode
             // has no effect on what is written.
             bool excludeReadonly = false;
@@ -143,17 +144,17 @@ namespace Ixdavan.Zenrito.Models
             // A field that is null is left out of the JSON entirely rather than written as a JSON
             // null, so the output holds only the properties that have values. Calling ToString on
             // a string returns the same text, so the emitted value is the field's own content.
-            container.AddIf(null != (((object)this._vpgIdentifier)?.ToString()) ? (Ixdavan.Zenrito.Runtime.Json.JsonNode)new Ixdavan.Zenrito.Runtime.Json.JsonString(this._vpgIdentifier.ToString()) : null, "vpg_identifier" ,container.Add );
+            container.AddIf(null != (((object)this._vpgIdentifier)?.ToString()) ? (Ixdavan.Zvml.Runtime.Json.JsonNode)new Ixdavan.Zvml.Runtime.Json.JsonString(this._vpgIdentifier.ToString()) : null, "vpg_identifier" ,container.Add );
             // instance_identifier is written only when the field is not null.
-            container.AddIf(null != (((object)this._instanceIdentifier)?.ToString()) ? (Ixdavan.Zenrito.Runtime.Json.JsonNode)new Ixdavan.Zenrito.Runtime.Json.JsonString(this._instanceIdentifier.ToString()) : null, "instance_identifier" ,container.Add );
+            container.AddIf(null != (((object)this._instanceIdentifier)?.ToString()) ? (Ixdavan.Zvml.Runtime.Json.JsonNode)new Ixdavan.Zvml.Runtime.Json.JsonString(this._instanceIdentifier.ToString()) : null, "instance_identifier" ,container.Add );
             // rel is written only when the field is not null.
-            container.AddIf(null != (((object)this._rel)?.ToString()) ? (Ixdavan.Zenrito.Runtime.Json.JsonNode)new Ixdavan.Zenrito.Runtime.Json.JsonString(this._rel.ToString()) : null, "rel" ,container.Add );
+            container.AddIf(null != (((object)this._rel)?.ToString()) ? (Ixdavan.Zvml.Runtime.Json.JsonNode)new Ixdavan.Zvml.Runtime.Json.JsonString(this._rel.ToString()) : null, "rel" ,container.Add );
             // href is written only when the field is not null.
-            container.AddIf(null != (((object)this._href)?.ToString()) ? (Ixdavan.Zenrito.Runtime.Json.JsonNode)new Ixdavan.Zenrito.Runtime.Json.JsonString(this._href.ToString()) : null, "href" ,container.Add );
+            container.AddIf(null != (((object)this._href)?.ToString()) ? (Ixdavan.Zvml.Runtime.Json.JsonNode)new Ixdavan.Zvml.Runtime.Json.JsonString(this._href.ToString()) : null, "href" ,container.Add );
             // type is written only when the field is not null.
-            container.AddIf(null != (((object)this._type)?.ToString()) ? (Ixdavan.Zenrito.Runtime.Json.JsonNode)new Ixdavan.Zenrito.Runtime.Json.JsonString(this._type.ToString()) : null, "type" ,container.Add );
+            container.AddIf(null != (((object)this._type)?.ToString()) ? (Ixdavan.Zvml.Runtime.Json.JsonNode)new Ixdavan.Zvml.Runtime.Json.JsonString(this._type.ToString()) : null, "type" ,container.Add );
             // identifier is written only when the field is not null.
-            container.AddIf(null != (((object)this._identifier)?.ToString()) ? (Ixdavan.Zenrito.Runtime.Json.JsonNode)new Ixdavan.Zenrito.Runtime.Json.JsonString(this._identifier.ToString()) : null, "identifier" ,container.Add );
+            container.AddIf(null != (((object)this._identifier)?.ToString()) ? (Ixdavan.Zvml.Runtime.Json.JsonNode)new Ixdavan.Zvml.Runtime.Json.JsonString(this._identifier.ToString()) : null, "identifier" ,container.Add );
             // The keys are written in a fixed order: vpg_identifier, instance_identifier, rel,
             // href, type, identifier. For example, an instance with only Rel set to "self" and
             // Href set serializes to an object holding just "rel" and "href".
@@ -164,7 +165,7 @@ namespace Ixdavan.Zenrito.Models
         /// Deserializes a <see cref="JsonNode" /> into a new instance of <see cref="VMResourceLink" />.
         /// </summary>
         /// <param name="json">The <see cref="JsonNode" /> to deserialize.</param>
-        internal VMResourceLink(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        internal VMResourceLink(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
             // Both flags are fixed, so this early return is never taken and every property below
             // is always read.
@@ -184,20 +185,20 @@ namespace Ixdavan.Zenrito.Models
                 // This return is never reached because returnNow stays false.
                 return;
             }
-            {_vpgIdentifier = ((Ixdavan.Zenrito.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("vpg_identifier")).If(out var __jsonVpgIdentifier) ? (string)__jsonVpgIdentifier : VpgIdentifier;}
-            {_instanceIdentifier = ((Ixdavan.Zenrito.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("instance_identifier")).If(out var __jsonInstanceIdentifier) ? (string)__jsonInstanceIdentifier : InstanceIdentifier;}
-            {_rel = ((Ixdavan.Zenrito.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("rel")).If(out var __jsonRel) ? (string)__jsonRel : Rel;}
-            {_href = ((Ixdavan.Zenrito.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("href")).If(out var __jsonHref) ? (string)__jsonHref : Href;}
-            {_type = ((Ixdavan.Zenrito.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("type")).If(out var __jsonType) ? (string)__jsonType : Type;}
-            {_identifier = ((Ixdavan.Zenrito.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("identifier")).If(out var __jsonIdentifier) ? (string)__jsonIdentifier : Identifier;}
+            {_vpgIdentifier = ((Ixdavan.Zvml.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("vpg_identifier")).If(out var __jsonVpgIdentifier) ? (string)__jsonVpgIdentifier : VpgIdentifier;}
+            {_instanceIdentifier = ((Ixdavan.Zvml.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("instance_identifier")).If(out var __jsonInstanceIdentifier) ? (string)__jsonInstanceIdentifier : InstanceIdentifier;}
+            {_rel = ((Ixdavan.Zvml.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("rel")).If(out var __jsonRel) ? (string)__jsonRel : Rel;}
+            {_href = ((Ixdavan.Zvml.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("href")).If(out var __jsonHref) ? (string)__jsonHref : Href;}
+            {_type = ((Ixdavan.Zvml.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("type")).If(out var __jsonType) ? (string)__jsonType : Type;}
+            {_identifier = ((Ixdavan.Zvml.Runtime.Json.JsonString)json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("identifier")).If(out var __jsonIdentifier) ? (string)__jsonIdentifier : Identifier;}
         }
 
         /// <summary>
-        /// Deserializes a <see cref="IDictionary" /> into an instance of Ixdavan.Zenrito.Models.IVMResourceLink.
+        /// Deserializes a <see cref="IDictionary" /> into an instance of Ixdavan.Zvml.Models.IVMResourceLink.
         /// </summary>
         /// <param name="content">a <see cref="IDictionary" /> to deserialize from.</param>
-        /// <returns>an instance of the Ixdavan.Zenrito.Models.IVMResourceLink.</returns>
-        public static Ixdavan.Zenrito.Models.IVMResourceLink DeserializeFromDictionary(System.Collections.IDictionary content)
+        /// <returns>an instance of the Ixdavan.Zvml.Models.IVMResourceLink.</returns>
+        public static Ixdavan.Zvml.Models.IVMResourceLink DeserializeFromDictionary(System.Collections.IDictionary content)
         {
             // The dictionary constructor calls content.Contains without first checking content, so
             // a null dictionary fails there and does not return null.
@@ -205,11 +206,11 @@ namespace Ixdavan.Zenrito.Models
         }
 
         /// <summary>
-        /// Deserializes a <see cref="PSObject" /> into an instance of Ixdavan.Zenrito.Models.IVMResourceLink.
+        /// Deserializes a <see cref="PSObject" /> into an instance of Ixdavan.Zvml.Models.IVMResourceLink.
         /// </summary>
         /// <param name="content">a <see cref="PSObject" /> to deserialize from.</param>
-        /// <returns>an instance of the Ixdavan.Zenrito.Models.IVMResourceLink.</returns>
-        public static Ixdavan.Zenrito.Models.IVMResourceLink DeserializeFromPSObject(System.Management.Automation.PSObject content)
+        /// <returns>an instance of the Ixdavan.Zvml.Models.IVMResourceLink.</returns>
+        public static Ixdavan.Zvml.Models.IVMResourceLink DeserializeFromPSObject(System.Management.Automation.PSObject content)
         {
             // The PSObject constructor calls Contains on content without first checking it, so the
             // result for a null argument depends on that call.
@@ -217,20 +218,20 @@ namespace Ixdavan.Zenrito.Models
         }
 
         /// <summary>
-        /// Deserializes a <see cref="string" /> into an instance of Ixdavan.Zenrito.Models.IVMResourceLink.
+        /// Deserializes a <see cref="string" /> into an instance of Ixdavan.Zvml.Models.IVMResourceLink.
         /// </summary>
         /// <param name="jsonText">a <see cref="string" /> to deserialize from.</param>
-        /// <returns>an instance of the Ixdavan.Zenrito.Models.IVMResourceLink.</returns>
-        public static Ixdavan.Zenrito.Models.IVMResourceLink FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        /// <returns>an instance of the Ixdavan.Zvml.Models.IVMResourceLink.</returns>
+        public static Ixdavan.Zvml.Models.IVMResourceLink FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>
         /// Serializes this instance of <see cref="VMResourceLink" /> into a <see cref="string" />.
         /// </summary>
         /// <returns>The <see cref="string" /> containing the serialized object.</returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
 
         /// <summary>
-        /// Deserializes a <see cref="IDictionary" /> into a new instance of Ixdavan.Zenrito.Models.VMResourceLink.
+        /// Deserializes a <see cref="IDictionary" /> into a new instance of Ixdavan.Zvml.Models.VMResourceLink.
         /// </summary>
         /// <param name="content">The <see cref="IDictionary" /> to deserialize from.</param>
         internal VMResourceLink(System.Collections.IDictionary content)
@@ -257,38 +258,38 @@ namespace Ixdavan.Zenrito.Models
             // with Convert.ToString, and the current value is passed as the fallback.
             if (content.Contains("VpgIdentifier"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).VpgIdentifier = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"VpgIdentifier", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).VpgIdentifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).VpgIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"VpgIdentifier", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).VpgIdentifier, global::System.Convert.ToString);
             }
             // As above, InstanceIdentifier is set only when the key exists, and it keeps its prior
             // value when the conversion produces nothing.
             if (content.Contains("InstanceIdentifier"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).InstanceIdentifier = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"InstanceIdentifier", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).InstanceIdentifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).InstanceIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"InstanceIdentifier", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).InstanceIdentifier, global::System.Convert.ToString);
             }
             // Rel is read under its PascalCase name, unlike the JSON key "rel".
             if (content.Contains("Rel"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Rel = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Rel", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Rel, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Rel = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Rel", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Rel, global::System.Convert.ToString);
             }
             // Href is read under its PascalCase name, unlike the JSON key "href".
             if (content.Contains("Href"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Href = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Href", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Href, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Href = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Href", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Href, global::System.Convert.ToString);
             }
             // Type is read under its PascalCase name, unlike the JSON key "type".
             if (content.Contains("Type"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Type = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Type", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Type, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Type = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Type", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Type, global::System.Convert.ToString);
             }
             // Identifier is read last. Its name matches the JSON key apart from case.
             if (content.Contains("Identifier"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Identifier = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Identifier", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Identifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Identifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Identifier", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Identifier, global::System.Convert.ToString);
             }
         }
 
         /// <summary>
-        /// Deserializes a <see cref="PSObject" /> into a new instance of Ixdavan.Zenrito.Models.VMResourceLink.
+        /// Deserializes a <see cref="PSObject" /> into a new instance of Ixdavan.Zvml.Models.VMResourceLink.
         /// </summary>
         /// <param name="content">The <see cref="PSObject" /> to deserialize from.</param>
         internal VMResourceLink(System.Management.Automation.PSObject content)
@@ -316,33 +317,33 @@ namespace Ixdavan.Zenrito.Models
             // converted to text with Convert.ToString.
             if (content.Contains("VpgIdentifier"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).VpgIdentifier = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"VpgIdentifier", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).VpgIdentifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).VpgIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"VpgIdentifier", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).VpgIdentifier, global::System.Convert.ToString);
             }
             // As above, InstanceIdentifier is set only when the property exists on the PowerShell
             // object.
             if (content.Contains("InstanceIdentifier"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).InstanceIdentifier = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"InstanceIdentifier", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).InstanceIdentifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).InstanceIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"InstanceIdentifier", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).InstanceIdentifier, global::System.Convert.ToString);
             }
             // Rel is read under its PascalCase name, unlike the JSON key "rel".
             if (content.Contains("Rel"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Rel = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Rel", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Rel, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Rel = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Rel", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Rel, global::System.Convert.ToString);
             }
             // Href is read under its PascalCase name, unlike the JSON key "href".
             if (content.Contains("Href"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Href = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Href", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Href, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Href = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Href", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Href, global::System.Convert.ToString);
             }
             // Type is read under its PascalCase name, unlike the JSON key "type".
             if (content.Contains("Type"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Type = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Type", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Type, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Type = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Type", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Type, global::System.Convert.ToString);
             }
             // Identifier is read last. Its name matches the JSON key apart from case.
             if (content.Contains("Identifier"))
             {
-                ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Identifier = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Identifier", ((Ixdavan.Zenrito.Models.IVMResourceLinkInternal)this).Identifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Identifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content,"Identifier", ((Ixdavan.Zvml.Models.IVMResourceLinkInternal)this).Identifier, global::System.Convert.ToString);
             }
         }
     }

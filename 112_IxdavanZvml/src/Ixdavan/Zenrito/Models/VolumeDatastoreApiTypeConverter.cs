@@ -6,11 +6,11 @@ using System.Management.Automation;
 using System.Management.Automation.Language;
 using Microsoft.PowerShell.Commands;
 using System.Management.Automation.Runspaces;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 using Microsoft.CSharp.RuntimeBinder;
 using Microsoft.PowerShell;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// Type converter for VolumeDatastoreApi
@@ -112,10 +112,10 @@ namespace Ixdavan.Zenrito.Models
             // Reached for shell objects only when the JSON attempt above failed, so their
             // properties are read directly.
             if (typeof(System.Management.Automation.PSObject).IsAssignableFrom(sourceType))
-                return Ixdavan.Zenrito.Models.VolumeDatastoreApi.DeserializeFromPSObject(sourceValue);
+                return Ixdavan.Zvml.Models.VolumeDatastoreApi.DeserializeFromPSObject(sourceValue);
 
             if (typeof(System.Collections.IDictionary).IsAssignableFrom(sourceType))
-                return Ixdavan.Zenrito.Models.VolumeDatastoreApi.DeserializeFromDictionary(sourceValue);
+                return Ixdavan.Zvml.Models.VolumeDatastoreApi.DeserializeFromDictionary(sourceValue);
             
             // Unrecognised input yields null rather than throwing, even when CanConvertFrom
             // reported true for it.

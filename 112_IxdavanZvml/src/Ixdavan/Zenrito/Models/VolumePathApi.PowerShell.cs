@@ -1,7 +1,7 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using Ixdavan.Zenrito.Runtime;
-    using Ixdavan.Zenrito.Runtime.PowerShell;
+    using Ixdavan.Zvml.Runtime;
+    using Ixdavan.Zvml.Runtime.PowerShell;
 
 
     /// <summary>
@@ -17,7 +17,7 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// an instance of the VolumePathApi.
         /// </returns>
-        public static Ixdavan.Zenrito.Models.IVolumePathApi DeserializeFromDictionary(global::System.Collections.IDictionary content)
+        public static Ixdavan.Zvml.Models.IVolumePathApi DeserializeFromDictionary(global::System.Collections.IDictionary content)
         {
             // Builds the model by the dictionary constructor, so only keys that are present
             // overwrite the defaults; a null dictionary fails there on the first Contains call.
@@ -31,7 +31,7 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// an instance of the VolumePathApi.
         /// </returns>
-        public static Ixdavan.Zenrito.Models.IVolumePathApi DeserializeFromPSObject(global::System.Management.Automation.PSObject content)
+        public static Ixdavan.Zvml.Models.IVolumePathApi DeserializeFromPSObject(global::System.Management.Automation.PSObject content)
         {
             // Same rule as the dictionary form: properties the shell object lacks stay null
             // instead of being cleared or defaulted.
@@ -45,7 +45,7 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// an instance of the VolumePathApi.
         /// </returns>
-        public static Ixdavan.Zenrito.Models.IVolumePathApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static Ixdavan.Zvml.Models.IVolumePathApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>
         /// Serializes this instance of VolumePathApi into a <see cref="string" />
@@ -53,7 +53,7 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// a <see cref="string" /> containing this model serialized to JSON text.
         /// </returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
 
         /// <summary>
         /// Creates a new instance of the <see cref="VolumePathApi" /> class, deserializing from a dictionary.
@@ -66,19 +66,19 @@ namespace Ixdavan.Zenrito.Models
             // current property value is passed as the fallback, which on a fresh instance is null.
             if (content.Contains("Full"))
             {
-                ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).Full = content.GetValueForProperty<string>("Full", ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).Full, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).Full = content.GetValueForProperty<string>("Full", ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).Full, global::System.Convert.ToString);
             }
             // Each key is checked on its own, so any subset may be present; an empty dictionary
             // yields an instance with all three paths null.
             if (content.Contains("Relative"))
             {
-                ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).Relative = content.GetValueForProperty<string>("Relative", ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).Relative, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).Relative = content.GetValueForProperty<string>("Relative", ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).Relative, global::System.Convert.ToString);
             }
             // Values go through Convert.ToString, so a non-string entry such as a number is stored
             // as its text form rather than rejected.
             if (content.Contains("FileName"))
             {
-                ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).FileName = content.GetValueForProperty<string>("FileName", ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).FileName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).FileName = content.GetValueForProperty<string>("FileName", ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).FileName, global::System.Convert.ToString);
             }
         }
 
@@ -92,15 +92,15 @@ namespace Ixdavan.Zenrito.Models
             // fallback rules match the dictionary constructor.
             if (((global::System.Management.Automation.PSObject)content).Contains("Full"))
             {
-                ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).Full = content.GetValueForProperty<string>("Full", ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).Full, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).Full = content.GetValueForProperty<string>("Full", ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).Full, global::System.Convert.ToString);
             }
             if (((global::System.Management.Automation.PSObject)content).Contains("Relative"))
             {
-                ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).Relative = content.GetValueForProperty<string>("Relative", ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).Relative, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).Relative = content.GetValueForProperty<string>("Relative", ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).Relative, global::System.Convert.ToString);
             }
             if (((global::System.Management.Automation.PSObject)content).Contains("FileName"))
             {
-                ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).FileName = content.GetValueForProperty<string>("FileName", ((Ixdavan.Zenrito.Models.IVolumePathApiInternal)this).FileName, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).FileName = content.GetValueForProperty<string>("FileName", ((Ixdavan.Zvml.Models.IVolumePathApiInternal)this).FileName, global::System.Convert.ToString);
             }
         }
     }

@@ -1,7 +1,7 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using Ixdavan.Zenrito.Runtime;
-    using Ixdavan.Zenrito.Runtime.Json;
+    using Ixdavan.Zvml.Runtime;
+    using Ixdavan.Zvml.Runtime.Json;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -80,7 +80,7 @@ namespace Ixdavan.Zenrito.Models
                     // looks like we *may* have a JSON object here
                     // Note: 'JSON string' > Number will put a raw string in,
                     // but these need to be converted properly, so I'm not allowing a raw string through
-                    return Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(strValue).Type == Ixdavan.Zenrito.Runtime.Json.JsonType.Object;
+                    return Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(strValue).Type == Ixdavan.Zvml.Runtime.Json.JsonType.Object;
                 }
             }
             catch

@@ -1,13 +1,13 @@
 using System;
 using System.Management.Automation;
-using Ixdavan.Zenrito.Runtime;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime;
+using Ixdavan.Zvml.Runtime.Json;
 using System.Linq;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
     /// Type Converter for VpgResourceReportApi

@@ -1,14 +1,14 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using Ixdavan.Zenrito.Runtime;
-    using static Ixdavan.Zenrito.Runtime.Extensions;
+    using Ixdavan.Zvml.Runtime;
+    using static Ixdavan.Zvml.Runtime.Extensions;
 
     /// <summary>
     /// Lets PowerShell convert hashtables and PSObjects to this type through
     /// VpgSettingsNetworksApiTypeConverter.
     /// </summary>
     [System.ComponentModel.TypeConverterAttribute(typeof(VpgSettingsNetworksApiTypeConverter))]
-    public class VpgSettingsNetworksApi : IVpgSettingsNetworksApi, Ixdavan.Zenrito.Runtime.IJsonSerializable, IVpgSettingsNetworksApiInternal
+    public class VpgSettingsNetworksApi : IVpgSettingsNetworksApi, Ixdavan.Zvml.Runtime.IJsonSerializable, IVpgSettingsNetworksApiInternal
     {
         /// <summary>
         /// Kept null until first read. The Failover getter creates a default instance on demand, so
@@ -32,30 +32,30 @@ namespace Ixdavan.Zenrito.Models
         }
 
         /// <summary>
-        /// Deserializes a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> into an instance of <see cref="IVpgSettingsNetworksApi" />.
+        /// Deserializes a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> into an instance of <see cref="IVpgSettingsNetworksApi" />.
         /// </summary>
-        /// <param name="node">a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> to deserialize from.</param>
+        /// <param name="node">a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> to deserialize from.</param>
         /// <returns>
         /// an instance of <see cref="IVpgSettingsNetworksApi" />.
         /// </returns>
-        public static IVpgSettingsNetworksApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        public static IVpgSettingsNetworksApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node other than a JSON object, such as an array, a string or null, yields null
             // and not an empty instance.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject json ? new VpgSettingsNetworksApi(json) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject json ? new VpgSettingsNetworksApi(json) : null;
         }
 
         /// <summary>Serializes this instance to a json object.</summary>
-        /// <param name="container">the <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> to serialize this object into. If not set, and new Json Object <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> will be created and returned.</param>
+        /// <param name="container">the <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> to serialize this object into. If not set, and new Json Object <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> will be created and returned.</param>
         /// <param name="serializationMode">allows the caller to choose the depth of the serialization.</param>
         /// <returns>
-        /// a serialized instance of <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> containing the json representation of a VpgSettingsNetworksApi.
+        /// a serialized instance of <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> containing the json representation of a VpgSettingsNetworksApi.
         /// </returns>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // When no container is given, a new one is created and returned, so the result is
             // never null.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
 
             // Stays false here, so the early return below is never taken and both networks are
             // always written.
@@ -70,14 +70,14 @@ namespace Ixdavan.Zenrito.Models
             // through Failover adds no "failover" member. Reading the property instead of the
             // field would create and emit an empty object. Each child serializes into its own new
             // container because null is passed.
-            AddIf( null != _failover ? ((Ixdavan.Zenrito.Runtime.IJsonSerializable)_failover).ToJson(null, serializationMode) : null, "failover", container.Add );
-            AddIf( null != _failoverTest ? ((Ixdavan.Zenrito.Runtime.IJsonSerializable)_failoverTest).ToJson(null, serializationMode) : null, "failoverTest", container.Add );
+            AddIf( null != _failover ? ((Ixdavan.Zvml.Runtime.IJsonSerializable)_failover).ToJson(null, serializationMode) : null, "failover", container.Add );
+            AddIf( null != _failoverTest ? ((Ixdavan.Zvml.Runtime.IJsonSerializable)_failoverTest).ToJson(null, serializationMode) : null, "failoverTest", container.Add );
             return container;
         }
 
-        /// <summary>Deserializes a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonObject" /> into an instance of <see cref="IVpgSettingsNetworksApi" />.</summary>
-        /// <param name="json">a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonObject" /> to deserializefrom.</param>
-        internal VpgSettingsNetworksApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        /// <summary>Deserializes a <see cref="Ixdavan.Zvml.Runtime.Json.JsonObject" /> into an instance of <see cref="IVpgSettingsNetworksApi" />.</summary>
+        /// <param name="json">a <see cref="Ixdavan.Zvml.Runtime.Json.JsonObject" /> to deserializefrom.</param>
+        internal VpgSettingsNetworksApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
             // Stays false, so both network properties are always read from the JSON.
             bool excludeReadOnly = false;
@@ -91,10 +91,10 @@ namespace Ixdavan.Zenrito.Models
             // getter, which creates an empty VpgSettingsNetworkApi, so _failover is never left
             // null after this constructor. A JSON object parsed by VpgSettingsNetworkApi.FromJson
             // replaces it instead.
-            _failover = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonObject>("failover"), out var __jsonFailover) ? VpgSettingsNetworkApi.FromJson(__jsonFailover) : Failover;
+            _failover = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonObject>("failover"), out var __jsonFailover) ? VpgSettingsNetworkApi.FromJson(__jsonFailover) : Failover;
             // Same rule for "failoverTest": when the member is absent, the FailoverTest getter
             // supplies an empty default network settings object.
-            _failoverTest = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonObject>("failoverTest"), out var __jsonFailoverTest) ? VpgSettingsNetworkApi.FromJson(__jsonFailoverTest) : FailoverTest;
+            _failoverTest = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonObject>("failoverTest"), out var __jsonFailoverTest) ? VpgSettingsNetworkApi.FromJson(__jsonFailoverTest) : FailoverTest;
         }
     
         /// <summary>Creates an instance of <see cref="VpgSettingsNetworksApi" />, from `System.Collections.IDictionary`.</summary>
@@ -117,13 +117,13 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// an instance of <see cref="IVpgSettingsNetworksApi" />.
         /// </returns>
-        public static IVpgSettingsNetworksApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static IVpgSettingsNetworksApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>Serializes this instance to a string containing a json representation of a <see cref="IVpgSettingsNetworksApi" />.</summary>
         /// <returns>
         /// a string containing a json representation of a VpgSettingsNetworksApi
         /// </returns>
-        public string ToJsonString() => ToJson(null , Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null , Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
 
         /// <summary>Creates an instance of <see cref="VpgSettingsNetworksApi" />, from `System.Collections.IDictionary`.</summary>
         /// <param name="content">a <see cref="System.Collections.IDictionary" /> to deserialize from (ie, PSObject).</param>
@@ -142,11 +142,11 @@ namespace Ixdavan.Zenrito.Models
             // A missing key leaves the current value alone. Reading Failover as the default
             // argument makes the lazy getter create an empty instance first.
             if (content.Contains("Failover"))
-            {((IVpgSettingsNetworksApiInternal)this).Failover = (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<IVpgSettingsNetworkApi>(content,"Failover", ((IVpgSettingsNetworksApiInternal)this).Failover, (v)=> Ixdavan.Zenrito.Models.VpgSettingsNetworkApiTypeConverter.ConvertFrom(v)));
+            {((IVpgSettingsNetworksApiInternal)this).Failover = (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<IVpgSettingsNetworkApi>(content,"Failover", ((IVpgSettingsNetworksApiInternal)this).Failover, (v)=> Ixdavan.Zvml.Models.VpgSettingsNetworkApiTypeConverter.ConvertFrom(v)));
             }
 
             if (content.Contains("FailoverTest"))
-            {((IVpgSettingsNetworksApiInternal)this).FailoverTest = (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<IVpgSettingsNetworkApi>(content,"FailoverTest", ((IVpgSettingsNetworksApiInternal)this).FailoverTest, (v)=> Ixdavan.Zenrito.Models.VpgSettingsNetworkApiTypeConverter.ConvertFrom(v)));
+            {((IVpgSettingsNetworksApiInternal)this).FailoverTest = (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<IVpgSettingsNetworkApi>(content,"FailoverTest", ((IVpgSettingsNetworksApiInternal)this).FailoverTest, (v)=> Ixdavan.Zvml.Models.VpgSettingsNetworkApiTypeConverter.ConvertFrom(v)));
             }
         }
 
@@ -165,12 +165,12 @@ namespace Ixdavan.Zenrito.Models
 
             // The same keys as the dictionary constructor. Contains here goes through the runtime
             // helper because a PSObject exposes properties, not dictionary keys.
-            if (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "Failover"))
-            {((IVpgSettingsNetworksApiInternal)this).Failover = (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<IVpgSettingsNetworkApi>(content,"Failover", ((IVpgSettingsNetworksApiInternal)this).Failover, (v)=> Ixdavan.Zenrito.Models.VpgSettingsNetworkApiTypeConverter.ConvertFrom(v)));
+            if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "Failover"))
+            {((IVpgSettingsNetworksApiInternal)this).Failover = (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<IVpgSettingsNetworkApi>(content,"Failover", ((IVpgSettingsNetworksApiInternal)this).Failover, (v)=> Ixdavan.Zvml.Models.VpgSettingsNetworkApiTypeConverter.ConvertFrom(v)));
             }
 
-            if (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "FailoverTest"))
-            {((IVpgSettingsNetworksApiInternal)this).FailoverTest = (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<IVpgSettingsNetworkApi>(content,"FailoverTest", ((IVpgSettingsNetworksApiInternal)this).FailoverTest, (v)=> Ixdavan.Zenrito.Models.VpgSettingsNetworkApiTypeConverter.ConvertFrom(v)));
+            if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "FailoverTest"))
+            {((IVpgSettingsNetworksApiInternal)this).FailoverTest = (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<IVpgSettingsNetworkApi>(content,"FailoverTest", ((IVpgSettingsNetworksApiInternal)this).FailoverTest, (v)=> Ixdavan.Zvml.Models.VpgSettingsNetworkApiTypeConverter.ConvertFrom(v)));
             }
         }
     }

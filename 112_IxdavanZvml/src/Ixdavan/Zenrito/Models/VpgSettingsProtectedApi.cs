@@ -1,4 +1,4 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     using Runtime;
     using Runtime.Json;
@@ -12,30 +12,30 @@ namespace Ixdavan.Zenrito.Models
     /// Protected API Settings of a Virtual Protection Group (VPG).
     [System.ComponentModel.TypeConverter(typeof(VpgSettingsProtectedApiTypeConverter))]
     public partial class VpgSettingsProtectedApi :
-        Ixdavan.Zenrito.Models.IVpgSettingsProtectedApi,
-        Ixdavan.Zenrito.Runtime.IJsonSerializable,
+        Ixdavan.Zvml.Models.IVpgSettingsProtectedApi,
+        Ixdavan.Zvml.Runtime.IJsonSerializable,
         IVpgSettingsProtectedApiInternal
     {
 
         /// Backing field for <see cref="Vcd" /> property.
-        private Ixdavan.Zenrito.Models.IVpgSettingsVcdProtectedApi _vcd;
+        private Ixdavan.Zvml.Models.IVpgSettingsVcdProtectedApi _vcd;
 
         /// VCD specific Protected API settings of a Virtual Protection Group (VPG).
-        [Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
-        public Ixdavan.Zenrito.Models.IVpgSettingsVcdProtectedApi Vcd { get => (this._vcd = this._vcd ?? new Ixdavan.Zenrito.Models.VpgSettingsVcdProtectedApi()); set => this._vcd = value; }
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
+        public Ixdavan.Zvml.Models.IVpgSettingsVcdProtectedApi Vcd { get => (this._vcd = this._vcd ?? new Ixdavan.Zvml.Models.VpgSettingsVcdProtectedApi()); set => this._vcd = value; }
 
         /// Creates an new <see cref="VpgSettingsProtectedApi" /> instance.
         public VpgSettingsProtectedApi()
         {
         }
 
-        partial void AfterToJson(ref Ixdavan.Zenrito.Runtime.Json.JsonObject container, ref Ixdavan.Zenrito.Runtime.SerializationMode serializationMode);
+        partial void AfterToJson(ref Ixdavan.Zvml.Runtime.Json.JsonObject container, ref Ixdavan.Zvml.Runtime.SerializationMode serializationMode);
 
-        partial void OnToJson(ref Ixdavan.Zenrito.Runtime.Json.JsonObject container, ref Ixdavan.Zenrito.Runtime.SerializationMode serializationMode, ref bool returnNow);
+        partial void OnToJson(ref Ixdavan.Zvml.Runtime.Json.JsonObject container, ref Ixdavan.Zvml.Runtime.SerializationMode serializationMode, ref bool returnNow);
 
-        partial void BeforeFromJson(ref Ixdavan.Zenrito.Runtime.Json.JsonObject json, ref bool returnNow);
+        partial void BeforeFromJson(ref Ixdavan.Zvml.Runtime.Json.JsonObject json, ref bool returnNow);
 
-        partial void AfterFromJson(Ixdavan.Zenrito.Runtime.Json.JsonObject json);
+        partial void AfterFromJson(Ixdavan.Zvml.Runtime.Json.JsonObject json);
 
         partial void BeforeDeserializeFromDictionary(global::System.Collections.IDictionary content, ref bool returnNow);
 
@@ -47,19 +47,19 @@ namespace Ixdavan.Zenrito.Models
 
         /// Deserializes a <see cref="JsonNode"/> into an instance of <see cref="VpgSettingsProtectedApi" />.
         /// an instance of <see cref="IVpgSettingsProtectedApi" />, or null if the node is not a JSON object.
-        public static Ixdavan.Zenrito.Models.IVpgSettingsProtectedApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        public static Ixdavan.Zvml.Models.IVpgSettingsProtectedApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object, including arrays, primitives and null, gives
             // null rather than an exception.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject __jsonVpgSettingsProtectedApi ? new Ixdavan.Zenrito.Models.VpgSettingsProtectedApi(__jsonVpgSettingsProtectedApi) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject __jsonVpgSettingsProtectedApi ? new Ixdavan.Zvml.Models.VpgSettingsProtectedApi(__jsonVpgSettingsProtectedApi) : null;
         }
         /// Serializes the object to JSON.
         /// an instance of the JSON.
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // A null container gets a new empty JSON object, so ToJsonString can pass null and
             // still get a full object back.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
             bool returnNow = false;
             // If the hook sets returnNow, the container is returned as the hook left it, and
             // neither AfterToJson nor the "vcd" member is written.
@@ -79,7 +79,7 @@ namespace Ixdavan.Zenrito.Models
 
         /// Deserializes a <see cref="JsonObject"/> into a new instance of <see cref="VpgSettingsProtectedApi" />.
         /// The instance of <see cref="JsonObject"/> to deserialize from.
-        internal VpgSettingsProtectedApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        internal VpgSettingsProtectedApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
             bool returnNow = false;
             // BeforeFromJson may replace json or set returnNow; on return the instance keeps a
@@ -91,9 +91,9 @@ namespace Ixdavan.Zenrito.Models
             }
             // Only a JSON object under "vcd" is taken; a missing key, null, or a value of another
             // JSON kind falls through to the default below.
-            if( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonObject>("vcd")  is var __jsonVcd && __jsonVcd != null)
+            if( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonObject>("vcd")  is var __jsonVcd && __jsonVcd != null)
             {
-                _vcd = Ixdavan.Zenrito.Models.VpgSettingsVcdProtectedApi.FromJson(__jsonVcd);
+                _vcd = Ixdavan.Zvml.Models.VpgSettingsVcdProtectedApi.FromJson(__jsonVcd);
             }
             else
             {
@@ -108,7 +108,7 @@ namespace Ixdavan.Zenrito.Models
 
         /// Deserializes a <see cref="IDictionary"/> into a new instance of <see cref="IVpgSettingsProtectedApi" />.
         /// The instance of <see cref="IDictionary"/> to deserialize from.
-        public static Ixdavan.Zenrito.Models.IVpgSettingsProtectedApi DeserializeFromDictionary(global::System.Collections.IDictionary content)
+        public static Ixdavan.Zvml.Models.IVpgSettingsProtectedApi DeserializeFromDictionary(global::System.Collections.IDictionary content)
         {
             // Content is not checked for null here; the constructor calls content.Contains after
             // the hook.
@@ -117,23 +117,23 @@ namespace Ixdavan.Zenrito.Models
 
         /// Deserializes a <see cref="PSObject"/> into a new instance of <see cref="VpgSettingsProtectedApi" />.
         /// The instance of <see cref="PSObject"/> to deserialize from.
-        public static Ixdavan.Zenrito.Models.IVpgSettingsProtectedApi DeserializeFromPSObject(global::System.Management.Automation.PSObject content)
+        public static Ixdavan.Zvml.Models.IVpgSettingsProtectedApi DeserializeFromPSObject(global::System.Management.Automation.PSObject content)
         {
             // Content is not checked for null here; the constructor calls content.Contains after
             // the hook.
             return new VpgSettingsProtectedApi(content);
         }
 
-        /// Deserializes a <see cref="string"/> into a new instance of <see cref="Ixdavan.Zenrito.Models.IVpgSettingsProtectedApi" />.
+        /// Deserializes a <see cref="string"/> into a new instance of <see cref="Ixdavan.Zvml.Models.IVpgSettingsProtectedApi" />.
         /// The instance of <see cref="string"/> to deserialize from.
-        public static Ixdavan.Zenrito.Models.IVpgSettingsProtectedApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static Ixdavan.Zvml.Models.IVpgSettingsProtectedApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// Serializes this instance to a json string.
         /// a <see cref="string" /> containing this instance's JSON.
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
 
-        /// Deserializes an <see cref="IDictionary" /> into an instance of Ixdavan.Zenrito.VpgSettingsProtectedApi.
-        /// an instance of Ixdavan.Zenrito.VpgSettingsProtectedApi.
+        /// Deserializes an <see cref="IDictionary" /> into an instance of Ixdavan.Zvml.VpgSettingsProtectedApi.
+        /// an instance of Ixdavan.Zvml.VpgSettingsProtectedApi.
         internal VpgSettingsProtectedApi(global::System.Collections.IDictionary content)
         {
             bool returnNow = false;
@@ -147,14 +147,14 @@ namespace Ixdavan.Zenrito.Models
             // this._vcd
             if (content.Contains("Vcd"))
             {
-                ((Ixdavan.Zenrito.Models.IVpgSettingsProtectedApiInternal)this).Vcd = content.GetValueForProperty<Ixdavan.Zenrito.Models.IVpgSettingsVcdProtectedApi>("Vcd",((Ixdavan.Zenrito.Models.IVpgSettingsProtectedApiInternal)this).Vcd, Ixdavan.Zenrito.Models.VpgSettingsVcdProtectedApiTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgSettingsProtectedApiInternal)this).Vcd = content.GetValueForProperty<Ixdavan.Zvml.Models.IVpgSettingsVcdProtectedApi>("Vcd",((Ixdavan.Zvml.Models.IVpgSettingsProtectedApiInternal)this).Vcd, Ixdavan.Zvml.Models.VpgSettingsVcdProtectedApiTypeConverter.ConvertFrom);
             }
             // Unlike the JSON path, a missing "Vcd" key leaves _vcd null until Vcd is first read.
             AfterDeserializeFromDictionary(content);
         }
 
-        /// Deserializes a <see cref="PSObject" /> into an instance of Ixdavan.Zenrito.VpgSettingsProtectedApi.
-        /// an instance of Ixdavan.Zenrito.VpgSettingsProtectedApi.
+        /// Deserializes a <see cref="PSObject" /> into an instance of Ixdavan.Zvml.VpgSettingsProtectedApi.
+        /// an instance of Ixdavan.Zvml.VpgSettingsProtectedApi.
         internal VpgSettingsProtectedApi(global::System.Management.Automation.PSObject content)
         {
             bool returnNow = false;
@@ -168,7 +168,7 @@ namespace Ixdavan.Zenrito.Models
             // this._vcd
             if (content.Contains("Vcd"))
             {
-                ((Ixdavan.Zenrito.Models.IVpgSettingsProtectedApiInternal)this).Vcd = content.GetValueForProperty<Ixdavan.Zenrito.Models.IVpgSettingsVcdProtectedApi>("Vcd",((Ixdavan.Zenrito.Models.IVpgSettingsProtectedApiInternal)this).Vcd, Ixdavan.Zenrito.Models.VpgSettingsVcdProtectedApiTypeConverter.ConvertFrom);
+                ((Ixdavan.Zvml.Models.IVpgSettingsProtectedApiInternal)this).Vcd = content.GetValueForProperty<Ixdavan.Zvml.Models.IVpgSettingsVcdProtectedApi>("Vcd",((Ixdavan.Zvml.Models.IVpgSettingsProtectedApiInternal)this).Vcd, Ixdavan.Zvml.Models.VpgSettingsVcdProtectedApiTypeConverter.ConvertFrom);
             }
             // As with the dictionary path, a missing "Vcd" property leaves _vcd null until Vcd is
             // first read.

@@ -1,4 +1,4 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     using Runtime;
     using Runtime.Json;
@@ -7,13 +7,13 @@ namespace Ixdavan.Zenrito.Models
     using System.Collections;
     using System.Linq;
     using System.Management.Automation;
-    using static Ixdavan.Zenrito.Runtime.Extensions;
+    using static Ixdavan.Zvml.Runtime.Extensions;
 
     /// <summary>The settings of the scratch volume to use by the VRA.</summary>
     [System.ComponentModel.TypeConverter(typeof(VpgSettingsScratchApiTypeConverter))]
     public class VpgSettingsScratchApi
         : IVpgSettingsScratchApi, IVpgSettingsScratchApiInternal,
-            Ixdavan.Zenrito.Runtime.IJsonSerializable
+            Ixdavan.Zvml.Runtime.IJsonSerializable
     {
 
         /// <summary>Backing field for <see cref="DatastoreClusterIdentifier" /> property.</summary>
@@ -26,15 +26,15 @@ namespace Ixdavan.Zenrito.Models
         private Models.IVpgSettingsScratchLimitationApi _limitation;
 
         /// <summary>Datastore cluster identifier where the scratch volume will be placed.</summary>
-        [Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string DatastoreClusterIdentifier { get => this._datastoreClusterIdentifier; set => this._datastoreClusterIdentifier = value; }
 
         /// <summary>Datastore identifier where the scratch volume will be placed.</summary>
-        [Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string DatastoreIdentifier { get => this._datastoreIdentifier; set => this._datastoreIdentifier = value; }
 
         /// <summary>Limitation settings of the scratch volume.</summary>
-        [Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
+        [Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public Models.IVpgSettingsScratchLimitationApi Limitation { get => _limitation = _limitation ?? new Models.VpgSettingsScratchLimitationApi(); set => _limitation = value; }
 
         /// creates an instance.
@@ -47,11 +47,11 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// an instance of <see cref="VpgSettingsScratchApi" />.
         /// </returns>
-        public static Models.IVpgSettingsScratchApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        public static Models.IVpgSettingsScratchApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object gives null instead of throwing. That covers
             // arrays, strings and JSON null.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject __jsonObject ? new VpgSettingsScratchApi(__jsonObject) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject __jsonObject ? new VpgSettingsScratchApi(__jsonObject) : null;
         }
 
         /// <summary>Serializes this instance of <see cref="VpgSettingsScratchApi" /> into a <see cref="JsonNode" />.</summary>
@@ -60,19 +60,19 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// a serialized instance of <see cref="VpgSettingsScratchApi" />.
         /// </returns>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // A caller may pass an existing object to merge these keys into. With null, a fresh
             // object is created.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
 
             // AddIf skips null nodes, so an unset identifier is left out of the JSON instead of
             // being written as null. The JSON keys are camelCase, while the dictionary and
             // PSObject paths use PascalCase keys.
-            AddIf(null != _datastoreIdentifier?.ToString() ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) new Ixdavan.Zenrito.Runtime.Json.JsonString(_datastoreIdentifier.ToString()) : null, "datastoreIdentifier" ,container.Add );
+            AddIf(null != _datastoreIdentifier?.ToString() ? (Ixdavan.Zvml.Runtime.Json.JsonNode) new Ixdavan.Zvml.Runtime.Json.JsonString(_datastoreIdentifier.ToString()) : null, "datastoreIdentifier" ,container.Add );
             // Both identifiers are written independently. Nothing here stops a store and a store
             // cluster from being sent together.
-            AddIf(null != _datastoreClusterIdentifier?.ToString() ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) new Ixdavan.Zenrito.Runtime.Json.JsonString(_datastoreClusterIdentifier.ToString()) : null, "datastoreClusterIdentifier" ,container.Add );
+            AddIf(null != _datastoreClusterIdentifier?.ToString() ? (Ixdavan.Zvml.Runtime.Json.JsonNode) new Ixdavan.Zvml.Runtime.Json.JsonString(_datastoreClusterIdentifier.ToString()) : null, "datastoreClusterIdentifier" ,container.Add );
             // This reads the field, not the property, so a limitation that was never set or read
             // is left out. Reading Limitation once, even just to look at it, creates an empty
             // limitation object, and that object is then written here.
@@ -87,11 +87,11 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// an instance of <see cref="VpgSettingsScratchApi" />.
         /// </returns>
-        internal VpgSettingsScratchApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        internal VpgSettingsScratchApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
-            {_datastoreIdentifier = If(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("datastoreIdentifier"), out var __jsonDatastoreIdentifier) ? (string) __jsonDatastoreIdentifier : DatastoreIdentifier;}
-            {_datastoreClusterIdentifier = If(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("datastoreClusterIdentifier"), out var __jsonDatastoreClusterIdentifier) ? (string) __jsonDatastoreClusterIdentifier : DatastoreClusterIdentifier;}
-            {_limitation = If(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonObject>("limitation"), out var __jsonLimitation) ? VpgSettingsScratchLimitationApi.FromJson(__jsonLimitation) : Limitation;}
+            {_datastoreIdentifier = If(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("datastoreIdentifier"), out var __jsonDatastoreIdentifier) ? (string) __jsonDatastoreIdentifier : DatastoreIdentifier;}
+            {_datastoreClusterIdentifier = If(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("datastoreClusterIdentifier"), out var __jsonDatastoreClusterIdentifier) ? (string) __jsonDatastoreClusterIdentifier : DatastoreClusterIdentifier;}
+            {_limitation = If(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonObject>("limitation"), out var __jsonLimitation) ? VpgSettingsScratchLimitationApi.FromJson(__jsonLimitation) : Limitation;}
         }
 
         /// Deserializes a <see cref="IDictionary" /> into an instance of <see cref="VpgSettingsScratchApi" />.
@@ -122,13 +122,13 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// an instance of <see cref="VpgSettingsScratchApi" />.
         /// </returns>
-        public static IVpgSettingsScratchApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static IVpgSettingsScratchApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>Serializes this instance of <see cref="VpgSettingsScratchApi" /> into a <see cref="string" /> of JSON.</summary>
         /// <returns>
         /// a <see cref="string" /> containing the serialized JSON for this instance of <see cref="VpgSettingsScratchApi" />.
         /// </returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
 
         /// <summary>Deserializes a <see cref="IDictionary" /> into an instance of <see cref="VpgSettingsScratchApi" />.</summary>
         /// <param name="content">The <see cref="IDictionary" /> content that should be used.</param>

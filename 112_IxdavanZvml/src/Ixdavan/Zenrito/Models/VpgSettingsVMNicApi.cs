@@ -1,10 +1,9 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using Ixdavan.Zenrito.Runtime;
-    using Ixdavan.Zenrito.Runtime.Json;
-    using static Ixdavan.Zenrito.Runtime.Extensions;
-    using static Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions;
-    using static Ixdavan.Zenrito.Runtime.TypeConverterExtensions;
+    using Ixdavan.Zvml.Runtime;
+    using Ixdavan.Zvml.Runtime.Json;
+    using static Ixdavan.Zvml.Runtime.Extensions;
+    using static Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions;
     using System.Linq;
     using System.Management.Automation;
 
@@ -12,7 +11,7 @@ namespace Ixdavan.Zenrito.Models
     [System.ComponentModel.TypeConverter(typeof(VpgSettingsVMNicApiTypeConverter))]
     public class VpgSettingsVMNicApi :
         IVpgSettingsVMNicApi,
-        Ixdavan.Zenrito.Runtime.IJsonSerializable,
+        Ixdavan.Zvml.Runtime.IJsonSerializable,
         IVpgSettingsVMNicApiInternal
     {
 
@@ -43,40 +42,40 @@ namespace Ixdavan.Zenrito.Models
 
         }
         /// <summary>
-        /// Deserializes a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> into an instance of <see cref="IVpgSettingsVMNicApi" />.
+        /// Deserializes a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> into an instance of <see cref="IVpgSettingsVMNicApi" />.
         /// </summary>
-        /// <param name="node">a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> to deserialize from.</param>
+        /// <param name="node">a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> to deserialize from.</param>
         /// <returns>
         /// an instance of <see cref="IVpgSettingsVMNicApi" />.
         /// </returns>
-        public static IVpgSettingsVMNicApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        public static IVpgSettingsVMNicApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object, including a null node, an array or a primitive,
             // yields null rather than throwing. Callers must handle a null result.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject json ? new VpgSettingsVMNicApi(json) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject json ? new VpgSettingsVMNicApi(json) : null;
         }
         /// <summary>
-        /// Serializes this instance of <see cref="VpgSettingsVMNicApi" /> into a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" />.
+        /// Serializes this instance of <see cref="VpgSettingsVMNicApi" /> into a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" />.
         /// </summary>
-        /// <param name="container">The <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> container to serialize this object into. If the container is null, a new container will be created.</param>
+        /// <param name="container">The <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> container to serialize this object into. If the container is null, a new container will be created.</param>
         /// <param name="serializationMode">The serialization mode for optional properties.</param>
         /// <returns>
-        /// a serialized instance of <see cref="VpgSettingsVMNicApi" /> as a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" />.
+        /// a serialized instance of <see cref="VpgSettingsVMNicApi" /> as a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" />.
         /// </returns>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // Passing an existing container merges these keys into it, which lets a parent object
             // serialize this model in place. A null container produces a fresh object instead.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
 
             // The identifier is written only when it is non-null; an empty string is still written
             // as "nicIdentifier": "".
-            AddIf( null != (((object)this._nicIdentifier)?.ToString()) ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) new Ixdavan.Zenrito.Runtime.Json.JsonString(this._nicIdentifier.ToString()) : null ,"nicIdentifier" ,container.Add );
+            AddIf( null != (((object)this._nicIdentifier)?.ToString()) ? (Ixdavan.Zvml.Runtime.Json.JsonNode) new Ixdavan.Zvml.Runtime.Json.JsonString(this._nicIdentifier.ToString()) : null ,"nicIdentifier" ,container.Add );
             // This reads the backing field, not the property, so that serializing never triggers
             // lazy creation. A child object that was never touched or set is left out of the
             // output instead of appearing as an empty object.
-            AddIf( null != this._failoverTest ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) ((Ixdavan.Zenrito.Runtime.IJsonSerializable)this._failoverTest).ToJson(null, serializationMode): null ,"failoverTest" ,container.Add );
-            AddIf( null != this._failover ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) ((Ixdavan.Zenrito.Runtime.IJsonSerializable)this._failover).ToJson(null, serializationMode): null ,"failover" ,container.Add );
+            AddIf( null != this._failoverTest ? (Ixdavan.Zvml.Runtime.Json.JsonNode) ((Ixdavan.Zvml.Runtime.IJsonSerializable)this._failoverTest).ToJson(null, serializationMode): null ,"failoverTest" ,container.Add );
+            AddIf( null != this._failover ? (Ixdavan.Zvml.Runtime.Json.JsonNode) ((Ixdavan.Zvml.Runtime.IJsonSerializable)this._failover).ToJson(null, serializationMode): null ,"failover" ,container.Add );
             return container;
         }
 
@@ -84,21 +83,21 @@ namespace Ixdavan.Zenrito.Models
         /// Deserializes a <see cref="JsonObject" /> into a new instance of <see cref="VpgSettingsVMNicApi" />.
         /// </summary>
         /// <param name="json">A <see cref="JsonObject" /> instance to deserialize from.</param>
-        internal VpgSettingsVMNicApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        internal VpgSettingsVMNicApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
             // When "nicIdentifier" is absent or not a JSON string, the field keeps its current
             // value, which here is null because the field has no initializer and NicIdentifier has
             // no lazy default.
-            _nicIdentifier = If<Ixdavan.Zenrito.Runtime.Json.JsonString>(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("nicIdentifier"), out var __jsonNicIdentifier) ? (string)__jsonNicIdentifier : (string)NicIdentifier;
+            _nicIdentifier = If<Ixdavan.Zvml.Runtime.Json.JsonString>(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("nicIdentifier"), out var __jsonNicIdentifier) ? (string)__jsonNicIdentifier : (string)NicIdentifier;
             // When the "failoverTest" key is absent, the fallback reads the FailoverTest getter,
             // which lazily creates an empty VpgSettingsVMNicNetworkApi. A deserialized instance
             // therefore always has a non-null failover test object, and ToJson will then emit it,
             // so an input without this key round-trips with an extra empty "failoverTest" object.
-            _failoverTest = If<Ixdavan.Zenrito.Runtime.Json.JsonObject>(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonObject>("failoverTest"), out var __jsonFailoverTest) ? VpgSettingsVMNicNetworkApi.FromJson(__jsonFailoverTest) : FailoverTest;
+            _failoverTest = If<Ixdavan.Zvml.Runtime.Json.JsonObject>(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonObject>("failoverTest"), out var __jsonFailoverTest) ? VpgSettingsVMNicNetworkApi.FromJson(__jsonFailoverTest) : FailoverTest;
             // Same lazy fallback as for failoverTest: a missing "failover" key leaves an empty
             // network settings object rather than null, and that object is serialized on the next
             // ToJson call.
-            _failover = If<Ixdavan.Zenrito.Runtime.Json.JsonObject>(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonObject>("failover"), out var __jsonFailover) ? VpgSettingsVMNicNetworkApi.FromJson(__jsonFailover) : Failover;
+            _failover = If<Ixdavan.Zvml.Runtime.Json.JsonObject>(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonObject>("failover"), out var __jsonFailover) ? VpgSettingsVMNicNetworkApi.FromJson(__jsonFailover) : Failover;
         }
 
         /// <summary>
@@ -134,7 +133,7 @@ namespace Ixdavan.Zenrito.Models
         /// </summary>
         /// <param name="jsonText">a string containing a JSON serialized instance of <see cref="IVpgSettingsVMNicApi" />.</param>
         /// <returns>an instance of the <see cref="IVpgSettingsVMNicApi" /> model class.</returns>
-        public static IVpgSettingsVMNicApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static IVpgSettingsVMNicApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>
         /// Serializes this instance of <see cref="VpgSettingsVMNicApi" /> into a JSON string.
@@ -142,7 +141,7 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// a serialized instance of <see cref="VpgSettingsVMNicApi" /> as a JSON string.
         /// </returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
         /// <summary>
         /// Deserializes a <see cref="System.Collections.IDictionary" /> into a new instance of <see cref="VpgSettingsVMNicApi" />.
         /// </summary>

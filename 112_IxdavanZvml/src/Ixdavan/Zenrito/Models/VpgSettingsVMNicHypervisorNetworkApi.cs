@@ -1,12 +1,12 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using static Ixdavan.Zenrito.Runtime.Extensions;
+    using static Ixdavan.Zvml.Runtime.Extensions;
 
     /// <summary>
     /// Represents a hypervisor network.
     /// </summary>
     [System.ComponentModel.TypeConverter(typeof(VpgSettingsVMNicHypervisorNetworkApiTypeConverter))]
-    public class VpgSettingsVMNicHypervisorNetworkApi : Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApi, Ixdavan.Zenrito.Runtime.IJsonSerializable, Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal
+    public class VpgSettingsVMNicHypervisorNetworkApi : Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApi, Ixdavan.Zvml.Runtime.IJsonSerializable, Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal
     {
         /// <summary>
         /// Backing field for <see cref="DnsSuffix" /> property.
@@ -16,7 +16,7 @@ namespace Ixdavan.Zenrito.Models
         /// <summary>
         /// Backing field for <see cref="IPConfig" /> property.
         /// </summary>
-        private Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorIpconfig _iPConfig;
+        private Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorIpconfig _iPConfig;
 
         /// <summary>
         /// Backing field for <see cref="NetworkIdentifier" /> property.
@@ -31,25 +31,25 @@ namespace Ixdavan.Zenrito.Models
         /// <summary>
         /// The dns suffix
         /// </summary>
-        [Ixdavan.Zenrito.Runtime.Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string DnsSuffix { get => _dnsSuffix; set => _dnsSuffix = value; }
 
         /// <summary>
         /// The ip config
         /// </summary>
-        [Ixdavan.Zenrito.Runtime.Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
-        public Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorIpconfig IPConfig { get {return IPConfig = _iPConfig is null ? _iPConfig = new Ixdavan.Zenrito.Models.VpgSettingsVMNicHypervisorIpconfig() : _iPConfig;} set => _iPConfig = value; }
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
+        public Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorIpconfig IPConfig { get {return IPConfig = _iPConfig is null ? _iPConfig = new Ixdavan.Zvml.Models.VpgSettingsVMNicHypervisorIpconfig() : _iPConfig;} set => _iPConfig = value; }
 
         /// <summary>
         /// The network identifier
         /// </summary>
-        [Ixdavan.Zenrito.Runtime.Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public string NetworkIdentifier { get => _networkIdentifier; set => _networkIdentifier = value; }
 
         /// <summary>
         /// The should replace mac address
         /// </summary>
-        [Ixdavan.Zenrito.Runtime.Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
         public bool? ShouldReplaceMacAddress { get => _shouldReplaceMacAddress; set => _shouldReplaceMacAddress = value; }
 
         /// <summary>
@@ -62,53 +62,53 @@ namespace Ixdavan.Zenrito.Models
         /// <summary>
         /// <see cref="IJsonSerializable" />.
         /// </summary>
-        public static Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        public static Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object, including null, yields null rather than an
             // exception or an empty instance.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject json ? new VpgSettingsVMNicHypervisorNetworkApi(json) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject json ? new VpgSettingsVMNicHypervisorNetworkApi(json) : null;
         }
 
         /// <summary>
         /// <see cref="IJsonSerializable" />.
         /// </summary>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // With a null container a fresh object is built. Otherwise the properties are added to
             // the caller's object and that same object is returned.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
             // Calling ToString on a string returns the same string, so this test is only a null
             // check. An empty string still produces "networkIdentifier": "".
             if (null != (((object)this._networkIdentifier)?.ToString() ?? null))
             {
-                AddIf( null != this._networkIdentifier ? (Ixdavan.Zenrito.Runtime.Json.JsonNode)new Ixdavan.Zenrito.Runtime.Json.JsonString((this._networkIdentifier.ToString())) : null, "networkIdentifier" ,container.Add );
+                AddIf( null != this._networkIdentifier ? (Ixdavan.Zvml.Runtime.Json.JsonNode)new Ixdavan.Zvml.Runtime.Json.JsonString((this._networkIdentifier.ToString())) : null, "networkIdentifier" ,container.Add );
             }
             // Only null is left out. An explicit false is written as "shouldReplaceMacAddress":
             // false, so false and unset stay distinguishable on the wire.
-            AddIf( null != this._shouldReplaceMacAddress ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) new Ixdavan.Zenrito.Runtime.Json.JsonBoolean((bool)this._shouldReplaceMacAddress) : null, "shouldReplaceMacAddress" ,container.Add );
+            AddIf( null != this._shouldReplaceMacAddress ? (Ixdavan.Zvml.Runtime.Json.JsonNode) new Ixdavan.Zvml.Runtime.Json.JsonBoolean((bool)this._shouldReplaceMacAddress) : null, "shouldReplaceMacAddress" ,container.Add );
             // Same null-only test as for networkIdentifier. An empty suffix is still written as
             // "".
             if (null != (((object)this._dnsSuffix)?.ToString() ?? null))
             {
-                AddIf( null != this._dnsSuffix ? (Ixdavan.Zenrito.Runtime.Json.JsonNode)new Ixdavan.Zenrito.Runtime.Json.JsonString((this._dnsSuffix.ToString())) : null, "dnsSuffix" ,container.Add );
+                AddIf( null != this._dnsSuffix ? (Ixdavan.Zvml.Runtime.Json.JsonNode)new Ixdavan.Zvml.Runtime.Json.JsonString((this._dnsSuffix.ToString())) : null, "dnsSuffix" ,container.Add );
             }
             // _iPConfig is written through its own ToJson with the same serializationMode, so the
             // nested object follows the caller's mode. It is null here only if the IPConfig getter
             // was never read and nothing was assigned.
-            AddIf( null != this._iPConfig ? ((Ixdavan.Zenrito.Runtime.IJsonSerializable)this._iPConfig).ToJson(null, serializationMode) : null, "ipConfig" ,container.Add );
+            AddIf( null != this._iPConfig ? ((Ixdavan.Zvml.Runtime.IJsonSerializable)this._iPConfig).ToJson(null, serializationMode) : null, "ipConfig" ,container.Add );
             return container;
         }
 
         /// <summary>
-        /// Deserializes a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> into an instance of Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApi.
+        /// Deserializes a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> into an instance of Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApi.
         /// </summary>
-        /// <param name="json">A <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> to deserializes from.</param>
-        internal VpgSettingsVMNicHypervisorNetworkApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        /// <param name="json">A <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> to deserializes from.</param>
+        internal VpgSettingsVMNicHypervisorNetworkApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
             // PropertyT yields a node only when the key exists with the requested JSON type. A
             // value such as a number under "networkIdentifier" counts as absent and the field
             // stays null.
-            bool __networkIdentifierValid = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("networkIdentifier"), out var __jsonNetworkIdentifier) ;
+            bool __networkIdentifierValid = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("networkIdentifier"), out var __jsonNetworkIdentifier) ;
             // On an invalid value the fallback is the property's current value. The assignment
             // below is skipped anyway, so that fallback is never stored.
             string __networkIdentifier = __networkIdentifierValid ? (string)__jsonNetworkIdentifier : NetworkIdentifier;
@@ -119,7 +119,7 @@ namespace Ixdavan.Zenrito.Models
 
             // A "shouldReplaceMacAddress" that is not a JSON boolean, for example the string
             // "true", is ignored and the field stays null.
-            bool __shouldReplaceMacAddressValid = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonBoolean>("shouldReplaceMacAddress"), out var __jsonShouldReplaceMacAddress) ;
+            bool __shouldReplaceMacAddressValid = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonBoolean>("shouldReplaceMacAddress"), out var __jsonShouldReplaceMacAddress) ;
             // The JsonBoolean is cast to bool and then widened to bool? so it matches the nullable
             // backing field.
             bool? __shouldReplaceMacAddress = __shouldReplaceMacAddressValid ? (bool?)(bool)__jsonShouldReplaceMacAddress : ShouldReplaceMacAddress;
@@ -128,7 +128,7 @@ namespace Ixdavan.Zenrito.Models
                 this._shouldReplaceMacAddress = __shouldReplaceMacAddress;
             }
 
-            bool __dnsSuffixValid = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("dnsSuffix"), out var __jsonDnsSuffix) ;
+            bool __dnsSuffixValid = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("dnsSuffix"), out var __jsonDnsSuffix) ;
             string __dnsSuffix = __dnsSuffixValid ? (string)__jsonDnsSuffix : DnsSuffix;
             if (__dnsSuffixValid)
             {
@@ -137,12 +137,12 @@ namespace Ixdavan.Zenrito.Models
 
             // Only a JSON object counts as a valid "ipConfig". Any other node kind, or a missing
             // key, leaves __iPConfigValid false and the nested config is not parsed.
-            bool __iPConfigValid = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonObject>("ipConfig"), out var __jsonIPConfig) ;
+            bool __iPConfigValid = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonObject>("ipConfig"), out var __jsonIPConfig) ;
             // When "ipConfig" is absent, reading the IPConfig getter as the fallback still runs
             // its lazy initializer, which stores a new empty VpgSettingsVMNicHypervisorIpconfig in
             // _iPConfig. So an object read from JSON with no "ipConfig" will later write an
             // "ipConfig" object in ToJson.
-            Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorIpconfig __iPConfig = __iPConfigValid ? Ixdavan.Zenrito.Models.VpgSettingsVMNicHypervisorIpconfig.FromJson(__jsonIPConfig) : IPConfig;
+            Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorIpconfig __iPConfig = __iPConfigValid ? Ixdavan.Zvml.Models.VpgSettingsVMNicHypervisorIpconfig.FromJson(__jsonIPConfig) : IPConfig;
             if (__iPConfigValid)
             {
                 this._iPConfig = __iPConfig;
@@ -150,19 +150,19 @@ namespace Ixdavan.Zenrito.Models
         }
 
         /// <summary>
-        /// Deserializes a <see cref="System.Collections.IDictionary" /> into an instance of Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApi.
+        /// Deserializes a <see cref="System.Collections.IDictionary" /> into an instance of Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApi.
         /// </summary>
         /// <param name="content">The global::System.Collections.IDictionary content that should be used.</param>
-        public static Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApi DeserializeFromDictionary(global::System.Collections.IDictionary content)
+        public static Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApi DeserializeFromDictionary(global::System.Collections.IDictionary content)
         {
             return new VpgSettingsVMNicHypervisorNetworkApi(content);
         }
 
         /// <summary>
-        /// Deserializes a <see cref="global::System.Management.Automation.PSObject" /> into an instance of Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApi.
+        /// Deserializes a <see cref="global::System.Management.Automation.PSObject" /> into an instance of Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApi.
         /// </summary>
         /// <param name="content">The global::System.Management.Automation.PSObject content that should be used.</param>
-        public static Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApi DeserializeFromPSObject(global::System.Management.Automation.PSObject content)
+        public static Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApi DeserializeFromPSObject(global::System.Management.Automation.PSObject content)
         {
             return new VpgSettingsVMNicHypervisorNetworkApi(content);
         }
@@ -171,11 +171,11 @@ namespace Ixdavan.Zenrito.Models
         /// Creates a new instance of <see cref="VpgSettingsVMNicHypervisorNetworkApi" />, deserializing the content from a json string.
         /// </summary>
         /// <param name="jsonText">a string containing a JSON representation of a <see cref="VpgSettingsVMNicHypervisorNetworkApi" />.</param>
-        public static Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>Serializes this instance to a json string.</summary>
         /// <returns>a <see cref="System.String" /> containing this model serialized to JSON text.</returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
 
         /// <summary>
         /// Deserializes a <see cref="System.Collections.IDictionary" /> into a new instance of <see cref="VpgSettingsVMNicHypervisorNetworkApi" />.
@@ -187,24 +187,24 @@ namespace Ixdavan.Zenrito.Models
             // "networkIdentifier"). An absent key leaves the property at its default.
             if (content.Contains("NetworkIdentifier"))
             {
-                ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).NetworkIdentifier = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "NetworkIdentifier", ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).NetworkIdentifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).NetworkIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "NetworkIdentifier", ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).NetworkIdentifier, global::System.Convert.ToString);
             }
             // Convert.ChangeType accepts any IConvertible input. The string "True" or the number 1
             // becomes true, and text that cannot be converted throws a FormatException.
             if (content.Contains("ShouldReplaceMacAddress"))
             {
-                ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).ShouldReplaceMacAddress = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<bool?>(content, "ShouldReplaceMacAddress", ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).ShouldReplaceMacAddress, (__y)=> (bool?)global::System.Convert.ChangeType(__y, typeof(bool)));
+                ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).ShouldReplaceMacAddress = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<bool?>(content, "ShouldReplaceMacAddress", ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).ShouldReplaceMacAddress, (__y)=> (bool?)global::System.Convert.ChangeType(__y, typeof(bool)));
             }
             if (content.Contains("DnsSuffix"))
             {
-                ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).DnsSuffix = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "DnsSuffix", ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).DnsSuffix, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).DnsSuffix = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "DnsSuffix", ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).DnsSuffix, global::System.Convert.ToString);
             }
             // The current IPConfig passed as the fallback runs the lazy getter, so _iPConfig is
             // never null after this constructor reads it. The converter turns a hashtable or
             // PSObject into the nested model.
             if (content.Contains("IPConfig"))
             {
-                ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).IPConfig = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorIpconfig>(content, "IPConfig", ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).IPConfig, (__w)=> Ixdavan.Zenrito.Models.VpgSettingsVMNicHypervisorIpconfigTypeConverter.ConvertFrom(__w));
+                ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).IPConfig = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorIpconfig>(content, "IPConfig", ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).IPConfig, (__w)=> Ixdavan.Zvml.Models.VpgSettingsVMNicHypervisorIpconfigTypeConverter.ConvertFrom(__w));
             }
         }
 
@@ -216,25 +216,25 @@ namespace Ixdavan.Zenrito.Models
         {
             // The PSObject path mirrors the dictionary path key for key. Property presence is
             // tested through TypeConverterExtensions.Contains rather than through the dictionary.
-            if (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "NetworkIdentifier"))
+            if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "NetworkIdentifier"))
             {
-                ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).NetworkIdentifier = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "NetworkIdentifier", ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).NetworkIdentifier, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).NetworkIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "NetworkIdentifier", ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).NetworkIdentifier, global::System.Convert.ToString);
             }
             // Uses the same ChangeType conversion as the dictionary path, so the same inputs
             // convert or throw.
-            if (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "ShouldReplaceMacAddress"))
+            if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "ShouldReplaceMacAddress"))
             {
-                ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).ShouldReplaceMacAddress = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<bool?>(content, "ShouldReplaceMacAddress", ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).ShouldReplaceMacAddress, (__y)=> (bool?)global::System.Convert.ChangeType(__y, typeof(bool)));
+                ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).ShouldReplaceMacAddress = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<bool?>(content, "ShouldReplaceMacAddress", ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).ShouldReplaceMacAddress, (__y)=> (bool?)global::System.Convert.ChangeType(__y, typeof(bool)));
             }
-            if (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "DnsSuffix"))
+            if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "DnsSuffix"))
             {
-                ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).DnsSuffix = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "DnsSuffix", ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).DnsSuffix, global::System.Convert.ToString);
+                ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).DnsSuffix = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "DnsSuffix", ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).DnsSuffix, global::System.Convert.ToString);
             }
             // As in the dictionary constructor, reading IPConfig for the fallback creates an empty
             // nested config as a side effect.
-            if (Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "IPConfig"))
+            if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "IPConfig"))
             {
-                ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).IPConfig = Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorIpconfig>(content, "IPConfig", ((Ixdavan.Zenrito.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).IPConfig, (__w)=> Ixdavan.Zenrito.Models.VpgSettingsVMNicHypervisorIpconfigTypeConverter.ConvertFrom(__w));
+                ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).IPConfig = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorIpconfig>(content, "IPConfig", ((Ixdavan.Zvml.Models.IVpgSettingsVMNicHypervisorNetworkApiInternal)this).IPConfig, (__w)=> Ixdavan.Zvml.Models.VpgSettingsVMNicHypervisorIpconfigTypeConverter.ConvertFrom(__w));
             }
         }
     }

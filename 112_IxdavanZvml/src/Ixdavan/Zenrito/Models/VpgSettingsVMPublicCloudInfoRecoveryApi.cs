@@ -1,25 +1,25 @@
-using static Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions;
-using static Ixdavan.Zenrito.Runtime.Extensions;
+using static Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions;
+using static Ixdavan.Zvml.Runtime.Extensions;
 using System.Linq;
 using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Ixdavan.Zenrito.Runtime.PowerShell;
+using Ixdavan.Zvml.Runtime.PowerShell;
 using System.Management.Automation.Runspaces;
-using Ixdavan.Zenrito.Runtime.Json;
-using Ixdavan.Zenrito.Runtime;
+using Ixdavan.Zvml.Runtime.Json;
+using Ixdavan.Zvml.Runtime;
 using System;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>The fields and values indicating the criteria to use in selecting recovery virtual machines to which to fail over.</summary>
     [System.ComponentModel.TypeConverter(typeof(VpgSettingsVMPublicCloudInfoRecoveryApiTypeConverter))]
-    public class VpgSettingsVMPublicCloudInfoRecoveryApi : Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi, Ixdavan.Zenrito.Runtime.IJsonSerializable, Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal
+    public class VpgSettingsVMPublicCloudInfoRecoveryApi : Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi, Ixdavan.Zvml.Runtime.IJsonSerializable, Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal
     {
         /// <summary>The specifics of how Azure will recover this vpg</summary>
         [Origin(PropertyOrigin.Owned)]
-        public Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudProviderInfoRecoveryApi Azure { get => _azure = _azure ?? new Ixdavan.Zenrito.Models.VpgSettingsVMPublicCloudProviderInfoRecoveryApi(); set => _azure = value; }
+        public Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudProviderInfoRecoveryApi Azure { get => _azure = _azure ?? new Ixdavan.Zvml.Models.VpgSettingsVMPublicCloudProviderInfoRecoveryApi(); set => _azure = value; }
 
         /// <summary>The identifier of the recovery virtual network to use when recovering to the Google cloud.</summary>
         [Origin(PropertyOrigin.Owned)]
@@ -34,22 +34,22 @@ namespace Ixdavan.Zenrito.Models
         {
 
         }
-        /// <summary>Deserializes a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> into an instance of Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi.</summary>
+        /// <summary>Deserializes a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> into an instance of Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi.</summary>
         /// <param name="node">a Json node to deserialize from.</param>
-        public static Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        public static Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object, such as an array, a string or a JSON null,
             // yields null instead of throwing. Callers must handle a null result.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject __jsonObject ? new VpgSettingsVMPublicCloudInfoRecoveryApi(__jsonObject) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject __jsonObject ? new VpgSettingsVMPublicCloudInfoRecoveryApi(__jsonObject) : null;
         }
-        /// <summary>Serializes this instance of <see cref="VpgSettingsVMPublicCloudInfoRecoveryApi" /> into a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" />.</summary>
-        /// <param name="container">The container that this property should be serialized into. This schemed schould be included in <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode"/>. " />.</param>
-        /// <param name="serializationMode">allows caller to choose which fields are serialized <see cref="Ixdavan.Zenrito.Runtime.SerializationMode" />.</param>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        /// <summary>Serializes this instance of <see cref="VpgSettingsVMPublicCloudInfoRecoveryApi" /> into a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" />.</summary>
+        /// <param name="container">The container that this property should be serialized into. This schemed schould be included in <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode"/>. " />.</param>
+        /// <param name="serializationMode">allows caller to choose which fields are serialized <see cref="Ixdavan.Zvml.Runtime.SerializationMode" />.</param>
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // When a container is passed in, the fields are added to it alongside whatever it
             // already holds. When it is null, a new object is created.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
             bool returnNow = false;
             if (returnNow)
             {
@@ -58,8 +58,8 @@ namespace Ixdavan.Zenrito.Models
             {
                 // A null string is left out of the output rather than written as JSON null. An
                 // empty string is still written.
-                AddIf( null != this.VmInstanceType ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) new Ixdavan.Zenrito.Runtime.Json.JsonString(this.VmInstanceType.ToString()) : null, "vmInstanceType" ,container.Add );
-                AddIf( null != this.VirtualNetworkIdentifier ? (Ixdavan.Zenrito.Runtime.Json.JsonNode) new Ixdavan.Zenrito.Runtime.Json.JsonString(this.VirtualNetworkIdentifier.ToString()) : null, "virtualNetworkIdentifier" ,container.Add );
+                AddIf( null != this.VmInstanceType ? (Ixdavan.Zvml.Runtime.Json.JsonNode) new Ixdavan.Zvml.Runtime.Json.JsonString(this.VmInstanceType.ToString()) : null, "vmInstanceType" ,container.Add );
+                AddIf( null != this.VirtualNetworkIdentifier ? (Ixdavan.Zvml.Runtime.Json.JsonNode) new Ixdavan.Zvml.Runtime.Json.JsonString(this.VirtualNetworkIdentifier.ToString()) : null, "virtualNetworkIdentifier" ,container.Add );
                 // This reads the _azure field, not the Azure property. The getter would create an
                 // empty provider object, so every output would carry an "azure" entry even when
                 // none was set or read.
@@ -70,9 +70,9 @@ namespace Ixdavan.Zenrito.Models
             return container;
         }
 
-        /// <summary>Instantiates an instance of <see cref="VpgSettingsVMPublicCloudInfoRecoveryApi" /> from a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonObject"/>.</summary>
-        /// <param name="json">The deserialized <see cref="Ixdavan.Zenrito.Runtime.Json.JsonObject"/> instance containing the data to deserialize.</param>
-        internal VpgSettingsVMPublicCloudInfoRecoveryApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        /// <summary>Instantiates an instance of <see cref="VpgSettingsVMPublicCloudInfoRecoveryApi" /> from a <see cref="Ixdavan.Zvml.Runtime.Json.JsonObject"/>.</summary>
+        /// <param name="json">The deserialized <see cref="Ixdavan.Zvml.Runtime.Json.JsonObject"/> instance containing the data to deserialize.</param>
+        internal VpgSettingsVMPublicCloudInfoRecoveryApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
             // Each field falls back to its current value when the key is missing or has the wrong
             // JSON type. For "azure", that fallback goes through the Azure getter. So a payload
@@ -83,16 +83,16 @@ namespace Ixdavan.Zenrito.Models
             {
             }
             {
-                {_vmInstanceType = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("vmInstanceType"), out var __jsonVmInstanceType) ?(string) __jsonVmInstanceType : (string)VmInstanceType;}
-                {_virtualNetworkIdentifier = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("virtualNetworkIdentifier"), out var __jsonVirtualNetworkIdentifier) ?(string) __jsonVirtualNetworkIdentifier : (string)VirtualNetworkIdentifier;}
-                {_azure = If( json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonObject>("azure"), out var __jsonAzure) ? Ixdavan.Zenrito.Models.VpgSettingsVMPublicCloudProviderInfoRecoveryApi.FromJson(__jsonAzure) : Azure;}
+                {_vmInstanceType = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("vmInstanceType"), out var __jsonVmInstanceType) ?(string) __jsonVmInstanceType : (string)VmInstanceType;}
+                {_virtualNetworkIdentifier = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("virtualNetworkIdentifier"), out var __jsonVirtualNetworkIdentifier) ?(string) __jsonVirtualNetworkIdentifier : (string)VirtualNetworkIdentifier;}
+                {_azure = If( json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonObject>("azure"), out var __jsonAzure) ? Ixdavan.Zvml.Models.VpgSettingsVMPublicCloudProviderInfoRecoveryApi.FromJson(__jsonAzure) : Azure;}
             }
         }
 
         /// <summary>
         /// Only the keys that are present are copied. Missing keys keep the default null strings.
         /// </summary>
-        public static Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi DeserializeFromDictionary(IDictionary content)
+        public static Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi DeserializeFromDictionary(IDictionary content)
         {
             return new VpgSettingsVMPublicCloudInfoRecoveryApi(content);
         }
@@ -101,14 +101,14 @@ namespace Ixdavan.Zenrito.Models
         /// Only the members present on the PSObject are copied. Absent members leave the fields
         /// null.
         /// </summary>
-        public static Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi DeserializeFromPSObject(System.Management.Automation.PSObject content)
+        public static Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi DeserializeFromPSObject(System.Management.Automation.PSObject content)
         {
             return new VpgSettingsVMPublicCloudInfoRecoveryApi(content);
         }
 
-        /// <summary>Deserializes a <see cref="string" /> into an instance of Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi.</summary>
+        /// <summary>Deserializes a <see cref="string" /> into an instance of Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi.</summary>
         /// <param name="jsonText">a Json string to deserialize from.</param>
-        public static Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>Serializes this instance of <see cref="VpgSettingsVMPublicCloudInfoRecoveryApi" /> into a Json string <see cref="string" />.</summary>
         public string ToJsonString()
@@ -116,7 +116,7 @@ namespace Ixdavan.Zenrito.Models
             // IncludeAll is passed as the serialization mode, and the result is the text of the
             // whole object. The null check means a null node would give null rather than an
             // exception.
-            return ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+            return ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
         }
 
         /// <summary>Instantiates an instance of <see cref="VpgSettingsVMPublicCloudInfoRecoveryApi" /> from a <see cref="System.Collections.IDictionary"/>.</summary>
@@ -131,14 +131,14 @@ namespace Ixdavan.Zenrito.Models
                 // actually deserialize
                 if (content.Contains("VmInstanceType"))
                 {
-                    ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VmInstanceType = GetValueForProperty<string>(content, "VmInstanceType", ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VmInstanceType, System.Convert.ToString);
+                    ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VmInstanceType = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "VmInstanceType", ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VmInstanceType, System.Convert.ToString);
                 }
 
                 // The key match uses the dictionary's own comparer. For a PowerShell hashtable
                 // that comparer ignores case, but other dictionaries may not.
                 if (content.Contains("VirtualNetworkIdentifier"))
                 {
-                    ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VirtualNetworkIdentifier = GetValueForProperty<string>(content, "VirtualNetworkIdentifier", ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VirtualNetworkIdentifier, System.Convert.ToString);
+                    ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VirtualNetworkIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "VirtualNetworkIdentifier", ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VirtualNetworkIdentifier, System.Convert.ToString);
                 }
 
                 // The current Azure value is passed as the fallback to GetValueForProperty.
@@ -147,7 +147,7 @@ namespace Ixdavan.Zenrito.Models
                 // or a JSON value.
                 if (content.Contains("Azure"))
                 {
-                    ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).Azure = GetValueForProperty<Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudProviderInfoRecoveryApi>(content, "Azure", ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).Azure, VpgSettingsVMPublicCloudProviderInfoRecoveryApiTypeConverter.ConvertFrom);
+                    ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).Azure = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudProviderInfoRecoveryApi>(content, "Azure", ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).Azure, VpgSettingsVMPublicCloudProviderInfoRecoveryApiTypeConverter.ConvertFrom);
                 }
             }
         }
@@ -162,24 +162,24 @@ namespace Ixdavan.Zenrito.Models
             }
             {
                 // actually deserialize
-                if (Contains(content, "VmInstanceType"))
+                if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "VmInstanceType"))
                 {
-                    ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VmInstanceType = GetValueForProperty<string>(content, "VmInstanceType", ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VmInstanceType, System.Convert.ToString);
+                    ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VmInstanceType = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "VmInstanceType", ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VmInstanceType, System.Convert.ToString);
                 }
 
                 // On a PSObject the check is made against the object's properties rather than
                 // dictionary keys. Each value is still converted with System.Convert.ToString.
-                if (Contains(content, "VirtualNetworkIdentifier"))
+                if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "VirtualNetworkIdentifier"))
                 {
-                    ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VirtualNetworkIdentifier = GetValueForProperty<string>(content, "VirtualNetworkIdentifier", ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VirtualNetworkIdentifier, System.Convert.ToString);
+                    ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VirtualNetworkIdentifier = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<string>(content, "VirtualNetworkIdentifier", ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).VirtualNetworkIdentifier, System.Convert.ToString);
                 }
 
                 // This works the same way as the dictionary path. A present "Azure" member is
                 // converted through the provider type converter, with a lazily created empty
                 // object as the fallback.
-                if (Contains(content, "Azure"))
+                if (Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.Contains(content, "Azure"))
                 {
-                    ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).Azure = GetValueForProperty<Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudProviderInfoRecoveryApi>(content, "Azure", ((Ixdavan.Zenrito.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).Azure, VpgSettingsVMPublicCloudProviderInfoRecoveryApiTypeConverter.ConvertFrom);
+                    ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).Azure = Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudProviderInfoRecoveryApi>(content, "Azure", ((Ixdavan.Zvml.Models.IVpgSettingsVMPublicCloudInfoRecoveryApiInternal)this).Azure, VpgSettingsVMPublicCloudProviderInfoRecoveryApiTypeConverter.ConvertFrom);
                 }
             }
         }

@@ -1,15 +1,15 @@
 using System.Management.Automation;
-using static Ixdavan.Zenrito.Runtime.PowerShell.TypeConverterExtensions;
-using Ixdavan.Zenrito.Runtime;
-using Ixdavan.Zenrito.Runtime.Json;
-using Ixdavan.Zenrito.Runtime.PowerShell;
+using static Ixdavan.Zvml.Runtime.PowerShell.TypeConverterExtensions;
+using Ixdavan.Zvml.Runtime;
+using Ixdavan.Zvml.Runtime.Json;
+using Ixdavan.Zvml.Runtime.PowerShell;
 using System.ComponentModel;
 using System;
 using System.Linq;
 using System.Collections;
-using Json = Ixdavan.Zenrito.Runtime.Json;
+using Json = Ixdavan.Zvml.Runtime.Json;
 
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// A settings for the recovered VPGs.
     [System.ComponentModel.TypeConverter(typeof(VpgSettingsVcdRecoveryApiTypeConverter))]

@@ -1,24 +1,24 @@
 using System;
 using System.Collections;
 using System.Management.Automation;
-using Ixdavan.Zenrito.Runtime.Json;
+using Ixdavan.Zvml.Runtime.Json;
 #nullable disable warnings
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
     /// <summary>
-    /// A PowerShell type converter for converting to or from <see cref="global::Ixdavan.Zenrito.Models.IVraAlertsApi" />.
+    /// A PowerShell type converter for converting to or from <see cref="global::Ixdavan.Zvml.Models.IVraAlertsApi" />.
     /// </summary>
     public class VraAlertsApiTypeConverter : PSTypeConverter
     {
         /// <summary>
-        /// Determines if the type converter can convert from a particular type to <see cref="global::Ixdavan.Zenrito.Models.IVraAlertsApi" />.
+        /// Determines if the type converter can convert from a particular type to <see cref="global::Ixdavan.Zvml.Models.IVraAlertsApi" />.
         /// </summary>
         /// <param name="sourceValue">the source data being evaluated for conversion</param>
         /// <param name="destinationType">the type this is to be converted to.</param>
         /// <returns>True, if we can convert from the source to the destination, otherwise false.</returns>
         public override bool CanConvertFrom(object sourceValue, Type destinationType) => CanConvertFrom(sourceValue);
         /// <summary>
-        /// Determines if the type converter can convert from a particular type to <see cref="global::Ixdavan.Zenrito.Models.IVraAlertsApi" />.
+        /// Determines if the type converter can convert from a particular type to <see cref="global::Ixdavan.Zvml.Models.IVraAlertsApi" />.
         /// </summary>
         /// <param name="sourceValue">the source data being evaluated for conversion</param>
         /// <returns>True, if we can convert from the source to the destination, otherwise false.</returns>
@@ -74,18 +74,18 @@ namespace Ixdavan.Zenrito.Models
         /// <summary>This converter does not support converting to other types. This method does nothing.</summary>
         public override bool CanConvertTo(object sourceValue, Type destinationType) => false;
 
-        /// <summary>Creates an instance of <see cref="global::Ixdavan.Zenrito.Models.IVraAlertsApi" /> based on <paramref name="sourceValue" />.</summary>
-        /// <param name="sourceValue">the input object to convert to a <see cref="global::Ixdavan.Zenrito.Models.IVraAlertsApi" /></param>
-        /// <param name="destinationType">the <see cref="global::System.Type" /> that is being requested (should be <see cref=" global::Ixdavan.Zenrito.Models.IVraAlertsApi"/>)</param>
+        /// <summary>Creates an instance of <see cref="global::Ixdavan.Zvml.Models.IVraAlertsApi" /> based on <paramref name="sourceValue" />.</summary>
+        /// <param name="sourceValue">the input object to convert to a <see cref="global::Ixdavan.Zvml.Models.IVraAlertsApi" /></param>
+        /// <param name="destinationType">the <see cref="global::System.Type" /> that is being requested (should be <see cref=" global::Ixdavan.Zvml.Models.IVraAlertsApi"/>)</param>
         /// <param name="formatProvider">An instance of an <see cref="global::System.IFormatProvider" /> that can customize the serialization of the <paramref name="sourceValue" /></param>
         /// <param name="ignoreCase">A boolean value indicating if case should be ignored on comparisions.</param>
-        /// <returns>An instance of <see cref="global::Ixdavan.Zenrito.Models.IVraAlertsApi" />, or <c>null</c> if there is no suitable conversion.</returns>
+        /// <returns>An instance of <see cref="global::Ixdavan.Zvml.Models.IVraAlertsApi" />, or <c>null</c> if there is no suitable conversion.</returns>
         public override object ConvertFrom(object sourceValue, Type destinationType, IFormatProvider formatProvider, bool ignoreCase) => ConvertFrom(sourceValue);
 
-        /// <summary>Creates an instance of <see cref="global::Ixdavan.Zenrito.Models.IVraAlertsApi" /> based on <paramref name="sourceValue" />.</summary>
-        /// <param name="sourceValue">the input object to convert to a <see cref="global::Ixdavan.Zenrito.Models.IVraAlertsApi" /></param>
-        /// <returns>An instance of <see cref="global::Ixdavan.Zenrito.Models.IVraAlertsApi" />, or <c>null</c> if there is no suitable conversion.</returns>
-        public static new Ixdavan.Zenrito.Models.IVraAlertsApi ConvertFrom(dynamic sourceValue)
+        /// <summary>Creates an instance of <see cref="global::Ixdavan.Zvml.Models.IVraAlertsApi" /> based on <paramref name="sourceValue" />.</summary>
+        /// <param name="sourceValue">the input object to convert to a <see cref="global::Ixdavan.Zvml.Models.IVraAlertsApi" /></param>
+        /// <returns>An instance of <see cref="global::Ixdavan.Zvml.Models.IVraAlertsApi" />, or <c>null</c> if there is no suitable conversion.</returns>
+        public static new Ixdavan.Zvml.Models.IVraAlertsApi ConvertFrom(dynamic sourceValue)
         {
             if ((sourceValue is null))
             {
@@ -95,9 +95,9 @@ namespace Ixdavan.Zenrito.Models
             Type type = sourceValue.GetType();
             // An object that already implements the interface is returned as the same instance,
             // not copied.
-            if (typeof(global::Ixdavan.Zenrito.Models.IVraAlertsApi).IsAssignableFrom(type))
+            if (typeof(global::Ixdavan.Zvml.Models.IVraAlertsApi).IsAssignableFrom(type))
             {
-                return (Ixdavan.Zenrito.Models.IVraAlertsApi)sourceValue;
+                return (Ixdavan.Zvml.Models.IVraAlertsApi)sourceValue;
             }
 
             try
@@ -105,7 +105,7 @@ namespace Ixdavan.Zenrito.Models
                 // JSON is tried before the PSObject and dictionary branches, so any input that
                 // serializes wins; a string is parsed as is, anything else must offer ToJsonString
                 // or the dynamic call throws and falls through.
-                return Ixdavan.Zenrito.Models.VraAlertsApi.FromJsonString(typeof(string) == sourceValue.GetType() ? sourceValue : sourceValue.ToJsonString());
+                return Ixdavan.Zvml.Models.VraAlertsApi.FromJsonString(typeof(string) == sourceValue.GetType() ? sourceValue : sourceValue.ToJsonString());
             }
             catch
             {
@@ -115,12 +115,12 @@ namespace Ixdavan.Zenrito.Models
             // ToJsonString.
             if (typeof(global::System.Management.Automation.PSObject).IsAssignableFrom(type))
             {
-                return Ixdavan.Zenrito.Models.VraAlertsApi.DeserializeFromPSObject(sourceValue);
+                return Ixdavan.Zvml.Models.VraAlertsApi.DeserializeFromPSObject(sourceValue);
             }
 
             if (typeof(global::System.Collections.IDictionary).IsAssignableFrom(type))
             {
-                return Ixdavan.Zenrito.Models.VraAlertsApi.DeserializeFromDictionary(sourceValue);
+                return Ixdavan.Zvml.Models.VraAlertsApi.DeserializeFromDictionary(sourceValue);
             }
 
             // Returns null instead of throwing when no route applies, matching the documented

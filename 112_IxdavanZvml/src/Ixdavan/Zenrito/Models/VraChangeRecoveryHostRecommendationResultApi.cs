@@ -1,6 +1,6 @@
-namespace Ixdavan.Zenrito.Models
+namespace Ixdavan.Zvml.Models
 {
-    using static Ixdavan.Zenrito.Runtime.Extensions;
+    using static Ixdavan.Zvml.Runtime.Extensions;
     using Runtime;
     using Runtime.Json;
     using Runtime.PowerShell;
@@ -9,17 +9,17 @@ namespace Ixdavan.Zenrito.Models
 
     [System.ComponentModel.TypeConverter(typeof(VraChangeRecoveryHostRecommendationResultApiTypeConverter))]
     public partial class VraChangeRecoveryHostRecommendationResultApi :
-        Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi,
-        Ixdavan.Zenrito.Runtime.IJsonSerializable,
-        Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApiInternal
+        Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi,
+        Ixdavan.Zvml.Runtime.IJsonSerializable,
+        Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApiInternal
     {
-        private Ixdavan.Zenrito.Models.IVraChangeRecoveryHostVMRecommendationApi[] _recommendations;
+        private Ixdavan.Zvml.Models.IVraChangeRecoveryHostVMRecommendationApi[] _recommendations;
 
         /// <summary>
         /// Marked as owned by this model, not inherited or flattened from a nested one.
         /// </summary>
-        [Ixdavan.Zenrito.Runtime.Origin(Ixdavan.Zenrito.Runtime.PropertyOrigin.Owned)]
-        public Ixdavan.Zenrito.Models.IVraChangeRecoveryHostVMRecommendationApi[] Recommendations { get => _recommendations; set => _recommendations = value; }
+        [Ixdavan.Zvml.Runtime.Origin(Ixdavan.Zvml.Runtime.PropertyOrigin.Owned)]
+        public Ixdavan.Zvml.Models.IVraChangeRecoveryHostVMRecommendationApi[] Recommendations { get => _recommendations; set => _recommendations = value; }
 
         /// <summary>Creates an new <see cref="VraChangeRecoveryHostRecommendationResultApi" /> instance.</summary>
         public VraChangeRecoveryHostRecommendationResultApi()
@@ -27,13 +27,13 @@ namespace Ixdavan.Zenrito.Models
 
         }
 
-        partial void BeforeToJson(ref Ixdavan.Zenrito.Runtime.Json.JsonObject container, ref bool returnNow);
+        partial void BeforeToJson(ref Ixdavan.Zvml.Runtime.Json.JsonObject container, ref bool returnNow);
 
-        partial void AfterToJson(ref Ixdavan.Zenrito.Runtime.Json.JsonObject container, ref Ixdavan.Zenrito.Runtime.SerializationMode serializationMode);
+        partial void AfterToJson(ref Ixdavan.Zvml.Runtime.Json.JsonObject container, ref Ixdavan.Zvml.Runtime.SerializationMode serializationMode);
 
-        partial void BeforeFromJson(Ixdavan.Zenrito.Runtime.Json.JsonObject json, ref bool returnNow);
+        partial void BeforeFromJson(Ixdavan.Zvml.Runtime.Json.JsonObject json, ref bool returnNow);
 
-        partial void AfterFromJson(Ixdavan.Zenrito.Runtime.Json.JsonObject json);
+        partial void AfterFromJson(Ixdavan.Zvml.Runtime.Json.JsonObject json);
 
         partial void BeforeFromDictionary(System.Collections.IDictionary content, ref bool returnNow);
 
@@ -43,25 +43,25 @@ namespace Ixdavan.Zenrito.Models
 
         partial void AfterFromPsObject(System.Management.Automation.PSObject content);
 
-        /// <summary>Deserializes a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode"/> into an instance of <see cref="Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi" />.</summary>
-        /// <param name="node">a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode" /> to deserializer into this <see cref="Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi" />.</param>
-        /// <returns>an instance of <see cref="Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi" />.</returns>
-        public static Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        /// <summary>Deserializes a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode"/> into an instance of <see cref="Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi" />.</summary>
+        /// <param name="node">a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode" /> to deserializer into this <see cref="Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi" />.</param>
+        /// <returns>an instance of <see cref="Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi" />.</returns>
+        public static Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Anything other than a JSON object, including null, arrays and primitives, yields
             // null instead of an empty instance.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject json ? new VraChangeRecoveryHostRecommendationResultApi(json) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject json ? new VraChangeRecoveryHostRecommendationResultApi(json) : null;
         }
 
-        /// <summary>Serializes this instance of <see cref="VraChangeRecoveryHostRecommendationResultApi" /> into a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode"/>.</summary>
-        /// <param name="container">The <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode"/> instance to serialize into. May be null if a new instance should be created and returned.</param>
+        /// <summary>Serializes this instance of <see cref="VraChangeRecoveryHostRecommendationResultApi" /> into a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode"/>.</summary>
+        /// <param name="container">The <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode"/> instance to serialize into. May be null if a new instance should be created and returned.</param>
         /// <param name="serializationMode">Allows the instance to describe itself in different ways. For example, it can omit required fields it if were doing to be used for updating and existing instance rather than creating a new instance.</param>
-        /// <returns>a serialized instance of <see cref="VraChangeRecoveryHostRecommendationResultApi" /> as a <see cref="Ixdavan.Zenrito.Runtime.Json.JsonNode"/>.</returns>
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        /// <returns>a serialized instance of <see cref="VraChangeRecoveryHostRecommendationResultApi" /> as a <see cref="Ixdavan.Zvml.Runtime.Json.JsonNode"/>.</returns>
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // A null container means the caller wants a fresh object; a passed-in container is
             // written into and returned, so existing keys there are kept.
-            container = null == container ? new Ixdavan.Zenrito.Runtime.Json.JsonObject() : container;
+            container = null == container ? new Ixdavan.Zvml.Runtime.Json.JsonObject() : container;
 
             bool returnCurrentContainer = false;
             // A partial implementation may fill or replace the container and set the flag to stop
@@ -77,12 +77,12 @@ namespace Ixdavan.Zenrito.Models
                 // an empty JSON array, so readers can tell "not set" from "no recommendations".
                 if (null != _recommendations)
                 {
-                    var __w = new Ixdavan.Zenrito.Runtime.Json.XNodeArray();
+                    var __w = new Ixdavan.Zvml.Runtime.Json.XNodeArray();
                     // Null entries and entries whose ToJson yields null are skipped by AddIf, so
                     // the written array can be shorter than Recommendations; an array of two items
                     // with one null writes one element. A round trip through JSON therefore does
                     // not keep null slots or positions.
-                    foreach( var __u in _recommendations ){ AddIf(null != __u ? (Ixdavan.Zenrito.Runtime.Json.JsonNode)((Ixdavan.Zenrito.Runtime.IJsonSerializable)__u).ToJson(null, serializationMode) : null, __w.Add); }
+                    foreach( var __u in _recommendations ){ AddIf(null != __u ? (Ixdavan.Zvml.Runtime.Json.JsonNode)((Ixdavan.Zvml.Runtime.IJsonSerializable)__u).ToJson(null, serializationMode) : null, __w.Add); }
                     container.Add("recommendations", __w);
                 }
             }
@@ -92,9 +92,9 @@ namespace Ixdavan.Zenrito.Models
             return container;
         }
 
-        /// <summary>Deserializes a <see cref="JsonObject"/> into an instance of <see cref="Ixdavan.Zenrito.Models.VraChangeRecoveryHostRecommendationResultApi" />.</summary>
-        /// <param name="json">a <see cref="JsonObject"/> to deserializer into this <see cref="Ixdavan.Zenrito.Models.VraChangeRecoveryHostRecommendationResultApi" />.</param>
-        internal VraChangeRecoveryHostRecommendationResultApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        /// <summary>Deserializes a <see cref="JsonObject"/> into an instance of <see cref="Ixdavan.Zvml.Models.VraChangeRecoveryHostRecommendationResultApi" />.</summary>
+        /// <param name="json">a <see cref="JsonObject"/> to deserializer into this <see cref="Ixdavan.Zvml.Models.VraChangeRecoveryHostRecommendationResultApi" />.</param>
+        internal VraChangeRecoveryHostRecommendationResultApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
 
             bool returnNow = false;
@@ -106,30 +106,30 @@ namespace Ixdavan.Zenrito.Models
                 return;
             }
 
-            {_recommendations = If(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonArray>("recommendations"), out var __v) ? If(__v, out var __u) ?new System.Func<Ixdavan.Zenrito.Models.IVraChangeRecoveryHostVMRecommendationApi[]>(()=> System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(__u, (__w)=> Ixdavan.Zenrito.Models.VraChangeRecoveryHostVMRecommendationApi.FromJson(__w))))() : null : Recommendations;}
+            {_recommendations = If(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonArray>("recommendations"), out var __v) ? If(__v, out var __u) ?new System.Func<Ixdavan.Zvml.Models.IVraChangeRecoveryHostVMRecommendationApi[]>(()=> System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(__u, (__w)=> Ixdavan.Zvml.Models.VraChangeRecoveryHostVMRecommendationApi.FromJson(__w))))() : null : Recommendations;}
             AfterFromJson(json);
         }
 
         /// <summary>
-        /// Deserializes a <see cref="IDictionary" /> into an instance of <see cref="Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi" />.
+        /// Deserializes a <see cref="IDictionary" /> into an instance of <see cref="Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi" />.
         /// </summary>
         /// <param name="content">a <see cref="IDictionary" /> to deserializer into this <see cref="VraChangeRecoveryHostRecommendationResultApi" />.</param>
         /// <returns>
-        /// an instance of <see cref="Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi" />.
+        /// an instance of <see cref="Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi" />.
         /// </returns>
-        public static Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi DeserializeFromDictionary(System.Collections.IDictionary content)
+        public static Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi DeserializeFromDictionary(System.Collections.IDictionary content)
         {
             return new VraChangeRecoveryHostRecommendationResultApi(content);
         }
 
         /// <summary>
-        /// Deserializes a <see cref="System.Management.Automation.PSObject" /> into an instance of <see cref="Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi" />.
+        /// Deserializes a <see cref="System.Management.Automation.PSObject" /> into an instance of <see cref="Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi" />.
         /// </summary>
         /// <param name="content">a <see cref="System.Management.Automation.PSObject" /> to deserializer into this <see cref="VraChangeRecoveryHostRecommendationResultApi" />.</param>
         /// <returns>
-        /// an instance of <see cref="Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi" />.
+        /// an instance of <see cref="Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi" />.
         /// </returns>
-        public static Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi DeserializeFromPSObject(System.Management.Automation.PSObject content)
+        public static Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi DeserializeFromPSObject(System.Management.Automation.PSObject content)
         {
             return new VraChangeRecoveryHostRecommendationResultApi(content);
         }
@@ -139,16 +139,16 @@ namespace Ixdavan.Zenrito.Models
         /// </summary>
         /// <param name="jsonText">a string containing a JSON serialized instance of this model.</param>
         /// <returns>an instance of the <see cref="VraChangeRecoveryHostRecommendationResultApi" /> model class.</returns>
-        public static Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
 
         /// <summary>
         /// Serializes this instance of <see cref="VraChangeRecoveryHostRecommendationResultApi" /> into a json string.
         /// </summary>
         /// <returns>a string containing a JSON serialized instance of this model.</returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
 
-        /// <summary>Deserializes a <see cref="System.Collections.IDictionary" /> into an instance of <see cref="Ixdavan.Zenrito.Models.VraChangeRecoveryHostRecommendationResultApi" />.</summary>
-        /// <param name="content">a <see cref="System.Collections.IDictionary" /> to deserializer into this <see cref="Ixdavan.Zenrito.Models.VraChangeRecoveryHostRecommendationResultApi" />.</param>
+        /// <summary>Deserializes a <see cref="System.Collections.IDictionary" /> into an instance of <see cref="Ixdavan.Zvml.Models.VraChangeRecoveryHostRecommendationResultApi" />.</summary>
+        /// <param name="content">a <see cref="System.Collections.IDictionary" /> to deserializer into this <see cref="Ixdavan.Zvml.Models.VraChangeRecoveryHostRecommendationResultApi" />.</param>
         internal VraChangeRecoveryHostRecommendationResultApi(System.Collections.IDictionary content)
         {
             bool returnNow = false;
@@ -159,14 +159,14 @@ namespace Ixdavan.Zenrito.Models
                 return;
             }
             // actually deserialize
-            if (content.Contains("Recommendations")) {((Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApiInternal)this).Recommendations = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zenrito.Models.IVraChangeRecoveryHostVMRecommendationApi[]>(content,"Recommendations", ((Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApiInternal)this).Recommendations, (__y)=>TypeConverterExtensions.SelectToArray<Ixdavan.Zenrito.Models.IVraChangeRecoveryHostVMRecommendationApi>(__y, Ixdavan.Zenrito.Models.VraChangeRecoveryHostVMRecommendationApiTypeConverter.ConvertFrom)); }
+            if (content.Contains("Recommendations")) {((Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApiInternal)this).Recommendations = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.IVraChangeRecoveryHostVMRecommendationApi[]>(content,"Recommendations", ((Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApiInternal)this).Recommendations, (__y)=>TypeConverterExtensions.SelectToArray<Ixdavan.Zvml.Models.IVraChangeRecoveryHostVMRecommendationApi>(__y, Ixdavan.Zvml.Models.VraChangeRecoveryHostVMRecommendationApiTypeConverter.ConvertFrom)); }
             AfterFromDictionary(content);
         }
 
         /// <summary>
-        /// Deserializes a <see cref="System.Management.Automation.PSObject" /> into an instance of <see cref="Ixdavan.Zenrito.Models.VraChangeRecoveryHostRecommendationResultApi" />.
+        /// Deserializes a <see cref="System.Management.Automation.PSObject" /> into an instance of <see cref="Ixdavan.Zvml.Models.VraChangeRecoveryHostRecommendationResultApi" />.
         /// </summary>
-        /// <param name="content">a <see cref="System.Management.Automation.PSObject" /> to deserializer into a new instance of <see cref="Ixdavan.Zenrito.Models.VraChangeRecoveryHostRecommendationResultApi" />.</param>
+        /// <param name="content">a <see cref="System.Management.Automation.PSObject" /> to deserializer into a new instance of <see cref="Ixdavan.Zvml.Models.VraChangeRecoveryHostRecommendationResultApi" />.</param>
         internal VraChangeRecoveryHostRecommendationResultApi(System.Management.Automation.PSObject content)
         {
             bool returnNow = false;
@@ -177,7 +177,7 @@ namespace Ixdavan.Zenrito.Models
                 return;
             }
             // actually deserialize
-            if (content.Contains("Recommendations")) {((Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApiInternal)this).Recommendations = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zenrito.Models.IVraChangeRecoveryHostVMRecommendationApi[]>(content, "Recommendations", ((Ixdavan.Zenrito.Models.IVraChangeRecoveryHostRecommendationResultApiInternal)this).Recommendations, (__y)=>TypeConverterExtensions.SelectToArray<Ixdavan.Zenrito.Models.IVraChangeRecoveryHostVMRecommendationApi>(__y, Ixdavan.Zenrito.Models.VraChangeRecoveryHostVMRecommendationApiTypeConverter.ConvertFrom));}
+            if (content.Contains("Recommendations")) {((Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApiInternal)this).Recommendations = TypeConverterExtensions.GetValueForProperty<Ixdavan.Zvml.Models.IVraChangeRecoveryHostVMRecommendationApi[]>(content, "Recommendations", ((Ixdavan.Zvml.Models.IVraChangeRecoveryHostRecommendationResultApiInternal)this).Recommendations, (__y)=>TypeConverterExtensions.SelectToArray<Ixdavan.Zvml.Models.IVraChangeRecoveryHostVMRecommendationApi>(__y, Ixdavan.Zvml.Models.VraChangeRecoveryHostVMRecommendationApiTypeConverter.ConvertFrom));}
             AfterFromPsObject(content);
         }
     }

@@ -1,6 +1,7 @@
-namespace Ixdavan.Zenrito.Models
+using Ixdavan.Zvml.Runtime;
+namespace Ixdavan.Zvml.Models
 {
-    using Ixdavan.Zenrito.Runtime.PowerShell;
+    using Ixdavan.Zvml.Runtime.PowerShell;
     using System.ComponentModel;
     
     /// <summary>
@@ -10,7 +11,7 @@ namespace Ixdavan.Zenrito.Models
     [TypeConverterAttribute(typeof(VraPotentialHostApiTypeConverter))]
     public class VraPotentialHostApi : 
         IVraPotentialHostApi,
-        Ixdavan.Zenrito.Runtime.IJsonSerializable,
+        Ixdavan.Zvml.Runtime.IJsonSerializable,
         IVraPotentialHostApiInternal
     {
         /// <summary>
@@ -28,23 +29,23 @@ namespace Ixdavan.Zenrito.Models
         {
         }
         
-        public static IVraPotentialHostApi FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode node)
+        public static IVraPotentialHostApi FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode node)
         {
             // Any node that is not a JSON object (array, string, number, null) yields null rather
             // than an instance or an exception.
-            return node is Ixdavan.Zenrito.Runtime.Json.JsonObject json ? new VraPotentialHostApi(json) : null;
+            return node is Ixdavan.Zvml.Runtime.Json.JsonObject json ? new VraPotentialHostApi(json) : null;
         }
         
-        public Ixdavan.Zenrito.Runtime.Json.JsonNode ToJson(Ixdavan.Zenrito.Runtime.Json.JsonObject container, Ixdavan.Zenrito.Runtime.SerializationMode serializationMode)
+        public Ixdavan.Zvml.Runtime.Json.JsonNode ToJson(Ixdavan.Zvml.Runtime.Json.JsonObject container, Ixdavan.Zvml.Runtime.SerializationMode serializationMode)
         {
             // With a null container a fresh object is created, so callers may pass null to get
             // standalone JSON; otherwise properties are added into the caller's object and that
             // same object is returned.
-            container = container ?? new Ixdavan.Zenrito.Runtime.Json.JsonObject();
+            container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
             // A property is written only when its string is non-null; a null field is omitted from
             // the object rather than emitted as a JSON null, so a round trip leaves it null.
-            Ixdavan.Zenrito.Runtime.Extensions.AddIf<Ixdavan.Zenrito.Runtime.Json.JsonNode>(( this._hostIdentifier?.ToString() ?? null) != null ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._hostIdentifier.ToString()) : null, "hostIdentifier" ,container.Add );
-            Ixdavan.Zenrito.Runtime.Extensions.AddIf<Ixdavan.Zenrito.Runtime.Json.JsonNode>(( this._hostName?.ToString() ?? null) != null ? new Ixdavan.Zenrito.Runtime.Json.JsonString(this._hostName.ToString()) : null, "hostName" ,container.Add );
+            Ixdavan.Zvml.Runtime.Extensions.AddIf<Ixdavan.Zvml.Runtime.Json.JsonNode>(( this._hostIdentifier?.ToString() ?? null) != null ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._hostIdentifier.ToString()) : null, "hostIdentifier" ,container.Add );
+            Ixdavan.Zvml.Runtime.Extensions.AddIf<Ixdavan.Zvml.Runtime.Json.JsonNode>(( this._hostName?.ToString() ?? null) != null ? new Ixdavan.Zvml.Runtime.Json.JsonString(this._hostName.ToString()) : null, "hostName" ,container.Add );
             return container;
         }
         
@@ -52,10 +53,10 @@ namespace Ixdavan.Zenrito.Models
         /// Deserializes a JSON-node into an instance of VraPotentialHostApi.
         /// </summary>
         /// <param name="json"> the JSON-serialized content.</param>
-        internal VraPotentialHostApi(Ixdavan.Zenrito.Runtime.Json.JsonObject json)
+        internal VraPotentialHostApi(Ixdavan.Zvml.Runtime.Json.JsonObject json)
         {
-            ((IVraPotentialHostApiInternal)this).HostIdentifier = Ixdavan.Zenrito.Runtime.Extensions.If(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("hostIdentifier"), out var __hostIdentifierValue) ? (string) __hostIdentifierValue : (string)HostIdentifier;
-            ((IVraPotentialHostApiInternal)this).HostName = Ixdavan.Zenrito.Runtime.Extensions.If(json?.PropertyT<Ixdavan.Zenrito.Runtime.Json.JsonString>("hostName"), out var __hostNameValue) ? (string) __hostNameValue : (string)HostName;
+            ((IVraPotentialHostApiInternal)this).HostIdentifier = Ixdavan.Zvml.Runtime.Extensions.If(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("hostIdentifier"), out var __hostIdentifierValue) ? (string) __hostIdentifierValue : (string)HostIdentifier;
+            ((IVraPotentialHostApiInternal)this).HostName = Ixdavan.Zvml.Runtime.Extensions.If(json?.PropertyT<Ixdavan.Zvml.Runtime.Json.JsonString>("hostName"), out var __hostNameValue) ? (string) __hostNameValue : (string)HostName;
         }
         
         /// <summary>
@@ -93,13 +94,13 @@ namespace Ixdavan.Zenrito.Models
         /// <returns>
         /// an instance of the VraPotentialHostApi.
         /// </returns>
-        public static IVraPotentialHostApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zenrito.Runtime.Json.JsonNode.Parse(jsonText));
+        public static IVraPotentialHostApi FromJsonString(string jsonText) => FromJson(Ixdavan.Zvml.Runtime.Json.JsonNode.Parse(jsonText));
         
         /// <summary>
         /// Serializes this instance of VraPotentialHostApi into a JSON-string.
         /// </summary>
         /// <returns>the serialized content</returns>
-        public string ToJsonString() => ToJson(null, Ixdavan.Zenrito.Runtime.SerializationMode.IncludeAll)?.ToString();
+        public string ToJsonString() => ToJson(null, Ixdavan.Zvml.Runtime.SerializationMode.IncludeAll)?.ToString();
         /// <summary>
         /// Deserializes a dictionary into instance by overwriting it's members.
         /// </summary>

@@ -264,7 +264,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="format"> (optional, default to pdf)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of string</returns>
-        public async System.Threading.Tasks.Task<string> ExportBringupDetailReportAsync(string id, string format = null, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<string> ExportBringupDetailReportAsync(string id, string format = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // ConfigureAwait(false) keeps the continuation off the caller's synchronization
             // context, so a caller blocking on the task does not deadlock the await.
@@ -281,7 +281,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="format"> (optional, default to pdf)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (string)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> ExportBringupDetailReportWithHttpInfoAsync(string id, string format = null, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> ExportBringupDetailReportWithHttpInfoAsync(string id, string format = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -401,7 +401,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="curClientTime">ClientTime (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of string</returns>
-        public async System.Threading.Tasks.Task<string> ExportBringupValidationReportAsync(string validationId, string startTime = null, string curClientTime = null, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<string> ExportBringupValidationReportAsync(string validationId, string startTime = null, string curClientTime = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = await ExportBringupValidationReportWithHttpInfoAsync(validationId, startTime, curClientTime, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -417,7 +417,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="curClientTime">ClientTime (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (string)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> ExportBringupValidationReportWithHttpInfoAsync(string validationId, string startTime = null, string curClientTime = null, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<string>> ExportBringupValidationReportWithHttpInfoAsync(string validationId, string startTime = null, string curClientTime = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'validationId' is set
             if (validationId == null)
@@ -516,7 +516,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of VcfService</returns>
-        public async System.Threading.Tasks.Task<VcfService> GetBringupAppInfoAsync(CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<VcfService> GetBringupAppInfoAsync(CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<VcfService> localVarResponse = await GetBringupAppInfoWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -529,7 +529,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (VcfService)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcfService>> GetBringupAppInfoWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<VcfService>> GetBringupAppInfoWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken))
         {
 
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
@@ -630,7 +630,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="id">The ID(UUID) of bringup spec used in the bring up task</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of SddcTask</returns>
-        public async System.Threading.Tasks.Task<SddcTask> GetBringupTaskByIDAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<SddcTask> GetBringupTaskByIDAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<SddcTask> localVarResponse = await GetBringupTaskByIDWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -644,7 +644,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="id">The ID(UUID) of bringup spec used in the bring up task</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (SddcTask)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<SddcTask>> GetBringupTaskByIDWithHttpInfoAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<SddcTask>> GetBringupTaskByIDWithHttpInfoAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -739,7 +739,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of PageOfSddcTask</returns>
-        public async System.Threading.Tasks.Task<PageOfSddcTask> GetBringupTasksAsync(CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<PageOfSddcTask> GetBringupTasksAsync(CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<PageOfSddcTask> localVarResponse = await GetBringupTasksWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -752,7 +752,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (PageOfSddcTask)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<PageOfSddcTask>> GetBringupTasksWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<PageOfSddcTask>> GetBringupTasksWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken))
         {
 
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
@@ -851,7 +851,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="id"> ID of validation in the sddc</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Validation</returns>
-        public async System.Threading.Tasks.Task<Validation> GetBringupValidationAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<Validation> GetBringupValidationAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<Validation> localVarResponse = await GetBringupValidationWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -865,7 +865,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="id"> ID of validation in the sddc</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Validation)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Validation>> GetBringupValidationWithHttpInfoAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Validation>> GetBringupValidationWithHttpInfoAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -960,7 +960,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of PageOfValidation</returns>
-        public async System.Threading.Tasks.Task<PageOfValidation> GetBringupValidationsAsync(CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<PageOfValidation> GetBringupValidationsAsync(CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<PageOfValidation> localVarResponse = await GetBringupValidationsWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -973,7 +973,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (PageOfValidation)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<PageOfValidation>> GetBringupValidationsWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<PageOfValidation>> GetBringupValidationsWithHttpInfoAsync(CancellationToken cancellationToken = default(CancellationToken))
         {
 
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
@@ -1072,7 +1072,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="id">The ID of bringup spec used in the bring up task</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of SddcManagerInfo</returns>
-        public async System.Threading.Tasks.Task<SddcManagerInfo> GetSddcManagerInfoAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<SddcManagerInfo> GetSddcManagerInfoAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<SddcManagerInfo> localVarResponse = await GetSddcManagerInfoWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -1086,7 +1086,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="id">The ID of bringup spec used in the bring up task</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (SddcManagerInfo)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<SddcManagerInfo>> GetSddcManagerInfoWithHttpInfoAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<SddcManagerInfo>> GetSddcManagerInfoWithHttpInfoAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1193,7 +1193,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="id">ID of validation in the sddc</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Validation</returns>
-        public async System.Threading.Tasks.Task<Validation> RetryBringupValidationAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<Validation> RetryBringupValidationAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<Validation> localVarResponse = await RetryBringupValidationWithHttpInfoAsync(id, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -1207,7 +1207,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="id">ID of validation in the sddc</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Validation)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Validation>> RetryBringupValidationWithHttpInfoAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Validation>> RetryBringupValidationWithHttpInfoAsync(string id, CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1318,7 +1318,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="sddcSpec">SDDC specification UI payload (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of SddcTask</returns>
-        public async System.Threading.Tasks.Task<SddcTask> RetrySddcAsync(string id, SddcSpec sddcSpec = null, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<SddcTask> RetrySddcAsync(string id, SddcSpec sddcSpec = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<SddcTask> localVarResponse = await RetrySddcWithHttpInfoAsync(id, sddcSpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -1333,7 +1333,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="sddcSpec">SDDC specification UI payload (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (SddcTask)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<SddcTask>> RetrySddcWithHttpInfoAsync(string id, SddcSpec sddcSpec = null, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<SddcTask>> RetrySddcWithHttpInfoAsync(string id, SddcSpec sddcSpec = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1441,7 +1441,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="sddcSpec"> Input SDDC spec</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of SddcTask</returns>
-        public async System.Threading.Tasks.Task<SddcTask> StartBringupAsync(SddcSpec sddcSpec, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<SddcTask> StartBringupAsync(SddcSpec sddcSpec, CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<SddcTask> localVarResponse = await StartBringupWithHttpInfoAsync(sddcSpec, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -1455,7 +1455,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="sddcSpec"> Input SDDC spec</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (SddcTask)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<SddcTask>> StartBringupWithHttpInfoAsync(SddcSpec sddcSpec, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<SddcTask>> StartBringupWithHttpInfoAsync(SddcSpec sddcSpec, CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'sddcSpec' is set
             if (sddcSpec == null)
@@ -1574,7 +1574,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="name"> If true, the hostnames will be resolved against the given spec and the validation is triggered with the resolved spec If false, the validation will be triggered with the given spec (optional, default to true)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Validation</returns>
-        public async System.Threading.Tasks.Task<Validation> ValidateBringupSpecAsync(SddcSpec sddcSpec, bool? redo = default, string name = null, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<Validation> ValidateBringupSpecAsync(SddcSpec sddcSpec, bool? redo = default, string name = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<Validation> localVarResponse = await ValidateBringupSpecWithHttpInfoAsync(sddcSpec, redo, name, cancellationToken).ConfigureAwait(false);
             return localVarResponse.Data;
@@ -1590,7 +1590,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// <param name="name"> If true, the hostnames will be resolved against the given spec and the validation is triggered with the resolved spec If false, the validation will be triggered with the given spec (optional, default to true)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Validation)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Validation>> ValidateBringupSpecWithHttpInfoAsync(SddcSpec sddcSpec, bool? redo = default, string name = null, CancellationToken cancellationToken = default(CancellationToken))
+        public async global::System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Validation>> ValidateBringupSpecWithHttpInfoAsync(SddcSpec sddcSpec, bool? redo = default, string name = null, CancellationToken cancellationToken = default(CancellationToken))
         {
             // verify the required parameter 'sddcSpec' is set
             if (sddcSpec == null)
@@ -1639,20 +1639,20 @@ namespace LorvaRio.Vcf.CloudBuilder.Api
         /// Callers reach this only after checking that the password is non-null and non-empty, so
         /// it is never handed null from within this class.
         /// </summary>
-        private static string ConvertSecureStringToString(System.Security.SecureString secureString)
+        private static string ConvertSecureStringToString(global::System.Security.SecureString secureString)
         {
           // The secure contents are copied into an unmanaged BSTR so they can be read back as a
           // managed string.
-          IntPtr unmanagedString = System.Runtime.InteropServices.Marshal.SecureStringToBSTR(secureString);
+          IntPtr unmanagedString = global::System.Runtime.InteropServices.Marshal.SecureStringToBSTR(secureString);
           try {
             // The returned managed string is an ordinary copy of the secret. It is not cleared and
             // stays in memory until collected.
-            return System.Runtime.InteropServices.Marshal.PtrToStringBSTR(unmanagedString);
+            return global::System.Runtime.InteropServices.Marshal.PtrToStringBSTR(unmanagedString);
           }
           finally {
             // Runs in finally so the unmanaged copy is zeroed and freed even if the conversion
             // throws.
-            System.Runtime.InteropServices.Marshal.ZeroFreeBSTR(unmanagedString);
+            global::System.Runtime.InteropServices.Marshal.ZeroFreeBSTR(unmanagedString);
            }
         }
    }

@@ -3,13 +3,11 @@ using System.Net.Http;
 using System.Management.Automation;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Common.Util10.Certificate;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using static EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
-using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder
 {
@@ -88,7 +86,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder
         /// Sets the password of the user.
         /// </summary>
         [Parameter]
-        [EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.SecureStringArgumentTransformation]
+        [EvteTo.VimAutomation.Sdk.Util10Ps.SecureStringArgumentTransformation]
         public System.Security.SecureString Password
         {
             get;

@@ -8,7 +8,7 @@ using EvteTo.OpenApi.Sdks.Cmdlets;
 namespace EvteTo.Sdk.Vcf.CloudBuilder
 {
     [Cmdlet(VerbsCommon.Get, "VcfCloudBuilderOperation", DefaultParameterSetName = DefaultParameterSetName)]
-    [OutputType(typeof(Sdk.OpenApi.Cmdlets.ApiOperation))]
+    [OutputType(typeof(ApiOperation))]
     public class GetVcfCloudBuilderOperation: PSCmdlet
     {
         private const string DefaultParameterSetName = "Default";

@@ -3,11 +3,7 @@ using generics = global::System.Collections.Generic;
 using dataCollections = global::System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.bindings.othertype;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.introspection;
 using evtetoCore = evteto.vapi.localization;
 
 namespace evteto.appliance.recovery.backup.system_name {

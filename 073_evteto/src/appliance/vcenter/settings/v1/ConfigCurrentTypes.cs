@@ -5,21 +5,11 @@ namespace evteto.appliance.vcenter.settings.v1 {
     using System.Net.Http.Headers;
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
-    using evteto.vapi.data.value;
-    using evteto.vapi.lib;
-    using evteto.vapi.lib.connect;
-    using evteto.vapi.lib.rest;
-    using evteto.vapi.protocol.client.rpc.provider;
     using bti = evteto.vapi.bindings.type.BindingsTypes;
-    using dti = evteto.vapi.data.serializers.introspection.DataValueConverter;
     using TypeSafeWrappers = evteto.appliance.vcenter.settings.v1.ConfigCurrentTypes;
     using TypeReference = evteto.vapi.bindings.type.TypeReferenceImpl;
-    using StructValue = evteto.vapi.data.value.StructValue;
 
     /// <remarks>
     /// Class that contains all the structures and enumerations used by

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 
 namespace evteto.content.type.ovf.policy {

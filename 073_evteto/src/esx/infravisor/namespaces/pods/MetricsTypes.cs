@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.common;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 

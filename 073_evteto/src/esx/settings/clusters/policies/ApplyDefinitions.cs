@@ -3,12 +3,8 @@ using evteto.vapi.std;
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.provider;
 
 
 namespace evteto.esx.settings.clusters.policies {

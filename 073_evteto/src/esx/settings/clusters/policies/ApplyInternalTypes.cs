@@ -1,11 +1,6 @@
 using evteto.vapi.core;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
 using evteto.vapi.data;
-using evteto.vapi.security;
 using evteto.vapi.bindings.type;
 using System;
 

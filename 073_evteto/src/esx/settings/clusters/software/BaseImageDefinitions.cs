@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.lib.serialization;
 
 
 
 namespace evteto.esx.settings.clusters.software {
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.name;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.protocol.client.rpc.provider;
 
 /// <summary>
 /// Input and output type definitions for the base_image "get" operation.

@@ -6,9 +6,7 @@ using System.Collections.Generic;
 
 
 namespace evteto.esx.settings.clusters.software {
-using evteto.vapi.stdlib.client.introspection.impl;
 using evteto.vapi.bindings;
-using evteto.vapi.version;
 
 
 

@@ -1,17 +1,10 @@
-using evteto.vapi.bindings.structref;
-using evteto.vapi.lib.serialization;
 
 
 
 namespace evteto.esx.settings.clusters.software {
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.name;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.data;
-using evteto.vapi.data.serializers.cleanjson;
-using evteto.vapi.protocol.client.rpc.provider;
-using evteto.vapi.stdlib.client.task;
 
 
 public class BaseImageTypes {

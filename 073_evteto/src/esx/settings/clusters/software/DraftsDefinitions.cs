@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using evteto.vapi.aspects;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.common;
-using evteto.vapi.rest.introspection.provider;
 namespace evteto.esx.settings.clusters.software {
 /// <summary>
 /// Binding definitions for the drafts service: the named structs mapped to DraftsTypes classes,

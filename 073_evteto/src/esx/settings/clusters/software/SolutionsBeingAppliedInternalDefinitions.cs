@@ -1,27 +1,11 @@
 namespace evteto.esx.settings.clusters.software {
-    using com.evteto.cis;
-    using com.evteto.cis.data;
-    using com.evteto.cis.task;
     using System;
     using System.Collections.Generic;
     using System.Dynamic;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
-    using evteto.vapi.bindings.task;
-    using evteto.vapi.bindings.task;
-    using evteto.vapi.binding.type;
     using evteto.vapi.core;
     using evteto.vapi.data;
-    using evteto.vapi.data.serializers.jsonrpc;
-    using evteto.vapi.data.serializers.introspection;
-    using evteto.vapi.data.validator;
-    using evteto.vapi.@internal.errors;
     using evteto.vapi.protocol.client;
-    using evteto.vapi.security.client;
-    using evteto.vapi.stdlib.client.introspection.protocol.client;
-    using com.evteto.esx.settings.clusters.software.solutions_being_applied_internal;
     
     
     /// <summary>

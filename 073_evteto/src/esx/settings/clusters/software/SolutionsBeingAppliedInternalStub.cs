@@ -1,18 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
-using com.evteto.vcenter.@internal;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using evteto.vapi.bindings.client;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.protocol.client.rpc.soap;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.server;
 
 namespace evteto.esx.settings.clusters.software {
 //-------------------Start Service Stub-------------------

@@ -1,14 +1,10 @@
 using evteto.vapi;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using DataValue = evteto.vapi.data.DataValue;
 using ErrorValue = evteto.vapi.data.ErrorValue;
-using Structure = evteto.vapi.bindings.structure.Structure;
 
 namespace evteto.esx.settings.clusters.software {
 /// <summary>

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
-using com.evteto.vcenter.@internal;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.bindings.server;
 namespace evteto.esx.settings.clusters.software {
      /// <summary>
      /// Input and output shapes for reading, listing, setting and removing solutions on a cluster.

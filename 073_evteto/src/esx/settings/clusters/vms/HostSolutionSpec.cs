@@ -1,16 +1,13 @@
 using System.Collections.Generic;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using System;
 using System.Reflection;
 using evteto.vapi.core;
-using evteto.vapi.lib;
 
 namespace evteto.esx.settings.clusters.vms
 {
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
     using System.Collections.Generic;
 
     /// <summary>

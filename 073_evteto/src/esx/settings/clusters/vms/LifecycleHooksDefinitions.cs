@@ -1,17 +1,12 @@
 using System.Collections.Generic;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using System;
 using evteto.vapi.core;
-using evteto.vapi.lib;
-using evteto.vapi.lib.jsonmarshaller;
 
 namespace evteto.esx.settings.clusters.vms
 {
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.server;
-    using evteto.vapi.bindings.stub;
 
     /// <summary>
     /// Type definitions for the lifecycle hooks calls. Each is built on first use, and Lazy builds

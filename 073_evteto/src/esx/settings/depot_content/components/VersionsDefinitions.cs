@@ -5,8 +5,6 @@ namespace evteto.esx.settings.depot_content.components {
     using evteto.vapi.data;
     using evteto.vapi.bindings.type;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
 
     public class VersionsDefinitions {
         /// <summary>

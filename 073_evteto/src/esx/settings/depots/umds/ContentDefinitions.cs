@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.stdlib.client.task;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.task;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.exception;
-using evteto.vapi.lib.rest;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 

@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.serializers;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 
 

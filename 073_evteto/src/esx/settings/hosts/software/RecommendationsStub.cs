@@ -4,13 +4,8 @@ using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.data;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
-using evteto.esx.settings.component;
 
 namespace evteto.esx.settings.hosts.software {
 

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
 using evteto.vapi.data;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.exception;
 
 namespace evteto.esx.settings.hosts.software {
     /// <summary>

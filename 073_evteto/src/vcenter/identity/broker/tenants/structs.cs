@@ -5,18 +5,10 @@ namespace evteto.vcenter.identity.broker.tenants {
     using global::System.Collections;
     using global::System.Collections.Generic;
     using global::evteto.vapi.bindings;
-    using global::evteto.vapi.bindings.stub;
     using global::evteto.vapi.bindings.type;
     using global::evteto.vapi.data;
-    using global::evteto.vapi.data.definition;
-    using global::evteto.vapi.data.serializers.cleanjson;
     using global::evteto.vapi.protocol;
     using global::evteto.vapi.core;
-    using global::evteto.vapi.lib.rest.converter;
-    using global::evteto.vapi.lib.rest.protocol.client;
-    using global::evteto.vapi.provider.local;
-    using global::evteto.vapi.security;
-    using global::evteto.vapi.stdlib.client.security;
     /**
      * Class to define structures used in operations in this package. The
      * structure definitions contain references to the information about the

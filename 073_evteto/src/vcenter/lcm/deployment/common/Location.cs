@@ -2,25 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
-using evteto.vapi.cis.authn;
 using evteto.vapi.data;
-using evteto.vapi.exception;
 using evteto.vapi.core;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.invoke;
-using evteto.vapi.lib.load;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.local;
-using evteto.vapi.protocol.client.msg;
-using evteto.vapi.protocol.client.rest;
-using evteto.vapi.security;
 
 namespace evteto.vcenter.lcm.deployment.common {
     #region Class Location

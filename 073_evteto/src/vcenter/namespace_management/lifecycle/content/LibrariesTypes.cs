@@ -2,14 +2,8 @@ using System;
 using System.Collections.Generic;
 
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.jsonrpc;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol.client;
 using evteto.vapi.std;
 using evteto.vapi.std.errors;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
 
 
 namespace evteto.vcenter.namespace_management.networks.nsx {

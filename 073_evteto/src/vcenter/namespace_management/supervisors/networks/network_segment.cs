@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.error;
 using evteto.vapi.data;
-using evteto.vapi.runtime;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 

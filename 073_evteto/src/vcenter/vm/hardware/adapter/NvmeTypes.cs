@@ -1,14 +1,7 @@
 using System;
 using evteto.vapi.core;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.converter;
-using evteto.vapi.lib.invoke;
-using evteto.vapi.lib.provider;
-using evteto.vapi.lib.rest;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 
 namespace evteto.vcenter.vm.hardware.adapter {

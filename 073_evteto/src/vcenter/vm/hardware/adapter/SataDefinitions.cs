@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.core;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.converter;
-using evteto.vapi.lib.invoke;
-using evteto.vapi.lib.provider;
-using evteto.vapi.lib.rest;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structEnum;
 using evteto.vapi.bindings.type;
 
 using evteto.vapi.data;

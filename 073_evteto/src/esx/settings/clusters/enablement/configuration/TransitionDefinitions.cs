@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.exception;
-using evteto.vapi.lib;
-using evteto.vapi.stdlib.client.introspection;
-using evteto.vapi.stdlib.client.security;
 
 namespace evteto.esx.settings.clusters.enablement.configuration{
     /// <summary>

@@ -6,8 +6,6 @@ namespace evteto.esx.settings.depot_content.hardware_support.manifests {
     using evteto.vapi.bindings;
     using evteto.vapi.bindings.type;
     using evteto.vapi.bindings.client;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.stub;
 
     /// <summary>
     /// Holds only nested types and one constant, so instances carry no state.

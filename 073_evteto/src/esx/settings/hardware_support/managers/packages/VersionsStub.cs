@@ -7,20 +7,10 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stream;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.util;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.constants;
-using evteto.vapi.lib.connect;
-using evteto.vapi.lib.provider;
-using evteto.vapi.lib.rest;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.rpc.provider;
 using evteto.vapi.std;
 
 

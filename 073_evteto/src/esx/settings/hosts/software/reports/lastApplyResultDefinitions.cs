@@ -5,11 +5,7 @@ using System.Collections.Generic;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.test;
 using evteto.vapi.bindings.type;
-using evteto.vapi.cis;
-using evteto.vapi.data.serializers.json;
 using evteto.vapi.protocol;
 using evteto.vapi.protocol.client;
 

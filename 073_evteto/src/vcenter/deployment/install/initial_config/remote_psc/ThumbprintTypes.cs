@@ -1,8 +1,6 @@
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.converter;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
 

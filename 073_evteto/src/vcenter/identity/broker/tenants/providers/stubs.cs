@@ -7,16 +7,9 @@ namespace evteto.vcenter.identity.broker.tenants.providers {
     using global::System.Runtime.InteropServices;
     using global::System.Threading.Tasks;
     using global::evteto.vapi.bindings;
-    using global::evteto.vapi.bindings.stub;
-    using global::evteto.vapi.bindings.structure;
-    using global::evteto.vapi.bindings.structure.factory;
     using global::evteto.vapi.data;
     using global::evteto.vapi.protocol;
     using global::evteto.vapi.core;
-    using global::evteto.vapi.lib.connect;
-    using global::evteto.vapi.lib.rest.protocol.client;
-    using global::evteto.vapi.lib.rest.converter;
-    using global::evteto.vapi.security.client;
     using global::evteto.vapi.std;
     using bindingType = global::evteto.vapi.bindings.type;
     using evteto.vapi.bindings.client;

@@ -1,9 +1,6 @@
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.error;
 using evteto.vapi.data;
-using evteto.vapi.runtime;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 

@@ -5,10 +5,11 @@ using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using Model = ref_EvteTo_Vcf_CloudBuilder::LorvaRio.Vcf.CloudBuilder.Model;
 using SM = ref_System_Management_Automation::System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder.Api.SDDCApi {
+    using Bindings = ref_EvteTo_Vcf_CloudBuilder::LorvaRio;
+    using Model = ref_EvteTo_Vcf_CloudBuilder::LorvaRio.Vcf.CloudBuilder.Model;
     /// <summary>
     /// Retrieves the Cloud Builder BringupStatus beased on BringupJobId.
     /// </summary>

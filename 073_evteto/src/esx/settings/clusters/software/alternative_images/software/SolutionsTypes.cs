@@ -1,9 +1,6 @@
 using evteto.vapi.std;
 using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 
 

@@ -5,14 +5,10 @@ using System.Security.Authentication;
 using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structref;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.exception;
 
 namespace evteto.esx.settings.clusters.software.alternative_images.software {
 public class BaseImageTypes {

@@ -2,16 +2,9 @@ namespace evteto.esx.settings.clusters.software.drafts.software {
 
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.common;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;
-using evteto.vapi.rest;
-using evteto.vapi.lib;
-using evteto.vapi.runtime;
 using evteto.vapi.bindings.type;
 
 using System.Collections.Generic;

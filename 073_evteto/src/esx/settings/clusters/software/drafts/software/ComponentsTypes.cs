@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;

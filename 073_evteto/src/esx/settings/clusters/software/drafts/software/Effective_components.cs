@@ -5,17 +5,9 @@ using System.Collections.Generic;
 using System;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.structure;
-using evteto.vapi.bindings.structure.factory;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.lib.connect;
 using evteto.vapi.protocol;
 using evteto.vapi.protocol.client;
 

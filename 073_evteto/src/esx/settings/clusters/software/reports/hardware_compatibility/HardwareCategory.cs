@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.structure;
 
 namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility {
     /// <summary>

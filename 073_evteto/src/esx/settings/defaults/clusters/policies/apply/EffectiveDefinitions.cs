@@ -4,10 +4,6 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings.Helpers; /* For typedef */
 using evteto.vapi.data;
-using evteto.vapi.serialization;
-using evteto.vapi.stdlib.client.constants;
-using Map = evteto.vapi.bindings.@internal.Map;
-using URI = evteto.vapi.microversion.URI;
 
 
 using StructType = evteto.vapi.bindings.type.StructType;

@@ -4,16 +4,11 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings.Helpers; /* For typedef */
 using evteto.vapi.data;
-using evteto.vapi.serialization;
-using evteto.vapi.stdlib.client.constants;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using evteto.vapi.lib.rest;
 using System.Threading.Tasks;
-using URI = evteto.vapi.microversion.URI;
 
 using InterfaceIdentifier = evteto.vapi.core.InterfaceIdentifier;
 using StringType = evteto.vapi.bindings.type.StringType;
@@ -21,10 +16,7 @@ using StringType = evteto.vapi.bindings.type.StringType;
 using ApiProvider = evteto.vapi.core.ApiProvider;
 using ApplicationContext = evteto.vapi.core.ApplicationContext;
 using HttpConfiguration = evteto.vapi.protocol.HttpConfiguration;
-using RequestBackingType = evteto.vapi.protocol.client.rest.provider.RequestBackingType;
-using RestClientProvider = evteto.vapi.protocol.client.rest.provider.RestClientProvider;
 using SecurityContextFactory = evteto.vapi.protocol.client.SecurityContextFactory;
-using StubFactoryBase = evteto.vapi.bindings.stub.StubFactoryBase;
 
 using StructType = evteto.vapi.bindings.type.StructType;
 using IType = evteto.vapi.bindings.type.IType;

@@ -1,8 +1,5 @@
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.server;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.error;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol;

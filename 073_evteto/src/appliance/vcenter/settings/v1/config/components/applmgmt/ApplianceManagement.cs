@@ -1,12 +1,8 @@
 namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
 
-    using evteto.vapi.runtime;
     using evteto.vapi.core;
-    using evteto.vapi.bindings.description;
     using evteto.vapi.data;
     using evteto.vapi.bindings;
-    using evteto.vapi.bindings.error;
-    using evteto.vapi.bindings.structref;
     using evteto.vapi.bindings.type;
     using System;
     using System.Collections.Generic;

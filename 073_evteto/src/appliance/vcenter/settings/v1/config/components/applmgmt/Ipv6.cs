@@ -2,7 +2,7 @@
 
 using System;
 using System.Collections.Generic;
-using com.evteto.vapi.std;
+using evteto.vapi.std;
 
 namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
 

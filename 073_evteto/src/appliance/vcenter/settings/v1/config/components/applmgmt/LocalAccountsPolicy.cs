@@ -1,7 +1,7 @@
 #nullable enable
 
 using System;
-using com.evteto.vapi.std;
+using evteto.vapi.std;
 
 namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
     /**

@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.data;
-using evteto.vapi.bindings.error;
 using evteto.vapi.bindings.type;
-using evteto.vapi.bindings.util;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.security;
 
 namespace evteto.appliance.vcenter.settings.v1.config.components.authmanagement {
     /// <summary>

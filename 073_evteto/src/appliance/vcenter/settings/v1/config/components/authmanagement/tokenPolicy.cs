@@ -1,8 +1,6 @@
 using System;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors_client;
+using evteto.vapi.std;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors_client;
+using evteto.vapi.std;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.core;

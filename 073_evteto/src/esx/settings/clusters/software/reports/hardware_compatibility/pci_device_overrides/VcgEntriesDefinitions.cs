@@ -1,20 +1,10 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.byref;
-using evteto.vapi.bindings.converter;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.helper;
-using evteto.vapi.bindings.info;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.validator;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib;
-using evteto.vapi.protocol.client.msg;
 
 using evteto.vapi.bindings.type;
-using evteto.vapi.data.serializers.cleanjson;
 
 namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility.pci_device_overrides {
 

@@ -3,13 +3,8 @@ using System.Collections.Generic;
 
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.provider;
 using evteto.vapi.protocol;
 using evteto.vapi.bindings;
-using evteto.vapi.bindings.stub;
-using evteto.vapi.bindings.typeconverter;
-using evteto.vapi.bindings.error;
-using evteto.vapi.bindings.helper;
 using evteto.vapi.bindings.type;
 
 namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster {

@@ -1,18 +1,13 @@
 using System;
 using System.Collections.Generic;
-using com.evteto.cis;
-using com.evteto.cis.tagging;
-using com.evteto.vapi.std;
-using com.evteto.vapi.std.errors;
+using evteto.vapi.std;
+using evteto.vapi.std.errors;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
-using evteto.vapi.bindings.stream;
-using evteto.vapi.bindings.structref;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
-using evteto.vapi.protocol.client.msg;
 
 namespace evteto.esx.settings.clusters.software.drafts.software.alternative_images.software {
     /// <summary>

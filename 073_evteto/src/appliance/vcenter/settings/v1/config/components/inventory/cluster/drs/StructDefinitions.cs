@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using evteto.vapi.lib.converter;
-using evteto.vapi.protocol.client.rpc.provider;
 
 using ClientExecutionContext = evteto.vapi.core.ExecutionContext;
-using ServerExecutionContext = evteto.vapi.server.ExecutionContext;
 
 using vapi_bindings = global::evteto.vapi.bindings;
 using bindingsservers = global::evteto.vapi.bindings.server;

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Srm.Model
+{
+    /// <summary>
+    /// DependentVmDrResponseList (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "DependentVmDrResponseList")]
+    public class DependentVmDrResponseList : IValidatableObject
+    {
+        [JsonConstructor]
+        public DependentVmDrResponseList()
+        {
+        }
+
+        [DataMember(Name = "list", EmitDefaultValue = false)]
+        public List<DependentVm> List { get; set; }
+
+        [DataMember(Name = "_meta", EmitDefaultValue = false)]
+        public MetadataList Meta { get; set; }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Srm.Model
+{
+    /// <summary>
+    /// FolderMappingsSpec (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "FolderMappingsSpec")]
+    public class FolderMappingsSpec : IValidatableObject
+    {
+        [JsonConstructor]
+        public FolderMappingsSpec()
+        {
+        }
+
+        [DataMember(Name = "mapping_source_object", EmitDefaultValue = false)]
+        public string MappingSourceObject { get; set; }
+
+        [DataMember(Name = "mapping_target_object", EmitDefaultValue = false)]
+        public string MappingTargetObject { get; set; }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Srm.Model
+{
+    /// <summary>
+    /// RemoteIpSetting (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "RemoteIpSetting")]
+    public class RemoteIpSetting : IValidatableObject
+    {
+        [JsonConstructor]
+        public RemoteIpSetting()
+        {
+        }
+
+        [DataMember(Name = "ip_v4", EmitDefaultValue = false)]
+        public SubnetRuleIpV4Setting IpV4 { get; set; }
+
+        [DataMember(Name = "dns", EmitDefaultValue = false)]
+        public DnsSetting Dns { get; set; }
+
+        [DataMember(Name = "wins", EmitDefaultValue = false)]
+        public WinsSetting Wins { get; set; }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Srm.Model
+{
+    /// <summary>
+    /// StoragePolicyMapping (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "StoragePolicyMapping")]
+    public class StoragePolicyMapping : IValidatableObject
+    {
+        [JsonConstructor]
+        public StoragePolicyMapping()
+        {
+        }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

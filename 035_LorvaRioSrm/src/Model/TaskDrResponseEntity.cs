@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Srm.Model
+{
+    /// <summary>
+    /// TaskDrResponseEntity (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "TaskDrResponseEntity")]
+    public class TaskDrResponseEntity : IValidatableObject
+    {
+        [JsonConstructor]
+        public TaskDrResponseEntity()
+        {
+        }
+
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        [DataMember(Name = "_meta", EmitDefaultValue = false)]
+        public Metadata Meta { get; set; }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Srm.Model
+{
+    /// <summary>
+    /// UserPrompt (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "UserPrompt")]
+    public class UserPrompt : IValidatableObject
+    {
+        [JsonConstructor]
+        public UserPrompt()
+        {
+        }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

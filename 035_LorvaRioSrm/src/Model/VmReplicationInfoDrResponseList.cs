@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Srm.Model
+{
+    /// <summary>
+    /// VmReplicationInfoDrResponseList (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "VmReplicationInfoDrResponseList")]
+    public class VmReplicationInfoDrResponseList : IValidatableObject
+    {
+        [JsonConstructor]
+        public VmReplicationInfoDrResponseList()
+        {
+        }
+
+        [DataMember(Name = "list", EmitDefaultValue = false)]
+        public List<VmReplicationInfo> List { get; set; }
+
+        [DataMember(Name = "_meta", EmitDefaultValue = false)]
+        public MetadataList Meta { get; set; }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Srm.Model
+{
+    /// <summary>
+    /// VvolReplicationGroupInfo (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "VvolReplicationGroupInfo")]
+    public class VvolReplicationGroupInfo : IValidatableObject
+    {
+        [JsonConstructor]
+        public VvolReplicationGroupInfo()
+        {
+        }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ixdavan.Infrastructure.DependencyInjection.Abstractions.Entities
+{
+    public enum Lifetime
+    {
+        Transient,
+        Scoped,
+        Singleton
+    }
+}

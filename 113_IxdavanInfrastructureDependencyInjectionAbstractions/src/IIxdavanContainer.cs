@@ -1,0 +1,9 @@
+using System;
+
+namespace Ixdavan.Infrastructure.DependencyInjection.Abstractions
+{
+    public interface IIxdavanContainer : IIxdavanComponentContext, IDisposable
+    {
+        IIxdavanContainer BeginLifetimeScope();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Ixdavan.Infrastructure.DependencyInjection.Abstractions.Injection
+{
+    public enum LifetimeScope
+    {
+        RequestInstance
+    }
+}

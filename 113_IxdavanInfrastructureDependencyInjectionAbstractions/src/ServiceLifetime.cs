@@ -1,0 +1,9 @@
+namespace Ixdavan.Infrastructure.DependencyInjection.Abstractions
+{
+    public enum ServiceLifetime
+    {
+        Transient,
+        Scoped,
+        Singleton
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Ixdavan.Infrastructure.Utils.System
+{
+    public interface IClock
+    {
+        DateTime UtcNow { get; }
+    }
+}

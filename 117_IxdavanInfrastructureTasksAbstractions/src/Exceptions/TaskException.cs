@@ -1,0 +1,11 @@
+using System;
+
+namespace Ixdavan.Infrastructure.Tasks.Abstractions.Exceptions
+{
+    public class TaskException : Exception
+    {
+        public TaskException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ixdavan.Infrastructure.Tasks.Abstractions.Exceptions
+{
+    public class TaskNotFoundException : TaskException
+    {
+        public TaskNotFoundException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Ixdavan.Infrastructure.Tasks.Abstractions.Exceptions
+{
+    public class TaskStorageException : TaskException
+    {
+        public TaskStorageException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Ixdavan.Infrastructure.Tasks.Abstractions
+{
+    public enum TaskCompletionStatus
+    {
+        Success,
+        Failed,
+        Cancelled,
+        PartialSuccess
+    }
+}

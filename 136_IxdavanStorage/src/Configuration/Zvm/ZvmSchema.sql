@@ -1,0 +1,66 @@
+-- The management server's (ZVM's) database: the tables and columns the appliance's jobs read and write.
+-- One column per line; ZvmStorageConfiguration creates a missing table and adds the columns an existing one lacks.
+
+CREATE TABLE [SiteConfigurationStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [CurrentSiteConfigurationSiteIdentifierSiteGuid] UNIQUEIDENTIFIER NULL,
+    [CurrentSiteConfigurationSiteManagementDetailsSiteName] NVARCHAR(255) NULL,
+    [CurrentSiteConfigurationSiteManagementDetailsLocation] NVARCHAR(255) NULL,
+    [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionMajor] BIGINT NULL,
+    [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionMinor] BIGINT NULL,
+    [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionUpdate] BIGINT NULL,
+    [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionBranch] NVARCHAR(255) NULL,
+    [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionBuild] BIGINT NULL,
+    [AdvancedSiteSettingsIsSaasTransmitterEnabled] BIT NULL
+);
+
+CREATE TABLE [BillingUsageSubmitterStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [LastUpdateTime] DATETIME2 NULL
+);
+
+CREATE TABLE [PeerSiteStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [SiteConfigurationSiteIdentifierSiteGuid] UNIQUEIDENTIFIER NULL,
+    [SiteConfigurationSiteManagementDetailsSiteName] NVARCHAR(255) NULL,
+    [SiteConfigurationSiteManagementDetailsLocation] NVARCHAR(255) NULL,
+    [SiteConfigurationSiteVersionInfoZvmApiVersionInnerVersion] BIGINT NULL,
+    [SiteConfigurationSiteVersionInfoMinimalVraVersionsVraBinVersion] BIGINT NULL,
+    [LicenseType] INT NULL
+);
+
+CREATE TABLE [LicenseStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [KeyKey] NVARCHAR(MAX) NULL
+);
+
+CREATE TABLE [VraInfoStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [TrackingInfoVraVersionsVraBinVersion] BIGINT NULL
+);
+
+CREATE TABLE [UndoLogStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [IsBothSides] BIT NULL,
+    [IsMaster] BIT NULL
+);
+
+CREATE TABLE [RansomwareSuspectedVolumesStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [VolumeIdentifier] NVARCHAR(255) NULL
+);
+
+CREATE TABLE [VCenterSettingsStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Host] NVARCHAR(255) NULL
+);
+
+CREATE TABLE [AzureSettingsStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [SubscriptionId] NVARCHAR(255) NULL
+);
+
+CREATE TABLE [AwsSettingsStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [BucketName] NVARCHAR(255) NULL
+);

@@ -1,0 +1,58 @@
+// Stand-in for the vendor's PowerShell core: the HTTP client of a server connection and its certificate check
+// (HttpClientUtil, TrustCertStoreValidationHandler).
+using System;
+using System.Net.Http;
+using System.Net.Security;
+using EvteTo.VimAutomation.ViCore.Types.V1;
+
+namespace EvteTo.VimAutomation.Common.Util10
+{
+    public static class HttpClientUtil
+    {
+        /// <summary>
+        /// An HttpClient over the handler; a null timeout keeps the default.
+        /// </summary>
+        public static HttpClient CreateHttpClient(HttpMessageHandler handler, TimeSpan? timeout = null)
+        {
+            var client = new HttpClient(handler, true);
+            if (timeout.HasValue)
+            {
+                client.Timeout = timeout.Value;
+            }
+            return client;
+        }
+    }
+}
+
+namespace EvteTo.VimAutomation.Common.Util10.Certificate
+{
+    /// <summary>
+    /// Accepts a server certificate the system trusts; an untrusted one only when the action is Ignore or Warn
+    /// (Warn writes to the error stream of the process).
+    /// </summary>
+    public class TrustCertStoreValidationHandler : HttpClientHandler
+    {
+        public TrustCertStoreValidationHandler(Uri serverUri, BadCertificateAction action)
+        {
+            ServerUri = serverUri;
+            Action = action;
+            ServerCertificateCustomValidationCallback = (request, certificate, chain, errors) =>
+            {
+                if (errors == SslPolicyErrors.None || Action == BadCertificateAction.Ignore)
+                {
+                    return true;
+                }
+                if (Action == BadCertificateAction.Warn)
+                {
+                    Console.Error.WriteLine($"WARNING: the certificate of {ServerUri} is not trusted ({errors}).");
+                    return true;
+                }
+                return false;
+            };
+        }
+
+        public Uri ServerUri { get; }
+
+        public BadCertificateAction Action { get; }
+    }
+}

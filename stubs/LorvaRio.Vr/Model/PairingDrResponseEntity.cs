@@ -1,0 +1,44 @@
+// Stand-in for a model of the replication appliance's API client (LorvaRio.Vr.Model), with the members the VR module uses.
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Vr.Model
+{
+    /// <summary>
+    /// PairingDrResponseEntity (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "PairingDrResponseEntity")]
+    public class PairingDrResponseEntity : IValidatableObject
+    {
+        [JsonConstructor]
+        public PairingDrResponseEntity()
+        {
+        }
+
+        [DataMember(Name = "pairing_id", EmitDefaultValue = false)]
+        public Guid PairingId { get; set; }
+
+        [DataMember(Name = "local_vc_server", EmitDefaultValue = false)]
+        public ServerInfo LocalVcServer { get; set; }
+
+        [DataMember(Name = "remote_vc_server", EmitDefaultValue = false)]
+        public ServerInfo RemoteVcServer { get; set; }
+
+        [DataMember(Name = "_meta", EmitDefaultValue = false)]
+        public Metadata Meta { get; set; }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+// Stand-in for a model of the replication appliance's API client (LorvaRio.Vr.Model), with the members the VR module uses.
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Vr.Model
+{
+    /// <summary>
+    /// PairingSpec (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "PairingSpec")]
+    public class PairingSpec : IValidatableObject
+    {
+        [JsonConstructor]
+        public PairingSpec()
+        {
+        }
+
+        [DataMember(Name = "pair_psc_info", EmitDefaultValue = false)]
+        public PairingSpecPairPscInfo PairPscInfo { get; set; }
+
+        [DataMember(Name = "pair_vc_id", EmitDefaultValue = false)]
+        public string PairVcId { get; set; }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+// Stand-in for a model of the replication appliance's API client (LorvaRio.Vr.Model), with the members the VR module uses.
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Vr.Model
+{
+    /// <summary>
+    /// ReplicationServerInfo (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "ReplicationServerInfo")]
+    public class ReplicationServerInfo : IValidatableObject
+    {
+        [JsonConstructor]
+        public ReplicationServerInfo()
+        {
+        }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Stand-in for a model of the replication appliance's API client (LorvaRio.Vr.Model), with the members the VR module uses.
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Vr.Model
+{
+    /// <summary>
+    /// SessionInfo (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "SessionInfo")]
+    public class SessionInfo : IValidatableObject
+    {
+        [JsonConstructor]
+        public SessionInfo()
+        {
+        }
+
+        [DataMember(Name = "username", EmitDefaultValue = false)]
+        public string Username { get; set; }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+// Stand-in for a model of the replication appliance's API client (LorvaRio.Vr.Model), with the members the VR module uses.
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Vr.Model
+{
+    /// <summary>
+    /// VmDiskSeedInformationDrResponseEntity (members as the module and the API classes use them).
+    /// </summary>
+    [DataContract(Name = "VmDiskSeedInformationDrResponseEntity")]
+    public class VmDiskSeedInformationDrResponseEntity : IValidatableObject
+    {
+        [JsonConstructor]
+        public VmDiskSeedInformationDrResponseEntity()
+        {
+        }
+
+        [DataMember(Name = "vm_disk", EmitDefaultValue = false)]
+        public VmDiskIdentifier VmDisk { get; set; }
+
+        [DataMember(Name = "found_seeds", EmitDefaultValue = false)]
+        public List<string> FoundSeeds { get; set; }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public IEnumerable<IValidationResult> Validate()
+        {
+            yield break;
+        }
+    }
+}
