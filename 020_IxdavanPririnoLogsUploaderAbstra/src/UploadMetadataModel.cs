@@ -88,7 +88,10 @@ namespace Ixdavan.Pririno.LogsUploader.Abstractions
         Zvr,
 
         [EnumMember(Value = "ZGM")]
-        Zgm
+        Zgm,
+
+        [EnumMember(Value = "LogCollector")]
+        LogCollector
     }
 
     /// <summary>
@@ -107,6 +110,18 @@ namespace Ixdavan.Pririno.LogsUploader.Abstractions
 
         [EnumMember(Value = "APJ")]
         APJ,
+
+        [EnumMember(Value = "Unknown")]
+        Unknown,
+
+        [EnumMember(Value = "IxdavanEu")]
+        IxdavanEu,
+
+        [EnumMember(Value = "QualerenUs")]
+        QualerenUs,
+
+        [EnumMember(Value = "QualerenStaging")]
+        QualerenStaging,
     }
 
     public class UploadTimestampModel

@@ -56,8 +56,8 @@ public class HostRunner
         where T : Startup
     {
         // With Nlog must configure this before the host run is called in order to log the initialization correctly.
-        var logger = LogManager.GetCurrentClassLogger(LogManager.Setup()
-            .RegisterNLogWeb().LoadConfigurationFromFile("nlog.config"));
+        var logger = LogManager.Setup()
+            .RegisterNLogWeb().LoadConfigurationFromFile("nlog.config").GetCurrentClassLogger();
 
         AppDomain currentDomain = AppDomain.CurrentDomain;
         // Logs crashes from any thread, not only from the host run, and flushes at once because
@@ -121,7 +121,7 @@ public class HostRunner
                 logging.ClearProviders();
                 // Trace lets every event through here; the effective filter is left to the NLog
                 // configuration.
-                logging.SetMinimumLevel(LogLevel.Trace);
+                logging.SetMinimumLevel(Microsoft.Extensions.Logging.LogLevel.Trace);
             }).UseNLog().UseServiceProviderFactory(new AutofacServiceProviderFactory());
     }
 }

@@ -95,6 +95,37 @@ public class Startup
     private IRegistrations Registrations { get; set; }
 
     /// <summary>
+    /// Registers the controllers with the Ixdavan style validation errors, sign-in, API versioning and Swagger.
+    /// </summary>
+    /// <param name="services">Service collection.</param>
+    public void ConfigureServices(IServiceCollection services)
+    {
+        services.AddControllers()
+            .AddJsonOptions(options => options.JsonSerializerOptions.Converters.Add(new JsonStringEnumConverter()))
+            .ConfigureApiBehaviorOptions(options =>
+                options.InvalidModelStateResponseFactory = actionContext =>
+                    new BadRequestObjectResult(ModelStateFormatter.FormatOutput(actionContext.ModelState)));
+
+        ConfigureAuthentication(services);
+        ConfigureAuthorization(services);
+
+        services.AddApiVersioning(options => options.ReportApiVersions = true);
+        services.AddVersionedApiExplorer(options =>
+        {
+            options.GroupNameFormat = "'v'VVV";
+            options.SubstituteApiVersionInUrl = true;
+        });
+
+        services.AddTransient<Microsoft.Extensions.Options.IConfigureOptions<SwaggerGenOptions>>(sp =>
+            new ConfigureSwaggerOptions(sp.GetRequiredService<IApiVersionDescriptionProvider>(), "Log Collector Service REST API"));
+        services.AddSwaggerGen(options =>
+        {
+            options.OperationFilter<Ixdavan.Infrastructure.Swagger.OperationFilters.SwaggerDefaultValues>();
+            ConfigureSwaggerAuthentication(options);
+        });
+    }
+
+    /// <summary>
     /// Sets up the containers for dependency injection.
     /// </summary>
     /// <param name="autofacBuilder">Autofac Builder.</param>

@@ -99,10 +99,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
             if (this._DatastoreNameSpecified) {
                 self.DatastoreName = (String) this.DatastoreName;
             }
-            // The cast to a nullable type wraps the bound value; an unbound flag leaves the
-            // model's property unset rather than false.
+            // An unbound flag leaves the model's property unset rather than false.
             if (this._DedupAndCompressionEnabledSpecified) {
-                self.DedupAndCompressionEnabled = (Boolean?) this.DedupAndCompressionEnabled;
+                self.DedupAndCompressionEnabled = (Boolean) this.DedupAndCompressionEnabled;
             }
             if (this._EsaConfigSpecified) {
                 self.EsaConfig = (LorvaRio.Vcf.CloudBuilder.Model.EsaConfig) this.EsaConfig;
@@ -110,7 +109,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
             // The range of supported values is not checked here; any Int32 passes binding and is
             // left to the model's validation.
             if (this._FailuresToTolerateSpecified) {
-                self.FailuresToTolerate = (Int32?) this.FailuresToTolerate;
+                self.FailuresToTolerate = (Int32) this.FailuresToTolerate;
             }
             if (this._LicenseKeySpecified) {
                 self.LicenseKey = (String) this.LicenseKey;

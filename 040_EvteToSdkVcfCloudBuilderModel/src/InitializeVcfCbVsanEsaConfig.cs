@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
             // Copying only when bound lets -Enabled:$false be told apart from omitting the
             // parameter.
             if (this._EnabledSpecified) {
-                self.Enabled = (Boolean?) this.Enabled;
+                self.Enabled = (Boolean) this.Enabled;
             }
             IEnumerable<IValidationResult> validationResults = self.Validate();
             if (validationResults != null && validationResults.Any()) {

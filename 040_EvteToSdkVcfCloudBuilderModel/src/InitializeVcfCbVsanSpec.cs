@@ -112,7 +112,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model {
                 self.LicenseFile = (String) this.LicenseFile;
             }
             if (this._VsanDedupSpecified) {
-                self.VsanDedup = (Boolean?) this.VsanDedup;
+                self.VsanDedup = (Boolean) this.VsanDedup;
             }
             // Every validation problem is reported before the record fails, so callers can correct
             // them all in one pass.

@@ -11,12 +11,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager
     using EvteTo.VimAutomation.ViCore.Types.V1;
     
     using EvteTo.VimAutomation.Common.Util10;
-    using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
     using EvteTo.VimAutomation.Common.Util10.Certificate;
     
     [Cmdlet(VerbsCommunications.Connect, "VcfSddcManagerServer", DefaultParameterSetName = "Default", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection))]
-    public class ConnectVcfSddcManagerServer : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiConnectCmdlet<EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    [OutputType(typeof(IAccessTokenConnection))]
+    public class ConnectVcfSddcManagerServer : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiConnectCmdlet<IAccessTokenConnection>
     {
         /// <summary>
         /// Disconnect and Invoke read and write this same global variable, so the three names must
@@ -108,7 +107,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             {
                 WriteVerbose("'IgnoreInvalidCertificate' not specified. Trying to retrieve and use EvteTo.Powercli 'InvalidCertificateAction' setting.");
 
-                var invalidCertificateAction = EvteTo.Sdk.OpenApi.Cmdlets.PowerCliSettingsProxy.GetSettingsProxy().InvalidCertificateAction;
+                var invalidCertificateAction = PowerCliSettingsProxy.GetSettingsProxy().InvalidCertificateAction;
 
                 WriteVerbose("InvalidCertificateAction: " + invalidCertificateAction);
 
@@ -308,7 +307,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
         
         private string[] specs;
 
-        internal ApiOperation(string operationName, string apiName, string path, string method, Type apiAccessorType, Func<HttpClient, string, EvteTo.Binding.OpenApi.Client.IApiAccessor> apiAccessor, string[] tags, string[] specs, CommandInfo commandInfo, CommandInfo[] relatedCommandInfos) {
+        internal ApiOperation(string operationName, string apiName, string path, string method, Type apiAccessorType, Func<HttpClient, string, EvteTo.Binding.OpenApi.Client.IApiAccessor> apiAccessor, string[] tags, string[] specs, CommandInfo commandInfo, CommandInfo[] relatedCommandInfos = null) {
             Name = operationName;
             ApiName = apiName;
             this.apiAccessorType = apiAccessorType;

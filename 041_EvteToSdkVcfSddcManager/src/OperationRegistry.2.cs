@@ -13,7 +13,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager
    public partial class OperationRegistry : IDisposable, IOperationRegistry
    {
         #region operationRegistry
-        private List<ApiOperation> registry;
         #endregion
 
 

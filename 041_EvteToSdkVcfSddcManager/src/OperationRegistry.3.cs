@@ -15,64 +15,64 @@ namespace EvteTo.Sdk.Vcf.SddcManager
         private void InitializeVcfCompatibilityMatrixApiOperations(IOperationRegistry registry)
         {
             registry.AddOperation(new ApiOperation(
-                operationId: "GetCompatibilityMatrices",
-                apiName: "CompatibilityMatrixApi",
-                path: "/v1/compatibility-matrices",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi),
-                getAccessor: GetCompatibilityMatrixApiAccessor,
-                tags: new[] { "CompatibilityMatrix" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetCompatibilityMatrices", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi.InvokeVcfGetCompatibilityMatrices)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetCompatibilityMatrices",
+                "CompatibilityMatrixApi",
+                "/v1/compatibility-matrices",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi),
+                GetCompatibilityMatrixApiAccessor,
+                new[] { "CompatibilityMatrix" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetCompatibilityMatrices", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi.InvokeVcfGetCompatibilityMatrices)),
+                new CommandInfo[] {  }));
             // {compatibilityMatrixSource} is the path parameter that the content and metadata
             // operations below also take, so all three address the same source.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetCompatibilityMatrix",
-                apiName: "CompatibilityMatrixApi",
-                path: "/v1/compatibility-matrices/{compatibilityMatrixSource}",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi),
-                getAccessor: GetCompatibilityMatrixApiAccessor,
-                tags: new[] { "CompatibilityMatrix" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetCompatibilityMatrix", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi.InvokeVcfGetCompatibilityMatrix)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetCompatibilityMatrix",
+                "CompatibilityMatrixApi",
+                "/v1/compatibility-matrices/{compatibilityMatrixSource}",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi),
+                GetCompatibilityMatrixApiAccessor,
+                new[] { "CompatibilityMatrix" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetCompatibilityMatrix", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi.InvokeVcfGetCompatibilityMatrix)),
+                new CommandInfo[] {  }));
             registry.AddOperation(new ApiOperation(
-                operationId: "GetCompatibilityMatrixContent",
-                apiName: "CompatibilityMatrixApi",
-                path: "/v1/compatibility-matrices/{compatibilityMatrixSource}/content",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi),
-                getAccessor: GetCompatibilityMatrixApiAccessor,
-                tags: new[] { "CompatibilityMatrix" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetCompatibilityMatrixContent", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi.InvokeVcfGetCompatibilityMatrixContent)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetCompatibilityMatrixContent",
+                "CompatibilityMatrixApi",
+                "/v1/compatibility-matrices/{compatibilityMatrixSource}/content",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi),
+                GetCompatibilityMatrixApiAccessor,
+                new[] { "CompatibilityMatrix" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetCompatibilityMatrixContent", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi.InvokeVcfGetCompatibilityMatrixContent)),
+                new CommandInfo[] {  }));
             registry.AddOperation(new ApiOperation(
-                operationId: "GetCompatibilityMatrixMetadata",
-                apiName: "CompatibilityMatrixApi",
-                path: "/v1/compatibility-matrices/{compatibilityMatrixSource}/metadata",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi),
-                getAccessor: GetCompatibilityMatrixApiAccessor,
-                tags: new[] { "CompatibilityMatrix" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetCompatibilityMatrixMetadata", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi.InvokeVcfGetCompatibilityMatrixMetadata)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetCompatibilityMatrixMetadata",
+                "CompatibilityMatrixApi",
+                "/v1/compatibility-matrices/{compatibilityMatrixSource}/metadata",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi),
+                GetCompatibilityMatrixApiAccessor,
+                new[] { "CompatibilityMatrix" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetCompatibilityMatrixMetadata", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi.InvokeVcfGetCompatibilityMatrixMetadata)),
+                new CommandInfo[] {  }));
             // The PUT and the list GET share /v1/compatibility-matrices, so the method alone
             // separates reading the matrices from replacing one.
             registry.AddOperation(new ApiOperation(
-                operationId: "UpdateCompatibilityMatrix",
-                apiName: "CompatibilityMatrixApi",
-                path: "/v1/compatibility-matrices",
-                method: "PUT",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi),
-                getAccessor: GetCompatibilityMatrixApiAccessor,
-                tags: new[] { "CompatibilityMatrix" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfUpdateCompatibilityMatrix", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi.InvokeVcfUpdateCompatibilityMatrix)),
-                outputTypes: new CommandInfo[] {  }));
+                "UpdateCompatibilityMatrix",
+                "CompatibilityMatrixApi",
+                "/v1/compatibility-matrices",
+                "PUT",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi),
+                GetCompatibilityMatrixApiAccessor,
+                new[] { "CompatibilityMatrix" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfUpdateCompatibilityMatrix", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi.InvokeVcfUpdateCompatibilityMatrix)),
+                new CommandInfo[] {  }));
         }
 
         /// <summary>
@@ -95,41 +95,41 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             // deniedRoles is empty here and in every entry shown, so no role is listed as barred
             // from these operations. outputTypes is empty because no request body builder applies.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetConfigs",
-                apiName: "ConfigReconcilerApi",
-                path: "/v1/config-drifts",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi),
-                getAccessor: GetConfigReconcilerApiAccessor,
-                tags: new[] { "ConfigReconciler" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetConfigs", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi.InvokeVcfGetConfigs)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetConfigs",
+                "ConfigReconcilerApi",
+                "/v1/config-drifts",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi),
+                GetConfigReconcilerApiAccessor,
+                new[] { "ConfigReconciler" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetConfigs", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi.InvokeVcfGetConfigs)),
+                new CommandInfo[] {  }));
             registry.AddOperation(new ApiOperation(
-                operationId: "GetReconciliationTask",
-                apiName: "ConfigReconcilerApi",
-                path: "/v1/config-drift-reconciliations/{taskId}",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi),
-                getAccessor: GetConfigReconcilerApiAccessor,
-                tags: new[] { "ConfigReconciler" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetReconciliationTask", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi.InvokeVcfGetReconciliationTask)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetReconciliationTask",
+                "ConfigReconcilerApi",
+                "/v1/config-drift-reconciliations/{taskId}",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi),
+                GetConfigReconcilerApiAccessor,
+                new[] { "ConfigReconciler" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetReconciliationTask", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi.InvokeVcfGetReconciliationTask)),
+                new CommandInfo[] {  }));
             // This is the only reconciler operation with a request body, built by
             // Initialize-VcfConfigDriftApplySpec. The POST returns a task, and its {taskId} is
             // what GetReconciliationTask polls.
             registry.AddOperation(new ApiOperation(
-                operationId: "ReconcileConfigs",
-                apiName: "ConfigReconcilerApi",
-                path: "/v1/config-drift-reconciliations",
-                method: "POST",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi),
-                getAccessor: GetConfigReconcilerApiAccessor,
-                tags: new[] { "ConfigReconciler" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfReconcileConfigs", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi.InvokeVcfReconcileConfigs)),
-                outputTypes: new CommandInfo[] { new CmdletInfo("Initialize-VcfConfigDriftApplySpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfConfigDriftApplySpec)) }));
+                "ReconcileConfigs",
+                "ConfigReconcilerApi",
+                "/v1/config-drift-reconciliations",
+                "POST",
+                typeof(LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi),
+                GetConfigReconcilerApiAccessor,
+                new[] { "ConfigReconciler" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfReconcileConfigs", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi.InvokeVcfReconcileConfigs)),
+                new CommandInfo[] { new CmdletInfo("Initialize-VcfConfigDriftApplySpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfConfigDriftApplySpec)) }));
         }
 
         /// <summary>
@@ -150,143 +150,143 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             // Cancelling a task is a DELETE on the task resource itself, not on a separate cancel
             // path.
             registry.AddOperation(new ApiOperation(
-                operationId: "CancelCredentialsTask",
-                apiName: "CredentialsApi",
-                path: "/v1/credentials/tasks/{id}",
-                method: "DELETE",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
-                getAccessor: GetCredentialsApiAccessor,
-                tags: new[] { "Credentials" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfCancelCredentialsTask", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfCancelCredentialsTask)),
-                outputTypes: new CommandInfo[] {  }));
+                "CancelCredentialsTask",
+                "CredentialsApi",
+                "/v1/credentials/tasks/{id}",
+                "DELETE",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
+                GetCredentialsApiAccessor,
+                new[] { "Credentials" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfCancelCredentialsTask", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfCancelCredentialsTask)),
+                new CommandInfo[] {  }));
             registry.AddOperation(new ApiOperation(
-                operationId: "GetCredential",
-                apiName: "CredentialsApi",
-                path: "/v1/credentials/{id}",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
-                getAccessor: GetCredentialsApiAccessor,
-                tags: new[] { "Credentials" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetCredential", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredential)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetCredential",
+                "CredentialsApi",
+                "/v1/credentials/{id}",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
+                GetCredentialsApiAccessor,
+                new[] { "Credentials" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetCredential", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredential)),
+                new CommandInfo[] {  }));
             // Despite the "ByResourceID" name, the {id} in this path is a credentials task id,
             // nested under /tasks/{id}.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetCredentialTaskByResourceID",
-                apiName: "CredentialsApi",
-                path: "/v1/credentials/tasks/{id}/resource-credentials",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
-                getAccessor: GetCredentialsApiAccessor,
-                tags: new[] { "Credentials" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetCredentialTaskByResourceID", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredentialTaskByResourceID)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetCredentialTaskByResourceID",
+                "CredentialsApi",
+                "/v1/credentials/tasks/{id}/resource-credentials",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
+                GetCredentialsApiAccessor,
+                new[] { "Credentials" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetCredentialTaskByResourceID", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredentialTaskByResourceID)),
+                new CommandInfo[] {  }));
             registry.AddOperation(new ApiOperation(
-                operationId: "GetCredentials",
-                apiName: "CredentialsApi",
-                path: "/v1/credentials",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
-                getAccessor: GetCredentialsApiAccessor,
-                tags: new[] { "Credentials" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetCredentials", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredentials)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetCredentials",
+                "CredentialsApi",
+                "/v1/credentials",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
+                GetCredentialsApiAccessor,
+                new[] { "Credentials" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetCredentials", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredentials)),
+                new CommandInfo[] {  }));
             // The path needs two identifiers, the parent task {id} and the {subtaskId}. Both must
             // be filled in before the request is sent.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetCredentialsSubTask",
-                apiName: "CredentialsApi",
-                path: "/v1/credentials/tasks/{id}/subtasks/{subtaskId}",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
-                getAccessor: GetCredentialsApiAccessor,
-                tags: new[] { "Credentials" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetCredentialsSubTask", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredentialsSubTask)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetCredentialsSubTask",
+                "CredentialsApi",
+                "/v1/credentials/tasks/{id}/subtasks/{subtaskId}",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
+                GetCredentialsApiAccessor,
+                new[] { "Credentials" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetCredentialsSubTask", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredentialsSubTask)),
+                new CommandInfo[] {  }));
             registry.AddOperation(new ApiOperation(
-                operationId: "GetCredentialsTask",
-                apiName: "CredentialsApi",
-                path: "/v1/credentials/tasks/{id}",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
-                getAccessor: GetCredentialsApiAccessor,
-                tags: new[] { "Credentials" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetCredentialsTask", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredentialsTask)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetCredentialsTask",
+                "CredentialsApi",
+                "/v1/credentials/tasks/{id}",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
+                GetCredentialsApiAccessor,
+                new[] { "Credentials" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetCredentialsTask", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredentialsTask)),
+                new CommandInfo[] {  }));
             registry.AddOperation(new ApiOperation(
-                operationId: "GetCredentialsTasks",
-                apiName: "CredentialsApi",
-                path: "/v1/credentials/tasks",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
-                getAccessor: GetCredentialsApiAccessor,
-                tags: new[] { "Credentials" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetCredentialsTasks", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredentialsTasks)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetCredentialsTasks",
+                "CredentialsApi",
+                "/v1/credentials/tasks",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
+                GetCredentialsApiAccessor,
+                new[] { "Credentials" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetCredentialsTasks", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetCredentialsTasks)),
+                new CommandInfo[] {  }));
             // Despite its "Get" name, this operation is sent as a POST, because the expiration
             // query carries a request body. That body is built by
             // Initialize-VcfCredentialsExpirationSpec, listed under outputTypes. The result is
             // then read back through the {id} path of GetPasswordExpirationByTaskID.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetPasswordExpiration",
-                apiName: "CredentialsApi",
-                path: "/v1/credentials/expirations",
-                method: "POST",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
-                getAccessor: GetCredentialsApiAccessor,
-                tags: new[] { "Credentials" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetPasswordExpiration", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetPasswordExpiration)),
-                outputTypes: new CommandInfo[] { new CmdletInfo("Initialize-VcfCredentialsExpirationSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfCredentialsExpirationSpec)) }));
+                "GetPasswordExpiration",
+                "CredentialsApi",
+                "/v1/credentials/expirations",
+                "POST",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
+                GetCredentialsApiAccessor,
+                new[] { "Credentials" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetPasswordExpiration", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetPasswordExpiration)),
+                new CommandInfo[] { new CmdletInfo("Initialize-VcfCredentialsExpirationSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfCredentialsExpirationSpec)) }));
             // This reads the result of an expiration query started by the POST to
             // /v1/credentials/expirations.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetPasswordExpirationByTaskID",
-                apiName: "CredentialsApi",
-                path: "/v1/credentials/expirations/{id}",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
-                getAccessor: GetCredentialsApiAccessor,
-                tags: new[] { "Credentials" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetPasswordExpirationByTaskID", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetPasswordExpirationByTaskID)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetPasswordExpirationByTaskID",
+                "CredentialsApi",
+                "/v1/credentials/expirations/{id}",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
+                GetCredentialsApiAccessor,
+                new[] { "Credentials" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetPasswordExpirationByTaskID", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfGetPasswordExpirationByTaskID)),
+                new CommandInfo[] {  }));
             // Cancel, get and retry all share the path /v1/credentials/tasks/{id}, so only the
             // HTTP method tells the three operations apart. The path and method pair must stay
             // unique across the registry; changing one method here would make it collide with a
             // sibling.
             registry.AddOperation(new ApiOperation(
-                operationId: "RetryCredentialsTask",
-                apiName: "CredentialsApi",
-                path: "/v1/credentials/tasks/{id}",
-                method: "PATCH",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
-                getAccessor: GetCredentialsApiAccessor,
-                tags: new[] { "Credentials" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfRetryCredentialsTask", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfRetryCredentialsTask)),
-                outputTypes: new CommandInfo[] { new CmdletInfo("Initialize-VcfCredentialsUpdateSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfCredentialsUpdateSpec)) }));
+                "RetryCredentialsTask",
+                "CredentialsApi",
+                "/v1/credentials/tasks/{id}",
+                "PATCH",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
+                GetCredentialsApiAccessor,
+                new[] { "Credentials" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfRetryCredentialsTask", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfRetryCredentialsTask)),
+                new CommandInfo[] { new CmdletInfo("Initialize-VcfCredentialsUpdateSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfCredentialsUpdateSpec)) }));
             // This uses the same spec builder as RetryCredentialsTask. An update or rotation and a
             // retry of a failed task both take a CredentialsUpdateSpec, sent as a PATCH against
             // different paths: the collection here, the single task there.
             registry.AddOperation(new ApiOperation(
-                operationId: "UpdateOrRotatePasswords",
-                apiName: "CredentialsApi",
-                path: "/v1/credentials",
-                method: "PATCH",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
-                getAccessor: GetCredentialsApiAccessor,
-                tags: new[] { "Credentials" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfUpdateOrRotatePasswords", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfUpdateOrRotatePasswords)),
-                outputTypes: new CommandInfo[] { new CmdletInfo("Initialize-VcfCredentialsUpdateSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfCredentialsUpdateSpec)) }));
+                "UpdateOrRotatePasswords",
+                "CredentialsApi",
+                "/v1/credentials",
+                "PATCH",
+                typeof(LorvaRio.Vcf.SddcManager.Api.CredentialsApi),
+                GetCredentialsApiAccessor,
+                new[] { "Credentials" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfUpdateOrRotatePasswords", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi.InvokeVcfUpdateOrRotatePasswords)),
+                new CommandInfo[] { new CmdletInfo("Initialize-VcfCredentialsUpdateSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfCredentialsUpdateSpec)) }));
         }
 
         /// <summary>
@@ -305,29 +305,29 @@ namespace EvteTo.Sdk.Vcf.SddcManager
         private void InitializeVcfDepotSettingsApiOperations(IOperationRegistry registry)
         {
             registry.AddOperation(new ApiOperation(
-                operationId: "GetDepotSettings",
-                apiName: "DepotSettingsApi",
-                path: "/v1/system/settings/depot",
-                method: "GET",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.DepotSettingsApi),
-                getAccessor: GetDepotSettingsApiAccessor,
-                tags: new[] { "DepotSettings" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfGetDepotSettings", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.DepotSettingsApi.InvokeVcfGetDepotSettings)),
-                outputTypes: new CommandInfo[] {  }));
+                "GetDepotSettings",
+                "DepotSettingsApi",
+                "/v1/system/settings/depot",
+                "GET",
+                typeof(LorvaRio.Vcf.SddcManager.Api.DepotSettingsApi),
+                GetDepotSettingsApiAccessor,
+                new[] { "DepotSettings" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfGetDepotSettings", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.DepotSettingsApi.InvokeVcfGetDepotSettings)),
+                new CommandInfo[] {  }));
             // Shares its path with GetDepotSettings, and the method selects read or write. The
             // body passed to the PUT is built by Initialize-VcfDepotSettings.
             registry.AddOperation(new ApiOperation(
-                operationId: "UpdateDepotSettings",
-                apiName: "DepotSettingsApi",
-                path: "/v1/system/settings/depot",
-                method: "PUT",
-                apiType: typeof(LorvaRio.Vcf.SddcManager.Api.DepotSettingsApi),
-                getAccessor: GetDepotSettingsApiAccessor,
-                tags: new[] { "DepotSettings" },
-                deniedRoles: new string[] {  },
-                command: new CmdletInfo("Invoke-VcfUpdateDepotSettings", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.DepotSettingsApi.InvokeVcfUpdateDepotSettings)),
-                outputTypes: new CommandInfo[] { new CmdletInfo("Initialize-VcfDepotSettings", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfDepotSettings)) }));
+                "UpdateDepotSettings",
+                "DepotSettingsApi",
+                "/v1/system/settings/depot",
+                "PUT",
+                typeof(LorvaRio.Vcf.SddcManager.Api.DepotSettingsApi),
+                GetDepotSettingsApiAccessor,
+                new[] { "DepotSettings" },
+                new string[] {  },
+                new CmdletInfo("Invoke-VcfUpdateDepotSettings", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.DepotSettingsApi.InvokeVcfUpdateDepotSettings)),
+                new CommandInfo[] { new CmdletInfo("Initialize-VcfDepotSettings", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfDepotSettings)) }));
         }
 
         /// <summary>

@@ -1,26 +1,21 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Vcf.SddcManager.ApiOperations.V1;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Version;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Sdk.Vcf.SddcManager.Model;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Vapi;
 using EvteTo.Binding.OpenApi;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using EvteTo.Sdk.Vcf.SddcManager;
-using EvteTo.Sdk.Utilities.OpenApi;
 
 namespace EvteTo.Sdk.Vcf.SddcManager
 {
     public partial class OperationRegistry : IDisposable , IOperationRegistry
     {
-        private List<ApiOperation> registry;
 #region ResourceFunctionalitiesApi Layer
         /// <summary>
         /// Each call builds a fresh accessor bound to the caller's HttpClient and base path. The

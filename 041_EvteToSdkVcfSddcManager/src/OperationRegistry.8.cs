@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager {
     using EvteTo.Binding.OpenApi.Client; 
     using LorvaRio.Vcf.SddcManager.Api; 
     using CmdletInfo = System.Management.Automation.CmdletInfo;
-    using ApiOperation = EvteTo.Sdk.OpenApi.ApiOperation;
 
     public partial class OperationRegistry : IOperationRegistry, IDisposable {
         /// <summary>

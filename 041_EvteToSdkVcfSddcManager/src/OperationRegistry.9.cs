@@ -26,238 +26,224 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             // POST and ValidateVasaProviderSpec name Initialize-VcfVasaProvider, so one spec
             // object can be validated and then submitted.
             registry.AddOperation(new ApiOperation(
-                name: "AddVasaProvider",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers",
-                method: "POST",
-                clientType:
+                "AddVasaProvider",
+                "VasaProvidersApi",
+                "/v1/vasa-providers",
+                "POST",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfAddVasaProvider", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfAddVasaProvider)),
-                resolverInfo: new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfVasaProvider", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfVasaProvider)) } ));
+                new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfVasaProvider", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfVasaProvider)) } ));
 
             // This entry and GetVasaProviderStorageContainers share a path and differ only by
             // method, so a path filter alone returns both.
             registry.AddOperation(new ApiOperation(
-                name: "AddVasaProviderStorageContainer",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/{id}/storage-containers",
-                method: "POST",
-                clientType:
+                "AddVasaProviderStorageContainer",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/{id}/storage-containers",
+                "POST",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfAddVasaProviderStorageContainer", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfAddVasaProviderStorageContainer)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             // An empty resolver array means no Initialize cmdlet is tied to this operation.
             // Readers get an empty list rather than null.
             registry.AddOperation(new ApiOperation(
-                name: "AddVasaProviderUser",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/{id}/users",
-                method: "POST",
-                clientType:
+                "AddVasaProviderUser",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/{id}/users",
+                "POST",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfAddVasaProviderUser", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfAddVasaProviderUser)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             registry.AddOperation(new ApiOperation(
-                name: "GetVasaProvider",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/{id}",
-                method: "GET",
-                clientType:
+                "GetVasaProvider",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/{id}",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVasaProvider", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfGetVasaProvider)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             registry.AddOperation(new ApiOperation(
-                name: "GetVasaProviderStorageContainers",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/{id}/storage-containers",
-                method: "GET",
-                clientType:
+                "GetVasaProviderStorageContainers",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/{id}/storage-containers",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVasaProviderStorageContainers", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfGetVasaProviderStorageContainers)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             registry.AddOperation(new ApiOperation(
-                name: "GetVasaProviderUser",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/{id}/users",
-                method: "GET",
-                clientType:
+                "GetVasaProviderUser",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/{id}/users",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVasaProviderUser", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfGetVasaProviderUser)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             // The literal segment "validations" sits where other entries place {id}, so a path
             // candidate for "/v1/vasa-providers/" offers both branches.
             registry.AddOperation(new ApiOperation(
-                name: "GetVasaProviderValidation",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/validations/{id}",
-                method: "GET",
-                clientType:
+                "GetVasaProviderValidation",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/validations/{id}",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVasaProviderValidation", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfGetVasaProviderValidation)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             registry.AddOperation(new ApiOperation(
-                name: "GetVasaProviders",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers",
-                method: "GET",
-                clientType:
+                "GetVasaProviders",
+                "VasaProvidersApi",
+                "/v1/vasa-providers",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVasaProviders", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfGetVasaProviders)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             registry.AddOperation(new ApiOperation(
-                name: "RemoveVasaProvider",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/{id}",
-                method: "DELETE",
-                clientType:
+                "RemoveVasaProvider",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/{id}",
+                "DELETE",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfRemoveVasaProvider", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfRemoveVasaProvider)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             // Two placeholders in one path: {id} names the provider and {storageContainerId} the
             // container under it.
             registry.AddOperation(new ApiOperation(
-                name: "RemoveVasaProviderStorageContainer",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/{id}/storage-containers/{storageContainerId}",
-                method: "DELETE",
-                clientType:
+                "RemoveVasaProviderStorageContainer",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/{id}/storage-containers/{storageContainerId}",
+                "DELETE",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfRemoveVasaProviderStorageContainer", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfRemoveVasaProviderStorageContainer)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             // PATCH entries take a separate update spec, not the create spec used by
             // AddVasaProvider.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateVasaProvider",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/{id}",
-                method: "PATCH",
-                clientType:
+                "UpdateVasaProvider",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/{id}",
+                "PATCH",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfUpdateVasaProvider", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfUpdateVasaProvider)),
-                resolverInfo: new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfVasaProviderUpdateSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfVasaProviderUpdateSpec)) } ));
+                new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfVasaProviderUpdateSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfVasaProviderUpdateSpec)) } ));
 
             registry.AddOperation(new ApiOperation(
-                name: "UpdateVasaProviderStorageContainer",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/{id}/storage-containers/{storageContainerId}",
-                method: "PATCH",
-                clientType:
+                "UpdateVasaProviderStorageContainer",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/{id}/storage-containers/{storageContainerId}",
+                "PATCH",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfUpdateVasaProviderStorageContainer", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfUpdateVasaProviderStorageContainer)),
-                resolverInfo: new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfStorageContainerUpdateSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfStorageContainerUpdateSpec)) } ));
+                new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfStorageContainerUpdateSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfStorageContainerUpdateSpec)) } ));
 
             registry.AddOperation(new ApiOperation(
-                name: "UpdateVasaProviderUser",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/{id}/users/{userId}",
-                method: "PATCH",
-                clientType:
+                "UpdateVasaProviderUser",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/{id}/users/{userId}",
+                "PATCH",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfUpdateVasaProviderUser", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfUpdateVasaProviderUser)),
-                resolverInfo: new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfVasaUserUpdateSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfVasaUserUpdateSpec)) } ));
+                new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfVasaUserUpdateSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfVasaUserUpdateSpec)) } ));
 
             registry.AddOperation(new ApiOperation(
-                name: "ValidateVasaProviderSpec",
-                apiName: "VasaProvidersApi",
-                path: "/v1/vasa-providers/validations",
-                method: "POST",
-                clientType:
+                "ValidateVasaProviderSpec",
+                "VasaProvidersApi",
+                "/v1/vasa-providers/validations",
+                "POST",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VasaProvidersApi),
-                accessorFunction: GetVasaProvidersApiAccessor,
-                tags: new string[] {
+                GetVasaProvidersApiAccessor,
+                new string[] {
                         "VasaProviders"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfValidateVasaProviderSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi.InvokeVcfValidateVasaProviderSpec)),
-                resolverInfo: new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfVasaProvider", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfVasaProvider)) } ));
+                new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfVasaProvider", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfVasaProvider)) } ));
 
         }
 
@@ -279,36 +265,34 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             // The tag is spelled "vCenters" with a lower-case v. Tag filters compare against this
             // exact text.
             registry.AddOperation(new ApiOperation(
-                name: "GetVcenter",
-                apiName: "VCentersApi",
-                path: "/v1/vcenters/{id}",
-                method: "GET",
-                clientType:
+                "GetVcenter",
+                "VCentersApi",
+                "/v1/vcenters/{id}",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VCentersApi),
-                accessorFunction: GetVCentersApiAccessor,
-                tags: new string[] {
+                GetVCentersApiAccessor,
+                new string[] {
                         "vCenters"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVcenter", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VCentersApi.InvokeVcfGetVcenter)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             registry.AddOperation(new ApiOperation(
-                name: "GetVcenters",
-                apiName: "VCentersApi",
-                path: "/v1/vcenters",
-                method: "GET",
-                clientType:
+                "GetVcenters",
+                "VCentersApi",
+                "/v1/vcenters",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VCentersApi),
-                accessorFunction: GetVCentersApiAccessor,
-                tags: new string[] {
+                GetVCentersApiAccessor,
+                new string[] {
                         "vCenters"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVcenters", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VCentersApi.InvokeVcfGetVcenters)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
         }
 
@@ -323,36 +307,34 @@ namespace EvteTo.Sdk.Vcf.SddcManager
         private void InitializeVcfVcfServicesApiOperations(IOperationRegistry registry)
         {
             registry.AddOperation(new ApiOperation(
-                name: "GetVcfService",
-                apiName: "VcfServicesApi",
-                path: "/v1/vcf-services/{id}",
-                method: "GET",
-                clientType:
+                "GetVcfService",
+                "VcfServicesApi",
+                "/v1/vcf-services/{id}",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VcfServicesApi),
-                accessorFunction: GetVcfServicesApiAccessor,
-                tags: new string[] {
+                GetVcfServicesApiAccessor,
+                new string[] {
                         "VcfServices"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVcfService", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VcfServicesApi.InvokeVcfGetVcfService)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             registry.AddOperation(new ApiOperation(
-                name: "GetVcfServices",
-                apiName: "VcfServicesApi",
-                path: "/v1/vcf-services",
-                method: "GET",
-                clientType:
+                "GetVcfServices",
+                "VcfServicesApi",
+                "/v1/vcf-services",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VcfServicesApi),
-                accessorFunction: GetVcfServicesApiAccessor,
-                tags: new string[] {
+                GetVcfServicesApiAccessor,
+                new string[] {
                         "VcfServices"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVcfServices", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VcfServicesApi.InvokeVcfGetVcfServices)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
         }
 
@@ -372,88 +354,83 @@ namespace EvteTo.Sdk.Vcf.SddcManager
             // This DELETE and UpdateVersionAliasConfiguration share the two-placeholder path. Only
             // the method tells them apart.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteAliasVersionsBySoftwareTypeAndBaseVersion",
-                apiName: "VersionAliasesForBundleComponentTypeApi",
-                path: "/v1/system/settings/version-aliases/{bundleComponentType}/{version}",
-                method: "DELETE",
-                clientType:
+                "DeleteAliasVersionsBySoftwareTypeAndBaseVersion",
+                "VersionAliasesForBundleComponentTypeApi",
+                "/v1/system/settings/version-aliases/{bundleComponentType}/{version}",
+                "DELETE",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VersionAliasesForBundleComponentTypeApi),
-                accessorFunction: GetVersionAliasesForBundleComponentTypeApiAccessor,
-                tags: new string[] {
+                GetVersionAliasesForBundleComponentTypeApiAccessor,
+                new string[] {
                         "VersionAliasesForBundleComponentType"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfDeleteAliasVersionsBySoftwareTypeAndBaseVersion", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VersionAliasesForBundleComponentTypeApi.InvokeVcfDeleteAliasVersionsBySoftwareTypeAndBaseVersion)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             registry.AddOperation(new ApiOperation(
-                name: "DeleteVersionAliasBySoftwareType",
-                apiName: "VersionAliasesForBundleComponentTypeApi",
-                path: "/v1/system/settings/version-aliases/{bundleComponentType}",
-                method: "DELETE",
-                clientType:
+                "DeleteVersionAliasBySoftwareType",
+                "VersionAliasesForBundleComponentTypeApi",
+                "/v1/system/settings/version-aliases/{bundleComponentType}",
+                "DELETE",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VersionAliasesForBundleComponentTypeApi),
-                accessorFunction: GetVersionAliasesForBundleComponentTypeApiAccessor,
-                tags: new string[] {
+                GetVersionAliasesForBundleComponentTypeApiAccessor,
+                new string[] {
                         "VersionAliasesForBundleComponentType"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfDeleteVersionAliasBySoftwareType", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VersionAliasesForBundleComponentTypeApi.InvokeVcfDeleteVersionAliasBySoftwareType)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             // The collection path with GET. UpdateVersionAliasConfigurations uses the same path
             // with PUT.
             registry.AddOperation(new ApiOperation(
-                name: "GetVersionAliasConfiguration",
-                apiName: "VersionAliasesForBundleComponentTypeApi",
-                path: "/v1/system/settings/version-aliases",
-                method: "GET",
-                clientType:
+                "GetVersionAliasConfiguration",
+                "VersionAliasesForBundleComponentTypeApi",
+                "/v1/system/settings/version-aliases",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VersionAliasesForBundleComponentTypeApi),
-                accessorFunction: GetVersionAliasesForBundleComponentTypeApiAccessor,
-                tags: new string[] {
+                GetVersionAliasesForBundleComponentTypeApiAccessor,
+                new string[] {
                         "VersionAliasesForBundleComponentType"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVersionAliasConfiguration", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VersionAliasesForBundleComponentTypeApi.InvokeVcfGetVersionAliasConfiguration)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             // Resolves through Initialize-VcfAliasSpec, a narrower spec than the one used by the
             // collection-wide PUT.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateVersionAliasConfiguration",
-                apiName: "VersionAliasesForBundleComponentTypeApi",
-                path: "/v1/system/settings/version-aliases/{bundleComponentType}/{version}",
-                method: "PUT",
-                clientType:
+                "UpdateVersionAliasConfiguration",
+                "VersionAliasesForBundleComponentTypeApi",
+                "/v1/system/settings/version-aliases/{bundleComponentType}/{version}",
+                "PUT",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VersionAliasesForBundleComponentTypeApi),
-                accessorFunction: GetVersionAliasesForBundleComponentTypeApiAccessor,
-                tags: new string[] {
+                GetVersionAliasesForBundleComponentTypeApiAccessor,
+                new string[] {
                         "VersionAliasesForBundleComponentType"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfUpdateVersionAliasConfiguration", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VersionAliasesForBundleComponentTypeApi.InvokeVcfUpdateVersionAliasConfiguration)),
-                resolverInfo: new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfAliasSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfAliasSpec)) } ));
+                new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfAliasSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfAliasSpec)) } ));
 
             registry.AddOperation(new ApiOperation(
-                name: "UpdateVersionAliasConfigurations",
-                apiName: "VersionAliasesForBundleComponentTypeApi",
-                path: "/v1/system/settings/version-aliases",
-                method: "PUT",
-                clientType:
+                "UpdateVersionAliasConfigurations",
+                "VersionAliasesForBundleComponentTypeApi",
+                "/v1/system/settings/version-aliases",
+                "PUT",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VersionAliasesForBundleComponentTypeApi),
-                accessorFunction: GetVersionAliasesForBundleComponentTypeApiAccessor,
-                tags: new string[] {
+                GetVersionAliasesForBundleComponentTypeApiAccessor,
+                new string[] {
                         "VersionAliasesForBundleComponentType"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfUpdateVersionAliasConfigurations", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VersionAliasesForBundleComponentTypeApi.InvokeVcfUpdateVersionAliasConfigurations)),
-                resolverInfo: new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfVersionAliasesForBundleComponentTypeSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfVersionAliasesForBundleComponentTypeSpec)) } ));
+                new[] {new System.Management.Automation.CmdletInfo("Initialize-VcfVersionAliasesForBundleComponentTypeSpec", typeof(EvteTo.Sdk.Vcf.SddcManager.Model.InitializeVcfVersionAliasesForBundleComponentTypeSpec)) } ));
 
         }
 
@@ -471,70 +448,66 @@ namespace EvteTo.Sdk.Vcf.SddcManager
         private void InitializeVcfVSANHealthCheckApiOperations(IOperationRegistry registry)
         {
             registry.AddOperation(new ApiOperation(
-                name: "GetVsanHealthCheckByDomain",
-                apiName: "VSANHealthCheckApi",
-                path: "/v1/domains/{domainId}/health-checks",
-                method: "GET",
-                clientType:
+                "GetVsanHealthCheckByDomain",
+                "VSANHealthCheckApi",
+                "/v1/domains/{domainId}/health-checks",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VSANHealthCheckApi),
-                accessorFunction: GetVSANHealthCheckApiAccessor,
-                tags: new string[] {
+                GetVSANHealthCheckApiAccessor,
+                new string[] {
                         "vSANHealthCheck"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVsanHealthCheckByDomain", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VSANHealthCheckApi.InvokeVcfGetVsanHealthCheckByDomain)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             // The queries and tasks sub-paths both sit under the same health-checks prefix. A path
             // completion stops at that prefix before branching.
             registry.AddOperation(new ApiOperation(
-                name: "GetVsanHealthCheckByQueryID",
-                apiName: "VSANHealthCheckApi",
-                path: "/v1/domains/{domainId}/health-checks/queries/{queryId}",
-                method: "GET",
-                clientType:
+                "GetVsanHealthCheckByQueryID",
+                "VSANHealthCheckApi",
+                "/v1/domains/{domainId}/health-checks/queries/{queryId}",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VSANHealthCheckApi),
-                accessorFunction: GetVSANHealthCheckApiAccessor,
-                tags: new string[] {
+                GetVSANHealthCheckApiAccessor,
+                new string[] {
                         "vSANHealthCheck"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVsanHealthCheckByQueryID", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VSANHealthCheckApi.InvokeVcfGetVsanHealthCheckByQueryID)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             registry.AddOperation(new ApiOperation(
-                name: "GetVsanHealthCheckByTaskID",
-                apiName: "VSANHealthCheckApi",
-                path: "/v1/domains/{domainId}/health-checks/tasks/{taskId}",
-                method: "GET",
-                clientType:
+                "GetVsanHealthCheckByTaskID",
+                "VSANHealthCheckApi",
+                "/v1/domains/{domainId}/health-checks/tasks/{taskId}",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VSANHealthCheckApi),
-                accessorFunction: GetVSANHealthCheckApiAccessor,
-                tags: new string[] {
+                GetVSANHealthCheckApiAccessor,
+                new string[] {
                         "vSANHealthCheck"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetVsanHealthCheckByTaskID", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VSANHealthCheckApi.InvokeVcfGetVsanHealthCheckByTaskID)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
             registry.AddOperation(new ApiOperation(
-                name: "UpdateVsanHealthCheckByDomain",
-                apiName: "VSANHealthCheckApi",
-                path: "/v1/domains/{domainId}/health-checks",
-                method: "PATCH",
-                clientType:
+                "UpdateVsanHealthCheckByDomain",
+                "VSANHealthCheckApi",
+                "/v1/domains/{domainId}/health-checks",
+                "PATCH",
                 typeof(LorvaRio.Vcf.SddcManager.Api.VSANHealthCheckApi),
-                accessorFunction: GetVSANHealthCheckApiAccessor,
-                tags: new string[] {
+                GetVSANHealthCheckApiAccessor,
+                new string[] {
                         "vSANHealthCheck"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfUpdateVsanHealthCheckByDomain", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.VSANHealthCheckApi.InvokeVcfUpdateVsanHealthCheckByDomain)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
         }
 
@@ -549,20 +522,19 @@ namespace EvteTo.Sdk.Vcf.SddcManager
         private void InitializeVcfWSAApiOperations(IOperationRegistry registry)
         {
             registry.AddOperation(new ApiOperation(
-                name: "GetWsas",
-                apiName: "WSAApi",
-                path: "/v1/wsas",
-                method: "GET",
-                clientType:
+                "GetWsas",
+                "WSAApi",
+                "/v1/wsas",
+                "GET",
                 typeof(LorvaRio.Vcf.SddcManager.Api.WSAApi),
-                accessorFunction: GetWSAApiAccessor,
-                tags: new string[] {
+                GetWSAApiAccessor,
+                new string[] {
                         "WSA"},
-                requiredFeatures: new string[] {
+                new string[] {
                 },
-                commandInfo: new 
+                new 
                 System.Management.Automation.CmdletInfo("Invoke-VcfGetWsas", typeof(EvteTo.Sdk.Vcf.SddcManager.Api.WSAApi.InvokeVcfGetWsas)),
-                resolverInfo: new CommandInfo[] {} ));
+                new CommandInfo[] {} ));
 
         }
 

@@ -6,7 +6,6 @@ using EvteTo.Binding.OpenApi.Client;
 using LorvaRio.Vcf.SddcManager.Api;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Vcf.SddcManager.Cmdlets;
 
 namespace EvteTo.Sdk.Vcf.SddcManager
 {

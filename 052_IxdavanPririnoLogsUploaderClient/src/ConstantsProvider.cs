@@ -28,18 +28,18 @@ public class ConstantsProvider
 
     private void InitializeFacingPririnoQA()
     {
-        PririnoLogsUrl = ClientConstants.QA.PRIRINO_LOGS_URL;
+        PririnoLogsUrl = Environment.GetEnvironmentVariable("PRIRINO_LOGS_URL") ?? ClientConstants.QA.PRIRINO_LOGS_URL;
         PririnoLogsApiVersion = ClientConstants.QA.PRIRINO_LOGS_API_VERSION;
-        PririnoZkeycloakUrl = ClientConstants.QA.PRIRINO_ZKEYCLOAK_URL;
+        PririnoZkeycloakUrl = Environment.GetEnvironmentVariable("PRIRINO_ZKEYCLOAK_URL") ?? ClientConstants.QA.PRIRINO_ZKEYCLOAK_URL;
         PririnoClientId = ClientConstants.QA.PRIRINO_CLIENT_ID;
         PrivateKeyFileName = ClientConstants.QA.PRIVATE_KEY_FILE_NAME;
     }
 
     private void InitializeFacingPririnoProduction()
     {
-        PririnoLogsUrl = ClientConstants.Production.PRIRINO_LOGS_URL;
+        PririnoLogsUrl = Environment.GetEnvironmentVariable("PRIRINO_LOGS_URL") ?? ClientConstants.Production.PRIRINO_LOGS_URL;
         PririnoLogsApiVersion = ClientConstants.Production.PRIRINO_LOGS_API_VERSION;
-        PririnoZkeycloakUrl = ClientConstants.Production.PRIRINO_ZKEYCLOAK_URL;
+        PririnoZkeycloakUrl = Environment.GetEnvironmentVariable("PRIRINO_ZKEYCLOAK_URL") ?? ClientConstants.Production.PRIRINO_ZKEYCLOAK_URL;
         PririnoClientId = ClientConstants.Production.PRIRINO_CLIENT_ID;
         PrivateKeyFileName = ClientConstants.Production.PRIVATE_KEY_FILE_NAME;
     }

@@ -65,12 +65,12 @@ namespace Ixdavan.Pririno.LogsUploader.Client
             ArgumentsValidator.ValidateStringIsNotNullOrEmpty(nameof(m_timestamp.TimestampPath), m_timestamp.TimestampPath);
             // NONE counts as unset; an unset enum field holds NONE only when NONE is its default
             // value.
-            if (m_product == ProductModel.NONE)
+            if (m_product == ProductModel.None)
             {
                 throw new ArgumentException("Product wasn't provided");
             }
 
-            if (m_bucket == BucketModel.NONE)
+            if (m_bucket == BucketModel.None)
             {
                 throw new ArgumentException("Bucket wasn't provided");
             }

@@ -93,12 +93,12 @@ public class MultipartUpload
         ArgumentsValidator.ValidateStringIsNotNullOrEmpty(nameof(m_objectPath), m_objectPath);
         ArgumentsValidator.ValidateIsNotNull(nameof(m_timestamp), m_timestamp);
         ArgumentsValidator.ValidateStringIsNotNullOrEmpty(nameof(m_timestamp.TimestampPath), m_timestamp.TimestampPath);
-        if (m_product == ProductModel.NONE)
+        if (m_product == ProductModel.None)
         {
             throw new ArgumentException("Product wasn't provided");
         }
 
-        if (m_bucket == BucketModel.NONE)
+        if (m_bucket == BucketModel.None)
         {
             throw new ArgumentException("Bucket wasn't provided");
         }

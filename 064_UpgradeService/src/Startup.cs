@@ -117,7 +117,7 @@ namespace UpgradeService
                 (url, method, exception) =>
                 {
                     string errMsg = $"Unknown error has occurred while requesting for method: {method}, url: {url}, error: {exception.Message}";
-                    return new ErrorResponse<string>(errMsg);
+                    return new ExceptionMiddlewareExtensions.ErrorResponseModel<string>(errMsg);
                 });
 
             logger.LogDebug(Registrations.ToString());

@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using UpgradeService.Engines.DataStructures;
 using UpgradeService.Engines.Interfaces;
-using UpgradeService.ServiceContracts.Models;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infra.Log;
+using Microsoft.Extensions.Logging;
 using Ixdavan.Zvm.Api.Interfaces.Sites;
 using Ixdavan.Zvm.Api.Interfaces.Vras;
 using Ixdavan.Zvm.Common;
@@ -15,9 +15,7 @@ using Ixdavan.Zvm.Common.Versions;
 using Ixdavan.Zvm.Common.VirtualizationSettings;
 using UpgradeService.Engines.Utils;
 using UpgradeService.ServiceContract.Miscellaneous;
-using Ixdavan.Zvm.Utils.Artifacts;
 using UpgradeService.Accessors.Files;
-using Ixdavan.Infrastructure.Utils.Extensions;
 
 namespace UpgradeService.Engines
 {

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using Ixdavan.Infra.Extensions;
 using UpgradeService.Accessors.Files;
 using UpgradeService.Configuration.EnvVariables;
 using UpgradeService.Engines.DataStructures;

@@ -1,4 +1,5 @@
 using Ixdavan.ConfigurationService.Driven.Ports.Containers;
+using Ixdavan.ConfigurationService.Driven.Ports.Platform;
 using Ixdavan.Infrastructure.DependencyInjection.Abstractions;
 using Ixdavan.Tools.Communication.RestAPIClient;
 using Microsoft.Extensions.Logging;
@@ -27,6 +28,12 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Containers
                 var retrySettings = new RetrySettings(1, 0);
 
                 return new ZvmApiServiceClient(logger, zvmApiConfiguration, keyCloakConfiguration, retrySettings);
+            });
+            builder.RegisterSingleton<IZvmVpgApiServiceClient>(context =>
+            {
+                var ixdavanApiConfigurations = context.Resolve<IIxdavanApiConfigurations>();
+                return new ZvmVpgApiServiceClient(context.Resolve<ILogger<ZvmVpgApiServiceClient>>(),
+                    ixdavanApiConfigurations.GetZvmApiConfiguration(), ixdavanApiConfigurations.GetKeyCloakConfiguration(), new RetrySettings(1, 0));
             });
         }
     }

@@ -39,7 +39,7 @@ public class CleanupFlow : FlowBase
     {
         var loggerFactory = dependencies.LoggerFactory;
 
-        return new SequentialFlowBuilder(OperationType.CleanUp.ToString())
+        return new SequentialFlowBuilder(OperationType.Cleanup.ToString())
             .AddState(new GenerateStorageProperties(GetLogger<GenerateStorageProperties>(loggerFactory), dependencies.DatabaseSettingsAccessor))
             .AddState(new ValidateDatabaseConnectivity(GetLogger<ValidateDatabaseConnectivity>(loggerFactory), dependencies.DatabaseManager))
             .AddState(new ValidatePlatformCredentials(GetLogger<ValidatePlatformCredentials>(loggerFactory), dependencies.PlatformManager, dependencies.PlatformSettingsAccessor))

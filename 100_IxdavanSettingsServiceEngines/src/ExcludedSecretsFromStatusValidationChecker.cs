@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using Microsoft.IdentityModel.Tokens;
+using Ixdavan.Infrastructure.Utils.Extensions;
 
 namespace Ixdavan.SettingsService.Engines;
 

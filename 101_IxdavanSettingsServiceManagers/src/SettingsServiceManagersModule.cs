@@ -1,5 +1,4 @@
 using Ixdavan.Infrastructure.Analytics;
-using Ixdavan.Infrastructure.Analytics.Abstractions;
 using Ixdavan.Infrastructure.DependencyInjection.Abstractions;
 using Ixdavan.SettingsService.Managers.Analytics;
 using Ixdavan.SettingsService.Managers.Interfaces;

@@ -7,7 +7,7 @@ namespace Ixdavan.Infra.ShellScripts.Powershell.Runner
     /// <summary>
     /// Runs one PowerShell script file: <c>Runner script.ps1 [-Name value ...]</c> runs
     /// <c>pwsh -NoProfile -NonInteractive -File script.ps1 [-Name value ...]</c> in the same environment and
-    /// output streams and exits with its exit code. The PowerShell command is the setting PWSH_COMMAND
+    /// output streams (errors without colour) and exits with its exit code. The PowerShell command is the setting PWSH_COMMAND
     /// (default <c>pwsh</c>, found on PATH), e.g. <c>dotnet pwsh</c> for the repository's local tool.
     /// </summary>
     public static class Program
@@ -28,6 +28,8 @@ namespace Ixdavan.Infra.ShellScripts.Powershell.Runner
                 .Split(' ', StringSplitOptions.RemoveEmptyEntries);
 
             var startInfo = new ProcessStartInfo(commandWords[0]) { UseShellExecute = false };
+            // Plain text errors (no colour escapes) for whoever reads the output.
+            startInfo.Environment["NO_COLOR"] = "1";
             foreach (var word in commandWords.Skip(1))
             {
                 startInfo.ArgumentList.Add(word);

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets
         /// <summary>
         /// Whether the filter uses pattern characters rather than plain text.
         /// </summary>
-        public static bool IsRegex(string filter)
+        public static bool IsRegex(this string filter)
         {
             return filter != null && filter.IndexOfAny(s_regexCharacters) >= 0;
         }
@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets
         /// <summary>
         /// Escapes the braces of path placeholders ("{pairing_id}") so they match as text.
         /// </summary>
-        public static string EscapeParameters(string path)
+        public static string EscapeParameters(this string path)
         {
             return path?.Replace("{", "\\{").Replace("}", "\\}");
         }
@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets
         /// <summary>
         /// Makes the filter match whole values only; null and empty filters stay as they are.
         /// </summary>
-        public static string AnchorStartAndEndOfRegex(string filter)
+        public static string AnchorStartAndEndOfRegex(this string filter)
         {
             if (string.IsNullOrEmpty(filter))
             {
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets
         /// <summary>
         /// The value matches the (anchored) pattern, ignoring case.
         /// </summary>
-        public static bool ExactMatch(string value, string pattern)
+        public static bool ExactMatch(this string value, string pattern)
         {
             return value != null && Regex.IsMatch(value, pattern, RegexOptions.IgnoreCase);
         }
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets
         /// <summary>
         /// The value starts with what the filter describes, ignoring case; an empty filter matches everything.
         /// </summary>
-        public static bool Match(string value, string filter)
+        public static bool Match(this string value, string filter)
         {
             if (string.IsNullOrEmpty(filter))
             {

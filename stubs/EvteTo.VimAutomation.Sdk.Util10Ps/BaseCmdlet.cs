@@ -4,7 +4,7 @@ using System.Management.Automation;
 
 namespace EvteTo.VimAutomation.Sdk.Util10Ps
 {
-    public abstract class BaseCmdlet : PSCmdlet
+    public abstract partial class BaseCmdlet : PSCmdlet
     {
         /// <summary>
         /// Reports that a cmdlet ran with the bound parameter names; callers report only while the user

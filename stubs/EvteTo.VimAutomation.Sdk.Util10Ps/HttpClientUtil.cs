@@ -1,8 +1,9 @@
 // Stand-in for the vendor's PowerShell core: the HTTP client of a server connection and its certificate check
-// (HttpClientUtil, TrustCertStoreValidationHandler).
+// (HttpClientUtil, IServerCertificateValidationHandler, TrustCertStoreValidationHandler).
 using System;
 using System.Net.Http;
 using System.Net.Security;
+using EvteTo.VimAutomation.Common.Util10.Certificate;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 
 namespace EvteTo.VimAutomation.Common.Util10
@@ -10,11 +11,11 @@ namespace EvteTo.VimAutomation.Common.Util10
     public static class HttpClientUtil
     {
         /// <summary>
-        /// An HttpClient over the handler; a null timeout keeps the default.
+        /// An HttpClient over the certificate-checking handler; a null timeout keeps the default.
         /// </summary>
-        public static HttpClient CreateHttpClient(HttpMessageHandler handler, TimeSpan? timeout = null)
+        public static HttpClient CreateHttpClient(IServerCertificateValidationHandler handler, TimeSpan? timeout = null)
         {
-            var client = new HttpClient(handler, true);
+            var client = new HttpClient((HttpMessageHandler)handler, true);
             if (timeout.HasValue)
             {
                 client.Timeout = timeout.Value;
@@ -27,10 +28,17 @@ namespace EvteTo.VimAutomation.Common.Util10
 namespace EvteTo.VimAutomation.Common.Util10.Certificate
 {
     /// <summary>
+    /// The HTTP handler of a connection that decides which server certificates to accept.
+    /// </summary>
+    public interface IServerCertificateValidationHandler
+    {
+    }
+
+    /// <summary>
     /// Accepts a server certificate the system trusts; an untrusted one only when the action is Ignore or Warn
     /// (Warn writes to the error stream of the process).
     /// </summary>
-    public class TrustCertStoreValidationHandler : HttpClientHandler
+    public class TrustCertStoreValidationHandler : HttpClientHandler, IServerCertificateValidationHandler
     {
         public TrustCertStoreValidationHandler(Uri serverUri, BadCertificateAction action)
         {

@@ -1,23 +1,27 @@
-// Stand-in for the vendor's PowerShell core: lets a password parameter take plain text (SecureStringArgumentTransformation).
+// Stand-in for the vendor's PowerShell core: lets a password parameter take plain text
+// (BaseCmdlet.SecureStringArgumentTransformation, named through the cmdlet base by its callers).
 using System.Management.Automation;
 using System.Net;
 using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10Ps
 {
-    /// <summary>
-    /// A string bound to a SecureString parameter is turned into a SecureString; anything else passes unchanged.
-    /// </summary>
-    public class SecureStringArgumentTransformationAttribute : ArgumentTransformationAttribute
+    public abstract partial class BaseCmdlet
     {
-        public override object Transform(EngineIntrinsics engineIntrinsics, object inputData)
+        /// <summary>
+        /// A string bound to a SecureString parameter is turned into a SecureString; anything else passes unchanged.
+        /// </summary>
+        public class SecureStringArgumentTransformationAttribute : ArgumentTransformationAttribute
         {
-            var value = inputData is PSObject psObject ? psObject.BaseObject : inputData;
-            if (value is string text)
+            public override object Transform(EngineIntrinsics engineIntrinsics, object inputData)
             {
-                return new NetworkCredential(string.Empty, text).SecurePassword;
+                var value = inputData is PSObject psObject ? psObject.BaseObject : inputData;
+                if (value is string text)
+                {
+                    return new NetworkCredential(string.Empty, text).SecurePassword;
+                }
+                return inputData;
             }
-            return inputData;
         }
     }
 }

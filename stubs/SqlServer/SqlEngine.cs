@@ -50,10 +50,24 @@ namespace SqlServerStandIn
             Run("CREATE TABLE IF NOT EXISTS __standin_identity (TableName TEXT, ColumnName TEXT, TypeName TEXT)");
             LoadIdentityColumns();
             CreateCatalogViews();
-            var prefix = Path.GetFileName(m_server.DatabaseFile(database)) + ".";
-            foreach (var file in Directory.GetFiles(Path.GetDirectoryName(m_server.DatabaseFile(database)), prefix + "*.schema"))
+            AttachNewSchemas();
+        }
+
+        /// <summary>Attaches the schemas other sessions have created since; between transactions only, as SQLite requires.</summary>
+        public void AttachNewSchemas()
+        {
+            if (m_transaction != null)
             {
-                AttachSchema(Path.GetFileNameWithoutExtension(file).Substring(prefix.Length));
+                return;
+            }
+            var prefix = Path.GetFileName(m_server.DatabaseFile(m_database)) + ".";
+            foreach (var file in Directory.GetFiles(Path.GetDirectoryName(m_server.DatabaseFile(m_database)), prefix + "*.schema"))
+            {
+                var schema = Path.GetFileNameWithoutExtension(file).Substring(prefix.Length);
+                if (!SchemaExists(schema))
+                {
+                    AttachSchema(schema);
+                }
             }
         }
 
@@ -182,6 +196,7 @@ namespace SqlServerStandIn
             var results = new List<StatementResult>();
             try
             {
+                AttachNewSchemas();
                 foreach (var statement in SplitStatements(sql))
                 {
                     ExecuteStatement(statement, parameters, results);
@@ -657,6 +672,11 @@ namespace SqlServerStandIn
                 code = Regex.Replace(code, @"@@ROWCOUNT\b", "changes()", RegexOptions.IgnoreCase);
                 code = Regex.Replace(code, @"\bSCOPE_IDENTITY\s*\(\s*\)|@@IDENTITY\b", "last_insert_rowid()", RegexOptions.IgnoreCase);
                 code = Regex.Replace(code, @"@@VERSION\b", "('Microsoft SQL Server stand-in on SQLite ' || sqlite_version())", RegexOptions.IgnoreCase);
+                code = Regex.Replace(code, @"\b(\[?sys\]?)\.\[?schemas\]?(?![\w.])", "(SELECT CASE name WHEN 'main' THEN 'dbo' ELSE name END AS name, seq + 1 AS schema_id " +
+                    "FROM pragma_database_list WHERE name NOT IN ('temp', 'sys'))", RegexOptions.IgnoreCase);
+                code = Regex.Replace(code, @"\b(\[?sys\]?)\.\[?(tables|objects)\]?(?![\w.])", "(SELECT t.name AS name, d.seq + 1 AS schema_id, 'U' AS type, 'USER_TABLE' AS type_desc " +
+                    "FROM pragma_table_list t JOIN pragma_database_list d ON d.name = t.schema WHERE t.type = 'table' AND t.schema NOT IN ('temp', 'sys') " +
+                    "AND t.name NOT LIKE 'sqlite!_%' ESCAPE '!' AND t.name NOT LIKE '!_!_standin!_%' ESCAPE '!')", RegexOptions.IgnoreCase);
                 code = Regex.Replace(code, @"\bINFORMATION_SCHEMA\.TABLES\b", "(SELECT '" + m_database.Replace("'", "''") + "' AS TABLE_CATALOG, " +
                     "CASE schema WHEN 'main' THEN 'dbo' ELSE schema END AS TABLE_SCHEMA, name AS TABLE_NAME, " +
                     "CASE type WHEN 'view' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE FROM pragma_table_list " +
@@ -688,6 +708,8 @@ namespace SqlServerStandIn
             }
             text = Regex.Replace(text, @"\bDB_ID\s*\(\s*" + argument + @"\s*\)", m => $"(SELECT database_id FROM sys.databases WHERE name = {m.Groups[1].Value})", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"\bDB_ID\s*\(\s*\)", "(SELECT database_id FROM sys.databases WHERE name = '" + m_database.Replace("'", "''") + "')", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"\bOFFSET\s+(\S+)\s+ROWS?\s+FETCH\s+(NEXT|FIRST)\s+(\S+)\s+ROWS?\s+ONLY\b", "LIMIT $3 OFFSET $1", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"\bOFFSET\s+(\S+)\s+ROWS?\b(?!\s+FETCH)", "LIMIT -1 OFFSET $1", RegexOptions.IgnoreCase);
             text = TranslateTop(text);
             text = TranslateOutput(text);
             return text;

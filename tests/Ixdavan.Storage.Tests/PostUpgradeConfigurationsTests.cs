@@ -30,7 +30,8 @@ namespace Ixdavan.Storage.Tests
             PersistentStorageProperties.Save(storageProperties.Provider.DatabaseSettings, c_storageFolder);
             // As in a new process: no pooled connection is left from the reads above.
             System.Data.SqlClient.SqlConnection.ClearAllPools();
-            m_fixture.Server.ScriptUpgradeModeUntil = DateTime.UtcNow.AddSeconds(2);
+            // Long enough for a slow start to meet it, short enough to be over at the retry 30 s later.
+            m_fixture.Server.ScriptUpgradeModeUntil = DateTime.UtcNow.AddSeconds(10);
             var started = DateTime.UtcNow;
             try
             {

@@ -43,6 +43,14 @@ namespace Ixdavan.Storage.Tests
         public void Dispose()
         {
             Server.Stop();
+            try
+            {
+                Directory.Delete(m_dataFolder, true);
+            }
+            catch (IOException)
+            {
+                // A session that is still closing keeps its file a moment longer; the folder is in the temporary folder.
+            }
         }
     }
 }

@@ -78,6 +78,8 @@ namespace Ixdavan.Storage.Tests
             var rows = storageProperties.ExecuteSelectQuery("SELECT [CurrentSiteConfigurationSiteIdentifierSiteGuid], [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionBranch] FROM [SiteConfigurationStorageObject]");
             Assert.Equal(siteGuid, Assert.Single(rows)[0]);
             Assert.Null(rows[0][1]);
+            // The settings service's tables, in a schema of their own.
+            Assert.Equal(0, Convert.ToInt32(storageProperties.ExecuteSelectQuery("SELECT COUNT(*) FROM [settings].[SettingStorageObject]")[0][0]));
         }
 
         [Fact]

@@ -110,8 +110,23 @@ public sealed class SwaggerServiceEnvironment : IAsyncLifetime
 
     private async Task RegisterServiceAccountAsync(string keycloakUrl)
     {
+        // Registers the service account that /app/zkeycloak-secrets holds (a new one when it holds
+        // none), so test runs side by side agree on those files.
+        using var secretsLock = await LockSecretsAsync();
         using var key = RSA.Create(2048);
-        var request = new CertificateRequest("CN=" + c_serviceAccountClientId, key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+        string clientId = ReadSecret("ixdavan-domain-cli-client-id");
+        string privateKeyPem = ReadSecret("ixdavan-domain-cli-private-key.pem");
+        if (string.IsNullOrEmpty(clientId) || string.IsNullOrEmpty(privateKeyPem))
+        {
+            clientId = c_serviceAccountClientId;
+            privateKeyPem = key.ExportPkcs8PrivateKeyPem();
+            Directory.CreateDirectory("/app/zkeycloak-secrets");
+            File.WriteAllText("/app/zkeycloak-secrets/ixdavan-domain-cli-client-id", clientId);
+            File.WriteAllText("/app/zkeycloak-secrets/ixdavan-domain-cli-private-key.pem", privateKeyPem);
+        }
+
+        key.ImportFromPem(privateKeyPem);
+        var request = new CertificateRequest("CN=" + clientId, key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
         using var certificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1));
         var master = await m_http.PostAsync($"{keycloakUrl}/auth/realms/master/protocol/openid-connect/token", new FormUrlEncodedContent(
             new Dictionary<string, string> { ["grant_type"] = "password", ["client_id"] = "admin-cli", ["username"] = "admin", ["password"] = "admin" }));
@@ -119,17 +134,43 @@ public sealed class SwaggerServiceEnvironment : IAsyncLifetime
         {
             Content = JsonContent.Create(new JsonObject
             {
-                ["clientId"] = c_serviceAccountClientId, ["serviceAccountsEnabled"] = true, ["clientAuthenticatorType"] = "client-jwt",
+                ["clientId"] = clientId, ["serviceAccountsEnabled"] = true, ["clientAuthenticatorType"] = "client-jwt",
                 ["attributes"] = new JsonObject { ["jwt.credential.certificate"] = Convert.ToBase64String(certificate.Export(X509ContentType.Cert)) },
             }),
         };
         register.Headers.Authorization = new AuthenticationHeaderValue("Bearer",
             (string)JsonNode.Parse(await master.EnsureSuccessStatusCode().Content.ReadAsStringAsync())!["access_token"]);
         (await m_http.SendAsync(register)).EnsureSuccessStatusCode();
+    }
 
-        Directory.CreateDirectory("/app/zkeycloak-secrets");
-        File.WriteAllText("/app/zkeycloak-secrets/ixdavan-domain-cli-client-id", c_serviceAccountClientId);
-        File.WriteAllText("/app/zkeycloak-secrets/ixdavan-domain-cli-private-key.pem", key.ExportPkcs8PrivateKeyPem());
+    /// <summary>
+    /// Held by the test runs of this tree while they read or lay out the service account files.
+    /// </summary>
+    private static async Task<FileStream> LockSecretsAsync()
+    {
+        for (int i = 0; ; i++)
+        {
+            try
+            {
+                return new FileStream("/tmp/ixdavan-zkeycloak-secrets.lock", FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+            }
+            catch (IOException) when (i < 600)
+            {
+                await Task.Delay(100);
+            }
+        }
+    }
+
+    private static string ReadSecret(string name)
+    {
+        try
+        {
+            return File.ReadAllText(Path.Combine("/app/zkeycloak-secrets", name));
+        }
+        catch (IOException)
+        {
+            return null;
+        }
     }
 
     private static string RepositoryRoot =>
@@ -176,7 +217,7 @@ public class SwaggerServiceTests : IClassFixture<SwaggerServiceEnvironment>
     {
         using var client = m_environment.Swagger.CreateClient();
 
-        var before = await client.GetAsync("index.html");
+        var before = await client.GetAsync("index.js");
         Assert.Equal(HttpStatusCode.OK, before.StatusCode);
         Assert.DoesNotContain("swagger.json", await before.Content.ReadAsStringAsync());
 
@@ -185,10 +226,10 @@ public class SwaggerServiceTests : IClassFixture<SwaggerServiceEnvironment>
         for (int i = 0; i < 600 && !page.Contains("/management/api/tweaks/swagger/v1/swagger.json"); i++)
         {
             await Task.Delay(100);
-            page = await client.GetStringAsync("index.html");
+            page = await client.GetStringAsync("index.js");
         }
 
-        Assert.Contains("\"name\":\"Tweaks v1\",\"url\":\"/management/api/tweaks/swagger/v1/swagger.json\"", page.Replace(" ", string.Empty));
+        Assert.Contains("{\"url\":\"/management/api/tweaks/swagger/v1/swagger.json\",\"name\":\"Tweaks v1\"}", page);
         Assert.Contains("/management/api/upgrade/swagger/v1/swagger.json", page);
         Assert.Contains("/management/api/upgrade/swagger/v2.1/swagger.json", page);
         // The manifest turns the settings service on; the services that do not answer are left out.

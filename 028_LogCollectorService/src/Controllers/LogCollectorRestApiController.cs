@@ -2,7 +2,6 @@ using System.Net.Http;
 using Ixdavan.Infrastructure.Mapping.Abstractions;
 using Ixdavan.Zvm.Common.LogCollection;
 using Ixdavan.LogCollection.Rest.DataContracts;
-using Ixdavan.LogCollection.Rest.Controllers;
 using Ixdavan.Zvm.Common;
 
 using Microsoft.AspNetCore.Authorization;

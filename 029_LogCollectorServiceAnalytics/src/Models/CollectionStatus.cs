@@ -7,5 +7,7 @@ public enum CollectionStatus
 {
     Success,
     Failure,
-    Aborted
+    Aborted,
+    Canceled,
+    Failed
 }

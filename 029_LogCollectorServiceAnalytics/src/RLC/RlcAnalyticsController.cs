@@ -9,6 +9,7 @@ using Ixdavan.Storage.Factory;
 using Ixdavan.Storage.Interfaces;
 using Ixdavan.Tools.Analytics;
 using Ixdavan.Zvm.Accessors.ZvmServices;
+using ZvmServices = Ixdavan.Zvm.Accessors.ZvmServices;
 using Ixdavan.Zvm.Common.SiteControl;
 using LogCollectorService.Analytics.Interfaces;
 using LogCollectorService.Analytics.Models;

@@ -42,6 +42,7 @@ namespace LogCollectorService.Managers.Managers
             // Resolved from the application's base folder rather than configuration, so the RLC
             // state file lives beside the binaries.
             RlcDir = Path.Combine(AppContext.BaseDirectory, "rlc");
+            m_logCollectionUtils.CreateDirectoryIfDoesntExist(RlcDir);
             HostCommandsSocketPath = ixdavanConfiguration.Read<string>("HOST_COMMANDS_SOCKET_PATH");
         }
     }

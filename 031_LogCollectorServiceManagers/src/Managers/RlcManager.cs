@@ -8,7 +8,6 @@ using LogCollectorService.Managers.Utils;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using Ixdavan.Infrastructure.Configuration.Abstractions;
-using Ixdavan.LogCollection.Rlc;
 using Ixdavan.Zvm.Common.LogCollection;
 
 namespace LogCollectorService.Managers.Managers

@@ -150,7 +150,7 @@ namespace LogCollectorService.Managers.Managers
                 timestamp,
                 fileInfo.Length,
                 partsSizeInBytes,
-                shouldFacePririnoQa: useQaLogsUploaderAccount
+                facePririnoQA: useQaLogsUploaderAccount
             ).WithLicenseKey(licenseKey);
         }
 
@@ -206,7 +206,7 @@ namespace LogCollectorService.Managers.Managers
             m_logger.LogInformation($"Max concurrency level for upload is {parallelismLevel}");
             // Splits a weight of 100 into one child per URL, so each finished part advances
             // progress by the same share.
-            progress.TryAddChild(100, urls.Count, out var adjustedProgress);
+            ((IZProgress)progress).TryAddChild(100, urls.Count, out var adjustedProgress);
 
             // A single shared stream means seek and read must happen as one step; this semaphore
             // serializes them across parts.
@@ -319,11 +319,11 @@ namespace LogCollectorService.Managers.Managers
             // synchronous.
             UploadMetadataResponseModel uploadUrlResponseModel = AsyncHelper.RunSync(() =>
                 new GenerateUploadUrlRequest(
-                    ticketId: caseNumber.ToString(),
+                    caseNumber: caseNumber.ToString(),
                     product: ProductModel.LogCollector,
                     objectPath: objectPath,
                     timestamp: timestamp,
-                    shouldFacePririnoQa: shouldFacePririnoQa
+                    facePririnoQA: shouldFacePririnoQa
                     )
                 .WithBucket(bucket)
                 .WithLicenseKey(licenseKey)

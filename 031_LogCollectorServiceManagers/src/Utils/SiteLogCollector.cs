@@ -11,10 +11,10 @@ using LogCollectorService.Managers.Exceptions;
 using LogCollectorService.Managers.Interfaces;
 using LogCollectorService.Managers.Models;
 using Microsoft.Extensions.Logging;
-using Ixdavan.Infra.DataStructures.Identifiers;
 using Ixdavan.Infra.Storage.Configuration;
 using Ixdavan.Infrastructure.Tasks.Abstractions.Progress;
 using Ixdavan.Zvm.Accessors.ZvmServices;
+using ZvmServices = Ixdavan.Zvm.Accessors.ZvmServices;
 using Ixdavan.Zvm.Storage.DatabaseUtils.DatabaseCollector;
 using Ixdavan.Zvm.Storage.DatabaseUtils.DatabaseCollector.SQLiteDbCollector;
 

@@ -13,6 +13,7 @@ using Ixdavan.Infra.Storage.Configuration;
 using Ixdavan.LogCollection.Rest.DataContracts;
 using Ixdavan.Tools.Converters;
 using Ixdavan.Zvm.Accessors.ZvmServices;
+using ZvmServices = Ixdavan.Zvm.Accessors.ZvmServices;
 
 namespace LogCollectorService.Managers.Utils
 {

@@ -12,10 +12,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// unless its parameter was given.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfResourceUpgradeSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.ResourceUpgradeSpec)})]
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.ResourceUpgradeSpec)})]
     public class InitializeVcfResourceUpgradeSpec : System.Management.Automation.PSCmdlet
     {
-        private LorvaRio.Vcf.SddcManager.Model.CustomISOSpec _CustomISOSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.CustomISOSpec _CustomISOSpec;
         // Set by the setter whenever PowerShell binds the parameter. It tells "not given" apart
         // from "given as null", so an omitted parameter is never copied onto the model.
         private bool _CustomISOSpecSpecified;
@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
           // ProcessRecord runs once per object and builds a new spec each time, while the other
           // bound parameters keep their values across records.
           [System.Management.Automation.ParameterAttribute(Mandatory=false, ValueFromPipeline=true)]
-        public LorvaRio.Vcf.SddcManager.Model.CustomISOSpec CustomISOSpec { 
+        public LorvaRio.Vcf.CloudBuilder.Model.CustomISOSpec CustomISOSpec { 
             get {
               return this._CustomISOSpec;
             }
@@ -61,10 +61,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.PersonalitySpec _PersonalitySpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.PersonalitySpec _PersonalitySpec;
         private bool _PersonalitySpecSpecified;
           [System.Management.Automation.ParameterAttribute(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.PersonalitySpec PersonalitySpec { 
+        public LorvaRio.Vcf.CloudBuilder.Model.PersonalitySpec PersonalitySpec { 
             get {
               return this._PersonalitySpec;
             }
@@ -145,8 +145,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             // Runs after parameter binding. Optional values are copied only when their Specified
             // flag is set, so the model's defaults for omitted fields are left untouched.
             protected override void ProcessRecord() {
-                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ResourceUpgradeSpec");
-                var ResourceUpgradeSpec = new LorvaRio.Vcf.SddcManager.Model.ResourceUpgradeSpec();
+                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ResourceUpgradeSpec");
+                var ResourceUpgradeSpec = new LorvaRio.Vcf.CloudBuilder.Model.ResourceUpgradeSpec();
                 if (this._CustomISOSpecSpecified)
                     {
                         ResourceUpgradeSpec.CustomISOSpec = this.CustomISOSpec;
@@ -214,7 +214,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// before ProcessRecord runs.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfRestoreSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.RestoreSpec)})]
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.RestoreSpec)})]
     public class InitializeVcfRestoreSpec : System.Management.Automation.PSCmdlet
     {
         private string _BackupFile;
@@ -230,13 +230,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private List<LorvaRio.Vcf.SddcManager.Model.BackupResource> _Elements;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.BackupResource> _Elements;
         private bool _ElementsSpecified;
           // A mandatory collection parameter rejects an empty collection at binding time unless
           // empty collections are explicitly allowed, so Elements reaches the model with at least
           // one entry.
           [System.Management.Automation.ParameterAttribute(Mandatory=true)]
-        public List<LorvaRio.Vcf.SddcManager.Model.BackupResource> Elements { 
+        public List<LorvaRio.Vcf.CloudBuilder.Model.BackupResource> Elements { 
             get {
               return this._Elements;
             }
@@ -247,10 +247,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         // Mandatory, and always copied, because binding guarantees its Specified flag is set.
-        private LorvaRio.Vcf.SddcManager.Model.Encryption _Encryption;
+        private LorvaRio.Vcf.CloudBuilder.Model.Encryption _Encryption;
         private bool _EncryptionSpecified;
           [System.Management.Automation.ParameterAttribute(Mandatory=true)]
-        public LorvaRio.Vcf.SddcManager.Model.Encryption Encryption { 
+        public LorvaRio.Vcf.CloudBuilder.Model.Encryption Encryption { 
             get {
               return this._Encryption;
             }
@@ -263,8 +263,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             // Copies the bound values, validates the result and either writes the spec or reports
             // every error and throws.
             protected override void ProcessRecord() {
-                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.RestoreSpec");
-                var RestoreSpec = new LorvaRio.Vcf.SddcManager.Model.RestoreSpec();
+                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.RestoreSpec");
+                var RestoreSpec = new LorvaRio.Vcf.CloudBuilder.Model.RestoreSpec();
                 if (this._BackupFileSpecified)
                     {
                         RestoreSpec.BackupFile = this.BackupFile;
@@ -296,7 +296,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// without it.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfRoleReference", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.RoleReference)})]
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.RoleReference)})]
     public class InitializeVcfRoleReference : System.Management.Automation.PSCmdlet
     {
         private string _Id;
@@ -315,8 +315,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             // Since Id is always bound, this only adds model validation on top of PowerShell's own
             // non-empty check.
             protected override void ProcessRecord() {
-                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.RoleReference");
-                var RoleReference = new LorvaRio.Vcf.SddcManager.Model.RoleReference();
+                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.RoleReference");
+                var RoleReference = new LorvaRio.Vcf.CloudBuilder.Model.RoleReference();
                 if (this._IdSpecified)
                     {
                         RoleReference.Id = this.Id;
@@ -338,7 +338,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// and empty input for them during binding.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfSddcHotPatchInfo", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.SddcHotPatchInfo)})]
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.SddcHotPatchInfo)})]
     public class InitializeVcfSddcHotPatchInfo : System.Management.Automation.PSCmdlet
     {
         private string _SddcHotPatchMinTargetVcfVersion;
@@ -373,8 +373,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             // Both flags are always true at this point because both parameters are mandatory. The
             // checks keep the same shape as the cmdlets that have optional values.
             protected override void ProcessRecord() {
-                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SddcHotPatchInfo");
-                var SddcHotPatchInfo = new LorvaRio.Vcf.SddcManager.Model.SddcHotPatchInfo();
+                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SddcHotPatchInfo");
+                var SddcHotPatchInfo = new LorvaRio.Vcf.CloudBuilder.Model.SddcHotPatchInfo();
                 if (this._SddcHotPatchMinTargetVcfVersionSpecified)
                     {
                         SddcHotPatchInfo.SddcHotPatchMinTargetVcfVersion = this.SddcHotPatchMinTargetVcfVersion;
@@ -400,7 +400,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// object with only model defaults goes to Validate, which decides whether that is acceptable.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfSddcManagerInfo", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.SddcManagerInfo)})]
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.SddcManagerInfo)})]
     public class InitializeVcfSddcManagerInfo : System.Management.Automation.PSCmdlet
     {
         private string _Fqdn;
@@ -462,8 +462,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             // Copies only the values the caller supplied, validates the object and writes it. On
             // any validation error it reports all of them and throws.
             protected override void ProcessRecord() {
-                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SddcManagerInfo");
-                var SddcManagerInfo = new LorvaRio.Vcf.SddcManager.Model.SddcManagerInfo();
+                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SddcManagerInfo");
+                var SddcManagerInfo = new LorvaRio.Vcf.CloudBuilder.Model.SddcManagerInfo();
                 if (this._FqdnSpecified)
                     {
                         SddcManagerInfo.Fqdn = this.Fqdn;
@@ -497,7 +497,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// on the parameters the caller supplied.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfSddcSubTask", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.SddcSubTask)})]
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.SddcSubTask)})]
     public class InitializeVcfSddcSubTask : System.Management.Automation.PSCmdlet
     {
         private string _CreationTimestamp;
@@ -528,10 +528,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         // The list is copied onto the model as given. An explicitly passed empty list counts as
         // specified, which differs from omitting the parameter.
-        private List<LorvaRio.Vcf.SddcManager.Model.Error> _Errors;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.Error> _Errors;
         private bool _ErrorsSpecified;
           [System.Management.Automation.ParameterAttribute(Mandatory=false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.Error> Errors { 
+        public List<LorvaRio.Vcf.CloudBuilder.Model.Error> Errors { 
             get {
               return this._Errors;
             }
@@ -543,10 +543,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         // This pack is separate from LocalizableNamePack. Each one is copied only when its own
         // parameter was given.
-        private LorvaRio.Vcf.SddcManager.Model.MessagePack _LocalizableDescriptionPack;
+        private LorvaRio.Vcf.CloudBuilder.Model.MessagePack _LocalizableDescriptionPack;
         private bool _LocalizableDescriptionPackSpecified;
           [System.Management.Automation.ParameterAttribute(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.MessagePack LocalizableDescriptionPack { 
+        public LorvaRio.Vcf.CloudBuilder.Model.MessagePack LocalizableDescriptionPack { 
             get {
               return this._LocalizableDescriptionPack;
             }
@@ -556,10 +556,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.MessagePack _LocalizableNamePack;
+        private LorvaRio.Vcf.CloudBuilder.Model.MessagePack _LocalizableNamePack;
         private bool _LocalizableNamePackSpecified;
           [System.Management.Automation.ParameterAttribute(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.MessagePack LocalizableNamePack { 
+        public LorvaRio.Vcf.CloudBuilder.Model.MessagePack LocalizableNamePack { 
             get {
               return this._LocalizableNamePack;
             }
@@ -650,8 +650,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             // The field copies are independent of each other, so their order does not matter.
             // Validate must still come after all of them.
             protected override void ProcessRecord() {
-                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SddcSubTask");
-                var SddcSubTask = new LorvaRio.Vcf.SddcManager.Model.SddcSubTask();
+                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SddcSubTask");
+                var SddcSubTask = new LorvaRio.Vcf.CloudBuilder.Model.SddcSubTask();
                 if (this._CreationTimestampSpecified)
                     {
                         SddcSubTask.CreationTimestamp = this.CreationTimestamp;
@@ -715,7 +715,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// InitializeVcfSddcSubTask, and they are passed in as a list.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfSddcTask", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.SddcTask)})]
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.SddcTask)})]
     public class InitializeVcfSddcTask : System.Management.Automation.PSCmdlet
     {
         private string _CreationTimestamp;
@@ -744,10 +744,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.MessagePack _LocalizableNamePack;
+        private LorvaRio.Vcf.CloudBuilder.Model.MessagePack _LocalizableNamePack;
         private bool _LocalizableNamePackSpecified;
           [System.Management.Automation.ParameterAttribute(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.MessagePack LocalizableNamePack { 
+        public LorvaRio.Vcf.CloudBuilder.Model.MessagePack LocalizableNamePack { 
             get {
               return this._LocalizableNamePack;
             }
@@ -772,10 +772,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         // The list is passed through as given. Each item was validated when its own cmdlet created
         // it, if that cmdlet was used.
-        private List<LorvaRio.Vcf.SddcManager.Model.SddcSubTask> _SddcSubTasks;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.SddcSubTask> _SddcSubTasks;
         private bool _SddcSubTasksSpecified;
           [System.Management.Automation.ParameterAttribute(Mandatory=false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.SddcSubTask> SddcSubTasks { 
+        public List<LorvaRio.Vcf.CloudBuilder.Model.SddcSubTask> SddcSubTasks { 
             get {
               return this._SddcSubTasks;
             }
@@ -801,8 +801,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             // All values are optional. The flags stop omitted parameters from overwriting model
             // defaults with null.
             protected override void ProcessRecord() {
-                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SddcTask");
-                var SddcTask = new LorvaRio.Vcf.SddcManager.Model.SddcTask();
+                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SddcTask");
+                var SddcTask = new LorvaRio.Vcf.CloudBuilder.Model.SddcTask();
                 if (this._CreationTimestampSpecified)
                     {
                         SddcTask.CreationTimestamp = this.CreationTimestamp;
@@ -844,7 +844,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// through without conversion.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfSegmentSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.SegmentSpec)})]
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.SegmentSpec)})]
     public class InitializeVcfSegmentSpec : System.Management.Automation.PSCmdlet
     {
         private string _Name;
@@ -877,8 +877,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
             // Name is always bound here, and VlanId is copied only when the caller gave it.
             protected override void ProcessRecord() {
-                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SegmentSpec");
-                var SegmentSpec = new LorvaRio.Vcf.SddcManager.Model.SegmentSpec();
+                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SegmentSpec");
+                var SegmentSpec = new LorvaRio.Vcf.CloudBuilder.Model.SegmentSpec();
                 if (this._NameSpecified)
                     {
                         SegmentSpec.Name = this.Name;
@@ -903,7 +903,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a SelectedCheckSetCandidate that holds a single mandatory CheckSetId.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfSelectedCheckSetCandidate", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.SelectedCheckSetCandidate)})]
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.SelectedCheckSetCandidate)})]
     public class InitializeVcfSelectedCheckSetCandidate : System.Management.Automation.PSCmdlet
     {
         private string _CheckSetId;
@@ -922,8 +922,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             // The Specified check is always true here because CheckSetId is mandatory. Validation
             // failures still end the cmdlet with an ArgumentException.
             protected override void ProcessRecord() {
-                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SelectedCheckSetCandidate");
-                var SelectedCheckSetCandidate = new LorvaRio.Vcf.SddcManager.Model.SelectedCheckSetCandidate();
+                this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SelectedCheckSetCandidate");
+                var SelectedCheckSetCandidate = new LorvaRio.Vcf.CloudBuilder.Model.SelectedCheckSetCandidate();
                 if (this._CheckSetIdSpecified)
                     {
                         SelectedCheckSetCandidate.CheckSetId = this.CheckSetId;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AddOnInfo from the given parameters without contacting the server and writes it to
     /// the pipeline.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VcfAddOnInfo", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VcfAddOnInfo", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(AddOnInfo))]
     public class InitializeVcfAddOnInfo : PSCmdlet
     {
@@ -112,8 +112,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             /// </summary>
             protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.AddOnInfo");
-            var var_AddOnInfo = new LorvaRio.Vcf.SddcManager.Model.AddOnInfo();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.AddOnInfo");
+            var var_AddOnInfo = new LorvaRio.Vcf.CloudBuilder.Model.AddOnInfo();
             if (_DisplayNameSpecified)
             {
                 var_AddOnInfo.DisplayName = DisplayName;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AdvancedOptions object locally; both parameters are optional, so an empty object
     /// is valid input to validation.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VcfAdvancedOptions", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VcfAdvancedOptions", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(AdvancedOptions))]
     public class InitializeVcfAdvancedOptions : PSCmdlet
     {
@@ -53,8 +53,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         #region CMDLET PROCESSING METHODS
             protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.AdvancedOptions");
-            var var_AdvancedOptions = new LorvaRio.Vcf.SddcManager.Model.AdvancedOptions();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.AdvancedOptions");
+            var var_AdvancedOptions = new LorvaRio.Vcf.CloudBuilder.Model.AdvancedOptions();
             // Copied only when passed, so an omitted EvcMode stays unset on the model instead of
             // being sent as null.
             if (_EvcModeSpecified)

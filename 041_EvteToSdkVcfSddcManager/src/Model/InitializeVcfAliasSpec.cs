@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds an AliasSpec locally; Aliases is mandatory and ForceUpdate is optional.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VcfAliasSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VcfAliasSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(AliasSpec))]
     public class InitializeVcfAliasSpec : PSCmdlet
     {
@@ -52,8 +52,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         #region CMDLET PROCESSING METHODS
             protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.AliasSpec");
-            var var_AliasSpec = new LorvaRio.Vcf.SddcManager.Model.AliasSpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.AliasSpec");
+            var var_AliasSpec = new LorvaRio.Vcf.CloudBuilder.Model.AliasSpec();
             if (_AliasesSpecified)
             {
                 var_AliasSpec.Aliases = Aliases;

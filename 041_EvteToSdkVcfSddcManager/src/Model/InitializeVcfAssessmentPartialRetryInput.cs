@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AssessmentPartialRetryInput locally; both parameters are optional, so an object
     /// with neither set still reaches validation.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VcfAssessmentPartialRetryInput", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VcfAssessmentPartialRetryInput", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(AssessmentPartialRetryInput))]
     public class InitializeVcfAssessmentPartialRetryInput : PSCmdlet
     {
@@ -50,8 +50,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         #region CMDLET PROCESSING METHODS
             protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.AssessmentPartialRetryInput");
-            var var_AssessmentPartialRetryInput = new LorvaRio.Vcf.SddcManager.Model.AssessmentPartialRetryInput();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.AssessmentPartialRetryInput");
+            var var_AssessmentPartialRetryInput = new LorvaRio.Vcf.CloudBuilder.Model.AssessmentPartialRetryInput();
             // Only lists and dictionaries that were passed are assigned; the same instance the
             // user supplied is placed on the model.
             if (_ErrorIdsSpecified)

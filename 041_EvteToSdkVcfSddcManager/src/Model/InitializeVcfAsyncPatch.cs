@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AsyncPatch locally; ProductVersion and SupportedSkuTypes are mandatory,
     /// InputSpecUrl and SddcHotPatchInfo optional.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "VcfAsyncPatch", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "VcfAsyncPatch", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [OutputType(typeof(AsyncPatch))]
     public class InitializeVcfAsyncPatch : PSCmdlet
     {
@@ -86,8 +86,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         #region CMDLET PROCESSING METHODS
             protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.AsyncPatch");
-            var var_AsyncPatch = new LorvaRio.Vcf.SddcManager.Model.AsyncPatch();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.AsyncPatch");
+            var var_AsyncPatch = new LorvaRio.Vcf.CloudBuilder.Model.AsyncPatch();
             // Optional members stay unset unless passed, so the model can tell omitted values
             // apart from explicit nulls.
             if (_InputSpecUrlSpecified)

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an AutoRotateCredentialPolicyInputSpec from only the parameters passed, validates it,
     /// and writes it to the pipeline or fails.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAutoRotateCredentialPolicyInputSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAutoRotateCredentialPolicyInputSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AutoRotateCredentialPolicyInputSpec))]
     public class InitializeVcfAutoRotateCredentialPolicyInputSpec : PSCmdlet
     {
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.SddcManager.Model.AutoRotateCredentialPolicyInputSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.CloudBuilder.Model.AutoRotateCredentialPolicyInputSpec");
             AutoRotateCredentialPolicyInputSpec result = new AutoRotateCredentialPolicyInputSpec();
             // Unbound parameters are skipped so the model keeps its own defaults rather than the
             // field's default values.

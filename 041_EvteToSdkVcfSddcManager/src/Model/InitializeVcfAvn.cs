@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds one Avn entry, copying only bound parameters, and fails after listing every
     /// validation error from Avn.Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAvn", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAvn", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Avn))]
     public class InitializeVcfAvn : PSCmdlet
     {
@@ -244,7 +244,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.SddcManager.Model.Avn");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.CloudBuilder.Model.Avn");
             Avn result = new Avn();
             // Every field goes through the same guard, so the output holds only what the caller
             // passed and the model supplies the rest.

@@ -3,14 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     /// <summary>
     /// Builds an AvnsCreationSpec that groups Avn entries built earlier under one edge cluster id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfAvnsCreationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfAvnsCreationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(AvnsCreationSpec))]
     public class InitializeVcfAvnsCreationSpec : PSCmdlet
     {
@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.SddcManager.Model.AvnsCreationSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.CloudBuilder.Model.AvnsCreationSpec");
             AvnsCreationSpec result = new AvnsCreationSpec();
             if (_AvnsSpecified)
             {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a BackupConfigurationSpec; all three parts are optional, so an empty spec reaches
     /// validation unchanged.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupConfigurationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupConfigurationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupConfigurationSpec))]
     public class InitializeVcfBackupConfigurationSpec : PSCmdlet
     {
@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.SddcManager.Model.BackupConfigurationSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.CloudBuilder.Model.BackupConfigurationSpec");
             BackupConfigurationSpec result = new BackupConfigurationSpec();
             if (_BackupLocationsSpecified)
             {

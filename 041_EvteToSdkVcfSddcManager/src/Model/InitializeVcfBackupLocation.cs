@@ -2,14 +2,14 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     /// <summary>
     /// Builds a BackupLocation for the backup target, copying only the parameters that were bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupLocation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupLocation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupLocation))]
     public class InitializeVcfBackupLocation : PSCmdlet
     {
@@ -163,7 +163,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.SddcManager.Model.BackupLocation");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.CloudBuilder.Model.BackupLocation");
             BackupLocation result = new BackupLocation();
             if (_DirectoryPathSpecified)
             {

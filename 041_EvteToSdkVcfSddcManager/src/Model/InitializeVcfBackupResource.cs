@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a BackupResource naming one resource type, usually collected into the Elements list
     /// of a BackupSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupResource))]
     public class InitializeVcfBackupResource : PSCmdlet
     {
@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.SddcManager.Model.BackupResource");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.CloudBuilder.Model.BackupResource");
             BackupResource result = new BackupResource();
             // The guard is always true after normal binding because ResourceType is mandatory, but
             // it keeps the same pattern as the other fields.

@@ -2,14 +2,14 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     /// <summary>
     /// Builds a BackupRetentionPolicy; only NumberOfMostRecentBackups is mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupRetentionPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupRetentionPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupRetentionPolicy))]
     public class InitializeVcfBackupRetentionPolicy : PSCmdlet
     {
@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.SddcManager.Model.BackupRetentionPolicy");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.CloudBuilder.Model.BackupRetentionPolicy");
             BackupRetentionPolicy result = new BackupRetentionPolicy();
             // Optional day counts are copied only when given, so the model's defaults apply to the
             // rest.

@@ -3,14 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     /// <summary>
     /// Builds a BackupSchedule, copying only bound parameters and then validating the combination.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupSchedule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupSchedule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupSchedule))]
     public class InitializeVcfBackupSchedule : PSCmdlet
     {
@@ -189,7 +189,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.SddcManager.Model.BackupSchedule");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.CloudBuilder.Model.BackupSchedule");
             BackupSchedule result = new BackupSchedule();
             if (_DaysOfWeekSpecified)
             {

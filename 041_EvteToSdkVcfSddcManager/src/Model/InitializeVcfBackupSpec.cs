@@ -3,14 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     /// <summary>
     /// Builds a BackupSpec from a mandatory list of BackupResource elements.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfBackupSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfBackupSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BackupSpec))]
     public class InitializeVcfBackupSpec : PSCmdlet
     {
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.SddcManager.Model.BackupSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => " + "LorvaRio.Vcf.CloudBuilder.Model.BackupSpec");
             BackupSpec result = new BackupSpec();
             if (_ElementsSpecified)
             {

@@ -1,12 +1,11 @@
 using System.Management.Automation;
-using EvteTo.Sdk.Vcf.SddcManager.Utilities;
 
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
 
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <para type="synopsis">
     /// </para>
     /// <para type="description">
-    /// Creates and returns an object of type LorvaRio.Vcf.SddcManager.Model.BaseAlias
+    /// Creates and returns an object of type LorvaRio.Vcf.CloudBuilder.Model.BaseAlias
     /// </para>
     /// <example>
     /// <code>
@@ -25,12 +24,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Validates if all required fields are set or not. If a required property is not set, an exception is
     /// thrown.
     /// If all required properties are set then returns an object of type
-    /// LorvaRio.Vcf.SddcManager.Model.BaseAlias
+    /// LorvaRio.Vcf.CloudBuilder.Model.BaseAlias
     /// </p>
     /// </para>
     /// </example>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfBaseAlias",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BaseAlias))]
@@ -73,7 +72,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.BaseAlias");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.BaseAlias");
             var outputObject = new BaseAlias();
 
             // Only bound values are copied, so whatever BaseAlias starts with is kept for anything

@@ -1,11 +1,10 @@
 using System.Management.Automation;
-using EvteTo.Sdk.Vcf.SddcManager.Utilities;
 
 using System;
 using System.Linq;
 
 
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <para type="synopsis">
     /// </para>
     /// <para type="description">
-    /// Creates and returns an object of type LorvaRio.Vcf.SddcManager.Model.BundleDownloadSpec
+    /// Creates and returns an object of type LorvaRio.Vcf.CloudBuilder.Model.BundleDownloadSpec
     /// </para>
     /// <example>
     /// <code>
@@ -24,12 +23,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Validates if all required fields are set or not. If a required property is not set, an exception is
     /// thrown.
     /// If all required properties are set then returns an object of type
-    /// LorvaRio.Vcf.SddcManager.Model.BundleDownloadSpec
+    /// LorvaRio.Vcf.CloudBuilder.Model.BundleDownloadSpec
     /// </p>
     /// </para>
     /// </example>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfBundleDownloadSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BundleDownloadSpec))]
@@ -74,7 +73,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.BundleDownloadSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.BundleDownloadSpec");
             var outputObject = new BundleDownloadSpec();
 
             // Both values are optional and are set independently; if both are bound, both go

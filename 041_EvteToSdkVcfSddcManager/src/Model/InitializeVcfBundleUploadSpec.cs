@@ -1,11 +1,10 @@
 using System.Management.Automation;
-using EvteTo.Sdk.Vcf.SddcManager.Utilities;
 
 using System;
 using System.Linq;
 
 
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <para type="synopsis">
     /// </para>
     /// <para type="description">
-    /// Creates and returns an object of type LorvaRio.Vcf.SddcManager.Model.BundleUploadSpec
+    /// Creates and returns an object of type LorvaRio.Vcf.CloudBuilder.Model.BundleUploadSpec
     /// </para>
     /// <example>
     /// <code>
@@ -24,12 +23,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Validates if all required fields are set or not. If a required property is not set, an exception is
     /// thrown.
     /// If all required properties are set then returns an object of type
-    /// LorvaRio.Vcf.SddcManager.Model.BundleUploadSpec
+    /// LorvaRio.Vcf.CloudBuilder.Model.BundleUploadSpec
     /// </p>
     /// </para>
     /// </example>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfBundleUploadSpec",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(BundleUploadSpec))]
@@ -120,7 +119,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.BundleUploadSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.BundleUploadSpec");
             var outputObject = new BundleUploadSpec();
 
             // Each value is copied only when its flag is set, so optional paths left out stay

@@ -1,11 +1,10 @@
 using System.Management.Automation;
-using EvteTo.Sdk.Vcf.SddcManager.Utilities;
 
 using System;
 using System.Linq;
 
 
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <para type="synopsis">
     /// </para>
     /// <para type="description">
-    /// Creates and returns an object of type LorvaRio.Vcf.SddcManager.Model.Calendar
+    /// Creates and returns an object of type LorvaRio.Vcf.CloudBuilder.Model.Calendar
     /// </para>
     /// <example>
     /// <code>
@@ -24,12 +23,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Validates if all required fields are set or not. If a required property is not set, an exception is
     /// thrown.
     /// If all required properties are set then returns an object of type
-    /// LorvaRio.Vcf.SddcManager.Model.Calendar
+    /// LorvaRio.Vcf.CloudBuilder.Model.Calendar
     /// </p>
     /// </para>
     /// </example>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "VcfCalendar",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Calendar))]
@@ -144,12 +143,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// The type is fully qualified so it is not confused with System.TimeZone, which the System
         /// import also brings into scope.
         /// </summary>
-        private LorvaRio.Vcf.SddcManager.Model.TimeZone _TimeZone;
+        private LorvaRio.Vcf.CloudBuilder.Model.TimeZone _TimeZone;
         private bool _TimeZoneSpecified;
 
         [Parameter(
             Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.TimeZone TimeZone {
+        public LorvaRio.Vcf.CloudBuilder.Model.TimeZone TimeZone {
             get {
                 return _TimeZone;
             }
@@ -210,7 +209,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.Calendar");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.Calendar");
             var outputObject = new Calendar();
 
             // Fields are copied in declaration order, but each one is independent, so the order

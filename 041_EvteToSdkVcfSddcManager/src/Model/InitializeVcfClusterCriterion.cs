@@ -3,20 +3,19 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using VSdk = EvteTo.VimAutomation.Sdk;
 using System.ComponentModel;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 #pragma warning disable CS0168
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>Create a ClusterCriterion object.</summary>
     [Cmdlet(VerbsData.Initialize,"VcfClusterCriterion",ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.ClusterCriterion)})]
+    [OutputType(new Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion)})]
     public class InitializeVcfClusterCriterion : PSCmdlet {
         
         // The Specified flag beside each field records that the user bound the parameter, even to
@@ -65,8 +64,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         
         /// <summary>Implements Cmdlet#ProcessRecord</summary>
         protected override void ProcessRecord () {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterCriterion");
-            LorvaRio.Vcf.SddcManager.Model.ClusterCriterion o = new LorvaRio.Vcf.SddcManager.Model.ClusterCriterion();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion");
+            LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion o = new LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion();
             // Unbound parameters are skipped so the model keeps its own defaults instead of
             // receiving nulls.
             if (this._ArgumentsSpecified) {

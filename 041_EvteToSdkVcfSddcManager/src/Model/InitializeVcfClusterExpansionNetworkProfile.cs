@@ -3,20 +3,19 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using VSdk = EvteTo.VimAutomation.Sdk;
 using System.ComponentModel;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 #pragma warning disable CS0168
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>Create a ClusterExpansionNetworkProfile object.</summary>
     [Cmdlet(VerbsData.Initialize,"VcfClusterExpansionNetworkProfile",ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkProfile)})]
+    [OutputType(new Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkProfile)})]
     public class InitializeVcfClusterExpansionNetworkProfile : PSCmdlet {
         
         // Each field is paired with a flag set by the setter, so a parameter bound to null is
@@ -47,10 +46,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxtHostSwitchConfig> _NsxtHostSwitchConfigs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig> _NsxtHostSwitchConfigs;
         private bool _NsxtHostSwitchConfigsSpecified;
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxtHostSwitchConfig> NsxtHostSwitchConfigs {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig> NsxtHostSwitchConfigs {
             get {
                 return this._NsxtHostSwitchConfigs; 
             }
@@ -65,8 +64,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         
         /// <summary>Implements Cmdlet#ProcessRecord</summary>
         protected override void ProcessRecord () {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkProfile");
-            LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkProfile o = new LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkProfile();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkProfile");
+            LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkProfile o = new LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkProfile();
             // Only bound parameters are copied, leaving unbound model properties at their
             // defaults.
             if (this._DescriptionSpecified) {

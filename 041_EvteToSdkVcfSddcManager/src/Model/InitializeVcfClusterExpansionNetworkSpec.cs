@@ -3,26 +3,25 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using VSdk = EvteTo.VimAutomation.Sdk;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 #pragma warning disable CS0168
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>Create a ClusterExpansionNetworkSpec object.</summary>
     [Cmdlet(VerbsData.Initialize,"VcfClusterExpansionNetworkSpec",ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkSpec)})]
+    [OutputType(new Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkSpec)})]
     public class InitializeVcfClusterExpansionNetworkSpec : PSCmdlet {
         
         // The flag distinguishes "not bound" from "bound to null" for this list parameter.
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkProfile> _NetworkProfiles;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkProfile> _NetworkProfiles;
         private bool _NetworkProfilesSpecified;
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkProfile> NetworkProfiles {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkProfile> NetworkProfiles {
             get {
                 return this._NetworkProfiles; 
             }
@@ -34,10 +33,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNsxSpec _NsxClusterSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNsxSpec _NsxClusterSpec;
         private bool _NsxClusterSpecSpecified;
         [Parameter(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNsxSpec NsxClusterSpec {
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNsxSpec NsxClusterSpec {
             get {
                 return this._NsxClusterSpec; 
             }
@@ -50,8 +49,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         
         /// <summary>Implements Cmdlet#ProcessRecord</summary>
         protected override void ProcessRecord () {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkSpec");
-            LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkSpec o = new LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkSpec o = new LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkSpec();
             // Copying only bound values lets the model's defaults stand for anything the user
             // omitted.
             if (this._NetworkProfilesSpecified) {

@@ -3,27 +3,26 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using VSdk = EvteTo.VimAutomation.Sdk;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 #pragma warning disable CS0168
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>Create a ClusterExpansionNsxSpec object.</summary>
     [Cmdlet(VerbsData.Initialize,"VcfClusterExpansionNsxSpec",ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNsxSpec)})]
+    [OutputType(new Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNsxSpec)})]
     public class InitializeVcfClusterExpansionNsxSpec : PSCmdlet {
         
         // Each parameter has a Specified flag so an explicit null can be told apart from an
         // omitted parameter.
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec> _IpAddressPoolsSpec;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec> _IpAddressPoolsSpec;
         private bool _IpAddressPoolsSpecSpecified;
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec> IpAddressPoolsSpec {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec> IpAddressPoolsSpec {
             get {
                 return this._IpAddressPoolsSpec; 
             }
@@ -34,10 +33,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.UplinkProfile> _UplinkProfiles;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.UplinkProfile> _UplinkProfiles;
         private bool _UplinkProfilesSpecified;
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.UplinkProfile> UplinkProfiles {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.UplinkProfile> UplinkProfiles {
             get {
                 return this._UplinkProfiles; 
             }
@@ -50,8 +49,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         
         /// <summary>Implements Cmdlet#ProcessRecord</summary>
         protected override void ProcessRecord () {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNsxSpec");
-            LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNsxSpec o = new LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNsxSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNsxSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNsxSpec o = new LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNsxSpec();
             // Only parameters the user bound are copied onto the new model.
             if (this._IpAddressPoolsSpecSpecified) {
                 o.IpAddressPoolsSpec = this.IpAddressPoolsSpec;

@@ -3,19 +3,18 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using VSdk = EvteTo.VimAutomation.Sdk;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 #pragma warning disable CS0168
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>Create a ClusterExpansionSpec object.</summary>
     [Cmdlet(VerbsData.Initialize,"VcfClusterExpansionSpec",ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.ClusterExpansionSpec)})]
+    [OutputType(new Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionSpec)})]
     public class InitializeVcfClusterExpansionSpec : PSCmdlet {
         
         // For bool parameters the flag matters most: without it an omitted switch would be
@@ -33,12 +32,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.HostSpec> _HostSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.HostSpec> _HostSpecs;
         private bool _HostSpecsSpecified;
         // HostSpecs is the only mandatory parameter here, so PowerShell prompts or fails before
         // ProcessRecord if it is missing; a bound null or empty list is still passed through.
         [Parameter(Mandatory=true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.HostSpec> HostSpecs {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.HostSpec> HostSpecs {
             get {
                 return this._HostSpecs; 
             }
@@ -61,10 +60,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkSpec _NetworkSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkSpec _NetworkSpec;
         private bool _NetworkSpecSpecified;
         [Parameter(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.ClusterExpansionNetworkSpec NetworkSpec {
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionNetworkSpec NetworkSpec {
             get {
                 return this._NetworkSpec; 
             }
@@ -87,10 +86,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VSANNetworkSpec> _VsanNetworkSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VSANNetworkSpec> _VsanNetworkSpecs;
         private bool _VsanNetworkSpecsSpecified;
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VSANNetworkSpec> VsanNetworkSpecs {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VSANNetworkSpec> VsanNetworkSpecs {
             get {
                 return this._VsanNetworkSpecs; 
             }
@@ -100,10 +99,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.WitnessSpec _WitnessSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.WitnessSpec _WitnessSpec;
         private bool _WitnessSpecSpecified;
         [Parameter(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.WitnessSpec WitnessSpec {
+        public LorvaRio.Vcf.CloudBuilder.Model.WitnessSpec WitnessSpec {
             get {
                 return this._WitnessSpec; 
             }
@@ -129,8 +128,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         
         /// <summary>Implements Cmdlet#ProcessRecord</summary>
         protected override void ProcessRecord () {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterExpansionSpec");
-            LorvaRio.Vcf.SddcManager.Model.ClusterExpansionSpec o = new LorvaRio.Vcf.SddcManager.Model.ClusterExpansionSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionSpec o = new LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionSpec();
             // An unbound bool is left at the model default; copying false unconditionally would
             // override it.
             if (this._ForceHostAdditionInPresenceofDeadHostsSpecified) {

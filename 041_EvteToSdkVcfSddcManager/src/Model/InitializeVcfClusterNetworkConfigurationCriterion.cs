@@ -3,20 +3,19 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using VSdk = EvteTo.VimAutomation.Sdk;
 using System.ComponentModel;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 #pragma warning disable CS0168
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>Create a ClusterNetworkConfigurationCriterion object.</summary>
     [Cmdlet(VerbsData.Initialize,"VcfClusterNetworkConfigurationCriterion",ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.ClusterNetworkConfigurationCriterion)})]
+    [OutputType(new Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterNetworkConfigurationCriterion)})]
     public class InitializeVcfClusterNetworkConfigurationCriterion : PSCmdlet {
         
         // The flag records that the user bound Arguments, even to null, so only bound values reach
@@ -65,8 +64,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         
         /// <summary>Implements Cmdlet#ProcessRecord</summary>
         protected override void ProcessRecord () {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterNetworkConfigurationCriterion");
-            LorvaRio.Vcf.SddcManager.Model.ClusterNetworkConfigurationCriterion o = new LorvaRio.Vcf.SddcManager.Model.ClusterNetworkConfigurationCriterion();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterNetworkConfigurationCriterion");
+            LorvaRio.Vcf.CloudBuilder.Model.ClusterNetworkConfigurationCriterion o = new LorvaRio.Vcf.CloudBuilder.Model.ClusterNetworkConfigurationCriterion();
             // Omitted parameters are not copied, so the model keeps its own defaults for them.
             if (this._ArgumentsSpecified) {
                 // The dictionary is passed by reference, so later edits by the caller show in the

@@ -3,27 +3,26 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using VSdk = EvteTo.VimAutomation.Sdk;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 #pragma warning disable CS0168
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>Create a ClusterProductSpec object.</summary>
     [Cmdlet(VerbsData.Initialize,"VcfClusterProductSpec",ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.ClusterProductSpec)})]
+    [OutputType(new Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterProductSpec)})]
     public class InitializeVcfClusterProductSpec : PSCmdlet {
         
-        private LorvaRio.Vcf.SddcManager.Model.CredentialsSpec _AdminCredentials;
+        private LorvaRio.Vcf.CloudBuilder.Model.CredentialsSpec _AdminCredentials;
         private bool _AdminCredentialsSpecified;
         // AdminCredentials is mandatory and accepts pipeline input, so a CredentialsSpec piped in
         // binds here; ProcessRecord then runs once per piped object.
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
-        public LorvaRio.Vcf.SddcManager.Model.CredentialsSpec AdminCredentials {
+        public LorvaRio.Vcf.CloudBuilder.Model.CredentialsSpec AdminCredentials {
             get {
                 return this._AdminCredentials; 
             }
@@ -74,12 +73,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ProductNode> _Nodes;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ProductNode> _Nodes;
         private bool _NodesSpecified;
         // Mandatory list: PowerShell ensures the parameter is bound, but an empty list still
         // reaches Validate.
         [Parameter(Mandatory=true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ProductNode> Nodes {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ProductNode> Nodes {
             get {
                 return this._Nodes; 
             }
@@ -107,8 +106,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         
         /// <summary>Implements Cmdlet#ProcessRecord</summary>
         protected override void ProcessRecord () {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterProductSpec");
-            LorvaRio.Vcf.SddcManager.Model.ClusterProductSpec o = new LorvaRio.Vcf.SddcManager.Model.ClusterProductSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterProductSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.ClusterProductSpec o = new LorvaRio.Vcf.CloudBuilder.Model.ClusterProductSpec();
             // Only bound parameters are copied; Id and CertificateChain keep model defaults when
             // omitted.
             if (this._AdminCredentialsSpecified) {

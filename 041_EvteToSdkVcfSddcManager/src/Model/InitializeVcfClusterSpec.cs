@@ -3,27 +3,26 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using VSdk = EvteTo.VimAutomation.Sdk;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 #pragma warning disable CS0168
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>Create a ClusterSpec object.</summary>
     [Cmdlet(VerbsData.Initialize,"VcfClusterSpec",ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(new Type[]{typeof(LorvaRio.Vcf.SddcManager.Model.ClusterSpec)})]
+    [OutputType(new Type[]{typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterSpec)})]
     public class InitializeVcfClusterSpec : PSCmdlet {
         
-        private LorvaRio.Vcf.SddcManager.Model.AdvancedOptions _AdvancedOptions;
+        private LorvaRio.Vcf.CloudBuilder.Model.AdvancedOptions _AdvancedOptions;
         private bool _AdvancedOptionsSpecified;
         // AdvancedOptions is the only pipeline-bound parameter here; it is optional, so other
         // mandatory parameters must still come by name.
         [Parameter(Mandatory=false, ValueFromPipeline=true)]
-        public LorvaRio.Vcf.SddcManager.Model.AdvancedOptions AdvancedOptions {
+        public LorvaRio.Vcf.CloudBuilder.Model.AdvancedOptions AdvancedOptions {
             get {
                 return this._AdvancedOptions; 
             }
@@ -48,12 +47,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.DatastoreSpec _DatastoreSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.DatastoreSpec _DatastoreSpec;
         private bool _DatastoreSpecSpecified;
         // DatastoreSpec, HostSpecs, Name and NetworkSpec are mandatory, so their flags are always
         // set before ProcessRecord runs.
         [Parameter(Mandatory=true)]
-        public LorvaRio.Vcf.SddcManager.Model.DatastoreSpec DatastoreSpec {
+        public LorvaRio.Vcf.CloudBuilder.Model.DatastoreSpec DatastoreSpec {
             get {
                 return this._DatastoreSpec; 
             }
@@ -63,10 +62,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.HostSpec> _HostSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.HostSpec> _HostSpecs;
         private bool _HostSpecsSpecified;
         [Parameter(Mandatory=true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.HostSpec> HostSpecs {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.HostSpec> HostSpecs {
             get {
                 return this._HostSpecs; 
             }
@@ -89,10 +88,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.NetworkSpec _NetworkSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.NetworkSpec _NetworkSpec;
         private bool _NetworkSpecSpecified;
         [Parameter(Mandatory=true)]
-        public LorvaRio.Vcf.SddcManager.Model.NetworkSpec NetworkSpec {
+        public LorvaRio.Vcf.CloudBuilder.Model.NetworkSpec NetworkSpec {
             get {
                 return this._NetworkSpec; 
             }
@@ -116,10 +115,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.VxRailDetails _VxRailDetails;
+        private LorvaRio.Vcf.CloudBuilder.Model.VxRailDetails _VxRailDetails;
         private bool _VxRailDetailsSpecified;
         [Parameter(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.VxRailDetails VxRailDetails {
+        public LorvaRio.Vcf.CloudBuilder.Model.VxRailDetails VxRailDetails {
             get {
                 return this._VxRailDetails; 
             }
@@ -132,8 +131,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         
         /// <summary>Implements Cmdlet#ProcessRecord</summary>
         protected override void ProcessRecord () {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterSpec");
-            LorvaRio.Vcf.SddcManager.Model.ClusterSpec o = new LorvaRio.Vcf.SddcManager.Model.ClusterSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.ClusterSpec o = new LorvaRio.Vcf.CloudBuilder.Model.ClusterSpec();
             // Every property is copied only when bound, so omitted optional ones keep the model
             // defaults.
             if (this._AdvancedOptionsSpecified) {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -12,17 +12,17 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// pipeline only when validation reports no errors.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfClusterStretchSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.ClusterStretchSpec) })]
+    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterStretchSpec) })]
     public class InitializeVcfClusterStretchSpec : System.Management.Automation.PSCmdlet
     {
         // 'hostSpecs': Template Type 'java.util.List'
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.HostSpec> _HostSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.HostSpec> _HostSpecs;
         // Tracks whether the setter ran, so an unbound parameter is left unset on the model rather
         // than copied as null.
         private bool _HostSpecsSpecified;
         
         [System.Management.Automation.ParameterAttribute(Mandatory = true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.HostSpec> HostSpecs
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.HostSpec> HostSpecs
         {
             get
             {
@@ -54,11 +54,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
         // 'networkProfiles': Template Type 'java.util.List'
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.StretchClusterNetworkProfile> _NetworkProfiles;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.StretchClusterNetworkProfile> _NetworkProfiles;
         private bool _NetworkProfilesSpecified;
         
         [System.Management.Automation.ParameterAttribute(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.StretchClusterNetworkProfile> NetworkProfiles
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.StretchClusterNetworkProfile> NetworkProfiles
         {
             get
             {
@@ -70,12 +70,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 _NetworkProfilesSpecified = true;
             }
         }
-        // 'nsxStretchClusterSpec': Template Type 'LorvaRio.Vcf.SddcManager.Model.NsxStretchClusterSpec'
-        private LorvaRio.Vcf.SddcManager.Model.NsxStretchClusterSpec _NsxStretchClusterSpec;
+        // 'nsxStretchClusterSpec': Template Type 'LorvaRio.Vcf.CloudBuilder.Model.NsxStretchClusterSpec'
+        private LorvaRio.Vcf.CloudBuilder.Model.NsxStretchClusterSpec _NsxStretchClusterSpec;
         private bool _NsxStretchClusterSpecSpecified;
         
         [System.Management.Automation.ParameterAttribute(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.NsxStretchClusterSpec NsxStretchClusterSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.NsxStretchClusterSpec NsxStretchClusterSpec
         {
             get
             {
@@ -107,11 +107,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
         // 'vsanNetworkSpecs': Template Type 'java.util.List'
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VSANNetworkSpec> _VsanNetworkSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VSANNetworkSpec> _VsanNetworkSpecs;
         private bool _VsanNetworkSpecsSpecified;
         
         [System.Management.Automation.ParameterAttribute(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VSANNetworkSpec> VsanNetworkSpecs
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VSANNetworkSpec> VsanNetworkSpecs
         {
             get
             {
@@ -123,12 +123,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 _VsanNetworkSpecsSpecified = true;
             }
         }
-        // 'witnessSpec': Template Type 'LorvaRio.Vcf.SddcManager.Model.WitnessSpec'
-        private LorvaRio.Vcf.SddcManager.Model.WitnessSpec _WitnessSpec;
+        // 'witnessSpec': Template Type 'LorvaRio.Vcf.CloudBuilder.Model.WitnessSpec'
+        private LorvaRio.Vcf.CloudBuilder.Model.WitnessSpec _WitnessSpec;
         private bool _WitnessSpecSpecified;
         
         [System.Management.Automation.ParameterAttribute(Mandatory = true)]
-        public LorvaRio.Vcf.SddcManager.Model.WitnessSpec WitnessSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.WitnessSpec WitnessSpec
         {
             get
             {
@@ -161,9 +161,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         // for anything the caller did not bind.
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterStretchSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterStretchSpec");
             
-            var _local = new LorvaRio.Vcf.SddcManager.Model.ClusterStretchSpec();
+            var _local = new LorvaRio.Vcf.CloudBuilder.Model.ClusterStretchSpec();
             if (_HostSpecsSpecified)
             {
                 _local.HostSpecs = HostSpecs;

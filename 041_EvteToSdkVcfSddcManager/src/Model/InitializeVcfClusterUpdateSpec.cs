@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -10,17 +10,17 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// only when validation finds no errors.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfClusterUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.ClusterUpdateSpec) })]
+    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterUpdateSpec) })]
     public class InitializeVcfClusterUpdateSpec : System.Management.Automation.PSCmdlet
     {
-        // 'clusterCompactionSpec': Template Type 'LorvaRio.Vcf.SddcManager.Model.ClusterCompactionSpec'
-        private LorvaRio.Vcf.SddcManager.Model.ClusterCompactionSpec _ClusterCompactionSpec;
+        // 'clusterCompactionSpec': Template Type 'LorvaRio.Vcf.CloudBuilder.Model.ClusterCompactionSpec'
+        private LorvaRio.Vcf.CloudBuilder.Model.ClusterCompactionSpec _ClusterCompactionSpec;
         private bool _ClusterCompactionSpecSpecified;
         
         // This is the only parameter here that takes pipeline input, so a piped
         // ClusterCompactionSpec binds to it on each record.
         [System.Management.Automation.ParameterAttribute(Mandatory = false, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.ClusterCompactionSpec ClusterCompactionSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterCompactionSpec ClusterCompactionSpec
         {
             get
             {
@@ -32,12 +32,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 _ClusterCompactionSpecSpecified = true;
             }
         }
-        // 'clusterComplianceCheckSpec': Template Type 'LorvaRio.Vcf.SddcManager.Model.ClusterComplianceCheckSpec'
-        private LorvaRio.Vcf.SddcManager.Model.ClusterComplianceCheckSpec _ClusterComplianceCheckSpec;
+        // 'clusterComplianceCheckSpec': Template Type 'LorvaRio.Vcf.CloudBuilder.Model.ClusterComplianceCheckSpec'
+        private LorvaRio.Vcf.CloudBuilder.Model.ClusterComplianceCheckSpec _ClusterComplianceCheckSpec;
         private bool _ClusterComplianceCheckSpecSpecified;
         
         [System.Management.Automation.ParameterAttribute(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.ClusterComplianceCheckSpec ClusterComplianceCheckSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterComplianceCheckSpec ClusterComplianceCheckSpec
         {
             get
             {
@@ -68,12 +68,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 _ClusterComplianceCleanupSpecSpecified = true;
             }
         }
-        // 'clusterExpansionSpec': Template Type 'LorvaRio.Vcf.SddcManager.Model.ClusterExpansionSpec'
-        private LorvaRio.Vcf.SddcManager.Model.ClusterExpansionSpec _ClusterExpansionSpec;
+        // 'clusterExpansionSpec': Template Type 'LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionSpec'
+        private LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionSpec _ClusterExpansionSpec;
         private bool _ClusterExpansionSpecSpecified;
         
         [System.Management.Automation.ParameterAttribute(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.ClusterExpansionSpec ClusterExpansionSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterExpansionSpec ClusterExpansionSpec
         {
             get
             {
@@ -102,12 +102,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 _ClusterRemediationSpecSpecified = true;
             }
         }
-        // 'clusterStretchSpec': Template Type 'LorvaRio.Vcf.SddcManager.Model.ClusterStretchSpec'
-        private LorvaRio.Vcf.SddcManager.Model.ClusterStretchSpec _ClusterStretchSpec;
+        // 'clusterStretchSpec': Template Type 'LorvaRio.Vcf.CloudBuilder.Model.ClusterStretchSpec'
+        private LorvaRio.Vcf.CloudBuilder.Model.ClusterStretchSpec _ClusterStretchSpec;
         private bool _ClusterStretchSpecSpecified;
         
         [System.Management.Automation.ParameterAttribute(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.ClusterStretchSpec ClusterStretchSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterStretchSpec ClusterStretchSpec
         {
             get
             {
@@ -212,9 +212,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         // emitted never share state.
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterUpdateSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterUpdateSpec");
             
-            var _local = new LorvaRio.Vcf.SddcManager.Model.ClusterUpdateSpec();
+            var _local = new LorvaRio.Vcf.CloudBuilder.Model.ClusterUpdateSpec();
             // A property is copied only if its setter ran. Binding an explicit null still counts
             // as specified and is passed through.
             if (_ClusterCompactionSpecSpecified)

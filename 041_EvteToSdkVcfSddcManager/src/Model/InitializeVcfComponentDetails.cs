@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// before this code runs.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfComponentDetails", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.ComponentDetails) })]
+    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.ComponentDetails) })]
     public class InitializeVcfComponentDetails : System.Management.Automation.PSCmdlet
     {
         // 'displayName': Template Type 'java.lang.String'
@@ -69,9 +69,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         // DisplayVersion is optional and is left unset on the model unless the caller supplies it.
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ComponentDetails");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ComponentDetails");
             
-            var _local = new LorvaRio.Vcf.SddcManager.Model.ComponentDetails();
+            var _local = new LorvaRio.Vcf.CloudBuilder.Model.ComponentDetails();
             if (_DisplayNameSpecified)
             {
                 _local.DisplayName = DisplayName;

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -10,15 +10,15 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Initialize-VcfComponentDetails.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfComponentInfo", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.ComponentInfo) })]
+    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.ComponentInfo) })]
     public class InitializeVcfComponentInfo : System.Management.Automation.PSCmdlet
     {
-        // 'details': Template Type 'LorvaRio.Vcf.SddcManager.Model.ComponentDetails'
-        private LorvaRio.Vcf.SddcManager.Model.ComponentDetails _Details;
+        // 'details': Template Type 'LorvaRio.Vcf.CloudBuilder.Model.ComponentDetails'
+        private LorvaRio.Vcf.CloudBuilder.Model.ComponentDetails _Details;
         private bool _DetailsSpecified;
         
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.ComponentDetails Details
+        public LorvaRio.Vcf.CloudBuilder.Model.ComponentDetails Details
         {
             get
             {
@@ -52,9 +52,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         // Each piped ComponentDetails produces its own validated ComponentInfo.
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ComponentInfo");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ComponentInfo");
             
-            var _local = new LorvaRio.Vcf.SddcManager.Model.ComponentInfo();
+            var _local = new LorvaRio.Vcf.CloudBuilder.Model.ComponentInfo();
             if (_DetailsSpecified)
             {
                 _local.Details = Details;

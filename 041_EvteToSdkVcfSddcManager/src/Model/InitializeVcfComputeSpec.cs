@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -12,15 +12,15 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// to Validate.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfComputeSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.ComputeSpec) })]
+    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.ComputeSpec) })]
     public class InitializeVcfComputeSpec : System.Management.Automation.PSCmdlet
     {
         // 'clusterSpecs': Template Type 'java.util.List'
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ClusterSpec> _ClusterSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ClusterSpec> _ClusterSpecs;
         private bool _ClusterSpecsSpecified;
         
         [System.Management.Automation.ParameterAttribute(Mandatory = true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ClusterSpec> ClusterSpecs
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ClusterSpec> ClusterSpecs
         {
             get
             {
@@ -54,9 +54,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         // The list is assigned by reference, so the emitted object holds the caller's list.
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ComputeSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ComputeSpec");
             
-            var _local = new LorvaRio.Vcf.SddcManager.Model.ComputeSpec();
+            var _local = new LorvaRio.Vcf.CloudBuilder.Model.ComputeSpec();
             if (_ClusterSpecsSpecified)
             {
                 _local.ClusterSpecs = ClusterSpecs;

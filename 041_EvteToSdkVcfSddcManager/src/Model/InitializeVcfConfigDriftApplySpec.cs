@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -12,15 +12,15 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// still produces an object to validate.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfConfigDriftApplySpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec) })]
+    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec) })]
     public class InitializeVcfConfigDriftApplySpec : System.Management.Automation.PSCmdlet
     {
         // 'reconciliationForResources': Template Type 'java.util.List'
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ReconciliationForResource> _ReconciliationForResources;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ReconciliationForResource> _ReconciliationForResources;
         private bool _ReconciliationForResourcesSpecified;
         
         [System.Management.Automation.ParameterAttribute(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ReconciliationForResource> ReconciliationForResources
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ReconciliationForResource> ReconciliationForResources
         {
             get
             {
@@ -36,9 +36,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         // property.
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec");
             
-            var _local = new LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec();
+            var _local = new LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec();
             if (_ReconciliationForResourcesSpecified)
             {
                 _local.ReconciliationForResources = ReconciliationForResources;

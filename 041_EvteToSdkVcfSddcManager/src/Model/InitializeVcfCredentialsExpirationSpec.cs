@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a CredentialsExpirationSpec; only ResourceType is required at binding time.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfCredentialsExpirationSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.CredentialsExpirationSpec) })]
+    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpirationSpec) })]
     public class InitializeVcfCredentialsExpirationSpec : System.Management.Automation.PSCmdlet
     {
         // 'credentialIds': Template Type 'java.util.List'
@@ -71,9 +71,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         // Validate to judge.
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CredentialsExpirationSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpirationSpec");
             
-            var _local = new LorvaRio.Vcf.SddcManager.Model.CredentialsExpirationSpec();
+            var _local = new LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpirationSpec();
             if (_CredentialIdsSpecified)
             {
                 _local.CredentialIds = CredentialIds;

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a CredentialsSpec from a required username and password.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "VcfCredentialsSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.CredentialsSpec) })]
+    [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.CredentialsSpec) })]
     public class InitializeVcfCredentialsSpec : System.Management.Automation.PSCmdlet
     {
         // 'password': Template Type 'java.lang.String'
@@ -52,9 +52,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         // null value is passed.
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CredentialsSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CredentialsSpec");
             
-            var _local = new LorvaRio.Vcf.SddcManager.Model.CredentialsSpec();
+            var _local = new LorvaRio.Vcf.CloudBuilder.Model.CredentialsSpec();
             if (_PasswordSpecified)
             {
                 _local.Password = Password;

@@ -5,10 +5,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System;
     using System.Linq;
     using System.Management.Automation;
-    using LorvaRio.Vcf.SddcManager.Model;
-    using Ops = LorvaRio.Vcf.SddcManager.Ops;
-    using Model = LorvaRio.Vcf.SddcManager.Model;
-    using View = LorvaRio.Vcf.SddcManager.View;
+    using LorvaRio.Vcf.CloudBuilder.Model;
+    using Model = LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
@@ -102,7 +100,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug(string.Format("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.DomainUpdateSpec"));
+            WriteDebug(string.Format("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.DomainUpdateSpec"));
             Model.DomainUpdateSpec model = new Model.DomainUpdateSpec();
             // Only bound parameters are copied, so an update spec carries just the changes the
             // caller asked for and leaves other fields at their defaults.

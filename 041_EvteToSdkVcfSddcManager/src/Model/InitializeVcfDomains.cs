@@ -6,10 +6,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using LorvaRio.Vcf.SddcManager.Model;
-    using Ops = LorvaRio.Vcf.SddcManager.Ops;
-    using Model = LorvaRio.Vcf.SddcManager.Model;
-    using View = LorvaRio.Vcf.SddcManager.View;
+    using LorvaRio.Vcf.CloudBuilder.Model;
+    using Model = LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
@@ -69,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug(string.Format("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.Domains"));
+            WriteDebug(string.Format("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.Domains"));
             Model.Domains model = new Model.Domains();
             // An empty list still sets the flag and replaces the model's default, while an omitted
             // list leaves that default as it is.

@@ -7,11 +7,11 @@ using System;
 
 
     /// <summary>
-    /// <para type="synopsis">Initialize a LorvaRio.Vcf.SddcManager.Model.EdgeClusterCreationSpec object.</para>
-    /// <para type="description">The Initialize-VcfEdgeClusterCreationSpec cmdlet creates a new LorvaRio.Vcf.SddcManager.Model.EdgeClusterCreationSpec object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeClusterCreationSpec cmdlet.</para>
+    /// <para type="synopsis">Initialize a LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpec object.</para>
+    /// <para type="description">The Initialize-VcfEdgeClusterCreationSpec cmdlet creates a new LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpec object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeClusterCreationSpec cmdlet.</para>
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfEdgeClusterCreationSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.EdgeClusterCreationSpec))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfEdgeClusterCreationSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpec))]
     public class InitializeVcfEdgeClusterCreationSpec : System.Management.Automation.PSCmdlet
     {
         /// <summary>
@@ -86,7 +86,7 @@ using System;
         /// <para type="description">NSX-T Edge cluster profile spec</para>
         /// </summary>
         [System.Management.Automation.Parameter(Mandatory = true)]
-        public LorvaRio.Vcf.SddcManager.Model.NsxTEdgeClusterProfileSpec EdgeClusterProfileSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeClusterProfileSpec EdgeClusterProfileSpec
         {
             get { return this._EdgeClusterProfileSpec; }
             set {
@@ -94,7 +94,7 @@ using System;
                 this._EdgeClusterProfileSpecSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.NsxTEdgeClusterProfileSpec _EdgeClusterProfileSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeClusterProfileSpec _EdgeClusterProfileSpec;
         private System.Boolean _EdgeClusterProfileSpecSpecified;
 
         /// <summary>
@@ -146,7 +146,7 @@ using System;
         /// <para type="description">Specification for deploying the Edge cluster.</para>
         /// </summary>
         [System.Management.Automation.Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxTEdgeNodeSpec> EdgeNodeSpecs
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeNodeSpec> EdgeNodeSpecs
         {
             get { return this._EdgeNodeSpecs; }
             set {
@@ -154,14 +154,14 @@ using System;
                 this._EdgeNodeSpecsSpecified = true;
             }
         }
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxTEdgeNodeSpec> _EdgeNodeSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeNodeSpec> _EdgeNodeSpecs;
         private System.Boolean _EdgeNodeSpecsSpecified;
 
         /// <summary>
         /// <para type="description">The specification of the IP Address Pool to be created for TEP IP allocation.</para>
         /// </summary>
         [System.Management.Automation.Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec> NewIpAddressPoolSpecs
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec> NewIpAddressPoolSpecs
         {
             get { return this._NewIpAddressPoolSpecs; }
             set {
@@ -169,7 +169,7 @@ using System;
                 this._NewIpAddressPoolSpecsSpecified = true;
             }
         }
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec> _NewIpAddressPoolSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec> _NewIpAddressPoolSpecs;
         private System.Boolean _NewIpAddressPoolSpecsSpecified;
 
         /// <summary>
@@ -340,8 +340,8 @@ using System;
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.EdgeClusterCreationSpec");
-            var result = new LorvaRio.Vcf.SddcManager.Model.EdgeClusterCreationSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpec");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpec();
             // Each property is copied only when its parameter was bound, so the spec's own
             // defaults survive for anything the caller left out.
             if (this._AsnSpecified) {

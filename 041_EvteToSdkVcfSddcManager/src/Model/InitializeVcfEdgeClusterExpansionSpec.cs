@@ -7,11 +7,11 @@ using System;
 
 
     /// <summary>
-    /// <para type="synopsis">Initialize a LorvaRio.Vcf.SddcManager.Model.EdgeClusterExpansionSpec object.</para>
-    /// <para type="description">The Initialize-VcfEdgeClusterExpansionSpec cmdlet creates a new LorvaRio.Vcf.SddcManager.Model.EdgeClusterExpansionSpec object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeClusterExpansionSpec cmdlet.</para>
+    /// <para type="synopsis">Initialize a LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterExpansionSpec object.</para>
+    /// <para type="description">The Initialize-VcfEdgeClusterExpansionSpec cmdlet creates a new LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterExpansionSpec object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeClusterExpansionSpec cmdlet.</para>
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfEdgeClusterExpansionSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.EdgeClusterExpansionSpec))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfEdgeClusterExpansionSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterExpansionSpec))]
     public class InitializeVcfEdgeClusterExpansionSpec : System.Management.Automation.PSCmdlet
     {
         /// <summary>
@@ -82,7 +82,7 @@ using System;
         /// <para type="description">Specification for deploying the Edge cluster.</para>
         /// </summary>
         [System.Management.Automation.Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxTEdgeNodeSpec> EdgeNodeSpecs
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeNodeSpec> EdgeNodeSpecs
         {
             get { return this._EdgeNodeSpecs; }
             set {
@@ -90,14 +90,14 @@ using System;
                 this._EdgeNodeSpecsSpecified = true;
             }
         }
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxTEdgeNodeSpec> _EdgeNodeSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeNodeSpec> _EdgeNodeSpecs;
         private System.Boolean _EdgeNodeSpecsSpecified;
 
         /// <summary>
         /// <para type="description">The specification of the IP Address Pool to be created for Tunnel End Point (TEP) IP allocation.</para>
         /// </summary>
         [System.Management.Automation.Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec> NewIpAddressPoolSpecs
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec> NewIpAddressPoolSpecs
         {
             get { return this._NewIpAddressPoolSpecs; }
             set {
@@ -105,7 +105,7 @@ using System;
                 this._NewIpAddressPoolSpecsSpecified = true;
             }
         }
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec> _NewIpAddressPoolSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec> _NewIpAddressPoolSpecs;
         private System.Boolean _NewIpAddressPoolSpecsSpecified;
 
         /// <summary>
@@ -148,8 +148,8 @@ using System;
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.EdgeClusterExpansionSpec");
-            var result = new LorvaRio.Vcf.SddcManager.Model.EdgeClusterExpansionSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterExpansionSpec");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterExpansionSpec();
             if (this._AdditionalTier1NamesSpecified) {
                 result.AdditionalTier1Names = this.AdditionalTier1Names;
             }

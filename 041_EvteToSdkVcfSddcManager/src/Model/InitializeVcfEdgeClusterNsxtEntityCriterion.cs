@@ -7,11 +7,11 @@ using System;
 
 
     /// <summary>
-    /// <para type="synopsis">Initialize a LorvaRio.Vcf.SddcManager.Model.EdgeClusterNsxtEntityCriterion object.</para>
-    /// <para type="description">The Initialize-VcfEdgeClusterNsxtEntityCriterion cmdlet creates a new LorvaRio.Vcf.SddcManager.Model.EdgeClusterNsxtEntityCriterion object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeClusterNsxtEntityCriterion cmdlet.</para>
+    /// <para type="synopsis">Initialize a LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterNsxtEntityCriterion object.</para>
+    /// <para type="description">The Initialize-VcfEdgeClusterNsxtEntityCriterion cmdlet creates a new LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterNsxtEntityCriterion object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeClusterNsxtEntityCriterion cmdlet.</para>
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfEdgeClusterNsxtEntityCriterion", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.EdgeClusterNsxtEntityCriterion))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfEdgeClusterNsxtEntityCriterion", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterNsxtEntityCriterion))]
     public class InitializeVcfEdgeClusterNsxtEntityCriterion : System.Management.Automation.PSCmdlet
     {
         /// <summary>
@@ -67,8 +67,8 @@ using System;
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.EdgeClusterNsxtEntityCriterion");
-            var result = new LorvaRio.Vcf.SddcManager.Model.EdgeClusterNsxtEntityCriterion();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterNsxtEntityCriterion");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterNsxtEntityCriterion();
             if (this._ArgumentsSpecified) {
                 // The dictionary is assigned by reference, not copied; since Name is
                 // case-sensitive, keys and names are forwarded exactly as given.

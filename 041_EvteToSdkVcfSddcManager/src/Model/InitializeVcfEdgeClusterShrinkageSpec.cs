@@ -7,11 +7,11 @@ using System;
 
 
     /// <summary>
-    /// <para type="synopsis">Initialize a LorvaRio.Vcf.SddcManager.Model.EdgeClusterShrinkageSpec object.</para>
-    /// <para type="description">The Initialize-VcfEdgeClusterShrinkageSpec cmdlet creates a new LorvaRio.Vcf.SddcManager.Model.EdgeClusterShrinkageSpec object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeClusterShrinkageSpec cmdlet.</para>
+    /// <para type="synopsis">Initialize a LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterShrinkageSpec object.</para>
+    /// <para type="description">The Initialize-VcfEdgeClusterShrinkageSpec cmdlet creates a new LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterShrinkageSpec object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeClusterShrinkageSpec cmdlet.</para>
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfEdgeClusterShrinkageSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.EdgeClusterShrinkageSpec))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfEdgeClusterShrinkageSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterShrinkageSpec))]
     public class InitializeVcfEdgeClusterShrinkageSpec : System.Management.Automation.PSCmdlet
     {
         /// <summary>
@@ -38,8 +38,8 @@ using System;
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.EdgeClusterShrinkageSpec");
-            var result = new LorvaRio.Vcf.SddcManager.Model.EdgeClusterShrinkageSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterShrinkageSpec");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterShrinkageSpec();
             if (this._EdgeNodeIdsSpecified) {
                 result.EdgeNodeIds = this.EdgeNodeIds;
             }

@@ -7,18 +7,18 @@ using System;
 
 
     /// <summary>
-    /// <para type="synopsis">Initialize a LorvaRio.Vcf.SddcManager.Model.EdgeClusterUpdateSpec object.</para>
-    /// <para type="description">The Initialize-VcfEdgeClusterUpdateSpec cmdlet creates a new LorvaRio.Vcf.SddcManager.Model.EdgeClusterUpdateSpec object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeClusterUpdateSpec cmdlet.</para>
+    /// <para type="synopsis">Initialize a LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterUpdateSpec object.</para>
+    /// <para type="description">The Initialize-VcfEdgeClusterUpdateSpec cmdlet creates a new LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterUpdateSpec object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeClusterUpdateSpec cmdlet.</para>
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfEdgeClusterUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.EdgeClusterUpdateSpec))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfEdgeClusterUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterUpdateSpec))]
     public class InitializeVcfEdgeClusterUpdateSpec : System.Management.Automation.PSCmdlet
     {
         /// <summary>
         /// <para type="description">The detailed specification of Edge Cluster expansion operation. The property is available in VCF version 5.2 and later.</para>
         /// </summary>
         [System.Management.Automation.Parameter(Mandatory = false, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.EdgeClusterExpansionSpec EdgeClusterExpansionSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterExpansionSpec EdgeClusterExpansionSpec
         {
             // Bindable from the pipeline, so an expansion spec piped in arrives here and is copied
             // only when bound.
@@ -28,14 +28,14 @@ using System;
                 this._EdgeClusterExpansionSpecSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.EdgeClusterExpansionSpec _EdgeClusterExpansionSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterExpansionSpec _EdgeClusterExpansionSpec;
         private System.Boolean _EdgeClusterExpansionSpecSpecified;
 
         /// <summary>
         /// <para type="description">The detailed specification of Edge Cluster shrinkage operation. The property is available in VCF version 5.2 and later.</para>
         /// </summary>
         [System.Management.Automation.Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.EdgeClusterShrinkageSpec EdgeClusterShrinkageSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterShrinkageSpec EdgeClusterShrinkageSpec
         {
             get { return this._EdgeClusterShrinkageSpec; }
             set {
@@ -43,7 +43,7 @@ using System;
                 this._EdgeClusterShrinkageSpecSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.EdgeClusterShrinkageSpec _EdgeClusterShrinkageSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterShrinkageSpec _EdgeClusterShrinkageSpec;
         private System.Boolean _EdgeClusterShrinkageSpecSpecified;
 
         /// <summary>
@@ -67,8 +67,8 @@ using System;
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.EdgeClusterUpdateSpec");
-            var result = new LorvaRio.Vcf.SddcManager.Model.EdgeClusterUpdateSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterUpdateSpec");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterUpdateSpec();
             if (this._EdgeClusterExpansionSpecSpecified) {
                 // The nested spec is shared by reference with the caller, not cloned.
                 result.EdgeClusterExpansionSpec = this.EdgeClusterExpansionSpec;

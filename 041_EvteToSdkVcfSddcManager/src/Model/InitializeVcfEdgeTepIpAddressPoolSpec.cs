@@ -7,11 +7,11 @@ using System;
 
 
     /// <summary>
-    /// <para type="synopsis">Initialize a LorvaRio.Vcf.SddcManager.Model.EdgeTepIpAddressPoolSpec object.</para>
-    /// <para type="description">The Initialize-VcfEdgeTepIpAddressPoolSpec cmdlet creates a new LorvaRio.Vcf.SddcManager.Model.EdgeTepIpAddressPoolSpec object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeTepIpAddressPoolSpec cmdlet.</para>
+    /// <para type="synopsis">Initialize a LorvaRio.Vcf.CloudBuilder.Model.EdgeTepIpAddressPoolSpec object.</para>
+    /// <para type="description">The Initialize-VcfEdgeTepIpAddressPoolSpec cmdlet creates a new LorvaRio.Vcf.CloudBuilder.Model.EdgeTepIpAddressPoolSpec object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEdgeTepIpAddressPoolSpec cmdlet.</para>
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfEdgeTepIpAddressPoolSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.EdgeTepIpAddressPoolSpec))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfEdgeTepIpAddressPoolSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeTepIpAddressPoolSpec))]
     public class InitializeVcfEdgeTepIpAddressPoolSpec : System.Management.Automation.PSCmdlet
     {
         /// <summary>
@@ -52,8 +52,8 @@ using System;
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.EdgeTepIpAddressPoolSpec");
-            var result = new LorvaRio.Vcf.SddcManager.Model.EdgeTepIpAddressPoolSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.EdgeTepIpAddressPoolSpec");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.EdgeTepIpAddressPoolSpec();
             if (this._NameSpecified) {
                 result.Name = this.Name;
             }

@@ -7,11 +7,11 @@ using System;
 
 
     /// <summary>
-    /// <para type="synopsis">Initialize a LorvaRio.Vcf.SddcManager.Model.Encryption object.</para>
-    /// <para type="description">The Initialize-VcfEncryption cmdlet creates a new LorvaRio.Vcf.SddcManager.Model.Encryption object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEncryption cmdlet.</para>
+    /// <para type="synopsis">Initialize a LorvaRio.Vcf.CloudBuilder.Model.Encryption object.</para>
+    /// <para type="description">The Initialize-VcfEncryption cmdlet creates a new LorvaRio.Vcf.CloudBuilder.Model.Encryption object. Cmdlet users can initialize the object properties by providing parameter values to the Initialize-VcfEncryption cmdlet.</para>
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "VcfEncryption", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Encryption))]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "VcfEncryption", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Encryption))]
     public class InitializeVcfEncryption : System.Management.Automation.PSCmdlet
     {
         /// <summary>
@@ -36,8 +36,8 @@ using System;
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.Encryption");
-            var result = new LorvaRio.Vcf.SddcManager.Model.Encryption();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.Encryption");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.Encryption();
             if (this._PassphraseSpecified) {
                 result.Passphrase = this.Passphrase;
             }

@@ -3,14 +3,11 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Runtime.Json;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Vcf.SddcManager.Util;
-using EvteTo.Sdk.OpenApi.Transformations;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-    using Model = LorvaRio.Vcf.SddcManager.Model;
+    using Model = LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
     /// Builds an Entitlements object from the parameters, checks it, writes one error per failed
@@ -43,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.Entitlements");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.Entitlements");
 
             Model.Entitlements result = new Model.Entitlements();
             // The model property is set only when the parameter was bound, so an omitted parameter
@@ -187,7 +184,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.Error");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.Error");
 
             Model.Error result = new Model.Error();
             // The list instance is assigned as is, so later changes a caller makes to the same
@@ -283,7 +280,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ErrorCause");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ErrorCause");
 
             Model.ErrorCause result = new Model.ErrorCause();
             if (_MessageSpecified) 
@@ -363,7 +360,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ErrorCode");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ErrorCode");
 
             Model.ErrorCode result = new Model.ErrorCode();
             if (_BundleNameSpecified) 
@@ -507,7 +504,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ErrorCodePack");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ErrorCodePack");
 
             Model.ErrorCodePack result = new Model.ErrorCodePack();
             if (_ArgumentsSpecified) 
@@ -590,7 +587,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.EsaConfig");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.EsaConfig");
 
             Model.EsaConfig result = new Model.EsaConfig();
             if (_EnabledSpecified) 
@@ -639,7 +636,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.FcSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.FcSpec");
 
             Model.FcSpec result = new Model.FcSpec();
             if (_DatastoreNameSpecified) 
@@ -736,7 +733,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.FederatedIdentityProviderSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.FederatedIdentityProviderSpec");
 
             Model.FederatedIdentityProviderSpec result = new Model.FederatedIdentityProviderSpec();
             if (_DirectorySpecified) 
@@ -802,7 +799,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HardwareSupportInfo");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HardwareSupportInfo");
 
             Model.HardwareSupportInfo result = new Model.HardwareSupportInfo();
             if (_PackagesSpecified) 
@@ -869,7 +866,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HardwareSupportPackageInfo");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HardwareSupportPackageInfo");
 
             Model.HardwareSupportPackageInfo result = new Model.HardwareSupportPackageInfo();
             if (_PkgSpecified) 
@@ -938,7 +935,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HardwareSupportSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HardwareSupportSpec");
 
             Model.HardwareSupportSpec result = new Model.HardwareSupportSpec();
             if (_NameSpecified) 

@@ -5,12 +5,10 @@ using System;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Support;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Client;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -21,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     [Cmdlet("Initialize",
        "VcfHealthCheckSpec",
        ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.HealthCheckSpec))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.HealthCheckSpec))]
     public class InitializeVcfHealthCheckSpec : PSCmdlet
     {
 
@@ -80,9 +78,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
         
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HealthCheckSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HealthCheckSpec");
 
-            var output = new LorvaRio.Vcf.SddcManager.Model.HealthCheckSpec();
+            var output = new LorvaRio.Vcf.CloudBuilder.Model.HealthCheckSpec();
                 // Mandatory parameters are always bound, so only the ResourceName check can ever
                 // skip its copy.
                 if (_IdSpecified) {

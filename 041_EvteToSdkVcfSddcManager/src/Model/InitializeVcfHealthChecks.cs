@@ -5,12 +5,10 @@ using System;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Support;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Client;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -22,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     [Cmdlet("Initialize",
        "VcfHealthChecks",
        ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.HealthChecks))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.HealthChecks))]
     public class InitializeVcfHealthChecks : PSCmdlet
     {
 
@@ -158,9 +156,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// defaults.
         /// </summary>
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HealthChecks");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HealthChecks");
 
-            var output = new LorvaRio.Vcf.SddcManager.Model.HealthChecks();
+            var output = new LorvaRio.Vcf.CloudBuilder.Model.HealthChecks();
                 // An explicit false is copied like true. Only parameters the caller left out are
                 // skipped.
                 if (_CertificateHealthSpecified) {

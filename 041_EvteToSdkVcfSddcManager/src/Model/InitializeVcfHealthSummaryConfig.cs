@@ -5,12 +5,10 @@ using System;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Support;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Client;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -21,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     [Cmdlet("Initialize",
        "VcfHealthSummaryConfig",
        ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.HealthSummaryConfig))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryConfig))]
     public class InitializeVcfHealthSummaryConfig : PSCmdlet
     {
 
@@ -49,9 +47,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
         
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HealthSummaryConfig");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryConfig");
 
-            var output = new LorvaRio.Vcf.SddcManager.Model.HealthSummaryConfig();
+            var output = new LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryConfig();
                 // A parameter is copied only when the caller bound it, so an unset field stays at
                 // the model default.
                 if (_ForceSpecified) {

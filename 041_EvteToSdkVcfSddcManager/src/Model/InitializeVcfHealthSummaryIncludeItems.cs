@@ -5,12 +5,10 @@ using System;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Support;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Client;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -21,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     [Cmdlet("Initialize",
        "VcfHealthSummaryIncludeItems",
        ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.HealthSummaryIncludeItems))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryIncludeItems))]
     public class InitializeVcfHealthSummaryIncludeItems : PSCmdlet
     {
 
@@ -49,9 +47,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
         
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HealthSummaryIncludeItems");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryIncludeItems");
 
-            var output = new LorvaRio.Vcf.SddcManager.Model.HealthSummaryIncludeItems();
+            var output = new LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryIncludeItems();
                 // Only the parameters the caller bound are copied onto the new object.
                 if (_PrecheckReportSpecified) {
                     output.PrecheckReport = this.PrecheckReport;

@@ -5,12 +5,10 @@ using System;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Support;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Client;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -21,28 +19,28 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     [Cmdlet("Initialize",
        "VcfHealthSummaryOption",
        ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.HealthSummaryOption))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryOption))]
     public class InitializeVcfHealthSummaryOption : PSCmdlet
     {
 
-        private LorvaRio.Vcf.SddcManager.Model.HealthSummaryConfig _Config;
+        private LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryConfig _Config;
         private bool _ConfigSpecified;
         /// <summary>
         /// ProcessRecord runs once per piped Config, so piping several configs gives one option
         /// object for each.
         /// </summary>
         [Parameter(Mandatory = false,ValueFromPipeline=true)]
-        public LorvaRio.Vcf.SddcManager.Model.HealthSummaryConfig Config {
+        public LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryConfig Config {
             get { return _Config;}
             set { _Config = value; 
                 _ConfigSpecified = true;
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.HealthSummaryIncludeItems _Include;
+        private LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryIncludeItems _Include;
         private bool _IncludeSpecified;
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.HealthSummaryIncludeItems Include {
+        public LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryIncludeItems Include {
             get { return _Include;}
             set { _Include = value; 
                 _IncludeSpecified = true;
@@ -50,9 +48,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
         
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HealthSummaryOption");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryOption");
 
-            var output = new LorvaRio.Vcf.SddcManager.Model.HealthSummaryOption();
+            var output = new LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryOption();
                 // The reference is assigned, not copied, so the option shares the Config object it
                 // was given.
                 if (_ConfigSpecified) {

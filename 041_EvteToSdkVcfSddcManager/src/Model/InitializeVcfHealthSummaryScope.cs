@@ -6,12 +6,10 @@ using System;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Support;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Client;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -22,17 +20,17 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     [Cmdlet("Initialize",
        "VcfHealthSummaryScope",
        ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.HealthSummaryScope))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryScope))]
     public class InitializeVcfHealthSummaryScope : PSCmdlet
     {
 
-        private List<LorvaRio.Vcf.SddcManager.Model.Domains> _Domains;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.Domains> _Domains;
         /// <summary>
         /// The flag lets an explicit empty or null list be sent, separate from a list left out.
         /// </summary>
         private bool _DomainsSpecified;
         [Parameter(Mandatory = false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.Domains> Domains {
+        public List<LorvaRio.Vcf.CloudBuilder.Model.Domains> Domains {
             get { return _Domains;}
             set { _Domains = value; 
                 _DomainsSpecified = true;
@@ -64,9 +62,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// left to Validate.
         /// </summary>
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HealthSummaryScope");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryScope");
 
-            var output = new LorvaRio.Vcf.SddcManager.Model.HealthSummaryScope();
+            var output = new LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryScope();
                 if (_DomainsSpecified) {
                     // The caller's list instance is assigned, so later changes to that list show
                     // up in the output.

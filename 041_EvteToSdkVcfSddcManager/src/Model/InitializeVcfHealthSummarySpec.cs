@@ -5,12 +5,10 @@ using System;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Support;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Client;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -21,38 +19,38 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     [Cmdlet("Initialize",
        "VcfHealthSummarySpec",
        ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.HealthSummarySpec))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.HealthSummarySpec))]
     public class InitializeVcfHealthSummarySpec : PSCmdlet
     {
 
-        private LorvaRio.Vcf.SddcManager.Model.HealthChecks _HealthChecks;
+        private LorvaRio.Vcf.CloudBuilder.Model.HealthChecks _HealthChecks;
         private bool _HealthChecksSpecified;
         /// <summary>
         /// HealthChecks binds from the pipeline, so Initialize-VcfHealthChecks can be piped in, one
         /// spec per piped object.
         /// </summary>
         [Parameter(Mandatory = false,ValueFromPipeline=true)]
-        public LorvaRio.Vcf.SddcManager.Model.HealthChecks HealthChecks {
+        public LorvaRio.Vcf.CloudBuilder.Model.HealthChecks HealthChecks {
             get { return _HealthChecks;}
             set { _HealthChecks = value; 
                 _HealthChecksSpecified = true;
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.HealthSummaryOption _Options;
+        private LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryOption _Options;
         private bool _OptionsSpecified;
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.HealthSummaryOption Options {
+        public LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryOption Options {
             get { return _Options;}
             set { _Options = value; 
                 _OptionsSpecified = true;
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.HealthSummaryScope _Scope;
+        private LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryScope _Scope;
         private bool _ScopeSpecified;
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.HealthSummaryScope Scope {
+        public LorvaRio.Vcf.CloudBuilder.Model.HealthSummaryScope Scope {
             get { return _Scope;}
             set { _Scope = value; 
                 _ScopeSpecified = true;
@@ -60,9 +58,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
         
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HealthSummarySpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HealthSummarySpec");
 
-            var output = new LorvaRio.Vcf.SddcManager.Model.HealthSummarySpec();
+            var output = new LorvaRio.Vcf.CloudBuilder.Model.HealthSummarySpec();
                 // Nested objects are attached by reference and are not cloned.
                 if (_HealthChecksSpecified) {
                     output.HealthChecks = this.HealthChecks;

@@ -5,12 +5,10 @@ using System;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Support;
 using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Model;
-using LorvaRio.Vcf.SddcManager.Client;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
@@ -21,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     [Cmdlet("Initialize",
        "VcfHostCommissionSpec",
        ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.HostCommissionSpec))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.HostCommissionSpec))]
     public class InitializeVcfHostCommissionSpec : PSCmdlet
     {
 
@@ -128,9 +126,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
         
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HostCommissionSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HostCommissionSpec");
 
-            var output = new LorvaRio.Vcf.SddcManager.Model.HostCommissionSpec();
+            var output = new LorvaRio.Vcf.CloudBuilder.Model.HostCommissionSpec();
                 // Only the bound parameters are copied, so the optional fields are sent only when
                 // given.
                 if (_FqdnSpecified) {

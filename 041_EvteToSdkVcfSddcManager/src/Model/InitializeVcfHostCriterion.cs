@@ -5,13 +5,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using SDModel = LorvaRio.Vcf.SddcManager.Model;
+    using SDModel = LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
     /// Builds one HostCriterion from the bound parameters and writes it to the pipeline only when
     /// validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostCriterion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostCriterion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SDModel.HostCriterion))]
     public class InitializeVcfHostCriterion : PSCmdlet
     {
@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HostCriterion");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HostCriterion");
             var ret = new SDModel.HostCriterion { };
             // Unspecified properties are left at the model's own defaults rather than overwritten
             // with null.

@@ -4,13 +4,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using SDModel = LorvaRio.Vcf.SddcManager.Model;
+    using SDModel = LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
     /// Builds a HostDecommissionSpec; Fqdn is mandatory, so PowerShell prompts for it or fails
     /// before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostDecommissionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostDecommissionSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SDModel.HostDecommissionSpec))]
     public class InitializeVcfHostDecommissionSpec : PSCmdlet
     {
@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HostDecommissionSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HostDecommissionSpec");
             var ret = new SDModel.HostDecommissionSpec { };
             // The flag is still checked even though the parameter is mandatory, keeping null from
             // an explicit binding distinct from no binding.

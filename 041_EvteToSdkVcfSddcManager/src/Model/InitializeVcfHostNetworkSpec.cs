@@ -5,13 +5,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using SDModel = LorvaRio.Vcf.SddcManager.Model;
+    using SDModel = LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
     /// Builds a HostNetworkSpec; both parameters are optional, so an object with neither set
     /// reaches validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostNetworkSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SDModel.HostNetworkSpec))]
     public class InitializeVcfHostNetworkSpec : PSCmdlet
     {
@@ -32,7 +32,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VmNic> VmNics
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VmNic> VmNics
         {
             get { return _VmNics; }
             set { _VmNics = value; _VmNicsSpecified = true; }
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HostNetworkSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HostNetworkSpec");
             var ret = new SDModel.HostNetworkSpec { };
             if (_NetworkProfileNameSpecified) { ret.NetworkProfileName = NetworkProfileName; };
             // An empty list counts as specified and is copied in as given.

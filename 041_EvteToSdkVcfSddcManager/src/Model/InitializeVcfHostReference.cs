@@ -5,13 +5,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using SDModel = LorvaRio.Vcf.SddcManager.Model;
+    using SDModel = LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
     /// Builds a HostReference; every parameter is optional, and each one is copied only when the
     /// caller bound it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SDModel.HostReference))]
     public class InitializeVcfHostReference : PSCmdlet
     {
@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VMNicInfo> VmNics
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VMNicInfo> VmNics
         {
             get { return _VmNics; }
             set { _VmNics = value; _VmNicsSpecified = true; }
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HostReference");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HostReference");
             var ret = new SDModel.HostReference { };
             // Only bound values are copied, so an unbound Id or Fqdn keeps the model default and
             // validation rules against it.

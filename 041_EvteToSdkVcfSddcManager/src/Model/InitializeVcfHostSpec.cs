@@ -4,13 +4,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using SDModel = LorvaRio.Vcf.SddcManager.Model;
+    using SDModel = LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
     /// Builds a HostSpec; Id is the only mandatory parameter, and the credential and network fields
     /// are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfHostSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfHostSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SDModel.HostSpec))]
     public class InitializeVcfHostSpec : PSCmdlet
     {
@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// A nested HostNetworkSpec, which can come from Initialize-VcfHostNetworkSpec, is assigned
         /// as given.
         /// </summary>
-        private LorvaRio.Vcf.SddcManager.Model.HostNetworkSpec _HostNetworkSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.HostNetworkSpec _HostNetworkSpec;
         private bool _HostNetworkSpecSpecified;
         private string _Id;
         private bool _IdSpecified;
@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.HostNetworkSpec HostNetworkSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.HostNetworkSpec HostNetworkSpec
         {
             get { return _HostNetworkSpec; }
             set { _HostNetworkSpec = value; _HostNetworkSpecSpecified = true; }
@@ -118,7 +118,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.HostSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.HostSpec");
             var ret = new SDModel.HostSpec { };
             if (_AzNameSpecified) { ret.AzName = AzName; };
             if (_HostNameSpecified) { ret.HostName = HostName; };

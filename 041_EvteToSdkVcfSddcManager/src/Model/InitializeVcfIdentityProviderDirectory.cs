@@ -5,13 +5,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using SDModel = LorvaRio.Vcf.SddcManager.Model;
+    using SDModel = LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
     /// Builds an IdentityProviderDirectory; DefaultDomain, Domains and Name are mandatory, and
     /// DirectoryId is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIdentityProviderDirectory", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfIdentityProviderDirectory", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SDModel.IdentityProviderDirectory))]
     public class InitializeVcfIdentityProviderDirectory : PSCmdlet
     {
@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.IdentityProviderDirectory");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.IdentityProviderDirectory");
             var ret = new SDModel.IdentityProviderDirectory { };
             // Nothing here checks that DefaultDomain appears in Domains; any such rule is up to
             // the model's validation.

@@ -5,25 +5,25 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using SDModel = LorvaRio.Vcf.SddcManager.Model;
+    using SDModel = LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
     /// Builds an IdentityProviderSpec; Name and Type are required, and the certificate chain and
     /// the LDAP, OIDC and federated specs are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIdentityProviderSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfIdentityProviderSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SDModel.IdentityProviderSpec))]
     public class InitializeVcfIdentityProviderSpec : PSCmdlet
     {
         private System.Collections.Generic.List<string> _CertChain;
         private bool _CertChainSpecified;
-        private LorvaRio.Vcf.SddcManager.Model.FederatedIdentityProviderSpec _FedIdpSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.FederatedIdentityProviderSpec _FedIdpSpec;
         private bool _FedIdpSpecSpecified;
-        private LorvaRio.Vcf.SddcManager.Model.LdapSpec _Ldap;
+        private LorvaRio.Vcf.CloudBuilder.Model.LdapSpec _Ldap;
         private bool _LdapSpecified;
         private string _Name;
         private bool _NameSpecified;
-        private LorvaRio.Vcf.SddcManager.Model.OidcSpec _Oidc;
+        private LorvaRio.Vcf.CloudBuilder.Model.OidcSpec _Oidc;
         private bool _OidcSpecified;
         /// <summary>
         /// Type is a free string here; any allowed values are checked by Validate, not at binding
@@ -40,14 +40,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.FederatedIdentityProviderSpec FedIdpSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.FederatedIdentityProviderSpec FedIdpSpec
         {
             get { return _FedIdpSpec; }
             set { _FedIdpSpec = value; _FedIdpSpecSpecified = true; }
         }
 
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.LdapSpec Ldap
+        public LorvaRio.Vcf.CloudBuilder.Model.LdapSpec Ldap
         {
             get { return _Ldap; }
             set { _Ldap = value; _LdapSpecified = true; }
@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.OidcSpec Oidc
+        public LorvaRio.Vcf.CloudBuilder.Model.OidcSpec Oidc
         {
             get { return _Oidc; }
             set { _Oidc = value; _OidcSpecified = true; }
@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.IdentityProviderSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.IdentityProviderSpec");
             var ret = new SDModel.IdentityProviderSpec { };
             // Each nested spec is copied only when bound, so several of Ldap, Oidc and FedIdpSpec
             // can be set together.

@@ -4,16 +4,16 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using SDModel = LorvaRio.Vcf.SddcManager.Model;
+    using SDModel = LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
     /// Builds an IdentitySourceSpec from a mandatory LdapSpec and Name.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIdentitySourceSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfIdentitySourceSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SDModel.IdentitySourceSpec))]
     public class InitializeVcfIdentitySourceSpec : PSCmdlet
     {
-        private LorvaRio.Vcf.SddcManager.Model.LdapSpec _Ldap;
+        private LorvaRio.Vcf.CloudBuilder.Model.LdapSpec _Ldap;
         private bool _LdapSpecified;
         private string _Name;
         private bool _NameSpecified;
@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// each time with the same Name.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.LdapSpec Ldap
+        public LorvaRio.Vcf.CloudBuilder.Model.LdapSpec Ldap
         {
             get { return _Ldap; }
             set { _Ldap = value; _LdapSpecified = true; }
@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.IdentitySourceSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.IdentitySourceSpec");
             var ret = new SDModel.IdentitySourceSpec { };
             // With piped input the field holds the current record, so each emitted object takes
             // the LdapSpec from that iteration.

@@ -5,20 +5,20 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using SDModel = LorvaRio.Vcf.SddcManager.Model;
+    using SDModel = LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
     /// Builds an ImportVdsSpec from a mandatory list of VdsDetail entries.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfImportVdsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfImportVdsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SDModel.ImportVdsSpec))]
     public class InitializeVcfImportVdsSpec : PSCmdlet
     {
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VdsDetail> _ListOfVdsDetails;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VdsDetail> _ListOfVdsDetails;
         private bool _ListOfVdsDetailsSpecified;
 
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VdsDetail> ListOfVdsDetails
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VdsDetail> ListOfVdsDetails
         {
             get { return _ListOfVdsDetails; }
             set { _ListOfVdsDetails = value; _ListOfVdsDetailsSpecified = true; }
@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ImportVdsSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ImportVdsSpec");
             var ret = new SDModel.ImportVdsSpec { };
             // The list reference is shared with the caller; an empty list is passed through for
             // Validate to judge.

@@ -4,12 +4,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using SDModel = LorvaRio.Vcf.SddcManager.Model;
+    using SDModel = LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
     /// Builds an IpAddressPoolRangeSpec from mandatory Start and End addresses held as strings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIpAddressPoolRangeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfIpAddressPoolRangeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SDModel.IpAddressPoolRangeSpec))]
     public class InitializeVcfIpAddressPoolRangeSpec : PSCmdlet
     {
@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.IpAddressPoolRangeSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolRangeSpec");
             var ret = new SDModel.IpAddressPoolRangeSpec { };
             // End is copied before Start, but the order has no effect because both are plain
             // property sets.

@@ -1,5 +1,4 @@
-using LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.Binding.OpenApi.Model.Extensions;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System;
 using System.Collections.Generic;
@@ -13,10 +12,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// the pipeline only when no validation results come back.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfLicensingSpec", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.LicensingSpec))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicensingSpec))]
     public class InitializeVcfLicensingSpec : PSCmdlet
     {
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceLicensingInfo> _ResourceLicensingInfos;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceLicensingInfo> _ResourceLicensingInfos;
         /// <summary>
         /// Records whether the setter ran, so a parameter the caller never bound leaves the model
         /// property untouched instead of copying a default.
@@ -24,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private bool _ResourceLicensingInfosSpecified = false;
 
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceLicensingInfo> ResourceLicensingInfos 
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceLicensingInfo> ResourceLicensingInfos 
         {
             get { return _ResourceLicensingInfos; }
             set 
@@ -37,8 +36,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.SddcManager.Model.LicensingSpec");
-            var specValue = new LorvaRio.Vcf.SddcManager.Model.LicensingSpec();
+            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.CloudBuilder.Model.LicensingSpec");
+            var specValue = new LorvaRio.Vcf.CloudBuilder.Model.LicensingSpec();
     
             // PowerShell runs the setter only for bound parameters. Being mandatory, this flag is
             // set on every normal call, but the same guard pattern is kept.

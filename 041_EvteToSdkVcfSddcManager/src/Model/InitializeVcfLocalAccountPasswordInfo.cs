@@ -1,5 +1,4 @@
-using LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.Binding.OpenApi.Model.Extensions;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System;
 using System.Management.Automation;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// through only when the caller supplies it.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfLocalAccountPasswordInfo", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.LocalAccountPasswordInfo))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LocalAccountPasswordInfo))]
     public class InitializeVcfLocalAccountPasswordInfo : PSCmdlet
     {
         private string _NewPassword;
@@ -50,8 +49,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.SddcManager.Model.LocalAccountPasswordInfo");
-            var specValue = new LorvaRio.Vcf.SddcManager.Model.LocalAccountPasswordInfo();
+            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.CloudBuilder.Model.LocalAccountPasswordInfo");
+            var specValue = new LorvaRio.Vcf.CloudBuilder.Model.LocalAccountPasswordInfo();
     
             if (_NewPasswordSpecified)
             {

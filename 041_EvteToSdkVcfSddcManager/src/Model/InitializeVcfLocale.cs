@@ -1,5 +1,4 @@
-using LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.Binding.OpenApi.Model.Extensions;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System;
 using System.Collections.Generic;
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Validate.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfLocale", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Locale))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Locale))]
     public class InitializeVcfLocale : PSCmdlet
     {
         private string _Country;
@@ -228,8 +227,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.SddcManager.Model.Locale");
-            var specValue = new LorvaRio.Vcf.SddcManager.Model.Locale();
+            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.CloudBuilder.Model.Locale");
+            var specValue = new LorvaRio.Vcf.CloudBuilder.Model.Locale();
     
             // The copies run in a fixed order with one guard per field, and none depends on
             // another. A new field needs its own flag check added here, or it will never reach the

@@ -1,5 +1,4 @@
-using LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.Binding.OpenApi.Model.Extensions;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System;
 using System.Management.Automation;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// omitted one keeps the model's default, while an explicit false is still sent as false.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfLogs", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Logs))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Logs))]
     public class InitializeVcfLogs : PSCmdlet
     {
         private bool _ApiLogs;
@@ -260,8 +259,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.SddcManager.Model.Logs");
-            var specValue = new LorvaRio.Vcf.SddcManager.Model.Logs();
+            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.CloudBuilder.Model.Logs");
+            var specValue = new LorvaRio.Vcf.CloudBuilder.Model.Logs();
     
             // The guard matters here. Without it, every omitted boolean would be written to the
             // model as false and would override whatever default the model holds.

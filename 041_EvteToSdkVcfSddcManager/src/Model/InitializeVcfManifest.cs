@@ -1,5 +1,4 @@
-using LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.Binding.OpenApi.Model.Extensions;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System;
 using System.Collections.Generic;
@@ -13,18 +12,18 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// required, and the nested maps and the recall list are optional.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfManifest", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Manifest))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Manifest))]
     public class InitializeVcfManifest : PSCmdlet
     {
         /// <summary>
         /// A two-level map ending in lists of AsyncPatch. The whole structure is assigned to the
         /// model by reference, and none of its content is checked in this cmdlet.
         /// </summary>
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.AsyncPatch>>> _AsyncPatches;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.AsyncPatch>>> _AsyncPatches;
         private bool _AsyncPatchesSpecified = false;
 
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.AsyncPatch>>> AsyncPatches 
+        public System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.AsyncPatch>>> AsyncPatches 
         {
             get { return _AsyncPatches; }
             set 
@@ -65,11 +64,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.BundleRecall> _RecalledBundles;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.BundleRecall> _RecalledBundles;
         private bool _RecalledBundlesSpecified = false;
 
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.BundleRecall> RecalledBundles 
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.BundleRecall> RecalledBundles 
         {
             get { return _RecalledBundles; }
             set 
@@ -79,11 +78,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Release> _Releases;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Release> _Releases;
         private bool _ReleasesSpecified = false;
 
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Release> Releases 
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Release> Releases 
         {
             get { return _Releases; }
             set 
@@ -129,11 +128,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, LorvaRio.Vcf.SddcManager.Model.VvsVersionAliases>> _VvsMappings;
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, LorvaRio.Vcf.CloudBuilder.Model.VvsVersionAliases>> _VvsMappings;
         private bool _VvsMappingsSpecified = false;
 
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, LorvaRio.Vcf.SddcManager.Model.VvsVersionAliases>> VvsMappings 
+        public System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, LorvaRio.Vcf.CloudBuilder.Model.VvsVersionAliases>> VvsMappings 
         {
             get { return _VvsMappings; }
             set 
@@ -146,8 +145,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.SddcManager.Model.Manifest");
-            var specValue = new LorvaRio.Vcf.SddcManager.Model.Manifest();
+            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.CloudBuilder.Model.Manifest");
+            var specValue = new LorvaRio.Vcf.CloudBuilder.Model.Manifest();
     
             if (_AsyncPatchesSpecified)
             {

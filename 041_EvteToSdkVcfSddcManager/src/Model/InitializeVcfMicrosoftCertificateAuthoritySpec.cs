@@ -1,5 +1,4 @@
-using LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.Binding.OpenApi.Model.Extensions;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System;
 using System.Management.Automation;
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// into the model unchanged.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VcfMicrosoftCertificateAuthoritySpec", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.MicrosoftCertificateAuthoritySpec))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.MicrosoftCertificateAuthoritySpec))]
     public class InitializeVcfMicrosoftCertificateAuthoritySpec : PSCmdlet
     {
         private string _Secret;
@@ -82,8 +81,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.SddcManager.Model.MicrosoftCertificateAuthoritySpec");
-            var specValue = new LorvaRio.Vcf.SddcManager.Model.MicrosoftCertificateAuthoritySpec();
+            WriteDebug("Creating Object: " + "EvteTo.Sdk.Vcf.SddcManager" + $" => LorvaRio.Vcf.CloudBuilder.Model.MicrosoftCertificateAuthoritySpec");
+            var specValue = new LorvaRio.Vcf.CloudBuilder.Model.MicrosoftCertificateAuthoritySpec();
     
             // Every parameter is mandatory, so on a normal call each of these guards passes. The
             // flags keep the same copy pattern as the optional cmdlets.

@@ -16,13 +16,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
-    /// Create an initialized instance of LorvaRio.Vcf.SddcManager.Model.NasVolumeSpec
+    /// Create an initialized instance of LorvaRio.Vcf.CloudBuilder.Model.NasVolumeSpec
     /// </summary>
     [Cmdlet("Initialize", "VcfNasVolumeSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NasVolumeSpec))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NasVolumeSpec))]
     public class InitializeVcfNasVolumeSpec : PSCmdlet {
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para type="description">List of NFS server hosts</para></summary>
         [Parameter(Mandatory=true)]
-        public System.Collections.Generic.List<System.String> ServerName {
+        public global::System.Collections.Generic.List<global::System.String> ServerName {
             get {
                 return _ServerName;
             }
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _ServerNameSpecified = true;
             }
             }
-            private System.Collections.Generic.List<System.String> _ServerName;
+            private global::System.Collections.Generic.List<global::System.String> _ServerName;
             private bool _ServerNameSpecified;
 
         /// <summary>
@@ -97,8 +97,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             /// values the caller supplied and nothing else.
             /// </summary>
             protected override void ProcessRecord() {
-                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NasVolumeSpec");
-                var vmodlObject = new LorvaRio.Vcf.SddcManager.Model.NasVolumeSpec();
+                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NasVolumeSpec");
+                var vmodlObject = new LorvaRio.Vcf.CloudBuilder.Model.NasVolumeSpec();
                 if (_PathSpecified) {
                     vmodlObject.Path = Path;
                 }
@@ -121,11 +121,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                     foreach (var result in vmodlValidationResult) {
                         // Each failure is written as its own non-terminating error record with the
                         // result as target, so the caller sees every problem, not just the first.
-                        WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
+                        WriteError(new ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
                     }
                     // Throwing after the errors stops the record, so an invalid object is never
                     // written to the pipeline.
-                    throw new System.ArgumentException();
+                    throw new global::System.ArgumentException();
                 }
                 WriteObject(vmodlObject);
             }

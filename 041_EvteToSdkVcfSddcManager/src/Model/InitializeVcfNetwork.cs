@@ -15,19 +15,19 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
-    /// Create an initialized instance of LorvaRio.Vcf.SddcManager.Model.Network
+    /// Create an initialized instance of LorvaRio.Vcf.CloudBuilder.Model.Network
     /// </summary>
     [Cmdlet("Initialize", "VcfNetwork")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Network))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Network))]
     public class InitializeVcfNetwork : PSCmdlet {
 
         /// <summary>
         /// <para type="description">List of free IP addresses. These IP addresses are not allocated to any system in the SDDC.</para></summary>
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<System.String> FreeIps {
+        public global::System.Collections.Generic.List<global::System.String> FreeIps {
             get {
                 return _FreeIps;
             }
@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _FreeIpsSpecified = true;
             }
             }
-            private System.Collections.Generic.List<System.String> _FreeIps;
+            private global::System.Collections.Generic.List<global::System.String> _FreeIps;
             private bool _FreeIpsSpecified;
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para type="description">List of static IP address pools</para></summary>
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.IpPool> IpPools {
+        public global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.IpPool> IpPools {
             get {
                 return _IpPools;
             }
@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _IpPoolsSpecified = true;
             }
         }
-            private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.IpPool> _IpPools;
+            private global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.IpPool> _IpPools;
             private bool _IpPoolsSpecified;
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para type="description">List of used IP addresses. These IP addresses were allocated to systems and EvteTo Cloud Foundation components.</para></summary>
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<System.String> UsedIps {
+        public global::System.Collections.Generic.List<global::System.String> UsedIps {
             get {
                 return _UsedIps;
             }
@@ -160,7 +160,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _UsedIpsSpecified = true;
             }
             }
-            private System.Collections.Generic.List<System.String> _UsedIps;
+            private global::System.Collections.Generic.List<global::System.String> _UsedIps;
             private bool _UsedIpsSpecified;
 
         /// <summary>
@@ -185,8 +185,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             /// left to the model's Validate to accept or reject.
             /// </summary>
             protected override void ProcessRecord() {
-                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.Network");
-                var vmodlObject = new LorvaRio.Vcf.SddcManager.Model.Network();
+                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.Network");
+                var vmodlObject = new LorvaRio.Vcf.CloudBuilder.Model.Network();
                 if (_FreeIpsSpecified) {
                     vmodlObject.FreeIps = FreeIps;
                 }
@@ -223,11 +223,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 var vmodlValidationResult = vmodlObject.Validate();
                 if (vmodlValidationResult != null && vmodlValidationResult.Any()) {
                     foreach (var result in vmodlValidationResult) {
-                        WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
+                        WriteError(new ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
                     }
                     // The bare exception ends the command after all messages have been written;
                     // its own message is empty, so the detail lives in the earlier error records.
-                    throw new System.ArgumentException();
+                    throw new global::System.ArgumentException();
                 }
                 WriteObject(vmodlObject);
             }

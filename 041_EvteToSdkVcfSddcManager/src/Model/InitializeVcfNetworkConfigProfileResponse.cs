@@ -14,19 +14,19 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
-    /// Create an initialized instance of LorvaRio.Vcf.SddcManager.Model.NetworkConfigProfileResponse
+    /// Create an initialized instance of LorvaRio.Vcf.CloudBuilder.Model.NetworkConfigProfileResponse
     /// </summary>
     [Cmdlet("Initialize", "VcfNetworkConfigProfileResponse")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NetworkConfigProfileResponse))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NetworkConfigProfileResponse))]
     public class InitializeVcfNetworkConfigProfileResponse : PSCmdlet {
 
         /// <summary>
         /// <para type="description">Object that carries information about the query.</para></summary>
         [Parameter(Mandatory=false, ValueFromPipeline=true)]
-        public LorvaRio.Vcf.SddcManager.Model.QueryInfo QueryInfo {
+        public LorvaRio.Vcf.CloudBuilder.Model.QueryInfo QueryInfo {
             get {
                 return _QueryInfo;
             }
@@ -35,13 +35,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _QueryInfoSpecified = true;
             }
         }
-            private LorvaRio.Vcf.SddcManager.Model.QueryInfo _QueryInfo;
+            private LorvaRio.Vcf.CloudBuilder.Model.QueryInfo _QueryInfo;
             private bool _QueryInfoSpecified;
 
         /// <summary>
         /// <para type="description">Result of the query</para></summary>
         [Parameter(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.PageOfNetworkConfigProfile Result {
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfNetworkConfigProfile Result {
             get {
                 return _Result;
             }
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _ResultSpecified = true;
             }
         }
-            private LorvaRio.Vcf.SddcManager.Model.PageOfNetworkConfigProfile _Result;
+            private LorvaRio.Vcf.CloudBuilder.Model.PageOfNetworkConfigProfile _Result;
             private bool _ResultSpecified;
 
             /// <summary>
@@ -58,8 +58,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             /// records; Result, bound once, is applied to every response.
             /// </summary>
             protected override void ProcessRecord() {
-                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NetworkConfigProfileResponse");
-                var vmodlObject = new LorvaRio.Vcf.SddcManager.Model.NetworkConfigProfileResponse();
+                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NetworkConfigProfileResponse");
+                var vmodlObject = new LorvaRio.Vcf.CloudBuilder.Model.NetworkConfigProfileResponse();
                 if (_QueryInfoSpecified) {
                     vmodlObject.QueryInfo = QueryInfo;
                 }
@@ -72,9 +72,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 var vmodlValidationResult = vmodlObject.Validate();
                 if (vmodlValidationResult != null && vmodlValidationResult.Any()) {
                     foreach (var result in vmodlValidationResult) {
-                        WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
+                        WriteError(new ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
                     }
-                    throw new System.ArgumentException();
+                    throw new global::System.ArgumentException();
                 }
                 WriteObject(vmodlObject);
             }

@@ -14,13 +14,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
-    /// Create an initialized instance of LorvaRio.Vcf.SddcManager.Model.NetworkDetailsSpec
+    /// Create an initialized instance of LorvaRio.Vcf.CloudBuilder.Model.NetworkDetailsSpec
     /// </summary>
     [Cmdlet("Initialize", "VcfNetworkDetailsSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NetworkDetailsSpec))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NetworkDetailsSpec))]
     public class InitializeVcfNetworkDetailsSpec : PSCmdlet {
 
         /// <summary>
@@ -88,8 +88,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             /// model defaults unless given.
             /// </summary>
             protected override void ProcessRecord() {
-                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NetworkDetailsSpec");
-                var vmodlObject = new LorvaRio.Vcf.SddcManager.Model.NetworkDetailsSpec();
+                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NetworkDetailsSpec");
+                var vmodlObject = new LorvaRio.Vcf.CloudBuilder.Model.NetworkDetailsSpec();
                 if (_DnsNameSpecified) {
                     vmodlObject.DnsName = DnsName;
                 }
@@ -108,9 +108,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 var vmodlValidationResult = vmodlObject.Validate();
                 if (vmodlValidationResult != null && vmodlValidationResult.Any()) {
                     foreach (var result in vmodlValidationResult) {
-                        WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
+                        WriteError(new ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
                     }
-                    throw new System.ArgumentException();
+                    throw new global::System.ArgumentException();
                 }
                 WriteObject(vmodlObject);
             }

@@ -15,13 +15,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
-    /// Create an initialized instance of LorvaRio.Vcf.SddcManager.Model.NetworkPool
+    /// Create an initialized instance of LorvaRio.Vcf.CloudBuilder.Model.NetworkPool
     /// </summary>
     [Cmdlet("Initialize", "VcfNetworkPool")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NetworkPool))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NetworkPool))]
     public class InitializeVcfNetworkPool : PSCmdlet {
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para type="description">Networks that should be added to the network pool.</para></summary>
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Network> Networks {
+        public global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Network> Networks {
             get {
                 return _Networks;
             }
@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _NetworksSpecified = true;
             }
         }
-            private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Network> _Networks;
+            private global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Network> _Networks;
             private bool _NetworksSpecified;
 
             /// <summary>
@@ -74,8 +74,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             /// passing an empty list; passing an empty list sets the flag.
             /// </summary>
             protected override void ProcessRecord() {
-                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NetworkPool");
-                var vmodlObject = new LorvaRio.Vcf.SddcManager.Model.NetworkPool();
+                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NetworkPool");
+                var vmodlObject = new LorvaRio.Vcf.CloudBuilder.Model.NetworkPool();
                 if (_IdSpecified) {
                     vmodlObject.Id = Id;
                 }
@@ -93,9 +93,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 var vmodlValidationResult = vmodlObject.Validate();
                 if (vmodlValidationResult != null && vmodlValidationResult.Any()) {
                     foreach (var result in vmodlValidationResult) {
-                        WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
+                        WriteError(new ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
                     }
-                    throw new System.ArgumentException();
+                    throw new global::System.ArgumentException();
                 }
                 WriteObject(vmodlObject);
             }

@@ -14,13 +14,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
-    /// Create an initialized instance of LorvaRio.Vcf.SddcManager.Model.NetworkPoolUpdateSpec
+    /// Create an initialized instance of LorvaRio.Vcf.CloudBuilder.Model.NetworkPoolUpdateSpec
     /// </summary>
     [Cmdlet("Initialize", "VcfNetworkPoolUpdateSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NetworkPoolUpdateSpec))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NetworkPoolUpdateSpec))]
     public class InitializeVcfNetworkPoolUpdateSpec : PSCmdlet {
 
         /// <summary>
@@ -43,8 +43,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             /// Validate.
             /// </summary>
             protected override void ProcessRecord() {
-                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NetworkPoolUpdateSpec");
-                var vmodlObject = new LorvaRio.Vcf.SddcManager.Model.NetworkPoolUpdateSpec();
+                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NetworkPoolUpdateSpec");
+                var vmodlObject = new LorvaRio.Vcf.CloudBuilder.Model.NetworkPoolUpdateSpec();
                 if (_NameSpecified) {
                     vmodlObject.Name = Name;
                 }
@@ -54,9 +54,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 var vmodlValidationResult = vmodlObject.Validate();
                 if (vmodlValidationResult != null && vmodlValidationResult.Any()) {
                     foreach (var result in vmodlValidationResult) {
-                        WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
+                        WriteError(new ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
                     }
-                    throw new System.ArgumentException();
+                    throw new global::System.ArgumentException();
                 }
                 WriteObject(vmodlObject);
             }

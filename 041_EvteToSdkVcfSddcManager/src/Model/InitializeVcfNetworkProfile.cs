@@ -16,13 +16,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
-    /// Create an initialized instance of LorvaRio.Vcf.SddcManager.Model.NetworkProfile
+    /// Create an initialized instance of LorvaRio.Vcf.CloudBuilder.Model.NetworkProfile
     /// </summary>
     [Cmdlet("Initialize", "VcfNetworkProfile")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NetworkProfile))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NetworkProfile))]
     public class InitializeVcfNetworkProfile : PSCmdlet {
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para type="description">The host switch configuration for the traffic types,which includes the : 1. Transport zone type (Overlay or VLAN) - This allows you to define which data traffic type will be carried on a particular transport node through which the VLANs from the logical switch can reach the physical network via the uplink port. 2. VDS uplink to NSX uplink mapping - This allows you to map the VDS physical NIC uplink to the NSX virtual nic uplink. The mapping needs to be consistent for all hosts associated with a VDS. 3. IP address allocation - This allows you to choose an IP address allocation mechanism between DHCP and the NSX IP-Pool object for a particular transport zone.</para></summary>
         [Parameter(Mandatory=true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxtHostSwitchConfig> NsxtHostSwitchConfigs {
+        public global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig> NsxtHostSwitchConfigs {
             get {
                 return _NsxtHostSwitchConfigs;
             }
@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _NsxtHostSwitchConfigsSpecified = true;
             }
         }
-            private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxtHostSwitchConfig> _NsxtHostSwitchConfigs;
+            private global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig> _NsxtHostSwitchConfigs;
             private bool _NsxtHostSwitchConfigsSpecified;
 
             /// <summary>
@@ -92,8 +92,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             /// only Description and IsDefault may be skipped.
             /// </summary>
             protected override void ProcessRecord() {
-                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NetworkProfile");
-                var vmodlObject = new LorvaRio.Vcf.SddcManager.Model.NetworkProfile();
+                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NetworkProfile");
+                var vmodlObject = new LorvaRio.Vcf.CloudBuilder.Model.NetworkProfile();
                 if (_NameSpecified) {
                     vmodlObject.Name = Name;
                 }
@@ -114,9 +114,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 var vmodlValidationResult = vmodlObject.Validate();
                 if (vmodlValidationResult != null && vmodlValidationResult.Any()) {
                     foreach (var result in vmodlValidationResult) {
-                        WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
+                        WriteError(new ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
                     }
-                    throw new System.ArgumentException();
+                    throw new global::System.ArgumentException();
                 }
                 WriteObject(vmodlObject);
             }

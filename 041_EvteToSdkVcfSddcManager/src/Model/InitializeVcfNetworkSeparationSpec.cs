@@ -14,13 +14,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
-    /// Create an initialized instance of LorvaRio.Vcf.SddcManager.Model.NetworkSeparationSpec
+    /// Create an initialized instance of LorvaRio.Vcf.CloudBuilder.Model.NetworkSeparationSpec
     /// </summary>
     [Cmdlet("Initialize", "VcfNetworkSeparationSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NetworkSeparationSpec))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NetworkSeparationSpec))]
     public class InitializeVcfNetworkSeparationSpec : PSCmdlet {
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para type="description">Specification for network segments/networks like which network segments should be separated. By default compute is separated from management.</para></summary>
         [Parameter(Mandatory=true)]
-        public LorvaRio.Vcf.SddcManager.Model.SegmentSpec SegmentSpec {
+        public LorvaRio.Vcf.CloudBuilder.Model.SegmentSpec SegmentSpec {
             get {
                 return _SegmentSpec;
             }
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _SegmentSpecSpecified = true;
             }
         }
-            private LorvaRio.Vcf.SddcManager.Model.SegmentSpec _SegmentSpec;
+            private LorvaRio.Vcf.CloudBuilder.Model.SegmentSpec _SegmentSpec;
             private bool _SegmentSpecSpecified;
 
             /// <summary>
@@ -60,8 +60,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             /// only when it was actually given.
             /// </summary>
             protected override void ProcessRecord() {
-                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NetworkSeparationSpec");
-                var vmodlObject = new LorvaRio.Vcf.SddcManager.Model.NetworkSeparationSpec();
+                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NetworkSeparationSpec");
+                var vmodlObject = new LorvaRio.Vcf.CloudBuilder.Model.NetworkSeparationSpec();
                 if (_EnableSecuritySpecified) {
                     vmodlObject.EnableSecurity = EnableSecurity;
                 }
@@ -74,9 +74,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 var vmodlValidationResult = vmodlObject.Validate();
                 if (vmodlValidationResult != null && vmodlValidationResult.Any()) {
                     foreach (var result in vmodlValidationResult) {
-                        WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
+                        WriteError(new ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
                     }
-                    throw new System.ArgumentException();
+                    throw new global::System.ArgumentException();
                 }
                 WriteObject(vmodlObject);
             }

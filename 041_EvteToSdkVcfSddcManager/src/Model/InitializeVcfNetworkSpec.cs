@@ -15,19 +15,19 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
-    /// Create an initialized instance of LorvaRio.Vcf.SddcManager.Model.NetworkSpec
+    /// Create an initialized instance of LorvaRio.Vcf.CloudBuilder.Model.NetworkSpec
     /// </summary>
     [Cmdlet("Initialize", "VcfNetworkSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NetworkSpec))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NetworkSpec))]
     public class InitializeVcfNetworkSpec : PSCmdlet {
 
         /// <summary>
         /// <para type="description">NSX specification to be used for the workload domain cluster or compute cluster.</para></summary>
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
-        public LorvaRio.Vcf.SddcManager.Model.NsxClusterSpec NsxClusterSpec {
+        public LorvaRio.Vcf.CloudBuilder.Model.NsxClusterSpec NsxClusterSpec {
             get {
                 return _NsxClusterSpec;
             }
@@ -36,13 +36,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _NsxClusterSpecSpecified = true;
             }
         }
-            private LorvaRio.Vcf.SddcManager.Model.NsxClusterSpec _NsxClusterSpec;
+            private LorvaRio.Vcf.CloudBuilder.Model.NsxClusterSpec _NsxClusterSpec;
             private bool _NsxClusterSpecSpecified;
 
         /// <summary>
         /// <para type="description">VDS specifications to be used for the workload domain.</para></summary>
         [Parameter(Mandatory=true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VdsSpec> VdsSpecs {
+        public global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VdsSpec> VdsSpecs {
             get {
                 return _VdsSpecs;
             }
@@ -51,13 +51,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _VdsSpecsSpecified = true;
             }
         }
-            private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VdsSpec> _VdsSpecs;
+            private global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VdsSpec> _VdsSpecs;
             private bool _VdsSpecsSpecified;
 
         /// <summary>
         /// <para type="description">Network profiles to be associated at the time of workload domain deployment.</para></summary>
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NetworkProfile> NetworkProfiles {
+        public global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NetworkProfile> NetworkProfiles {
             get {
                 return _NetworkProfiles;
             }
@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _NetworkProfilesSpecified = true;
             }
         }
-            private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NetworkProfile> _NetworkProfiles;
+            private global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NetworkProfile> _NetworkProfiles;
             private bool _NetworkProfilesSpecified;
 
             /// <summary>
@@ -74,8 +74,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             /// reuses the VdsSpecs and NetworkProfiles bound once.
             /// </summary>
             protected override void ProcessRecord() {
-                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NetworkSpec");
-                var vmodlObject = new LorvaRio.Vcf.SddcManager.Model.NetworkSpec();
+                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NetworkSpec");
+                var vmodlObject = new LorvaRio.Vcf.CloudBuilder.Model.NetworkSpec();
                 if (_NsxClusterSpecSpecified) {
                     vmodlObject.NsxClusterSpec = NsxClusterSpec;
                 }
@@ -93,9 +93,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 var vmodlValidationResult = vmodlObject.Validate();
                 if (vmodlValidationResult != null && vmodlValidationResult.Any()) {
                     foreach (var result in vmodlValidationResult) {
-                        WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
+                        WriteError(new ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
                     }
-                    throw new System.ArgumentException();
+                    throw new global::System.ArgumentException();
                 }
                 WriteObject(vmodlObject);
             }

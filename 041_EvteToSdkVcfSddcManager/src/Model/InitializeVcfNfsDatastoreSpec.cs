@@ -14,13 +14,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     /// <summary>
-    /// Create an initialized instance of LorvaRio.Vcf.SddcManager.Model.NfsDatastoreSpec
+    /// Create an initialized instance of LorvaRio.Vcf.CloudBuilder.Model.NfsDatastoreSpec
     /// </summary>
     [Cmdlet("Initialize", "VcfNfsDatastoreSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NfsDatastoreSpec))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NfsDatastoreSpec))]
     public class InitializeVcfNfsDatastoreSpec : PSCmdlet {
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para type="description">NAS volume to be used. Currently only NFS v3 protocol is supported across the Vcf management domains.</para></summary>
         [Parameter(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.NasVolumeSpec NasVolume {
+        public LorvaRio.Vcf.CloudBuilder.Model.NasVolumeSpec NasVolume {
             get {
                 return _NasVolume;
             }
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _NasVolumeSpecified = true;
             }
         }
-            private LorvaRio.Vcf.SddcManager.Model.NasVolumeSpec _NasVolume;
+            private LorvaRio.Vcf.CloudBuilder.Model.NasVolumeSpec _NasVolume;
             private bool _NasVolumeSpecified;
 
             /// <summary>
@@ -58,8 +58,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             /// as far as the model's own Validate covers nested objects.
             /// </summary>
             protected override void ProcessRecord() {
-                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NfsDatastoreSpec");
-                var vmodlObject = new LorvaRio.Vcf.SddcManager.Model.NfsDatastoreSpec();
+                base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NfsDatastoreSpec");
+                var vmodlObject = new LorvaRio.Vcf.CloudBuilder.Model.NfsDatastoreSpec();
                 if (_DatastoreNameSpecified) {
                     vmodlObject.DatastoreName = DatastoreName;
                 }
@@ -72,9 +72,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 var vmodlValidationResult = vmodlObject.Validate();
                 if (vmodlValidationResult != null && vmodlValidationResult.Any()) {
                     foreach (var result in vmodlValidationResult) {
-                        WriteError(new ErrorRecord(new System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
+                        WriteError(new ErrorRecord(new global::System.ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
                     }
-                    throw new System.ArgumentException();
+                    throw new global::System.ArgumentException();
                 }
                 WriteObject(vmodlObject);
             }

@@ -4,11 +4,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Sdk.Vcf.SddcManager;
 
     /// <summary>Builds an object of type NiocBandwidthAllocationSpec</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNiocBandwidthAllocationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNiocBandwidthAllocationSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NiocBandwidthAllocationSpec))]
     public class InitializeVcfNiocBandwidthAllocationSpec : PSCmdlet
     {
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NiocBandwidthAllocationSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NiocBandwidthAllocationSpec");
             NiocBandwidthAllocationSpec o = new NiocBandwidthAllocationSpec();
             // Only supplied values are copied, so the model keeps its own defaults for anything
             // the caller left out.
@@ -77,12 +77,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (IValidationResult v in validate)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
                 }
 
                 // Every validation error is written first, then the throw stops the command so no
                 // invalid object reaches the output.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(o);

@@ -4,11 +4,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Sdk.Vcf.SddcManager;
 
     /// <summary>Builds an object of type NiocTrafficResourceAllocation</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNiocTrafficResourceAllocation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNiocTrafficResourceAllocation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NiocTrafficResourceAllocation))]
     public class InitializeVcfNiocTrafficResourceAllocation : PSCmdlet
     {
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NiocTrafficResourceAllocation");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NiocTrafficResourceAllocation");
             NiocTrafficResourceAllocation o = new NiocTrafficResourceAllocation();
             // Limit and Reservation are copied as given; any ordering rule between them is checked
             // only by the model's Validate.
@@ -97,12 +97,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (IValidationResult v in validate)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
                 }
 
                 // The command throws after writing the errors, so a caller sees each message and
                 // then a terminating failure.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(o);

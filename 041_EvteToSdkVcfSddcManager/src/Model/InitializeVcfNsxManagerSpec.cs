@@ -4,11 +4,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Sdk.Vcf.SddcManager;
 
     /// <summary>Builds an object of type NsxManagerSpec</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxManagerSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxManagerSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxManagerSpec))]
     public class InitializeVcfNsxManagerSpec : PSCmdlet
     {
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxManagerSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxManagerSpec");
             NsxManagerSpec o = new NsxManagerSpec();
             // Both parameters are mandatory, but the flags still gate the copy so only bound
             // values reach the model.
@@ -73,11 +73,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (IValidationResult v in validate)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
                 }
 
                 // Stops after listing every error, so the caller gets the full list at once.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(o);

@@ -4,11 +4,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Sdk.Vcf.SddcManager;
 
     /// <summary>Builds an object of type NsxStretchClusterSpec</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxStretchClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxStretchClusterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxStretchClusterSpec))]
     public class InitializeVcfNsxStretchClusterSpec : PSCmdlet
     {
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxStretchClusterSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxStretchClusterSpec");
             NsxStretchClusterSpec o = new NsxStretchClusterSpec();
             if (_IpAddressPoolsSpecSpecified)
             {
@@ -74,10 +74,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (IValidationResult v in validate)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
                 }
 
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(o);

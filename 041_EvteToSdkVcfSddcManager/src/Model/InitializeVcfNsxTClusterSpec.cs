@@ -4,11 +4,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Sdk.Vcf.SddcManager;
 
     /// <summary>Builds an object of type NsxTClusterSpec</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxTClusterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxTClusterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTClusterSpec))]
     public class InitializeVcfNsxTClusterSpec : PSCmdlet
     {
@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxTClusterSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxTClusterSpec");
             NsxTClusterSpec o = new NsxTClusterSpec();
             // Only a supplied VLAN ID is copied; keeping it outside the transport VLAN ranges is
             // left to the model and the server.
@@ -120,10 +120,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (IValidationResult v in validate)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
                 }
 
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(o);

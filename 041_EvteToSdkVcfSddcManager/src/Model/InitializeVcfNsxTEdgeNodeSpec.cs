@@ -11,8 +11,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// pipeline. Only parameters the caller actually bound are copied, so unbound ones keep
     /// whatever default the model type gives them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxTEdgeNodeSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NsxTEdgeNodeSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxTEdgeNodeSpec")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeNodeSpec))]
     public class InitializeVcfNsxTEdgeNodeSpec: PSCmdlet
     {
         /// <summary>
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private string _EdgeTepGateway;
         private bool _EdgeTepGatewaySpecified;
 
-        private LorvaRio.Vcf.SddcManager.Model.EdgeTepIpAddressPoolSpec _EdgeTepIpAddressPool;
+        private LorvaRio.Vcf.CloudBuilder.Model.EdgeTepIpAddressPoolSpec _EdgeTepIpAddressPool;
         private bool _EdgeTepIpAddressPoolSpecified;
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private string _SecondNsxVdsUplink;
         private bool _SecondNsxVdsUplinkSpecified;
 
-        private List<LorvaRio.Vcf.SddcManager.Model.NsxTEdgeUplinkNetwork> _UplinkNetwork;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeUplinkNetwork> _UplinkNetwork;
         private bool _UplinkNetworkSpecified;
 
         [Parameter(Mandatory = true)]
@@ -111,7 +111,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.EdgeTepIpAddressPoolSpec EdgeTepIpAddressPool
+        public LorvaRio.Vcf.CloudBuilder.Model.EdgeTepIpAddressPoolSpec EdgeTepIpAddressPool
         {
             get { return _EdgeTepIpAddressPool; }
             set { _EdgeTepIpAddressPool = value; _EdgeTepIpAddressPoolSpecified = true; }
@@ -174,7 +174,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.NsxTEdgeUplinkNetwork> UplinkNetwork
+        public List<LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeUplinkNetwork> UplinkNetwork
         {
             get { return _UplinkNetwork; }
             set { _UplinkNetwork = value; _UplinkNetworkSpecified = true; }
@@ -186,8 +186,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxTEdgeNodeSpec");
-            var validationTarget = new LorvaRio.Vcf.SddcManager.Model.NsxTEdgeNodeSpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeNodeSpec");
+            var validationTarget = new LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeNodeSpec();
 
             // The copy order has no effect, since each assignment touches a different property.
             // Validation runs only after all of them, so it sees the complete object.

@@ -10,8 +10,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an NsxTEdgeUplinkNetwork from the bound parameters and writes it out only if it
     /// validates. Here only UplinkInterfaceIP and UplinkVlan are mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxTEdgeUplinkNetwork")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NsxTEdgeUplinkNetwork))]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxTEdgeUplinkNetwork")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeUplinkNetwork))]
     public class InitializeVcfNsxTEdgeUplinkNetwork: PSCmdlet
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private string _BgpPeerPassword;
         private bool _BgpPeerPasswordSpecified;
 
-        private List<LorvaRio.Vcf.SddcManager.Model.BgpPeerSpec> _BgpPeers;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.BgpPeerSpec> _BgpPeers;
         private bool _BgpPeersSpecified;
 
         private string _PeerIP;
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.BgpPeerSpec> BgpPeers
+        public List<LorvaRio.Vcf.CloudBuilder.Model.BgpPeerSpec> BgpPeers
         {
             get { return _BgpPeers; }
             set { _BgpPeers = value; _BgpPeersSpecified = true; }
@@ -82,8 +82,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxTEdgeUplinkNetwork");
-            var validationTarget = new LorvaRio.Vcf.SddcManager.Model.NsxTEdgeUplinkNetwork();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeUplinkNetwork");
+            var validationTarget = new LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeUplinkNetwork();
 
             if (_AsnPeerSpecified)
             {

@@ -10,14 +10,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an NsxTSpec. NsxManagerSpecs, Vip and VipFqdn are required; the rest are copied only
     /// when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxTSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NsxTSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxTSpec")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxTSpec))]
     public class InitializeVcfNsxTSpec: PSCmdlet
     {
         private string _FormFactor;
         private bool _FormFactorSpecified;
 
-        private LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec _IpAddressPoolSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec _IpAddressPoolSpec;
         private bool _IpAddressPoolSpecSpecified;
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>
         /// The manager spec list is shared with the caller, not cloned.
         /// </summary>
-        private List<LorvaRio.Vcf.SddcManager.Model.NsxManagerSpec> _NsxManagerSpecs;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.NsxManagerSpec> _NsxManagerSpecs;
         private bool _NsxManagerSpecsSpecified;
 
         private string _Vip;
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec IpAddressPoolSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec IpAddressPoolSpec
         {
             get { return _IpAddressPoolSpec; }
             set { _IpAddressPoolSpec = value; _IpAddressPoolSpecSpecified = true; }
@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = true)]
-        public List<LorvaRio.Vcf.SddcManager.Model.NsxManagerSpec> NsxManagerSpecs
+        public List<LorvaRio.Vcf.CloudBuilder.Model.NsxManagerSpec> NsxManagerSpecs
         {
             get { return _NsxManagerSpecs; }
             set { _NsxManagerSpecs = value; _NsxManagerSpecsSpecified = true; }
@@ -103,8 +103,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxTSpec");
-            var validationTarget = new LorvaRio.Vcf.SddcManager.Model.NsxTSpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxTSpec");
+            var validationTarget = new LorvaRio.Vcf.CloudBuilder.Model.NsxTSpec();
 
             if (_FormFactorSpecified)
             {

@@ -4,11 +4,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Sdk.Vcf.SddcManager;
 
     /// <summary>Builds an object of type NsxTCriterion</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxTCriterion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxTCriterion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTCriterion))]
     public class InitializeVcfNsxTCriterion : PSCmdlet
     {
@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxTCriterion");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxTCriterion");
             NsxTCriterion o = new NsxTCriterion();
             // All three values are optional; with none supplied the criterion is validated empty,
             // and the model decides whether that passes.
@@ -97,12 +97,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (IValidationResult v in validate)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
                 }
 
                 // The throw carries no message because every error has already been written as its
                 // own record.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(o);

@@ -4,11 +4,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Sdk.Vcf.SddcManager;
 
     /// <summary>Builds an object of type NsxTEdgeClusterProfileSpec</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxTEdgeClusterProfileSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxTEdgeClusterProfileSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxTEdgeClusterProfileSpec))]
     public class InitializeVcfNsxTEdgeClusterProfileSpec : PSCmdlet
     {
@@ -117,7 +117,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxTEdgeClusterProfileSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxTEdgeClusterProfileSpec");
             NsxTEdgeClusterProfileSpec o = new NsxTEdgeClusterProfileSpec();
             // Every parameter is mandatory, so after binding every flag is set and all five values
             // are copied.
@@ -153,10 +153,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (IValidationResult v in validate)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
                 }
 
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(o);

@@ -4,11 +4,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Sdk.Vcf.SddcManager;
 
     /// <summary>Builds an object of type NsxtEdgeClusterUpgradeSpec</summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtEdgeClusterUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtEdgeClusterUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(NsxtEdgeClusterUpgradeSpec))]
     public class InitializeVcfNsxtEdgeClusterUpgradeSpec : PSCmdlet
     {
@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxtEdgeClusterUpgradeSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxtEdgeClusterUpgradeSpec");
             NsxtEdgeClusterUpgradeSpec o = new NsxtEdgeClusterUpgradeSpec();
             if (_EdgeClusterIdSpecified)
             {
@@ -82,10 +82,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             {
                 foreach (IValidationResult v in validate)
                 {
-                    WriteError(new ErrorRecord(new System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new global::System.ArgumentException(v.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, v));
                 }
 
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(o);

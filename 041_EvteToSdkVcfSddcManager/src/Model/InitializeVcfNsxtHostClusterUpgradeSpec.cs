@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an NsxtHostClusterUpgradeSpec. Only HostClusterId is required; the two bool switches
     /// are copied only when the caller bound them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtHostClusterUpgradeSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NsxtHostClusterUpgradeSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtHostClusterUpgradeSpec")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtHostClusterUpgradeSpec))]
     public class InitializeVcfNsxtHostClusterUpgradeSpec: PSCmdlet
     {
         private string _HostClusterId;
@@ -49,8 +49,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxtHostClusterUpgradeSpec");
-            var validationTarget = new LorvaRio.Vcf.SddcManager.Model.NsxtHostClusterUpgradeSpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxtHostClusterUpgradeSpec");
+            var validationTarget = new LorvaRio.Vcf.CloudBuilder.Model.NsxtHostClusterUpgradeSpec();
 
             if (_HostClusterIdSpecified)
             {

@@ -10,8 +10,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an NsxtHostSwitchConfig. Every parameter is optional, so called with none it
     /// validates and returns an object with only model defaults set.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtHostSwitchConfig")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NsxtHostSwitchConfig))]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtHostSwitchConfig")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig))]
     public class InitializeVcfNsxtHostSwitchConfig: PSCmdlet
     {
         private string _IpAddressPoolName;
@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// The mapping list is passed by reference; later changes to the caller's list show up in
         /// the returned object.
         /// </summary>
-        private List<LorvaRio.Vcf.SddcManager.Model.UplinkMapping> _VdsUplinkToNsxUplink;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.UplinkMapping> _VdsUplinkToNsxUplink;
         private bool _VdsUplinkToNsxUplinkSpecified;
 
         [Parameter(Mandatory = false)]
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.UplinkMapping> VdsUplinkToNsxUplink
+        public List<LorvaRio.Vcf.CloudBuilder.Model.UplinkMapping> VdsUplinkToNsxUplink
         {
             get { return _VdsUplinkToNsxUplink; }
             set { _VdsUplinkToNsxUplink = value; _VdsUplinkToNsxUplinkSpecified = true; }
@@ -60,8 +60,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxtHostSwitchConfig");
-            var validationTarget = new LorvaRio.Vcf.SddcManager.Model.NsxtHostSwitchConfig();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig");
+            var validationTarget = new LorvaRio.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig();
 
             // Only bound names are copied. An explicit $null is still copied because its flag is
             // set.

@@ -8,11 +8,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds an NsxtIpAddressPoolValidationSpec. Both inputs are required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtIpAddressPoolValidationSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPoolValidationSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtIpAddressPoolValidationSpec")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPoolValidationSpec))]
     public class InitializeVcfNsxtIpAddressPoolValidationSpec: PSCmdlet
     {
-        private LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec _IpAddressPoolSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec _IpAddressPoolSpec;
         private bool _IpAddressPoolSpecSpecified;
 
         private string _NsxtClusterId;
@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// spec and pairs each one with the same NsxtClusterId.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec IpAddressPoolSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec IpAddressPoolSpec
         {
             get { return _IpAddressPoolSpec; }
             set { _IpAddressPoolSpec = value; _IpAddressPoolSpecSpecified = true; }
@@ -38,9 +38,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPoolValidationSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPoolValidationSpec");
             // A new target is created for every piped record, so outputs do not share state.
-            var validationTarget = new LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPoolValidationSpec();
+            var validationTarget = new LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPoolValidationSpec();
 
             if (_IpAddressPoolSpecSpecified)
             {

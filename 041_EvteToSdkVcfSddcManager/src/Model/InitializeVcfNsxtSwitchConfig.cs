@@ -10,21 +10,21 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an NsxtSwitchConfig from two optional values. With none given, the output has only
     /// model defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtSwitchConfig")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NsxtSwitchConfig))]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtSwitchConfig")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NsxtSwitchConfig))]
     public class InitializeVcfNsxtSwitchConfig: PSCmdlet
     {
         /// <summary>
         /// The TransportZones list reference is stored as given and ends up shared with the output.
         /// </summary>
-        private List<LorvaRio.Vcf.SddcManager.Model.TransportZone> _TransportZones;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.TransportZone> _TransportZones;
         private bool _TransportZonesSpecified;
 
         private string _HostSwitchOperationalMode;
         private bool _HostSwitchOperationalModeSpecified;
 
         [Parameter(Mandatory = false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.TransportZone> TransportZones
+        public List<LorvaRio.Vcf.CloudBuilder.Model.TransportZone> TransportZones
         {
             get { return _TransportZones; }
             set { _TransportZones = value; _TransportZonesSpecified = true; }
@@ -39,8 +39,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxtSwitchConfig");
-            var validationTarget = new LorvaRio.Vcf.SddcManager.Model.NsxtSwitchConfig();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxtSwitchConfig");
+            var validationTarget = new LorvaRio.Vcf.CloudBuilder.Model.NsxtSwitchConfig();
 
             if (_TransportZonesSpecified)
             {

@@ -1,17 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletHelpers;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Common.Authentication;
 using System.Management.Automation;
-using EvteTo.Sdk.Vcf.SddcManager.Util.ArgumentCompleters;
-using vmodl = EvteTo.Sdk.Vcf.SddcManager.Vmodl;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using vapi = EvteTo.Binding.OpenApi.Model;
-using bindings = LorvaRio.Vcf.SddcManager;
+using bindings = LorvaRio.Vcf.CloudBuilder;
 
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -21,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Every parameter is optional, so an empty spec can be produced and left for Validate to
     /// judge.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNsxtUpgradeUserInputSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfNsxtUpgradeUserInputSpec")]
     [OutputType(new Type[] { typeof(bindings.Model.NsxtUpgradeUserInputSpec) })]
     public class InitializeVcfNsxtUpgradeUserInputSpec : PSCmdlet
     {
@@ -64,7 +58,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NsxtUpgradeUserInputSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NsxtUpgradeUserInputSpec");
             
             // Create object element using BindingClasses
             var newObject = new bindings.Model.NsxtUpgradeUserInputSpec();

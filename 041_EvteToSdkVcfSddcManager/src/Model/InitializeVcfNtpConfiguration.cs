@@ -1,17 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletHelpers;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Common.Authentication;
 using System.Management.Automation;
-using EvteTo.Sdk.Vcf.SddcManager.Util.ArgumentCompleters;
-using vmodl = EvteTo.Sdk.Vcf.SddcManager.Vmodl;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using vapi = EvteTo.Binding.OpenApi.Model;
-using bindings = LorvaRio.Vcf.SddcManager;
+using bindings = LorvaRio.Vcf.CloudBuilder;
 
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -20,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an NtpConfiguration holding the given NTP server list. The list is typically made
     /// with Initialize-VcfNtpServer.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNtpConfiguration")]
+    [Cmdlet(VerbsData.Initialize, "VcfNtpConfiguration")]
     [OutputType(new Type[] { typeof(bindings.Model.NtpConfiguration) })]
     public class InitializeVcfNtpConfiguration : PSCmdlet
     {
@@ -37,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NtpConfiguration");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NtpConfiguration");
             
             // Create object element using BindingClasses
             var newObject = new bindings.Model.NtpConfiguration();

@@ -1,16 +1,10 @@
 using System;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletHelpers;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Common.Authentication;
 using System.Management.Automation;
-using EvteTo.Sdk.Vcf.SddcManager.Util.ArgumentCompleters;
-using vmodl = EvteTo.Sdk.Vcf.SddcManager.Vmodl;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using vapi = EvteTo.Binding.OpenApi.Model;
-using bindings = LorvaRio.Vcf.SddcManager;
+using bindings = LorvaRio.Vcf.CloudBuilder;
 
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -18,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds one NtpServer entry from an IP address.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfNtpServer")]
+    [Cmdlet(VerbsData.Initialize, "VcfNtpServer")]
     [OutputType(new Type[] { typeof(bindings.Model.NtpServer) })]
     public class InitializeVcfNtpServer : PSCmdlet
     {
@@ -35,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.NtpServer");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.NtpServer");
             
             // Create object element using BindingClasses
             var newObject = new bindings.Model.NtpServer();

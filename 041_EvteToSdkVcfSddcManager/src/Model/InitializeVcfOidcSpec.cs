@@ -1,16 +1,10 @@
 using System;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletHelpers;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Common.Authentication;
 using System.Management.Automation;
-using EvteTo.Sdk.Vcf.SddcManager.Util.ArgumentCompleters;
-using vmodl = EvteTo.Sdk.Vcf.SddcManager.Vmodl;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using vapi = EvteTo.Binding.OpenApi.Model;
-using bindings = LorvaRio.Vcf.SddcManager;
+using bindings = LorvaRio.Vcf.CloudBuilder;
 
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -19,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an OidcSpec from a client id, a client secret and a discovery endpoint. All three are
     /// required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOidcSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfOidcSpec")]
     [OutputType(new Type[] { typeof(bindings.Model.OidcSpec) })]
     public class InitializeVcfOidcSpec : PSCmdlet
     {
@@ -54,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.OidcSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.OidcSpec");
             
             // Create object element using BindingClasses
             var newObject = new bindings.Model.OidcSpec();

@@ -1,16 +1,10 @@
 using System;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletHelpers;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Common.Authentication;
 using System.Management.Automation;
-using EvteTo.Sdk.Vcf.SddcManager.Util.ArgumentCompleters;
-using vmodl = EvteTo.Sdk.Vcf.SddcManager.Vmodl;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using vapi = EvteTo.Binding.OpenApi.Model;
-using bindings = LorvaRio.Vcf.SddcManager;
+using bindings = LorvaRio.Vcf.CloudBuilder;
 
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -19,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds an OpenSSLCertificateAuthoritySpec from the subject fields: common name, country,
     /// locality, organization, unit and state. All six are required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfOpenSSLCertificateAuthoritySpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfOpenSSLCertificateAuthoritySpec")]
     [OutputType(new Type[] { typeof(bindings.Model.OpenSSLCertificateAuthoritySpec) })]
     public class InitializeVcfOpenSSLCertificateAuthoritySpec : PSCmdlet
     {
@@ -75,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.OpenSSLCertificateAuthoritySpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.OpenSSLCertificateAuthoritySpec");
             
             // Create object element using BindingClasses
             var newObject = new bindings.Model.OpenSSLCertificateAuthoritySpec();

@@ -1,16 +1,10 @@
 using System;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletHelpers;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Common.Authentication;
 using System.Management.Automation;
-using EvteTo.Sdk.Vcf.SddcManager.Util.ArgumentCompleters;
-using vmodl = EvteTo.Sdk.Vcf.SddcManager.Vmodl;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using vapi = EvteTo.Binding.OpenApi.Model;
-using bindings = LorvaRio.Vcf.SddcManager;
+using bindings = LorvaRio.Vcf.CloudBuilder;
 
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -18,7 +12,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a Package from a name and a version. Both are required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPackage")]
+    [Cmdlet(VerbsData.Initialize, "VcfPackage")]
     [OutputType(new Type[] { typeof(bindings.Model.Package) })]
     public class InitializeVcfPackage : PSCmdlet
     {
@@ -43,7 +37,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.Package");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.Package");
             
             // Create object element using BindingClasses
             var newObject = new bindings.Model.Package();

@@ -1,17 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.CmdletHelpers;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Common.Authentication;
 using System.Management.Automation;
-using EvteTo.Sdk.Vcf.SddcManager.Util.ArgumentCompleters;
-using vmodl = EvteTo.Sdk.Vcf.SddcManager.Vmodl;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using vapi = EvteTo.Binding.OpenApi.Model;
-using bindings = LorvaRio.Vcf.SddcManager;
+using bindings = LorvaRio.Vcf.CloudBuilder;
 
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
@@ -19,7 +13,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a PageOfNetworkConfigProfile from an element list and page metadata.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPageOfNetworkConfigProfile")]
+    [Cmdlet(VerbsData.Initialize, "VcfPageOfNetworkConfigProfile")]
     [OutputType(new Type[] { typeof(bindings.Model.PageOfNetworkConfigProfile) })]
     public class InitializeVcfPageOfNetworkConfigProfile : PSCmdlet
     {
@@ -44,7 +38,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PageOfNetworkConfigProfile");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PageOfNetworkConfigProfile");
             
             // Create object element using BindingClasses
             var newObject = new bindings.Model.PageOfNetworkConfigProfile();

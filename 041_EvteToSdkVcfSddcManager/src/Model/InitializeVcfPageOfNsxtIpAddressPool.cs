@@ -9,18 +9,18 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a PageOfNsxtIpAddressPool from bound parameters only, validates it, and writes it to
     /// the pipeline; nothing is sent to the service.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPageOfNsxtIpAddressPool", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfNsxtIpAddressPool))]
+    [Cmdlet(VerbsData.Initialize, "VcfPageOfNsxtIpAddressPool", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxtIpAddressPool))]
     public class InitializeVcfPageOfNsxtIpAddressPool : PSCmdlet {
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool> _Elements;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool> _Elements;
         /// <summary>
         /// Tracks whether the parameter was bound, so an explicit $null can be told apart from an
         /// omitted parameter.
         /// </summary>
         private bool _ElementsSpecified;
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxtIpAddressPool> Elements {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxtIpAddressPool> Elements {
             get {
                 return _Elements;
             }
@@ -29,10 +29,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _ElementsSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.PageMetadata _PageMetadata;
+        private LorvaRio.Vcf.CloudBuilder.Model.PageMetadata _PageMetadata;
         private bool _PageMetadataSpecified;
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.PageMetadata PageMetadata {
+        public LorvaRio.Vcf.CloudBuilder.Model.PageMetadata PageMetadata {
             get {
                 return _PageMetadata;
             }
@@ -43,8 +43,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PageOfNsxtIpAddressPool");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PageOfNsxtIpAddressPool();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxtIpAddressPool");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PageOfNsxtIpAddressPool();
             // Unbound parameters are left at the model's own defaults instead of being overwritten
             // with null.
             if (_ElementsSpecified) {

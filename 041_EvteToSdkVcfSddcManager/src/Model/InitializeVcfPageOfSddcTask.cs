@@ -9,17 +9,17 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a PageOfSddcTask from the supplied elements and page metadata, validates it, and
     /// emits it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPageOfSddcTask", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfSddcTask))]
+    [Cmdlet(VerbsData.Initialize, "VcfPageOfSddcTask", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfSddcTask))]
     public class InitializeVcfPageOfSddcTask : PSCmdlet {
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.SddcTask> _Elements;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.SddcTask> _Elements;
         /// <summary>
         /// True only once PowerShell has bound Elements; default field values alone never set it.
         /// </summary>
         private bool _ElementsSpecified;
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.SddcTask> Elements {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.SddcTask> Elements {
             get {
                 return _Elements;
             }
@@ -28,10 +28,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _ElementsSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.PageMetadata _PageMetadata;
+        private LorvaRio.Vcf.CloudBuilder.Model.PageMetadata _PageMetadata;
         private bool _PageMetadataSpecified;
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.PageMetadata PageMetadata {
+        public LorvaRio.Vcf.CloudBuilder.Model.PageMetadata PageMetadata {
             get {
                 return _PageMetadata;
             }
@@ -42,8 +42,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PageOfSddcTask");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PageOfSddcTask();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PageOfSddcTask");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PageOfSddcTask();
             // Omitted parameters are not assigned, so the model's defaults survive.
             if (_ElementsSpecified) {
                 result.Elements = Elements;

@@ -9,18 +9,18 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a PageOfValidation from the supplied elements and page metadata, validates it, and
     /// emits it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPageOfValidation", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfValidation))]
+    [Cmdlet(VerbsData.Initialize, "VcfPageOfValidation", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfValidation))]
     public class InitializeVcfPageOfValidation : PSCmdlet {
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Validation> _Elements;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Validation> _Elements;
         /// <summary>
         /// Distinguishes an explicit null from an omitted parameter, which a null check on the
         /// field could not do.
         /// </summary>
         private bool _ElementsSpecified;
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Validation> Elements {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Validation> Elements {
             get {
                 return _Elements;
             }
@@ -29,10 +29,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _ElementsSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.PageMetadata _PageMetadata;
+        private LorvaRio.Vcf.CloudBuilder.Model.PageMetadata _PageMetadata;
         private bool _PageMetadataSpecified;
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.PageMetadata PageMetadata {
+        public LorvaRio.Vcf.CloudBuilder.Model.PageMetadata PageMetadata {
             get {
                 return _PageMetadata;
             }
@@ -43,8 +43,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PageOfValidation");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PageOfValidation();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PageOfValidation");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PageOfValidation();
             // Only values the caller actually passed are copied onto the result.
             if (_ElementsSpecified) {
                 result.Elements = Elements;

@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a PageOfobject whose elements are untyped, so the list may hold any objects; only
     /// bound parameters are copied before validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPageOfobject", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfobject))]
+    [Cmdlet(VerbsData.Initialize, "VcfPageOfobject", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfobject))]
     public class InitializeVcfPageOfobject : PSCmdlet {
 
         private System.Collections.Generic.List<System.Object> _Elements;
@@ -29,10 +29,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _ElementsSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.PageMetadata _PageMetadata;
+        private LorvaRio.Vcf.CloudBuilder.Model.PageMetadata _PageMetadata;
         private bool _PageMetadataSpecified;
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.PageMetadata PageMetadata {
+        public LorvaRio.Vcf.CloudBuilder.Model.PageMetadata PageMetadata {
             get {
                 return _PageMetadata;
             }
@@ -43,8 +43,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PageOfobject");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PageOfobject();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PageOfobject");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PageOfobject();
             // Skipping unbound values keeps whatever the model constructor initialised.
             if (_ElementsSpecified) {
                 result.Elements = Elements;

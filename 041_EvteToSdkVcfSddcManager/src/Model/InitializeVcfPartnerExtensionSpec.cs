@@ -8,8 +8,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a PartnerExtensionSpec; both parameters are optional here, so any required-field
     /// rules are enforced only by Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPartnerExtensionSpec", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PartnerExtensionSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfPartnerExtensionSpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PartnerExtensionSpec))]
     public class InitializeVcfPartnerExtensionSpec : PSCmdlet {
 
         private System.String _PartnerBundleMetadataFilePath;
@@ -42,8 +42,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PartnerExtensionSpec");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PartnerExtensionSpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PartnerExtensionSpec");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PartnerExtensionSpec();
             // Omitted strings stay unassigned on the model rather than being set to null.
             if (_PartnerBundleMetadataFilePathSpecified) {
                 result.PartnerBundleMetadataFilePath = PartnerBundleMetadataFilePath;

@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a PatchBundle; all four parameters are mandatory, so PowerShell prompts for or
     /// rejects a missing value before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPatchBundle", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PatchBundle))]
+    [Cmdlet(VerbsData.Initialize, "VcfPatchBundle", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PatchBundle))]
     public class InitializeVcfPatchBundle : PSCmdlet {
 
         private System.Collections.Generic.List<System.String> _BundleElements;
@@ -71,8 +71,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PatchBundle");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PatchBundle();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PatchBundle");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PatchBundle();
             // With every parameter mandatory this branch is always taken, but it still guards
             // against a model default being overwritten.
             if (_BundleElementsSpecified) {

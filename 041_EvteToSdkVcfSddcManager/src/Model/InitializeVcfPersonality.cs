@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a Personality from many properties; ten are mandatory and are prompted for or
     /// rejected by PowerShell before ProcessRecord runs, while the rest are copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPersonality", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Personality))]
+    [Cmdlet(VerbsData.Initialize, "VcfPersonality", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Personality))]
     public class InitializeVcfPersonality : PSCmdlet {
 
         private System.String _CreatedBy;
@@ -81,10 +81,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _ImageSizeSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.URL _KbArticles;
+        private LorvaRio.Vcf.CloudBuilder.Model.URL _KbArticles;
         private bool _KbArticlesSpecified;
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.URL KbArticles {
+        public LorvaRio.Vcf.CloudBuilder.Model.URL KbArticles {
             get {
                 return _KbArticles;
             }
@@ -137,10 +137,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _ReleaseDateSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.SoftwareInfo _SoftwareInfo;
+        private LorvaRio.Vcf.CloudBuilder.Model.SoftwareInfo _SoftwareInfo;
         private bool _SoftwareInfoSpecified;
         [Parameter(Mandatory = true)]
-        public LorvaRio.Vcf.SddcManager.Model.SoftwareInfo SoftwareInfo {
+        public LorvaRio.Vcf.CloudBuilder.Model.SoftwareInfo SoftwareInfo {
             get {
                 return _SoftwareInfo;
             }
@@ -222,8 +222,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.Personality");
-            var result = new LorvaRio.Vcf.SddcManager.Model.Personality();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.Personality");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.Personality();
             // Optional values such as CreatedBy, KbArticles, ReleaseDate and Tags are copied only
             // when bound, so model defaults are preserved.
             if (_CreatedBySpecified) {

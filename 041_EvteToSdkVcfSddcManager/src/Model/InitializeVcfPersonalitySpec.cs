@@ -9,17 +9,17 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a PersonalitySpec; PersonalityId is mandatory while the hardware support list is
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPersonalitySpec", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PersonalitySpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfPersonalitySpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalitySpec))]
     public class InitializeVcfPersonalitySpec : PSCmdlet {
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.HardwareSupportSpec> _HardwareSupportSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.HardwareSupportSpec> _HardwareSupportSpecs;
         /// <summary>
         /// Records binding so an explicit empty or null list is still passed through to the model.
         /// </summary>
         private bool _HardwareSupportSpecsSpecified;
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.HardwareSupportSpec> HardwareSupportSpecs {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.HardwareSupportSpec> HardwareSupportSpecs {
             get {
                 return _HardwareSupportSpecs;
             }
@@ -42,8 +42,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PersonalitySpec");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PersonalitySpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PersonalitySpec");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PersonalitySpec();
             // Omitting HardwareSupportSpecs leaves the model property as constructed rather than
             // setting it to null.
             if (_HardwareSupportSpecsSpecified) {

@@ -8,8 +8,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a PersonalityUploadSpec; UploadMode is mandatory and the three mode-specific specs
     /// are optional, so several or none may be set together.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPersonalityUploadSpec", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfPersonalityUploadSpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpec))]
     public class InitializeVcfPersonalityUploadSpec : PSCmdlet {
 
         private System.String _Name;
@@ -40,14 +40,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _UploadModeSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecRaw _UploadSpecRawMode;
+        private LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRaw _UploadSpecRawMode;
         /// <summary>
         /// Each mode-specific spec has its own flag, so only the specs actually passed are attached
         /// to the result.
         /// </summary>
         private bool _UploadSpecRawModeSpecified;
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecRaw UploadSpecRawMode {
+        public LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRaw UploadSpecRawMode {
             get {
                 return _UploadSpecRawMode;
             }
@@ -56,10 +56,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _UploadSpecRawModeSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecRawWithFileUploadId _UploadSpecRawWithFileUploadIdMode;
+        private LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRawWithFileUploadId _UploadSpecRawWithFileUploadIdMode;
         private bool _UploadSpecRawWithFileUploadIdModeSpecified;
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecRawWithFileUploadId UploadSpecRawWithFileUploadIdMode {
+        public LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRawWithFileUploadId UploadSpecRawWithFileUploadIdMode {
             get {
                 return _UploadSpecRawWithFileUploadIdMode;
             }
@@ -68,10 +68,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
                 _UploadSpecRawWithFileUploadIdModeSpecified = true;
             }
         }
-        private LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecReferred _UploadSpecReferredMode;
+        private LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecReferred _UploadSpecReferredMode;
         private bool _UploadSpecReferredModeSpecified;
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecReferred UploadSpecReferredMode {
+        public LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecReferred UploadSpecReferredMode {
             get {
                 return _UploadSpecReferredMode;
             }
@@ -82,8 +82,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpec");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpec");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpec();
             if (_NameSpecified) {
                 result.Name = Name;
             }

@@ -10,8 +10,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a PersonalityUploadSpecRaw from the bound parameters, writes one error record per
     /// validation failure and then throws, or writes the object to the pipeline if it is valid.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPersonalityUploadSpecRaw")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecRaw))]
+    [Cmdlet(VerbsData.Initialize, "VcfPersonalityUploadSpecRaw")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRaw))]
     public class InitializeVcfPersonalityUploadSpecRaw : PSCmdlet
     {
         [Parameter(Mandatory = false)]
@@ -60,8 +60,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         protected override void ProcessRecord()
         {
             // This cmdlet has no BeginProcessing method implemented, execution of the ProcessRecord is the first usable method for logging
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecRaw");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecRaw();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRaw");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRaw();
             // Only bound parameters are copied; the other properties keep the defaults the
             // constructor set.
             if (_PersonalityISOFilePathSpecified)

@@ -10,8 +10,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a PersonalityUploadSpecRawWithFileUploadId; its only parameter is optional, so a call
     /// with no arguments still reaches validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPersonalityUploadSpecRawWithFileUploadId")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecRawWithFileUploadId))]
+    [Cmdlet(VerbsData.Initialize, "VcfPersonalityUploadSpecRawWithFileUploadId")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRawWithFileUploadId))]
     public class InitializeVcfPersonalityUploadSpecRawWithFileUploadId : PSCmdlet
     {
         [Parameter(Mandatory = false)]
@@ -28,8 +28,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         protected override void ProcessRecord()
         {
             // This cmdlet has no BeginProcessing method implemented, execution of the ProcessRecord is the first usable method for logging
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecRawWithFileUploadId");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecRawWithFileUploadId();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRawWithFileUploadId");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecRawWithFileUploadId();
             // If FileUploadId is left out, the property keeps its default and Validate decides
             // whether that is allowed.
             if (_FileUploadIdSpecified)

@@ -10,8 +10,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a PersonalityUploadSpecReferred and takes two separate vCenter id parameters that map
     /// to two different model properties.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPersonalityUploadSpecReferred")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecReferred))]
+    [Cmdlet(VerbsData.Initialize, "VcfPersonalityUploadSpecReferred")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecReferred))]
     public class InitializeVcfPersonalityUploadSpecReferred : PSCmdlet
     {
         [Parameter(Mandatory = true)]
@@ -52,8 +52,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         protected override void ProcessRecord()
         {
             // This cmdlet has no BeginProcessing method implemented, execution of the ProcessRecord is the first usable method for logging
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecReferred");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecReferred();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecReferred");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecReferred();
             if (_ClusterIdSpecified)
             {
                 result.ClusterId = ClusterId;

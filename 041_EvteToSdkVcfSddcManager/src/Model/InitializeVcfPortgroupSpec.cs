@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a PortgroupSpec; only Name and TransportType are required by the cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPortgroupSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PortgroupSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfPortgroupSpec")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PortgroupSpec))]
     public class InitializeVcfPortgroupSpec : PSCmdlet
     {
         [Parameter(Mandatory = false)]
@@ -63,8 +63,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         protected override void ProcessRecord()
         {
             // This cmdlet has no BeginProcessing method implemented, execution of the ProcessRecord is the first usable method for logging
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PortgroupSpec");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PortgroupSpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PortgroupSpec");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PortgroupSpec();
             // An uplink list left out stays at the model default, while an empty list that was
             // passed is assigned as empty.
             if (_ActiveUplinksSpecified)

@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a PrecheckSpec; Resources is required and BundleId and Mode are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfPrecheckSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PrecheckSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfPrecheckSpec")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PrecheckSpec))]
     public class InitializeVcfPrecheckSpec : PSCmdlet
     {
         [Parameter(Mandatory = false)]
@@ -32,21 +32,21 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         private Boolean _ModeSpecified;
 
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Resource> Resources
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Resource> Resources
         {
             get { return _Resources; }
             // The list of Resource objects is kept by reference and passed to the model unchanged.
             set { _Resources = value; _ResourcesSpecified = true; }
         }
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Resource> _Resources;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Resource> _Resources;
         private Boolean _ResourcesSpecified;
 
 
         protected override void ProcessRecord()
         {
             // This cmdlet has no BeginProcessing method implemented, execution of the ProcessRecord is the first usable method for logging
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.PrecheckSpec");
-            var result = new LorvaRio.Vcf.SddcManager.Model.PrecheckSpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.PrecheckSpec");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.PrecheckSpec();
             if (_BundleIdSpecified)
             {
                 result.BundleId = BundleId;

@@ -10,8 +10,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a ProductInfo; every parameter is optional, so a call with no arguments yields an
     /// object with default values that still passes through Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfProductInfo")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ProductInfo))]
+    [Cmdlet(VerbsData.Initialize, "VcfProductInfo")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ProductInfo))]
     public class InitializeVcfProductInfo : PSCmdlet
     {
         /// <summary>
@@ -19,13 +19,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// emits one ProductInfo for each.
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.Error ErrorResponse
+        public LorvaRio.Vcf.CloudBuilder.Model.Error ErrorResponse
         {
             get { return _ErrorResponse; }
             // For piped input, the flag is set by the binding of the current record.
             set { _ErrorResponse = value; _ErrorResponseSpecified = true; }
         }
-        private LorvaRio.Vcf.SddcManager.Model.Error _ErrorResponse;
+        private LorvaRio.Vcf.CloudBuilder.Model.Error _ErrorResponse;
         private Boolean _ErrorResponseSpecified;
 
         [Parameter(Mandatory = false)]
@@ -81,8 +81,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         protected override void ProcessRecord()
         {
             // This cmdlet has no BeginProcessing method implemented, execution of the ProcessRecord is the first usable method for logging
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ProductInfo");
-            var result = new LorvaRio.Vcf.SddcManager.Model.ProductInfo();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ProductInfo");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.ProductInfo();
             // The properties are copied only when bound, so unbound properties keep the defaults
             // of a new model object.
             if (_ErrorResponseSpecified)

@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a ProductNode; Fqdn, Password and Username are mandatory and Type is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfProductNode")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ProductNode))]
+    [Cmdlet(VerbsData.Initialize, "VcfProductNode")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ProductNode))]
     public class InitializeVcfProductNode : PSCmdlet
     {
         [Parameter(Mandatory = true)]
@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         /// <summary> Type of the node</summary>
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.ProductNode.TypeEnum Type
+        public LorvaRio.Vcf.CloudBuilder.Model.ProductNode.TypeEnum Type
         {
             get { return _Type; }
             set { _Type = value; _TypeSpecified = true; }
@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// Because the type is an enum, its field starts at the enum's zero value, so the flag is
         /// the only way to tell an omitted Type from an explicit one.
         /// </summary>
-        private LorvaRio.Vcf.SddcManager.Model.ProductNode.TypeEnum _Type;
+        private LorvaRio.Vcf.CloudBuilder.Model.ProductNode.TypeEnum _Type;
         private Boolean _TypeSpecified;
 
         [Parameter(Mandatory = true)]
@@ -61,8 +61,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         protected override void ProcessRecord()
         {
             // This cmdlet has no BeginProcessing method implemented, execution of the ProcessRecord is the first usable method for logging
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ProductNode");
-            var result = new LorvaRio.Vcf.SddcManager.Model.ProductNode();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ProductNode");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.ProductNode();
             if (_FqdnSpecified)
             {
                 result.Fqdn = Fqdn;

@@ -10,8 +10,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Builds a ProductVersion; Name, PublicName and _Version are mandatory, and AdditionalMetadata
     /// and ReleaseURL are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfProductVersion")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ProductVersion))]
+    [Cmdlet(VerbsData.Initialize, "VcfProductVersion")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ProductVersion))]
     public class InitializeVcfProductVersion : PSCmdlet
     {
         [Parameter(Mandatory = false)]
@@ -70,8 +70,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         protected override void ProcessRecord()
         {
             // This cmdlet has no BeginProcessing method implemented, execution of the ProcessRecord is the first usable method for logging
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ProductVersion");
-            var result = new LorvaRio.Vcf.SddcManager.Model.ProductVersion();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ProductVersion");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.ProductVersion();
             if (_AdditionalMetadataSpecified)
             {
                 result.AdditionalMetadata = AdditionalMetadata;

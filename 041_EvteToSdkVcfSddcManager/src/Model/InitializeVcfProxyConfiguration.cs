@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a ProxyConfiguration, where every parameter is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfProxyConfiguration")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration))]
+    [Cmdlet(VerbsData.Initialize, "VcfProxyConfiguration")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration))]
     public class InitializeVcfProxyConfiguration : PSCmdlet
     {
         [Parameter(Mandatory = false)]
@@ -65,8 +65,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         protected override void ProcessRecord()
         {
             // This cmdlet has no BeginProcessing method implemented, execution of the ProcessRecord is the first usable method for logging
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration");
-            var result = new LorvaRio.Vcf.SddcManager.Model.ProxyConfiguration();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.ProxyConfiguration();
             if (_HostSpecified)
             {
                 result.Host = Host;

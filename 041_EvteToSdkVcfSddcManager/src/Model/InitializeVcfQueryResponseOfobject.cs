@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// Builds a QueryResponseOfobject from a QueryInfo and a page of results, both optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfQueryResponseOfobject")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.QueryResponseOfobject))]
+    [Cmdlet(VerbsData.Initialize, "VcfQueryResponseOfobject")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.QueryResponseOfobject))]
     public class InitializeVcfQueryResponseOfobject : PSCmdlet
     {
         /// <summary>
@@ -18,30 +18,30 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// object.
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.QueryInfo QueryInfo
+        public LorvaRio.Vcf.CloudBuilder.Model.QueryInfo QueryInfo
         {
             get { return _QueryInfo; }
             set { _QueryInfo = value; _QueryInfoSpecified = true; }
         }
-        private LorvaRio.Vcf.SddcManager.Model.QueryInfo _QueryInfo;
+        private LorvaRio.Vcf.CloudBuilder.Model.QueryInfo _QueryInfo;
         private Boolean _QueryInfoSpecified;
 
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.PageOfobject Result
+        public LorvaRio.Vcf.CloudBuilder.Model.PageOfobject Result
         {
             // Result is passed by reference, so the response shares the caller's PageOfobject.
             get { return _Result; }
             set { _Result = value; _ResultSpecified = true; }
         }
-        private LorvaRio.Vcf.SddcManager.Model.PageOfobject _Result;
+        private LorvaRio.Vcf.CloudBuilder.Model.PageOfobject _Result;
         private Boolean _ResultSpecified;
 
 
         protected override void ProcessRecord()
         {
             // This cmdlet has no BeginProcessing method implemented, execution of the ProcessRecord is the first usable method for logging
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.QueryResponseOfobject");
-            var result = new LorvaRio.Vcf.SddcManager.Model.QueryResponseOfobject();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.QueryResponseOfobject");
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.QueryResponseOfobject();
             if (_QueryInfoSpecified)
             {
                 result.QueryInfo = QueryInfo;

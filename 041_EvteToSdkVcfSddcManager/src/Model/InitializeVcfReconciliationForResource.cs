@@ -4,14 +4,14 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
     /// <summary>
     /// Builds one ReconciliationForResource request from the bound parameters, validates it and
     /// writes it to the pipeline; nothing is sent to the service here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfReconciliationForResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfReconciliationForResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ReconciliationForResource))] 
     public class InitializeVcfReconciliationForResource : PSCmdlet
     {
@@ -33,7 +33,7 @@ using LorvaRio.Vcf.SddcManager.Model;
         private Boolean _ApplyAll;
         private bool _ApplyAllSpecified;
         [Parameter(Mandatory = true)]
-        public System.String ResourceId
+        public global::System.String ResourceId
         {
             get
             {
@@ -45,14 +45,14 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ResourceIdSpecified = true;
             }
         }
-        private System.String _ResourceId;
+        private global::System.String _ResourceId;
         private bool _ResourceIdSpecified;
 
 
         protected override void ProcessRecord()
         {
             // Create new instance of the model.
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ReconciliationForResource");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ReconciliationForResource");
             var model = new ReconciliationForResource();
 
             // Only parameters the user bound are copied, so the model keeps its own defaults for

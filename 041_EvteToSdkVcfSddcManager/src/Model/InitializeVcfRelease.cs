@@ -5,14 +5,14 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
     /// <summary>
     /// Builds a Release model; Bom, Description, MinCompatibleVcfVersion, Product, ReleaseDate and
     /// _Version are mandatory, the rest are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfRelease", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfRelease", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Release))] 
     public class InitializeVcfRelease : PSCmdlet
     {
@@ -36,7 +36,7 @@ using LorvaRio.Vcf.SddcManager.Model;
         private List<ProductVersion> _Bom;
         private bool _BomSpecified;
         [Parameter(Mandatory = true)]
-        public System.String Description
+        public global::System.String Description
         {
             get
             {
@@ -48,10 +48,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _DescriptionSpecified = true;
             }
         }
-        private System.String _Description;
+        private global::System.String _Description;
         private bool _DescriptionSpecified;
         [Parameter(Mandatory = false)]
-        public System.String Eol
+        public global::System.String Eol
         {
             get
             {
@@ -63,7 +63,7 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _EolSpecified = true;
             }
         }
-        private System.String _Eol;
+        private global::System.String _Eol;
         private bool _EolSpecified;
         /// <summary>
         /// IsApplicable is a value type, so without the Specified flag an unbound parameter would
@@ -85,7 +85,7 @@ using LorvaRio.Vcf.SddcManager.Model;
         private Boolean _IsApplicable;
         private bool _IsApplicableSpecified;
         [Parameter(Mandatory = true)]
-        public System.String MinCompatibleVcfVersion
+        public global::System.String MinCompatibleVcfVersion
         {
             get
             {
@@ -97,14 +97,14 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _MinCompatibleVcfVersionSpecified = true;
             }
         }
-        private System.String _MinCompatibleVcfVersion;
+        private global::System.String _MinCompatibleVcfVersion;
         private bool _MinCompatibleVcfVersionSpecified;
         /// <summary>
         /// NotApplicableReason is copied independently of IsApplicable; any rule tying the two
         /// together is left to the model's Validate.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String NotApplicableReason
+        public global::System.String NotApplicableReason
         {
             get
             {
@@ -116,7 +116,7 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _NotApplicableReasonSpecified = true;
             }
         }
-        private System.String _NotApplicableReason;
+        private global::System.String _NotApplicableReason;
         private bool _NotApplicableReasonSpecified;
         [Parameter(Mandatory = false)]
         public List<PatchBundle> PatchBundles
@@ -134,7 +134,7 @@ using LorvaRio.Vcf.SddcManager.Model;
         private List<PatchBundle> _PatchBundles;
         private bool _PatchBundlesSpecified;
         [Parameter(Mandatory = true)]
-        public System.String Product
+        public global::System.String Product
         {
             get
             {
@@ -146,10 +146,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ProductSpecified = true;
             }
         }
-        private System.String _Product;
+        private global::System.String _Product;
         private bool _ProductSpecified;
         [Parameter(Mandatory = true)]
-        public System.String ReleaseDate
+        public global::System.String ReleaseDate
         {
             get
             {
@@ -161,7 +161,7 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ReleaseDateSpecified = true;
             }
         }
-        private System.String _ReleaseDate;
+        private global::System.String _ReleaseDate;
         private bool _ReleaseDateSpecified;
         [Parameter(Mandatory = false)]
         public List<SkuBomDetails> Sku
@@ -198,7 +198,7 @@ using LorvaRio.Vcf.SddcManager.Model;
         /// -_Version; its backing fields carry a double underscore.
         /// </summary>
         [Parameter(Mandatory = true)]
-        public System.String _Version
+        public global::System.String _Version
         {
             get
             {
@@ -210,14 +210,14 @@ using LorvaRio.Vcf.SddcManager.Model;
                 __VersionSpecified = true;
             }
         }
-        private System.String __Version;
+        private global::System.String __Version;
         private bool __VersionSpecified;
 
 
         protected override void ProcessRecord()
         {
             // Create new instance of the model.
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.Release");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.Release");
             var model = new Release();
 
             // Each assignment below runs only for a bound parameter, so an unbound optional list

@@ -4,18 +4,18 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
     /// <summary>
     /// Builds a ReleaseUpdate model; every parameter except ReleaseUpdateURL is mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfReleaseUpdate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfReleaseUpdate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ReleaseUpdate))] 
     public class InitializeVcfReleaseUpdate : PSCmdlet
     {
         [Parameter(Mandatory = true)]
-        public System.String BaseProductVersion
+        public global::System.String BaseProductVersion
         {
             get
             {
@@ -27,10 +27,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _BaseProductVersionSpecified = true;
             }
         }
-        private System.String _BaseProductVersion;
+        private global::System.String _BaseProductVersion;
         private bool _BaseProductVersionSpecified;
         [Parameter(Mandatory = true)]
-        public System.String Description
+        public global::System.String Description
         {
             get
             {
@@ -42,10 +42,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _DescriptionSpecified = true;
             }
         }
-        private System.String _Description;
+        private global::System.String _Description;
         private bool _DescriptionSpecified;
         [Parameter(Mandatory = true)]
-        public System.String Id
+        public global::System.String Id
         {
             get
             {
@@ -57,10 +57,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _IdSpecified = true;
             }
         }
-        private System.String _Id;
+        private global::System.String _Id;
         private bool _IdSpecified;
         [Parameter(Mandatory = true)]
-        public System.String ProductName
+        public global::System.String ProductName
         {
             get
             {
@@ -72,10 +72,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ProductNameSpecified = true;
             }
         }
-        private System.String _ProductName;
+        private global::System.String _ProductName;
         private bool _ProductNameSpecified;
         [Parameter(Mandatory = true)]
-        public System.String ReleaseDate
+        public global::System.String ReleaseDate
         {
             get
             {
@@ -87,7 +87,7 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ReleaseDateSpecified = true;
             }
         }
-        private System.String _ReleaseDate;
+        private global::System.String _ReleaseDate;
         private bool _ReleaseDateSpecified;
         /// <summary>
         /// ReleaseUpdateURL takes a URL model object, not a string, so callers must build that
@@ -113,7 +113,7 @@ using LorvaRio.Vcf.SddcManager.Model;
         protected override void ProcessRecord()
         {
             // Create new instance of the model.
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ReleaseUpdate");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ReleaseUpdate");
             var model = new ReleaseUpdate();
 
             // Only bound parameters are copied; mandatory ones are always bound by PowerShell

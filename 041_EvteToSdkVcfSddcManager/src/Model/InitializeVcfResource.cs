@@ -6,19 +6,19 @@ using System.Runtime.InteropServices;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
     /// <summary>
     /// Builds a Resource model; ResourceId and Type are mandatory, Fqdn, Name and Sans are
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Resource))] 
     public class InitializeVcfResource : PSCmdlet
     {
         [Parameter(Mandatory = false)]
-        public System.String Fqdn
+        public global::System.String Fqdn
         {
             get
             {
@@ -30,10 +30,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _FqdnSpecified = true;
             }
         }
-        private System.String _Fqdn;
+        private global::System.String _Fqdn;
         private bool _FqdnSpecified;
         [Parameter(Mandatory = false)]
-        public System.String Name
+        public global::System.String Name
         {
             get
             {
@@ -45,10 +45,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _NameSpecified = true;
             }
         }
-        private System.String _Name;
+        private global::System.String _Name;
         private bool _NameSpecified;
         [Parameter(Mandatory = true)]
-        public System.String ResourceId
+        public global::System.String ResourceId
         {
             get
             {
@@ -60,14 +60,14 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ResourceIdSpecified = true;
             }
         }
-        private System.String _ResourceId;
+        private global::System.String _ResourceId;
         private bool _ResourceIdSpecified;
         /// <summary>
         /// Sans is a list of strings passed through by reference; an empty list is still copied,
         /// because binding it sets the Specified flag.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public List<System.String> Sans
+        public List<global::System.String> Sans
         {
             get
             {
@@ -79,10 +79,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _SansSpecified = true;
             }
         }
-        private List<System.String> _Sans;
+        private List<global::System.String> _Sans;
         private bool _SansSpecified;
         [Parameter(Mandatory = true)]
-        public System.String Type
+        public global::System.String Type
         {
             get
             {
@@ -94,14 +94,14 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _TypeSpecified = true;
             }
         }
-        private System.String _Type;
+        private global::System.String _Type;
         private bool _TypeSpecified;
 
 
         protected override void ProcessRecord()
         {
             // Create new instance of the model.
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.Resource");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.Resource");
             var model = new Resource();
 
             // Fqdn and Name are copied independently; whether one of them must be present is up to

@@ -4,14 +4,14 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
     /// <summary>
     /// Builds a ResourceCertificateSpec; every parameter is optional, so any combination, including
     /// none, reaches validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceCertificateSpec))] 
     public class InitializeVcfResourceCertificateSpec : PSCmdlet
     {
@@ -19,7 +19,7 @@ using LorvaRio.Vcf.SddcManager.Model;
         /// Certificates are taken as plain strings and are not parsed or checked here.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String CaCertificate
+        public global::System.String CaCertificate
         {
             get
             {
@@ -31,10 +31,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _CaCertificateSpecified = true;
             }
         }
-        private System.String _CaCertificate;
+        private global::System.String _CaCertificate;
         private bool _CaCertificateSpecified;
         [Parameter(Mandatory = false)]
-        public System.String CertificateChain
+        public global::System.String CertificateChain
         {
             get
             {
@@ -46,10 +46,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _CertificateChainSpecified = true;
             }
         }
-        private System.String _CertificateChain;
+        private global::System.String _CertificateChain;
         private bool _CertificateChainSpecified;
         [Parameter(Mandatory = false)]
-        public System.String ResourceCertificate
+        public global::System.String ResourceCertificate
         {
             get
             {
@@ -61,10 +61,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ResourceCertificateSpecified = true;
             }
         }
-        private System.String _ResourceCertificate;
+        private global::System.String _ResourceCertificate;
         private bool _ResourceCertificateSpecified;
         [Parameter(Mandatory = false)]
-        public System.String ResourceFqdn
+        public global::System.String ResourceFqdn
         {
             get
             {
@@ -76,14 +76,14 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ResourceFqdnSpecified = true;
             }
         }
-        private System.String _ResourceFqdn;
+        private global::System.String _ResourceFqdn;
         private bool _ResourceFqdnSpecified;
         /// <summary>
         /// ResourceId and ResourceFqdn can both be given; this cmdlet does not prefer one over the
         /// other.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String ResourceId
+        public global::System.String ResourceId
         {
             get
             {
@@ -95,14 +95,14 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ResourceIdSpecified = true;
             }
         }
-        private System.String _ResourceId;
+        private global::System.String _ResourceId;
         private bool _ResourceIdSpecified;
 
 
         protected override void ProcessRecord()
         {
             // Create new instance of the model.
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ResourceCertificateSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ResourceCertificateSpec");
             var model = new ResourceCertificateSpec();
 
             // Unbound certificate fields stay at the model's defaults, not empty strings.

@@ -5,14 +5,14 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
     /// <summary>
     /// Builds a ResourceCredentials model; Credentials and ResourceType are mandatory, ResourceId
     /// and ResourceName are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceCredentials", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceCredentials", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceCredentials))] 
     public class InitializeVcfResourceCredentials : PSCmdlet
     {
@@ -40,7 +40,7 @@ using LorvaRio.Vcf.SddcManager.Model;
         /// decided here.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.String ResourceId
+        public global::System.String ResourceId
         {
             get
             {
@@ -52,10 +52,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ResourceIdSpecified = true;
             }
         }
-        private System.String _ResourceId;
+        private global::System.String _ResourceId;
         private bool _ResourceIdSpecified;
         [Parameter(Mandatory = false)]
-        public System.String ResourceName
+        public global::System.String ResourceName
         {
             get
             {
@@ -67,10 +67,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ResourceNameSpecified = true;
             }
         }
-        private System.String _ResourceName;
+        private global::System.String _ResourceName;
         private bool _ResourceNameSpecified;
         [Parameter(Mandatory = true)]
-        public System.String ResourceType
+        public global::System.String ResourceType
         {
             get
             {
@@ -82,14 +82,14 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ResourceTypeSpecified = true;
             }
         }
-        private System.String _ResourceType;
+        private global::System.String _ResourceType;
         private bool _ResourceTypeSpecified;
 
 
         protected override void ProcessRecord()
         {
             // Create new instance of the model.
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ResourceCredentials");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials");
             var model = new ResourceCredentials();
 
             // Copies happen only for bound parameters, leaving the others at the model's defaults.

@@ -4,18 +4,18 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
     /// <summary>
     /// Builds a ResourceInfo model; DomainId is mandatory, ClusterId and HostId are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceInfo))] 
     public class InitializeVcfResourceInfo : PSCmdlet
     {
         [Parameter(Mandatory = false)]
-        public System.String ClusterId
+        public global::System.String ClusterId
         {
             get
             {
@@ -27,10 +27,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _ClusterIdSpecified = true;
             }
         }
-        private System.String _ClusterId;
+        private global::System.String _ClusterId;
         private bool _ClusterIdSpecified;
         [Parameter(Mandatory = true)]
-        public System.String DomainId
+        public global::System.String DomainId
         {
             get
             {
@@ -42,10 +42,10 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _DomainIdSpecified = true;
             }
         }
-        private System.String _DomainId;
+        private global::System.String _DomainId;
         private bool _DomainIdSpecified;
         [Parameter(Mandatory = false)]
-        public System.String HostId
+        public global::System.String HostId
         {
             get
             {
@@ -57,14 +57,14 @@ using LorvaRio.Vcf.SddcManager.Model;
                 _HostIdSpecified = true;
             }
         }
-        private System.String _HostId;
+        private global::System.String _HostId;
         private bool _HostIdSpecified;
 
 
         protected override void ProcessRecord()
         {
             // Create new instance of the model.
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ResourceInfo");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ResourceInfo");
             var model = new ResourceInfo();
 
             // The optional IDs are copied only when bound, so unset ones are not forced to null.

@@ -4,14 +4,14 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
     /// <summary>
     /// Builds a ResourceLicensingInfo model pairing a mandatory ResourceInfo with an optional
     /// ProductInfo.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourceLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourceLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourceLicensingInfo))] 
     public class InitializeVcfResourceLicensingInfo : PSCmdlet
     {
@@ -58,7 +58,7 @@ using LorvaRio.Vcf.SddcManager.Model;
         protected override void ProcessRecord()
         {
             // Create new instance of the model.
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ResourceLicensingInfo");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ResourceLicensingInfo");
             var model = new ResourceLicensingInfo();
 
             // With piped input the Specified flag stays set after the first record, but each

@@ -5,13 +5,13 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
     /// <summary>
     /// Builds a ResourcesLicenseCheckSpec; both parameters are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfResourcesLicenseCheckSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfResourcesLicenseCheckSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ResourcesLicenseCheckSpec))] 
     public class InitializeVcfResourcesLicenseCheckSpec : PSCmdlet
     {
@@ -54,7 +54,7 @@ using LorvaRio.Vcf.SddcManager.Model;
         protected override void ProcessRecord()
         {
             // Create new instance of the model.
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ResourcesLicenseCheckSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ResourcesLicenseCheckSpec");
             var model = new ResourcesLicenseCheckSpec();
 
             // ForAllDomains and LicenseCheckResources are copied independently; whether both may

@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using System;
     using System.Linq;
     using System.Management.Automation;
@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// PS C:\> $sharesInfo = Initialize-VcfSharesInfo @params
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSharesInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcfSharesInfo")]
     [OutputType(typeof(SharesInfo))]
     public class InitializeVcfSharesInfo : PSCmdlet
     {
@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         
-        public System.String Level
+        public global::System.String Level
         {
             get
             {
@@ -44,9 +44,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _Level;
+        private global::System.String _Level;
 
-        private System.Boolean _LevelSpecified;
+        private global::System.Boolean _LevelSpecified;
 
         /// <summary>
         /// 
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         
-        public System.Int32 Shares
+        public global::System.Int32 Shares
         {
             get
             {
@@ -69,21 +69,21 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Int32 _Shares;
+        private global::System.Int32 _Shares;
 
-        private System.Boolean _SharesSpecified;
+        private global::System.Boolean _SharesSpecified;
 
         /// <summary>
         /// <para type="description">Performs execution of the command.</para>
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SharesInfo");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SharesInfo");
 
             // The object starts with its own defaults; only parameters the caller actually bound
             // are copied onto it, so an omitted parameter keeps the model's default instead of
             // being overwritten with null or zero.
-            var _object = new LorvaRio.Vcf.SddcManager.Model.SharesInfo();
+            var _object = new LorvaRio.Vcf.CloudBuilder.Model.SharesInfo();
 
             // The Specified flag, not a null check, decides the copy, so an explicit -Level $null
             // still reaches the object.
@@ -113,7 +113,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
                 // The throw stops the command after all errors are written, so no partially
                 // invalid object is ever emitted.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(_object);

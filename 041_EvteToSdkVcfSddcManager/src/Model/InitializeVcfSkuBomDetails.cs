@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using System;
     using System.Linq;
     using System.Collections.Generic;
@@ -21,13 +21,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// PS C:\> $skuBomDetails = Initialize-VcfSkuBomDetails @params
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSkuBomDetails")]
+    [Cmdlet(VerbsData.Initialize, "VcfSkuBomDetails")]
     [OutputType(typeof(SkuBomDetails))]
     public class InitializeVcfSkuBomDetails : PSCmdlet
     {
         [Parameter(Mandatory = true)]
         
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ProductVersion> Bom
+        public global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ProductVersion> Bom
         {
             get
             {
@@ -42,12 +42,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ProductVersion> _Bom;
+        private global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ProductVersion> _Bom;
 
-        private System.Boolean _BomSpecified;
+        private global::System.Boolean _BomSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String Description
+        public global::System.String Description
         {
             get
             {
@@ -60,12 +60,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _Description;
+        private global::System.String _Description;
 
-        private System.Boolean _DescriptionSpecified;
+        private global::System.Boolean _DescriptionSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String Name
+        public global::System.String Name
         {
             get
             {
@@ -78,9 +78,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _Name;
+        private global::System.String _Name;
 
-        private System.Boolean _NameSpecified;
+        private global::System.Boolean _NameSpecified;
 
         /// <summary>
         /// 
@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </para>
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.SkuSpecificPatchBundles> SkuSpecificPatchBundles
+        public global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.SkuSpecificPatchBundles> SkuSpecificPatchBundles
         {
             get
             {
@@ -104,20 +104,20 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.SkuSpecificPatchBundles> _SkuSpecificPatchBundles;
+        private global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.SkuSpecificPatchBundles> _SkuSpecificPatchBundles;
 
-        private System.Boolean _SkuSpecificPatchBundlesSpecified;
+        private global::System.Boolean _SkuSpecificPatchBundlesSpecified;
 
         /// <summary>
         /// <para type="description">Performs execution of the command.</para>
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SkuBomDetails");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SkuBomDetails");
 
             // Only bound parameters are copied; unbound ones keep whatever the model sets by
             // default.
-            var _object = new LorvaRio.Vcf.SddcManager.Model.SkuBomDetails();
+            var _object = new LorvaRio.Vcf.CloudBuilder.Model.SkuBomDetails();
 
             if (_BomSpecified)
             {
@@ -156,7 +156,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
                 // Throwing after the errors ends the command without output, so callers never
                 // receive an object that failed validation.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(_object);

@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using System;
     using System.Linq;
     using System.Management.Automation;
@@ -22,12 +22,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// PS C:\> $skuSpecificPatchBundles = Initialize-VcfSkuSpecificPatchBundles @params
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSkuSpecificPatchBundles")]
+    [Cmdlet(VerbsData.Initialize, "VcfSkuSpecificPatchBundles")]
     [OutputType(typeof(SkuSpecificPatchBundles))]
     public class InitializeVcfSkuSpecificPatchBundles : PSCmdlet
     {
         [Parameter(Mandatory = true)]
-        public System.String BundleType
+        public global::System.String BundleType
         {
             get
             {
@@ -40,12 +40,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _BundleType;
+        private global::System.String _BundleType;
 
-        private System.Boolean _BundleTypeSpecified;
+        private global::System.Boolean _BundleTypeSpecified;
 
         [Parameter(Mandatory = true)]
-        public System.String BundleVersion
+        public global::System.String BundleVersion
         {
             get
             {
@@ -58,9 +58,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _BundleVersion;
+        private global::System.String _BundleVersion;
 
-        private System.Boolean _BundleVersionSpecified;
+        private global::System.Boolean _BundleVersionSpecified;
 
         /// <summary>
         /// 
@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = true)]
         
-        public System.String _Version
+        public global::System.String _Version
         {
             get
             {
@@ -85,20 +85,20 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String __Version;
+        private global::System.String __Version;
 
-        private System.Boolean __VersionSpecified;
+        private global::System.Boolean __VersionSpecified;
 
         /// <summary>
         /// <para type="description">Performs execution of the command.</para>
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SkuSpecificPatchBundles");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SkuSpecificPatchBundles");
 
             // Fields are copied only when bound, so the model's defaults survive for anything left
             // out.
-            var _object = new LorvaRio.Vcf.SddcManager.Model.SkuSpecificPatchBundles();
+            var _object = new LorvaRio.Vcf.CloudBuilder.Model.SkuSpecificPatchBundles();
 
             if (_BundleTypeSpecified)
             {
@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
                 // The throw guarantees that nothing is written to the pipeline once any rule
                 // fails.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(_object);

@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using System;
     using System.Linq;
     using System.Collections.Generic;
@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// PS C:\> $softwareInfo = Initialize-VcfSoftwareInfo @params
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSoftwareInfo")]
+    [Cmdlet(VerbsData.Initialize, "VcfSoftwareInfo")]
     [OutputType(typeof(SoftwareInfo))]
     public class InitializeVcfSoftwareInfo : PSCmdlet
     {
@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
         
-        public LorvaRio.Vcf.SddcManager.Model.AddOnInfo AddOn
+        public LorvaRio.Vcf.CloudBuilder.Model.AddOnInfo AddOn
         {
             get
             {
@@ -49,9 +49,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.AddOnInfo _AddOn;
+        private LorvaRio.Vcf.CloudBuilder.Model.AddOnInfo _AddOn;
 
-        private System.Boolean _AddOnSpecified;
+        private global::System.Boolean _AddOnSpecified;
 
         /// <summary>
         /// 
@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = true)]
         
-        public LorvaRio.Vcf.SddcManager.Model.BaseImageInfo BaseImage
+        public LorvaRio.Vcf.CloudBuilder.Model.BaseImageInfo BaseImage
         {
             get
             {
@@ -74,9 +74,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.BaseImageInfo _BaseImage;
+        private LorvaRio.Vcf.CloudBuilder.Model.BaseImageInfo _BaseImage;
 
-        private System.Boolean _BaseImageSpecified;
+        private global::System.Boolean _BaseImageSpecified;
 
         /// <summary>
         /// 
@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         
-        public System.Collections.Generic.Dictionary<System.String, LorvaRio.Vcf.SddcManager.Model.ComponentInfo> Components
+        public global::System.Collections.Generic.Dictionary<global::System.String, LorvaRio.Vcf.CloudBuilder.Model.ComponentInfo> Components
         {
             get
             {
@@ -100,9 +100,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.Dictionary<System.String, LorvaRio.Vcf.SddcManager.Model.ComponentInfo> _Components;
+        private global::System.Collections.Generic.Dictionary<global::System.String, LorvaRio.Vcf.CloudBuilder.Model.ComponentInfo> _Components;
 
-        private System.Boolean _ComponentsSpecified;
+        private global::System.Boolean _ComponentsSpecified;
 
         /// <summary>
         /// 
@@ -113,7 +113,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         
-        public LorvaRio.Vcf.SddcManager.Model.HardwareSupportInfo HardwareSupport
+        public LorvaRio.Vcf.CloudBuilder.Model.HardwareSupportInfo HardwareSupport
         {
             get
             {
@@ -126,20 +126,20 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private LorvaRio.Vcf.SddcManager.Model.HardwareSupportInfo _HardwareSupport;
+        private LorvaRio.Vcf.CloudBuilder.Model.HardwareSupportInfo _HardwareSupport;
 
-        private System.Boolean _HardwareSupportSpecified;
+        private global::System.Boolean _HardwareSupportSpecified;
 
         /// <summary>
         /// <para type="description">Performs execution of the command.</para>
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SoftwareInfo");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SoftwareInfo");
 
             // A new object is built on every ProcessRecord call, so piped records never share
             // state through it.
-            var _object = new LorvaRio.Vcf.SddcManager.Model.SoftwareInfo();
+            var _object = new LorvaRio.Vcf.CloudBuilder.Model.SoftwareInfo();
 
             // Copy only what was bound; parameter values stay set across piped records, so each
             // output carries the same non-piped fields.
@@ -178,7 +178,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
                 // The throw ends the whole command, so later piped records are not processed after
                 // one fails.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(_object);

@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using System;
     using System.Linq;
     using System.Collections.Generic;
@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// PS C:\> $sourceDetails = Initialize-VcfSourceDetails @params
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSourceDetails")]
+    [Cmdlet(VerbsData.Initialize, "VcfSourceDetails")]
     [OutputType(typeof(SourceDetails))]
     public class InitializeVcfSourceDetails : PSCmdlet
     {
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         
-        public System.Collections.Generic.List<System.String> CertChain
+        public global::System.Collections.Generic.List<global::System.String> CertChain
         {
             get
             {
@@ -48,12 +48,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<System.String> _CertChain;
+        private global::System.Collections.Generic.List<global::System.String> _CertChain;
 
-        private System.Boolean _CertChainSpecified;
+        private global::System.Boolean _CertChainSpecified;
 
         [Parameter(Mandatory = true)]
-        public System.String GroupsBaseDn
+        public global::System.String GroupsBaseDn
         {
             get
             {
@@ -66,9 +66,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _GroupsBaseDn;
+        private global::System.String _GroupsBaseDn;
 
-        private System.Boolean _GroupsBaseDnSpecified;
+        private global::System.Boolean _GroupsBaseDnSpecified;
 
         /// <summary>
         /// 
@@ -78,7 +78,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = true)]
         
-        public System.Collections.Generic.List<System.String> ServerEndpoints
+        public global::System.Collections.Generic.List<global::System.String> ServerEndpoints
         {
             get
             {
@@ -91,12 +91,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<System.String> _ServerEndpoints;
+        private global::System.Collections.Generic.List<global::System.String> _ServerEndpoints;
 
-        private System.Boolean _ServerEndpointsSpecified;
+        private global::System.Boolean _ServerEndpointsSpecified;
 
         [Parameter(Mandatory = true)]
-        public System.String UsersBaseDn
+        public global::System.String UsersBaseDn
         {
             get
             {
@@ -109,19 +109,19 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _UsersBaseDn;
+        private global::System.String _UsersBaseDn;
 
-        private System.Boolean _UsersBaseDnSpecified;
+        private global::System.Boolean _UsersBaseDnSpecified;
 
         /// <summary>
         /// <para type="description">Performs execution of the command.</para>
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SourceDetails");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SourceDetails");
 
             // Only parameters the caller bound are copied, leaving model defaults for the rest.
-            var _object = new LorvaRio.Vcf.SddcManager.Model.SourceDetails();
+            var _object = new LorvaRio.Vcf.CloudBuilder.Model.SourceDetails();
 
             if (_CertChainSpecified)
             {
@@ -160,7 +160,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 }
 
                 // Stopping with a throw keeps an invalid object off the pipeline.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(_object);

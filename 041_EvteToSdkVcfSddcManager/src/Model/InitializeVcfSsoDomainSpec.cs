@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using System;
     using System.Linq;
     using System.Management.Automation;
@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// PS C:\> $ssoDomainSpec = Initialize-VcfSsoDomainSpec @params
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSsoDomainSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfSsoDomainSpec")]
     [OutputType(typeof(SsoDomainSpec))]
     public class InitializeVcfSsoDomainSpec : PSCmdlet
     {
@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         
-        public System.String SsoDomainName
+        public global::System.String SsoDomainName
         {
             get
             {
@@ -46,9 +46,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _SsoDomainName;
+        private global::System.String _SsoDomainName;
 
-        private System.Boolean _SsoDomainNameSpecified;
+        private global::System.Boolean _SsoDomainNameSpecified;
 
         /// <summary>
         /// 
@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         
-        public System.String SsoDomainPassword
+        public global::System.String SsoDomainPassword
         {
             get
             {
@@ -72,19 +72,19 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _SsoDomainPassword;
+        private global::System.String _SsoDomainPassword;
 
-        private System.Boolean _SsoDomainPasswordSpecified;
+        private global::System.Boolean _SsoDomainPasswordSpecified;
 
         /// <summary>
         /// <para type="description">Performs execution of the command.</para>
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SsoDomainSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SsoDomainSpec");
 
             // Both fields are optional; unbound ones keep the model's default rather than null.
-            var _object = new LorvaRio.Vcf.SddcManager.Model.SsoDomainSpec();
+            var _object = new LorvaRio.Vcf.CloudBuilder.Model.SsoDomainSpec();
 
             if (_SsoDomainNameSpecified)
             {
@@ -109,7 +109,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 }
 
                 // The throw prevents output of an object that broke any rule.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(_object);

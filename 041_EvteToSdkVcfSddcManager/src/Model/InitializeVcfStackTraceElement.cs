@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using System;
     using System.Linq;
     using System.Management.Automation;
@@ -19,12 +19,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// PS C:\> $stackTraceElement = Initialize-VcfStackTraceElement @params
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfStackTraceElement")]
+    [Cmdlet(VerbsData.Initialize, "VcfStackTraceElement")]
     [OutputType(typeof(StackTraceElement))]
     public class InitializeVcfStackTraceElement : PSCmdlet
     {
         [Parameter(Mandatory = false)]
-        public System.String ClassName
+        public global::System.String ClassName
         {
             get
             {
@@ -37,12 +37,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _ClassName;
+        private global::System.String _ClassName;
 
-        private System.Boolean _ClassNameSpecified;
+        private global::System.Boolean _ClassNameSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String FileName
+        public global::System.String FileName
         {
             get
             {
@@ -55,13 +55,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _FileName;
+        private global::System.String _FileName;
 
-        private System.Boolean _FileNameSpecified;
+        private global::System.Boolean _FileNameSpecified;
 
         [Parameter(Mandatory = false)]
         
-        public System.Int32 LineNumber
+        public global::System.Int32 LineNumber
         {
             get
             {
@@ -74,12 +74,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Int32 _LineNumber;
+        private global::System.Int32 _LineNumber;
 
-        private System.Boolean _LineNumberSpecified;
+        private global::System.Boolean _LineNumberSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String MethodName
+        public global::System.String MethodName
         {
             get
             {
@@ -92,13 +92,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _MethodName;
+        private global::System.String _MethodName;
 
-        private System.Boolean _MethodNameSpecified;
+        private global::System.Boolean _MethodNameSpecified;
 
         [Parameter(Mandatory = false)]
         
-        public System.Boolean NativeMethod
+        public global::System.Boolean NativeMethod
         {
             get
             {
@@ -111,19 +111,19 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Boolean _NativeMethod;
+        private global::System.Boolean _NativeMethod;
 
-        private System.Boolean _NativeMethodSpecified;
+        private global::System.Boolean _NativeMethodSpecified;
 
         /// <summary>
         /// <para type="description">Performs execution of the command.</para>
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.StackTraceElement");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.StackTraceElement");
 
             // Every parameter is optional; with none bound the object keeps only its own defaults.
-            var _object = new LorvaRio.Vcf.SddcManager.Model.StackTraceElement();
+            var _object = new LorvaRio.Vcf.CloudBuilder.Model.StackTraceElement();
 
             if (_ClassNameSpecified)
             {
@@ -165,7 +165,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 }
 
                 // Throwing after the errors ensures no invalid element is emitted.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(_object);

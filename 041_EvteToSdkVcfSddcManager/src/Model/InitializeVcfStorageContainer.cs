@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using System;
     using System.Linq;
     using System.Management.Automation;
@@ -21,12 +21,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// PS C:\> $storageContainer = Initialize-VcfStorageContainer @params
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfStorageContainer")]
+    [Cmdlet(VerbsData.Initialize, "VcfStorageContainer")]
     [OutputType(typeof(StorageContainer))]
     public class InitializeVcfStorageContainer : PSCmdlet
     {
         [Parameter(Mandatory = false)]
-        public System.String ClusterId
+        public global::System.String ClusterId
         {
             get
             {
@@ -39,12 +39,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _ClusterId;
+        private global::System.String _ClusterId;
 
-        private System.Boolean _ClusterIdSpecified;
+        private global::System.Boolean _ClusterIdSpecified;
 
         [Parameter(Mandatory = false)]
-        public System.String Id
+        public global::System.String Id
         {
             get
             {
@@ -57,12 +57,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _Id;
+        private global::System.String _Id;
 
-        private System.Boolean _IdSpecified;
+        private global::System.Boolean _IdSpecified;
 
         [Parameter(Mandatory = true)]
-        public System.String Name
+        public global::System.String Name
         {
             get
             {
@@ -75,12 +75,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _Name;
+        private global::System.String _Name;
 
-        private System.Boolean _NameSpecified;
+        private global::System.Boolean _NameSpecified;
 
         [Parameter(Mandatory = true)]
-        public System.String ProtocolType
+        public global::System.String ProtocolType
         {
             get
             {
@@ -93,20 +93,20 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _ProtocolType;
+        private global::System.String _ProtocolType;
 
-        private System.Boolean _ProtocolTypeSpecified;
+        private global::System.Boolean _ProtocolTypeSpecified;
 
         /// <summary>
         /// <para type="description">Performs execution of the command.</para>
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.StorageContainer");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.StorageContainer");
 
             // Only bound parameters are copied; ClusterId and Id stay at model defaults when
             // omitted.
-            var _object = new LorvaRio.Vcf.SddcManager.Model.StorageContainer();
+            var _object = new LorvaRio.Vcf.CloudBuilder.Model.StorageContainer();
 
             if (_ClusterIdSpecified)
             {
@@ -141,7 +141,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 }
 
                 // The throw stops the command so nothing is written once validation fails.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(_object);

@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using System;
     using System.Linq;
     using System.Management.Automation;
@@ -20,12 +20,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// PS C:\> $storageContainerUpdateSpec = Initialize-VcfStorageContainerUpdateSpec @params
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfStorageContainerUpdateSpec")]
+    [Cmdlet(VerbsData.Initialize, "VcfStorageContainerUpdateSpec")]
     [OutputType(typeof(StorageContainerUpdateSpec))]
     public class InitializeVcfStorageContainerUpdateSpec : PSCmdlet
     {
         [Parameter(Mandatory = true)]
-        public System.String Name
+        public global::System.String Name
         {
             get
             {
@@ -38,19 +38,19 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _Name;
+        private global::System.String _Name;
 
-        private System.Boolean _NameSpecified;
+        private global::System.Boolean _NameSpecified;
 
         /// <summary>
         /// <para type="description">Performs execution of the command.</para>
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.StorageContainerUpdateSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.StorageContainerUpdateSpec");
 
             // The single field is copied only when bound, keeping the model default otherwise.
-            var _object = new LorvaRio.Vcf.SddcManager.Model.StorageContainerUpdateSpec();
+            var _object = new LorvaRio.Vcf.CloudBuilder.Model.StorageContainerUpdateSpec();
 
             if (_NameSpecified)
             {
@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 }
 
                 // Throwing ensures an invalid update spec is never emitted.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(_object);

@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using System;
     using System.Linq;
     using System.Collections.Generic;
@@ -22,12 +22,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// PS C:\> $stretchClusterNetworkProfile = Initialize-VcfStretchClusterNetworkProfile @params
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfStretchClusterNetworkProfile")]
+    [Cmdlet(VerbsData.Initialize, "VcfStretchClusterNetworkProfile")]
     [OutputType(typeof(StretchClusterNetworkProfile))]
     public class InitializeVcfStretchClusterNetworkProfile : PSCmdlet
     {
         [Parameter(Mandatory = false)]
-        public System.String Description
+        public global::System.String Description
         {
             get
             {
@@ -40,13 +40,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _Description;
+        private global::System.String _Description;
 
-        private System.Boolean _DescriptionSpecified;
+        private global::System.Boolean _DescriptionSpecified;
 
         [Parameter(Mandatory = true)]
         
-        public System.String Name
+        public global::System.String Name
         {
             get
             {
@@ -59,9 +59,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.String _Name;
+        private global::System.String _Name;
 
-        private System.Boolean _NameSpecified;
+        private global::System.Boolean _NameSpecified;
 
         /// <summary>
         /// 
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = true)]
         
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxtHostSwitchConfig> NsxtHostSwitchConfigs
+        public global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig> NsxtHostSwitchConfigs
         {
             get
             {
@@ -84,20 +84,20 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NsxtHostSwitchConfig> _NsxtHostSwitchConfigs;
+        private global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NsxtHostSwitchConfig> _NsxtHostSwitchConfigs;
 
-        private System.Boolean _NsxtHostSwitchConfigsSpecified;
+        private global::System.Boolean _NsxtHostSwitchConfigsSpecified;
 
         /// <summary>
         /// <para type="description">Performs execution of the command.</para>
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.StretchClusterNetworkProfile");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.StretchClusterNetworkProfile");
 
             // Only bound parameters are copied; Description keeps the model's default when
             // omitted.
-            var _object = new LorvaRio.Vcf.SddcManager.Model.StretchClusterNetworkProfile();
+            var _object = new LorvaRio.Vcf.CloudBuilder.Model.StretchClusterNetworkProfile();
 
             if (_DescriptionSpecified)
             {
@@ -127,7 +127,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 }
 
                 // The throw keeps an invalid profile off the pipeline.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(_object);

@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model
 {
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using System;
     using System.Linq;
     using System.Management.Automation;
@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// PS C:\> $supportBundleConfig = Initialize-VcfSupportBundleConfig @params
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupportBundleConfig")]
+    [Cmdlet(VerbsData.Initialize, "VcfSupportBundleConfig")]
     [OutputType(typeof(SupportBundleConfig))]
     public class InitializeVcfSupportBundleConfig : PSCmdlet
     {
@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         [Parameter(Mandatory = false)]
         
-        public System.Boolean Force
+        public global::System.Boolean Force
         {
             get
             {
@@ -41,13 +41,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Boolean _Force;
+        private global::System.Boolean _Force;
 
-        private System.Boolean _ForceSpecified;
+        private global::System.Boolean _ForceSpecified;
 
         [Parameter(Mandatory = false)]
         
-        public System.Boolean SkipKnownHostCheck
+        public global::System.Boolean SkipKnownHostCheck
         {
             get
             {
@@ -60,18 +60,18 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
             }
         }
 
-        private System.Boolean _SkipKnownHostCheck;
+        private global::System.Boolean _SkipKnownHostCheck;
 
-        private System.Boolean _SkipKnownHostCheckSpecified;
+        private global::System.Boolean _SkipKnownHostCheckSpecified;
 
         /// <summary>
         /// <para type="description">Performs execution of the command.</para>
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SupportBundleConfig");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SupportBundleConfig");
 
-            var _object = new LorvaRio.Vcf.SddcManager.Model.SupportBundleConfig();
+            var _object = new LorvaRio.Vcf.CloudBuilder.Model.SupportBundleConfig();
 
             // The flag separates an explicit false from an omitted value, which keeps the model's
             // default.
@@ -96,7 +96,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 }
 
                 // The throw stops output once any rule fails.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
 
             WriteObject(_object);

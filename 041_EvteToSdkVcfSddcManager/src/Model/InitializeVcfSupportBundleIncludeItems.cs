@@ -6,16 +6,14 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.SupportBundleIncludeItems
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.SupportBundleIncludeItems
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupportBundleIncludeItems", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.SupportBundleIncludeItems))]
+    [Cmdlet(VerbsData.Initialize, "VcfSupportBundleIncludeItems", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SupportBundleIncludeItems))]
     public class InitializeVcfSupportBundleIncludeItems : PSCmdlet {
         
         #region Cmdlet Parameters
@@ -67,13 +65,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.SupportBundleIncludeItems class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.SupportBundleIncludeItems class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SupportBundleIncludeItems");
-            LorvaRio.Vcf.SddcManager.Model.SupportBundleIncludeItems result = new LorvaRio.Vcf.SddcManager.Model.SupportBundleIncludeItems();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SupportBundleIncludeItems");
+            LorvaRio.Vcf.CloudBuilder.Model.SupportBundleIncludeItems result = new LorvaRio.Vcf.CloudBuilder.Model.SupportBundleIncludeItems();
             
             // Copy only values the caller bound, so an omitted parameter stays unset on the result
             // instead of being forced to false.

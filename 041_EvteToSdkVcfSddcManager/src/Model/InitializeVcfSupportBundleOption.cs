@@ -6,21 +6,19 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.SupportBundleOption
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.SupportBundleOption
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupportBundleOption", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.SupportBundleOption))]
+    [Cmdlet(VerbsData.Initialize, "VcfSupportBundleOption", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SupportBundleOption))]
     public class InitializeVcfSupportBundleOption : PSCmdlet {
         
         #region Cmdlet Parameters
         
-        private LorvaRio.Vcf.SddcManager.Model.SupportBundleConfig _Config;
+        private LorvaRio.Vcf.CloudBuilder.Model.SupportBundleConfig _Config;
         
         /// <summary>
         /// Tracks whether Config was bound, which also happens when it arrives from the pipeline,
@@ -32,7 +30,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// Value to be assigned to SupportBundleOption.config property
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.SupportBundleConfig Config {
+        public LorvaRio.Vcf.CloudBuilder.Model.SupportBundleConfig Config {
             get {
                 return _Config;
             }
@@ -42,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
         
-        private LorvaRio.Vcf.SddcManager.Model.SupportBundleIncludeItems _Include;
+        private LorvaRio.Vcf.CloudBuilder.Model.SupportBundleIncludeItems _Include;
         
         private System.Boolean _IncludeSpecified;
         
@@ -50,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// Value to be assigned to SupportBundleOption.include property
         /// </summary>
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.SupportBundleIncludeItems Include {
+        public LorvaRio.Vcf.CloudBuilder.Model.SupportBundleIncludeItems Include {
             get {
                 return _Include;
             }
@@ -67,13 +65,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.SupportBundleOption class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.SupportBundleOption class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SupportBundleOption");
-            LorvaRio.Vcf.SddcManager.Model.SupportBundleOption result = new LorvaRio.Vcf.SddcManager.Model.SupportBundleOption();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SupportBundleOption");
+            LorvaRio.Vcf.CloudBuilder.Model.SupportBundleOption result = new LorvaRio.Vcf.CloudBuilder.Model.SupportBundleOption();
             
             // Config can be bound per pipeline record, so this runs once for each input object and
             // builds a new result every time.

@@ -6,21 +6,19 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.SupportBundleScope
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.SupportBundleScope
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupportBundleScope", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.SupportBundleScope))]
+    [Cmdlet(VerbsData.Initialize, "VcfSupportBundleScope", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SupportBundleScope))]
     public class InitializeVcfSupportBundleScope : PSCmdlet {
         
         #region Cmdlet Parameters
         
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Domains> _Domains;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Domains> _Domains;
         
         /// <summary>
         /// Domains is a reference, so the result shares the caller's list, not a copy of it.
@@ -31,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// Value to be assigned to SupportBundleScope.domains property
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Domains> Domains {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Domains> Domains {
             get {
                 return _Domains;
             }
@@ -70,13 +68,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.SupportBundleScope class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.SupportBundleScope class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SupportBundleScope");
-            LorvaRio.Vcf.SddcManager.Model.SupportBundleScope result = new LorvaRio.Vcf.SddcManager.Model.SupportBundleScope();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SupportBundleScope");
+            LorvaRio.Vcf.CloudBuilder.Model.SupportBundleScope result = new LorvaRio.Vcf.CloudBuilder.Model.SupportBundleScope();
             
             // An empty list that was bound is still copied; only an omitted parameter leaves
             // Domains unset.

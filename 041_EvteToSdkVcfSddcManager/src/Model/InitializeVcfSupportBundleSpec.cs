@@ -6,21 +6,19 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.SupportBundleSpec
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.SupportBundleSpec
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSupportBundleSpec", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.SupportBundleSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfSupportBundleSpec", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SupportBundleSpec))]
     public class InitializeVcfSupportBundleSpec : PSCmdlet {
         
         #region Cmdlet Parameters
 
-        private LorvaRio.Vcf.SddcManager.Model.Logs _Logs;
+        private LorvaRio.Vcf.CloudBuilder.Model.Logs _Logs;
         
         /// <summary>
         /// Logs is the pipeline parameter, so this flag is set again for each piped record.
@@ -31,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// Value to be assigned to SupportBundleSpec.logs property
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.Logs Logs {
+        public LorvaRio.Vcf.CloudBuilder.Model.Logs Logs {
             get {
                 return _Logs;
             }
@@ -41,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
         
-        private LorvaRio.Vcf.SddcManager.Model.SupportBundleOption _Options;
+        private LorvaRio.Vcf.CloudBuilder.Model.SupportBundleOption _Options;
         
         private System.Boolean _OptionsSpecified;
         
@@ -49,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// Value to be assigned to SupportBundleSpec.options property
         /// </summary>
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.SupportBundleOption Options {
+        public LorvaRio.Vcf.CloudBuilder.Model.SupportBundleOption Options {
             get {
                 return _Options;
             }
@@ -59,7 +57,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
         
-        private LorvaRio.Vcf.SddcManager.Model.SupportBundleScope _Scope;
+        private LorvaRio.Vcf.CloudBuilder.Model.SupportBundleScope _Scope;
         
         private System.Boolean _ScopeSpecified;
         
@@ -67,7 +65,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// Value to be assigned to SupportBundleSpec.scope property
         /// </summary>
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.SupportBundleScope Scope {
+        public LorvaRio.Vcf.CloudBuilder.Model.SupportBundleScope Scope {
             get {
                 return _Scope;
             }
@@ -84,13 +82,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.SupportBundleSpec class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.SupportBundleSpec class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SupportBundleSpec");
-            LorvaRio.Vcf.SddcManager.Model.SupportBundleSpec result = new LorvaRio.Vcf.SddcManager.Model.SupportBundleSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SupportBundleSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.SupportBundleSpec result = new LorvaRio.Vcf.CloudBuilder.Model.SupportBundleSpec();
             
             // The three parts are copied one at a time, and each is set only if its parameter was
             // bound.

@@ -6,16 +6,14 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.SystemUpdateSpec
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.SystemUpdateSpec
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfSystemUpdateSpec", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.SystemUpdateSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfSystemUpdateSpec", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SystemUpdateSpec))]
     public class InitializeVcfSystemUpdateSpec : PSCmdlet {
         
         #region Cmdlet Parameters
@@ -52,13 +50,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.SystemUpdateSpec class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.SystemUpdateSpec class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.SystemUpdateSpec");
-            LorvaRio.Vcf.SddcManager.Model.SystemUpdateSpec result = new LorvaRio.Vcf.SddcManager.Model.SystemUpdateSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.SystemUpdateSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.SystemUpdateSpec result = new LorvaRio.Vcf.CloudBuilder.Model.SystemUpdateSpec();
             
             // An explicit 0 or a negative value is copied as given; any range check is left to
             // Validate.

@@ -6,16 +6,14 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.TagsSpec
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.TagsSpec
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfTagsSpec", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.TagsSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfTagsSpec", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.TagsSpec))]
     public class InitializeVcfTagsSpec : PSCmdlet {
         
         #region Cmdlet Parameters
@@ -49,13 +47,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.TagsSpec class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.TagsSpec class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.TagsSpec");
-            LorvaRio.Vcf.SddcManager.Model.TagsSpec result = new LorvaRio.Vcf.SddcManager.Model.TagsSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.TagsSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.TagsSpec result = new LorvaRio.Vcf.CloudBuilder.Model.TagsSpec();
             
             // This check is kept for the same pattern as the other cmdlets; binding may still
             // supply an empty list.

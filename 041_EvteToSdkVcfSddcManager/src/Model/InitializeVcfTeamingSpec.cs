@@ -6,16 +6,14 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.TeamingSpec
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.TeamingSpec
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfTeamingSpec", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.TeamingSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfTeamingSpec", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.TeamingSpec))]
     public class InitializeVcfTeamingSpec : PSCmdlet {
         
         #region Cmdlet Parameters
@@ -85,13 +83,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.TeamingSpec class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.TeamingSpec class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.TeamingSpec");
-            LorvaRio.Vcf.SddcManager.Model.TeamingSpec result = new LorvaRio.Vcf.SddcManager.Model.TeamingSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.TeamingSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.TeamingSpec result = new LorvaRio.Vcf.CloudBuilder.Model.TeamingSpec();
             
             // The lists are assigned by reference, so later edits to the caller's list show up in
             // the result.

@@ -6,16 +6,14 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.TemporaryNetwork
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.TemporaryNetwork
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfTemporaryNetwork", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.TemporaryNetwork))]
+    [Cmdlet(VerbsData.Initialize, "VcfTemporaryNetwork", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.TemporaryNetwork))]
     public class InitializeVcfTemporaryNetwork : PSCmdlet {
         
         #region Cmdlet Parameters
@@ -85,13 +83,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.TemporaryNetwork class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.TemporaryNetwork class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.TemporaryNetwork");
-            LorvaRio.Vcf.SddcManager.Model.TemporaryNetwork result = new LorvaRio.Vcf.SddcManager.Model.TemporaryNetwork();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.TemporaryNetwork");
+            LorvaRio.Vcf.CloudBuilder.Model.TemporaryNetwork result = new LorvaRio.Vcf.CloudBuilder.Model.TemporaryNetwork();
             
             // The address strings are copied unparsed; any format check belongs to Validate.
             if (this._GatewaySpecified) {

@@ -6,16 +6,14 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.Throwable
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.Throwable
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfThrowable", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Throwable))]
+    [Cmdlet(VerbsData.Initialize, "VcfThrowable", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Throwable))]
     public class InitializeVcfThrowable : PSCmdlet {
         
         #region Cmdlet Parameters
@@ -56,7 +54,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
         
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.StackTraceElement> _StackTrace;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.StackTraceElement> _StackTrace;
         
         /// <summary>
         /// The StackTrace parameter name hides the inherited base-class member, so the value has to
@@ -68,7 +66,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// Value to be assigned to Throwable.stack_trace property
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.StackTraceElement> StackTrace {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.StackTraceElement> StackTrace {
             get {
                 return _StackTrace;
             }
@@ -78,7 +76,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
             }
         }
         
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Throwable> _Suppressed;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Throwable> _Suppressed;
         
         /// <summary>
         /// Suppressed holds objects of this same type, so a value built by an earlier call of this
@@ -90,7 +88,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// Value to be assigned to Throwable.suppressed property
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Throwable> Suppressed {
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Throwable> Suppressed {
             get {
                 return _Suppressed;
             }
@@ -107,13 +105,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.Throwable class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.Throwable class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.Throwable");
-            LorvaRio.Vcf.SddcManager.Model.Throwable result = new LorvaRio.Vcf.SddcManager.Model.Throwable();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.Throwable");
+            LorvaRio.Vcf.CloudBuilder.Model.Throwable result = new LorvaRio.Vcf.CloudBuilder.Model.Throwable();
             
             // Each of the four values is copied only when bound, so unbound ones keep their
             // defaults on the result.

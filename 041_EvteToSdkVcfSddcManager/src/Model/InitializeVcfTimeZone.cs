@@ -6,16 +6,14 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.TimeZone
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.TimeZone
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfTimeZone", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.TimeZone))]
+    [Cmdlet(VerbsData.Initialize, "VcfTimeZone", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.TimeZone))]
     public class InitializeVcfTimeZone : PSCmdlet {
         
         #region Cmdlet Parameters
@@ -109,13 +107,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.TimeZone class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.TimeZone class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.TimeZone");
-            LorvaRio.Vcf.SddcManager.Model.TimeZone result = new LorvaRio.Vcf.SddcManager.Model.TimeZone();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.TimeZone");
+            LorvaRio.Vcf.CloudBuilder.Model.TimeZone result = new LorvaRio.Vcf.CloudBuilder.Model.TimeZone();
             
             if (this._DisplayNameSpecified) {
                 result.DisplayName = this.DisplayName;

@@ -6,16 +6,14 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.TokenCreationSpec
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.TokenCreationSpec
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfTokenCreationSpec", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.TokenCreationSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfTokenCreationSpec", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.TokenCreationSpec))]
     public class InitializeVcfTokenCreationSpec : PSCmdlet {
         
         #region Cmdlet Parameters
@@ -104,13 +102,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.TokenCreationSpec class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.TokenCreationSpec class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.TokenCreationSpec");
-            LorvaRio.Vcf.SddcManager.Model.TokenCreationSpec result = new LorvaRio.Vcf.SddcManager.Model.TokenCreationSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.TokenCreationSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.TokenCreationSpec result = new LorvaRio.Vcf.CloudBuilder.Model.TokenCreationSpec();
             
             // Each credential is copied only when bound; none is required at this level.
             if (this._ApiKeySpecified) {

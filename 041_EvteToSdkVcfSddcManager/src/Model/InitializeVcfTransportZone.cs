@@ -6,16 +6,14 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using Tr = EvteTo.Binding.OpenApi.Model.Tr;
-using VSv10 = EvteTo.VimAutomation.Sdk.Util10.VersionSupport;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     
     /// <summary>
-    /// Constructs an instance of LorvaRio.Vcf.SddcManager.Model.TransportZone
+    /// Constructs an instance of LorvaRio.Vcf.CloudBuilder.Model.TransportZone
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfTransportZone", ConfirmImpact=ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.TransportZone))]
+    [Cmdlet(VerbsData.Initialize, "VcfTransportZone", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.TransportZone))]
     public class InitializeVcfTransportZone : PSCmdlet {
         
         #region Cmdlet Parameters
@@ -70,13 +68,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// <summary>
         /// <para>
         /// <para>Processes records from the input pipeline.</para>
-        /// <para>For each record, creates an instance of the LorvaRio.Vcf.SddcManager.Model.TransportZone class.</para>
+        /// <para>For each record, creates an instance of the LorvaRio.Vcf.CloudBuilder.Model.TransportZone class.</para>
         /// </para>
         /// </summary>
         protected override void ProcessRecord() {
             
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.TransportZone");
-            LorvaRio.Vcf.SddcManager.Model.TransportZone result = new LorvaRio.Vcf.SddcManager.Model.TransportZone();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.TransportZone");
+            LorvaRio.Vcf.CloudBuilder.Model.TransportZone result = new LorvaRio.Vcf.CloudBuilder.Model.TransportZone();
             
             if (this._NameSpecified) {
                 result.Name = this.Name;

@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Vcf.SddcManager;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Initialize an instance of <see cref="LorvaRio.Vcf.SddcManager.Model.TrustedCertificateSpec" /> type.
+    /// Initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.TrustedCertificateSpec" /> type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfTrustedCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfTrustedCertificateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(TrustedCertificateSpec))]
     public class InitializeVcfTrustedCertificateSpec : PSCmdlet
     {
@@ -76,8 +76,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.TrustedCertificateSpec");
-            LorvaRio.Vcf.SddcManager.Model.TrustedCertificateSpec s = new LorvaRio.Vcf.SddcManager.Model.TrustedCertificateSpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.TrustedCertificateSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.TrustedCertificateSpec s = new LorvaRio.Vcf.CloudBuilder.Model.TrustedCertificateSpec();
             // Each copy is guarded by its flag, so only the parameters the caller actually bound
             // reach the spec.
             if (_CertificateSpecified)
@@ -97,7 +97,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                     // Every failure is written as its own non-terminating error, with the
                     // validation result attached as the target object.
                     WriteError(new ErrorRecord(
-                        new System.ArgumentException(vr.ErrorMessage),
+                        new global::System.ArgumentException(vr.ErrorMessage),
                         string.Empty,
                         ErrorCategory.InvalidArgument,
                         vr)
@@ -105,7 +105,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 }
                 // The throw comes after all the errors are written, so the caller sees every
                 // failure and no object is emitted.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             // Reached only when validation reported nothing.
             WriteObject(s);

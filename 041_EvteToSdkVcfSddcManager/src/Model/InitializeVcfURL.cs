@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Vcf.SddcManager;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Initialize an instance of <see cref="LorvaRio.Vcf.SddcManager.Model.URL" /> type.
+    /// Initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.URL" /> type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfURL", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfURL", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(URL))]
     public class InitializeVcfURL : PSCmdlet
     {
@@ -305,8 +305,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.URL");
-            LorvaRio.Vcf.SddcManager.Model.URL s = new LorvaRio.Vcf.SddcManager.Model.URL();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.URL");
+            LorvaRio.Vcf.CloudBuilder.Model.URL s = new LorvaRio.Vcf.CloudBuilder.Model.URL();
             // Every one of the thirteen copies is guarded, so only bound components are set on the
             // URL.
             if (_AuthoritySpecified)
@@ -375,14 +375,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                     // One error record per validation result, with the result attached as the
                     // target object.
                     WriteError(new ErrorRecord(
-                        new System.ArgumentException(vr.ErrorMessage),
+                        new global::System.ArgumentException(vr.ErrorMessage),
                         string.Empty,
                         ErrorCategory.InvalidArgument,
                         vr)
                     );
                 }
                 // Thrown only after every error is written, so no URL is emitted on failure.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(s);
         }

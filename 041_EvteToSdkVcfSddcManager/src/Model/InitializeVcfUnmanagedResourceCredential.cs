@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Vcf.SddcManager;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Initialize an instance of <see cref="LorvaRio.Vcf.SddcManager.Model.UnmanagedResourceCredential" /> type.
+    /// Initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.UnmanagedResourceCredential" /> type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUnmanagedResourceCredential", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfUnmanagedResourceCredential", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(UnmanagedResourceCredential))]
     public class InitializeVcfUnmanagedResourceCredential : PSCmdlet
     {
@@ -97,8 +97,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.UnmanagedResourceCredential");
-            LorvaRio.Vcf.SddcManager.Model.UnmanagedResourceCredential s = new LorvaRio.Vcf.SddcManager.Model.UnmanagedResourceCredential();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.UnmanagedResourceCredential");
+            LorvaRio.Vcf.CloudBuilder.Model.UnmanagedResourceCredential s = new LorvaRio.Vcf.CloudBuilder.Model.UnmanagedResourceCredential();
             if (_CredentialTypeSpecified)
             {
                 s.CredentialType = this.CredentialType;
@@ -120,14 +120,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 foreach (IValidationResult vr in vres)
                 {
                     WriteError(new ErrorRecord(
-                        new System.ArgumentException(vr.ErrorMessage),
+                        new global::System.ArgumentException(vr.ErrorMessage),
                         string.Empty,
                         ErrorCategory.InvalidArgument,
                         vr)
                     );
                 }
                 // A terminating exception after the loop, so the errors written above come first.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(s);
         }

@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Vcf.SddcManager;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Initialize an instance of <see cref="LorvaRio.Vcf.SddcManager.Model.UpgradeCommitSpec" /> type.
+    /// Initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.UpgradeCommitSpec" /> type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUpgradeCommitSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfUpgradeCommitSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(UpgradeCommitSpec))]
     public class InitializeVcfUpgradeCommitSpec : PSCmdlet
     {
@@ -69,8 +69,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.UpgradeCommitSpec");
-            LorvaRio.Vcf.SddcManager.Model.UpgradeCommitSpec s = new LorvaRio.Vcf.SddcManager.Model.UpgradeCommitSpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.UpgradeCommitSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.UpgradeCommitSpec s = new LorvaRio.Vcf.CloudBuilder.Model.UpgradeCommitSpec();
             // Both parameters are optional. When neither is bound, an empty spec goes to Validate.
             if (_ScheduledTimestampSpecified)
             {
@@ -88,14 +88,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 foreach (IValidationResult vr in vres)
                 {
                     WriteError(new ErrorRecord(
-                        new System.ArgumentException(vr.ErrorMessage),
+                        new global::System.ArgumentException(vr.ErrorMessage),
                         string.Empty,
                         ErrorCategory.InvalidArgument,
                         vr)
                     );
                 }
                 // Thrown only after all validation errors have been written.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(s);
         }

@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Vcf.SddcManager;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Initialize an instance of <see cref="LorvaRio.Vcf.SddcManager.Model.UpgradeSpec" /> type.
+    /// Initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.UpgradeSpec" /> type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfUpgradeSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(UpgradeSpec))]
     public class InitializeVcfUpgradeSpec : PSCmdlet
     {
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// The list is stored by reference. Later changes to the caller's list are visible through
         /// the emitted spec.
         /// </summary>
-        private List<LorvaRio.Vcf.SddcManager.Model.NsxtUpgradeUserInputSpec> _NsxtUpgradeUserInputSpecs;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.NsxtUpgradeUserInputSpec> _NsxtUpgradeUserInputSpecs;
 
         private bool _NsxtUpgradeUserInputSpecsSpecified;
 
@@ -77,10 +77,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// Privided attribute values must be of below JSON type(s):
         ///      object
         ///      array of "object" values
-        ///      An array of LorvaRio.Vcf.SddcManager.Model.NsxtUpgradeUserInputSpec objects.
+        ///      An array of LorvaRio.Vcf.CloudBuilder.Model.NsxtUpgradeUserInputSpec objects.
         /// </remarks>
         [Parameter(Mandatory = false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.NsxtUpgradeUserInputSpec> NsxtUpgradeUserInputSpecs
+        public List<LorvaRio.Vcf.CloudBuilder.Model.NsxtUpgradeUserInputSpec> NsxtUpgradeUserInputSpecs
         {
             get { return _NsxtUpgradeUserInputSpecs; }
             // Binding null marks the list as specified, so null is copied onto the spec.
@@ -135,7 +135,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>
         /// Mandatory. PowerShell prompts or fails before ProcessRecord runs when it is absent.
         /// </summary>
-        private List<LorvaRio.Vcf.SddcManager.Model.ResourceUpgradeSpec> _ResourceUpgradeSpecs;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.ResourceUpgradeSpec> _ResourceUpgradeSpecs;
 
         private bool _ResourceUpgradeSpecsSpecified;
 
@@ -145,16 +145,16 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// Privided attribute values must be of below JSON type(s):
         ///      object
         ///      array of "object" values
-        ///      An array of LorvaRio.Vcf.SddcManager.Model.ResourceUpgradeSpec objects.
+        ///      An array of LorvaRio.Vcf.CloudBuilder.Model.ResourceUpgradeSpec objects.
         /// </remarks>
         [Parameter(Mandatory = true)]
-        public List<LorvaRio.Vcf.SddcManager.Model.ResourceUpgradeSpec> ResourceUpgradeSpecs
+        public List<LorvaRio.Vcf.CloudBuilder.Model.ResourceUpgradeSpec> ResourceUpgradeSpecs
         {
             get { return _ResourceUpgradeSpecs; }
             set { _ResourceUpgradeSpecs = value; _ResourceUpgradeSpecsSpecified = true; }
         }
 
-        private List<LorvaRio.Vcf.SddcManager.Model.VcenterUpgradeUserInputSpec> _VcenterUpgradeUserInputSpecs;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.VcenterUpgradeUserInputSpec> _VcenterUpgradeUserInputSpecs;
 
         private bool _VcenterUpgradeUserInputSpecsSpecified;
 
@@ -164,10 +164,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// Privided attribute values must be of below JSON type(s):
         ///      object
         ///      array of "object" values
-        ///      An array of LorvaRio.Vcf.SddcManager.Model.VcenterUpgradeUserInputSpec objects.
+        ///      An array of LorvaRio.Vcf.CloudBuilder.Model.VcenterUpgradeUserInputSpec objects.
         /// </remarks>
         [Parameter(Mandatory = false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.VcenterUpgradeUserInputSpec> VcenterUpgradeUserInputSpecs
+        public List<LorvaRio.Vcf.CloudBuilder.Model.VcenterUpgradeUserInputSpec> VcenterUpgradeUserInputSpecs
         {
             get { return _VcenterUpgradeUserInputSpecs; }
             set { _VcenterUpgradeUserInputSpecs = value; _VcenterUpgradeUserInputSpecsSpecified = true; }
@@ -178,8 +178,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.UpgradeSpec");
-            LorvaRio.Vcf.SddcManager.Model.UpgradeSpec s = new LorvaRio.Vcf.SddcManager.Model.UpgradeSpec();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.UpgradeSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.UpgradeSpec s = new LorvaRio.Vcf.CloudBuilder.Model.UpgradeSpec();
             // Every property follows the same guarded copy. A value type reaches the spec only
             // when its flag was set by the setter.
             if (_BundleIdSpecified)
@@ -221,14 +221,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     // One error record per validation result, all in the InvalidArgument category.
                     WriteError(new ErrorRecord(
-                        new System.ArgumentException(vr.ErrorMessage),
+                        new global::System.ArgumentException(vr.ErrorMessage),
                         string.Empty,
                         ErrorCategory.InvalidArgument,
                         vr)
                     );
                 }
                 // Thrown after the loop so that every error is already in the error stream.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(s);
         }

@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Vcf.SddcManager;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Initialize an instance of <see cref="LorvaRio.Vcf.SddcManager.Model.UplinkMapping" /> type.
+    /// Initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.UplinkMapping" /> type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUplinkMapping", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfUplinkMapping", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(UplinkMapping))]
     public class InitializeVcfUplinkMapping : PSCmdlet
     {
@@ -66,8 +66,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.UplinkMapping");
-            LorvaRio.Vcf.SddcManager.Model.UplinkMapping s = new LorvaRio.Vcf.SddcManager.Model.UplinkMapping();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.UplinkMapping");
+            LorvaRio.Vcf.CloudBuilder.Model.UplinkMapping s = new LorvaRio.Vcf.CloudBuilder.Model.UplinkMapping();
             // The flag check mirrors the other commands, even though both parameters here are
             // mandatory.
             if (_NsxUplinkNameSpecified)
@@ -86,14 +86,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     // Each failure becomes its own error record with the result attached.
                     WriteError(new ErrorRecord(
-                        new System.ArgumentException(vr.ErrorMessage),
+                        new global::System.ArgumentException(vr.ErrorMessage),
                         string.Empty,
                         ErrorCategory.InvalidArgument,
                         vr)
                     );
                 }
                 // Thrown after all errors are written, so no mapping is emitted.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(s);
         }

@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Vcf.SddcManager;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Initialize an instance of <see cref="LorvaRio.Vcf.SddcManager.Model.UplinkProfile" /> type.
+    /// Initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.UplinkProfile" /> type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUplinkProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfUplinkProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(UplinkProfile))]
     public class InitializeVcfUplinkProfile : PSCmdlet
     {
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>
         /// The caller's list is shared with the spec, not copied.
         /// </summary>
-        private List<LorvaRio.Vcf.SddcManager.Model.TeamingSpec> _Teamings;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.TeamingSpec> _Teamings;
 
         private bool _TeamingsSpecified;
 
@@ -79,10 +79,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// Privided attribute values must be of below JSON type(s):
         ///      object
         ///      array of "object" values
-        ///      An array of LorvaRio.Vcf.SddcManager.Model.TeamingSpec objects.
+        ///      An array of LorvaRio.Vcf.CloudBuilder.Model.TeamingSpec objects.
         /// </remarks>
         [Parameter(Mandatory = false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.TeamingSpec> Teamings
+        public List<LorvaRio.Vcf.CloudBuilder.Model.TeamingSpec> Teamings
         {
             get { return _Teamings; }
             set { _Teamings = value; _TeamingsSpecified = true; }
@@ -121,8 +121,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.UplinkProfile");
-            LorvaRio.Vcf.SddcManager.Model.UplinkProfile s = new LorvaRio.Vcf.SddcManager.Model.UplinkProfile();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.UplinkProfile");
+            LorvaRio.Vcf.CloudBuilder.Model.UplinkProfile s = new LorvaRio.Vcf.CloudBuilder.Model.UplinkProfile();
             // All four parameters are optional. With none bound, the profile goes to Validate
             // empty.
             if (_NameSpecified)
@@ -149,7 +149,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     // Each failure is written as its own non-terminating error.
                     WriteError(new ErrorRecord(
-                        new System.ArgumentException(vr.ErrorMessage),
+                        new global::System.ArgumentException(vr.ErrorMessage),
                         string.Empty,
                         ErrorCategory.InvalidArgument,
                         vr)
@@ -157,7 +157,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 }
                 // Thrown after the loop, so the caller sees all failures first and no profile is
                 // emitted.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(s);
         }

@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Vcf.SddcManager;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Initialize an instance of <see cref="LorvaRio.Vcf.SddcManager.Model.User" /> type.
+    /// Initialize an instance of <see cref="LorvaRio.Vcf.CloudBuilder.Model.User" /> type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfUser", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfUser", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(User))]
     public class InitializeVcfUser : PSCmdlet
     {
@@ -125,7 +125,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// <summary>
         /// The caller's role object is shared with the user, not copied.
         /// </summary>
-        private LorvaRio.Vcf.SddcManager.Model.RoleReference _Role;
+        private LorvaRio.Vcf.CloudBuilder.Model.RoleReference _Role;
 
         private bool _RoleSpecified;
 
@@ -136,7 +136,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         ///      object
         /// </remarks>
         [Parameter(Mandatory = true)]
-        public LorvaRio.Vcf.SddcManager.Model.RoleReference Role
+        public LorvaRio.Vcf.CloudBuilder.Model.RoleReference Role
         {
             get { return _Role; }
             // Binding null still sets the flag, so a null role reaches the user and Validate.
@@ -170,8 +170,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.User");
-            LorvaRio.Vcf.SddcManager.Model.User s = new LorvaRio.Vcf.SddcManager.Model.User();
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.User");
+            LorvaRio.Vcf.CloudBuilder.Model.User s = new LorvaRio.Vcf.CloudBuilder.Model.User();
             // Only the bound parameters are copied. The three mandatory ones are always bound by
             // the time this runs.
             if (_ApiKeySpecified)
@@ -210,14 +210,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
                 {
                     // Each failure is written as its own error record.
                     WriteError(new ErrorRecord(
-                        new System.ArgumentException(vr.ErrorMessage),
+                        new global::System.ArgumentException(vr.ErrorMessage),
                         string.Empty,
                         ErrorCategory.InvalidArgument,
                         vr)
                     );
                 }
                 // Thrown after the loop, so every error is written and no user object is emitted.
-                throw new System.ArgumentException();
+                throw new global::System.ArgumentException();
             }
             WriteObject(s);
         }

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using BindingVcf = LorvaRio.Vcf.SddcManager;
+    using BindingVcf = LorvaRio.Vcf.CloudBuilder;
 
     /// <summary>
     /// Builds a VMNIC information object from optional status flags, link speed and name, then
@@ -102,7 +102,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VMNicInfo");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VMNicInfo");
             var result = new BindingVcf.Model.VMNicInfo();
             // The three bool flags are each copied only when bound, so an unset flag is never sent
             // as false.

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using BindingVcf = LorvaRio.Vcf.SddcManager;
+    using BindingVcf = LorvaRio.Vcf.CloudBuilder;
 
     /// <summary>
     /// Builds a vSAN network spec. Both the CIDR and the gateway are optional.
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VSANNetworkSpec");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VSANNetworkSpec");
             var result = new BindingVcf.Model.VSANNetworkSpec();
             // An unset CIDR is left off the spec, so the fallback to the management network
             // described above can apply.

@@ -6,14 +6,14 @@ using System.Management.Automation.Runspaces;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using VmodlTypes = LorvaRio.Vcf.SddcManager;
+using VmodlTypes = LorvaRio.Vcf.CloudBuilder;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds one VasaProvider from the bound parameters, runs its own validation, and emits it
     /// only when validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVasaProvider", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVasaProvider", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmodlTypes.Model.VasaProvider))]
     public class InitializeVcfVasaProvider : PSCmdlet {
         [Parameter(Mandatory = false)]
@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         private bool _UsersSpecified;
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VasaProvider");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VasaProvider");
             var o = new VmodlTypes.Model.VasaProvider();
             // Only bound parameters are copied, so the model keeps its own defaults for anything
             // the caller left out.

@@ -6,14 +6,14 @@ using System.Management.Automation.Runspaces;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using VmodlTypes = LorvaRio.Vcf.SddcManager;
+using VmodlTypes = LorvaRio.Vcf.CloudBuilder;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds a VasaProviderSpec that ties a provider, a user and a storage container together by
     /// their ids.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVasaProviderSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVasaProviderSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmodlTypes.Model.VasaProviderSpec))]
     public class InitializeVcfVasaProviderSpec : PSCmdlet {
         /// <summary>
@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// results.
         /// </summary>
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VasaProviderSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VasaProviderSpec");
             var o = new VmodlTypes.Model.VasaProviderSpec();
             if (_StorageContainerIdSpecified) {
                 o.StorageContainerId = StorageContainerId;

@@ -6,14 +6,14 @@ using System.Management.Automation.Runspaces;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using VmodlTypes = LorvaRio.Vcf.SddcManager;
+using VmodlTypes = LorvaRio.Vcf.CloudBuilder;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds an update spec in which both fields are optional; an unbound field stays unset so the
     /// update leaves that property alone.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVasaProviderUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVasaProviderUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmodlTypes.Model.VasaProviderUpdateSpec))]
     public class InitializeVcfVasaProviderUpdateSpec : PSCmdlet {
         /// <summary>
@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         private bool _UrlSpecified;
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VasaProviderUpdateSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VasaProviderUpdateSpec");
             var o = new VmodlTypes.Model.VasaProviderUpdateSpec();
             if (_NameSpecified) {
                 o.Name = Name;

@@ -6,13 +6,13 @@ using System.Management.Automation.Runspaces;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using VmodlTypes = LorvaRio.Vcf.SddcManager;
+using VmodlTypes = LorvaRio.Vcf.CloudBuilder;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds a VasaUser with a username and password; Id is optional and only copied when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVasaUser", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVasaUser", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmodlTypes.Model.VasaUser))]
     public class InitializeVcfVasaUser : PSCmdlet {
         [Parameter(Mandatory = false)]
@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         private bool _UsernameSpecified;
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VasaUser");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VasaUser");
             var o = new VmodlTypes.Model.VasaUser();
             // Copying only bound values keeps an omitted Id distinct from one set to null or
             // empty.

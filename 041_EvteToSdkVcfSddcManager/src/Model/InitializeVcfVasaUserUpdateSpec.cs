@@ -6,14 +6,14 @@ using System.Management.Automation.Runspaces;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using VmodlTypes = LorvaRio.Vcf.SddcManager;
+using VmodlTypes = LorvaRio.Vcf.CloudBuilder;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds an update spec for a VASA user; either field may be left out to keep its current
     /// value.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVasaUserUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVasaUserUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmodlTypes.Model.VasaUserUpdateSpec))]
     public class InitializeVcfVasaUserUpdateSpec : PSCmdlet {
         /// <summary>
@@ -37,7 +37,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         private bool _UsernameSpecified;
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VasaUserUpdateSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VasaUserUpdateSpec");
             var o = new VmodlTypes.Model.VasaUserUpdateSpec();
             if (_PasswordSpecified) {
                 o.Password = Password;

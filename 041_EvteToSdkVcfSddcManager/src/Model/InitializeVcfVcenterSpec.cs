@@ -6,14 +6,14 @@ using System.Management.Automation.Runspaces;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using VmodlTypes = LorvaRio.Vcf.SddcManager;
+using VmodlTypes = LorvaRio.Vcf.CloudBuilder;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds the deployment settings for a management server: name, datacenter, network details
     /// and root password are required, sizes are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVcenterSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVcenterSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmodlTypes.Model.VcenterSpec))]
     public class InitializeVcfVcenterSpec : PSCmdlet {
         [Parameter(Mandatory = true)]
@@ -72,7 +72,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         private bool _VmSizeSpecified;
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VcenterSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VcenterSpec");
             var o = new VmodlTypes.Model.VcenterSpec();
             if (_DatacenterNameSpecified) {
                 o.DatacenterName = DatacenterName;

@@ -6,14 +6,14 @@ using System.Management.Automation.Runspaces;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using VmodlTypes = LorvaRio.Vcf.SddcManager;
+using VmodlTypes = LorvaRio.Vcf.CloudBuilder;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Wraps a temporary network into the upgrade input spec; the network may arrive from the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVcenterUpgradeUserInputSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVcenterUpgradeUserInputSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmodlTypes.Model.VcenterUpgradeUserInputSpec))]
     public class InitializeVcfVcenterUpgradeUserInputSpec : PSCmdlet {
         /// <summary>
@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         private bool _TemporaryNetworkSpecified;
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VcenterUpgradeUserInputSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VcenterUpgradeUserInputSpec");
             var o = new VmodlTypes.Model.VcenterUpgradeUserInputSpec();
             if (_TemporaryNetworkSpecified) {
                 o.TemporaryNetwork = TemporaryNetwork;

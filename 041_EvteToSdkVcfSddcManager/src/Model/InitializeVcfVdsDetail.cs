@@ -6,13 +6,13 @@ using System.Management.Automation.Runspaces;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using VmodlTypes = LorvaRio.Vcf.SddcManager;
+using VmodlTypes = LorvaRio.Vcf.CloudBuilder;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds a VdsDetail that carries only a switch name.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVdsDetail", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVdsDetail", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmodlTypes.Model.VdsDetail))]
     public class InitializeVcfVdsDetail : PSCmdlet {
         [Parameter(Mandatory = true)]
@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         private bool _VdsNameSpecified;
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VdsDetail");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VdsDetail");
             var o = new VmodlTypes.Model.VdsDetail();
             // VdsName is mandatory, so under normal binding this copy always happens.
             if (_VdsNameSpecified) {

@@ -6,14 +6,14 @@ using System.Management.Automation.Runspaces;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using VmodlTypes = LorvaRio.Vcf.SddcManager;
+using VmodlTypes = LorvaRio.Vcf.CloudBuilder;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds a distributed switch spec; only Name is mandatory and everything else keeps the model
     /// default unless bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVdsSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVdsSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmodlTypes.Model.VdsSpec))]
     public class InitializeVcfVdsSpec : PSCmdlet {
         /// <summary>
@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         private bool _PortGroupSpecsSpecified;
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VdsSpec");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VdsSpec");
             var o = new VmodlTypes.Model.VdsSpec();
             if (_IsUsedByNsxtSpecified) {
                 o.IsUsedByNsxt = IsUsedByNsxt;

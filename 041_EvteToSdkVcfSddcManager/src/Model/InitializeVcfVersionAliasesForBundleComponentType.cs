@@ -6,13 +6,13 @@ using System.Management.Automation.Runspaces;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using VmodlTypes = LorvaRio.Vcf.SddcManager;
+using VmodlTypes = LorvaRio.Vcf.CloudBuilder;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds the version alias set for one bundle component type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVersionAliasesForBundleComponentType", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfVersionAliasesForBundleComponentType", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VmodlTypes.Model.VersionAliasesForBundleComponentType))]
     public class InitializeVcfVersionAliasesForBundleComponentType : PSCmdlet {
         [Parameter(Mandatory = true)]
@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         private bool _VersionAliasesSpecified;
 
         protected override void ProcessRecord() {
-            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VersionAliasesForBundleComponentType");
+            WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VersionAliasesForBundleComponentType");
             var o = new VmodlTypes.Model.VersionAliasesForBundleComponentType();
             if (_BundleComponentTypeSpecified) {
                 o.BundleComponentType = BundleComponentType;

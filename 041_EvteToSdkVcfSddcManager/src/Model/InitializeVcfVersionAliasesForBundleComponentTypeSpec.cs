@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using BindingVcf = LorvaRio.Vcf.SddcManager;
+    using BindingVcf = LorvaRio.Vcf.CloudBuilder;
 
     /// <summary>
     /// Builds a version-alias spec from the parameters given, validates it, and writes it to the
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VersionAliasesForBundleComponentTypeSpec");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VersionAliasesForBundleComponentTypeSpec");
             var result = new BindingVcf.Model.VersionAliasesForBundleComponentTypeSpec();
             // A parameter that was never bound is left off the spec, so the spec's own default
             // stays and is not replaced by false.

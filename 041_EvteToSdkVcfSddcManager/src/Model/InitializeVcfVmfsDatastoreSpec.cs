@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using BindingVcf = LorvaRio.Vcf.SddcManager;
+    using BindingVcf = LorvaRio.Vcf.CloudBuilder;
 
     /// <summary>
     /// Builds a VMFS datastore spec from an optional Fibre Channel list, validates it, and writes
@@ -36,7 +36,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VmfsDatastoreSpec");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VmfsDatastoreSpec");
             var result = new BindingVcf.Model.VmfsDatastoreSpec();
             // If FcSpec was not given, it stays unset on the spec. A bound empty or null list is
             // still passed through.

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using BindingVcf = LorvaRio.Vcf.SddcManager;
+    using BindingVcf = LorvaRio.Vcf.CloudBuilder;
 
     /// <summary>
     /// Builds a remote vSAN datastore cluster spec from an optional list of remote datastore specs.
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VsanRemoteDatastoreClusterSpec");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VsanRemoteDatastoreClusterSpec");
             var result = new BindingVcf.Model.VsanRemoteDatastoreClusterSpec();
             // The list is copied only when bound. A bound empty list is still set on the spec.
             if (this._VsanRemoteDatastoreSpecSpecified)

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using BindingVcf = LorvaRio.Vcf.SddcManager;
+    using BindingVcf = LorvaRio.Vcf.CloudBuilder;
 
     /// <summary>
     /// Builds a remote vSAN datastore reference from a single mandatory datastore UUID.
@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VsanRemoteDatastoreSpec");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VsanRemoteDatastoreSpec");
             var result = new BindingVcf.Model.VsanRemoteDatastoreSpec();
             // Binding requires DatastoreUuid, so this copy always happens.
             if (_DatastoreUuidSpecified)

@@ -6,7 +6,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Vcf.SddcManager;
 	using EvteTo.VimAutomation.ViCore.Util10;
     using EvteTo.Binding.OpenApi.Client;
@@ -15,8 +14,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Cmdlet that builds a VvolDatastoreSpec from its parameters, validates it and writes it to
     /// the pipeline. Nothing is sent to a server here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVvolDatastoreSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.VvolDatastoreSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfVvolDatastoreSpec")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.VvolDatastoreSpec))]
     public class InitializeVcfVvolDatastoreSpec : PSCmdlet
     {
         /// <summary>
@@ -25,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         private string _Name;
         private bool _NameSpecified;
-        private LorvaRio.Vcf.SddcManager.Model.VasaProviderSpec _VasaProviderSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.VasaProviderSpec _VasaProviderSpec;
         private bool _VasaProviderSpecSpecified;
 
         [Parameter(Mandatory = true)]
@@ -45,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = true)]
-        public LorvaRio.Vcf.SddcManager.Model.VasaProviderSpec VasaProviderSpec 
+        public LorvaRio.Vcf.CloudBuilder.Model.VasaProviderSpec VasaProviderSpec 
         {
             get
             {
@@ -63,8 +62,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VvolDatastoreSpec");
-            var dataValue = new LorvaRio.Vcf.SddcManager.Model.VvolDatastoreSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VvolDatastoreSpec");
+            var dataValue = new LorvaRio.Vcf.CloudBuilder.Model.VvolDatastoreSpec();
 
             // Unbound parameters are left unassigned so the model keeps its own defaults. An
             // explicitly passed null is still copied.

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Vcf.SddcManager;
 	using EvteTo.VimAutomation.ViCore.Util10;
     using EvteTo.Binding.OpenApi.Client;
@@ -16,8 +15,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Cmdlet that builds a VvsVersionAliases object. The mandatory _Version parameter keeps the
     /// model's leading-underscore name as it stands.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVvsVersionAliases")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.VvsVersionAliases))]
+    [Cmdlet(VerbsData.Initialize, "VcfVvsVersionAliases")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.VvsVersionAliases))]
     public class InitializeVcfVvsVersionAliases : PSCmdlet
     {
         /// <summary>
@@ -62,8 +61,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VvsVersionAliases");
-            var dataValue = new LorvaRio.Vcf.SddcManager.Model.VvsVersionAliases();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VvsVersionAliases");
+            var dataValue = new LorvaRio.Vcf.CloudBuilder.Model.VvsVersionAliases();
 
             // Aliases is optional. When it is omitted, the model's Aliases is not touched at all.
             if (this._AliasesSpecified) {

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Vcf.SddcManager;
 	using EvteTo.VimAutomation.ViCore.Util10;
     using EvteTo.Binding.OpenApi.Client;
@@ -16,8 +15,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Cmdlet that builds a VxRailArrayAssociationContext. Parent has the same type, so nested
     /// contexts can be built by passing one cmdlet's output in as Parent.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVxRailArrayAssociationContext")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.VxRailArrayAssociationContext))]
+    [Cmdlet(VerbsData.Initialize, "VcfVxRailArrayAssociationContext")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.VxRailArrayAssociationContext))]
     public class InitializeVcfVxRailArrayAssociationContext : PSCmdlet
     {
         /// <summary>
@@ -25,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         private Dictionary<string, string> _ArrayAttributeIdsKeyValue;
         private bool _ArrayAttributeIdsKeyValueSpecified;
-        private LorvaRio.Vcf.SddcManager.Model.VxRailArrayAssociationContext _Parent;
+        private LorvaRio.Vcf.CloudBuilder.Model.VxRailArrayAssociationContext _Parent;
         private bool _ParentSpecified;
 
         [Parameter(Mandatory = false)]
@@ -45,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.VxRailArrayAssociationContext Parent 
+        public LorvaRio.Vcf.CloudBuilder.Model.VxRailArrayAssociationContext Parent 
         {
             get
             {
@@ -59,8 +58,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VxRailArrayAssociationContext");
-            var dataValue = new LorvaRio.Vcf.SddcManager.Model.VxRailArrayAssociationContext();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VxRailArrayAssociationContext");
+            var dataValue = new LorvaRio.Vcf.CloudBuilder.Model.VxRailArrayAssociationContext();
 
             // Only bound parameters are copied. Unbound ones keep the model defaults.
             if (this._ArrayAttributeIdsKeyValueSpecified) {

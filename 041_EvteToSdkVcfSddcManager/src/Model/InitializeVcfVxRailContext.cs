@@ -6,7 +6,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Vcf.SddcManager;
 	using EvteTo.VimAutomation.ViCore.Util10;
     using EvteTo.Binding.OpenApi.Client;
@@ -15,8 +14,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Cmdlet that builds a single VxRailContext entry from an attribute name, a datatype and a
     /// value.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVxRailContext")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.VxRailContext))]
+    [Cmdlet(VerbsData.Initialize, "VcfVxRailContext")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.VxRailContext))]
     public class InitializeVcfVxRailContext : PSCmdlet
     {
         private string _AttributeName;
@@ -25,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// Datatype is an enum, which is a value type. Without its flag an unbound parameter could
         /// not be told apart from the enum's default member.
         /// </summary>
-        private LorvaRio.Vcf.SddcManager.Model.VxRailContext.DatatypeEnum _Datatype;
+        private LorvaRio.Vcf.CloudBuilder.Model.VxRailContext.DatatypeEnum _Datatype;
         private bool _DatatypeSpecified;
         private string _Value;
         private bool _ValueSpecified;
@@ -45,7 +44,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.VxRailContext.DatatypeEnum Datatype 
+        public LorvaRio.Vcf.CloudBuilder.Model.VxRailContext.DatatypeEnum Datatype 
         {
             get
             {
@@ -79,8 +78,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VxRailContext");
-            var dataValue = new LorvaRio.Vcf.SddcManager.Model.VxRailContext();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VxRailContext");
+            var dataValue = new LorvaRio.Vcf.CloudBuilder.Model.VxRailContext();
 
             if (this._AttributeNameSpecified) {
                 dataValue.AttributeName = this.AttributeName;

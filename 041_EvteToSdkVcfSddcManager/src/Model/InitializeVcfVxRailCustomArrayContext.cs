@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Vcf.SddcManager;
 	using EvteTo.VimAutomation.ViCore.Util10;
     using EvteTo.Binding.OpenApi.Client;
@@ -16,13 +15,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Cmdlet that builds a VxRailCustomArrayContext. It combines an array association context with
     /// a list of simple attribute contexts.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVxRailCustomArrayContext")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.VxRailCustomArrayContext))]
+    [Cmdlet(VerbsData.Initialize, "VcfVxRailCustomArrayContext")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.VxRailCustomArrayContext))]
     public class InitializeVcfVxRailCustomArrayContext : PSCmdlet
     {
-        private LorvaRio.Vcf.SddcManager.Model.VxRailArrayAssociationContext _ArrayAssociationContext;
+        private LorvaRio.Vcf.CloudBuilder.Model.VxRailArrayAssociationContext _ArrayAssociationContext;
         private bool _ArrayAssociationContextSpecified;
-        private List<LorvaRio.Vcf.SddcManager.Model.VxRailContext> _SimpleAttributes;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.VxRailContext> _SimpleAttributes;
         private bool _SimpleAttributesSpecified;
 
         /// <summary>
@@ -30,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// emits one custom context for each.
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.VxRailArrayAssociationContext ArrayAssociationContext 
+        public LorvaRio.Vcf.CloudBuilder.Model.VxRailArrayAssociationContext ArrayAssociationContext 
         {
             get
             {
@@ -46,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.VxRailContext> SimpleAttributes 
+        public List<LorvaRio.Vcf.CloudBuilder.Model.VxRailContext> SimpleAttributes 
         {
             get
             {
@@ -64,8 +63,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VxRailCustomArrayContext");
-            var dataValue = new LorvaRio.Vcf.SddcManager.Model.VxRailCustomArrayContext();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VxRailCustomArrayContext");
+            var dataValue = new LorvaRio.Vcf.CloudBuilder.Model.VxRailCustomArrayContext();
 
             // This is true for every piped record once anything has been bound, including an
             // explicit null.

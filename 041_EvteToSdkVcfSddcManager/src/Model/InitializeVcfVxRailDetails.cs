@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Vcf.SddcManager;
 	using EvteTo.VimAutomation.ViCore.Util10;
     using EvteTo.Binding.OpenApi.Client;
@@ -16,33 +15,33 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Cmdlet that builds VxRailDetails from connection details, credentials, networks and nested
     /// context maps. Every parameter is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfVxRailDetails")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.VxRailDetails))]
+    [Cmdlet(VerbsData.Initialize, "VcfVxRailDetails")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.VxRailDetails))]
     public class InitializeVcfVxRailDetails : PSCmdlet
     {
-        private LorvaRio.Vcf.SddcManager.Model.UnmanagedResourceCredential _AdminCredentials;
+        private LorvaRio.Vcf.CloudBuilder.Model.UnmanagedResourceCredential _AdminCredentials;
         private bool _AdminCredentialsSpecified;
         /// <summary>
         /// The nested maps go outer key, then inner key, then a list of contexts, and they are
         /// passed through as given. For example, {"a":{"b":[ctx1,ctx2]}} holds two contexts under
         /// a.b.
         /// </summary>
-        private Dictionary<string, Dictionary<string, List<LorvaRio.Vcf.SddcManager.Model.VxRailCustomArrayContext>>> _ArrayContextWithKeyValuePair;
+        private Dictionary<string, Dictionary<string, List<LorvaRio.Vcf.CloudBuilder.Model.VxRailCustomArrayContext>>> _ArrayContextWithKeyValuePair;
         private bool _ArrayContextWithKeyValuePairSpecified;
         /// <summary>
         /// This has the same shape as the array map, but it holds plain VxRailContext lists.
         /// </summary>
-        private Dictionary<string, Dictionary<string, List<LorvaRio.Vcf.SddcManager.Model.VxRailContext>>> _ContextWithKeyValuePair;
+        private Dictionary<string, Dictionary<string, List<LorvaRio.Vcf.CloudBuilder.Model.VxRailContext>>> _ContextWithKeyValuePair;
         private bool _ContextWithKeyValuePairSpecified;
         private string _DnsName;
         private bool _DnsNameSpecified;
         private string _IpAddress;
         private bool _IpAddressSpecified;
-        private List<LorvaRio.Vcf.SddcManager.Model.Network> _Networks;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.Network> _Networks;
         private bool _NetworksSpecified;
         private string _NicProfile;
         private bool _NicProfileSpecified;
-        private LorvaRio.Vcf.SddcManager.Model.UnmanagedResourceCredential _RootCredentials;
+        private LorvaRio.Vcf.CloudBuilder.Model.UnmanagedResourceCredential _RootCredentials;
         private bool _RootCredentialsSpecified;
         private string _SshThumbprint;
         private bool _SshThumbprintSpecified;
@@ -54,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// details object per credential, and every other bound parameter is shared among them.
         /// </summary>
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.UnmanagedResourceCredential AdminCredentials 
+        public LorvaRio.Vcf.CloudBuilder.Model.UnmanagedResourceCredential AdminCredentials 
         {
             get
             {
@@ -70,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public Dictionary<string, Dictionary<string, List<LorvaRio.Vcf.SddcManager.Model.VxRailCustomArrayContext>>> ArrayContextWithKeyValuePair 
+        public Dictionary<string, Dictionary<string, List<LorvaRio.Vcf.CloudBuilder.Model.VxRailCustomArrayContext>>> ArrayContextWithKeyValuePair 
         {
             get
             {
@@ -84,7 +83,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public Dictionary<string, Dictionary<string, List<LorvaRio.Vcf.SddcManager.Model.VxRailContext>>> ContextWithKeyValuePair 
+        public Dictionary<string, Dictionary<string, List<LorvaRio.Vcf.CloudBuilder.Model.VxRailContext>>> ContextWithKeyValuePair 
         {
             get
             {
@@ -126,7 +125,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public List<LorvaRio.Vcf.SddcManager.Model.Network> Networks 
+        public List<LorvaRio.Vcf.CloudBuilder.Model.Network> Networks 
         {
             get
             {
@@ -154,7 +153,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = false)]
-        public LorvaRio.Vcf.SddcManager.Model.UnmanagedResourceCredential RootCredentials 
+        public LorvaRio.Vcf.CloudBuilder.Model.UnmanagedResourceCredential RootCredentials 
         {
             get
             {
@@ -200,8 +199,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.VxRailDetails");
-            var dataValue = new LorvaRio.Vcf.SddcManager.Model.VxRailDetails();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.VxRailDetails");
+            var dataValue = new LorvaRio.Vcf.CloudBuilder.Model.VxRailDetails();
 
             // Credentials are copied only when bound, so an unbound credential stays at the model
             // default rather than being set to null.

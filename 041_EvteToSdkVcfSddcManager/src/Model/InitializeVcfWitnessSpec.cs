@@ -6,7 +6,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Vcf.SddcManager;
 	using EvteTo.VimAutomation.ViCore.Util10;
     using EvteTo.Binding.OpenApi.Client;
@@ -15,8 +14,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Cmdlet that builds a WitnessSpec. All three fields are mandatory strings, so PowerShell
     /// binding sets every flag before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfWitnessSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.WitnessSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfWitnessSpec")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.WitnessSpec))]
     public class InitializeVcfWitnessSpec : PSCmdlet
     {
         /// <summary>
@@ -81,8 +80,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.WitnessSpec");
-            var dataValue = new LorvaRio.Vcf.SddcManager.Model.WitnessSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.WitnessSpec");
+            var dataValue = new LorvaRio.Vcf.CloudBuilder.Model.WitnessSpec();
 
             if (this._FqdnSpecified) {
                 dataValue.Fqdn = this.Fqdn;

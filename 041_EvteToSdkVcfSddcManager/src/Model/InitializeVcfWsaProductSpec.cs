@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
 
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Vcf.SddcManager;
 	using EvteTo.VimAutomation.ViCore.Util10;
     using EvteTo.Binding.OpenApi.Client;
@@ -16,25 +15,25 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// Cmdlet that builds a WsaProductSpec. CertificateChain and Id are the only optional
     /// parameters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfWsaProductSpec")]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.WsaProductSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfWsaProductSpec")]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.WsaProductSpec))]
     public class InitializeVcfWsaProductSpec : PSCmdlet
     {
         /// <summary>
         /// There are two separate credential sets, the admin and the default admin credentials, and
         /// both are mandatory.
         /// </summary>
-        private LorvaRio.Vcf.SddcManager.Model.CredentialsSpec _AdminCredentials;
+        private LorvaRio.Vcf.CloudBuilder.Model.CredentialsSpec _AdminCredentials;
         private bool _AdminCredentialsSpecified;
         private string _CertificateChain;
         private bool _CertificateChainSpecified;
-        private LorvaRio.Vcf.SddcManager.Model.CredentialsSpec _DefaultAdminCredentials;
+        private LorvaRio.Vcf.CloudBuilder.Model.CredentialsSpec _DefaultAdminCredentials;
         private bool _DefaultAdminCredentialsSpecified;
         private string _Id;
         private bool _IdSpecified;
         private string _LoadBalancerFqdn;
         private bool _LoadBalancerFqdnSpecified;
-        private List<LorvaRio.Vcf.SddcManager.Model.ProductNode> _Nodes;
+        private List<LorvaRio.Vcf.CloudBuilder.Model.ProductNode> _Nodes;
         private bool _NodesSpecified;
         private string _Type;
         private bool _TypeSpecified;
@@ -46,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// spec, and all other bound values are shared.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public LorvaRio.Vcf.SddcManager.Model.CredentialsSpec AdminCredentials 
+        public LorvaRio.Vcf.CloudBuilder.Model.CredentialsSpec AdminCredentials 
         {
             get
             {
@@ -75,7 +74,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         }
 
         [Parameter(Mandatory = true)]
-        public LorvaRio.Vcf.SddcManager.Model.CredentialsSpec DefaultAdminCredentials 
+        public LorvaRio.Vcf.CloudBuilder.Model.CredentialsSpec DefaultAdminCredentials 
         {
             get
             {
@@ -121,7 +120,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// Validate's job.
         /// </summary>
         [Parameter(Mandatory = true)]
-        public List<LorvaRio.Vcf.SddcManager.Model.ProductNode> Nodes 
+        public List<LorvaRio.Vcf.CloudBuilder.Model.ProductNode> Nodes 
         {
             get
             {
@@ -172,8 +171,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         /// </summary>
         protected override void ProcessRecord()
         {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.WsaProductSpec");
-            var dataValue = new LorvaRio.Vcf.SddcManager.Model.WsaProductSpec();
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.WsaProductSpec");
+            var dataValue = new LorvaRio.Vcf.CloudBuilder.Model.WsaProductSpec();
 
             if (this._AdminCredentialsSpecified) {
                 dataValue.AdminCredentials = this.AdminCredentials;

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     using System.Linq;
     using Newtonsoft.Json;
     using System.Management.Automation;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     
     #region IpAddressPoolSpec
@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// ConfirmImpact None means this cmdlet never prompts for confirmation. It only builds an
     /// object locally and sends no request.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIpAddressPoolSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfIpAddressPoolSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(IpAddressPoolSpec) })]
     public class InitializeVcfIpAddressPoolSpec : PSCmdlet {
     
@@ -81,9 +81,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         // between outputs. Only parameters that were actually bound are copied onto it. Validation
         // runs last, after every given value is in place.
         protected override void ProcessRecord() {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec");
             
-            var result = new LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSpec();
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSpec();
             
             if (this._DescriptionSpecified) {
                 result.Description = this.Description;
@@ -140,7 +140,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// This cmdlet builds one subnet entry, which is meant to be collected into the Subnets list of
     /// an IP address pool spec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfIpAddressPoolSubnetSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfIpAddressPoolSubnetSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(IpAddressPoolSubnetSpec) })]
     public class InitializeVcfIpAddressPoolSubnetSpec : PSCmdlet {
     
@@ -190,9 +190,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         #region Cmdlet Overrides
         
         protected override void ProcessRecord() {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSubnetSpec");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSubnetSpec");
             
-            var result = new LorvaRio.Vcf.SddcManager.Model.IpAddressPoolSubnetSpec();
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.IpAddressPoolSubnetSpec();
             
             if (this._CidrSpecified) {
                 result.Cidr = this.Cidr;
@@ -227,7 +227,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     
     #region IpPool
     
-    [Cmdlet(VerbsCommon.Initialize, "VcfIpPool", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfIpPool", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(IpPool) })]
     public class InitializeVcfIpPool : PSCmdlet {
     
@@ -263,9 +263,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         #region Cmdlet Overrides
         
         protected override void ProcessRecord() {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.IpPool");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.IpPool");
             
-            var result = new LorvaRio.Vcf.SddcManager.Model.IpPool();
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.IpPool();
             
             if (this._EndSpecified) {
                 result.End = this.End;
@@ -299,7 +299,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// This cmdlet builds directory login settings. The alias is the only optional field.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLdapSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLdapSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LdapSpec) })]
     public class InitializeVcfLdapSpec : PSCmdlet {
     
@@ -381,9 +381,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         #region Cmdlet Overrides
         
         protected override void ProcessRecord() {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.LdapSpec");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.LdapSpec");
             
-            var result = new LorvaRio.Vcf.SddcManager.Model.LdapSpec();
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.LdapSpec();
             
             if (this._DomainAliasSpecified) {
                 result.DomainAlias = this.DomainAlias;
@@ -434,7 +434,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// This cmdlet builds a license check entry that pairs a resource with the product info for
     /// that resource.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicenseCheckResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLicenseCheckResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LicenseCheckResource) })]
     public class InitializeVcfLicenseCheckResource : PSCmdlet {
     
@@ -474,9 +474,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         // Later items only replace the value. If nothing is piped and the parameter is omitted,
         // ProductInfo stays unset on the result.
         protected override void ProcessRecord() {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.LicenseCheckResource");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.LicenseCheckResource");
             
-            var result = new LorvaRio.Vcf.SddcManager.Model.LicenseCheckResource();
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.LicenseCheckResource();
             
             if (this._ProductInfoSpecified) {
                 result.ProductInfo = this.ProductInfo;
@@ -511,7 +511,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// This cmdlet builds license key details. Description, key and product type are required, and
     /// everything else is copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicenseKey", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLicenseKey", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LicenseKey) })]
     public class InitializeVcfLicenseKey : PSCmdlet {
     
@@ -615,9 +615,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         #region Cmdlet Overrides
         
         protected override void ProcessRecord() {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.LicenseKey");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.LicenseKey");
             
-            var result = new LorvaRio.Vcf.SddcManager.Model.LicenseKey();
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.LicenseKey();
             
             if (this._DescriptionSpecified) {
                 result.Description = this.Description;
@@ -675,7 +675,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// This cmdlet builds a usage record, and every field in it is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicenseKeyUsage", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLicenseKeyUsage", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LicenseKeyUsage) })]
     public class InitializeVcfLicenseKeyUsage : PSCmdlet {
     
@@ -736,9 +736,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         #region Cmdlet Overrides
         
         protected override void ProcessRecord() {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.LicenseKeyUsage");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.LicenseKeyUsage");
             
-            var result = new LorvaRio.Vcf.SddcManager.Model.LicenseKeyUsage();
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.LicenseKeyUsage();
             
             if (this._LicenseUnitSpecified) {
                 result.LicenseUnit = this.LicenseUnit;
@@ -780,7 +780,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// This cmdlet builds a validity record in which both fields are optional strings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicenseKeyValidity", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLicenseKeyValidity", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LicenseKeyValidity) })]
     public class InitializeVcfLicenseKeyValidity : PSCmdlet {
     
@@ -816,9 +816,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         #region Cmdlet Overrides
         
         protected override void ProcessRecord() {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.LicenseKeyValidity");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.LicenseKeyValidity");
             
-            var result = new LorvaRio.Vcf.SddcManager.Model.LicenseKeyValidity();
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.LicenseKeyValidity();
             
             if (this._ExpiryDateSpecified) {
                 result.ExpiryDate = this.ExpiryDate;
@@ -852,7 +852,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
     /// <summary>
     /// This cmdlet builds licensing info for a single resource.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VcfLicensingInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LicensingInfo) })]
     public class InitializeVcfLicensingInfo : PSCmdlet {
     
@@ -969,9 +969,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model
         #region Cmdlet Overrides
         
         protected override void ProcessRecord() {
-            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.LicensingInfo");
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.LicensingInfo");
             
-            var result = new LorvaRio.Vcf.SddcManager.Model.LicensingInfo();
+            var result = new LorvaRio.Vcf.CloudBuilder.Model.LicensingInfo();
             
             if (this._DaysRemainingToSubscribeSpecified) {
                 result.DaysRemainingToSubscribe = this.DaysRemainingToSubscribe;

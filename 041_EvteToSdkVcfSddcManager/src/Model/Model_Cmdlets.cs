@@ -1,10 +1,10 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Model {
 using System.Linq;
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.CeipUpdateSpec.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.CeipUpdateSpec.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfCeipUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CeipUpdateSpec))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CeipUpdateSpec))]
 public class InitializeVcfCeipUpdateSpec : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for Status property.</summary>
   private System.String _Status;
@@ -34,9 +34,9 @@ public class InitializeVcfCeipUpdateSpec : System.Management.Automation.PSCmdlet
   protected override void ProcessRecord( ) {
     // The debug line names the model type being created. It is shown only when debug output is
     // enabled.
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CeipUpdateSpec");
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CeipUpdateSpec");
     // The model is created empty. Only the bound values below are set on it before validation.
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.CeipUpdateSpec();
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.CeipUpdateSpec();
           // Copy only values that were actually bound. An unbound parameter leaves the model's own
           // default in place instead of overwriting it with the field's default.
           if (_StatusSpecified) {
@@ -73,18 +73,18 @@ public class InitializeVcfCeipUpdateSpec : System.Management.Automation.PSCmdlet
   }
 }
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.CertificateAuthorityCreationSpec.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.CertificateAuthorityCreationSpec.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfCertificateAuthorityCreationSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CertificateAuthorityCreationSpec))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CertificateAuthorityCreationSpec))]
 public class InitializeVcfCertificateAuthorityCreationSpec : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for MicrosoftCertificateAuthoritySpec property.</summary>
-  private LorvaRio.Vcf.SddcManager.Model.MicrosoftCertificateAuthoritySpec _MicrosoftCertificateAuthoritySpec;
+  private LorvaRio.Vcf.CloudBuilder.Model.MicrosoftCertificateAuthoritySpec _MicrosoftCertificateAuthoritySpec;
 
   ///<summary>Indicates whether the field "MicrosoftCertificateAuthoritySpec" was set.</summary>
   private bool _MicrosoftCertificateAuthoritySpecSpecified;
   ///<summary>Backing field for OpenSSLCertificateAuthoritySpec property.</summary>
-  private LorvaRio.Vcf.SddcManager.Model.OpenSSLCertificateAuthoritySpec _OpenSSLCertificateAuthoritySpec;
+  private LorvaRio.Vcf.CloudBuilder.Model.OpenSSLCertificateAuthoritySpec _OpenSSLCertificateAuthoritySpec;
 
   ///<summary>Indicates whether the field "OpenSSLCertificateAuthoritySpec" was set.</summary>
   private bool _OpenSSLCertificateAuthoritySpecSpecified;
@@ -93,7 +93,7 @@ public class InitializeVcfCertificateAuthorityCreationSpec : System.Management.A
   /// produces one CertificateAuthorityCreationSpec per piped item.
   /// </summary>
   [System.Management.Automation.Parameter(Mandatory = false, ValueFromPipeline = true)]
-  public LorvaRio.Vcf.SddcManager.Model.MicrosoftCertificateAuthoritySpec MicrosoftCertificateAuthoritySpec {
+  public LorvaRio.Vcf.CloudBuilder.Model.MicrosoftCertificateAuthoritySpec MicrosoftCertificateAuthoritySpec {
     get {
       return _MicrosoftCertificateAuthoritySpec;
     }
@@ -107,7 +107,7 @@ public class InitializeVcfCertificateAuthorityCreationSpec : System.Management.A
   /// Microsoft specs, every output object gets the same OpenSSL value.
   /// </summary>
   [System.Management.Automation.Parameter(Mandatory = false)]
-  public LorvaRio.Vcf.SddcManager.Model.OpenSSLCertificateAuthoritySpec OpenSSLCertificateAuthoritySpec {
+  public LorvaRio.Vcf.CloudBuilder.Model.OpenSSLCertificateAuthoritySpec OpenSSLCertificateAuthoritySpec {
     get {
       return _OpenSSLCertificateAuthoritySpec;
     }
@@ -121,8 +121,8 @@ public class InitializeVcfCertificateAuthorityCreationSpec : System.Management.A
   /// once by name.
   /// </summary>
   protected override void ProcessRecord( ) {
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CertificateAuthorityCreationSpec");
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.CertificateAuthorityCreationSpec();
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CertificateAuthorityCreationSpec");
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.CertificateAuthorityCreationSpec();
           // Neither authority spec is mandatory, and this code does not stop both or neither being
           // set. Any such rule is left to Validate.
           if (_MicrosoftCertificateAuthoritySpecSpecified) {
@@ -147,10 +147,10 @@ public class InitializeVcfCertificateAuthorityCreationSpec : System.Management.A
   }
 }
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.CertificateOperationSpec.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.CertificateOperationSpec.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfCertificateOperationSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CertificateOperationSpec))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CertificateOperationSpec))]
 public class InitializeVcfCertificateOperationSpec : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for OperationType property.</summary>
   private System.String _OperationType;
@@ -158,7 +158,7 @@ public class InitializeVcfCertificateOperationSpec : System.Management.Automatio
   ///<summary>Indicates whether the field "OperationType" was set.</summary>
   private bool _OperationTypeSpecified;
   ///<summary>Backing field for Resources property.</summary>
-  private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Resource> _Resources;
+  private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Resource> _Resources;
 
   ///<summary>Indicates whether the field "Resources" was set.</summary>
   private bool _ResourcesSpecified;
@@ -177,7 +177,7 @@ public class InitializeVcfCertificateOperationSpec : System.Management.Automatio
     }
   }
   [System.Management.Automation.Parameter(Mandatory = false)]
-  public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Resource> Resources {
+  public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Resource> Resources {
     get {
       return _Resources;
     }
@@ -187,8 +187,8 @@ public class InitializeVcfCertificateOperationSpec : System.Management.Automatio
     }
   }
   protected override void ProcessRecord( ) {
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CertificateOperationSpec");
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.CertificateOperationSpec();
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CertificateOperationSpec");
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.CertificateOperationSpec();
           if (_OperationTypeSpecified) {
         inputObject.OperationType = OperationType;
 
@@ -214,10 +214,10 @@ public class InitializeVcfCertificateOperationSpec : System.Management.Automatio
   }
 }
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.CertificatesGenerationSpec.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.CertificatesGenerationSpec.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfCertificatesGenerationSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CertificatesGenerationSpec))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CertificatesGenerationSpec))]
 public class InitializeVcfCertificatesGenerationSpec : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for CaType property.</summary>
   private System.String _CaType;
@@ -225,7 +225,7 @@ public class InitializeVcfCertificatesGenerationSpec : System.Management.Automat
   ///<summary>Indicates whether the field "CaType" was set.</summary>
   private bool _CaTypeSpecified;
   ///<summary>Backing field for Resources property.</summary>
-  private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Resource> _Resources;
+  private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Resource> _Resources;
 
   ///<summary>Indicates whether the field "Resources" was set.</summary>
   private bool _ResourcesSpecified;
@@ -243,7 +243,7 @@ public class InitializeVcfCertificatesGenerationSpec : System.Management.Automat
     }
   }
   [System.Management.Automation.Parameter(Mandatory = false)]
-  public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Resource> Resources {
+  public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Resource> Resources {
     get {
       return _Resources;
     }
@@ -253,8 +253,8 @@ public class InitializeVcfCertificatesGenerationSpec : System.Management.Automat
     }
   }
   protected override void ProcessRecord( ) {
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CertificatesGenerationSpec");
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.CertificatesGenerationSpec();
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CertificatesGenerationSpec");
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.CertificatesGenerationSpec();
           if (_CaTypeSpecified) {
         inputObject.CaType = CaType;
 
@@ -277,10 +277,10 @@ public class InitializeVcfCertificatesGenerationSpec : System.Management.Automat
   }
 }
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.CheckSetQueryDomainResources.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryDomainResources.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfCheckSetQueryDomainResources", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CheckSetQueryDomainResources))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryDomainResources))]
 public class InitializeVcfCheckSetQueryDomainResources : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for DomainId property.</summary>
   private System.String _DomainId;
@@ -288,7 +288,7 @@ public class InitializeVcfCheckSetQueryDomainResources : System.Management.Autom
   ///<summary>Indicates whether the field "DomainId" was set.</summary>
   private bool _DomainIdSpecified;
   ///<summary>Backing field for Resources property.</summary>
-  private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.CheckSetQueryResource> _Resources;
+  private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryResource> _Resources;
 
   ///<summary>Indicates whether the field "Resources" was set.</summary>
   private bool _ResourcesSpecified;
@@ -306,7 +306,7 @@ public class InitializeVcfCheckSetQueryDomainResources : System.Management.Autom
     }
   }
   [System.Management.Automation.Parameter(Mandatory = false)]
-  public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.CheckSetQueryResource> Resources {
+  public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryResource> Resources {
     get {
       return _Resources;
     }
@@ -316,8 +316,8 @@ public class InitializeVcfCheckSetQueryDomainResources : System.Management.Autom
     }
   }
   protected override void ProcessRecord( ) {
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CheckSetQueryDomainResources");
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.CheckSetQueryDomainResources();
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryDomainResources");
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryDomainResources();
           if (_DomainIdSpecified) {
         inputObject.DomainId = DomainId;
 
@@ -340,10 +340,10 @@ public class InitializeVcfCheckSetQueryDomainResources : System.Management.Autom
   }
 }
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.CheckSetQueryInput.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryInput.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfCheckSetQueryInput", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CheckSetQueryInput))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryInput))]
 public class InitializeVcfCheckSetQueryInput : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for CheckSetType property.</summary>
   private System.String _CheckSetType;
@@ -351,7 +351,7 @@ public class InitializeVcfCheckSetQueryInput : System.Management.Automation.PSCm
   ///<summary>Indicates whether the field "CheckSetType" was set.</summary>
   private bool _CheckSetTypeSpecified;
   ///<summary>Backing field for Domains property.</summary>
-  private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.CheckSetQueryDomainResources> _Domains;
+  private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryDomainResources> _Domains;
 
   ///<summary>Indicates whether the field "Domains" was set.</summary>
   private bool _DomainsSpecified;
@@ -370,7 +370,7 @@ public class InitializeVcfCheckSetQueryInput : System.Management.Automation.PSCm
     }
   }
   [System.Management.Automation.Parameter(Mandatory = false)]
-  public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.CheckSetQueryDomainResources> Domains {
+  public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryDomainResources> Domains {
     get {
       return _Domains;
     }
@@ -380,8 +380,8 @@ public class InitializeVcfCheckSetQueryInput : System.Management.Automation.PSCm
     }
   }
   protected override void ProcessRecord( ) {
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CheckSetQueryInput");
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.CheckSetQueryInput();
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryInput");
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryInput();
           if (_CheckSetTypeSpecified) {
         inputObject.CheckSetType = CheckSetType;
 
@@ -404,10 +404,10 @@ public class InitializeVcfCheckSetQueryInput : System.Management.Automation.PSCm
   }
 }
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.CheckSetQueryResource.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryResource.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfCheckSetQueryResource", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CheckSetQueryResource))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryResource))]
 public class InitializeVcfCheckSetQueryResource : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for ResourceId property.</summary>
   private System.String _ResourceId;
@@ -459,8 +459,8 @@ public class InitializeVcfCheckSetQueryResource : System.Management.Automation.P
     }
   }
   protected override void ProcessRecord( ) {
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CheckSetQueryResource");
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.CheckSetQueryResource();
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryResource");
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.CheckSetQueryResource();
           if (_ResourceIdSpecified) {
         inputObject.ResourceId = ResourceId;
 
@@ -487,18 +487,18 @@ public class InitializeVcfCheckSetQueryResource : System.Management.Automation.P
   }
 }
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.CheckSetResourceSelection.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.CheckSetResourceSelection.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfCheckSetResourceSelection", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CheckSetResourceSelection))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CheckSetResourceSelection))]
 public class InitializeVcfCheckSetResourceSelection : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for CheckSets property.</summary>
-  private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.SelectedCheckSetCandidate> _CheckSets;
+  private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.SelectedCheckSetCandidate> _CheckSets;
 
   ///<summary>Indicates whether the field "CheckSets" was set.</summary>
   private bool _CheckSetsSpecified;
   ///<summary>Backing field for Domain property.</summary>
-  private LorvaRio.Vcf.SddcManager.Model.DomainInfo _Domain;
+  private LorvaRio.Vcf.CloudBuilder.Model.DomainInfo _Domain;
 
   ///<summary>Indicates whether the field "Domain" was set.</summary>
   private bool _DomainSpecified;
@@ -522,7 +522,7 @@ public class InitializeVcfCheckSetResourceSelection : System.Management.Automati
   /// always receives them.
   /// </summary>
   [System.Management.Automation.Parameter(Mandatory = false)]
-  public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.SelectedCheckSetCandidate> CheckSets {
+  public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.SelectedCheckSetCandidate> CheckSets {
     get {
       return _CheckSets;
     }
@@ -532,7 +532,7 @@ public class InitializeVcfCheckSetResourceSelection : System.Management.Automati
     }
   }
   [System.Management.Automation.Parameter(Mandatory = false)]
-  public LorvaRio.Vcf.SddcManager.Model.DomainInfo Domain {
+  public LorvaRio.Vcf.CloudBuilder.Model.DomainInfo Domain {
     get {
       return _Domain;
     }
@@ -572,8 +572,8 @@ public class InitializeVcfCheckSetResourceSelection : System.Management.Automati
     }
   }
   protected override void ProcessRecord( ) {
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CheckSetResourceSelection");
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.CheckSetResourceSelection();
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CheckSetResourceSelection");
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.CheckSetResourceSelection();
           if (_CheckSetsSpecified) {
         inputObject.CheckSets = CheckSets;
 
@@ -608,10 +608,10 @@ public class InitializeVcfCheckSetResourceSelection : System.Management.Automati
   }
 }
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.CheckSetRunInput.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.CheckSetRunInput.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfCheckSetRunInput", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CheckSetRunInput))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CheckSetRunInput))]
 public class InitializeVcfCheckSetRunInput : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for QueryId property.</summary>
   private System.String _QueryId;
@@ -619,7 +619,7 @@ public class InitializeVcfCheckSetRunInput : System.Management.Automation.PSCmdl
   ///<summary>Indicates whether the field "QueryId" was set.</summary>
   private bool _QueryIdSpecified;
   ///<summary>Backing field for Resources property.</summary>
-  private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.CheckSetResourceSelection> _Resources;
+  private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.CheckSetResourceSelection> _Resources;
 
   ///<summary>Indicates whether the field "Resources" was set.</summary>
   private bool _ResourcesSpecified;
@@ -639,7 +639,7 @@ public class InitializeVcfCheckSetRunInput : System.Management.Automation.PSCmdl
   /// item here.
   /// </summary>
   [System.Management.Automation.Parameter(Mandatory = true)]
-  public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.CheckSetResourceSelection> Resources {
+  public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.CheckSetResourceSelection> Resources {
     get {
       return _Resources;
     }
@@ -649,8 +649,8 @@ public class InitializeVcfCheckSetRunInput : System.Management.Automation.PSCmdl
     }
   }
   protected override void ProcessRecord( ) {
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CheckSetRunInput");
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.CheckSetRunInput();
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CheckSetRunInput");
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.CheckSetRunInput();
           if (_QueryIdSpecified) {
         inputObject.QueryId = QueryId;
 
@@ -673,10 +673,10 @@ public class InitializeVcfCheckSetRunInput : System.Management.Automation.PSCmdl
   }
 }
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.ClusterCompactionSpec.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.ClusterCompactionSpec.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfClusterCompactionSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ClusterCompactionSpec))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterCompactionSpec))]
 public class InitializeVcfClusterCompactionSpec : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for Force property.</summary>
   private System.Boolean _Force;
@@ -689,7 +689,7 @@ public class InitializeVcfClusterCompactionSpec : System.Management.Automation.P
   ///<summary>Indicates whether the field "ForceByPassingSafeMinSize" was set.</summary>
   private bool _ForceByPassingSafeMinSizeSpecified;
   ///<summary>Backing field for Hosts property.</summary>
-  private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.HostReference> _Hosts;
+  private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.HostReference> _Hosts;
 
   ///<summary>Indicates whether the field "Hosts" was set.</summary>
   private bool _HostsSpecified;
@@ -718,7 +718,7 @@ public class InitializeVcfClusterCompactionSpec : System.Management.Automation.P
     }
   }
   [System.Management.Automation.Parameter(Mandatory = false)]
-  public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.HostReference> Hosts {
+  public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.HostReference> Hosts {
     get {
       return _Hosts;
     }
@@ -728,8 +728,8 @@ public class InitializeVcfClusterCompactionSpec : System.Management.Automation.P
     }
   }
   protected override void ProcessRecord( ) {
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterCompactionSpec");
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.ClusterCompactionSpec();
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterCompactionSpec");
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.ClusterCompactionSpec();
           // Force is copied only when it was given, so an omitted Force never overwrites the
           // model's default with false.
           if (_ForceSpecified) {
@@ -762,10 +762,10 @@ public class InitializeVcfClusterCompactionSpec : System.Management.Automation.P
   }
 }
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.ClusterComplianceCheckSpec.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.ClusterComplianceCheckSpec.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfClusterComplianceCheckSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ClusterComplianceCheckSpec))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterComplianceCheckSpec))]
 public class InitializeVcfClusterComplianceCheckSpec : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for ClusterImageId property.</summary>
   private System.String _ClusterImageId;
@@ -787,8 +787,8 @@ public class InitializeVcfClusterComplianceCheckSpec : System.Management.Automat
     }
   }
   protected override void ProcessRecord( ) {
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterComplianceCheckSpec");
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.ClusterComplianceCheckSpec();
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterComplianceCheckSpec");
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.ClusterComplianceCheckSpec();
           if (_ClusterImageIdSpecified) {
         inputObject.ClusterImageId = ClusterImageId;
 
@@ -807,13 +807,13 @@ public class InitializeVcfClusterComplianceCheckSpec : System.Management.Automat
   }
 }
 
-///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.SddcManager.Model.ClusterCreationSpec.</summary>
+///<summary>Generated Cmdlet implementation for creating an instance of LorvaRio.Vcf.CloudBuilder.Model.ClusterCreationSpec.</summary>
 ///<remarks>This code is generated.</remarks>
 [System.Management.Automation.Cmdlet("Initialize", "VcfClusterCreationSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
-[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ClusterCreationSpec))]
+[System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterCreationSpec))]
 public class InitializeVcfClusterCreationSpec : System.Management.Automation.PSCmdlet {
   ///<summary>Backing field for ComputeSpec property.</summary>
-  private LorvaRio.Vcf.SddcManager.Model.ComputeSpec _ComputeSpec;
+  private LorvaRio.Vcf.CloudBuilder.Model.ComputeSpec _ComputeSpec;
 
   ///<summary>Indicates whether the field "ComputeSpec" was set.</summary>
   private bool _ComputeSpecSpecified;
@@ -827,7 +827,7 @@ public class InitializeVcfClusterCreationSpec : System.Management.Automation.PSC
   /// own ClusterCreationSpec.
   /// </summary>
   [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
-  public LorvaRio.Vcf.SddcManager.Model.ComputeSpec ComputeSpec {
+  public LorvaRio.Vcf.CloudBuilder.Model.ComputeSpec ComputeSpec {
     get {
       return _ComputeSpec;
     }
@@ -850,8 +850,8 @@ public class InitializeVcfClusterCreationSpec : System.Management.Automation.PSC
     }
   }
   protected override void ProcessRecord( ) {
-    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.ClusterCreationSpec");
-    var inputObject = new LorvaRio.Vcf.SddcManager.Model.ClusterCreationSpec();
+    WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.ClusterCreationSpec");
+    var inputObject = new LorvaRio.Vcf.CloudBuilder.Model.ClusterCreationSpec();
           // Both Specified flags are true whenever this runs, because both parameters are
           // mandatory. The checks keep the same shape as the other cmdlets.
           if (_ComputeSpecSpecified) {

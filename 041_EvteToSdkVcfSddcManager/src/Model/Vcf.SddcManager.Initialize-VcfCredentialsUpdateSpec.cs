@@ -9,16 +9,16 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a CredentialsUpdateSpec from the bound parameters, validates it, and writes it to the
     /// pipeline only when validation returns no results.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCredentialsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfCredentialsUpdateSpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec))]
     public class InitializeVcfCredentialsUpdateSpec : PSCmdlet {
-        private LorvaRio.Vcf.SddcManager.Model.AutoRotateCredentialPolicyInputSpec _AutoRotatePolicy;
+        private LorvaRio.Vcf.CloudBuilder.Model.AutoRotateCredentialPolicyInputSpec _AutoRotatePolicy;
         /// <summary>
         /// Records that the parameter was bound, so a value explicitly passed as null is still
         /// copied onto the output while an unbound one leaves the model's default untouched.
         /// </summary>
         private bool _AutoRotatePolicySpecified;
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials> _Elements;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials> _Elements;
         private bool _ElementsSpecified;
         private string _OperationType;
         private bool _OperationTypeSpecified;
@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// call and produces a separate spec.
         /// </summary>
         [Parameter(Mandatory=false,ValueFromPipeline=true)]
-        public LorvaRio.Vcf.SddcManager.Model.AutoRotateCredentialPolicyInputSpec AutoRotatePolicy
+        public LorvaRio.Vcf.CloudBuilder.Model.AutoRotateCredentialPolicyInputSpec AutoRotatePolicy
         {
             get {
                 return this._AutoRotatePolicy;
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         [Parameter(Mandatory=true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.ResourceCredentials> Elements
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.ResourceCredentials> Elements
         {
             get {
                 return this._Elements;
@@ -64,8 +64,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec");
-            LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec output = new LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec();
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec output = new LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec();
             // Only bound parameters are copied, so an unbound property keeps whatever the model
             // constructor set.
             if (_AutoRotatePolicySpecified) {

@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a CsrGenerationSpec holding the subject fields of a certificate signing request;
     /// every field except Email is mandatory at binding time.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCsrGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CsrGenerationSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfCsrGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CsrGenerationSpec))]
     public class InitializeVcfCsrGenerationSpec : PSCmdlet {
         private string _Country;
         private bool _CountrySpecified;
@@ -138,8 +138,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// checked so every property follows the same copy rule.
         /// </summary>
         protected override void ProcessRecord() {
-            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CsrGenerationSpec");
-            LorvaRio.Vcf.SddcManager.Model.CsrGenerationSpec output = new LorvaRio.Vcf.SddcManager.Model.CsrGenerationSpec();
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CsrGenerationSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.CsrGenerationSpec output = new LorvaRio.Vcf.CloudBuilder.Model.CsrGenerationSpec();
             if (_CountrySpecified) {
                 output.Country = this.Country;
             }

@@ -9,12 +9,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Wraps a single CsrGenerationSpec together with an optional list of resources; the inner spec
     /// usually comes from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCsrsGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CsrsGenerationSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfCsrsGenerationSpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CsrsGenerationSpec))]
     public class InitializeVcfCsrsGenerationSpec : PSCmdlet {
-        private LorvaRio.Vcf.SddcManager.Model.CsrGenerationSpec _CsrGenerationSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.CsrGenerationSpec _CsrGenerationSpec;
         private bool _CsrGenerationSpecSpecified;
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Resource> _Resources;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Resource> _Resources;
         private bool _ResourcesSpecified;
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// yields one wrapper per input, each sharing the same Resources list reference.
         /// </summary>
         [Parameter(Mandatory=true,ValueFromPipeline=true)]
-        public LorvaRio.Vcf.SddcManager.Model.CsrGenerationSpec CsrGenerationSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.CsrGenerationSpec CsrGenerationSpec
         {
             get {
                 return this._CsrGenerationSpec;
@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Resource> Resources
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Resource> Resources
         {
             get {
                 return this._Resources;
@@ -46,8 +46,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CsrsGenerationSpec");
-            LorvaRio.Vcf.SddcManager.Model.CsrsGenerationSpec output = new LorvaRio.Vcf.SddcManager.Model.CsrsGenerationSpec();
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CsrsGenerationSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.CsrsGenerationSpec output = new LorvaRio.Vcf.CloudBuilder.Model.CsrsGenerationSpec();
             if (_CsrGenerationSpecSpecified) {
                 output.CsrGenerationSpec = this.CsrGenerationSpec;
             }

@@ -8,8 +8,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds a CustomISOSpec identified by Id, optionally limited to a list of host IDs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfCustomISOSpec", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CustomISOSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfCustomISOSpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CustomISOSpec))]
     public class InitializeVcfCustomISOSpec : PSCmdlet {
         private System.Collections.Generic.List<string> _HostIds;
         private bool _HostIdsSpecified;
@@ -45,8 +45,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.CustomISOSpec");
-            LorvaRio.Vcf.SddcManager.Model.CustomISOSpec output = new LorvaRio.Vcf.SddcManager.Model.CustomISOSpec();
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.CustomISOSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.CustomISOSpec output = new LorvaRio.Vcf.CloudBuilder.Model.CustomISOSpec();
             if (_HostIdsSpecified) {
                 // The list is assigned by reference, so later changes the caller makes to it are
                 // visible through the output object.

@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a DatastoreCriterion; all three parameters are optional, so an object with no
     /// properties set reaches validation unless the model rejects it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfDatastoreCriterion", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion))]
+    [Cmdlet(VerbsData.Initialize, "VcfDatastoreCriterion", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion))]
     public class InitializeVcfDatastoreCriterion : PSCmdlet {
         /// <summary>
         /// Arguments is a string-to-string map; keys are unique, so a caller cannot supply the same
@@ -60,8 +60,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion");
-            LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion output = new LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion();
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion");
+            LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion output = new LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion();
             // Only bound parameters are copied; a Dictionary passed as null is still assigned,
             // because binding sets the flag regardless of the value.
             if (_ArgumentsSpecified) {

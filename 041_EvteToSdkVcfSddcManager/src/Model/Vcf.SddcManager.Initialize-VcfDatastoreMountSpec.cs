@@ -9,10 +9,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Wraps a single DatastoreSpec, typically piped from Initialize-VcfDatastoreSpec, into a
     /// DatastoreMountSpec.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfDatastoreMountSpec", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.DatastoreMountSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfDatastoreMountSpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DatastoreMountSpec))]
     public class InitializeVcfDatastoreMountSpec : PSCmdlet {
-        private LorvaRio.Vcf.SddcManager.Model.DatastoreSpec _DatastoreSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.DatastoreSpec _DatastoreSpec;
         private bool _DatastoreSpecSpecified;
 
         /// <summary>
@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// a separate ProcessRecord call.
         /// </summary>
         [Parameter(Mandatory=true,ValueFromPipeline=true)]
-        public LorvaRio.Vcf.SddcManager.Model.DatastoreSpec DatastoreSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.DatastoreSpec DatastoreSpec
         {
             get {
                 return this._DatastoreSpec;
@@ -32,8 +32,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.DatastoreMountSpec");
-            LorvaRio.Vcf.SddcManager.Model.DatastoreMountSpec output = new LorvaRio.Vcf.SddcManager.Model.DatastoreMountSpec();
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.DatastoreMountSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.DatastoreMountSpec output = new LorvaRio.Vcf.CloudBuilder.Model.DatastoreMountSpec();
             if (_DatastoreSpecSpecified) {
                 output.DatastoreSpec = this.DatastoreSpec;
             }

@@ -9,26 +9,26 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a DatastoreSpec with NFS, VMFS, vSAN, remote vSAN cluster and vVol parts, every one
     /// optional, so any subset may be set.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.DatastoreSpec))]
+    [Cmdlet(VerbsData.Initialize, "VcfDatastoreSpec", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DatastoreSpec))]
     public class InitializeVcfDatastoreSpec : PSCmdlet {
         /// <summary>
         /// NFS and vVol entries are lists, while VMFS, vSAN and remote vSAN are single objects, so
         /// only the list types can describe several datastores.
         /// </summary>
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NfsDatastoreSpec> _NfsDatastoreSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NfsDatastoreSpec> _NfsDatastoreSpecs;
         private bool _NfsDatastoreSpecsSpecified;
-        private LorvaRio.Vcf.SddcManager.Model.VmfsDatastoreSpec _VmfsDatastoreSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.VmfsDatastoreSpec _VmfsDatastoreSpec;
         private bool _VmfsDatastoreSpecSpecified;
-        private LorvaRio.Vcf.SddcManager.Model.VsanDatastoreSpec _VsanDatastoreSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.VsanDatastoreSpec _VsanDatastoreSpec;
         private bool _VsanDatastoreSpecSpecified;
-        private LorvaRio.Vcf.SddcManager.Model.VsanRemoteDatastoreClusterSpec _VsanRemoteDatastoreClusterSpec;
+        private LorvaRio.Vcf.CloudBuilder.Model.VsanRemoteDatastoreClusterSpec _VsanRemoteDatastoreClusterSpec;
         private bool _VsanRemoteDatastoreClusterSpecSpecified;
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VvolDatastoreSpec> _VvolDatastoreSpecs;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VvolDatastoreSpec> _VvolDatastoreSpecs;
         private bool _VvolDatastoreSpecsSpecified;
 
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.NfsDatastoreSpec> NfsDatastoreSpecs
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.NfsDatastoreSpec> NfsDatastoreSpecs
         {
             get {
                 return this._NfsDatastoreSpecs;
@@ -40,7 +40,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         [Parameter(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.VmfsDatastoreSpec VmfsDatastoreSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.VmfsDatastoreSpec VmfsDatastoreSpec
         {
             get {
                 return this._VmfsDatastoreSpec;
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         [Parameter(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.VsanDatastoreSpec VsanDatastoreSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.VsanDatastoreSpec VsanDatastoreSpec
         {
             get {
                 return this._VsanDatastoreSpec;
@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         [Parameter(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.VsanRemoteDatastoreClusterSpec VsanRemoteDatastoreClusterSpec
+        public LorvaRio.Vcf.CloudBuilder.Model.VsanRemoteDatastoreClusterSpec VsanRemoteDatastoreClusterSpec
         {
             get {
                 return this._VsanRemoteDatastoreClusterSpec;
@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         [Parameter(Mandatory=false)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VvolDatastoreSpec> VvolDatastoreSpecs
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VvolDatastoreSpec> VvolDatastoreSpecs
         {
             get {
                 return this._VvolDatastoreSpecs;
@@ -88,8 +88,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.DatastoreSpec");
-            LorvaRio.Vcf.SddcManager.Model.DatastoreSpec output = new LorvaRio.Vcf.SddcManager.Model.DatastoreSpec();
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.DatastoreSpec");
+            LorvaRio.Vcf.CloudBuilder.Model.DatastoreSpec output = new LorvaRio.Vcf.CloudBuilder.Model.DatastoreSpec();
             // Each part is copied only when bound, so unbound parts keep the model default and are
             // distinguished from parts explicitly passed as null.
             if (_NfsDatastoreSpecsSpecified) {

@@ -9,8 +9,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds a DepotAccount; Username and Password are mandatory, while Message and Status are
     /// optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfDepotAccount", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.DepotAccount))]
+    [Cmdlet(VerbsData.Initialize, "VcfDepotAccount", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DepotAccount))]
     public class InitializeVcfDepotAccount : PSCmdlet {
         private string _Message;
         private bool _MessageSpecified;
@@ -78,8 +78,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.DepotAccount");
-            LorvaRio.Vcf.SddcManager.Model.DepotAccount output = new LorvaRio.Vcf.SddcManager.Model.DepotAccount();
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.DepotAccount");
+            LorvaRio.Vcf.CloudBuilder.Model.DepotAccount output = new LorvaRio.Vcf.CloudBuilder.Model.DepotAccount();
             if (_MessageSpecified) {
                 output.Message = this.Message;
             }

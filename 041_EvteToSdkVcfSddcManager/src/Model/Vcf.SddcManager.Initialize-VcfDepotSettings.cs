@@ -9,12 +9,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// Builds DepotSettings from up to two DepotAccount objects; both are optional, so settings
     /// with neither account set can reach validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfDepotSettings", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.DepotSettings))]
+    [Cmdlet(VerbsData.Initialize, "VcfDepotSettings", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DepotSettings))]
     public class InitializeVcfDepotSettings : PSCmdlet {
-        private LorvaRio.Vcf.SddcManager.Model.DepotAccount _DellEmcSupportAccount;
+        private LorvaRio.Vcf.CloudBuilder.Model.DepotAccount _DellEmcSupportAccount;
         private bool _DellEmcSupportAccountSpecified;
-        private LorvaRio.Vcf.SddcManager.Model.DepotAccount _EvtetoAccount;
+        private LorvaRio.Vcf.CloudBuilder.Model.DepotAccount _EvtetoAccount;
         private bool _EvtetoAccountSpecified;
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// here and never to EvtetoAccount.
         /// </summary>
         [Parameter(Mandatory=false,ValueFromPipeline=true)]
-        public LorvaRio.Vcf.SddcManager.Model.DepotAccount DellEmcSupportAccount
+        public LorvaRio.Vcf.CloudBuilder.Model.DepotAccount DellEmcSupportAccount
         {
             get {
                 return this._DellEmcSupportAccount;
@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         [Parameter(Mandatory=false)]
-        public LorvaRio.Vcf.SddcManager.Model.DepotAccount EvtetoAccount
+        public LorvaRio.Vcf.CloudBuilder.Model.DepotAccount EvtetoAccount
         {
             get {
                 return this._EvtetoAccount;
@@ -46,8 +46,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.DepotSettings");
-            LorvaRio.Vcf.SddcManager.Model.DepotSettings output = new LorvaRio.Vcf.SddcManager.Model.DepotSettings();
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.DepotSettings");
+            LorvaRio.Vcf.CloudBuilder.Model.DepotSettings output = new LorvaRio.Vcf.CloudBuilder.Model.DepotSettings();
             // Each account is copied only when bound; an unbound account leaves the output
             // property at its default.
             if (_DellEmcSupportAccountSpecified) {

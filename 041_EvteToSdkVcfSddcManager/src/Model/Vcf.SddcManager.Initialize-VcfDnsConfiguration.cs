@@ -8,10 +8,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
     /// <summary>
     /// Builds a DnsConfiguration from a mandatory list of DNS servers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VcfDnsConfiguration", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.DnsConfiguration))]
+    [Cmdlet(VerbsData.Initialize, "VcfDnsConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DnsConfiguration))]
     public class InitializeVcfDnsConfiguration : PSCmdlet {
-        private System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.DnsServer> _DnsServers;
+        private System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.DnsServer> _DnsServers;
         private bool _DnsServersSpecified;
 
         /// <summary>
@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         /// servers is passed on to validation.
         /// </summary>
         [Parameter(Mandatory=true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.DnsServer> DnsServers
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.DnsServer> DnsServers
         {
             get {
                 return this._DnsServers;
@@ -31,8 +31,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Model {
         }
 
         protected override void ProcessRecord() {
-            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.SddcManager.Model.DnsConfiguration");
-            LorvaRio.Vcf.SddcManager.Model.DnsConfiguration output = new LorvaRio.Vcf.SddcManager.Model.DnsConfiguration();
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Vcf.SddcManager => LorvaRio.Vcf.CloudBuilder.Model.DnsConfiguration");
+            LorvaRio.Vcf.CloudBuilder.Model.DnsConfiguration output = new LorvaRio.Vcf.CloudBuilder.Model.DnsConfiguration();
             if (_DnsServersSpecified) {
                 // The list is assigned by reference, and duplicate entries are kept exactly as
                 // given.

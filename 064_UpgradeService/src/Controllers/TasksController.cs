@@ -9,6 +9,7 @@ using UpgradeService.Tasks.Interfaces;
 using Ixdavan.Infrastructure.Mapping.Abstractions;
 using Ixdavan.Infrastructure.Tasks.Abstractions;
 using Ixdavan.Infrastructure.Tasks.Abstractions.Exceptions;
+using TaskMetadata = UpgradeService.Tasks.TaskMetadata;
 
 namespace UpgradeService.Controllers
 {

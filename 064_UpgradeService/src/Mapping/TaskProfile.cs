@@ -66,8 +66,7 @@ namespace UpgradeService.Mapping
             return taskCompletionStatus switch
             {
                 Success => TaskCompletionStatusModel.Success,
-                Aborting => TaskCompletionStatusModel.Aborting,
-                Aborted => TaskCompletionStatusModel.Aborted,
+                Cancelled => TaskCompletionStatusModel.Cancelled,
                 Failed => TaskCompletionStatusModel.Failed,
                 _ => throw new ArgumentOutOfRangeException(nameof(taskCompletionStatus), taskCompletionStatus, null)
             };

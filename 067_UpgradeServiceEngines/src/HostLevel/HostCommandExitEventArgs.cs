@@ -1,4 +1,3 @@
-using UpgradeService.Accessors.Zbox.Commands;
 
 namespace UpgradeService.Engines.HostLevel;
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.IO.Abstractions;
 using System.Timers;
+using Timer = System.Timers.Timer;
 using Microsoft.Extensions.Logging;
 using UpgradeService.Engines.HostLevel.Configuration;
 using Ixdavan.Infra.Log;

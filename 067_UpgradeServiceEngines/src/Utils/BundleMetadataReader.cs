@@ -8,6 +8,7 @@ using UpgradeService.Configuration.Tweaks;
 using UpgradeService.Engines.DataStructures;
 using Ixdavan.Zvm.Common;
 using Ixdavan.Zvm.Common.Artifacts;
+using Ixdavan.Zvm.Common.Versions;
 
 namespace UpgradeService.Engines.Utils
 {

@@ -5,8 +5,8 @@ namespace UpgradeService.Engines.Validation
     /// </summary>
     public interface IFilePathSanitizer
     {
-        void SanitizeBundlePath(string bundlePath, bool shouldValidateExists);
-        void SanitizeBundleSigPath(string bundleSigPath, bool shouldValidateExists);
+        void SanitizeBundlePath(string bundlePath, bool mustExist = false);
+        void SanitizeBundleSigPath(string bundleSigPath, bool mustExist = false);
         void SanitizePublicKeyPath(string publicKeyPath);
     }
 }

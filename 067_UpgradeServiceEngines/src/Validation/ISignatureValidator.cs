@@ -9,6 +9,6 @@ namespace UpgradeService.Engines.Validation
     public interface ISignatureValidator
     {
         bool IsApplicableForKey(string key);
-        (bool, ProcessResult) Validate(string filePath, string signaturePath, string publicKeyPath);
+        (bool validated, ProcessResult result) Validate(string filePath, string signaturePath, string publicKeyPath);
     }
 }

@@ -15,11 +15,11 @@ namespace UpgradeService.Managers.Analytics
         bool? UpgradeVra,
         string InitiatedBy,
         string SessionId,
-        DateTime UpgradeStartTime,
-        DateTime RollbackStartTime,
-        DateTime DownloadBundleStartTime,
-        DateTime DownloadBundleFromURLStartTime,
-        DateTime UploadBundleStartTime
+        DateTime UpgradeStartTime = default,
+        DateTime RollbackStartTime = default,
+        DateTime DownloadBundleStartTime = default,
+        DateTime DownloadBundleFromURLStartTime = default,
+        DateTime UploadBundleStartTime = default
     )    
     {
         /// <summary>

@@ -16,7 +16,6 @@ using UpgradeService.ServiceContracts.Model.Tasks;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infrastructure.Tasks.Abstractions.Progress;
 using Ixdavan.Zvm.Common;
-using Ixdavan.Zvm.Common.Entities;
 
 namespace UpgradeService.Managers.Managers;
 

@@ -4,7 +4,7 @@ using UpgradeService.Configuration.Tweaks;
 using UpgradeService.Engines.Interfaces;
 using UpgradeService.Managers.Interfaces;
 using UpgradeService.Managers.Models;
-using UpgradeService.Managers.Models.UpgradeSteps;
+using static UpgradeService.Managers.Models.UpgradeSteps;
 using UpgradeService.Managers.Utils;
 using Ixdavan.Infrastructure.Tasks.Abstractions.Progress;
 

@@ -4,7 +4,7 @@ using UpgradeService.Configuration.EnvVariables;
 using UpgradeService.Engines.Interfaces;
 using UpgradeService.Managers.Interfaces;
 using UpgradeService.Managers.Models;
-using UpgradeService.Managers.Models.UpgradeSteps;
+using static UpgradeService.Managers.Models.UpgradeSteps;
 using Ixdavan.Infrastructure.Tasks.Abstractions.Progress;
 
 namespace UpgradeService.Managers.Steps

@@ -47,7 +47,7 @@ public class PreUpgradeValidationsStep : StepBase
             {
                 // Only the maintenance-mode acceptance and VRA choice from the parameters are
                 // passed to the validations.
-                var request = new Models.UpgradeRequestContext()
+                var request = new PreUpgradeValidations.Models.UpgradeRequestContext()
                 {
                     MaintenanceModeAccepted = upgradeParameters.MaintenanceModeAccepted,
                     VraUpgrade = upgradeParameters.VraUpgrade

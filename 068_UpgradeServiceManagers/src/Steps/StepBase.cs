@@ -153,11 +153,11 @@ public abstract class StepBase : IUpgradeStep
         return Task.CompletedTask;
     }
     
-    protected async Task Execute(Func<Task> action, Func<Task>? rollbackAction = null)
+    protected async Task Execute(Func<Task> doWork, Func<Task>? rollbackAction = null)
     {
         try
         {
-            await action();
+            await doWork();
         }
         catch (Exception)
         {

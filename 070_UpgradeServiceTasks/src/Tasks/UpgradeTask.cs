@@ -64,7 +64,7 @@ namespace UpgradeService.Tasks.Tasks
                     VraUpgrade = m_upgradeParams.VraUpgrade,
                     MaintenanceModeAccepted = m_upgradeParams.MaintenanceModeAccepted,
                     InitiatedBy = m_upgradeParams.InitiatedBy,
-                    VersionBeforeUpgrade = TaskMetadata.VersionBeforeUpgrade,
+                    VersionBeforeUpgrade = ((UpgradeTaskMetadata)TaskMetadata).VersionBeforeUpgrade,
                     BundleLocation = m_bundleLocation
                 };
                 await m_upgradeManager.UpgradeAsync(taskContext.Progress, upgradeMetadataWriter, upgradeParameters);
@@ -87,7 +87,7 @@ namespace UpgradeService.Tasks.Tasks
                     TaskCompletionResult.PartialSuccess(
                         ex.Message,
                         new SpecificUpgradeTaskResult(
-                            TaskCompletionStatusModel.VraUpgradeFailed)));
+                            TaskCompletionStatusModel.SuccessWithVraFailure)));
             }
             catch (UpgradeValidationException ex)
             {
@@ -107,7 +107,7 @@ namespace UpgradeService.Tasks.Tasks
                     TaskCompletionResult.Failed(
                         ex.Message,
                         new SpecificUpgradeTaskResult(
-                            TaskCompletionStatusModel.UpgradeFailedRollbackFailed)));
+                            TaskCompletionStatusModel.FailedWithRollbackFailure)));
             }
             catch (UpgradeFailedWithRollbackSuccessException ex)
             {
@@ -117,7 +117,7 @@ namespace UpgradeService.Tasks.Tasks
                     TaskCompletionResult.Failed(
                         ex.Message,
                         new SpecificUpgradeTaskResult(
-                            TaskCompletionStatusModel.UpgradeFailedRollbackSuccess)));
+                            TaskCompletionStatusModel.FailedWithRollbackSuccess)));
             }
             catch (Exception ex)
             {

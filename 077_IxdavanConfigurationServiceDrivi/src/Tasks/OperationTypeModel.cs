@@ -9,6 +9,8 @@ namespace Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Abstractions.M
 		Configure,
 		Reconfigure,
 		Cleanup,
-		UploadCertificate
+		UploadCertificate,
+		SetProxy,
+		EnableFips
 	}
 }

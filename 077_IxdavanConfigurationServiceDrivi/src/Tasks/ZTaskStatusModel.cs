@@ -9,6 +9,7 @@ namespace Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Abstractions.M
 		NotStarted,
 		Running,
 		RunningCancellationRequested,
-		Completed
+		Completed,
+		Failed
 	}
 }

@@ -32,7 +32,7 @@ namespace Ixdavan.ConfigurationService.App.Tasks.ApplianceManagement
             m_hostCommandsAccessor = hostCommandsAccessor;
             // Assigned once here because the property is get-only; every instance reports a
             // cluster-level operation.
-            TaskMetadata = new TaskMetadata(OperationType.Cluster);
+            TaskMetadata = new TaskMetadata(OperationType.UploadCertificate);
         }
 
         public override string TaskName => "Upload Certificate";

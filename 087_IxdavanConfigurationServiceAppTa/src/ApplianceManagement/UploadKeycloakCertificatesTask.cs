@@ -32,7 +32,7 @@ namespace Ixdavan.ConfigurationService.App.Tasks.ApplianceManagement
             m_hostCommandsAccessor = hostCommandsAccessor;
             // Set in the constructor since the property has no setter, so the operation type is
             // fixed for the task's lifetime.
-            TaskMetadata = new TaskMetadata(OperationType.Cluster);
+            TaskMetadata = new TaskMetadata(OperationType.UploadCertificate);
         }
 
         public override string TaskName => "Upload Keycloak Certificate";

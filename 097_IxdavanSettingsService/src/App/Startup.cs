@@ -30,6 +30,24 @@ namespace Ixdavan.SettingsService.App
             m_appConfig = new EnvVarApplicationConfiguration(ixdavanConfig);
         }
 
+        // This method gets called by the runtime. Use this method to add services to the container.
+        public void ConfigureServices(IServiceCollection services)
+        {
+            services.AddControllers();
+            services.AddApiVersioning(options => options.ReportApiVersions = true);
+            services.AddVersionedApiExplorer(options =>
+            {
+                options.GroupNameFormat = "'v'VVV";
+                options.SubstituteApiVersionInUrl = true;
+            });
+
+            services.AddSwaggerApi();
+            services.AddKeycloakAuthentication(m_appConfig);
+            services.AddKeycloakAuthorization(m_appConfig);
+
+            ConfigureHostedServices(services);
+        }
+
         // the hosted services order in the asp.net core service collection
         // is significant and affects the order in which the hosted services
         // execute.

@@ -7,7 +7,6 @@ using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.Mvc.ApiExplorer;
 using Microsoft.AspNetCore.Mvc.Versioning;
 using Microsoft.Extensions.Logging;
-using Ixdavan.SettingsService.Common.Dtos;
 using Ixdavan.Infrastructure.Mapping.Abstractions;
 using Ixdavan.SettingsService.Controllers.Attributes;
 using Ixdavan.SettingsService.Managers.Interfaces;
@@ -43,8 +42,8 @@ namespace Ixdavan.SettingsService.Controllers
             // Supported and deprecated versions are written into the response headers; the body
             // stays empty.
             m_reportApiVersions.Report(HttpContext.Response.Headers, new ApiVersionModel(
-                supported: descriptions.Where(d => !d.IsDeprecated).Select(d => d.ApiVersion),
-                deprecated: descriptions.Where(d => d.IsDeprecated).Select(d => d.ApiVersion)));
+                supportedVersions: descriptions.Where(d => !d.IsDeprecated).Select(d => d.ApiVersion),
+                deprecatedVersions: descriptions.Where(d => d.IsDeprecated).Select(d => d.ApiVersion)));
 
             // Nothing is awaited inside, so a completed task is wrapped to keep the async
             // signature.

@@ -2,6 +2,7 @@ using Ixdavan.SettingsService.Common.Settings;
 using Ixdavan.SettingsService.Common.Settings.Secret;
 using Ixdavan.SettingsService.ServiceContracts.Model.Requests;
 using Ixdavan.SettingsService.ServiceContracts.Model.Responses;
+using SettingParameterType = Ixdavan.SettingsService.ServiceContracts.Definitions.ParameterType;
 
 using AutoMapper;
 

@@ -75,7 +75,7 @@ internal class HashiCorpVaultAccessor : IVaultAccessor
         {
             try
             {
-                var secret = await (await m_hashiCorpVaultClientHolder.GetVaultClientAsync()).V1.Secrets.KeyValue.V2.ReadSecretAsync(path, mountPath: mountPoint);
+                var secret = await (await m_hashiCorpVaultClientHolder.GetVaultClientAsync()).V1.Secrets.KeyValue.V2.ReadSecretAsync(path, mountPoint: mountPoint);
                 var secretCreatedTime = ExtractLastModifiedTimeOfTheSecret(secret);
                 // Null values become empty strings so every setting has a value.
                 var secretKeysValues = secret.Data.Data.ToDictionary(kvp => kvp.Key, kvp => kvp.Value?.ToString() ?? string.Empty);
@@ -215,7 +215,7 @@ internal class HashiCorpVaultAccessor : IVaultAccessor
         {
             try
             {
-                await (await m_hashiCorpVaultClientHolder.GetVaultClientAsync()).V1.Secrets.KeyValue.V2.WriteSecretAsync(path, vaultSecretKeys, mountPath: mountPoint);
+                await (await m_hashiCorpVaultClientHolder.GetVaultClientAsync()).V1.Secrets.KeyValue.V2.WriteSecretAsync(path, vaultSecretKeys, mountPoint: mountPoint);
 
             }
             catch (VaultApiException e) when (e.StatusCode == 404)

@@ -104,7 +104,7 @@ internal class HashiCorpVaultClientHolder : IHashiCorpVaultClientHolder, IDispos
                     $"Standby: {healthStatus.Standby}, performanceStandby: {healthStatus.PerformanceStandby}, " +
                     $"ReplicationPerformanceMode: {healthStatus.ReplicationPerformanceMode}, " +
                     $"ReplicationDisasterRecoverymode: {healthStatus.ReplicationDisasterRecoverymode}, " +
-                    $"Enterprise: {healthStatus.Enterprise}, Version: {healthStatus.Version}");
+                    $"ClusterName: {healthStatus.ClusterName}, Version: {healthStatus.Version}");
             }
             switch (healthStatus?.HttpStatusCode)
             {

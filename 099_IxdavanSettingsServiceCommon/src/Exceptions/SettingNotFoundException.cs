@@ -14,7 +14,22 @@ namespace Ixdavan.SettingsService.Common.Exceptions
             SettingMissingInVault, 
             SettingMissingInDefinitions,
             SettingPermissionDeniedInVault,
-            SettingVisibilityRestriction
+            SettingVisibilityRestriction,
+
+            // Names the accessors, engines and managers use for the same reasons.
+            MissingInVault = SettingMissingInVault,
+            NotFound = SettingMissingInVault,
+            VaultPermissionDenied = SettingPermissionDeniedInVault,
+            AccessPermissionDenied = SettingPermissionDeniedInVault,
+            FailedToFind = SettingMissingInDefinitions,
+            SectionNotFound = SettingMissingInDefinitions
+        }
+
+        public SettingNotFoundException(SettingKey key, Reason reason = Reason.SettingMissingInDefinitions)
+            : base(GenerateErrorMessage(key, reason))
+        {
+            SettingKey = key;
+            ReasonForException = reason;
         }
 
         public Reason ReasonForException { get; }

@@ -7,5 +7,11 @@ public enum SecretSelection
 {
     InternalOnly,
     ExternalOnly,
-    Both
+    Both,
+
+    // Names the controllers, managers and engines use.
+    External = ExternalOnly,
+    All = Both,
+    HashiCorpVault = Both,
+    KeyAndPublic = Both
 }

@@ -8,5 +8,18 @@ public enum ValidationClass
     AccessRestriction,
     ValueRestriction,
     VisibilityRestriction,
-    TypesRestriction
+    TypesRestriction,
+
+    // Names the validations and their consumers use for the same classes.
+    Permission = AccessRestriction,
+    PermissionDenied = AccessRestriction,
+    Forbidden = AccessRestriction,
+    InvalidAccess = AccessRestriction,
+    Business = ValueRestriction,
+    Invalid = ValueRestriction,
+    Platform = VisibilityRestriction,
+    Context = VisibilityRestriction,
+    NotFound = VisibilityRestriction,
+    Request = TypesRestriction,
+    Any = TypesRestriction
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
-using Microsoft.IdentityModel.Tokens;
+using Ixdavan.Infrastructure.Utils.Extensions;
 using Ixdavan.SettingsService.Accessors.Interfaces;
 using Ixdavan.SettingsService.Common.Exceptions;
 using Ixdavan.SettingsService.Common.Settings;

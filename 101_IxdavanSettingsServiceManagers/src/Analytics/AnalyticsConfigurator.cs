@@ -77,7 +77,7 @@ namespace Ixdavan.SettingsService.Managers.Analytics
                 measurementId:          "<GA_MEASUREMENT_ID>",
                 apiSecret:              "<GA_API_SECRET>",
                 clientName:             "ZVM on Linux GoogleAnalytics",
-                isJournalingEnabled:    true);
+                isDefault:              true);
 
             m_analyticsService.Start();
 

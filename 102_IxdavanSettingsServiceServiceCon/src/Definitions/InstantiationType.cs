@@ -13,5 +13,10 @@ public enum InstantiationType
     /// <summary>
     /// Allows multiple instances of a setting object
     /// </summary>
-    Multi = 1
+    Multi = 1,
+
+    // Names the engines and managers use for the same two kinds.
+    One = Single,
+    Multiple = Multi,
+    UserDefinedMultiple = Multi
 }

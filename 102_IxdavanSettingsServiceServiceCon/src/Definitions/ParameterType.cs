@@ -23,5 +23,9 @@ public enum ParameterType
     /// <summary>
     /// Represents a secret parameter.
     /// </summary>
-    Secret = 3
+    Secret = 3,
+
+    // Secrets are the internal, per-instance parameters kept in the secrets store.
+    Internal = Secret,
+    MultiInstance = Secret
 }

@@ -23,5 +23,7 @@ public enum ValueType
     /// <summary>
     /// Represents an enum value.
     /// </summary>
-    Enum = 3
+    Enum = 3,
+
+    Bool = Boolean
 }

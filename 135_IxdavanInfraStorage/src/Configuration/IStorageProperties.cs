@@ -19,6 +19,12 @@ namespace Ixdavan.Infra.Storage.Configuration
         /// <summary>The connection string of the database; equal strings mean the same database and credentials.</summary>
         string ConnectionString { get; }
 
+        /// <summary>
+        /// The same server and credentials with the first database name, of this one followed by _1, _2, ..., that does
+        /// not exist on the server yet.
+        /// </summary>
+        IStorageProperties GetNextAvailableStorage();
+
         /// <summary>Connections to the database's infrastructure tables (tweaks).</summary>
         IInfraDbConnectionProvider CreateInfraDbStorage();
 

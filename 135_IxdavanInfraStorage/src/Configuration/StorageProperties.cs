@@ -20,6 +20,20 @@ namespace Ixdavan.Infra.Storage.Configuration
 
         public string ConnectionString => Provider.ConnectionString;
 
+        public IStorageProperties GetNextAvailableStorage()
+        {
+            var settings = (Providers.SqlServer.SqlServerSettings)Provider.DatabaseSettings;
+            for (int suffix = 1; ; suffix++)
+            {
+                IStorageProperties candidate = new Providers.SqlServer.SqlServerSettings(settings.ServerAddress, $"{Name}_{suffix}",
+                    settings.Username, settings.Password, settings.IsVaultInUse, settings.Timeout).ToStorageProperties();
+                if (!candidate.Provider.Exists())
+                {
+                    return candidate;
+                }
+            }
+        }
+
         public IInfraDbConnectionProvider CreateInfraDbStorage()
         {
             return new InfraDbConnectionProvider(Provider.Persistent);

@@ -10,8 +10,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.AVNsApi
 
     using EvteTo.Binding.OpenApi.Client;
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Errors;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Sdk;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -20,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.AVNsApi
     /// domains. The AVNs that you specify will be created when you bring-up a management domain or deploy a workload
     /// domain.</summary>
     [Cmdlet("Invoke", "VcfCreateAvns", ConfirmImpact= ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfCreateAvns : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.AVNsApi, IAccessTokenConnection>
     {
         /// <summary>
@@ -30,7 +29,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.AVNsApi
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         [JsonWrapperTransformationAttribute(typeof(AvnsCreationSpec), typeof(AvnsCreationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.AvnsCreationSpec AvnsCreationSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.AvnsCreationSpec AvnsCreationSpec { get; set; }
 
         protected override string DefaultConnectionsVarName => "global:defaultSddcManagerConnections";
 
@@ -73,7 +72,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.AVNsApi
             return new AVNsApi(server.GetClient(), server.GetConfiguration(), default);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.AVNsApi api)
+        protected override global::System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.AVNsApi api)
         {
             // The spec may be given as JSON text, which the transformation attribute turns into
             // AvnsCreationSpec.
@@ -85,7 +84,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.AVNsApi
     /// <summary>The GetAvns API call retrieves the application virtual network,both cross-region and region-specific
     /// information.</summary>
     [Cmdlet("Invoke", "VcfGetAvns", ConfirmImpact= ConfirmImpact.High)]
-    [OutputType(typeof(System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Avn>))]
+    [OutputType(typeof(global::System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Avn>))]
     public class InvokeVcfGetAvns : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.AVNsApi, IAccessTokenConnection>
     {
         /// <summary>
@@ -137,7 +136,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.AVNsApi
         /// Unlike the single-object commands, this unrolls the returned list, so each Avn becomes
         /// its own pipeline object; an empty list writes nothing.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.AVNsApi api)
+        protected override global::System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.AVNsApi api)
         {
             // RegionType is optional and is passed through as it is, null included.
             foreach (var result_ in api.GetAvns(RegionType)) {
@@ -150,7 +149,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.AVNsApi
 
     /// <summary>The ValidateAvnSpec API call validates the application virtual network spec.</summary>
     [Cmdlet("Invoke", "VcfValidateAvnSpec", ConfirmImpact= ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Validation))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Validation))]
     public class InvokeVcfValidateAvnSpec : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.AVNsApi, IAccessTokenConnection>
     {
         /// <summary>
@@ -158,7 +157,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.AVNsApi
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         [JsonWrapperTransformationAttribute(typeof(AvnsCreationSpec), typeof(AvnsCreationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.AvnsCreationSpec AvnsCreationSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.AvnsCreationSpec AvnsCreationSpec { get; set; }
 
         protected override string DefaultConnectionsVarName => "global:defaultSddcManagerConnections";
 
@@ -197,7 +196,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.AVNsApi
             return new AVNsApi(server.GetClient(), server.GetConfiguration(), default);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.AVNsApi api)
+        protected override global::System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.AVNsApi api)
         {
             // Emits the single Validation result for the given spec.
             yield return api.ValidateAvnSpec(AvnsCreationSpec);

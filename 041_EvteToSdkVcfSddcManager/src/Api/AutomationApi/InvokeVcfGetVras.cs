@@ -9,8 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.AutomationApi
 
     using EvteTo.Binding.OpenApi.Client;
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Errors;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Sdk;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -60,7 +59,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.AutomationApi
             return new AutomationApi(server.GetClient(), server.GetConfiguration(), default);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.AutomationApi api)
+        protected override global::System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.AutomationApi api)
         {
             // The whole PageOfVra is yielded as one object; the page is not unrolled into separate
             // items.

@@ -9,8 +9,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
 
     using EvteTo.Binding.OpenApi.Client;
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Errors;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.Sdk;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -84,7 +83,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
         /// Yields the whole response as one item, so the configuration object goes to the pipeline
         /// unchanged.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
+        protected override global::System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
         {
             yield return api.GetBackupConfiguration();
         }
@@ -95,7 +94,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
     /// CANCELLED, FAILED, or SUCCESSFUL. If the status is INPROGRESS, the subTasks array is populated with the restore
     /// subtasks that compose the task.</summary>
     [Cmdlet("Invoke", "VcfGetRestoreTask", ConfirmImpact= ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfGetRestoreTask : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi, IAccessTokenConnection>
     {
         /// <summary>
@@ -148,7 +147,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
             return new BackupRestoreApi(server.GetClient(), server.GetConfiguration(), default);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
+        protected override global::System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
         {
             // Id is mandatory, so PowerShell prompts for it or rejects the call before this runs.
             yield return api.GetRestoreTask(Id);
@@ -160,7 +159,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
     /// backups. You must specify the details of the backup schedule, SFTP server details, encryption information, and the
     /// number of retained backups.</summary>
     [Cmdlet("Invoke", "VcfSetBackupConfiguration", ConfirmImpact= ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfSetBackupConfiguration : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi, IAccessTokenConnection>
     {
         /// <summary>
@@ -168,7 +167,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         [JsonWrapperTransformationAttribute(typeof(BackupConfigurationSpec), typeof(BackupConfigurationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.BackupConfigurationSpec BackupConfigurationSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.BackupConfigurationSpec BackupConfigurationSpec { get; set; }
 
         protected override string DefaultConnectionsVarName => "global:defaultSddcManagerConnections";
 
@@ -211,7 +210,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
             return new BackupRestoreApi(server.GetClient(), server.GetConfiguration(), default);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
+        protected override global::System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
         {
             // The spec may arrive as JSON text; the transformation attribute turns it into a
             // BackupConfigurationSpec when the parameter is bound.
@@ -231,7 +230,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         [JsonWrapperTransformationAttribute(typeof(BackupSpec), typeof(BackupSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.BackupSpec BackupsSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.BackupSpec BackupsSpec { get; set; }
 
         protected override string DefaultConnectionsVarName => "global:defaultSddcManagerConnections";
 
@@ -271,7 +270,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
             return new BackupRestoreApi(server.GetClient(), server.GetConfiguration(), default);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
+        protected override global::System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
         {
             // The whole BackupTask response is emitted as a single pipeline object.
             yield return api.StartBackup(BackupsSpec);
@@ -284,7 +283,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
     /// of SDDC Manager by using the public API is not supported. Restore of SDDC Manager is supported only through the
     /// local UI.</summary>
     [Cmdlet("Invoke", "VcfStartRestore", ConfirmImpact= ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfStartRestore : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi, IAccessTokenConnection>
     {
         /// <summary>
@@ -292,7 +291,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         [JsonWrapperTransformationAttribute(typeof(RestoreSpec), typeof(RestoreSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.RestoreSpec RestoreSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.RestoreSpec RestoreSpec { get; set; }
 
         protected override string DefaultConnectionsVarName => "global:defaultSddcManagerConnections";
 
@@ -331,7 +330,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
             return new BackupRestoreApi(server.GetClient(), server.GetConfiguration(), default);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
+        protected override global::System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
         {
             // Emits the returned Task; track its progress with Invoke-VcfGetRestoreTask and the
             // task's id.
@@ -343,7 +342,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
     /// <summary>The UpdateBackupConfiguration API call updates backup details for SDDC Manager and NSX Managers on SDDC
     /// Manager. The API retains the values that are not overwritten by this operation </summary>
     [Cmdlet("Invoke", "VcfUpdateBackupConfiguration", ConfirmImpact= ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfUpdateBackupConfiguration : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi, IAccessTokenConnection>
     {
         /// <summary>
@@ -351,7 +350,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         [JsonWrapperTransformationAttribute(typeof(BackupConfigurationSpec), typeof(BackupConfigurationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.BackupConfigurationSpec BackupConfigurationSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.BackupConfigurationSpec BackupConfigurationSpec { get; set; }
 
         protected override string DefaultConnectionsVarName => "global:defaultSddcManagerConnections";
 
@@ -390,7 +389,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BackupRestoreApi
             return new BackupRestoreApi(server.GetClient(), server.GetConfiguration(), default);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
+        protected override global::System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.BackupRestoreApi api)
         {
             // The spec type is the one used for the set call; the summary says values it does not
             // overwrite are kept.

@@ -5,9 +5,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
   using System.Management.Automation;
   using System.Net.Http;
   using EvteTo.Binding.OpenApi.Client;
-  using EvteTo.Binding.OpenApi.Common.Serialization;
   using LorvaRio.Vcf.SddcManager.Api;
-  using LorvaRio.Vcf.SddcManager.Model;
+  using LorvaRio.Vcf.CloudBuilder.Model;
   using EvteTo.Sdk.OpenApi.Cmdlets;
   using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
   using EvteTo.VimAutomation.ViCore.Util10;
@@ -20,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
         override protected string DefaultConnectionsVarName { get; } = @"global:defaultSddcManagerConnections";
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         override protected void ProcessSingleServer(IAccessTokenConnection server) {
             try {
@@ -50,7 +49,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
             return new BundlesApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
-        override protected System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
+        override protected global::System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
             yield return api.GetBundle(this.Id);
         }
     }
@@ -61,13 +60,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
         override protected string DefaultConnectionsVarName { get; } = @"global:defaultSddcManagerConnections";
 
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
-        public System.String ProductType { get; set; }
+        public global::System.String ProductType { get; set; }
 
         [Parameter(Mandatory = false)]
-        public System.Boolean? IsCompliant { get; set; }
+        public global::System.Boolean? IsCompliant { get; set; }
 
         [Parameter(Mandatory = false)]
-        public System.String BundleType { get; set; }
+        public global::System.String BundleType { get; set; }
 
         override protected void ProcessSingleServer(IAccessTokenConnection server) {
             try {
@@ -97,7 +96,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
             return new BundlesApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
-        override protected System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
+        override protected global::System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
             yield return api.GetBundles(this.ProductType, this.IsCompliant, this.BundleType);
         }
     }
@@ -108,10 +107,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
         override protected string DefaultConnectionsVarName { get; } = @"global:defaultSddcManagerConnections";
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         [Parameter(Mandatory = false)]
-        public System.String TargetVersion { get; set; }
+        public global::System.String TargetVersion { get; set; }
 
         override protected void ProcessSingleServer(IAccessTokenConnection server) {
             try {
@@ -141,7 +140,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
             return new BundlesApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
-        override protected System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
+        override protected global::System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
             yield return api.GetBundlesForSkipUpgrade(this.Id, this.TargetVersion);
         }
     }
@@ -152,11 +151,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
         override protected string DefaultConnectionsVarName { get; } = @"global:defaultSddcManagerConnections";
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         [Parameter(Mandatory = true)]
         [JsonWrapperTransformation(typeof(BundleUpdateSpec), typeof(BundleUpdateSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.BundleUpdateSpec BundleUpdateSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.BundleUpdateSpec BundleUpdateSpec { get; set; }
 
         override protected void ProcessSingleServer(IAccessTokenConnection server) {
             try {
@@ -186,7 +185,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
             return new BundlesApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
-        override protected System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
+        override protected global::System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
             yield return api.StartBundleDownloadByID(this.Id, this.BundleUpdateSpec);
         }
     }
@@ -198,7 +197,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         [JsonWrapperTransformation(typeof(BundleUpdateSpec), typeof(BundleUpdateSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.BundleUpdateSpec BundleUpdateSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.BundleUpdateSpec BundleUpdateSpec { get; set; }
 
         override protected void ProcessSingleServer(IAccessTokenConnection server) {
             try {
@@ -228,7 +227,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
             return new BundlesApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
-        override protected System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
+        override protected global::System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
             api.UpdateBundleCompatibilitySets(this.BundleUpdateSpec);
             yield break;
         }
@@ -241,7 +240,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         [JsonWrapperTransformation(typeof(BundleUploadSpec), typeof(BundleUploadSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.BundleUploadSpec BundleUploadSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.BundleUploadSpec BundleUploadSpec { get; set; }
 
         override protected void ProcessSingleServer(IAccessTokenConnection server) {
             try {
@@ -271,7 +270,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.BundlesApi {
             return new BundlesApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
-        override protected System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
+        override protected global::System.Collections.IEnumerable CallApiProxy(BundlesApi api) {
             yield return api.UploadBundle(this.BundleUploadSpec);
         }
     }

@@ -4,9 +4,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CEIPApi {
   using System.Management.Automation;
   using System.Net.Http;
   using EvteTo.Binding.OpenApi.Client;
-  using EvteTo.Binding.OpenApi.Common.Serialization;
   using LorvaRio.Vcf.SddcManager.Api;
-  using LorvaRio.Vcf.SddcManager.Model;
+  using LorvaRio.Vcf.CloudBuilder.Model;
   using EvteTo.Sdk.OpenApi.Cmdlets;
   using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
   using EvteTo.VimAutomation.ViCore.Util10;
@@ -47,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CEIPApi {
             return new CEIPApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
-        override protected System.Collections.IEnumerable CallApiProxy(CEIPApi api) {
+        override protected global::System.Collections.IEnumerable CallApiProxy(CEIPApi api) {
             yield return api.GetCeipStatus();
         }
     }
@@ -59,7 +58,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CEIPApi {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         [JsonWrapperTransformation(typeof(CeipUpdateSpec), typeof(CeipUpdateSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.CeipUpdateSpec CeipUpdateSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.CeipUpdateSpec CeipUpdateSpec { get; set; }
 
         override protected void ProcessSingleServer(IAccessTokenConnection server) {
             try {
@@ -89,7 +88,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CEIPApi {
             return new CEIPApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
-        override protected System.Collections.IEnumerable CallApiProxy(CEIPApi api) {
+        override protected global::System.Collections.IEnumerable CallApiProxy(CEIPApi api) {
             yield return api.SetCeipStatus(this.CeipUpdateSpec);
         }
     }

@@ -6,9 +6,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi {
   using System.Management.Automation;
   using System.Net.Http;
   using EvteTo.Binding.OpenApi.Client;
-  using EvteTo.Binding.OpenApi.Common.Serialization;
   using LorvaRio.Vcf.SddcManager.Api;
-  using LorvaRio.Vcf.SddcManager.Model;
+  using LorvaRio.Vcf.CloudBuilder.Model;
   using EvteTo.Sdk.OpenApi.Cmdlets;
   using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
   using EvteTo.VimAutomation.ViCore.Util10;
@@ -21,10 +20,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi {
         override protected string DefaultConnectionsVarName { get; } = @"global:defaultSddcManagerConnections";
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<ResourceCertificateSpec> ResourceCertificateSpecs { get; set; }
+        public global::System.Collections.Generic.List<ResourceCertificateSpec> ResourceCertificateSpecs { get; set; }
 
         override protected void ProcessSingleServer(IAccessTokenConnection server) {
             try {
@@ -54,7 +53,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi {
             return new CertificatesApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
-        override protected System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
+        override protected global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
             yield return api.ReplaceResourceCertificates(this.Id, this.ResourceCertificateSpecs);
         }
     }
@@ -65,7 +64,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi {
         override protected string DefaultConnectionsVarName { get; } = @"global:defaultSddcManagerConnections";
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         [Parameter(Mandatory = true)]
         public EvteTo.Binding.OpenApi.Client.FileParameter File { get; set; }
@@ -98,7 +97,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi {
             return new CertificatesApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
-        override protected System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
+        override protected global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
             yield return api.UploadCertificates(this.Id, this.File);
         }
     }
@@ -109,10 +108,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi {
         override protected string DefaultConnectionsVarName { get; } = @"global:defaultSddcManagerConnections";
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<ResourceCertificateSpec> ResourceCertificateSpecs { get; set; }
+        public global::System.Collections.Generic.List<ResourceCertificateSpec> ResourceCertificateSpecs { get; set; }
 
         override protected void ProcessSingleServer(IAccessTokenConnection server) {
             try {
@@ -142,7 +141,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi {
             return new CertificatesApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
-        override protected System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
+        override protected global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
             yield return api.ValidateResourceCertificates(this.Id, this.ResourceCertificateSpecs);
         }
     }

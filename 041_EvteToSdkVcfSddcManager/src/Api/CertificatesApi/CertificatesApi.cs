@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
     using System.Collections.Generic;
     using System.Management.Automation;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Common;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.VimAutomation.ViCore.Util10;
 
@@ -27,8 +26,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
         /// the model type before binding.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.CertificateAuthorityCreationSpec), typeof(LorvaRio.Vcf.SddcManager.Model.CertificateAuthorityCreationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.CertificateAuthorityCreationSpec CertificateAuthorityCreationSpec { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.CertificateAuthorityCreationSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.CertificateAuthorityCreationSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.CertificateAuthorityCreationSpec CertificateAuthorityCreationSpec { get; set; }
 
         // Process a single server
         protected override void ProcessSingleServer(IAccessTokenConnection server)
@@ -192,7 +191,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGenerateCertificates",
         ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfGenerateCertificates : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CertificatesApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -203,8 +202,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
         /// Id.
         /// </summary>
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.CertificatesGenerationSpec), typeof(LorvaRio.Vcf.SddcManager.Model.CertificatesGenerationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.CertificatesGenerationSpec CertificateGenerationSpec { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.CertificatesGenerationSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.CertificatesGenerationSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.CertificatesGenerationSpec CertificateGenerationSpec { get; set; }
 
         // Process a single server
         protected override void ProcessSingleServer(IAccessTokenConnection server)
@@ -266,7 +265,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGeneratesCSRs",
         ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfGeneratesCSRs : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CertificatesApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -276,8 +275,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
         /// This is not bound from the pipeline. The same spec applies to every piped Id.
         /// </summary>
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.CsrsGenerationSpec), typeof(LorvaRio.Vcf.SddcManager.Model.CsrsGenerationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.CsrsGenerationSpec CsrsGenerationSpec { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.CsrsGenerationSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.CsrsGenerationSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.CsrsGenerationSpec CsrsGenerationSpec { get; set; }
 
         // Process a single server
         protected override void ProcessSingleServer(IAccessTokenConnection server)
@@ -338,7 +337,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCSRs",
         ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfCsr))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfCsr))]
     public class InvokeVcfGetCSRs : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CertificatesApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -403,7 +402,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCertificateAuthorities",
         ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfCertificateAuthority))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfCertificateAuthority))]
     public class InvokeVcfGetCertificateAuthorities : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CertificatesApi, IAccessTokenConnection>
     {
         // Process a single server
@@ -465,7 +464,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCertificateAuthorityById",
         ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CertificateAuthority))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CertificateAuthority))]
     public class InvokeVcfGetCertificateAuthorityById : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CertificatesApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -529,7 +528,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetCertificatesByDomain",
         ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfCertificate))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfCertificate))]
     public class InvokeVcfGetCertificatesByDomain : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CertificatesApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -593,7 +592,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDomainCertificates",
         ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfCertificate))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfCertificate))]
     public class InvokeVcfGetDomainCertificates : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CertificatesApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -657,7 +656,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetResourceCertificatesValidationByID",
         ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.CertificateValidationTask))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.CertificateValidationTask))]
     public class InvokeVcfGetResourceCertificatesValidationByID : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CertificatesApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -795,7 +794,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfReplaceCertificates",
         ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfReplaceCertificates : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CertificatesApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -805,8 +804,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi
         /// This is not bound from the pipeline. The same spec is used for every piped Id.
         /// </summary>
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.CertificateOperationSpec), typeof(LorvaRio.Vcf.SddcManager.Model.CertificateOperationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.CertificateOperationSpec CertificateOperationSpec { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.CertificateOperationSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.CertificateOperationSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.CertificateOperationSpec CertificateOperationSpec { get; set; }
 
         // Process a single server
         protected override void ProcessSingleServer(IAccessTokenConnection server)

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi {
     using EvteTo.Sdk.OpenApi.Cmdlets;
 
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     using Attr = EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
@@ -15,8 +15,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi {
     /// Configures a certificate authority from a creation spec. The declared output type is Object,
     /// so callers get whatever the API returns, unconverted.
     /// </summary>
-    [Cmdlet("Invoke", "VcfConfigureCertificateAuthority", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-    [OutputType(typeof(System.Object))]
+    [Cmdlet("Invoke", "VcfConfigureCertificateAuthority", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [OutputType(typeof(global::System.Object))]
     public class InvokeVcfConfigureCertificateAuthority : OpenApiInvokeCmdlet<CertificatesApi, IAccessTokenConnection> {
 
         // scalar params
@@ -62,10 +62,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CertificatesApi {
         }
 
         protected override CertificatesApi CreateApiProxy(IAccessTokenConnection server) {
-            return new CertificatesApi(server.GetClient(), server.GetConfiguration(), (System.Net.Http.HttpClientHandler)null);
+            return new CertificatesApi(server.GetClient(), server.GetConfiguration(), (global::System.Net.Http.HttpClientHandler)null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(CertificatesApi api) {
             
 
             // Yields exactly one value per piped spec, as returned by the API.

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
     using EvteTo.Sdk.OpenApi.Cmdlets;
 
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     using Attr = EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
@@ -14,13 +14,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
     /// <summary>
     /// Gives back the last assessment run for the specified domain id.
     /// </summary>
-    [Cmdlet("Invoke", "VcfGetLastAssessmentRunInfo", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-    [OutputType(typeof(System.Collections.Generic.List<AssessmentTaskInfo>))]
+    [Cmdlet("Invoke", "VcfGetLastAssessmentRunInfo", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
+    [OutputType(typeof(global::System.Collections.Generic.List<AssessmentTaskInfo>))]
     public class InvokeVcfGetLastAssessmentRunInfo : OpenApiInvokeCmdlet<CheckSetsApi, IAccessTokenConnection> {
 
         // scalar params
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
-        public System.String DomainId {
+        public global::System.String DomainId {
             // Optional, so it may be null when neither the pipeline nor an argument supplies it.
             // It is passed to the API exactly as bound.
             get; set;
@@ -61,10 +61,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
         }
 
         protected override CheckSetsApi CreateApiProxy(IAccessTokenConnection server) {
-            return new CheckSetsApi(server.GetClient(), server.GetConfiguration(), (System.Net.Http.HttpClientHandler)null);
+            return new CheckSetsApi(server.GetClient(), server.GetConfiguration(), (global::System.Net.Http.HttpClientHandler)null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
             
 
             // Unlike the other cmdlets, this one unrolls the returned list and writes each
@@ -82,13 +82,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
     /// <summary>
     /// Gives back the result of the assessment run for the specified run id, this can be achieved without querying a particular assessment result
     /// </summary>
-    [Cmdlet("Invoke", "VcfGetResult", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet("Invoke", "VcfGetResult", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(AssessmentOutput))]
     public class InvokeVcfGetResult : OpenApiInvokeCmdlet<CheckSetsApi, IAccessTokenConnection> {
 
         // scalar params
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String RunId {
+        public global::System.String RunId {
             get; set;
         }
 
@@ -97,12 +97,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
         /// GetResult in that case.
         /// </summary>
         [Parameter(Mandatory = false)]
-        public System.Nullable<System.Boolean> Obfuscate {
+        public global::System.Nullable<global::System.Boolean> Obfuscate {
             get; set;
         }
 
         [Parameter(Mandatory = false)]
-        public System.Nullable<System.Boolean> ReturnAllArtefacts {
+        public global::System.Nullable<global::System.Boolean> ReturnAllArtefacts {
             get; set;
         }
 
@@ -138,10 +138,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
         }
 
         protected override CheckSetsApi CreateApiProxy(IAccessTokenConnection server) {
-            return new CheckSetsApi(server.GetClient(), server.GetConfiguration(), (System.Net.Http.HttpClientHandler)null);
+            return new CheckSetsApi(server.GetClient(), server.GetConfiguration(), (global::System.Net.Http.HttpClientHandler)null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
             
 
             // Sends one request per RunId and yields one AssessmentOutput.
@@ -157,7 +157,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
     /// <summary>
     /// Sends a check-set query and writes one CheckSetQueryResult per piped input object.
     /// </summary>
-    [Cmdlet("Invoke", "VcfQueryCheckSets", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet("Invoke", "VcfQueryCheckSets", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(CheckSetQueryResult))]
     public class InvokeVcfQueryCheckSets : OpenApiInvokeCmdlet<CheckSetsApi, IAccessTokenConnection> {
 
@@ -200,10 +200,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
         }
 
         protected override CheckSetsApi CreateApiProxy(IAccessTokenConnection server) {
-            return new CheckSetsApi(server.GetClient(), server.GetConfiguration(), (System.Net.Http.HttpClientHandler)null);
+            return new CheckSetsApi(server.GetClient(), server.GetConfiguration(), (global::System.Net.Http.HttpClientHandler)null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
             
 
             yield return api.QueryCheckSets(
@@ -216,7 +216,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
     /// <summary>
     /// Trigger a new assessment run for the entire assessment tree towards the components in scope for the target domain.
     /// </summary>
-    [Cmdlet("Invoke", "VcfTriggerCheckRun", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet("Invoke", "VcfTriggerCheckRun", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(Task))]
     public class InvokeVcfTriggerCheckRun : OpenApiInvokeCmdlet<CheckSetsApi, IAccessTokenConnection> {
 
@@ -263,10 +263,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
         }
 
         protected override CheckSetsApi CreateApiProxy(IAccessTokenConnection server) {
-            return new CheckSetsApi(server.GetClient(), server.GetConfiguration(), (System.Net.Http.HttpClientHandler)null);
+            return new CheckSetsApi(server.GetClient(), server.GetConfiguration(), (global::System.Net.Http.HttpClientHandler)null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
             
 
             // Yields the single Task the server returns for the new run.
@@ -280,13 +280,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
     /// <summary>
     /// Trigger a partial retry of a specific assessment run, the caller must specify the run id of previous run(s) that the current run should be based on
     /// </summary>
-    [Cmdlet("Invoke", "VcfTriggerPartialRetryOfCheckRun", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet("Invoke", "VcfTriggerPartialRetryOfCheckRun", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(Task))]
     public class InvokeVcfTriggerPartialRetryOfCheckRun : OpenApiInvokeCmdlet<CheckSetsApi, IAccessTokenConnection> {
 
         // scalar params
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String RunId {
+        public global::System.String RunId {
             // RunId binds from the pipeline. The retry input is bound once and sent with every
             // piped RunId.
             get; set;
@@ -331,10 +331,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CheckSetsApi {
         }
 
         protected override CheckSetsApi CreateApiProxy(IAccessTokenConnection server) {
-            return new CheckSetsApi(server.GetClient(), server.GetConfiguration(), (System.Net.Http.HttpClientHandler)null);
+            return new CheckSetsApi(server.GetClient(), server.GetConfiguration(), (global::System.Net.Http.HttpClientHandler)null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(CheckSetsApi api) {
             
 
             // One request per RunId, and it yields the returned Task.

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
     using EvteTo.Sdk.OpenApi.Cmdlets;
 
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
 
     using Attr = EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
@@ -15,13 +15,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
     /// Cmdlet that sends an update spec for one cluster. Each piped Id makes its own call against
     /// every target server, and it writes the single returned Task object.
     /// </summary>
-    [Cmdlet("Invoke", "VcfUpdateCluster", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet("Invoke", "VcfUpdateCluster", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(Task))]
     public class InvokeVcfUpdateCluster : OpenApiInvokeCmdlet<ClustersApi, IAccessTokenConnection> {
 
         // scalar params
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id {
+        public global::System.String Id {
             get; set;
         }
 
@@ -84,14 +84,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
         /// the connection.
         /// </summary>
         protected override ClustersApi CreateApiProxy(IAccessTokenConnection server) {
-            return new ClustersApi(server.GetClient(), server.GetConfiguration(), (System.Net.Http.HttpClientHandler)null);
+            return new ClustersApi(server.GetClient(), server.GetConfiguration(), (global::System.Net.Http.HttpClientHandler)null);
         }
 
         /// <summary>
         /// Yields exactly one result per invocation. Deferred execution means this body runs only
         /// when the caller enumerates.
         /// </summary>
-        protected override System.Collections.IEnumerable CallApiProxy(ClustersApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(ClustersApi api) {
             
 
             yield return api.UpdateCluster(
@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
     /// Cmdlet that asks the server to validate a cluster creation spec without creating anything.
     /// It writes one Validation object per piped spec.
     /// </summary>
-    [Cmdlet("Invoke", "VcfValidateClusterCreationSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet("Invoke", "VcfValidateClusterCreationSpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(Validation))]
     public class InvokeVcfValidateClusterCreationSpec : OpenApiInvokeCmdlet<ClustersApi, IAccessTokenConnection> {
 
@@ -149,10 +149,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
         }
 
         protected override ClustersApi CreateApiProxy(IAccessTokenConnection server) {
-            return new ClustersApi(server.GetClient(), server.GetConfiguration(), (System.Net.Http.HttpClientHandler)null);
+            return new ClustersApi(server.GetClient(), server.GetConfiguration(), (global::System.Net.Http.HttpClientHandler)null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(ClustersApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(ClustersApi api) {
             
 
             yield return api.ValidateClusterCreationSpec(
@@ -166,13 +166,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
     /// Validates an update spec against an existing cluster Id without applying it. Only Id binds
     /// from the pipeline; the spec is bound once and reused for every piped Id.
     /// </summary>
-    [Cmdlet("Invoke", "VcfValidateClusterUpdateSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet("Invoke", "VcfValidateClusterUpdateSpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(Validation))]
     public class InvokeVcfValidateClusterUpdateSpec : OpenApiInvokeCmdlet<ClustersApi, IAccessTokenConnection> {
 
         // scalar params
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id {
+        public global::System.String Id {
             get; set;
         }
 
@@ -215,10 +215,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
         }
 
         protected override ClustersApi CreateApiProxy(IAccessTokenConnection server) {
-            return new ClustersApi(server.GetClient(), server.GetConfiguration(), (System.Net.Http.HttpClientHandler)null);
+            return new ClustersApi(server.GetClient(), server.GetConfiguration(), (global::System.Net.Http.HttpClientHandler)null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(ClustersApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(ClustersApi api) {
             
 
             yield return api.ValidateClusterUpdateSpec(
@@ -233,13 +233,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
     /// Validates a remote datastore mount spec for the cluster named by ClusterId. The same
     /// DatastoreMountSpec is sent with every piped ClusterId.
     /// </summary>
-    [Cmdlet("Invoke", "VcfValidateVsanRemoteDatastoreSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
+    [Cmdlet("Invoke", "VcfValidateVsanRemoteDatastoreSpec", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.High)]
     [OutputType(typeof(Validation))]
     public class InvokeVcfValidateVsanRemoteDatastoreSpec : OpenApiInvokeCmdlet<ClustersApi, IAccessTokenConnection> {
 
         // scalar params
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String ClusterId {
+        public global::System.String ClusterId {
             get; set;
         }
 
@@ -282,10 +282,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
         }
 
         protected override ClustersApi CreateApiProxy(IAccessTokenConnection server) {
-            return new ClustersApi(server.GetClient(), server.GetConfiguration(), (System.Net.Http.HttpClientHandler)null);
+            return new ClustersApi(server.GetClient(), server.GetConfiguration(), (global::System.Net.Http.HttpClientHandler)null);
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(ClustersApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(ClustersApi api) {
             
 
             yield return api.ValidateVsanRemoteDatastoreSpec(

@@ -1,15 +1,12 @@
 using System;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Authentication;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
@@ -17,8 +14,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
     /// Cmdlet that mounts a datastore on a cluster and emits the resulting Task.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "VcfAddDatastoreToCluster", ConfirmImpact = ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.Task) })]
-    public class InvokeVcfAddDatastoreToCluster : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ClustersApi, EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.Task) })]
+    public class InvokeVcfAddDatastoreToCluster : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ClustersApi, IAccessTokenConnection>
     {
         // The cluster id comes from the pipeline. The mount spec must be given by name, since only
         // Id binds from the pipeline.
@@ -27,12 +24,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
 
 
         [System.Management.Automation.ParameterAttribute(Mandatory=true)]
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.DatastoreMountSpec), typeof(LorvaRio.Vcf.SddcManager.Model.DatastoreMountSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.DatastoreMountSpec DatastoreMountSpec {get; set; }
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.DatastoreMountSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.DatastoreMountSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.DatastoreMountSpec DatastoreMountSpec {get; set; }
 
         // On 401 the same id and spec are resubmitted once after a refresh. Other errors are not
         // retried.
-        protected override void ProcessSingleServer(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        protected override void ProcessSingleServer(IAccessTokenConnection server)
         {
             try {
                 ExecuteOperation(server);
@@ -45,7 +42,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
         }
 
         // The mount request runs inside the foreach, when the iterator is enumerated.
-        private void ExecuteOperation(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        private void ExecuteOperation(IAccessTokenConnection server)
         {
             var apiProxy = CreateApiProxy(server);
             var apiResults = CallApiProxy(apiProxy);
@@ -65,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
         }
 
         // A new proxy per attempt ensures that the retry sees the refreshed connection state.
-        protected override LorvaRio.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server) {
+        protected override LorvaRio.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(IAccessTokenConnection server) {
             return new LorvaRio.Vcf.SddcManager.Api.ClustersApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
@@ -80,8 +77,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
     /// service.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "VcfAssignTagsToCluster", ConfirmImpact = ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult) })]
-    public class InvokeVcfAssignTagsToCluster : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ClustersApi, EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult) })]
+    public class InvokeVcfAssignTagsToCluster : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ClustersApi, IAccessTokenConnection>
     {
         // The cluster id binds from the pipeline. TagsSpec can be converted from its JSON wrapper
         // type via the transformation attribute.
@@ -90,11 +87,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
 
 
         [System.Management.Automation.ParameterAttribute(Mandatory=true)]
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.TagsSpec), typeof(LorvaRio.Vcf.SddcManager.Model.TagsSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.TagsSpec TagsSpec {get; set; }
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.TagsSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.TagsSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.TagsSpec TagsSpec {get; set; }
 
         // Single 401 retry after a token refresh. The second attempt sends the identical TagsSpec.
-        protected override void ProcessSingleServer(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        protected override void ProcessSingleServer(IAccessTokenConnection server)
         {
             try {
                 ExecuteOperation(server);
@@ -107,7 +104,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
         }
 
         // Usage is reported before the deferred request and again on the retry.
-        private void ExecuteOperation(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        private void ExecuteOperation(IAccessTokenConnection server)
         {
             var apiProxy = CreateApiProxy(server);
             var apiResults = CallApiProxy(apiProxy);
@@ -126,7 +123,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
             get { return "global:defaultSddcManagerConnections"; }
         }
 
-        protected override LorvaRio.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server) {
+        protected override LorvaRio.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(IAccessTokenConnection server) {
             return new LorvaRio.Vcf.SddcManager.Api.ClustersApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
@@ -142,18 +139,18 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
     /// Cmdlet that starts cluster creation from a ClusterCreationSpec and emits the Task returned.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "VcfCreateCluster", ConfirmImpact = ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.Task) })]
-    public class InvokeVcfCreateCluster : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ClustersApi, EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.Task) })]
+    public class InvokeVcfCreateCluster : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ClustersApi, IAccessTokenConnection>
     {
         // The whole creation spec can be piped. The transformation maps it to and from
         // ClusterCreationSpecJsonWrapper.
         [System.Management.Automation.ParameterAttribute(Mandatory=true, ValueFromPipeline = true)]
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.ClusterCreationSpec), typeof(LorvaRio.Vcf.SddcManager.Model.ClusterCreationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.ClusterCreationSpec ClusterCreationSpec {get; set; }
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterCreationSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterCreationSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterCreationSpec ClusterCreationSpec {get; set; }
 
         // Only ErrorCode 401 leads to a refresh and one resubmission. A failure of any other kind
         // is raised without retrying creation.
-        protected override void ProcessSingleServer(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        protected override void ProcessSingleServer(IAccessTokenConnection server)
         {
             try {
                 ExecuteOperation(server);
@@ -166,7 +163,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
         }
 
         // The CreateCluster request is sent when the foreach first enumerates CallApiProxy.
-        private void ExecuteOperation(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        private void ExecuteOperation(IAccessTokenConnection server)
         {
             var apiProxy = CreateApiProxy(server);
             var apiResults = CallApiProxy(apiProxy);
@@ -185,7 +182,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi {
             get { return "global:defaultSddcManagerConnections"; }
         }
 
-        protected override LorvaRio.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server) {
+        protected override LorvaRio.Vcf.SddcManager.Api.ClustersApi CreateApiProxy(IAccessTokenConnection server) {
             return new LorvaRio.Vcf.SddcManager.Api.ClustersApi(server.GetClient(), server.GetConfiguration(), null);
         }
 

@@ -1,7 +1,7 @@
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 {
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using LorvaRio.Vcf.SddcManager;
     using System;
     using System.Collections;
@@ -12,18 +12,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
     using Newtonsoft.Json.Linq;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Models;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.ArgumentCompleters;
-    using EvteTo.VimAutomation.Sdk.Types.CustomObjects;
-    using EvteTo.VimAutomation.Sdk.Runtime.ComplexTypes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Runtime.Connections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Util;
 
     /// <summary>
     /// Cmdlet that looks up one host criterion of a cluster by Id and Name. It writes the single
@@ -45,10 +36,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
         /// stays the same for every piped value.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         [Parameter(Mandatory = true)]
-        public System.String Name { get; set; }
+        public global::System.String Name { get; set; }
 
 
         /// <summary>
@@ -134,7 +125,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 {
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using LorvaRio.Vcf.SddcManager;
     using System;
     using System.Collections;
@@ -145,18 +136,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
     using Newtonsoft.Json.Linq;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Models;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.ArgumentCompleters;
-    using EvteTo.VimAutomation.Sdk.Types.CustomObjects;
-    using EvteTo.VimAutomation.Sdk.Runtime.ComplexTypes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Runtime.Connections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Util;
 
     /// <summary>
     /// Cmdlet that reads the stored result of an earlier host query, chosen by ClusterId and
@@ -173,10 +155,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
         /// same QueryId.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String ClusterId { get; set; }
+        public global::System.String ClusterId { get; set; }
 
         [Parameter(Mandatory = true)]
-        public System.String QueryId { get; set; }
+        public global::System.String QueryId { get; set; }
 
 
         /// <summary>
@@ -248,7 +230,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 {
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using LorvaRio.Vcf.SddcManager;
     using System;
     using System.Collections;
@@ -259,18 +241,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
     using Newtonsoft.Json.Linq;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Models;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.ArgumentCompleters;
-    using EvteTo.VimAutomation.Sdk.Types.CustomObjects;
-    using EvteTo.VimAutomation.Sdk.Runtime.ComplexTypes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Runtime.Connections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Util;
 
     /// <summary>
     /// Cmdlet that lists the tags that can be assigned to one cluster. The whole page is written as
@@ -286,7 +259,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
         /// Each piped string is a cluster Id and starts a separate call.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         /// <summary>
         /// The call is retried once after a 401 and a token refresh. A second 401 is not caught.
@@ -355,7 +328,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 {
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using LorvaRio.Vcf.SddcManager;
     using System;
     using System.Collections;
@@ -366,18 +339,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
     using Newtonsoft.Json.Linq;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Models;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.ArgumentCompleters;
-    using EvteTo.VimAutomation.Sdk.Types.CustomObjects;
-    using EvteTo.VimAutomation.Sdk.Runtime.ComplexTypes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Runtime.Connections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Util;
 
     /// <summary>
     /// Cmdlet that lists the tags assigned to one cluster. The result is written as one PageOfTag.
@@ -392,7 +356,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
         /// Each piped string is a cluster Id and starts a separate call.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         /// <summary>
         /// The call is retried once after a 401 and a token refresh. Other failures propagate.
@@ -458,7 +422,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 {
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using LorvaRio.Vcf.SddcManager;
     using System;
     using System.Collections;
@@ -469,18 +433,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
     using Newtonsoft.Json.Linq;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Models;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.ArgumentCompleters;
-    using EvteTo.VimAutomation.Sdk.Types.CustomObjects;
-    using EvteTo.VimAutomation.Sdk.Runtime.ComplexTypes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Runtime.Connections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Util;
 
     /// <summary>
     /// Cmdlet that lists the tag assignments of all clusters. It takes no parameters, so it accepts
@@ -555,7 +510,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 {
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using LorvaRio.Vcf.SddcManager;
     using System;
     using System.Collections;
@@ -566,25 +521,16 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
     using Newtonsoft.Json.Linq;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Models;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.ArgumentCompleters;
-    using EvteTo.VimAutomation.Sdk.Types.CustomObjects;
-    using EvteTo.VimAutomation.Sdk.Runtime.ComplexTypes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Runtime.Connections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Util;
 
     /// <summary>
     /// Cmdlet that lists the distributed switches of a cluster. Unlike the lookups above, each Vds
     /// is written as its own pipeline object, even though the declared output type is the list.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetVdses", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(System.Collections.Generic.List<Vds>))]
+    [OutputType(typeof(global::System.Collections.Generic.List<Vds>))]
     public class InvokeVcfGetVdses : OpenApiInvokeCmdlet<ClustersApi, IAccessTokenConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
@@ -593,7 +539,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
         /// Each piped string is a cluster Id. The switches of each cluster are written in turn.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String ClusterId { get; set; }
+        public global::System.String ClusterId { get; set; }
 
 
         /// <summary>
@@ -671,7 +617,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 {
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using LorvaRio.Vcf.SddcManager;
     using System;
     using System.Collections;
@@ -682,25 +628,16 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
     using Newtonsoft.Json.Linq;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Models;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.ArgumentCompleters;
-    using EvteTo.VimAutomation.Sdk.Types.CustomObjects;
-    using EvteTo.VimAutomation.Sdk.Runtime.ComplexTypes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Runtime.Connections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Util;
 
     /// <summary>
     /// Cmdlet that imports distributed switches into a cluster's inventory from an ImportVdsSpec.
     /// Each returned Task is written as its own object.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfImportVdsToInventory", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(System.Collections.Generic.List<Task>))]
+    [OutputType(typeof(global::System.Collections.Generic.List<Task>))]
     public class InvokeVcfImportVdsToInventory : OpenApiInvokeCmdlet<ClustersApi, IAccessTokenConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
@@ -709,7 +646,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
         /// Each piped string is a cluster Id. The same ImportVdsSpec is sent for every one.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String ClusterId { get; set; }
+        public global::System.String ClusterId { get; set; }
 
         /// <summary>
         /// The transformation attribute names the spec type and its JSON wrapper type. The argument
@@ -791,7 +728,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 {
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using LorvaRio.Vcf.SddcManager;
     using System;
     using System.Collections;
@@ -802,18 +739,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
     using Newtonsoft.Json.Linq;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Models;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.ArgumentCompleters;
-    using EvteTo.VimAutomation.Sdk.Types.CustomObjects;
-    using EvteTo.VimAutomation.Sdk.Runtime.ComplexTypes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Runtime.Connections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Util;
 
     /// <summary>
     /// Cmdlet that posts a datastore query for one cluster and writes the single
@@ -829,7 +757,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
         /// Each piped string becomes Id. The same DsCriterion is posted for every one.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         /// <summary>
         /// The criterion passes through the transformation attribute, which names the criterion
@@ -905,7 +833,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 {
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using LorvaRio.Vcf.SddcManager;
     using System;
     using System.Collections;
@@ -916,18 +844,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
     using Newtonsoft.Json.Linq;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Models;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.ArgumentCompleters;
-    using EvteTo.VimAutomation.Sdk.Types.CustomObjects;
-    using EvteTo.VimAutomation.Sdk.Runtime.ComplexTypes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Runtime.Connections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Util;
 
     /// <summary>
     /// Cmdlet that posts a host query for one cluster and writes the single HostQueryResponse. The
@@ -943,7 +862,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
         /// Each piped string becomes Id. The same HostCriterion is posted for every one.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         /// <summary>
         /// The criterion passes through the transformation attribute, which names the criterion
@@ -1019,7 +938,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 {
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using LorvaRio.Vcf.SddcManager;
     using System;
     using System.Collections;
@@ -1030,18 +949,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
     using Newtonsoft.Json.Linq;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Models;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.ArgumentCompleters;
-    using EvteTo.VimAutomation.Sdk.Types.CustomObjects;
-    using EvteTo.VimAutomation.Sdk.Runtime.ComplexTypes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Runtime.Connections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Util;
 
     /// <summary>
     /// Cmdlet that detaches one datastore from a cluster and writes the returned Task.
@@ -1056,10 +966,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
         /// Each piped string is a cluster Id. The same DatastoreId is detached from each one.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         [Parameter(Mandatory = true)]
-        public System.String DatastoreId { get; set; }
+        public global::System.String DatastoreId { get; set; }
 
 
         /// <summary>
@@ -1128,7 +1038,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
 {
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using LorvaRio.Vcf.SddcManager;
     using System;
     using System.Collections;
@@ -1139,18 +1049,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
     using Newtonsoft.Json.Linq;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Models;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers.Attributes;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.PowerShellHelpers;
-    using EvteTo.VimAutomation.Sdk.Cmdlets.ArgumentCompleters;
-    using EvteTo.VimAutomation.Sdk.Types.CustomObjects;
-    using EvteTo.VimAutomation.Sdk.Runtime.ComplexTypes;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Sdk.OpenApi.Runtime.Connections;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Util;
 
     /// <summary>
     /// Cmdlet that removes the tags listed in TagsSpec from one cluster and writes the single
@@ -1166,7 +1067,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
         /// Each piped string is a cluster Id. The same TagsSpec is applied to each one.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         /// <summary>
         /// The spec passes through the transformation attribute, which names the spec type and its

@@ -3,20 +3,15 @@ using System.Management.Automation;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.VimAutomation.Sdk.Util10ps;
-using EvteTo.Binding.OpenApi.Binding.Rest;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Vcf.SddcManager.Api;
-using EvteTo.Binding.OpenApi.Binding.Rest.Content;
 using System.Net.Http;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.ViCore.Common;
 using System.Management.Automation.Runspaces;
 
-using LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 #pragma warning disable 1591
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
@@ -284,7 +279,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ClustersApi
         /// </summary>
         [Parameter(Mandatory = true)]
         [JsonWrapperTransformation(typeof(ClusterNetworkConfigurationCriterion), typeof(ClusterNetworkConfigurationCriterionJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.ClusterNetworkConfigurationCriterion ClusterNetworkConfigurationCriterion { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterNetworkConfigurationCriterion ClusterNetworkConfigurationCriterion { get; set; }
 
         #endregion
 

@@ -1,15 +1,12 @@
 using System;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Authentication;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 // disable 'The var-case-sensitive rule is violated.'
 #pragma warning disable VC001,VC002
@@ -21,11 +18,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
     /// same request.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "VcfGetCompatibilityMatrices", ConfirmImpact = ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.PageOfCompatibilityMatrix) })]
-    public class InvokeVcfGetCompatibilityMatrices : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi, EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfCompatibilityMatrix) })]
+    public class InvokeVcfGetCompatibilityMatrices : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi, IAccessTokenConnection>
     {
         // On 401 it refreshes the token and retries exactly once. A second 401 propagates.
-        protected override void ProcessSingleServer(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        protected override void ProcessSingleServer(IAccessTokenConnection server)
         {
             try {
                 ExecuteOperation(server);
@@ -39,7 +36,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
 
         // The request is deferred to the foreach, because CallApiProxy is an iterator. Usage
         // reporting happens first and again on the retry.
-        private void ExecuteOperation(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        private void ExecuteOperation(IAccessTokenConnection server)
         {
             var apiProxy = CreateApiProxy(server);
             var apiResults = CallApiProxy(apiProxy);
@@ -63,7 +60,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
 
         // A new proxy per attempt means the retry reads the client and configuration after the
         // refresh.
-        protected override LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server) {
+        protected override LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi CreateApiProxy(IAccessTokenConnection server) {
             return new LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
@@ -79,15 +76,15 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
     /// Cmdlet that fetches one matrix by its source.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "VcfGetCompatibilityMatrix", ConfirmImpact = ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.CompatibilityMatrix) })]
-    public class InvokeVcfGetCompatibilityMatrix : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi, EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.CompatibilityMatrix) })]
+    public class InvokeVcfGetCompatibilityMatrix : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi, IAccessTokenConnection>
     {
         // Mandatory and pipeline-bindable. It is forwarded without validation.
         [System.Management.Automation.ParameterAttribute(Mandatory=true, ValueFromPipeline = true)]
         public string CompatibilityMatrixSource {get; set; }
 
         // Single retry after a token refresh, on 401 only.
-        protected override void ProcessSingleServer(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        protected override void ProcessSingleServer(IAccessTokenConnection server)
         {
             try {
                 ExecuteOperation(server);
@@ -100,7 +97,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
         }
 
         // The request runs inside the foreach, when the iterator is first enumerated.
-        private void ExecuteOperation(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        private void ExecuteOperation(IAccessTokenConnection server)
         {
             var apiProxy = CreateApiProxy(server);
             var apiResults = CallApiProxy(apiProxy);
@@ -119,7 +116,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
             get { return "global:defaultSddcManagerConnections"; }
         }
 
-        protected override LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server) {
+        protected override LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi CreateApiProxy(IAccessTokenConnection server) {
             return new LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
@@ -137,7 +134,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "VcfGetCompatibilityMatrixContent", ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(string) })]
-    public class InvokeVcfGetCompatibilityMatrixContent : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi, EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    public class InvokeVcfGetCompatibilityMatrixContent : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi, IAccessTokenConnection>
     {
         // Same source parameter as the other matrix cmdlets. It is forwarded as given.
         [System.Management.Automation.ParameterAttribute(Mandatory=true, ValueFromPipeline = true)]
@@ -145,7 +142,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
 
         // On 401 it refreshes once and repeats the whole read. Nothing is written before the
         // failing request, so there is no duplicate output.
-        protected override void ProcessSingleServer(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        protected override void ProcessSingleServer(IAccessTokenConnection server)
         {
             try {
                 ExecuteOperation(server);
@@ -158,7 +155,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
         }
 
         // Reporting precedes the deferred request, so a failed first attempt is still reported.
-        private void ExecuteOperation(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        private void ExecuteOperation(IAccessTokenConnection server)
         {
             var apiProxy = CreateApiProxy(server);
             var apiResults = CallApiProxy(apiProxy);
@@ -178,7 +175,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
             get { return "global:defaultSddcManagerConnections"; }
         }
 
-        protected override LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server) {
+        protected override LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi CreateApiProxy(IAccessTokenConnection server) {
             return new LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
@@ -194,14 +191,14 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
     /// Cmdlet that fetches the metadata for a matrix source.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "VcfGetCompatibilityMatrixMetadata", ConfirmImpact = ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.CompatibilityMatrixMetadata) })]
-    public class InvokeVcfGetCompatibilityMatrixMetadata : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi, EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.CompatibilityMatrixMetadata) })]
+    public class InvokeVcfGetCompatibilityMatrixMetadata : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi, IAccessTokenConnection>
     {
         [System.Management.Automation.ParameterAttribute(Mandatory=true, ValueFromPipeline = true)]
         public string CompatibilityMatrixSource {get; set; }
 
         // Single retry on 401 after the refresh. Other errors propagate.
-        protected override void ProcessSingleServer(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        protected override void ProcessSingleServer(IAccessTokenConnection server)
         {
             try {
                 ExecuteOperation(server);
@@ -214,7 +211,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
         }
 
         // The iterator defers the call until the foreach below.
-        private void ExecuteOperation(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        private void ExecuteOperation(IAccessTokenConnection server)
         {
             var apiProxy = CreateApiProxy(server);
             var apiResults = CallApiProxy(apiProxy);
@@ -233,7 +230,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
             get { return "global:defaultSddcManagerConnections"; }
         }
 
-        protected override LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server) {
+        protected override LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi CreateApiProxy(IAccessTokenConnection server) {
             return new LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
@@ -249,7 +246,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "VcfUpdateCompatibilityMatrix", ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(void) })]
-    public class InvokeVcfUpdateCompatibilityMatrix : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi, EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    public class InvokeVcfUpdateCompatibilityMatrix : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi, IAccessTokenConnection>
     {
         // The source is pipeline-bindable. The content is a mandatory FileParameter that is passed
         // straight to the upload.
@@ -262,7 +259,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
         public EvteTo.Binding.OpenApi.Client.FileParameter CompatibilityMatrixContent {get; set; }
 
         // Only a 401 is retried, once, after a token refresh.
-        protected override void ProcessSingleServer(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        protected override void ProcessSingleServer(IAccessTokenConnection server)
         {
             try {
                 ExecuteOperation(server);
@@ -276,7 +273,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
 
         // The foreach is still what runs the upload. Without enumeration, line 447 would never
         // execute, even though the iterator yields nothing.
-        private void ExecuteOperation(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        private void ExecuteOperation(IAccessTokenConnection server)
         {
             var apiProxy = CreateApiProxy(server);
             var apiResults = CallApiProxy(apiProxy);
@@ -295,7 +292,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CompatibilityMatrixApi
             get { return "global:defaultSddcManagerConnections"; }
         }
 
-        protected override LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server) {
+        protected override LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi CreateApiProxy(IAccessTokenConnection server) {
             return new LorvaRio.Vcf.SddcManager.Api.CompatibilityMatrixApi(server.GetClient(), server.GetConfiguration(), null);
         }
 

@@ -1,15 +1,12 @@
 using System;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Authentication;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
@@ -18,8 +15,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
     /// no arguments the call passes nulls for all six.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "VcfGetConfigs", ConfirmImpact = ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.PageOfConfigDriftSpec) })]
-    public class InvokeVcfGetConfigs : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi, EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfConfigDriftSpec) })]
+    public class InvokeVcfGetConfigs : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi, IAccessTokenConnection>
     {
         // Optional and bindable from the pipeline. When it is neither piped nor given, it stays
         // null and is passed to GetConfigs as null.
@@ -51,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
         // Runs the operation once. Only on an ApiException with ErrorCode 401 does it refresh the
         // token and run everything a second time. Any other error, or a second 401, propagates to
         // the caller. There is exactly one retry.
-        protected override void ProcessSingleServer(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        protected override void ProcessSingleServer(IAccessTokenConnection server)
         {
             try {
                 ExecuteOperation(server);
@@ -69,7 +66,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
         // CallApiProxy is an iterator, so the HTTP request does not run on line 62. It runs when
         // the foreach below first enumerates. That is why a 401 surfaces inside this method, after
         // usage reporting, and why the retry path reports usage a second time.
-        private void ExecuteOperation(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        private void ExecuteOperation(IAccessTokenConnection server)
         {
             var apiProxy = CreateApiProxy(server);
             var apiResults = CallApiProxy(apiProxy);
@@ -98,7 +95,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
 
         // A new proxy is created on every attempt, so the retry uses the client and configuration
         // read after the refresh.
-        protected override LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server) {
+        protected override LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi CreateApiProxy(IAccessTokenConnection server) {
             return new LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
@@ -114,8 +111,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
     /// is the same as InvokeVcfGetConfigs.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "VcfGetReconciliationTask", ConfirmImpact = ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.Task) })]
-    public class InvokeVcfGetReconciliationTask : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi, EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.Task) })]
+    public class InvokeVcfGetReconciliationTask : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi, IAccessTokenConnection>
     {
         // Mandatory and pipeline-bindable. The value is forwarded as given, with no empty-string
         // check here.
@@ -124,7 +121,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
 
         // One retry on 401 only, after refreshing the token. Because this is a read, repeating it
         // has no side effect on the task.
-        protected override void ProcessSingleServer(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        protected override void ProcessSingleServer(IAccessTokenConnection server)
         {
             try {
                 ExecuteOperation(server);
@@ -138,7 +135,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
 
         // The request is deferred until the foreach enumerates the iterator from CallApiProxy.
         // Usage reporting precedes it, and it repeats on the retry.
-        private void ExecuteOperation(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        private void ExecuteOperation(IAccessTokenConnection server)
         {
             var apiProxy = CreateApiProxy(server);
             var apiResults = CallApiProxy(apiProxy);
@@ -158,7 +155,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
         }
 
         // The proxy is rebuilt per attempt so that the refreshed token state is used.
-        protected override LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server) {
+        protected override LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi CreateApiProxy(IAccessTokenConnection server) {
             return new LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi(server.GetClient(), server.GetConfiguration(), null);
         }
 
@@ -173,18 +170,18 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
     /// was rejected, so the single retry resubmits the same spec.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Invoke", "VcfReconcileConfigs", ConfirmImpact = ConfirmImpact.High)]
-    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.SddcManager.Model.Task) })]
-    public class InvokeVcfReconcileConfigs : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi, EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection>
+    [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Vcf.CloudBuilder.Model.Task) })]
+    public class InvokeVcfReconcileConfigs : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi, IAccessTokenConnection>
     {
         // The spec can come from the pipeline. The transformation attribute maps between
         // ConfigDriftApplySpec and its JSON wrapper type.
         [System.Management.Automation.ParameterAttribute(Mandatory=true, ValueFromPipeline = true)]
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec), typeof(LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.ConfigDriftApplySpec ConfigDriftApplySpec {get; set; }
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.ConfigDriftApplySpec ConfigDriftApplySpec {get; set; }
 
         // Other failures after the request reached the server are not retried. Only ErrorCode 401
         // triggers the refresh and second attempt.
-        protected override void ProcessSingleServer(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        protected override void ProcessSingleServer(IAccessTokenConnection server)
         {
             try {
                 ExecuteOperation(server);
@@ -198,7 +195,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
 
         // The reconcile request is sent only when the foreach below starts enumerating
         // CallApiProxy's iterator.
-        private void ExecuteOperation(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server)
+        private void ExecuteOperation(IAccessTokenConnection server)
         {
             var apiProxy = CreateApiProxy(server);
             var apiResults = CallApiProxy(apiProxy);
@@ -217,7 +214,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ConfigReconcilerApi {
             get { return "global:defaultSddcManagerConnections"; }
         }
 
-        protected override LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi CreateApiProxy(EvteTo.Sdk.OpenApi.Cmdlets.IAccessTokenConnection server) {
+        protected override LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi CreateApiProxy(IAccessTokenConnection server) {
             return new LorvaRio.Vcf.SddcManager.Api.ConfigReconcilerApi(server.GetClient(), server.GetConfiguration(), null);
         }
 

@@ -11,7 +11,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi;
 using System.Net.Http;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi
 {

@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi;
 using System.Net.Http;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi
 {
@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi
         /// <summary>Lists of VCF components</summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         [JsonWrapperTransformation(typeof(CredentialsExpirationSpec), typeof(CredentialsExpirationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.CredentialsExpirationSpec CredentialsExpirationSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.CredentialsExpirationSpec CredentialsExpirationSpec { get; set; }
 
         /// <summary>The simplified default connection variable to auto-set to the latest connection after the operation runs.</summary>
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";

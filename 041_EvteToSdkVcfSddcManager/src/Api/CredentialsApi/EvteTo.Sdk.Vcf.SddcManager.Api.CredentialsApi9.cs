@@ -11,7 +11,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi;
 using System.Net.Http;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi
 {
@@ -27,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.CredentialsApi
         /// <summary>Password to retry</summary>
         [Parameter(Mandatory = true)]
         [JsonWrapperTransformation(typeof(CredentialsUpdateSpec), typeof(CredentialsUpdateSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.CredentialsUpdateSpec CredentialsUpdateSpec { get; set; }
+        public LorvaRio.Vcf.CloudBuilder.Model.CredentialsUpdateSpec CredentialsUpdateSpec { get; set; }
 
         /// <summary>The simplified default connection variable to auto-set to the latest connection after the operation runs.</summary>
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";

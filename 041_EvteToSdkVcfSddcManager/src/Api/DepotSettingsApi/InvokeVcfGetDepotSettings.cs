@@ -3,7 +3,7 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
 
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DepotSettingsApi
     /// Cmdlet that reads the software depot settings; it takes no parameters.
     /// </summary>
     [Cmdlet("Invoke", "VcfGetDepotSettings", ConfirmImpact=ConfirmImpact.High)]
-    [OutputType(typeof (LorvaRio.Vcf.SddcManager.Model.DepotSettings))]
+    [OutputType(typeof (LorvaRio.Vcf.CloudBuilder.Model.DepotSettings))]
     public class InvokeVcfGetDepotSettings : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.DepotSettingsApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         protected override void ProcessSingleServer(IAccessTokenConnection server)

@@ -3,7 +3,7 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
 
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -17,15 +17,15 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DepotSettingsApi
     /// Cmdlet that replaces the depot settings and returns the resulting settings.
     /// </summary>
     [Cmdlet("Invoke", "VcfUpdateDepotSettings", ConfirmImpact=ConfirmImpact.High)]
-    [OutputType(typeof (LorvaRio.Vcf.SddcManager.Model.DepotSettings))]
+    [OutputType(typeof (LorvaRio.Vcf.CloudBuilder.Model.DepotSettings))]
     public class InvokeVcfUpdateDepotSettings : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.DepotSettingsApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         /// <summary>
         /// Pipeline-bound settings object, accepted as JSON through its wrapper type.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.SddcManager.Model.DepotSettings), typeof(LorvaRio.Vcf.SddcManager.Model.DepotSettingsJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.DepotSettings DepotSettings { get; set; }
+        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.CloudBuilder.Model.DepotSettings), typeof(LorvaRio.Vcf.CloudBuilder.Model.DepotSettingsJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.DepotSettings DepotSettings { get; set; }
 
         protected override void ProcessSingleServer(IAccessTokenConnection server)
         {

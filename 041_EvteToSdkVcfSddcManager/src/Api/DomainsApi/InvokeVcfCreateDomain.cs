@@ -5,14 +5,11 @@ using System.Management.Automation;
 using EvteTo.Sdk.Vcf.SddcManager;
 using Core = EvteTo.Sdk.Vcf.SddcManager;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Collections.Generic;
 using LorvaRio.Vcf.SddcManager;
-using Include = LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
+using Include = LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Collections.Generic.Concurrent;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -61,7 +58,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
     /// <para>This API creates a workload domain using a VI workload domain specification and returns the task details.</para>
     ///      
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "VcfCreateDomain", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfCreateDomain", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Task))]
     public class InvokeVcfCreateDomain : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// is prompted.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfDeleteDomain", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
         public class InvokeVcfDeleteDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

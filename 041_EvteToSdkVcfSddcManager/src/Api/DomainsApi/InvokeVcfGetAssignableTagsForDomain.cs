@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// token refresh and a repeat of the whole operation.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfGetAssignableTagsForDomain", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfTag))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfTag))]
         public class InvokeVcfGetAssignableTagsForDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// server.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfGetClusterCriteria", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfClusterCriterion))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfClusterCriterion))]
         public class InvokeVcfGetClusterCriteria : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

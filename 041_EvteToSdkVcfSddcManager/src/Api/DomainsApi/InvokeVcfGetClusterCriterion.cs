@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// and Name stays fixed across pipeline inputs.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfGetClusterCriterion", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ClusterCriterion))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion))]
         public class InvokeVcfGetClusterCriterion : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

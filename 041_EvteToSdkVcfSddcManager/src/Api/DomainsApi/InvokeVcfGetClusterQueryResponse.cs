@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// parameters are mandatory, and only DomainId binds from the pipeline.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfGetClusterQueryResponse", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse))]
         public class InvokeVcfGetClusterQueryResponse : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

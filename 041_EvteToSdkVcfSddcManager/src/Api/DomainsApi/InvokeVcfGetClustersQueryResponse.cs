@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// ClusterQueryResponse.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfGetClustersQueryResponse", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse))]
         public class InvokeVcfGetClustersQueryResponse : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// because the names must match the DomainsApi method.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDatastoreCriterion1", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion))]
         public class InvokeVcfGetDatastoreCriterion1 : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

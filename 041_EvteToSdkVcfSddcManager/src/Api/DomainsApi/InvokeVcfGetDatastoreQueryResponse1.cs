@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// pipeline.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDatastoreQueryResponse1", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse))]
         public class InvokeVcfGetDatastoreQueryResponse1 : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

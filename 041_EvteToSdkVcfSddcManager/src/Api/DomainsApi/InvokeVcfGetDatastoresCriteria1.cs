@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// Lists the datastore query criteria for DomainId as a single PageOfDatastoreCriterion.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDatastoresCriteria1", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfDatastoreCriterion))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfDatastoreCriterion))]
         public class InvokeVcfGetDatastoresCriteria1 : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

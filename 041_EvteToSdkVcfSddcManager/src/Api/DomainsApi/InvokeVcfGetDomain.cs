@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// base class selects.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDomain", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Domain))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Domain))]
         public class InvokeVcfGetDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

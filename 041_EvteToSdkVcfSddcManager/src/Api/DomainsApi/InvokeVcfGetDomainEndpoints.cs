@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// Writes the PageOfEndpoint for domain Id as a single object, without unrolling the page.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDomainEndpoints", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfEndpoint))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfEndpoint))]
         public class InvokeVcfGetDomainEndpoints : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// Returns the TagManagerModel for domain Id, which carries the tag-manager address.
         /// </summary>
         [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDomainTagManagerUrl", ConfirmImpact = ConfirmImpact.High)]
-        [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.TagManagerModel))]
+        [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.TagManagerModel))]
         public class InvokeVcfGetDomainTagManagerUrl : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
 

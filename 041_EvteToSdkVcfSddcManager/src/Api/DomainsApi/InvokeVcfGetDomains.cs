@@ -4,7 +4,7 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
 
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
     /// writes each returned page object to the pipeline.
     /// </summary>
     [Cmdlet("Invoke", "VcfGetDomains", ConfirmImpact=ConfirmImpact.High)]
-    [OutputType(typeof (LorvaRio.Vcf.SddcManager.Model.PageOfDomain))]
+    [OutputType(typeof (LorvaRio.Vcf.CloudBuilder.Model.PageOfDomain))]
     public class InvokeVcfGetDomains : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.DomainsApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         /// <summary>

@@ -4,7 +4,7 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
 
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
     /// Cmdlet that returns the tags assigned to one domain, identified by Id.
     /// </summary>
     [Cmdlet("Invoke", "VcfGetTagsAssignedToDomain", ConfirmImpact=ConfirmImpact.High)]
-    [OutputType(typeof (LorvaRio.Vcf.SddcManager.Model.PageOfTag))]
+    [OutputType(typeof (LorvaRio.Vcf.CloudBuilder.Model.PageOfTag))]
     public class InvokeVcfGetTagsAssignedToDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.DomainsApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         /// <summary>

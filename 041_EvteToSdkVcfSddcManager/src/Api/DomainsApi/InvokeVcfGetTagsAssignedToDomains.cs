@@ -3,7 +3,7 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
 
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
     /// Cmdlet that returns tag assignments across all domains; it takes no parameters.
     /// </summary>
     [Cmdlet("Invoke", "VcfGetTagsAssignedToDomains", ConfirmImpact=ConfirmImpact.High)]
-    [OutputType(typeof (LorvaRio.Vcf.SddcManager.Model.PageOfTagsForResource))]
+    [OutputType(typeof (LorvaRio.Vcf.CloudBuilder.Model.PageOfTagsForResource))]
     public class InvokeVcfGetTagsAssignedToDomains : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.DomainsApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         protected override void ProcessSingleServer(IAccessTokenConnection server)

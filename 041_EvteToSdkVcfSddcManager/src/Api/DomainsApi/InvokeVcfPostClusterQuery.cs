@@ -4,7 +4,7 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
 
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
     /// Cmdlet that queries one named cluster in a domain using a cluster criterion.
     /// </summary>
     [Cmdlet("Invoke", "VcfPostClusterQuery", ConfirmImpact=ConfirmImpact.High)]
-    [OutputType(typeof (LorvaRio.Vcf.SddcManager.Model.ClusterQueryResponse))]
+    [OutputType(typeof (LorvaRio.Vcf.CloudBuilder.Model.ClusterQueryResponse))]
     public class InvokeVcfPostClusterQuery : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.DomainsApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         /// <summary>
@@ -35,8 +35,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
         /// wrapper type.
         /// </summary>
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.SddcManager.Model.ClusterCriterion), typeof(LorvaRio.Vcf.SddcManager.Model.ClusterCriterionJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.ClusterCriterion ClusterCriterion { get; set; }
+        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion), typeof(LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterionJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.ClusterCriterion ClusterCriterion { get; set; }
 
         protected override void ProcessSingleServer(IAccessTokenConnection server)
         {

@@ -4,7 +4,7 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
 
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
     /// Cmdlet that queries datastores in a domain by a datastore criterion.
     /// </summary>
     [Cmdlet("Invoke", "VcfPostDatastoreQuery1", ConfirmImpact=ConfirmImpact.High)]
-    [OutputType(typeof (LorvaRio.Vcf.SddcManager.Model.DatastoreQueryResponse))]
+    [OutputType(typeof (LorvaRio.Vcf.CloudBuilder.Model.DatastoreQueryResponse))]
     public class InvokeVcfPostDatastoreQuery1 : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.DomainsApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         /// <summary>
@@ -31,8 +31,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
         /// Accepts the criterion as JSON through its wrapper type before the call.
         /// </summary>
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion), typeof(LorvaRio.Vcf.SddcManager.Model.DatastoreCriterionJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.DatastoreCriterion DsCriterion { get; set; }
+        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion), typeof(LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterionJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.DatastoreCriterion DsCriterion { get; set; }
 
         protected override void ProcessSingleServer(IAccessTokenConnection server)
         {

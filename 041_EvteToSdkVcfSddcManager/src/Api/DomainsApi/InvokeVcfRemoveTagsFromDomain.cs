@@ -4,7 +4,7 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
 
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
     /// changes state.
     /// </summary>
     [Cmdlet("Invoke", "VcfRemoveTagsFromDomain", ConfirmImpact=ConfirmImpact.High)]
-    [OutputType(typeof (LorvaRio.Vcf.SddcManager.Model.TagAssignmentResult))]
+    [OutputType(typeof (LorvaRio.Vcf.CloudBuilder.Model.TagAssignmentResult))]
     public class InvokeVcfRemoveTagsFromDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.DomainsApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         /// <summary>
@@ -32,8 +32,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
         /// Tags to remove, accepted as JSON via the wrapper type.
         /// </summary>
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.SddcManager.Model.TagsSpec), typeof(LorvaRio.Vcf.SddcManager.Model.TagsSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.TagsSpec TagsSpec { get; set; }
+        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.CloudBuilder.Model.TagsSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.TagsSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.TagsSpec TagsSpec { get; set; }
 
         protected override void ProcessSingleServer(IAccessTokenConnection server)
         {

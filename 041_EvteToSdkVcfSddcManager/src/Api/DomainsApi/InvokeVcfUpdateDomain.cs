@@ -4,7 +4,7 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
 
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
     /// Cmdlet that updates a domain and returns the appliance Task tracking the change.
     /// </summary>
     [Cmdlet("Invoke", "VcfUpdateDomain", ConfirmImpact=ConfirmImpact.High)]
-    [OutputType(typeof (LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof (LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfUpdateDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.DomainsApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         /// <summary>
@@ -31,8 +31,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
         /// Update spec may be given as JSON, converted through its wrapper type.
         /// </summary>
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.SddcManager.Model.DomainUpdateSpec), typeof(LorvaRio.Vcf.SddcManager.Model.DomainUpdateSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.DomainUpdateSpec DomainUpdateSpec { get; set; }
+        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.CloudBuilder.Model.DomainUpdateSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.DomainUpdateSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.DomainUpdateSpec DomainUpdateSpec { get; set; }
 
         protected override void ProcessSingleServer(IAccessTokenConnection server)
         {

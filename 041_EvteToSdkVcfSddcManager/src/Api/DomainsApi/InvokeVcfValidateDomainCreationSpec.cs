@@ -3,7 +3,7 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Client;
 
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -18,15 +18,15 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi
     /// result.
     /// </summary>
     [Cmdlet("Invoke", "VcfValidateDomainCreationSpec", ConfirmImpact=ConfirmImpact.High)]
-    [OutputType(typeof (LorvaRio.Vcf.SddcManager.Model.Validation))]
+    [OutputType(typeof (LorvaRio.Vcf.CloudBuilder.Model.Validation))]
     public class InvokeVcfValidateDomainCreationSpec : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.DomainsApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         /// <summary>
         /// The spec itself is pipeline-bound and may be supplied as JSON via its wrapper type.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.SddcManager.Model.DomainCreationSpec), typeof(LorvaRio.Vcf.SddcManager.Model.DomainCreationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.DomainCreationSpec DomainCreationSpec { get; set; }
+        [JsonWrapperTransformation(typeof (LorvaRio.Vcf.CloudBuilder.Model.DomainCreationSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.DomainCreationSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.DomainCreationSpec DomainCreationSpec { get; set; }
 
         protected override void ProcessSingleServer(IAccessTokenConnection server)
         {

@@ -4,14 +4,11 @@ using System.Management.Automation;
 using EvteTo.Sdk.Vcf.SddcManager;
 using Core = EvteTo.Sdk.Vcf.SddcManager;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Collections.Generic;
 using LorvaRio.Vcf.SddcManager;
-using Include = LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
+using Include = LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Collections.Generic.Concurrent;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Sdk.Vcf.SddcManager.Api.FIPSModeDetailsApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -26,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.FIPSModeDetailsApi {
     /// <para>Returns the Default Crypto Policy for FIPS supported OS's.</para>
     ///      
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetFIPSConfiguration", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetFIPSConfiguration", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Fips))]
     public class InvokeVcfGetFIPSConfiguration : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.FIPSModeDetailsApi, IAccessTokenConnection> {
 

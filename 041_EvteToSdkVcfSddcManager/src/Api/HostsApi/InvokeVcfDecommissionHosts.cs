@@ -4,15 +4,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
     using System.Runtime.CompilerServices;
     using Newtonsoft.Json.Linq;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Binding.OpenApi;
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Client;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.ViCore.Impl.V1.Authentication;
 
     
     /// <summary>
@@ -27,7 +24,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
         /// request.
         /// </summary>
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
-        public System.Collections.Generic.List<HostDecommissionSpec> HostDecommissionSpecs { get; set; }
+        public global::System.Collections.Generic.List<HostDecommissionSpec> HostDecommissionSpecs { get; set; }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
 
@@ -68,7 +65,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
                 server.GetClient(), server.GetConfiguration());
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(HostsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(HostsApi api) {
             // Exactly one Task is yielded for the whole request.
             yield return api.DecommissionHosts(HostDecommissionSpecs);
         }

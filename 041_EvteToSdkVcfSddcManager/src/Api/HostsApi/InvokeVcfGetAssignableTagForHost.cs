@@ -5,14 +5,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
     using System.Runtime.CompilerServices;
     using Newtonsoft.Json.Linq;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Binding.OpenApi;
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Client;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.VimAutomation.Common.Util10;
-    using EvteTo.VimAutomation.ViCore.Impl.V1.Authentication;
 
     
     /// <summary>
@@ -26,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
         /// Id binds from the pipeline, so one lookup runs per piped host id.
         /// </summary>
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
 
@@ -67,7 +64,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
                 server.GetClient(), server.GetConfiguration());
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(HostsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(HostsApi api) {
             // Yields the whole PageOfTag as a single object, without splitting it into separate
             // tags.
             yield return api.GetAssignableTagForHost(Id);

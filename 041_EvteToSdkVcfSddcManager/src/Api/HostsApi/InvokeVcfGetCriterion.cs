@@ -5,14 +5,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
     using System.Runtime.CompilerServices;
     using Newtonsoft.Json.Linq;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Binding.OpenApi;
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Client;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.VimAutomation.Common.Util10;
-    using EvteTo.VimAutomation.ViCore.Impl.V1.Authentication;
 
     
     /// <summary>
@@ -26,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
         /// Name binds from the pipeline, so each piped name results in a separate lookup.
         /// </summary>
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
-        public System.String Name { get; set; }
+        public global::System.String Name { get; set; }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
 
@@ -67,7 +64,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
                 server.GetClient(), server.GetConfiguration());
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(HostsApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(HostsApi api) {
             // Exactly one criterion object is yielded per lookup.
             yield return api.GetCriterion(Name);
         }

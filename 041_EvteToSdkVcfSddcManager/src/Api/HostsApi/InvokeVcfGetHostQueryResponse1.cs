@@ -5,14 +5,11 @@ using System.Management.Automation;
 using EvteTo.Sdk.Vcf.SddcManager;
 using Core = EvteTo.Sdk.Vcf.SddcManager;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Collections.Generic;
 using LorvaRio.Vcf.SddcManager;
-using Include = LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
+using Include = LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Collections.Generic.Concurrent;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -288,7 +285,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
     /// <para>Returns details for all commissioned hosts based on the query. </para>
     ///      
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetHostQueryResponse1", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetHostQueryResponse1", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(HostQueryResponse))]
     public class InvokeVcfGetHostQueryResponse1 : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.HostsApi, IAccessTokenConnection> {
 

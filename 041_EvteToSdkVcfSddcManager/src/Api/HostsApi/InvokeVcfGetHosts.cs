@@ -5,14 +5,11 @@ using System.Management.Automation;
 using EvteTo.Sdk.Vcf.SddcManager;
 using Core = EvteTo.Sdk.Vcf.SddcManager;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Collections.Generic;
 using LorvaRio.Vcf.SddcManager;
-using Include = LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
+using Include = LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Collections.Generic.Concurrent;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -30,7 +27,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
     /// <para>Returns details for all the registered hosts.</para>
     ///      
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetHosts", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetHosts", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PageOfHost))]
     public class InvokeVcfGetHosts : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.HostsApi, IAccessTokenConnection> {
 

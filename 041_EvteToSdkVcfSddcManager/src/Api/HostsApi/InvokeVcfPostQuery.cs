@@ -4,14 +4,11 @@ using System.Management.Automation;
 using EvteTo.Sdk.Vcf.SddcManager;
 using Core = EvteTo.Sdk.Vcf.SddcManager;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Collections.Generic;
 using LorvaRio.Vcf.SddcManager;
-using Include = LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
+using Include = LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Collections.Generic.Concurrent;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -286,7 +283,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
     /// <para>Returns details for all commissioned hosts based on the query. </para>
     ///      
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "VcfPostQuery", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfPostQuery", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(HostQueryResponse))]
     public class InvokeVcfPostQuery : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.HostsApi, IAccessTokenConnection> {
 

@@ -5,14 +5,11 @@ using System.Management.Automation;
 using EvteTo.Sdk.Vcf.SddcManager;
 using Core = EvteTo.Sdk.Vcf.SddcManager;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Collections.Generic;
 using LorvaRio.Vcf.SddcManager;
-using Include = LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
+using Include = LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Collections.Generic.Concurrent;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -31,7 +28,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
     ///      
     ///      
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "VcfRemoveTagsFromHost", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfRemoveTagsFromHost", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TagAssignmentResult))]
     public class InvokeVcfRemoveTagsFromHost : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.HostsApi, IAccessTokenConnection> {
 

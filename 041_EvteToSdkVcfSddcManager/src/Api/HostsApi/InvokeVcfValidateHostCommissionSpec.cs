@@ -5,14 +5,11 @@ using System.Management.Automation;
 using EvteTo.Sdk.Vcf.SddcManager;
 using Core = EvteTo.Sdk.Vcf.SddcManager;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Sdk.OpenApi.Collections.Generic;
 using LorvaRio.Vcf.SddcManager;
-using Include = LorvaRio.Vcf.SddcManager.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1;
+using Include = LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Collections.Generic.Concurrent;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -37,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.HostsApi {
     /// <para>Validates the inputs specified in the Host Commission spec.</para>
     ///      
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "VcfValidateHostCommissionSpec", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfValidateHostCommissionSpec", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Validation))]
     public class InvokeVcfValidateHostCommissionSpec : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.HostsApi, IAccessTokenConnection> {
 

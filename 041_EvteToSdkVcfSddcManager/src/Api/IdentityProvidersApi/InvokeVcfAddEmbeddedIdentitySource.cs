@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Net.Http;
@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
     [Cmdlet(VerbsLifecycle.Invoke, "VcfAddEmbeddedIdentitySource", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 
     [OutputType(typeof(object))]
-    public class InvokeVcfAddEmbeddedIdentitySource : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi, global::IAccessTokenConnection>
+    public class InvokeVcfAddEmbeddedIdentitySource : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi, global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         #region -Parameter Declarations-
 
@@ -29,8 +29,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
             /// Identity Source specification.
             /// </summary>
             [Parameter(Mandatory = true, ValueFromPipeline = false)]
-            [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.IdentitySourceSpec), typeof(LorvaRio.Vcf.SddcManager.Model.IdentitySourceSpecJsonWrapper))]
-            public LorvaRio.Vcf.SddcManager.Model.IdentitySourceSpec IdentitySourceSpec { get; set; }
+            [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.IdentitySourceSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.IdentitySourceSpecJsonWrapper))]
+            public LorvaRio.Vcf.CloudBuilder.Model.IdentitySourceSpec IdentitySourceSpec { get; set; }
 
             #endregion
 
@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
         /// <summary>
         /// Refreshes the token and retries once on 401. On a retry the add is sent a second time.
         /// </summary>
-        protected override void ProcessSingleServer(global::IAccessTokenConnection server)
+        protected override void ProcessSingleServer(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             try
             {
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
             }
         }
 
-        private void ExecuteOperation(global::IAccessTokenConnection server)
+        private void ExecuteOperation(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             var api = this.CreateApiProxy(server);
             // The add is deferred until the loop below enumerates the iterator.
@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
         /// <summary>
         /// Recreated on each attempt so the retry uses the refreshed token.
         /// </summary>
-        protected override LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi CreateApiProxy(global::IAccessTokenConnection server)
+        protected override LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi CreateApiProxy(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             return new LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi(server.GetClient(),
                                                server.GetConfiguration(), null);

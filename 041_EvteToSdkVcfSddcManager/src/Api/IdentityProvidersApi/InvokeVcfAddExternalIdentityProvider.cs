@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Net.Http;
@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
     [Cmdlet(VerbsLifecycle.Invoke, "VcfAddExternalIdentityProvider", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 
     [OutputType(typeof(object))]
-    public class InvokeVcfAddExternalIdentityProvider : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi, global::IAccessTokenConnection>
+    public class InvokeVcfAddExternalIdentityProvider : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi, global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         #region -Parameter Declarations-
 
@@ -23,8 +23,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
             /// Identity Provider Spec.
             /// </summary>
             [Parameter(Mandatory = true, ValueFromPipeline = true)]
-            [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.IdentityProviderSpec), typeof(LorvaRio.Vcf.SddcManager.Model.IdentityProviderSpecJsonWrapper))]
-            public LorvaRio.Vcf.SddcManager.Model.IdentityProviderSpec IdentityProviderSpec { get; set; }
+            [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.IdentityProviderSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.IdentityProviderSpecJsonWrapper))]
+            public LorvaRio.Vcf.CloudBuilder.Model.IdentityProviderSpec IdentityProviderSpec { get; set; }
 
             #endregion
 
@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
         /// <summary>
         /// One retry after a token refresh on 401. A repeated 401 propagates to the caller.
         /// </summary>
-        protected override void ProcessSingleServer(global::IAccessTokenConnection server)
+        protected override void ProcessSingleServer(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             try
             {
@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
             }
         }
 
-        private void ExecuteOperation(global::IAccessTokenConnection server)
+        private void ExecuteOperation(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             var api = this.CreateApiProxy(server);
             // The request is deferred until the loop below enumerates the iterator.
@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
         /// <summary>
         /// A new proxy per attempt picks up the refreshed token.
         /// </summary>
-        protected override LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi CreateApiProxy(global::IAccessTokenConnection server)
+        protected override LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi CreateApiProxy(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             return new LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi(server.GetClient(),
                                                server.GetConfiguration(), null);

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Net.Http;
@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
     [Cmdlet(VerbsLifecycle.Invoke, "VcfDeleteExternalIdentityProvider", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 
     [OutputType(typeof(object))]
-    public class InvokeVcfDeleteExternalIdentityProvider : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi, global::IAccessTokenConnection>
+    public class InvokeVcfDeleteExternalIdentityProvider : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi, global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         #region -Parameter Declarations-
 
@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
         /// The token is refreshed on 401 and the deletion is requested once more. A repeated 401
         /// propagates to the caller.
         /// </summary>
-        protected override void ProcessSingleServer(global::IAccessTokenConnection server)
+        protected override void ProcessSingleServer(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             try
             {
@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
             }
         }
 
-        private void ExecuteOperation(global::IAccessTokenConnection server)
+        private void ExecuteOperation(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             var api = this.CreateApiProxy(server);
             // The deletion request is deferred until the loop below enumerates the iterator.
@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
         /// <summary>
         /// Rebuilt per attempt so the current token is used.
         /// </summary>
-        protected override LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi CreateApiProxy(global::IAccessTokenConnection server)
+        protected override LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi CreateApiProxy(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             return new LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi(server.GetClient(),
                                                server.GetConfiguration(), null);

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Linq;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Net.Http;
@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
     [Cmdlet(VerbsLifecycle.Invoke, "VcfDeleteIdentitySource", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 
     [OutputType(typeof(object))]
-    public class InvokeVcfDeleteIdentitySource : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi, global::IAccessTokenConnection>
+    public class InvokeVcfDeleteIdentitySource : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi, global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         #region -Parameter Declarations-
 
@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
         /// <summary>
         /// Retries once after a token refresh on 401. A repeated 401 propagates to the caller.
         /// </summary>
-        protected override void ProcessSingleServer(global::IAccessTokenConnection server)
+        protected override void ProcessSingleServer(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             try
             {
@@ -52,7 +52,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
             }
         }
 
-        private void ExecuteOperation(global::IAccessTokenConnection server)
+        private void ExecuteOperation(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             var api = this.CreateApiProxy(server);
             // The delete is deferred until the loop below enumerates the iterator.
@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
         /// <summary>
         /// A fresh proxy per attempt carries the refreshed token.
         /// </summary>
-        protected override LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi CreateApiProxy(global::IAccessTokenConnection server)
+        protected override LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi CreateApiProxy(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             return new LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi(server.GetClient(),
                                                server.GetConfiguration(), null);

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Net.Http;
@@ -14,8 +14,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGenerateSyncClientToken", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.SyncClientTokenInfo))]
-    public class InvokeVcfGenerateSyncClientToken : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi, global::IAccessTokenConnection>
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SyncClientTokenInfo))]
+    public class InvokeVcfGenerateSyncClientToken : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi, global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         #region -Parameter Declarations-
 
@@ -33,7 +33,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
         /// On 401 the token is refreshed and the generation is retried once, so a retry issues a
         /// second generation request.
         /// </summary>
-        protected override void ProcessSingleServer(global::IAccessTokenConnection server)
+        protected override void ProcessSingleServer(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             try
             {
@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
             }
         }
 
-        private void ExecuteOperation(global::IAccessTokenConnection server)
+        private void ExecuteOperation(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             var api = this.CreateApiProxy(server);
             // The token request is deferred until the loop below enumerates the iterator.
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi
         /// <summary>
         /// Rebuilt each attempt so that the refreshed access token is used.
         /// </summary>
-        protected override LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi CreateApiProxy(global::IAccessTokenConnection server)
+        protected override LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi CreateApiProxy(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             return new LorvaRio.Vcf.SddcManager.Api.IdentityProvidersApi(server.GetClient(),
                                                server.GetConfiguration(), null);

@@ -4,14 +4,11 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi {
     using System.Runtime.CompilerServices;
     using Newtonsoft.Json.Linq;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Binding.OpenApi;
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Client;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.VimAutomation.Common.Util10;
-    using EvteTo.VimAutomation.ViCore.Impl.V1.Authentication;
 
     
     /// <summary>
@@ -65,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi {
                 server.GetClient(), server.GetConfiguration());
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(IdentityProvidersApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(IdentityProvidersApi api) {
             yield return api.GetIdentityProviders();
         }
 

@@ -5,15 +5,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi {
     using System.Runtime.CompilerServices;
     using Newtonsoft.Json.Linq;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Binding.OpenApi;
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Client;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.ViCore.Impl.V1.Authentication;
 
     
     /// <summary>
@@ -28,10 +25,10 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi {
         /// Each piped string binds to Id, so piping several ids runs one update per id.
         /// </summary>
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         [Parameter(Mandatory=true)]
-        public System.String DomainName { get; set; }
+        public global::System.String DomainName { get; set; }
 
         /// <summary>
         /// The attribute lets IdentitySourceSpec be bound through IdentitySourceSpecJsonWrapper as
@@ -80,7 +77,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi {
                 server.GetClient(), server.GetConfiguration());
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(IdentityProvidersApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(IdentityProvidersApi api) {
             // The response is yielded as one object, and OutputType declares it only as object.
             yield return api.UpdateEmbeddedIdentitySource(Id, DomainName, IdentitySourceSpec);
         }

@@ -5,15 +5,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi {
     using System.Runtime.CompilerServices;
     using Newtonsoft.Json.Linq;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Binding.OpenApi;
     using LorvaRio.Vcf.SddcManager.Api;
-    using LorvaRio.Vcf.SddcManager.Client;
-    using LorvaRio.Vcf.SddcManager.Model;
+    using LorvaRio.Vcf.CloudBuilder.Model;
     using EvteTo.VimAutomation.Common.Util10;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.VimAutomation.ViCore.Impl.V1.Authentication;
 
     
     /// <summary>
@@ -29,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi {
         /// IdentityProviderSpec.
         /// </summary>
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
-        public System.String Id { get; set; }
+        public global::System.String Id { get; set; }
 
         /// <summary>
         /// The spec is bound through IdentityProviderSpecJsonWrapper by the transformation
@@ -80,7 +77,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.IdentityProvidersApi {
                 server.GetClient(), server.GetConfiguration());
         }
 
-        protected override System.Collections.IEnumerable CallApiProxy(IdentityProvidersApi api) {
+        protected override global::System.Collections.IEnumerable CallApiProxy(IdentityProvidersApi api) {
             yield return api.UpdateExternalIdentityProvider(Id, IdentityProviderSpec);
         }
 

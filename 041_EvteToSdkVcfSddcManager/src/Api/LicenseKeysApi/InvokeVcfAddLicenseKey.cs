@@ -7,12 +7,12 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi {
    /// Adds a license key and writes the key object the API returns.
    /// </summary>
    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcfAddLicenseKey", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.LicenseKey))]
+   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicenseKey))]
    public class InvokeVcfAddLicenseKey : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, IAccessTokenConnection>{ 
 
       [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
-      [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.LicenseKey), typeof(LorvaRio.Vcf.SddcManager.Model.LicenseKeyJsonWrapper))]
-      public LorvaRio.Vcf.SddcManager.Model.LicenseKey LicenseKey {
+      [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicenseKey), typeof(LorvaRio.Vcf.CloudBuilder.Model.LicenseKeyJsonWrapper))]
+      public LorvaRio.Vcf.CloudBuilder.Model.LicenseKey LicenseKey {
          get; 
          set; 
       }

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi {
    /// Fetches a license check result by Id and writes the one object returned.
    /// </summary>
    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcfGetLicenseCheckResultByID", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ResourcesLicenseCheckResult))]
+   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ResourcesLicenseCheckResult))]
    public class InvokeVcfGetLicenseCheckResultByID : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, IAccessTokenConnection>{ 
 
       [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi {
    /// Both filters are optional; unset ones are passed as null to the API.
    /// </summary>
    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcfGetLicenseInformation", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-   [System.Management.Automation.OutputType(typeof(System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.LicensingInfo>))]
+   [System.Management.Automation.OutputType(typeof(System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.LicensingInfo>))]
    public class InvokeVcfGetLicenseInformation : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, IAccessTokenConnection>{ 
 
       [System.Management.Automation.Parameter(Mandatory = false, ValueFromPipeline = true)]
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi {
       protected override System.Collections.IEnumerable CallApiProxy(LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi api) {
          // Unlike the other commands, the returned list is split so each entry reaches the
          // pipeline separately; a null list would throw here.
-         foreach(LorvaRio.Vcf.SddcManager.Model.LicensingInfo entry in api.GetLicenseInformation(ResourceType, ResourceIds))
+         foreach(LorvaRio.Vcf.CloudBuilder.Model.LicensingInfo entry in api.GetLicenseInformation(ResourceType, ResourceIds))
          {
             yield return entry;
          }

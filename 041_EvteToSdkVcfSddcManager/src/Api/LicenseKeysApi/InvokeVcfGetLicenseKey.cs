@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi {
    /// Looks up one license key by its Key string, piped or given.
    /// </summary>
    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcfGetLicenseKey", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.LicenseKey))]
+   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicenseKey))]
    public class InvokeVcfGetLicenseKey : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, IAccessTokenConnection>{ 
 
       [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -2,7 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Net.Http;
@@ -15,8 +15,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetLicenseKeys", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfLicenseKey))]
-    public class InvokeVcfGetLicenseKeys : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, global::IAccessTokenConnection>
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfLicenseKey))]
+    public class InvokeVcfGetLicenseKeys : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         #region -Parameter Declarations-
 
@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
         /// is refreshed and the request is sent exactly once more. A second 401, or any other
         /// error, reaches the caller.
         /// </summary>
-        protected override void ProcessSingleServer(global::IAccessTokenConnection server)
+        protected override void ProcessSingleServer(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             try
             {
@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
             }
         }
 
-        private void ExecuteOperation(global::IAccessTokenConnection server)
+        private void ExecuteOperation(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             var api = this.CreateApiProxy(server);
             // CallApiProxy is an iterator, so this line sends no request yet. The request is sent
@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
         /// <summary>
         /// A new proxy is built on every attempt, so a retry picks up the refreshed token.
         /// </summary>
-        protected override LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi CreateApiProxy(global::IAccessTokenConnection server)
+        protected override LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi CreateApiProxy(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             return new LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi(server.GetClient(),
                                                server.GetConfiguration(), null);

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Net.Http;
@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
     [Cmdlet(VerbsLifecycle.Invoke, "VcfRemoveLicenseKey", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 
     [OutputType(typeof(void))]
-    public class InvokeVcfRemoveLicenseKey : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, global::IAccessTokenConnection>
+    public class InvokeVcfRemoveLicenseKey : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         #region -Parameter Declarations-
 
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
         /// A 401 is retried once after refreshing the token. Because the delete runs again on the
         /// retry, a key removed by the first attempt could be requested for removal twice.
         /// </summary>
-        protected override void ProcessSingleServer(global::IAccessTokenConnection server)
+        protected override void ProcessSingleServer(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             try
             {
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
             }
         }
 
-        private void ExecuteOperation(global::IAccessTokenConnection server)
+        private void ExecuteOperation(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             var api = this.CreateApiProxy(server);
             // No delete is sent yet. The iterator runs only when the loop below enumerates it.
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
 
         #region -Server Protected Methods-
 
-        protected override LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi CreateApiProxy(global::IAccessTokenConnection server)
+        protected override LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi CreateApiProxy(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             return new LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi(server.GetClient(),
                                                server.GetConfiguration(), null);

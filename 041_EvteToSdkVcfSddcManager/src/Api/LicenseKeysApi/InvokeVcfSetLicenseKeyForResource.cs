@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Net.Http;
@@ -14,8 +14,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfSetLicenseKeyForResource", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
-    public class InvokeVcfSetLicenseKeyForResource : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, global::IAccessTokenConnection>
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
+    public class InvokeVcfSetLicenseKeyForResource : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         #region -Parameter Declarations-
 
@@ -24,8 +24,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
         /// LicensingSpec before binding.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-            [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.LicensingSpec), typeof(LorvaRio.Vcf.SddcManager.Model.LicensingSpecJsonWrapper))]
-            public LorvaRio.Vcf.SddcManager.Model.LicensingSpec LicensingSpec { get; set; }
+            [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicensingSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.LicensingSpecJsonWrapper))]
+            public LorvaRio.Vcf.CloudBuilder.Model.LicensingSpec LicensingSpec { get; set; }
 
             #endregion
 
@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
         /// <summary>
         /// Retries once on 401 after a token refresh. A second 401 propagates to the caller.
         /// </summary>
-        protected override void ProcessSingleServer(global::IAccessTokenConnection server)
+        protected override void ProcessSingleServer(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             try
             {
@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
             }
         }
 
-        private void ExecuteOperation(global::IAccessTokenConnection server)
+        private void ExecuteOperation(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             var api = this.CreateApiProxy(server);
             // The assignment request is deferred until the loop below enumerates the iterator.
@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
         /// <summary>
         /// The proxy is rebuilt on each attempt so the refreshed token is used.
         /// </summary>
-        protected override LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi CreateApiProxy(global::IAccessTokenConnection server)
+        protected override LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi CreateApiProxy(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             return new LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi(server.GetClient(),
                                                server.GetConfiguration(), null);

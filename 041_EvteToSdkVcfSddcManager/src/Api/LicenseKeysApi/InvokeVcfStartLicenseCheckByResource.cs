@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Net.Http;
@@ -14,8 +14,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfStartLicenseCheckByResource", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.ResourcesLicenseCheckResult))]
-    public class InvokeVcfStartLicenseCheckByResource : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, global::IAccessTokenConnection>
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.ResourcesLicenseCheckResult))]
+    public class InvokeVcfStartLicenseCheckByResource : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         #region -Parameter Declarations-
 
@@ -24,8 +24,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
         /// ResourcesLicenseCheckSpec.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-            [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.ResourcesLicenseCheckSpec), typeof(LorvaRio.Vcf.SddcManager.Model.ResourcesLicenseCheckSpecJsonWrapper))]
-            public LorvaRio.Vcf.SddcManager.Model.ResourcesLicenseCheckSpec ResourcesLicenseCheckSpec { get; set; }
+            [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.ResourcesLicenseCheckSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.ResourcesLicenseCheckSpecJsonWrapper))]
+            public LorvaRio.Vcf.CloudBuilder.Model.ResourcesLicenseCheckSpec ResourcesLicenseCheckSpec { get; set; }
 
             #endregion
 
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
         /// One retry after refreshing the token on 401. Any other failure, or a repeated 401,
         /// propagates to the caller.
         /// </summary>
-        protected override void ProcessSingleServer(global::IAccessTokenConnection server)
+        protected override void ProcessSingleServer(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             try
             {
@@ -48,7 +48,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
             }
         }
 
-        private void ExecuteOperation(global::IAccessTokenConnection server)
+        private void ExecuteOperation(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             var api = this.CreateApiProxy(server);
             // The check is not started until the loop below enumerates the iterator.
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
         /// <summary>
         /// Built fresh per attempt so that a refreshed token takes effect.
         /// </summary>
-        protected override LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi CreateApiProxy(global::IAccessTokenConnection server)
+        protected override LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi CreateApiProxy(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             return new LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi(server.GetClient(),
                                                server.GetConfiguration(), null);

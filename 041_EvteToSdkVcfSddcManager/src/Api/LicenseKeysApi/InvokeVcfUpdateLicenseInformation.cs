@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Net.Http;
@@ -14,8 +14,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfUpdateLicenseInformation", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
 
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
-    public class InvokeVcfUpdateLicenseInformation : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, global::IAccessTokenConnection>
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
+    public class InvokeVcfUpdateLicenseInformation : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi, global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection>
     {
         #region -Parameter Declarations-
 
@@ -23,8 +23,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
             /// Updated Licensing Information content.
             /// </summary>
             [Parameter(Mandatory = true, ValueFromPipeline = true)]
-            [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.LicensingInfo), typeof(LorvaRio.Vcf.SddcManager.Model.LicensingInfoJsonWrapper))]
-            public LorvaRio.Vcf.SddcManager.Model.LicensingInfo LicenseInfo { get; set; }
+            [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.LicensingInfo), typeof(LorvaRio.Vcf.CloudBuilder.Model.LicensingInfoJsonWrapper))]
+            public LorvaRio.Vcf.CloudBuilder.Model.LicensingInfo LicenseInfo { get; set; }
 
             #endregion
 
@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
         /// On 401 the token is refreshed and the update is sent once more. A repeated 401
         /// propagates to the caller.
         /// </summary>
-        protected override void ProcessSingleServer(global::IAccessTokenConnection server)
+        protected override void ProcessSingleServer(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             try
             {
@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
             }
         }
 
-        private void ExecuteOperation(global::IAccessTokenConnection server)
+        private void ExecuteOperation(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             var api = this.CreateApiProxy(server);
             // Deferred: the update request is sent only during the enumeration below.
@@ -68,7 +68,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.LicenseKeysApi
         /// <summary>
         /// Each attempt gets a new proxy carrying the connection's current token.
         /// </summary>
-        protected override LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi CreateApiProxy(global::IAccessTokenConnection server)
+        protected override LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi CreateApiProxy(global::EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server)
         {
             return new LorvaRio.Vcf.SddcManager.Api.LicenseKeysApi(server.GetClient(),
                                                server.GetConfiguration(), null);

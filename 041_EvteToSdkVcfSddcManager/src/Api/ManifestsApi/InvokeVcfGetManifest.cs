@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ManifestsApi {
    /// Reads the manifest with no input and writes the one object returned.
    /// </summary>
    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcfGetManifest", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Manifest))]
+   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Manifest))]
    public class InvokeVcfGetManifest : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ManifestsApi, IAccessTokenConnection>{ 
 
       protected override void ProcessSingleServer(IAccessTokenConnection server) {

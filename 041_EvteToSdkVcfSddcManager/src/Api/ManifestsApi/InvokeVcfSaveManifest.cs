@@ -11,8 +11,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ManifestsApi {
    public class InvokeVcfSaveManifest : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.ManifestsApi, IAccessTokenConnection>{ 
 
       [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
-      [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.Manifest), typeof(LorvaRio.Vcf.SddcManager.Model.ManifestJsonWrapper))]
-      public LorvaRio.Vcf.SddcManager.Model.Manifest Manifest {
+      [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.Manifest), typeof(LorvaRio.Vcf.CloudBuilder.Model.ManifestJsonWrapper))]
+      public LorvaRio.Vcf.CloudBuilder.Model.Manifest Manifest {
          get; 
          set; 
       }

@@ -1,16 +1,9 @@
 using System.Collections;
-using EvteTo.VimAutomation.Sdk.Types.V1.Services;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Util10.ArgumentTransformation;
 using EvteTo.Sdk.Vcf.SddcManager.Api.NSXTClustersApi;
-using EvteTo.Sdk.Vcf.SddcManager.VmodlTypes;
-using EvteTo.Sdk.Vcf.SddcManager.VmodlTypes.Impl;
-using EvteTo.Sdk.Vcf.SddcManager.RuntimeData;
-using EvteTo.Sdk.Vcf.SddcManager.Runtime;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 

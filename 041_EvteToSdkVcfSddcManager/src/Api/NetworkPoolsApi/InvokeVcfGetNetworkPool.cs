@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.NetworkPoolsApi {
    /// pools.
    /// </summary>
    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcfGetNetworkPool", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfNetworkPool))]
+   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfNetworkPool))]
    public class InvokeVcfGetNetworkPool : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.NetworkPoolsApi, IAccessTokenConnection>{ 
 
       protected override void ProcessSingleServer(IAccessTokenConnection server) {

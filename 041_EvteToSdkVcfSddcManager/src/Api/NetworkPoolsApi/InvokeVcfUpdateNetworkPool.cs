@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.NetworkPoolsApi {
    /// Updates a pool with the supplied spec and writes back the object the API returns.
    /// </summary>
    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "VcfUpdateNetworkPool", ConfirmImpact = System.Management.Automation.ConfirmImpact.High)]
-   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NetworkPool))]
+   [System.Management.Automation.OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NetworkPool))]
    public class InvokeVcfUpdateNetworkPool : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.NetworkPoolsApi, IAccessTokenConnection>{ 
 
       [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -17,8 +17,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.NetworkPoolsApi {
       }
 
       [System.Management.Automation.Parameter(Mandatory = true)]
-      [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.NetworkPoolUpdateSpec), typeof(LorvaRio.Vcf.SddcManager.Model.NetworkPoolUpdateSpecJsonWrapper))]
-      public LorvaRio.Vcf.SddcManager.Model.NetworkPoolUpdateSpec NetworkPoolUpdateSpec {
+      [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.NetworkPoolUpdateSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.NetworkPoolUpdateSpecJsonWrapper))]
+      public LorvaRio.Vcf.CloudBuilder.Model.NetworkPoolUpdateSpec NetworkPoolUpdateSpec {
          get; 
          set; 
       }

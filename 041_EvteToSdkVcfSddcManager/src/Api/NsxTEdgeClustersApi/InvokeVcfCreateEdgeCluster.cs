@@ -1,27 +1,25 @@
-using EvteTo.Sdk.OpenApi.Cmdlets.HelperCmdlets;
 using System.Collections;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Cmdlets.CmdletsProcessor;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using System.Net.Http;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.NsxTEdgeClustersApi
 {
     /// <summary>Creates a new edge cluster by placing deployed NSX-T edge nodes behind the tier-1 gateway.</summary>
     [Cmdlet(EvteTo.Sdk.OpenApi.Cmdlets.VerbsName.Invoke, "VcfCreateEdgeCluster", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfCreateEdgeCluster : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi, IAccessTokenConnection>
     {
         #region Cmdlet Parameters
         /// <summary>Body</summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.EdgeClusterCreationSpec), typeof(LorvaRio.Vcf.SddcManager.Model.EdgeClusterCreationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.EdgeClusterCreationSpec EdgeCreationSpec { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpec EdgeCreationSpec { get; set; }
         #endregion
 
         #region Virtual Methods
@@ -78,7 +76,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.NsxTEdgeClustersApi
         /// <returns>Api Proxy object.</returns> 
         protected override LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi CreateApiProxy(IAccessTokenConnection server)
         {
-            return new LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi(server.GetClient(), server.GetConfiguration(), clientHandler: null);
+            return new LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi(server.GetClient(), server.GetConfiguration(), handler: null);
         }
 
         /// <summary>A method that calls the API operation and obtains its return value.</summary> 

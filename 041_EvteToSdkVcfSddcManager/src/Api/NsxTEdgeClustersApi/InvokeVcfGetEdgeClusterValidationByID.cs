@@ -1,20 +1,18 @@
-using EvteTo.Sdk.OpenApi.Cmdlets.HelperCmdlets;
 using System.Collections;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Cmdlets.CmdletsProcessor;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using System.Net.Http;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.NsxTEdgeClustersApi
 {
     /// <summary>Retrieve the status of the edge cluster validation workflow (for example, pending, completed, succeeded, failed).&lt;p&gt;&lt;p&gt;&lt;p&gt;Getting the latest edge cluster validation status.&lt;/p&gt;&lt;/p&gt;&lt;/p&gt;</summary>
     [Cmdlet(EvteTo.Sdk.OpenApi.Cmdlets.VerbsName.Invoke, "VcfGetEdgeClusterValidationByID", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Validation))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Validation))]
     public class InvokeVcfGetEdgeClusterValidationByID : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi, IAccessTokenConnection>
     {
         #region Cmdlet Parameters
@@ -75,7 +73,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.NsxTEdgeClustersApi
         /// <returns>Api Proxy object.</returns> 
         protected override LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi CreateApiProxy(IAccessTokenConnection server)
         {
-            return new LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi(server.GetClient(), server.GetConfiguration(), clientHandler: null);
+            return new LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi(server.GetClient(), server.GetConfiguration(), handler: null);
         }
 
         /// <summary>A method that calls the API operation and obtains its return value.</summary> 

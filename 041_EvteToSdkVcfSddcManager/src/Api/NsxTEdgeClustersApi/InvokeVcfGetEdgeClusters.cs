@@ -1,20 +1,18 @@
-using EvteTo.Sdk.OpenApi.Cmdlets.HelperCmdlets;
 using System.Collections;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Cmdlets.CmdletsProcessor;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using System.Net.Http;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.NsxTEdgeClustersApi
 {
     /// <summary>Retrieve a collection of edge clusters. Optionally, you can filter the collection by passing cluster ids through query parameters.&lt;p&gt;Getting details about the edge clusters.&lt;/p&gt;</summary>
     [Cmdlet(EvteTo.Sdk.OpenApi.Cmdlets.VerbsName.Invoke, "VcfGetEdgeClusters", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfEdgeCluster))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfEdgeCluster))]
     public class InvokeVcfGetEdgeClusters : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi, IAccessTokenConnection>
     {
         #region Cmdlet Parameters
@@ -75,7 +73,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.NsxTEdgeClustersApi
         /// <returns>Api Proxy object.</returns> 
         protected override LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi CreateApiProxy(IAccessTokenConnection server)
         {
-            return new LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi(server.GetClient(), server.GetConfiguration(), clientHandler: null);
+            return new LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi(server.GetClient(), server.GetConfiguration(), handler: null);
         }
 
         /// <summary>A method that calls the API operation and obtains its return value.</summary> 

@@ -1,20 +1,18 @@
-using EvteTo.Sdk.OpenApi.Cmdlets.HelperCmdlets;
 using System.Collections;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Cmdlets.CmdletsProcessor;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using System.Net.Http;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.NsxTEdgeClustersApi
 {
     /// <summary>Updates an edge cluster by changing the maximum number of Edge Nodes. This API is applicable only in a scale-out operation.</summary>
     [Cmdlet(EvteTo.Sdk.OpenApi.Cmdlets.VerbsName.Invoke, "VcfUpdateEdgeCluster", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfUpdateEdgeCluster : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi, IAccessTokenConnection>
     {
         #region Cmdlet Parameters
@@ -24,8 +22,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.NsxTEdgeClustersApi
 
         /// <summary>Body</summary>
         [Parameter(Mandatory = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.EdgeClusterUpdateSpec), typeof(LorvaRio.Vcf.SddcManager.Model.EdgeClusterUpdateSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.EdgeClusterUpdateSpec EdgeClusterUpdateSpec { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterUpdateSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterUpdateSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterUpdateSpec EdgeClusterUpdateSpec { get; set; }
         #endregion
 
         #region Virtual Methods
@@ -81,7 +79,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.NsxTEdgeClustersApi
         /// <returns>Api Proxy object.</returns> 
         protected override LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi CreateApiProxy(IAccessTokenConnection server)
         {
-            return new LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi(server.GetClient(), server.GetConfiguration(), clientHandler: null);
+            return new LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi(server.GetClient(), server.GetConfiguration(), handler: null);
         }
 
         /// <summary>A method that calls the API operation and obtains its return value.</summary> 

@@ -1,27 +1,25 @@
-using EvteTo.Sdk.OpenApi.Cmdlets.HelperCmdlets;
 using System.Collections;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Cmdlets.CmdletsProcessor;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using System.Net.Http;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.NsxTEdgeClustersApi
 {
     /// <summary>Validate that an edge cluster can be created.&lt;p&gt;&lt;p&gt;Validating an edge cluster.&lt;/p&gt; &lt;/p&gt;</summary>
     [Cmdlet(EvteTo.Sdk.OpenApi.Cmdlets.VerbsName.Invoke, "VcfValidateEdgeClusterCreationSpec", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Validation))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Validation))]
     public class InvokeVcfValidateEdgeClusterCreationSpec : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi, IAccessTokenConnection>
     {
         #region Cmdlet Parameters
         /// <summary>Body</summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.EdgeClusterCreationSpec), typeof(LorvaRio.Vcf.SddcManager.Model.EdgeClusterCreationSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.EdgeClusterCreationSpec EdgeCreationSpec { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.EdgeClusterCreationSpec EdgeCreationSpec { get; set; }
         #endregion
 
         #region Virtual Methods
@@ -77,7 +75,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.NsxTEdgeClustersApi
         /// <returns>Api Proxy object.</returns> 
         protected override LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi CreateApiProxy(IAccessTokenConnection server)
         {
-            return new LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi(server.GetClient(), server.GetConfiguration(), clientHandler: null);
+            return new LorvaRio.Vcf.SddcManager.Api.NsxTEdgeClustersApi(server.GetClient(), server.GetConfiguration(), handler: null);
         }
 
         /// <summary>A method that calls the API operation and obtains its return value.</summary> 

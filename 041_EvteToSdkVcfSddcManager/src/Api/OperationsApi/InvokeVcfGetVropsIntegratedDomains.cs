@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.OperationsApi
     /// object.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetVropsIntegratedDomains", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfDomainIntegration))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainIntegration))]
     public class InvokeVcfGetVropsIntegratedDomains : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.OperationsApi, IAccessTokenConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";

@@ -1,20 +1,18 @@
-using EvteTo.Sdk.OpenApi.Cmdlets.HelperCmdlets;
 using System.Collections;
 using EvteTo.VimAutomation.ViCore.Util10;
-using EvteTo.Sdk.OpenApi.Cmdlets.CmdletsProcessor;
 using System.Management.Automation;
 using LorvaRio.Vcf.SddcManager.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi.Client;
 using System.Net.Http;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.OperationsApi
 {
     /// <summary>Retrieve an inventory of VROPS servers associated with the management domain.</summary>
     [Cmdlet(EvteTo.Sdk.OpenApi.Cmdlets.VerbsName.Invoke, "VcfGetVropses", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfVrops))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfVrops))]
     public class InvokeVcfGetVropses : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.OperationsApi, IAccessTokenConnection>
     {
         #region Virtual Methods
@@ -72,7 +70,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.OperationsApi
         /// <returns>Api Proxy object.</returns> 
         protected override LorvaRio.Vcf.SddcManager.Api.OperationsApi CreateApiProxy(IAccessTokenConnection server)
         {
-            return new LorvaRio.Vcf.SddcManager.Api.OperationsApi(server.GetClient(), server.GetConfiguration(), clientHandler: null);
+            return new LorvaRio.Vcf.SddcManager.Api.OperationsApi(server.GetClient(), server.GetConfiguration(), handler: null);
         }
 
         /// <summary>A method that calls the API operation and obtains its return value.</summary> 

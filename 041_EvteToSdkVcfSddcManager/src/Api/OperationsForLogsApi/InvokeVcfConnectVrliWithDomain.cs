@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.OperationsForLogsApi
     /// Task.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfConnectVrliWithDomain", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfConnectVrliWithDomain : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.OperationsForLogsApi, IAccessTokenConnection>
     {
         /// <summary>
@@ -26,8 +26,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.OperationsForLogsApi
         [Parameter(
             Mandatory = true,
             ValueFromPipeline = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.DomainIntegration), typeof(LorvaRio.Vcf.SddcManager.Model.DomainIntegrationJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.DomainIntegration DomainIntegration { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.DomainIntegration), typeof(LorvaRio.Vcf.CloudBuilder.Model.DomainIntegrationJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.DomainIntegration DomainIntegration { get; set; }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
 

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.OperationsForLogsApi
     /// page object, not a stream of individual domains.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetVrliIntegratedDomains", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfDomainIntegration))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfDomainIntegration))]
     public class InvokeVcfGetVrliIntegratedDomains : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.OperationsForLogsApi, IAccessTokenConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.OperationsForLogsApi
     /// object.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetVrlis", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfVrli))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfVrli))]
     public class InvokeVcfGetVrlis : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.OperationsForLogsApi, IAccessTokenConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.PersonalitiesApi
     /// one to the pipeline as a separate object.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetPersonalities", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.Personality>))]
+    [OutputType(typeof(System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.Personality>))]
     public class InvokeVcfGetPersonalities : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.PersonalitiesApi, IAccessTokenConnection>
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.PersonalitiesApi
     /// Cmdlet that fetches one personality by its id.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetPersonality", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Personality))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Personality))]
     public class InvokeVcfGetPersonality : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.PersonalitiesApi, IAccessTokenConnection>
     {
         /// <summary>

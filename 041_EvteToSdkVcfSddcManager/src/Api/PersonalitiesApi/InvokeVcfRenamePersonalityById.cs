@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.PersonalitiesApi
     /// the object the API returns.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfRenamePersonalityById", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Personality))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Personality))]
     public class InvokeVcfRenamePersonalityById : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.PersonalitiesApi, IAccessTokenConnection>
     {
         /// <summary>
@@ -33,8 +33,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.PersonalitiesApi
         /// </summary>
         [Parameter(
             Mandatory = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.Personality), typeof(LorvaRio.Vcf.SddcManager.Model.PersonalityJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.Personality Personality { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.Personality), typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalityJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.Personality Personality { get; set; }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
 

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.PersonalitiesApi
     /// Cmdlet that submits a personality upload spec and writes the Task returned by the API.
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfUploadPersonality", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfUploadPersonality : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.PersonalitiesApi, IAccessTokenConnection>
     {
         /// <summary>
@@ -25,8 +25,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.PersonalitiesApi
         [Parameter(
             Mandatory = true,
             ValueFromPipeline = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpec), typeof(LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.PersonalityUploadSpec PersonalityUploadSpec { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.PersonalityUploadSpec PersonalityUploadSpec { get; set; }
 
         protected override string DefaultConnectionsVarName { get; } = "global:defaultSddcManagerConnections";
 

@@ -5,7 +5,7 @@ using LorvaRio.Vcf.SddcManager.Api;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Vcf.SddcManager;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.VimAutomation.ViCore.Util10;
 using System.Net.Http;
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ProxyConfigurationApi {
@@ -61,8 +61,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.ProxyConfigurationApi {
         /// in its JSON wrapper form bind to ProxyConfiguration.
         /// </summary>
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        [Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute(typeof(Bindings.Vcf.SddcManager.Model.ProxyConfiguration), typeof(Bindings.Vcf.SddcManager.Model.ProxyConfigurationJsonWrapper))]
-        public Bindings.Vcf.SddcManager.Model.ProxyConfiguration ProxyConfig {get;set;}
+        [Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute(typeof(Bindings.Vcf.CloudBuilder.Model.ProxyConfiguration), typeof(Bindings.Vcf.CloudBuilder.Model.ProxyConfigurationJsonWrapper))]
+        public Bindings.Vcf.CloudBuilder.Model.ProxyConfiguration ProxyConfig {get;set;}
         /// <summary>
         /// On 401 the update is sent again after a token refresh. The same ProxyConfig object is
         /// reused, so both attempts send identical settings.

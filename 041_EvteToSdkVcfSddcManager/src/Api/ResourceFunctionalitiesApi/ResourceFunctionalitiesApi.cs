@@ -6,7 +6,7 @@ using LorvaRio.Vcf.SddcManager.Api;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.Vcf.SddcManager;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.VimAutomation.ViCore.Util10;
 using System.Net.Http;
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.ResourceFunctionalitiesApi {

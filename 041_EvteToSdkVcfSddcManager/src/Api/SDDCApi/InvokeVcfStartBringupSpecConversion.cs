@@ -7,7 +7,7 @@ using System.Management.Automation.Remoting;
 using System.Net.Http;
 using Newtonsoft.Json;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -17,8 +17,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SDDCApi
     /// <summary>
     /// Sends a spec file for conversion and writes the converted spec that comes back.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfStartBringupSpecConversion", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.SddcSpec))]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfStartBringupSpecConversion", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SddcSpec))]
     public class InvokeVcfStartBringupSpecConversion : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SDDCApi, IAccessTokenConnection>
     {
         /// <summary>

@@ -7,7 +7,7 @@ using System.Management.Automation.Remoting;
 using System.Net.Http;
 using Newtonsoft.Json;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SOSApi
     /// returns, declared as a byte array. It uses the same flow as every cmdlet here: one call per
     /// connection, with one retry after an expired token.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfExportHealthCheckByID", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfExportHealthCheckByID", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(System.Byte[]))]
     public class InvokeVcfExportHealthCheckByID : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SOSApi, IAccessTokenConnection>
     {
@@ -106,7 +106,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SOSApi
     /// Exports the support bundle with the given Id. It follows the same single-retry flow on 401,
     /// and its output is declared as a byte array.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfExportSupportBundleByID", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfExportSupportBundleByID", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(System.Byte[]))]
     public class InvokeVcfExportSupportBundleByID : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SOSApi, IAccessTokenConnection>
     {
@@ -168,8 +168,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SOSApi
     /// <summary>
     /// Fetches the health check summary for one Id. Piped Ids each produce one request.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfGetHealthCheckStatus", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.HealthSummary))]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfGetHealthCheckStatus", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.HealthSummary))]
     public class InvokeVcfGetHealthCheckStatus : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SOSApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -232,8 +232,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SOSApi
     /// Takes no parameters. It fetches the health check list as one page object, which is written
     /// as a single item and not split into separate entries.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfGetHealthCheckTask", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfHealthSummary))]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfGetHealthCheckTask", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfHealthSummary))]
     public class InvokeVcfGetHealthCheckTask : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SOSApi, IAccessTokenConnection>
     {
 
@@ -289,8 +289,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SOSApi
     /// <summary>
     /// Returns the status of one support bundle by Id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfGetSupportBundleStatus", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.SupportBundle))]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfGetSupportBundleStatus", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SupportBundle))]
     public class InvokeVcfGetSupportBundleStatus : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SOSApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -348,8 +348,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SOSApi
     /// <summary>
     /// Takes no parameters. The whole page of support bundles is written as one object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfGetSupportBundleTask", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfSupportBundle))]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfGetSupportBundleTask", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfSupportBundle))]
     public class InvokeVcfGetSupportBundleTask : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SOSApi, IAccessTokenConnection>
     {
 
@@ -406,13 +406,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SOSApi
     /// Starts a health check from a spec. The input is run through a transformation that takes
     /// these spec and wrapper types before it binds to the parameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfStartHealthCheck", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.HealthSummary))]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfStartHealthCheck", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.HealthSummary))]
     public class InvokeVcfStartHealthCheck : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SOSApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.HealthSummarySpec), typeof(LorvaRio.Vcf.SddcManager.Model.HealthSummarySpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.HealthSummarySpec Healthsummaryspec { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.HealthSummarySpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.HealthSummarySpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.HealthSummarySpec Healthsummaryspec { get; set; }
 
         /// <summary>
         /// Refreshing the token and repeating after a 401 sends the start request a second time on
@@ -471,13 +471,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SOSApi
     /// Starts a support bundle from a spec. It uses the same JSON wrapper transformation on input
     /// as the health check start.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfStartSupportBundle", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.SupportBundle))]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfStartSupportBundle", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SupportBundle))]
     public class InvokeVcfStartSupportBundle : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SOSApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.SupportBundleSpec), typeof(LorvaRio.Vcf.SddcManager.Model.SupportBundleSpecJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.SupportBundleSpec Supportbundlespec { get; set; }
+        [JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.SupportBundleSpec), typeof(LorvaRio.Vcf.CloudBuilder.Model.SupportBundleSpecJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.SupportBundleSpec Supportbundlespec { get; set; }
 
         /// <summary>
         /// Refreshing the token and repeating after a 401 sends the start request a second time on

@@ -7,7 +7,7 @@ using System.Management.Automation.Remoting;
 using System.Net.Http;
 using Newtonsoft.Json;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SddcManagersApi
     /// <summary>
     /// Declared with a void output type, and it writes nothing to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfGetLocalOsUserAccounts", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfGetLocalOsUserAccounts", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeVcfGetLocalOsUserAccounts : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SddcManagersApi, IAccessTokenConnection>
     {
@@ -80,8 +80,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SddcManagersApi
     /// <summary>
     /// Fetches one manager instance by Id. Each piped Id produces its own request.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfGetSddcManager", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.SddcManager))]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfGetSddcManager", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.SddcManager))]
     public class InvokeVcfGetSddcManager : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SddcManagersApi, IAccessTokenConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -142,8 +142,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SddcManagersApi
     /// <summary>
     /// Takes no parameters. The whole page of manager instances is written as one object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke,"VcfGetSddcManagers", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfSddcManager))]
+    [Cmdlet(VerbsLifecycle.Invoke,"VcfGetSddcManagers", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfSddcManager))]
     public class InvokeVcfGetSddcManagers : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SddcManagersApi, IAccessTokenConnection>
     {
 

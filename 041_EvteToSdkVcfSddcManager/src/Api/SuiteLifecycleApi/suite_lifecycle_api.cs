@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.SuiteLifecycleApi {
     using SuiteLifecycleApi = LorvaRio.Vcf.SddcManager.Api.SuiteLifecycleApi;

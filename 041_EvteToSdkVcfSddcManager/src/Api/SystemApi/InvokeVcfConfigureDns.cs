@@ -9,7 +9,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Vcf.SddcManager;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
 {
@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
     /// This operation is used to configure DNS configuration of the system. **Example Request**     { \&quot;nameserver\&quot;:\&quot;sc_isp_ad_eam.AD\&quot;,\&quot;subDomain\&quot;\:\&quot;sc_isp_ad_eam.AD\&quot;,\&quot;dnsServers\&quot;:[\&quot;10.109.12.62\&quot;]}
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfConfigureDns", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfConfigureDns : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SystemApi, IAccessTokenConnection>
     {
         /// <summary>

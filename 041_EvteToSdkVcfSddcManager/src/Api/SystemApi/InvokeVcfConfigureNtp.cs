@@ -9,7 +9,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Vcf.SddcManager;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
 {
@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
     /// This operation is used to configure NTP configuration of the system. **Example Request**     { \&quot;ntpServers\&quot;:[\&quot;10.172.100.10\&quot;,\&quot;10.172.100.11\&quot;,\&quot;10.172.100.12\&quot;]}
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfConfigureNtp", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfConfigureNtp : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SystemApi, IAccessTokenConnection>
     {
         /// <summary>

@@ -9,7 +9,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Vcf.SddcManager;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
 {
@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
     ///  This command gets all the dns name servers
     /// </example>/// <seealso cref="Invoke-VcfGetDnsConfiguration"/>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetDnsConfiguration", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.DnsConfiguration))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.DnsConfiguration))]
     public class InvokeVcfGetDnsConfiguration : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SystemApi, IAccessTokenConnection>
     {
         /// <summary>

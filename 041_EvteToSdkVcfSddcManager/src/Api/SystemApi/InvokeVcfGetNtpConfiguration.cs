@@ -9,7 +9,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Vcf.SddcManager;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
 {
@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
     ///  This command gets the configured NTP servers
     /// </example>/// <seealso cref="Invoke-VcfGetNtpConfiguration"/>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetNtpConfiguration", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.NtpConfiguration))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.NtpConfiguration))]
     public class InvokeVcfGetNtpConfiguration : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SystemApi, IAccessTokenConnection>
     {
         /// <summary>

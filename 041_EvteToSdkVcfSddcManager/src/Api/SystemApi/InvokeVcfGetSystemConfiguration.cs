@@ -9,7 +9,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Vcf.SddcManager;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
 {
@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
     ///  This command gets the product configuration
     /// </example>/// <seealso cref="Invoke-VcfGetSystemConfiguration"/>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetSystemConfiguration", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.System))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.System))]
     public class InvokeVcfGetSystemConfiguration : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SystemApi, IAccessTokenConnection>
     {
         /// <summary>

@@ -9,7 +9,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Vcf.SddcManager;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
 {
@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
     ///  This command retrieve the ntp validtion id for the ntp validation type
     /// </example>/// <seealso cref="Invoke-VcfGetValidationOfNtpConfiguration"/>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetValidationOfNtpConfiguration", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Validation))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Validation))]
     public class InvokeVcfGetValidationOfNtpConfiguration : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SystemApi, IAccessTokenConnection>
     {
         /// <summary>

@@ -9,7 +9,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Vcf.SddcManager;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
 {
@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemApi
     ///  This command gets the DNS validations.
     /// </example>/// <seealso cref="Invoke-VcfGetValidationsOfDNSConfiguration"/>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetValidationsOfDNSConfiguration", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Validation))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Validation))]
     public class InvokeVcfGetValidationsOfDNSConfiguration : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SystemApi, IAccessTokenConnection>
     {
         /// <example>

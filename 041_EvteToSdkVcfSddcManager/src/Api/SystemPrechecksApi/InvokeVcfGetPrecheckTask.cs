@@ -10,7 +10,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Vcf.SddcManager;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemPrechecksApi
 {
@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemPrechecksApi
     ///  $cmdOutput = Invoke-VcfGetPrecheckTask -Id gggg-hhh-iiii-jjjj-kkk
     /// </example>/// <seealso cref="Invoke-VcfGetPrecheckTask"/>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfGetPrecheckTask", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfGetPrecheckTask : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SystemPrechecksApi, IAccessTokenConnection>
     {
         /// <summary>

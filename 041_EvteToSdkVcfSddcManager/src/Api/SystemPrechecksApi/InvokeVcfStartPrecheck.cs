@@ -9,7 +9,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Vcf.SddcManager;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemPrechecksApi
 {
@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.SystemPrechecksApi
     ///  This command triggers a sanity validation task with the values in the precheckspec object
     /// </example>/// <seealso cref="Invoke-VcfStartPrecheck"/>
     [Cmdlet(VerbsLifecycle.Invoke, "VcfStartPrecheck", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Task))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
     public class InvokeVcfStartPrecheck : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.SystemPrechecksApi, IAccessTokenConnection>
     {
         /// <summary>

@@ -4,7 +4,7 @@ using LorvaRio.Vcf.SddcManager.Api;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 using EvteTo.VimAutomation.ViCore.Util10;
 
 

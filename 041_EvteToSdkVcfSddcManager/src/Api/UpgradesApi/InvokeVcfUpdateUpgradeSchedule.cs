@@ -6,14 +6,12 @@ using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.Security;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Common.Cmdlets.Base;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.Util10;
 using EvteTo.VimAutomation.ViCore.Util10;
 using LorvaRio.Vcf.SddcManager.Api;
-using LorvaRio.Vcf.SddcManager.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.UpgradesApi
 {
   using UpgradesApi = LorvaRio.Vcf.SddcManager.Api.UpgradesApi;

@@ -2,15 +2,14 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Management.Automation.Internal;
-using EvtetoBindingVcfSddcManagerClient = LorvaRio.Vcf.SddcManager.Client;
 using EvtetoBindingVcfSddcManagerApi = LorvaRio.Vcf.SddcManager.Api;
-using EvtetoBindingVcfSddcManagerModel = LorvaRio.Vcf.SddcManager.Model;
+using EvtetoBindingVcfSddcManagerModel = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.VCentersApi {
     #region InvokeVcfGetVcenter_InvokeCmdletDefinition
 
     [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetVcenter", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Vcenter))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Vcenter))]
     public class InvokeVcfGetVcenter : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<EvtetoBindingVcfSddcManagerApi.VCentersApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Id { get; set; }
@@ -57,7 +56,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.VCentersApi {
     #region InvokeVcfGetVcenters_InvokeCmdletDefinition
 
     [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetVcenters", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfVcenter))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfVcenter))]
     public class InvokeVcfGetVcenters : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<EvtetoBindingVcfSddcManagerApi.VCentersApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection> {
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
         public string DomainId { get; set; }

@@ -5,14 +5,12 @@ using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.VimAutomation.ViCore.Common;
 using EvteTo.VimAutomation.ViCore.Util10;
-using Client = LorvaRio.Vcf.SddcManager.Client;
-using Api = LorvaRio.Vcf.SddcManager.Api;
-using Model = LorvaRio.Vcf.SddcManager.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.VSANHealthCheckApi
 {
+    using Api = LorvaRio.Vcf.SddcManager.Api;
+    using Model = LorvaRio.Vcf.CloudBuilder.Model;
     /// <summary>
     ///  Fetch  health check information for the domain. 
     /// </summary>

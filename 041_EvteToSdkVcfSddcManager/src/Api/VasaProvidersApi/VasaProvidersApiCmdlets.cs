@@ -2,19 +2,18 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Management.Automation.Internal;
-using EvtetoBindingVcfSddcManagerClient = LorvaRio.Vcf.SddcManager.Client;
 using EvtetoBindingVcfSddcManagerApi = LorvaRio.Vcf.SddcManager.Api;
-using EvtetoBindingVcfSddcManagerModel = LorvaRio.Vcf.SddcManager.Model;
+using EvtetoBindingVcfSddcManagerModel = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi {
     #region InvokeVcfAddVasaProvider_InvokeCmdletDefinition
 
     [Cmdlet(VerbsLifecycle.Invoke, @"VcfAddVasaProvider", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.VasaProvider))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.VasaProvider))]
     public class InvokeVcfAddVasaProvider : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<EvtetoBindingVcfSddcManagerApi.VasaProvidersApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
-        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.SddcManager.Model.VasaProvider), typeof(EvtetoBindingVcfSddcManagerModel.VasaProviderJsonWrapper))]
-        public LorvaRio.Vcf.SddcManager.Model.VasaProvider VasaProvider { get; set; }
+        [EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformation(typeof(LorvaRio.Vcf.CloudBuilder.Model.VasaProvider), typeof(EvtetoBindingVcfSddcManagerModel.VasaProviderJsonWrapper))]
+        public LorvaRio.Vcf.CloudBuilder.Model.VasaProvider VasaProvider { get; set; }
 
         protected override void ProcessSingleServer(EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server) {
             try {
@@ -58,13 +57,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi {
     #region InvokeVcfAddVasaProviderStorageContainer_InvokeCmdletDefinition
 
     [Cmdlet(VerbsLifecycle.Invoke, @"VcfAddVasaProviderStorageContainer", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.VasaProvider))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.VasaProvider))]
     public class InvokeVcfAddVasaProviderStorageContainer : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<EvtetoBindingVcfSddcManagerApi.VasaProvidersApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Id { get; set; }
 
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.StorageContainer> StorageContainers { get; set; }
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.StorageContainer> StorageContainers { get; set; }
 
         protected override void ProcessSingleServer(EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server) {
             try {
@@ -108,13 +107,13 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi {
     #region InvokeVcfAddVasaProviderUser_InvokeCmdletDefinition
 
     [Cmdlet(VerbsLifecycle.Invoke, @"VcfAddVasaProviderUser", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.VasaProvider))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.VasaProvider))]
     public class InvokeVcfAddVasaProviderUser : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<EvtetoBindingVcfSddcManagerApi.VasaProvidersApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Id { get; set; }
 
         [Parameter(Mandatory = true)]
-        public System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VasaUser> VasaUsers { get; set; }
+        public System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VasaUser> VasaUsers { get; set; }
 
         protected override void ProcessSingleServer(EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server) {
             try {
@@ -158,7 +157,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi {
     #region InvokeVcfGetVasaProvider_InvokeCmdletDefinition
 
     [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetVasaProvider", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.VasaProvider))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.VasaProvider))]
     public class InvokeVcfGetVasaProvider : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<EvtetoBindingVcfSddcManagerApi.VasaProvidersApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Id { get; set; }
@@ -205,7 +204,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi {
     #region InvokeVcfGetVasaProviderStorageContainers_InvokeCmdletDefinition
 
     [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetVasaProviderStorageContainers", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.StorageContainer>))]
+    [OutputType(typeof(System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.StorageContainer>))]
     public class InvokeVcfGetVasaProviderStorageContainers : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<EvtetoBindingVcfSddcManagerApi.VasaProvidersApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Id { get; set; }
@@ -257,7 +256,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi {
     #region InvokeVcfGetVasaProviderUser_InvokeCmdletDefinition
 
     [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetVasaProviderUser", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(System.Collections.Generic.List<LorvaRio.Vcf.SddcManager.Model.VasaUser>))]
+    [OutputType(typeof(System.Collections.Generic.List<LorvaRio.Vcf.CloudBuilder.Model.VasaUser>))]
     public class InvokeVcfGetVasaProviderUser : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<EvtetoBindingVcfSddcManagerApi.VasaProvidersApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Id { get; set; }
@@ -306,7 +305,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi {
     #region InvokeVcfGetVasaProviderValidation_InvokeCmdletDefinition
 
     [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetVasaProviderValidation", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.Validation))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Validation))]
     public class InvokeVcfGetVasaProviderValidation : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<EvtetoBindingVcfSddcManagerApi.VasaProvidersApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Id { get; set; }
@@ -353,7 +352,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.VasaProvidersApi {
     #region InvokeVcfGetVasaProviders_InvokeCmdletDefinition
 
     [Cmdlet(VerbsLifecycle.Invoke, @"VcfGetVasaProviders", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfVasaProvider))]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfVasaProvider))]
     public class InvokeVcfGetVasaProviders : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<EvtetoBindingVcfSddcManagerApi.VasaProvidersApi, EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection> {
         protected override void ProcessSingleServer(EvteTo.Sdk.Vcf.SddcManager.IAccessTokenConnection server) {
             try {

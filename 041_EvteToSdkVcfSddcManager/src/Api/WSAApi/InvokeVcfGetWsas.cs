@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.WSAApi
 
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Vcf.SddcManager;
     using EvteTo.VimAutomation.ViCore.Util10;
     using EvteTo.Binding.OpenApi.Client;
@@ -19,8 +18,8 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.WSAApi
     /// $result = Invoke-VcfGetWsas
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Invoke, "VcfGetWsas", ConfirmImpact = ConfirmImpact.High)]
-    [OutputType(typeof(LorvaRio.Vcf.SddcManager.Model.PageOfWsa))]
+    [Cmdlet(VerbsLifecycle.Invoke, "VcfGetWsas", ConfirmImpact = ConfirmImpact.High)]
+    [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.PageOfWsa))]
     public class InvokeVcfGetWsas : OpenApiInvokeCmdlet<LorvaRio.Vcf.SddcManager.Api.WSAApi, IAccessTokenConnection>
     {
         /// <summary>

@@ -3,6 +3,7 @@ using UpgradeService.Engines.Interfaces;
 
 using Ixdavan.Infrastructure.Tasks.Abstractions.Progress;
 using Ixdavan.Zvm.Common;
+using Ixdavan.Zvm.Common.Versions;
 
 namespace UpgradeService.LocalDebugging.Mocks;
 

@@ -125,7 +125,7 @@ namespace UpgradeService.Tasks.Infra.TasksStorage
 
         private static bool IsUpgradeApplianceTask(TaskRecordStorageObject taskRecord)
         {
-            const OperationTypeModel upgradeApplianceOperation = OperationTypeModel.Upgrade;
+            const OperationTypeModel upgradeApplianceOperation = OperationTypeModel.UpgradeAppliance;
             // Throws if the metadata is not valid JSON; a null result makes the property access
             // throw. The caller's catch handles both.
             var taskMetadata = JsonConvert.DeserializeObject<TaskMetadata>(taskRecord.TaskMetadataSerialized);

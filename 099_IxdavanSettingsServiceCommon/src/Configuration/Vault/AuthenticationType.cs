@@ -6,5 +6,7 @@ namespace Ixdavan.SettingsService.Common.Configuration.Vault;
 public enum AuthenticationType
 {
     Ldap = 1,
-    Token = 2
+    Token = 2,
+
+    LDAP = Ldap
 }

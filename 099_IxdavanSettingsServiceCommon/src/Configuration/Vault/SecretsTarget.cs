@@ -6,5 +6,7 @@ namespace Ixdavan.SettingsService.Common.Configuration.Vault;
 public enum SecretsTarget
 {
     Internal,
-    HashiCorpVault
+    HashiCorpVault,
+
+    None = Internal
 }

@@ -57,5 +57,13 @@ public enum ValidationType
     /// <summary>
     /// Represents a validation that checks if the value is in the defined list of values
     /// </summary>
-    Enum
+    Enum,
+
+    // Names the validations factory uses for the same rules.
+    StringNotEmpty = NotEmpty,
+    NumberMax = MaxValue,
+    NumberMin = MinValue,
+    StringMaxLength = MaxLength,
+    StringMinLength = MinLength,
+    StringRegex = Regex
 }

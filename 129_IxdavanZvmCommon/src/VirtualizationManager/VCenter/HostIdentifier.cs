@@ -1,10 +1,12 @@
 using System;
+using System.Runtime.Serialization;
 
 namespace Ixdavan.Zvm.Common.VirtualizationManager.VCenter
 {
     /// <summary>
     /// Identifies a host by the server that manages it and the host's name inside that server.
     /// </summary>
+    [DataContract]
     public class HostIdentifier : IEquatable<HostIdentifier>
     {
         public HostIdentifier(ServerIdentifier serverIdentifier, string internalHostName)
@@ -13,9 +15,11 @@ namespace Ixdavan.Zvm.Common.VirtualizationManager.VCenter
             InternalHostName = internalHostName;
         }
 
-        public ServerIdentifier ServerIdentifier { get; }
+        [DataMember]
+        public ServerIdentifier ServerIdentifier { get; private set; }
 
-        public string InternalHostName { get; }
+        [DataMember]
+        public string InternalHostName { get; private set; }
 
         public bool Equals(HostIdentifier other)
         {

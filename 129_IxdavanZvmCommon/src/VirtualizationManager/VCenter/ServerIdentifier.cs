@@ -1,10 +1,12 @@
 using System;
+using System.Runtime.Serialization;
 
 namespace Ixdavan.Zvm.Common.VirtualizationManager.VCenter
 {
     /// <summary>
     /// Identifies a virtualization manager server by its GUID; its text form is the GUID.
     /// </summary>
+    [DataContract]
     public class ServerIdentifier : IEquatable<ServerIdentifier>
     {
         public ServerIdentifier(Guid serverGuid)
@@ -12,7 +14,8 @@ namespace Ixdavan.Zvm.Common.VirtualizationManager.VCenter
             ServerGuid = serverGuid;
         }
 
-        public Guid ServerGuid { get; }
+        [DataMember]
+        public Guid ServerGuid { get; private set; }
 
         public bool Equals(ServerIdentifier other)
         {

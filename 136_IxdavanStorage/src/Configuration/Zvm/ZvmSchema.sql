@@ -5,7 +5,6 @@ CREATE TABLE [SiteConfigurationStorageObject] (
     [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [CurrentSiteConfigurationSiteIdentifierSiteGuid] UNIQUEIDENTIFIER NULL,
     [CurrentSiteConfigurationSiteManagementDetailsSiteName] NVARCHAR(255) NULL,
-    [CurrentSiteConfigurationSiteManagementDetailsLocation] NVARCHAR(255) NULL,
     [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionMajor] BIGINT NULL,
     [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionMinor] BIGINT NULL,
     [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionUpdate] BIGINT NULL,
@@ -21,7 +20,6 @@ CREATE TABLE [BillingUsageSubmitterStorageObject] (
 
 CREATE TABLE [PeerSiteStorageObject] (
     [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [SiteConfigurationSiteIdentifierSiteGuid] UNIQUEIDENTIFIER NULL,
     [SiteConfigurationSiteManagementDetailsSiteName] NVARCHAR(255) NULL,
     [SiteConfigurationSiteManagementDetailsLocation] NVARCHAR(255) NULL,
     [SiteConfigurationSiteVersionInfoZvmApiVersionInnerVersion] BIGINT NULL,
@@ -46,21 +44,31 @@ CREATE TABLE [UndoLogStorageObject] (
 );
 
 CREATE TABLE [RansomwareSuspectedVolumesStorageObject] (
-    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [VolumeIdentifier] NVARCHAR(255) NULL
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
 );
 
 CREATE TABLE [VCenterSettingsStorageObject] (
-    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [Host] NVARCHAR(255) NULL
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
 );
 
 CREATE TABLE [AzureSettingsStorageObject] (
-    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [SubscriptionId] NVARCHAR(255) NULL
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
 );
 
 CREATE TABLE [AwsSettingsStorageObject] (
     [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [BucketName] NVARCHAR(255) NULL
+);
+
+CREATE TABLE [settings].[SettingStorageObject] (
+    [Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
+    [Fullname] NVARCHAR(255) NULL,
+    [Value] NVARCHAR(MAX) NULL,
+    [ModifiedTimestamp] DATETIME2 NOT NULL,
+    [parent] UNIQUEIDENTIFIER NOT NULL
+);
+
+CREATE TABLE [settings].[SettingsGenerationStorageObject] (
+    [Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
+    [Generation] BIGINT NOT NULL
 );

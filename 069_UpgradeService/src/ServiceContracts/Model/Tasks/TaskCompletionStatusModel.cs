@@ -10,5 +10,6 @@ public enum TaskCompletionStatusModel
     Cancelled,
     SuccessWithVraFailure,
     FailedWithRollbackSuccess,
-    FailedWithRollbackFailure
+    FailedWithRollbackFailure,
+    ValidationFailed
 }

@@ -48,7 +48,7 @@ namespace Ixdavan.ConfigurationService.Ports.Settings.Common
 		public static bool IsExternalSecretsVaultEnabled(this SecretsStoreSettings? secretsStoreSettings)
 		{
 			return secretsStoreSettings is not null &&
-				   secretsStoreSettings.SecretsTarget != SecretsStoreMethod.Database;
+				   secretsStoreSettings.SecretsTarget != SecretsTarget.Internal;
 		}
 	}
 }

@@ -7,6 +7,7 @@ using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Common.Util10.Certificate;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Types.V1;
+using EvteTo.VimAutomation.Sdk.Util10Ps;
 using static EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 
 namespace EvteTo.Sdk.Vcf.CloudBuilder
@@ -86,7 +87,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder
         /// Sets the password of the user.
         /// </summary>
         [Parameter]
-        [EvteTo.VimAutomation.Sdk.Util10Ps.SecureStringArgumentTransformation]
+        [EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.SecureStringArgumentTransformation]
         public System.Security.SecureString Password
         {
             get;

@@ -1,4 +1,5 @@
 using Ixdavan.ConfigurationService.Ports.Settings.Common;
+using Ixdavan.ConfigurationService.Driving.Ports.Settings.Fluent;
 
 namespace Ixdavan.ConfigurationService.Driving.Ports.Settings.Common
 {

@@ -1,0 +1,7 @@
+namespace Ixdavan.LogCollection.Rest.DataContracts;
+
+public enum LogCollectionOperationType
+{
+    LogCollection,
+    EmergencyLogCollection
+}

@@ -1,0 +1,8 @@
+namespace Ixdavan.LogCollection.Rest.DataContracts;
+
+public enum OperationTypeModel
+{
+    TroubleshootCollection,
+    EmergencyLogCollection,
+    UploadLatestBundle
+}

@@ -1,0 +1,9 @@
+namespace Ixdavan.LogCollection.Rest.DataContracts;
+
+public enum TaskCompletionStatusModel
+{
+    Success,
+    Failed,
+    Cancelled,
+    PartialSuccess
+}

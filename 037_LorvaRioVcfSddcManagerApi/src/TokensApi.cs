@@ -1,0 +1,275 @@
+using System;
+using System.Net.Http;
+using EvteTo.Binding.OpenApi.Client;
+using M = LorvaRio.Vcf.CloudBuilder.Model;
+
+namespace LorvaRio.Vcf.SddcManager.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public class TokensApi : IDisposable, IApiAccessor
+    {
+        private EvteTo.Binding.OpenApi.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TokensApi"/> class.
+        /// </summary>
+        public TokensApi(HttpClient client, HttpClientHandler handler = null) : this(client, (string)null, handler)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TokensApi"/> class with the base path of the server.
+        /// </summary>
+        public TokensApi(HttpClient client, string basePath, HttpClientHandler handler = null)
+        {
+            if (client == null) throw new ArgumentNullException("client");
+
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
+                GlobalConfiguration.Instance,
+                new Configuration { BasePath = basePath }
+            );
+            this.ApiClient = new ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TokensApi"/> class with the configuration of a connection.
+        /// </summary>
+        public TokensApi(HttpClient client, Configuration configuration, HttpClientHandler handler = null)
+        {
+            if (configuration == null) throw new ArgumentNullException("configuration");
+            if (client == null) throw new ArgumentNullException("client");
+
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
+                GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Disposes the ApiClient this instance built.
+        /// </summary>
+        public void Dispose()
+        {
+            this.ApiClient?.Dispose();
+        }
+
+        /// <summary>
+        /// Holds the ApiClient if created
+        /// </summary>
+        public ApiClient ApiClient { get; set; } = null;
+
+        /// <summary>
+        /// The client for accessing this underlying API asynchronously.
+        /// </summary>
+        public IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <summary>
+        /// The client for accessing this underlying API synchronously.
+        /// </summary>
+        public ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        public String GetBasePath()
+        {
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        public IReadableConfiguration Configuration { get; set; }
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// POST /v1/tokens
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        public M.TokenPair CreateToken(M.TokenCreationSpec tokenCreationSpec)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<M.TokenPair> localVarResponse = CreateTokenWithHttpInfo(tokenCreationSpec);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// POST /v1/tokens
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.TokenPair> CreateTokenWithHttpInfo(M.TokenCreationSpec tokenCreationSpec)
+        {
+            // verify the required parameter 'tokenCreationSpec' is set
+            if (tokenCreationSpec == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tokenCreationSpec' when calling TokensApi->CreateToken");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.Data = tokenCreationSpec;
+
+            // authentication (bearer) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Post<M.TokenPair>("/v1/tokens", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("CreateToken", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// DELETE /v1/tokens/refresh-token
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        public void InvalidateRefreshToken(string refreshToken)
+        {
+            InvalidateRefreshTokenWithHttpInfo(refreshToken);
+        }
+
+        /// <summary>
+        /// DELETE /v1/tokens/refresh-token
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> InvalidateRefreshTokenWithHttpInfo(string refreshToken)
+        {
+            // verify the required parameter 'refreshToken' is set
+            if (refreshToken == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'refreshToken' when calling TokensApi->InvalidateRefreshToken");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            if (refreshToken != null) localVarRequestOptions.QueryParameters.Add(EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToMultiMap("", "refreshToken", refreshToken)); // query parameter
+
+            // authentication (bearer) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Delete<object>("/v1/tokens/refresh-token", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("InvalidateRefreshToken", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// PATCH /v1/tokens/access-token/refresh
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        public string RefreshAccessToken(string refreshToken)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = RefreshAccessTokenWithHttpInfo(refreshToken);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// PATCH /v1/tokens/access-token/refresh
+        /// </summary>
+        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<string> RefreshAccessTokenWithHttpInfo(string refreshToken)
+        {
+            // verify the required parameter 'refreshToken' is set
+            if (refreshToken == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'refreshToken' when calling TokensApi->RefreshAccessToken");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+
+            string[] _accepts = new string[] {
+                "application/json"
+            };
+
+            // to determine the Accept header
+            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+
+            localVarRequestOptions.Data = refreshToken;
+
+            // authentication (bearer) required
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Patch<string>("/v1/tokens/access-token/refresh", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("RefreshAccessToken", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace Ixdavan.ConfigurationService.Driving.Ports.Settings.Common;
+
+public class HashiCorpVaultConfig
+{
+	public HashiCorpVaultConfig(
+		string vaultAddress,
+		AuthenticationType authenticationType,
+		LdapAuthenticationParameters? ldapAuthenticationParameters,
+		TokenAuthenticationParameters? tokenAuthenticationParameters)
+	{
+		VaultAddress = vaultAddress;
+		AuthenticationType = authenticationType;
+		LdapAuthenticationParameters = ldapAuthenticationParameters;
+		TokenAuthenticationParameters = tokenAuthenticationParameters;
+	}
+
+	public string VaultAddress { get; }
+
+	public AuthenticationType AuthenticationType { get; }
+
+	public LdapAuthenticationParameters? LdapAuthenticationParameters { get; }
+
+	public TokenAuthenticationParameters? TokenAuthenticationParameters { get; }
+
+	public override string ToString()
+	{
+		return $"{nameof(VaultAddress)}={VaultAddress}, {nameof(AuthenticationType)}={AuthenticationType}";
+	}
+}
+
+public class LdapAuthenticationParameters
+{
+	public string Username { get; set; }
+
+	public string Password { get; set; }
+}
+
+public class TokenAuthenticationParameters
+{
+	public string Token { get; set; }
+}

@@ -1,0 +1,9 @@
+namespace Ixdavan.Zvm.Common.LogCollection
+{
+    public enum LogBundleFtpSite
+    {
+        CustomerFtp,
+        IxdavanFromUs,
+        IxdavanFromEu
+    }
+}

@@ -1,0 +1,14 @@
+namespace Ixdavan.Zvm.Common.VirtualizationSettings
+{
+    /// <summary>
+    /// The kind of site: its virtualization platform.
+    /// </summary>
+    public enum VirtualizationProviderType
+    {
+        Vcenter,
+        Azure,
+        PublicCloud,
+        NLIK,
+        Custom
+    }
+}
