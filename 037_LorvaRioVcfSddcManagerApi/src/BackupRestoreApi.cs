@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/backup-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.BackupConfiguration GetBackupConfiguration()
+        public Model.BackupConfiguration GetBackupConfiguration()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.BackupConfiguration> localVarResponse = GetBackupConfigurationWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.BackupConfiguration> localVarResponse = GetBackupConfigurationWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/backup-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.BackupConfiguration> GetBackupConfigurationWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.BackupConfiguration> GetBackupConfigurationWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -145,7 +144,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.BackupConfiguration>("/v1/system/backup-configuration", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.BackupConfiguration>("/v1/system/backup-configuration", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -160,9 +159,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/restores/tasks/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task GetRestoreTask(string id)
+        public Model.Task GetRestoreTask(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = GetRestoreTaskWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = GetRestoreTaskWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -170,7 +169,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/restores/tasks/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> GetRestoreTaskWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> GetRestoreTaskWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -200,7 +199,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Task>("/v1/restores/tasks/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Task>("/v1/restores/tasks/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -215,9 +214,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/system/backup-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task SetBackupConfiguration(M.BackupConfigurationSpec backupConfigurationSpec)
+        public Model.Task SetBackupConfiguration(Model.BackupConfigurationSpec backupConfigurationSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = SetBackupConfigurationWithHttpInfo(backupConfigurationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = SetBackupConfigurationWithHttpInfo(backupConfigurationSpec);
             return localVarResponse.Data;
         }
 
@@ -225,7 +224,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/system/backup-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> SetBackupConfigurationWithHttpInfo(M.BackupConfigurationSpec backupConfigurationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> SetBackupConfigurationWithHttpInfo(Model.BackupConfigurationSpec backupConfigurationSpec)
         {
             // verify the required parameter 'backupConfigurationSpec' is set
             if (backupConfigurationSpec == null)
@@ -256,7 +255,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.Task>("/v1/system/backup-configuration", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.Task>("/v1/system/backup-configuration", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -271,9 +270,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/backups/tasks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.BackupTask StartBackup(M.BackupSpec backupsSpec)
+        public Model.BackupTask StartBackup(Model.BackupSpec backupsSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.BackupTask> localVarResponse = StartBackupWithHttpInfo(backupsSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.BackupTask> localVarResponse = StartBackupWithHttpInfo(backupsSpec);
             return localVarResponse.Data;
         }
 
@@ -281,7 +280,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/backups/tasks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.BackupTask> StartBackupWithHttpInfo(M.BackupSpec backupsSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.BackupTask> StartBackupWithHttpInfo(Model.BackupSpec backupsSpec)
         {
             // verify the required parameter 'backupsSpec' is set
             if (backupsSpec == null)
@@ -312,7 +311,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.BackupTask>("/v1/backups/tasks", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.BackupTask>("/v1/backups/tasks", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -327,9 +326,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/restores/tasks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task StartRestore(M.RestoreSpec restoreSpec)
+        public Model.Task StartRestore(Model.RestoreSpec restoreSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = StartRestoreWithHttpInfo(restoreSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = StartRestoreWithHttpInfo(restoreSpec);
             return localVarResponse.Data;
         }
 
@@ -337,7 +336,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/restores/tasks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> StartRestoreWithHttpInfo(M.RestoreSpec restoreSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> StartRestoreWithHttpInfo(Model.RestoreSpec restoreSpec)
         {
             // verify the required parameter 'restoreSpec' is set
             if (restoreSpec == null)
@@ -368,7 +367,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Task>("/v1/restores/tasks", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Task>("/v1/restores/tasks", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -383,9 +382,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/system/backup-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task UpdateBackupConfiguration(M.BackupConfigurationSpec backupConfigurationSpec)
+        public Model.Task UpdateBackupConfiguration(Model.BackupConfigurationSpec backupConfigurationSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = UpdateBackupConfigurationWithHttpInfo(backupConfigurationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = UpdateBackupConfigurationWithHttpInfo(backupConfigurationSpec);
             return localVarResponse.Data;
         }
 
@@ -393,7 +392,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/system/backup-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> UpdateBackupConfigurationWithHttpInfo(M.BackupConfigurationSpec backupConfigurationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> UpdateBackupConfigurationWithHttpInfo(Model.BackupConfigurationSpec backupConfigurationSpec)
         {
             // verify the required parameter 'backupConfigurationSpec' is set
             if (backupConfigurationSpec == null)
@@ -424,7 +423,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<M.Task>("/v1/system/backup-configuration", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Model.Task>("/v1/system/backup-configuration", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/bundles/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Bundle GetBundle(string id)
+        public Model.Bundle GetBundle(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Bundle> localVarResponse = GetBundleWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Bundle> localVarResponse = GetBundleWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/bundles/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Bundle> GetBundleWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Bundle> GetBundleWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -150,7 +149,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Bundle>("/v1/bundles/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Bundle>("/v1/bundles/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -165,9 +164,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/bundles
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfBundle GetBundles(string productType = null, bool? isCompliant = null, string bundleType = null)
+        public Model.PageOfBundle GetBundles(string productType = null, bool? isCompliant = null, string bundleType = null)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfBundle> localVarResponse = GetBundlesWithHttpInfo(productType, isCompliant, bundleType);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfBundle> localVarResponse = GetBundlesWithHttpInfo(productType, isCompliant, bundleType);
             return localVarResponse.Data;
         }
 
@@ -175,7 +174,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/bundles
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfBundle> GetBundlesWithHttpInfo(string productType = null, bool? isCompliant = null, string bundleType = null)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfBundle> GetBundlesWithHttpInfo(string productType = null, bool? isCompliant = null, string bundleType = null)
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -203,7 +202,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfBundle>("/v1/bundles", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfBundle>("/v1/bundles", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -218,9 +217,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/bundles/domains/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfBundle GetBundlesForSkipUpgrade(string id, string targetVersion = null)
+        public Model.PageOfBundle GetBundlesForSkipUpgrade(string id, string targetVersion = null)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfBundle> localVarResponse = GetBundlesForSkipUpgradeWithHttpInfo(id, targetVersion);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfBundle> localVarResponse = GetBundlesForSkipUpgradeWithHttpInfo(id, targetVersion);
             return localVarResponse.Data;
         }
 
@@ -228,7 +227,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/bundles/domains/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfBundle> GetBundlesForSkipUpgradeWithHttpInfo(string id, string targetVersion = null)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfBundle> GetBundlesForSkipUpgradeWithHttpInfo(string id, string targetVersion = null)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -259,7 +258,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfBundle>("/v1/bundles/domains/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfBundle>("/v1/bundles/domains/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -274,9 +273,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/bundles/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task StartBundleDownloadByID(string id, M.BundleUpdateSpec bundleUpdateSpec)
+        public Model.Task StartBundleDownloadByID(string id, Model.BundleUpdateSpec bundleUpdateSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = StartBundleDownloadByIDWithHttpInfo(id, bundleUpdateSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = StartBundleDownloadByIDWithHttpInfo(id, bundleUpdateSpec);
             return localVarResponse.Data;
         }
 
@@ -284,7 +283,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/bundles/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> StartBundleDownloadByIDWithHttpInfo(string id, M.BundleUpdateSpec bundleUpdateSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> StartBundleDownloadByIDWithHttpInfo(string id, Model.BundleUpdateSpec bundleUpdateSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -320,7 +319,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<M.Task>("/v1/bundles/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Model.Task>("/v1/bundles/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -335,7 +334,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/bundles/
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public void UpdateBundleCompatibilitySets(M.BundleUpdateSpec bundleUpdateSpec)
+        public void UpdateBundleCompatibilitySets(Model.BundleUpdateSpec bundleUpdateSpec)
         {
             UpdateBundleCompatibilitySetsWithHttpInfo(bundleUpdateSpec);
         }
@@ -344,7 +343,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/bundles/
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateBundleCompatibilitySetsWithHttpInfo(M.BundleUpdateSpec bundleUpdateSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateBundleCompatibilitySetsWithHttpInfo(Model.BundleUpdateSpec bundleUpdateSpec)
         {
             // verify the required parameter 'bundleUpdateSpec' is set
             if (bundleUpdateSpec == null)
@@ -390,9 +389,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/bundles
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task UploadBundle(M.BundleUploadSpec bundleUploadSpec)
+        public Model.Task UploadBundle(Model.BundleUploadSpec bundleUploadSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = UploadBundleWithHttpInfo(bundleUploadSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = UploadBundleWithHttpInfo(bundleUploadSpec);
             return localVarResponse.Data;
         }
 
@@ -400,7 +399,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/bundles
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> UploadBundleWithHttpInfo(M.BundleUploadSpec bundleUploadSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> UploadBundleWithHttpInfo(Model.BundleUploadSpec bundleUploadSpec)
         {
             // verify the required parameter 'bundleUploadSpec' is set
             if (bundleUploadSpec == null)
@@ -431,7 +430,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Task>("/v1/bundles", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Task>("/v1/bundles", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

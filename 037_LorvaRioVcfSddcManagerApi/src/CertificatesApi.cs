@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,7 +109,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/certificate-authorities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public Object ConfigureCertificateAuthority(M.CertificateAuthorityCreationSpec certificateAuthoritySpec)
+        public Object ConfigureCertificateAuthority(Model.CertificateAuthorityCreationSpec certificateAuthoritySpec)
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = ConfigureCertificateAuthorityWithHttpInfo(certificateAuthoritySpec);
             return localVarResponse.Data;
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/certificate-authorities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> ConfigureCertificateAuthorityWithHttpInfo(M.CertificateAuthorityCreationSpec certificateAuthoritySpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> ConfigureCertificateAuthorityWithHttpInfo(Model.CertificateAuthorityCreationSpec certificateAuthoritySpec)
         {
             // verify the required parameter 'certificateAuthoritySpec' is set
             if (certificateAuthoritySpec == null)
@@ -166,7 +165,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/certificate-authorities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public Object CreateCertificateAuthority(M.CertificateAuthorityCreationSpec certificateAuthorityCreationSpec)
+        public Object CreateCertificateAuthority(Model.CertificateAuthorityCreationSpec certificateAuthorityCreationSpec)
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<Object> localVarResponse = CreateCertificateAuthorityWithHttpInfo(certificateAuthorityCreationSpec);
             return localVarResponse.Data;
@@ -176,7 +175,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/certificate-authorities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> CreateCertificateAuthorityWithHttpInfo(M.CertificateAuthorityCreationSpec certificateAuthorityCreationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> CreateCertificateAuthorityWithHttpInfo(Model.CertificateAuthorityCreationSpec certificateAuthorityCreationSpec)
         {
             // verify the required parameter 'certificateAuthorityCreationSpec' is set
             if (certificateAuthorityCreationSpec == null)
@@ -277,9 +276,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/domains/{id}/certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task GenerateCertificates(string id, M.CertificatesGenerationSpec certificateGenerationSpec)
+        public Model.Task GenerateCertificates(string id, Model.CertificatesGenerationSpec certificateGenerationSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = GenerateCertificatesWithHttpInfo(id, certificateGenerationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = GenerateCertificatesWithHttpInfo(id, certificateGenerationSpec);
             return localVarResponse.Data;
         }
 
@@ -287,7 +286,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/domains/{id}/certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> GenerateCertificatesWithHttpInfo(string id, M.CertificatesGenerationSpec certificateGenerationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> GenerateCertificatesWithHttpInfo(string id, Model.CertificatesGenerationSpec certificateGenerationSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -323,7 +322,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.Task>("/v1/domains/{id}/certificates", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.Task>("/v1/domains/{id}/certificates", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -338,9 +337,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/domains/{id}/csrs
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task GeneratesCSRs(string id, M.CsrsGenerationSpec csrsGenerationSpec)
+        public Model.Task GeneratesCSRs(string id, Model.CsrsGenerationSpec csrsGenerationSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = GeneratesCSRsWithHttpInfo(id, csrsGenerationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = GeneratesCSRsWithHttpInfo(id, csrsGenerationSpec);
             return localVarResponse.Data;
         }
 
@@ -348,7 +347,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/domains/{id}/csrs
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> GeneratesCSRsWithHttpInfo(string id, M.CsrsGenerationSpec csrsGenerationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> GeneratesCSRsWithHttpInfo(string id, Model.CsrsGenerationSpec csrsGenerationSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -384,7 +383,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.Task>("/v1/domains/{id}/csrs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.Task>("/v1/domains/{id}/csrs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -399,9 +398,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/domains/{id}/csrs
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfCsr GetCSRs(string id)
+        public Model.PageOfCsr GetCSRs(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfCsr> localVarResponse = GetCSRsWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfCsr> localVarResponse = GetCSRsWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -409,7 +408,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/domains/{id}/csrs
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfCsr> GetCSRsWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfCsr> GetCSRsWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -439,7 +438,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfCsr>("/v1/domains/{id}/csrs", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfCsr>("/v1/domains/{id}/csrs", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -454,9 +453,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/certificate-authorities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfCertificateAuthority GetCertificateAuthorities()
+        public Model.PageOfCertificateAuthority GetCertificateAuthorities()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfCertificateAuthority> localVarResponse = GetCertificateAuthoritiesWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfCertificateAuthority> localVarResponse = GetCertificateAuthoritiesWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -464,7 +463,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/certificate-authorities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfCertificateAuthority> GetCertificateAuthoritiesWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfCertificateAuthority> GetCertificateAuthoritiesWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -489,7 +488,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfCertificateAuthority>("/v1/certificate-authorities", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfCertificateAuthority>("/v1/certificate-authorities", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -504,9 +503,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/certificate-authorities/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.CertificateAuthority GetCertificateAuthorityById(string id)
+        public Model.CertificateAuthority GetCertificateAuthorityById(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.CertificateAuthority> localVarResponse = GetCertificateAuthorityByIdWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.CertificateAuthority> localVarResponse = GetCertificateAuthorityByIdWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -514,7 +513,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/certificate-authorities/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.CertificateAuthority> GetCertificateAuthorityByIdWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.CertificateAuthority> GetCertificateAuthorityByIdWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -544,7 +543,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.CertificateAuthority>("/v1/certificate-authorities/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.CertificateAuthority>("/v1/certificate-authorities/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -559,9 +558,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/domains/{id}/resource-certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfCertificate GetCertificatesByDomain(string id)
+        public Model.PageOfCertificate GetCertificatesByDomain(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfCertificate> localVarResponse = GetCertificatesByDomainWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfCertificate> localVarResponse = GetCertificatesByDomainWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -569,7 +568,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/domains/{id}/resource-certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfCertificate> GetCertificatesByDomainWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfCertificate> GetCertificatesByDomainWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -599,7 +598,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfCertificate>("/v1/domains/{id}/resource-certificates", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfCertificate>("/v1/domains/{id}/resource-certificates", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -614,9 +613,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/domains/{id}/certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfCertificate GetDomainCertificates(string id)
+        public Model.PageOfCertificate GetDomainCertificates(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfCertificate> localVarResponse = GetDomainCertificatesWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfCertificate> localVarResponse = GetDomainCertificatesWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -624,7 +623,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/domains/{id}/certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfCertificate> GetDomainCertificatesWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfCertificate> GetDomainCertificatesWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -654,7 +653,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfCertificate>("/v1/domains/{id}/certificates", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfCertificate>("/v1/domains/{id}/certificates", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -669,9 +668,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/domains/{id}/resource-certificates/validations/{validationId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.CertificateValidationTask GetResourceCertificatesValidationByID(string id, string validationId)
+        public Model.CertificateValidationTask GetResourceCertificatesValidationByID(string id, string validationId)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.CertificateValidationTask> localVarResponse = GetResourceCertificatesValidationByIDWithHttpInfo(id, validationId);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.CertificateValidationTask> localVarResponse = GetResourceCertificatesValidationByIDWithHttpInfo(id, validationId);
             return localVarResponse.Data;
         }
 
@@ -679,7 +678,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/domains/{id}/resource-certificates/validations/{validationId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.CertificateValidationTask> GetResourceCertificatesValidationByIDWithHttpInfo(string id, string validationId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.CertificateValidationTask> GetResourceCertificatesValidationByIDWithHttpInfo(string id, string validationId)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -714,7 +713,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.CertificateValidationTask>("/v1/domains/{id}/resource-certificates/validations/{validationId}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.CertificateValidationTask>("/v1/domains/{id}/resource-certificates/validations/{validationId}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -784,9 +783,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/domains/{id}/certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task ReplaceCertificates(string id, M.CertificateOperationSpec certificateOperationSpec)
+        public Model.Task ReplaceCertificates(string id, Model.CertificateOperationSpec certificateOperationSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = ReplaceCertificatesWithHttpInfo(id, certificateOperationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = ReplaceCertificatesWithHttpInfo(id, certificateOperationSpec);
             return localVarResponse.Data;
         }
 
@@ -794,7 +793,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/domains/{id}/certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> ReplaceCertificatesWithHttpInfo(string id, M.CertificateOperationSpec certificateOperationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> ReplaceCertificatesWithHttpInfo(string id, Model.CertificateOperationSpec certificateOperationSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -830,7 +829,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<M.Task>("/v1/domains/{id}/certificates", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Model.Task>("/v1/domains/{id}/certificates", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -845,9 +844,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/domains/{id}/resource-certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task ReplaceResourceCertificates(string id, List<M.ResourceCertificateSpec> resourceCertificateSpecs)
+        public Model.Task ReplaceResourceCertificates(string id, List<Model.ResourceCertificateSpec> resourceCertificateSpecs)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = ReplaceResourceCertificatesWithHttpInfo(id, resourceCertificateSpecs);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = ReplaceResourceCertificatesWithHttpInfo(id, resourceCertificateSpecs);
             return localVarResponse.Data;
         }
 
@@ -855,7 +854,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/domains/{id}/resource-certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> ReplaceResourceCertificatesWithHttpInfo(string id, List<M.ResourceCertificateSpec> resourceCertificateSpecs)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> ReplaceResourceCertificatesWithHttpInfo(string id, List<Model.ResourceCertificateSpec> resourceCertificateSpecs)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -891,7 +890,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.Task>("/v1/domains/{id}/resource-certificates", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.Task>("/v1/domains/{id}/resource-certificates", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -967,9 +966,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/domains/{id}/resource-certificates/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.CertificateValidationTask ValidateResourceCertificates(string id, List<M.ResourceCertificateSpec> resourceCertificateSpecs)
+        public Model.CertificateValidationTask ValidateResourceCertificates(string id, List<Model.ResourceCertificateSpec> resourceCertificateSpecs)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.CertificateValidationTask> localVarResponse = ValidateResourceCertificatesWithHttpInfo(id, resourceCertificateSpecs);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.CertificateValidationTask> localVarResponse = ValidateResourceCertificatesWithHttpInfo(id, resourceCertificateSpecs);
             return localVarResponse.Data;
         }
 
@@ -977,7 +976,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/domains/{id}/resource-certificates/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.CertificateValidationTask> ValidateResourceCertificatesWithHttpInfo(string id, List<M.ResourceCertificateSpec> resourceCertificateSpecs)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.CertificateValidationTask> ValidateResourceCertificatesWithHttpInfo(string id, List<Model.ResourceCertificateSpec> resourceCertificateSpecs)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -1013,7 +1012,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.CertificateValidationTask>("/v1/domains/{id}/resource-certificates/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.CertificateValidationTask>("/v1/domains/{id}/resource-certificates/validations", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

@@ -1,1847 +1,864 @@
-using System;
-using System.Net.Http;
+using System.Collections.Generic;
+using System.Threading;
+
+using Newtonsoft.Json;
+
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
+using LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
     /// <summary>
-    /// Represents a collection of functions to interact with the API endpoints
+    /// Represents an interface for interacting with the Clusters API.
     /// </summary>
-    public class ClustersApi : IDisposable, IApiAccessor
+    public interface IClustersApiAsync : IApiAccessor
     {
-        private EvteTo.Binding.OpenApi.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
-
         /// <summary>
-        /// Initializes a new instance of the <see cref="ClustersApi"/> class.
+        /// Returns all the clusters.
         /// </summary>
-        public ClustersApi(HttpClient client, HttpClientHandler handler = null) : this(client, (string)null, handler)
-        {
-        }
+        /// <param name="isStretched"> (optional) </param>
+        /// <returns>PageOfCluster</returns>
+        System.Threading.Tasks.Task<PageOfCluster> GetClustersAsync(bool? isStretched = default, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// Initializes a new instance of the <see cref="ClustersApi"/> class with the base path of the server.
+        /// Returns all the clusters.
         /// </summary>
-        public ClustersApi(HttpClient client, string basePath, HttpClientHandler handler = null)
-        {
-            if (client == null) throw new ArgumentNullException("client");
-
-            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
-                GlobalConfiguration.Instance,
-                new Configuration { BasePath = basePath }
-            );
-            this.ApiClient = new ApiClient(client, this.Configuration.BasePath, handler);
-            this.Client = this.ApiClient;
-            this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
-        }
-
+        /// <param name="isStretched"> (optional) </param>
+        /// <returns>ApiResponse of PageOfCluster</returns>
+        System.Threading.Tasks.Task<ApiResponse<PageOfCluster>> GetClustersWithHttpInfoAsync(bool? isStretched = default, CancellationToken cancellationToken = default);
         /// <summary>
-        /// Initializes a new instance of the <see cref="ClustersApi"/> class with the configuration of a connection.
+        /// Add a datastore to a cluster.
         /// </summary>
-        public ClustersApi(HttpClient client, Configuration configuration, HttpClientHandler handler = null)
-        {
-            if (configuration == null) throw new ArgumentNullException("configuration");
-            if (client == null) throw new ArgumentNullException("client");
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="datastoreMountSpec"></param>
+        /// <returns>Task</returns>
+        System.Threading.Tasks.Task<Task> AddDatastoreToClusterAsync(string id, DatastoreMountSpec datastoreMountSpec, CancellationToken cancellationToken = default);
 
-            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(
-                GlobalConfiguration.Instance,
-                configuration
-            );
-            this.ApiClient = new ApiClient(client, this.Configuration.BasePath, handler);
-            this.Client = this.ApiClient;
-            this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
-        }
-
         /// <summary>
-        /// Disposes the ApiClient this instance built.
+        /// Add a datastore to a cluster.
         /// </summary>
-        public void Dispose()
-        {
-            this.ApiClient?.Dispose();
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="datastoreMountSpec"></param>
+        /// <returns>ApiResponse of Task</returns>
+        System.Threading.Tasks.Task<ApiResponse<Task>> AddDatastoreToClusterWithHttpInfoAsync(string id, DatastoreMountSpec datastoreMountSpec, CancellationToken cancellationToken = default);
         /// <summary>
-        /// Holds the ApiClient if created
+        /// Attach tags to a cluster.
         /// </summary>
-        public ApiClient ApiClient { get; set; } = null;
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="tagsSpec"></param>
+        /// <returns>TagAssignmentResult</returns>
+        System.Threading.Tasks.Task<TagAssignmentResult> AssignTagsToClusterAsync(string id, TagsSpec tagsSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// The client for accessing this underlying API asynchronously.
+        /// Attach tags to a cluster.
         /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="tagsSpec"></param>
+        /// <returns>ApiResponse of TagAssignmentResult</returns>
+        System.Threading.Tasks.Task<ApiResponse<TagAssignmentResult>> AssignTagsToClusterWithHttpInfoAsync(string id, TagsSpec tagsSpec, CancellationToken cancellationToken = default);
         /// <summary>
-        /// The client for accessing this underlying API synchronously.
+        /// Create cluster.
         /// </summary>
-        public ISynchronousClient Client { get; set; }
+        /// <param name="clusterCreationSpec"></param>
+        /// <returns>Task</returns>
+        System.Threading.Tasks.Task<Task> CreateClusterAsync(ClusterCreationSpec clusterCreationSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// Gets the base path of the API client.
+        /// Create cluster.
         /// </summary>
-        public String GetBasePath()
-        {
-            return this.Configuration.BasePath;
-        }
-
+        /// <param name="clusterCreationSpec"></param>
+        /// <returns>ApiResponse of Task</returns>
+        System.Threading.Tasks.Task<ApiResponse<Task>> CreateClusterWithHttpInfoAsync(ClusterCreationSpec clusterCreationSpec, CancellationToken cancellationToken = default);
         /// <summary>
-        /// Gets or sets the configuration object
+        /// Delete a cluster.
         /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>Task</returns>
+        System.Threading.Tasks.Task<Task> DeleteClusterAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
+        /// Delete a cluster.
         /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory
-        {
-            get
-            {
-                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
-                {
-                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
-                }
-                return _exceptionFactory;
-            }
-            set { _exceptionFactory = value; }
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of Task</returns>
+        System.Threading.Tasks.Task<ApiResponse<Task>> DeleteClusterWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
-        /// POST /v1/clusters/{id}/datastores
+        /// Returns cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public object AddDatastoreToCluster(string id, M.DatastoreMountSpec datastoreMountSpec)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = AddDatastoreToClusterWithHttpInfo(id, datastoreMountSpec);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>Cluster</returns>
+        System.Threading.Tasks.Task<Cluster> GetClusterAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// POST /v1/clusters/{id}/datastores
+        /// Returns cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> AddDatastoreToClusterWithHttpInfo(string id, M.DatastoreMountSpec datastoreMountSpec)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->AddDatastoreToCluster");
-
-            // verify the required parameter 'datastoreMountSpec' is set
-            if (datastoreMountSpec == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'datastoreMountSpec' when calling ClustersApi->AddDatastoreToCluster");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.Data = datastoreMountSpec;
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Post<object>("/v1/clusters/{id}/datastores", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("AddDatastoreToCluster", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of Cluster</returns>
+        System.Threading.Tasks.Task<ApiResponse<Cluster>> GetClusterWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
-        /// PUT /v1/clusters/{id}/tags
+        /// Returns datastores attached to a cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public object AssignTagsToCluster(string id, M.TagsSpec tagsSpec)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = AssignTagsToClusterWithHttpInfo(id, tagsSpec);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>List&lt;Datastore&gt;</returns>
+        System.Threading.Tasks.Task<List<Datastore>> GetClusterDatastoresAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// PUT /v1/clusters/{id}/tags
+        /// Returns datastores attached to a cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> AssignTagsToClusterWithHttpInfo(string id, M.TagsSpec tagsSpec)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->AssignTagsToCluster");
-
-            // verify the required parameter 'tagsSpec' is set
-            if (tagsSpec == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tagsSpec' when calling ClustersApi->AssignTagsToCluster");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.Data = tagsSpec;
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Put<object>("/v1/clusters/{id}/tags", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("AssignTagsToCluster", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of List&lt;Datastore&gt;</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<Datastore>>> GetClusterDatastoresWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
-        /// POST /v1/clusters
+        /// Query (validate) the cluster network config for a given set of hosts (discovered or commissioned) and network configurations\n The query response returns a validation status (SUCCESS, WARNING, FAILED) for each host and if the host is valid for expansion, described in the expansion section for further details.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public object CreateCluster(M.ClusterCreationSpec clusterCreationSpec)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = CreateClusterWithHttpInfo(clusterCreationSpec);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterNetworkConfigurationCriterion"></param>
+        /// <returns>ClusterNetworkConfigurationQueryResponse</returns>
+        System.Threading.Tasks.Task<ClusterNetworkConfigurationQueryResponse> GetClusterNetworkConfigurationAsync(string id, ClusterNetworkConfigurationCriterion clusterNetworkConfigurationCriterion, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// POST /v1/clusters
+        /// Query (validate) the cluster network config for a given set of hosts (discovered or commissioned) and network configurations\n The query response returns a validation status (SUCCESS, WARNING, FAILED) for each host and if the host is valid for expansion, described in the expansion section for further details.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> CreateClusterWithHttpInfo(M.ClusterCreationSpec clusterCreationSpec)
-        {
-            // verify the required parameter 'clusterCreationSpec' is set
-            if (clusterCreationSpec == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'clusterCreationSpec' when calling ClustersApi->CreateCluster");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.Data = clusterCreationSpec;
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Post<object>("/v1/clusters", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("CreateCluster", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterNetworkConfigurationCriterion"></param>
+        /// <returns>ApiResponse of ClusterNetworkConfigurationQueryResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<ClusterNetworkConfigurationQueryResponse>> GetClusterNetworkConfigurationWithHttpInfoAsync(string id, ClusterNetworkConfigurationCriterion clusterNetworkConfigurationCriterion, CancellationToken cancellationToken = default);
         /// <summary>
-        /// DELETE /v1/clusters/{id}
+        /// Get list of network config criteria for a given cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task DeleteCluster(string id)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = DeleteClusterWithHttpInfo(id);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>PageOfClusterNetworkConfigurationCriterion</returns>
+        System.Threading.Tasks.Task<PageOfClusterNetworkConfigurationCriterion> GetClusterNetworkConfigurationCriteriaAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// DELETE /v1/clusters/{id}
+        /// Get list of network config criteria for a given cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> DeleteClusterWithHttpInfo(string id)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->DeleteCluster");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Delete<M.Task>("/v1/clusters/{id}", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("DeleteCluster", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of PageOfClusterNetworkConfigurationCriterion</returns>
+        System.Threading.Tasks.Task<ApiResponse<PageOfClusterNetworkConfigurationCriterion>> GetClusterNetworkConfigurationCriteriaWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{id}
+        /// Returns the query response associated with queryId.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Cluster GetCluster(string id)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Cluster> localVarResponse = GetClusterWithHttpInfo(id);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>ClusterNetworkConfigurationQueryResponse</returns>
+        System.Threading.Tasks.Task<ClusterNetworkConfigurationQueryResponse> GetClusterNetworkConfigurationQueryResponseAsync(string id, string queryId, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{id}
+        /// Returns the query response associated with queryId.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Cluster> GetClusterWithHttpInfo(string id)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetCluster");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Cluster>("/v1/clusters/{id}", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetCluster", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>ApiResponse of ClusterNetworkConfigurationQueryResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<ClusterNetworkConfigurationQueryResponse>> GetClusterNetworkConfigurationQueryResponseWithHttpInfoAsync(string id, string queryId, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{id}/datastores
+        /// Get tag manager url on cluster level.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public List<M.Datastore> GetClusterDatastores(string id)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.Datastore>> localVarResponse = GetClusterDatastoresWithHttpInfo(id);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>TagManagerModel</returns>
+        System.Threading.Tasks.Task<TagManagerModel> GetClusterTagManagerUrlAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{id}/datastores
+        /// Get tag manager url on cluster level.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.Datastore>> GetClusterDatastoresWithHttpInfo(string id)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetClusterDatastores");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<List<M.Datastore>>("/v1/clusters/{id}/datastores", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetClusterDatastores", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of TagManagerModel</returns>
+        System.Threading.Tasks.Task<ApiResponse<TagManagerModel>> GetClusterTagManagerUrlWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
-        /// POST /v1/clusters/{id}/network/queries
+        /// Get list of datstore criteria for a given cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.ClusterNetworkConfigurationQueryResponse GetClusterNetworkConfiguration(string id, M.ClusterNetworkConfigurationCriterion clusterNetworkConfigurationCriterion)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.ClusterNetworkConfigurationQueryResponse> localVarResponse = GetClusterNetworkConfigurationWithHttpInfo(id, clusterNetworkConfigurationCriterion);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>PageOfDatastoreCriterion</returns>
+        System.Threading.Tasks.Task<PageOfDatastoreCriterion> GetDatastoresCriteriaAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// POST /v1/clusters/{id}/network/queries
+        /// Get list of datstore criteria for a given cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.ClusterNetworkConfigurationQueryResponse> GetClusterNetworkConfigurationWithHttpInfo(string id, M.ClusterNetworkConfigurationCriterion clusterNetworkConfigurationCriterion)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetClusterNetworkConfiguration");
-
-            // verify the required parameter 'clusterNetworkConfigurationCriterion' is set
-            if (clusterNetworkConfigurationCriterion == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'clusterNetworkConfigurationCriterion' when calling ClustersApi->GetClusterNetworkConfiguration");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.Data = clusterNetworkConfigurationCriterion;
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Post<M.ClusterNetworkConfigurationQueryResponse>("/v1/clusters/{id}/network/queries", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetClusterNetworkConfiguration", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of PageOfDatastoreCriterion</returns>
+        System.Threading.Tasks.Task<ApiResponse<PageOfDatastoreCriterion>> GetDatastoresCriteriaWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{id}/network/criteria
+        /// Get list of host criteria for a given cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfClusterNetworkConfigurationCriterion GetClusterNetworkConfigurationCriteria(string id)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfClusterNetworkConfigurationCriterion> localVarResponse = GetClusterNetworkConfigurationCriteriaWithHttpInfo(id);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>PageOfHostCriterion</returns>
+        System.Threading.Tasks.Task<PageOfHostCriterion> GetHostCriteriaAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{id}/network/criteria
+        /// Get list of host criteria for a given cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfClusterNetworkConfigurationCriterion> GetClusterNetworkConfigurationCriteriaWithHttpInfo(string id)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetClusterNetworkConfigurationCriteria");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfClusterNetworkConfigurationCriterion>("/v1/clusters/{id}/network/criteria", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetClusterNetworkConfigurationCriteria", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of PageOfHostCriterion</returns>
+        System.Threading.Tasks.Task<ApiResponse<PageOfHostCriterion>> GetHostCriteriaWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{id}/network/queries/{queryId}
+        /// Returns the query response associated with queryId.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.ClusterNetworkConfigurationQueryResponse GetClusterNetworkConfigurationQueryResponse(string id, string queryId)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.ClusterNetworkConfigurationQueryResponse> localVarResponse = GetClusterNetworkConfigurationQueryResponseWithHttpInfo(id, queryId);
-            return localVarResponse.Data;
-        }
+        /// <param name="clusterId">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>HostQueryResponse</returns>
+        System.Threading.Tasks.Task<HostQueryResponse> GetHostQueryResponseAsync(string clusterId, string queryId, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{id}/network/queries/{queryId}
+        /// Returns the query response associated with queryId.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.ClusterNetworkConfigurationQueryResponse> GetClusterNetworkConfigurationQueryResponseWithHttpInfo(string id, string queryId)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetClusterNetworkConfigurationQueryResponse");
-
-            // verify the required parameter 'queryId' is set
-            if (queryId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'queryId' when calling ClustersApi->GetClusterNetworkConfigurationQueryResponse");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.PathParameters.Add("queryId", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(queryId)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.ClusterNetworkConfigurationQueryResponse>("/v1/clusters/{id}/network/queries/{queryId}", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetClusterNetworkConfigurationQueryResponse", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="clusterId">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>ApiResponse of HostQueryResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<HostQueryResponse>> GetHostQueryResponseWithHttpInfoAsync(string clusterId, string queryId, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{id}/tags/tag-manager
+        /// Get unassigned tags for given resource, &lt;code&gt;Cluster&lt;/code&gt;.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.TagManagerModel GetClusterTagManagerUrl(string id)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.TagManagerModel> localVarResponse = GetClusterTagManagerUrlWithHttpInfo(id);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>PageOfTag</returns>
+        System.Threading.Tasks.Task<PageOfTag> GetTagAssignableForClusterAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{id}/tags/tag-manager
+        /// Get unassigned tags for given resource, &lt;code&gt;Cluster&lt;/code&gt;.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.TagManagerModel> GetClusterTagManagerUrlWithHttpInfo(string id)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetClusterTagManagerUrl");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.TagManagerModel>("/v1/clusters/{id}/tags/tag-manager", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetClusterTagManagerUrl", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of PageOfTag</returns>
+        System.Threading.Tasks.Task<ApiResponse<PageOfTag>> GetTagAssignableForClusterWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters
+        /// Get tags associated with given resource, &lt;code&gt;Cluster&lt;/code&gt;.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfCluster GetClusters(global::System.Nullable<bool> isStretched)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfCluster> localVarResponse = GetClustersWithHttpInfo(isStretched);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>PageOfTag</returns>
+        System.Threading.Tasks.Task<PageOfTag> GetTagsAssignedToClusterAsync(string id, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters
+        /// Get tags associated with given resource, &lt;code&gt;Cluster&lt;/code&gt;.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfCluster> GetClustersWithHttpInfo(global::System.Nullable<bool> isStretched)
-        {
-            // verify the required parameter 'isStretched' is set
-            if (isStretched == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'isStretched' when calling ClustersApi->GetClusters");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.Data = isStretched;
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfCluster>("/v1/clusters", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetClusters", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of PageOfTag</returns>
+        System.Threading.Tasks.Task<ApiResponse<PageOfTag>> GetTagsAssignedToClusterWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{id}/datastores/criteria/{name}
+        /// Get tags for resources.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.DatastoreCriterion GetDatastoreCriterion(string id, string name)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.DatastoreCriterion> localVarResponse = GetDatastoreCriterionWithHttpInfo(id, name);
-            return localVarResponse.Data;
-        }
+        /// <returns>PageOfTagsForResource</returns>
+        System.Threading.Tasks.Task<PageOfTagsForResource> GetTagsAssignedToClustersAsync(CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{id}/datastores/criteria/{name}
+        /// Get tags for resources.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.DatastoreCriterion> GetDatastoreCriterionWithHttpInfo(string id, string name)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetDatastoreCriterion");
-
-            // verify the required parameter 'name' is set
-            if (name == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'name' when calling ClustersApi->GetDatastoreCriterion");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.PathParameters.Add("name", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(name)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.DatastoreCriterion>("/v1/clusters/{id}/datastores/criteria/{name}", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetDatastoreCriterion", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <returns>ApiResponse of PageOfTagsForResource</returns>
+        System.Threading.Tasks.Task<ApiResponse<PageOfTagsForResource>> GetTagsAssignedToClustersWithHttpInfoAsync(CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{clusterId}/datastores/queries/{queryId}
+        /// Get VDSes.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.DatastoreQueryResponse GetDatastoreQueryResponse(string clusterId, string queryId)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.DatastoreQueryResponse> localVarResponse = GetDatastoreQueryResponseWithHttpInfo(clusterId, queryId);
-            return localVarResponse.Data;
-        }
+        /// <param name="clusterId"></param>
+        /// <returns>List&lt;Vds&gt;</returns>
+        System.Threading.Tasks.Task<List<Vds>> GetVdsesAsync(string clusterId, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{clusterId}/datastores/queries/{queryId}
+        /// Get VDSes.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.DatastoreQueryResponse> GetDatastoreQueryResponseWithHttpInfo(string clusterId, string queryId)
-        {
-            // verify the required parameter 'clusterId' is set
-            if (clusterId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'clusterId' when calling ClustersApi->GetDatastoreQueryResponse");
-
-            // verify the required parameter 'queryId' is set
-            if (queryId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'queryId' when calling ClustersApi->GetDatastoreQueryResponse");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("clusterId", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(clusterId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("queryId", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(queryId)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.DatastoreQueryResponse>("/v1/clusters/{clusterId}/datastores/queries/{queryId}", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetDatastoreQueryResponse", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="clusterId"></param>
+        /// <returns>ApiResponse of List&lt;Vds&gt;</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<Vds>>> GetVdsesWithHttpInfoAsync(string clusterId, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{id}/datastores/criteria
+        /// Import Existing VDS in VC.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfDatastoreCriterion GetDatastoresCriteria(string id)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfDatastoreCriterion> localVarResponse = GetDatastoresCriteriaWithHttpInfo(id);
-            return localVarResponse.Data;
-        }
+        /// <param name="clusterId"></param>
+        /// <param name="importVdsSpec"></param>
+        /// <returns>List&lt;Task&gt;</returns>
+        System.Threading.Tasks.Task<List<Task>> ImportVdsToInventoryAsync(string clusterId, ImportVdsSpec importVdsSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{id}/datastores/criteria
+        /// Import Existing VDS in VC.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfDatastoreCriterion> GetDatastoresCriteriaWithHttpInfo(string id)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetDatastoresCriteria");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfDatastoreCriterion>("/v1/clusters/{id}/datastores/criteria", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetDatastoresCriteria", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="clusterId"></param>
+        /// <param name="importVdsSpec"></param>
+        /// <returns>ApiResponse of List&lt;Task&gt;</returns>
+        System.Threading.Tasks.Task<ApiResponse<List<Task>>> ImportVdsToInventoryWithHttpInfoAsync(string clusterId, ImportVdsSpec importVdsSpec, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{id}/hosts/criteria
+        /// Create datastore query.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfHostCriterion GetHostCriteria(string id)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfHostCriterion> localVarResponse = GetHostCriteriaWithHttpInfo(id);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="dsCriterion"></param>
+        /// <returns>DatastoreQueryResponse</returns>
+        System.Threading.Tasks.Task<DatastoreQueryResponse> PostDatastoreQueryAsync(string id, DatastoreCriterion dsCriterion, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{id}/hosts/criteria
+        /// Create datastore query.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfHostCriterion> GetHostCriteriaWithHttpInfo(string id)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetHostCriteria");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfHostCriterion>("/v1/clusters/{id}/hosts/criteria", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetHostCriteria", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="dsCriterion"></param>
+        /// <returns>ApiResponse of DatastoreQueryResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<DatastoreQueryResponse>> PostDatastoreQueryWithHttpInfoAsync(string id, DatastoreCriterion dsCriterion, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{id}/hosts/criteria/{name}
+        /// Create host query.\nTypically used as precheck to decide which hosts are to be added to the system.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.HostCriterion GetHostCriterion(string id, string name)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostCriterion> localVarResponse = GetHostCriterionWithHttpInfo(id, name);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="hostCriterion"></param>
+        /// <returns>HostQueryResponse</returns>
+        System.Threading.Tasks.Task<HostQueryResponse> PostHostQueryAsync(string id, HostCriterion hostCriterion, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{id}/hosts/criteria/{name}
+        /// Create host query.\nTypically used as precheck to decide which hosts are to be added to the system.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostCriterion> GetHostCriterionWithHttpInfo(string id, string name)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetHostCriterion");
-
-            // verify the required parameter 'name' is set
-            if (name == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'name' when calling ClustersApi->GetHostCriterion");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.PathParameters.Add("name", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(name)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.HostCriterion>("/v1/clusters/{id}/hosts/criteria/{name}", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetHostCriterion", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="hostCriterion"></param>
+        /// <returns>ApiResponse of HostQueryResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<HostQueryResponse>> PostHostQueryWithHttpInfoAsync(string id, HostCriterion hostCriterion, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{clusterId}/hosts/queries/{queryId}
+        /// Get datastore criterion identified by id and name.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.HostQueryResponse GetHostQueryResponse(string clusterId, string queryId)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostQueryResponse> localVarResponse = GetHostQueryResponseWithHttpInfo(clusterId, queryId);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="name"></param>
+        /// <returns>DatastoreCriterion</returns>
+        System.Threading.Tasks.Task<DatastoreCriterion> GetDatastoreCriterionAsync(string id, string name, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{clusterId}/hosts/queries/{queryId}
+        /// Get datastore criterion identified by id and name.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostQueryResponse> GetHostQueryResponseWithHttpInfo(string clusterId, string queryId)
-        {
-            // verify the required parameter 'clusterId' is set
-            if (clusterId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'clusterId' when calling ClustersApi->GetHostQueryResponse");
-
-            // verify the required parameter 'queryId' is set
-            if (queryId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'queryId' when calling ClustersApi->GetHostQueryResponse");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("clusterId", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(clusterId)); // path parameter
-            localVarRequestOptions.PathParameters.Add("queryId", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(queryId)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.HostQueryResponse>("/v1/clusters/{clusterId}/hosts/queries/{queryId}", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetHostQueryResponse", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="name"></param>
+        /// <returns>ApiResponse of DatastoreCriterion</returns>
+        System.Threading.Tasks.Task<ApiResponse<DatastoreCriterion>> GetDatastoreCriterionWithHttpInfoAsync(string id, string name, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{id}/tags/assignable-tags
+        /// Returns the query response associated with queryId.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfTag GetTagAssignableForCluster(string id)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTag> localVarResponse = GetTagAssignableForClusterWithHttpInfo(id);
-            return localVarResponse.Data;
-        }
+        /// <param name="clusterId">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>DatastoreQueryResponse</returns>
+        System.Threading.Tasks.Task<DatastoreQueryResponse> GetDatastoreQueryResponseAsync(string clusterId, string queryId, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{id}/tags/assignable-tags
+        /// Returns the query response associated with queryId.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTag> GetTagAssignableForClusterWithHttpInfo(string id)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetTagAssignableForCluster");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfTag>("/v1/clusters/{id}/tags/assignable-tags", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetTagAssignableForCluster", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="clusterId">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>ApiResponse of DatastoreQueryResponse</returns>
+        System.Threading.Tasks.Task<ApiResponse<DatastoreQueryResponse>> GetDatastoreQueryResponseWithHttpInfoAsync(string clusterId, string queryId, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{id}/tags
+        /// Get Host criterion identified by id and name.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfTag GetTagsAssignedToCluster(string id)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTag> localVarResponse = GetTagsAssignedToClusterWithHttpInfo(id);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="name"></param>
+        /// <returns>HostCriterion</returns>
+        System.Threading.Tasks.Task<HostCriterion> GetHostCriterionAsync(string id, string name, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{id}/tags
+        /// Get Host criterion identified by id and name.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTag> GetTagsAssignedToClusterWithHttpInfo(string id)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->GetTagsAssignedToCluster");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfTag>("/v1/clusters/{id}/tags", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetTagsAssignedToCluster", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="name"></param>
+        /// <returns>ApiResponse of HostCriterion</returns>
+        System.Threading.Tasks.Task<ApiResponse<HostCriterion>> GetHostCriterionWithHttpInfoAsync(string id, string name, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/tags
+        /// Detach tags from a cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfTagsForResource GetTagsAssignedToClusters()
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTagsForResource> localVarResponse = GetTagsAssignedToClustersWithHttpInfo();
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="tagsSpec"></param>
+        /// <returns>TagAssignmentResult</returns>
+        System.Threading.Tasks.Task<TagAssignmentResult> RemoveTagsFromClusterAsync(string id, TagsSpec tagsSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/tags
+        /// Detach tags from a cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTagsForResource> GetTagsAssignedToClustersWithHttpInfo()
-        {
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfTagsForResource>("/v1/clusters/tags", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetTagsAssignedToClusters", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="tagsSpec"></param>
+        /// <returns>ApiResponse of TagAssignmentResult</returns>
+        System.Threading.Tasks.Task<ApiResponse<TagAssignmentResult>> RemoveTagsFromClusterWithHttpInfoAsync(string id, TagsSpec tagsSpec, CancellationToken cancellationToken = default);
         /// <summary>
-        /// GET /v1/clusters/{clusterId}/vdses
+        /// Removes the datastore from cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public List<M.Vds> GetVdses(string clusterId)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.Vds>> localVarResponse = GetVdsesWithHttpInfo(clusterId);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="datastoreId"></param>
+        /// <returns>Task</returns>
+        System.Threading.Tasks.Task<Task> RemoveDatastoreFromClusterAsync(string id, string datastoreId, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// GET /v1/clusters/{clusterId}/vdses
+        /// Removes the datastore from cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.Vds>> GetVdsesWithHttpInfo(string clusterId)
-        {
-            // verify the required parameter 'clusterId' is set
-            if (clusterId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'clusterId' when calling ClustersApi->GetVdses");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("clusterId", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(clusterId)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Get<List<M.Vds>>("/v1/clusters/{clusterId}/vdses", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("GetVdses", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="datastoreId"></param>
+        /// <returns>ApiResponse of Task</returns>
+        System.Threading.Tasks.Task<ApiResponse<Task>> RemoveDatastoreFromClusterWithHttpInfoAsync(string id, string datastoreId, CancellationToken cancellationToken = default);
         /// <summary>
-        /// POST /v1/clusters/{clusterId}/vdses
+        /// Update cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public List<M.Task> ImportVdsToInventory(string clusterId, M.ImportVdsSpec importVdsSpec)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.Task>> localVarResponse = ImportVdsToInventoryWithHttpInfo(clusterId, importVdsSpec);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterUpdateSpec"></param>
+        /// <returns>Task</returns>
+        System.Threading.Tasks.Task<Task> UpdateClusterAsync(string id, ClusterUpdateSpec clusterUpdateSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// POST /v1/clusters/{clusterId}/vdses
+        /// Update cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.Task>> ImportVdsToInventoryWithHttpInfo(string clusterId, M.ImportVdsSpec importVdsSpec)
-        {
-            // verify the required parameter 'clusterId' is set
-            if (clusterId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'clusterId' when calling ClustersApi->ImportVdsToInventory");
-
-            // verify the required parameter 'importVdsSpec' is set
-            if (importVdsSpec == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'importVdsSpec' when calling ClustersApi->ImportVdsToInventory");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("clusterId", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(clusterId)); // path parameter
-            localVarRequestOptions.Data = importVdsSpec;
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Post<List<M.Task>>("/v1/clusters/{clusterId}/vdses", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("ImportVdsToInventory", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterUpdateSpec"></param>
+        /// <returns>ApiResponse of Task</returns>
+        System.Threading.Tasks.Task<ApiResponse<Task>> UpdateClusterWithHttpInfoAsync(string id, ClusterUpdateSpec clusterUpdateSpec, CancellationToken cancellationToken = default);
         /// <summary>
-        /// POST /v1/clusters/{id}/datastores/queries
+        /// Get a cluster create spec validation.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.DatastoreQueryResponse PostDatastoreQuery(string id, M.DatastoreCriterion dsCriterion)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.DatastoreQueryResponse> localVarResponse = PostDatastoreQueryWithHttpInfo(id, dsCriterion);
-            return localVarResponse.Data;
-        }
+        /// <param name="clusterCreationSpec"></param>
+        /// <returns>Validation</returns>
+        System.Threading.Tasks.Task<Validation> ValidateClusterCreationSpecAsync(ClusterCreationSpec clusterCreationSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// POST /v1/clusters/{id}/datastores/queries
+        /// Get a cluster create spec validation.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.DatastoreQueryResponse> PostDatastoreQueryWithHttpInfo(string id, M.DatastoreCriterion dsCriterion)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->PostDatastoreQuery");
-
-            // verify the required parameter 'dsCriterion' is set
-            if (dsCriterion == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'dsCriterion' when calling ClustersApi->PostDatastoreQuery");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.Data = dsCriterion;
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Post<M.DatastoreQueryResponse>("/v1/clusters/{id}/datastores/queries", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("PostDatastoreQuery", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="clusterCreationSpec"></param>
+        /// <returns>ApiResponse of Validation</returns>
+        System.Threading.Tasks.Task<ApiResponse<Validation>> ValidateClusterCreationSpecWithHttpInfoAsync(ClusterCreationSpec clusterCreationSpec, CancellationToken cancellationToken = default);
         /// <summary>
-        /// POST /v1/clusters/{id}/hosts/queries
+        /// Get a cluster update spec validation.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.HostQueryResponse PostHostQuery(string id, M.HostCriterion hostCriterion)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostQueryResponse> localVarResponse = PostHostQueryWithHttpInfo(id, hostCriterion);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterUpdateSpec"></param>
+        /// <returns>Validation</returns>
+        System.Threading.Tasks.Task<Validation> ValidateClusterUpdateSpecAsync(string id, ClusterUpdateSpec clusterUpdateSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// POST /v1/clusters/{id}/hosts/queries
+        /// Get a cluster update spec validation.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostQueryResponse> PostHostQueryWithHttpInfo(string id, M.HostCriterion hostCriterion)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->PostHostQuery");
-
-            // verify the required parameter 'hostCriterion' is set
-            if (hostCriterion == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'hostCriterion' when calling ClustersApi->PostHostQuery");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.Data = hostCriterion;
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Post<M.HostQueryResponse>("/v1/clusters/{id}/hosts/queries", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("PostHostQuery", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterUpdateSpec"></param>
+        /// <returns>ApiResponse of Validation</returns>
+        System.Threading.Tasks.Task<ApiResponse<Validation>> ValidateClusterUpdateSpecWithHttpInfoAsync(string id, ClusterUpdateSpec clusterUpdateSpec, CancellationToken cancellationToken = default);
         /// <summary>
-        /// DELETE /v1/clusters/{id}/datastores/{datastoreId}
+        /// Validate the vSAN remote datastore MountSpec for given cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task RemoveDatastoreFromCluster(string id, string datastoreId)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = RemoveDatastoreFromClusterWithHttpInfo(id, datastoreId);
-            return localVarResponse.Data;
-        }
+        /// <param name="clusterId"></param>
+        /// <param name="datastoreMountSpec">Encapsulates the vSAN remote datastore validation spec.</param>
+        /// <returns>Validation</returns>
+        System.Threading.Tasks.Task<Validation> ValidateVsanRemoteDatastoreSpecAsync(string clusterId, DatastoreMountSpec datastoreMountSpec, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// DELETE /v1/clusters/{id}/datastores/{datastoreId}
+        /// Validate the vSAN remote datastore MountSpec for given cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> RemoveDatastoreFromClusterWithHttpInfo(string id, string datastoreId)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->RemoveDatastoreFromCluster");
-
-            // verify the required parameter 'datastoreId' is set
-            if (datastoreId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'datastoreId' when calling ClustersApi->RemoveDatastoreFromCluster");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.PathParameters.Add("datastoreId", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(datastoreId)); // path parameter
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Delete<M.Task>("/v1/clusters/{id}/datastores/{datastoreId}", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("RemoveDatastoreFromCluster", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
+        /// <param name="clusterId"></param>
+        /// <param name="datastoreMountSpec">Encapsulates the vSAN remote datastore validation spec.</param>
+        /// <returns>ApiResponse of Validation</returns>
+        System.Threading.Tasks.Task<ApiResponse<Validation>> ValidateVsanRemoteDatastoreSpecWithHttpInfoAsync(string clusterId, DatastoreMountSpec datastoreMountSpec, CancellationToken cancellationToken = default);
+    }
 
-            return localVarResponse;
-        }
-
+    /// <summary>
+    /// Represents an interface for interacting with the Clusters API.
+    /// </summary>
+    public interface IClustersApiSync : IApiAccessor
+    {
         /// <summary>
-        /// DELETE /v1/clusters/{id}/tags
+        /// Returns all the clusters.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.TagAssignmentResult RemoveTagsFromCluster(string id, M.TagsSpec tagsSpec)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.TagAssignmentResult> localVarResponse = RemoveTagsFromClusterWithHttpInfo(id, tagsSpec);
-            return localVarResponse.Data;
-        }
+        /// <param name="isStretched"> (optional) </param>
+        /// <returns>PageOfCluster</returns>
+        PageOfCluster GetClusters(bool? isStretched = default);
 
         /// <summary>
-        /// DELETE /v1/clusters/{id}/tags
+        /// Returns all the clusters.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.TagAssignmentResult> RemoveTagsFromClusterWithHttpInfo(string id, M.TagsSpec tagsSpec)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->RemoveTagsFromCluster");
-
-            // verify the required parameter 'tagsSpec' is set
-            if (tagsSpec == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'tagsSpec' when calling ClustersApi->RemoveTagsFromCluster");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.Data = tagsSpec;
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Delete<M.TagAssignmentResult>("/v1/clusters/{id}/tags", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("RemoveTagsFromCluster", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="isStretched"> (optional) </param>
+        /// <returns>ApiResponse of PageOfCluster</returns>
+        ApiResponse<PageOfCluster> GetClustersWithHttpInfo(bool? isStretched = default);
         /// <summary>
-        /// PATCH /v1/clusters/{id}
+        /// Add a datastore to a cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task UpdateCluster(string id, M.ClusterUpdateSpec clusterUpdateSpec)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = UpdateClusterWithHttpInfo(id, clusterUpdateSpec);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="datastoreMountSpec"></param>
+        /// <returns>Task</returns>
+        Task AddDatastoreToCluster(string id, DatastoreMountSpec datastoreMountSpec);
 
         /// <summary>
-        /// PATCH /v1/clusters/{id}
+        /// Add a datastore to a cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> UpdateClusterWithHttpInfo(string id, M.ClusterUpdateSpec clusterUpdateSpec)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->UpdateCluster");
-
-            // verify the required parameter 'clusterUpdateSpec' is set
-            if (clusterUpdateSpec == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'clusterUpdateSpec' when calling ClustersApi->UpdateCluster");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.Data = clusterUpdateSpec;
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Patch<M.Task>("/v1/clusters/{id}", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("UpdateCluster", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
-
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="datastoreMountSpec"></param>
+        /// <returns>ApiResponse of Task</returns>
+        ApiResponse<Task> AddDatastoreToClusterWithHttpInfo(string id, DatastoreMountSpec datastoreMountSpec);
         /// <summary>
-        /// POST /v1/clusters/validations
+        /// Attach tags to a cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation ValidateClusterCreationSpec(M.ClusterCreationSpec clusterCreationSpec)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = ValidateClusterCreationSpecWithHttpInfo(clusterCreationSpec);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="tagsSpec"></param>
+        /// <returns>TagAssignmentResult</returns>
+        TagAssignmentResult AssignTagsToCluster(string id, TagsSpec tagsSpec);
 
         /// <summary>
-        /// POST /v1/clusters/validations
+        /// Attach tags to a cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> ValidateClusterCreationSpecWithHttpInfo(M.ClusterCreationSpec clusterCreationSpec)
-        {
-            // verify the required parameter 'clusterCreationSpec' is set
-            if (clusterCreationSpec == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'clusterCreationSpec' when calling ClustersApi->ValidateClusterCreationSpec");
-
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
-
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
-
-            string[] _accepts = new string[] {
-                "application/json"
-            };
-
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
-
-            localVarRequestOptions.Data = clusterCreationSpec;
-
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-
-            // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Validation>("/v1/clusters/validations", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("ValidateClusterCreationSpec", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="tagsSpec"></param>
+        /// <returns>ApiResponse of TagAssignmentResult</returns>
+        ApiResponse<TagAssignmentResult> AssignTagsToClusterWithHttpInfo(string id, TagsSpec tagsSpec);
+        /// <summary>
+        /// Create cluster.
+        /// </summary>
+        /// <param name="clusterCreationSpec"></param>
+        /// <returns>Task</returns>
+        Task CreateCluster(ClusterCreationSpec clusterCreationSpec);
 
-            return localVarResponse;
-        }
+        /// <summary>
+        /// Create cluster.
+        /// </summary>
+        /// <param name="clusterCreationSpec"></param>
+        /// <returns>ApiResponse of Task</returns>
+        ApiResponse<Task> CreateClusterWithHttpInfo(ClusterCreationSpec clusterCreationSpec);
+        /// <summary>
+        /// Delete a cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>Task</returns>
+        Task DeleteCluster(string id);
 
         /// <summary>
-        /// POST /v1/clusters/{id}/validations
+        /// Delete a cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation ValidateClusterUpdateSpec(string id, M.ClusterUpdateSpec clusterUpdateSpec)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = ValidateClusterUpdateSpecWithHttpInfo(id, clusterUpdateSpec);
-            return localVarResponse.Data;
-        }
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of Task</returns>
+        ApiResponse<Task> DeleteClusterWithHttpInfo(string id);
+        /// <summary>
+        /// Returns cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>Cluster</returns>
+        Cluster GetCluster(string id);
 
+        /// <summary>
+        /// Returns cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of Cluster</returns>
+        ApiResponse<Cluster> GetClusterWithHttpInfo(string id);
         /// <summary>
-        /// POST /v1/clusters/{id}/validations
+        /// Returns datastores attached to a cluster.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> ValidateClusterUpdateSpecWithHttpInfo(string id, M.ClusterUpdateSpec clusterUpdateSpec)
-        {
-            // verify the required parameter 'id' is set
-            if (id == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling ClustersApi->ValidateClusterUpdateSpec");
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>List&lt;Datastore&gt;</returns>
+        List<Datastore> GetClusterDatastores(string id);
 
-            // verify the required parameter 'clusterUpdateSpec' is set
-            if (clusterUpdateSpec == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'clusterUpdateSpec' when calling ClustersApi->ValidateClusterUpdateSpec");
+        /// <summary>
+        /// Returns datastores attached to a cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of List&lt;Datastore&gt;</returns>
+        ApiResponse<List<Datastore>> GetClusterDatastoresWithHttpInfo(string id);
+        /// <summary>
+        /// Query (validate) the cluster network config for a given set of hosts (discovered or commissioned) and network configurations\n The query response returns a validation status (SUCCESS, WARNING, FAILED) for each host and if the host is valid for expansion, described in the expansion section for further details.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterNetworkConfigurationCriterion"></param>
+        /// <returns>ClusterNetworkConfigurationQueryResponse</returns>
+        ClusterNetworkConfigurationQueryResponse GetClusterNetworkConfiguration(string id, ClusterNetworkConfigurationCriterion clusterNetworkConfigurationCriterion);
 
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+        /// <summary>
+        /// Query (validate) the cluster network config for a given set of hosts (discovered or commissioned) and network configurations\n The query response returns a validation status (SUCCESS, WARNING, FAILED) for each host and if the host is valid for expansion, described in the expansion section for further details.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterNetworkConfigurationCriterion"></param>
+        /// <returns>ApiResponse of ClusterNetworkConfigurationQueryResponse</returns>
+        ApiResponse<ClusterNetworkConfigurationQueryResponse> GetClusterNetworkConfigurationWithHttpInfo(string id, ClusterNetworkConfigurationCriterion clusterNetworkConfigurationCriterion);
+        /// <summary>
+        /// Get list of network config criteria for a given cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>PageOfClusterNetworkConfigurationCriterion</returns>
+        PageOfClusterNetworkConfigurationCriterion GetClusterNetworkConfigurationCriteria(string id);
 
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
+        /// <summary>
+        /// Get list of network config criteria for a given cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of PageOfClusterNetworkConfigurationCriterion</returns>
+        ApiResponse<PageOfClusterNetworkConfigurationCriterion> GetClusterNetworkConfigurationCriteriaWithHttpInfo(string id);
+        /// <summary>
+        /// Returns the query response associated with queryId.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>ClusterNetworkConfigurationQueryResponse</returns>
+        ClusterNetworkConfigurationQueryResponse GetClusterNetworkConfigurationQueryResponse(string id, string queryId);
 
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+        /// <summary>
+        /// Returns the query response associated with queryId.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>ApiResponse of ClusterNetworkConfigurationQueryResponse</returns>
+        ApiResponse<ClusterNetworkConfigurationQueryResponse> GetClusterNetworkConfigurationQueryResponseWithHttpInfo(string id, string queryId);
+        /// <summary>
+        /// Get tag manager url on cluster level.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>TagManagerModel</returns>
+        TagManagerModel GetClusterTagManagerUrl(string id);
 
-            string[] _accepts = new string[] {
-                "application/json"
-            };
+        /// <summary>
+        /// Get tag manager url on cluster level.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of TagManagerModel</returns>
+        ApiResponse<TagManagerModel> GetClusterTagManagerUrlWithHttpInfo(string id);
+        /// <summary>
+        /// Get list of datstore criteria for a given cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>PageOfDatastoreCriterion</returns>
+        PageOfDatastoreCriterion GetDatastoresCriteria(string id);
 
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+        /// <summary>
+        /// Get list of datstore criteria for a given cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of PageOfDatastoreCriterion</returns>
+        ApiResponse<PageOfDatastoreCriterion> GetDatastoresCriteriaWithHttpInfo(string id);
+        /// <summary>
+        /// Get list of host criteria for a given cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>PageOfHostCriterion</returns>
+        PageOfHostCriterion GetHostCriteria(string id);
 
-            localVarRequestOptions.PathParameters.Add("id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(id)); // path parameter
-            localVarRequestOptions.Data = clusterUpdateSpec;
+        /// <summary>
+        /// Get list of host criteria for a given cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of PageOfHostCriterion</returns>
+        ApiResponse<PageOfHostCriterion> GetHostCriteriaWithHttpInfo(string id);
+        /// <summary>
+        /// Returns the query response associated with queryId.
+        /// </summary>
+        /// <param name="clusterId">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>HostQueryResponse</returns>
+        HostQueryResponse GetHostQueryResponse(string clusterId, string queryId);
 
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+        /// <summary>
+        /// Returns the query response associated with queryId.
+        /// </summary>
+        /// <param name="clusterId">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>ApiResponse of HostQueryResponse</returns>
+        ApiResponse<HostQueryResponse> GetHostQueryResponseWithHttpInfo(string clusterId, string queryId);
+        /// <summary>
+        /// Get unassigned tags for given resource, &lt;code&gt;Cluster&lt;/code&gt;.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>PageOfTag</returns>
+        PageOfTag GetTagAssignableForCluster(string id);
 
-            // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Validation>("/v1/clusters/{id}/validations", localVarRequestOptions, this.Configuration);
+        /// <summary>
+        /// Get unassigned tags for given resource, &lt;code&gt;Cluster&lt;/code&gt;.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of PageOfTag</returns>
+        ApiResponse<PageOfTag> GetTagAssignableForClusterWithHttpInfo(string id);
+        /// <summary>
+        /// Get tags associated with given resource, &lt;code&gt;Cluster&lt;/code&gt;.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>PageOfTag</returns>
+        PageOfTag GetTagsAssignedToCluster(string id);
 
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("ValidateClusterUpdateSpec", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
+        /// <summary>
+        /// Get tags associated with given resource, &lt;code&gt;Cluster&lt;/code&gt;.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <returns>ApiResponse of PageOfTag</returns>
+        ApiResponse<PageOfTag> GetTagsAssignedToClusterWithHttpInfo(string id);
+        /// <summary>
+        /// Get tags for resources.
+        /// </summary>
+        /// <returns>PageOfTagsForResource</returns>
+        PageOfTagsForResource GetTagsAssignedToClusters();
 
-            return localVarResponse;
-        }
+        /// <summary>
+        /// Get tags for resources.
+        /// </summary>
+        /// <returns>ApiResponse of PageOfTagsForResource</returns>
+        ApiResponse<PageOfTagsForResource> GetTagsAssignedToClustersWithHttpInfo();
+        /// <summary>
+        /// Get VDSes.
+        /// </summary>
+        /// <param name="clusterId"></param>
+        /// <returns>List&lt;Vds&gt;</returns>
+        List<Vds> GetVdses(string clusterId);
 
+        /// <summary>
+        /// Get VDSes.
+        /// </summary>
+        /// <param name="clusterId"></param>
+        /// <returns>ApiResponse of List&lt;Vds&gt;</returns>
+        ApiResponse<List<Vds>> GetVdsesWithHttpInfo(string clusterId);
         /// <summary>
-        /// POST /v1/clusters/{clusterId}/datastores/validation
+        /// Import Existing VDS in VC.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation ValidateVsanRemoteDatastoreSpec(string clusterId, M.DatastoreMountSpec datastoreMountSpec)
-        {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = ValidateVsanRemoteDatastoreSpecWithHttpInfo(clusterId, datastoreMountSpec);
-            return localVarResponse.Data;
-        }
+        /// <param name="clusterId"></param>
+        /// <param name="importVdsSpec"></param>
+        /// <returns>List&lt;Task&gt;</returns>
+        List<Task> ImportVdsToInventory(string clusterId, ImportVdsSpec importVdsSpec);
 
+        /// <summary>
+        /// Import Existing VDS in VC.
+        /// </summary>
+        /// <param name="clusterId"></param>
+        /// <param name="importVdsSpec"></param>
+        /// <returns>ApiResponse of List&lt;Task&gt;</returns>
+        ApiResponse<List<Task>> ImportVdsToInventoryWithHttpInfo(string clusterId, ImportVdsSpec importVdsSpec);
         /// <summary>
-        /// POST /v1/clusters/{clusterId}/datastores/validation
+        /// Create datastore query.
         /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> ValidateVsanRemoteDatastoreSpecWithHttpInfo(string clusterId, M.DatastoreMountSpec datastoreMountSpec)
-        {
-            // verify the required parameter 'clusterId' is set
-            if (clusterId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'clusterId' when calling ClustersApi->ValidateVsanRemoteDatastoreSpec");
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="dsCriterion"></param>
+        /// <returns>DatastoreQueryResponse</returns>
+        DatastoreQueryResponse PostDatastoreQuery(string id, DatastoreCriterion dsCriterion);
 
-            // verify the required parameter 'datastoreMountSpec' is set
-            if (datastoreMountSpec == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'datastoreMountSpec' when calling ClustersApi->ValidateVsanRemoteDatastoreSpec");
+        /// <summary>
+        /// Create datastore query.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="dsCriterion"></param>
+        /// <returns>ApiResponse of DatastoreQueryResponse</returns>
+        ApiResponse<DatastoreQueryResponse> PostDatastoreQueryWithHttpInfo(string id, DatastoreCriterion dsCriterion);
+        /// <summary>
+        /// Create host query.\nTypically used as precheck to decide which hosts are to be added to the system.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="hostCriterion"></param>
+        /// <returns>HostQueryResponse</returns>
+        HostQueryResponse PostHostQuery(string id, HostCriterion hostCriterion);
 
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+        /// <summary>
+        /// Create host query.\nTypically used as precheck to decide which hosts are to be added to the system.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="hostCriterion"></param>
+        /// <returns>ApiResponse of HostQueryResponse</returns>
+        ApiResponse<HostQueryResponse> PostHostQueryWithHttpInfo(string id, HostCriterion hostCriterion);
+        /// <summary>
+        /// Get datastore criterion identified by id and name.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="name"></param>
+        /// <returns>DatastoreCriterion</returns>
+        DatastoreCriterion GetDatastoreCriterion(string id, string name);
 
-            string[] _contentTypes = new string[] {
-                "application/json"
-            };
+        /// <summary>
+        /// Get datastore criterion identified by id and name.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="name"></param>
+        /// <returns>ApiResponse of DatastoreCriterion</returns>
+        ApiResponse<DatastoreCriterion> GetDatastoreCriterionWithHttpInfo(string id, string name);
+        /// <summary>
+        /// Returns the query response associated with queryId.
+        /// </summary>
+        /// <param name="clusterId">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>DatastoreQueryResponse</returns>
+        DatastoreQueryResponse GetDatastoreQueryResponse(string clusterId, string queryId);
 
-            // to determine the Content-Type header
-            string localVarHttpContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarHttpContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarHttpContentType);
+        /// <summary>
+        /// Returns the query response associated with queryId.
+        /// </summary>
+        /// <param name="clusterId">Unique ID of a cluster.</param>
+        /// <param name="queryId"></param>
+        /// <returns>ApiResponse of DatastoreQueryResponse</returns>
+        ApiResponse<DatastoreQueryResponse> GetDatastoreQueryResponseWithHttpInfo(string clusterId, string queryId);
+        /// <summary>
+        /// Get Host criterion identified by id and name.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="name"></param>
+        /// <returns>HostCriterion</returns>
+        HostCriterion GetHostCriterion(string id, string name);
 
-            string[] _accepts = new string[] {
-                "application/json"
-            };
+        /// <summary>
+        /// Get Host criterion identified by id and name.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="name"></param>
+        /// <returns>ApiResponse of HostCriterion</returns>
+        ApiResponse<HostCriterion> GetHostCriterionWithHttpInfo(string id, string name);
+        /// <summary>
+        /// Detach tags from a cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="tagsSpec"></param>
+        /// <returns>TagAssignmentResult</returns>
+        TagAssignmentResult RemoveTagsFromCluster(string id, TagsSpec tagsSpec);
 
-            // to determine the Accept header
-            string localVarHttpHeaderAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarHttpHeaderAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
+        /// <summary>
+        /// Detach tags from a cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="tagsSpec"></param>
+        /// <returns>ApiResponse of TagAssignmentResult</returns>
+        ApiResponse<TagAssignmentResult> RemoveTagsFromClusterWithHttpInfo(string id, TagsSpec tagsSpec);
+        /// <summary>
+        /// Removes the datastore from cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="datastoreId"></param>
+        /// <returns>Task</returns>
+        Task RemoveDatastoreFromCluster(string id, string datastoreId);
 
-            localVarRequestOptions.PathParameters.Add("clusterId", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(clusterId)); // path parameter
-            localVarRequestOptions.Data = datastoreMountSpec;
+        /// <summary>
+        /// Removes the datastore from cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="datastoreId"></param>
+        /// <returns>ApiResponse of Task</returns>
+        ApiResponse<Task> RemoveDatastoreFromClusterWithHttpInfo(string id, string datastoreId);
+        /// <summary>
+        /// Update cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterUpdateSpec"></param>
+        /// <returns>Task</returns>
+        Task UpdateCluster(string id, ClusterUpdateSpec clusterUpdateSpec);
 
-            // authentication (bearer) required
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+        /// <summary>
+        /// Update cluster.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterUpdateSpec"></param>
+        /// <returns>ApiResponse of Task</returns>
+        ApiResponse<Task> UpdateClusterWithHttpInfo(string id, ClusterUpdateSpec clusterUpdateSpec);
+        /// <summary>
+        /// Get a cluster create spec validation.
+        /// </summary>
+        /// <param name="clusterCreationSpec"></param>
+        /// <returns>Validation</returns>
+        Validation ValidateClusterCreationSpec(ClusterCreationSpec clusterCreationSpec);
 
-            // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Validation>("/v1/clusters/{clusterId}/datastores/validation", localVarRequestOptions, this.Configuration);
+        /// <summary>
+        /// Get a cluster create spec validation.
+        /// </summary>
+        /// <param name="clusterCreationSpec"></param>
+        /// <returns>ApiResponse of Validation</returns>
+        ApiResponse<Validation> ValidateClusterCreationSpecWithHttpInfo(ClusterCreationSpec clusterCreationSpec);
+        /// <summary>
+        /// Get a cluster update spec validation.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterUpdateSpec"></param>
+        /// <returns>Validation</returns>
+        Validation ValidateClusterUpdateSpec(string id, ClusterUpdateSpec clusterUpdateSpec);
 
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("ValidateVsanRemoteDatastoreSpec", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
+        /// <summary>
+        /// Get a cluster update spec validation.
+        /// </summary>
+        /// <param name="id">Unique ID of a cluster.</param>
+        /// <param name="clusterUpdateSpec"></param>
+        /// <returns>ApiResponse of Validation</returns>
+        ApiResponse<Validation> ValidateClusterUpdateSpecWithHttpInfo(string id, ClusterUpdateSpec clusterUpdateSpec);
+        /// <summary>
+        /// Validate the vSAN remote datastore MountSpec for given cluster.
+        /// </summary>
+        /// <param name="clusterId"></param>
+        /// <param name="datastoreMountSpec">Encapsulates the vSAN remote datastore validation spec.</param>
+        /// <returns>Validation</returns>
+        Validation ValidateVsanRemoteDatastoreSpec(string clusterId, DatastoreMountSpec datastoreMountSpec);
 
-            return localVarResponse;
-        }
+        /// <summary>
+        /// Validate the vSAN remote datastore MountSpec for given cluster.
+        /// </summary>
+        /// <param name="clusterId"></param>
+        /// <param name="datastoreMountSpec">Encapsulates the vSAN remote datastore validation spec.</param>
+        /// <returns>ApiResponse of Validation</returns>
+        ApiResponse<Validation> ValidateVsanRemoteDatastoreSpecWithHttpInfo(string clusterId, DatastoreMountSpec datastoreMountSpec);
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/hosts/{id}/tags
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.TagAssignmentResult AssignTagsToHost(string id, M.TagsSpec tagsSpec)
+        public Model.TagAssignmentResult AssignTagsToHost(string id, Model.TagsSpec tagsSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.TagAssignmentResult> localVarResponse = AssignTagsToHostWithHttpInfo(id, tagsSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.TagAssignmentResult> localVarResponse = AssignTagsToHostWithHttpInfo(id, tagsSpec);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/hosts/{id}/tags
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.TagAssignmentResult> AssignTagsToHostWithHttpInfo(string id, M.TagsSpec tagsSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.TagAssignmentResult> AssignTagsToHostWithHttpInfo(string id, Model.TagsSpec tagsSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -156,7 +155,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.TagAssignmentResult>("/v1/hosts/{id}/tags", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.TagAssignmentResult>("/v1/hosts/{id}/tags", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -171,9 +170,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/hosts
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task CommissionHosts(List<M.HostCommissionSpec> hostCommissionSpecs)
+        public Model.Task CommissionHosts(List<Model.HostCommissionSpec> hostCommissionSpecs)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = CommissionHostsWithHttpInfo(hostCommissionSpecs);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = CommissionHostsWithHttpInfo(hostCommissionSpecs);
             return localVarResponse.Data;
         }
 
@@ -181,7 +180,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/hosts
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> CommissionHostsWithHttpInfo(List<M.HostCommissionSpec> hostCommissionSpecs)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> CommissionHostsWithHttpInfo(List<Model.HostCommissionSpec> hostCommissionSpecs)
         {
             // verify the required parameter 'hostCommissionSpecs' is set
             if (hostCommissionSpecs == null)
@@ -212,7 +211,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Task>("/v1/hosts", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Task>("/v1/hosts", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -227,9 +226,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// DELETE /v1/hosts
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task DecommissionHosts(List<M.HostDecommissionSpec> hostDecommissionSpecs)
+        public Model.Task DecommissionHosts(List<Model.HostDecommissionSpec> hostDecommissionSpecs)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = DecommissionHostsWithHttpInfo(hostDecommissionSpecs);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = DecommissionHostsWithHttpInfo(hostDecommissionSpecs);
             return localVarResponse.Data;
         }
 
@@ -237,7 +236,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// DELETE /v1/hosts
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> DecommissionHostsWithHttpInfo(List<M.HostDecommissionSpec> hostDecommissionSpecs)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> DecommissionHostsWithHttpInfo(List<Model.HostDecommissionSpec> hostDecommissionSpecs)
         {
             // verify the required parameter 'hostDecommissionSpecs' is set
             if (hostDecommissionSpecs == null)
@@ -268,7 +267,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<M.Task>("/v1/hosts", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Model.Task>("/v1/hosts", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -283,9 +282,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/{id}/tags/assignable-tags
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfTag GetAssignableTagForHost(string id)
+        public Model.PageOfTag GetAssignableTagForHost(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTag> localVarResponse = GetAssignableTagForHostWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfTag> localVarResponse = GetAssignableTagForHostWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -293,7 +292,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/{id}/tags/assignable-tags
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTag> GetAssignableTagForHostWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfTag> GetAssignableTagForHostWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -323,7 +322,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfTag>("/v1/hosts/{id}/tags/assignable-tags", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfTag>("/v1/hosts/{id}/tags/assignable-tags", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -338,9 +337,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/criteria
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfHostCriterion GetCriteria()
+        public Model.PageOfHostCriterion GetCriteria()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfHostCriterion> localVarResponse = GetCriteriaWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfHostCriterion> localVarResponse = GetCriteriaWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -348,7 +347,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/criteria
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfHostCriterion> GetCriteriaWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfHostCriterion> GetCriteriaWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -373,7 +372,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfHostCriterion>("/v1/hosts/criteria", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfHostCriterion>("/v1/hosts/criteria", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -388,9 +387,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/criteria/{name}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.HostCriterion GetCriterion(string name)
+        public Model.HostCriterion GetCriterion(string name)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostCriterion> localVarResponse = GetCriterionWithHttpInfo(name);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.HostCriterion> localVarResponse = GetCriterionWithHttpInfo(name);
             return localVarResponse.Data;
         }
 
@@ -398,7 +397,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/criteria/{name}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostCriterion> GetCriterionWithHttpInfo(string name)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.HostCriterion> GetCriterionWithHttpInfo(string name)
         {
             // verify the required parameter 'name' is set
             if (name == null)
@@ -428,7 +427,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.HostCriterion>("/v1/hosts/criteria/{name}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.HostCriterion>("/v1/hosts/criteria/{name}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -443,9 +442,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Host GetHost(string id)
+        public Model.Host GetHost(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Host> localVarResponse = GetHostWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Host> localVarResponse = GetHostWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -453,7 +452,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Host> GetHostWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Host> GetHostWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -483,7 +482,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Host>("/v1/hosts/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Host>("/v1/hosts/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -498,9 +497,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation GetHostCommissionValidationByID(string id)
+        public Model.Validation GetHostCommissionValidationByID(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = GetHostCommissionValidationByIDWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = GetHostCommissionValidationByIDWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -508,7 +507,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> GetHostCommissionValidationByIDWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> GetHostCommissionValidationByIDWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -538,7 +537,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Validation>("/v1/hosts/validations/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Validation>("/v1/hosts/validations/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -553,9 +552,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/queries/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.HostQueryResponse GetHostQueryResponse1(string id)
+        public Model.HostQueryResponse GetHostQueryResponse1(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostQueryResponse> localVarResponse = GetHostQueryResponse1WithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.HostQueryResponse> localVarResponse = GetHostQueryResponse1WithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -563,7 +562,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/queries/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostQueryResponse> GetHostQueryResponse1WithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.HostQueryResponse> GetHostQueryResponse1WithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -593,7 +592,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.HostQueryResponse>("/v1/hosts/queries/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.HostQueryResponse>("/v1/hosts/queries/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -608,9 +607,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/{id}/tags/tag-manager
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.TagManagerModel GetHostTagManagerUrl(string id)
+        public Model.TagManagerModel GetHostTagManagerUrl(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.TagManagerModel> localVarResponse = GetHostTagManagerUrlWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.TagManagerModel> localVarResponse = GetHostTagManagerUrlWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -618,7 +617,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/{id}/tags/tag-manager
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.TagManagerModel> GetHostTagManagerUrlWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.TagManagerModel> GetHostTagManagerUrlWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -648,7 +647,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.TagManagerModel>("/v1/hosts/{id}/tags/tag-manager", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.TagManagerModel>("/v1/hosts/{id}/tags/tag-manager", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -663,9 +662,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfHost GetHosts(string status, string domainId, string clusterId, string networkpoolId, string storageType, string datastoreName)
+        public Model.PageOfHost GetHosts(string status, string domainId, string clusterId, string networkpoolId, string storageType, string datastoreName)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfHost> localVarResponse = GetHostsWithHttpInfo(status, domainId, clusterId, networkpoolId, storageType, datastoreName);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfHost> localVarResponse = GetHostsWithHttpInfo(status, domainId, clusterId, networkpoolId, storageType, datastoreName);
             return localVarResponse.Data;
         }
 
@@ -673,32 +672,8 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfHost> GetHostsWithHttpInfo(string status, string domainId, string clusterId, string networkpoolId, string storageType, string datastoreName)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfHost> GetHostsWithHttpInfo(string status, string domainId, string clusterId, string networkpoolId, string storageType, string datastoreName)
         {
-            // verify the required parameter 'status' is set
-            if (status == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'status' when calling HostsApi->GetHosts");
-
-            // verify the required parameter 'domainId' is set
-            if (domainId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling HostsApi->GetHosts");
-
-            // verify the required parameter 'clusterId' is set
-            if (clusterId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'clusterId' when calling HostsApi->GetHosts");
-
-            // verify the required parameter 'networkpoolId' is set
-            if (networkpoolId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'networkpoolId' when calling HostsApi->GetHosts");
-
-            // verify the required parameter 'storageType' is set
-            if (storageType == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'storageType' when calling HostsApi->GetHosts");
-
-            // verify the required parameter 'datastoreName' is set
-            if (datastoreName == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'datastoreName' when calling HostsApi->GetHosts");
-
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -728,7 +703,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfHost>("/v1/hosts", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfHost>("/v1/hosts", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -743,9 +718,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/{id}/tags
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfTag GetTagsAssignedToHost(string id)
+        public Model.PageOfTag GetTagsAssignedToHost(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTag> localVarResponse = GetTagsAssignedToHostWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfTag> localVarResponse = GetTagsAssignedToHostWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -753,7 +728,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/{id}/tags
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTag> GetTagsAssignedToHostWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfTag> GetTagsAssignedToHostWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -783,7 +758,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfTag>("/v1/hosts/{id}/tags", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfTag>("/v1/hosts/{id}/tags", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -798,9 +773,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/tags
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfTagsForResource GetTagsAssignedToHosts()
+        public Model.PageOfTagsForResource GetTagsAssignedToHosts()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTagsForResource> localVarResponse = GetTagsAssignedToHostsWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfTagsForResource> localVarResponse = GetTagsAssignedToHostsWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -808,7 +783,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/hosts/tags
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTagsForResource> GetTagsAssignedToHostsWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfTagsForResource> GetTagsAssignedToHostsWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -833,7 +808,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfTagsForResource>("/v1/hosts/tags", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfTagsForResource>("/v1/hosts/tags", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -848,9 +823,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/hosts/queries
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.HostQueryResponse PostQuery(M.HostCriterion hostCriterion)
+        public Model.HostQueryResponse PostQuery(Model.HostCriterion hostCriterion)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostQueryResponse> localVarResponse = PostQueryWithHttpInfo(hostCriterion);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.HostQueryResponse> localVarResponse = PostQueryWithHttpInfo(hostCriterion);
             return localVarResponse.Data;
         }
 
@@ -858,7 +833,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/hosts/queries
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.HostQueryResponse> PostQueryWithHttpInfo(M.HostCriterion hostCriterion)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.HostQueryResponse> PostQueryWithHttpInfo(Model.HostCriterion hostCriterion)
         {
             // verify the required parameter 'hostCriterion' is set
             if (hostCriterion == null)
@@ -889,7 +864,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.HostQueryResponse>("/v1/hosts/queries", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.HostQueryResponse>("/v1/hosts/queries", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -904,9 +879,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// DELETE /v1/hosts/{id}/tags
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.TagAssignmentResult RemoveTagsFromHost(string id, M.TagsSpec tagsSpec)
+        public Model.TagAssignmentResult RemoveTagsFromHost(string id, Model.TagsSpec tagsSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.TagAssignmentResult> localVarResponse = RemoveTagsFromHostWithHttpInfo(id, tagsSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.TagAssignmentResult> localVarResponse = RemoveTagsFromHostWithHttpInfo(id, tagsSpec);
             return localVarResponse.Data;
         }
 
@@ -914,7 +889,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// DELETE /v1/hosts/{id}/tags
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.TagAssignmentResult> RemoveTagsFromHostWithHttpInfo(string id, M.TagsSpec tagsSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.TagAssignmentResult> RemoveTagsFromHostWithHttpInfo(string id, Model.TagsSpec tagsSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -950,7 +925,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<M.TagAssignmentResult>("/v1/hosts/{id}/tags", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Model.TagAssignmentResult>("/v1/hosts/{id}/tags", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -965,9 +940,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/hosts/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation ValidateHostCommissionSpec(List<M.HostCommissionSpec> hostCommissionSpecs)
+        public Model.Validation ValidateHostCommissionSpec(List<Model.HostCommissionSpec> hostCommissionSpecs)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = ValidateHostCommissionSpecWithHttpInfo(hostCommissionSpecs);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = ValidateHostCommissionSpecWithHttpInfo(hostCommissionSpecs);
             return localVarResponse.Data;
         }
 
@@ -975,7 +950,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/hosts/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> ValidateHostCommissionSpecWithHttpInfo(List<M.HostCommissionSpec> hostCommissionSpecs)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> ValidateHostCommissionSpecWithHttpInfo(List<Model.HostCommissionSpec> hostCommissionSpecs)
         {
             // verify the required parameter 'hostCommissionSpecs' is set
             if (hostCommissionSpecs == null)
@@ -1006,7 +981,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Validation>("/v1/hosts/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Validation>("/v1/hosts/validations", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/identity-broker/prechecks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.IdentityProviderPrecheckResult GetIdentityPrecheckResult()
+        public Model.IdentityProviderPrecheckResult GetIdentityPrecheckResult()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.IdentityProviderPrecheckResult> localVarResponse = GetIdentityPrecheckResultWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.IdentityProviderPrecheckResult> localVarResponse = GetIdentityPrecheckResultWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/identity-broker/prechecks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.IdentityProviderPrecheckResult> GetIdentityPrecheckResultWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.IdentityProviderPrecheckResult> GetIdentityPrecheckResultWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -145,7 +144,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.IdentityProviderPrecheckResult>("/v1/identity-broker/prechecks", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.IdentityProviderPrecheckResult>("/v1/identity-broker/prechecks", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,7 +109,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/identity-providers/{id}/identity-sources
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public object AddEmbeddedIdentitySource(string Id, M.IdentitySourceSpec IdentitySourceSpec)
+        public object AddEmbeddedIdentitySource(string Id, Model.IdentitySourceSpec IdentitySourceSpec)
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = AddEmbeddedIdentitySourceWithHttpInfo(Id, IdentitySourceSpec);
             return localVarResponse.Data;
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/identity-providers/{id}/identity-sources
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> AddEmbeddedIdentitySourceWithHttpInfo(string Id, M.IdentitySourceSpec IdentitySourceSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> AddEmbeddedIdentitySourceWithHttpInfo(string Id, Model.IdentitySourceSpec IdentitySourceSpec)
         {
             // verify the required parameter 'Id' is set
             if (Id == null)
@@ -171,7 +170,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/identity-providers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public object AddExternalIdentityProvider(M.IdentityProviderSpec IdentityProviderSpec)
+        public object AddExternalIdentityProvider(Model.IdentityProviderSpec IdentityProviderSpec)
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = AddExternalIdentityProviderWithHttpInfo(IdentityProviderSpec);
             return localVarResponse.Data;
@@ -181,7 +180,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/identity-providers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> AddExternalIdentityProviderWithHttpInfo(M.IdentityProviderSpec IdentityProviderSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> AddExternalIdentityProviderWithHttpInfo(Model.IdentityProviderSpec IdentityProviderSpec)
         {
             // verify the required parameter 'IdentityProviderSpec' is set
             if (IdentityProviderSpec == null)
@@ -342,9 +341,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/identity-providers/{id}/sync-client
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.SyncClientTokenInfo GenerateSyncClientToken(string Id)
+        public Model.SyncClientTokenInfo GenerateSyncClientToken(string Id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.SyncClientTokenInfo> localVarResponse = GenerateSyncClientTokenWithHttpInfo(Id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.SyncClientTokenInfo> localVarResponse = GenerateSyncClientTokenWithHttpInfo(Id);
             return localVarResponse.Data;
         }
 
@@ -352,7 +351,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/identity-providers/{id}/sync-client
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.SyncClientTokenInfo> GenerateSyncClientTokenWithHttpInfo(string Id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.SyncClientTokenInfo> GenerateSyncClientTokenWithHttpInfo(string Id)
         {
             // verify the required parameter 'Id' is set
             if (Id == null)
@@ -382,7 +381,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.SyncClientTokenInfo>("/v1/identity-providers/{id}/sync-client", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.SyncClientTokenInfo>("/v1/identity-providers/{id}/sync-client", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -397,9 +396,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/identity-providers/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.IdentityProvider GetIdentityProviderById(string Id)
+        public Model.IdentityProvider GetIdentityProviderById(string Id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.IdentityProvider> localVarResponse = GetIdentityProviderByIdWithHttpInfo(Id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.IdentityProvider> localVarResponse = GetIdentityProviderByIdWithHttpInfo(Id);
             return localVarResponse.Data;
         }
 
@@ -407,7 +406,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/identity-providers/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.IdentityProvider> GetIdentityProviderByIdWithHttpInfo(string Id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.IdentityProvider> GetIdentityProviderByIdWithHttpInfo(string Id)
         {
             // verify the required parameter 'Id' is set
             if (Id == null)
@@ -437,7 +436,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.IdentityProvider>("/v1/identity-providers/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.IdentityProvider>("/v1/identity-providers/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -452,9 +451,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/identity-providers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfIdentityProvider GetIdentityProviders()
+        public Model.PageOfIdentityProvider GetIdentityProviders()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfIdentityProvider> localVarResponse = GetIdentityProvidersWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfIdentityProvider> localVarResponse = GetIdentityProvidersWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -462,7 +461,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/identity-providers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfIdentityProvider> GetIdentityProvidersWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfIdentityProvider> GetIdentityProvidersWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -487,7 +486,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfIdentityProvider>("/v1/identity-providers", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfIdentityProvider>("/v1/identity-providers", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -502,7 +501,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/identity-providers/{id}/identity-sources/{domainName}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public object UpdateEmbeddedIdentitySource(string id, string domainName, M.IdentitySourceSpec identitySourceSpec)
+        public object UpdateEmbeddedIdentitySource(string id, string domainName, Model.IdentitySourceSpec identitySourceSpec)
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = UpdateEmbeddedIdentitySourceWithHttpInfo(id, domainName, identitySourceSpec);
             return localVarResponse.Data;
@@ -512,7 +511,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/identity-providers/{id}/identity-sources/{domainName}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateEmbeddedIdentitySourceWithHttpInfo(string id, string domainName, M.IdentitySourceSpec identitySourceSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateEmbeddedIdentitySourceWithHttpInfo(string id, string domainName, Model.IdentitySourceSpec identitySourceSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -568,7 +567,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/identity-providers/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public object UpdateExternalIdentityProvider(string id, M.IdentityProviderSpec identityProviderSpec)
+        public object UpdateExternalIdentityProvider(string id, Model.IdentityProviderSpec identityProviderSpec)
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<object> localVarResponse = UpdateExternalIdentityProviderWithHttpInfo(id, identityProviderSpec);
             return localVarResponse.Data;
@@ -578,7 +577,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/identity-providers/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateExternalIdentityProviderWithHttpInfo(string id, M.IdentityProviderSpec identityProviderSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateExternalIdentityProviderWithHttpInfo(string id, Model.IdentityProviderSpec identityProviderSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)

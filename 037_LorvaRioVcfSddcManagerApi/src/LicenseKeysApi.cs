@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/license-keys
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.LicenseKey AddLicenseKey(M.LicenseKey licenseKey)
+        public Model.LicenseKey AddLicenseKey(Model.LicenseKey licenseKey)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.LicenseKey> localVarResponse = AddLicenseKeyWithHttpInfo(licenseKey);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.LicenseKey> localVarResponse = AddLicenseKeyWithHttpInfo(licenseKey);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/license-keys
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.LicenseKey> AddLicenseKeyWithHttpInfo(M.LicenseKey licenseKey)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.LicenseKey> AddLicenseKeyWithHttpInfo(Model.LicenseKey licenseKey)
         {
             // verify the required parameter 'licenseKey' is set
             if (licenseKey == null)
@@ -151,7 +150,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.LicenseKey>("/v1/license-keys", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.LicenseKey>("/v1/license-keys", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -166,9 +165,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/resources/license-checks/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.ResourcesLicenseCheckResult GetLicenseCheckResultByID(string id)
+        public Model.ResourcesLicenseCheckResult GetLicenseCheckResultByID(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.ResourcesLicenseCheckResult> localVarResponse = GetLicenseCheckResultByIDWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.ResourcesLicenseCheckResult> localVarResponse = GetLicenseCheckResultByIDWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -176,7 +175,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/resources/license-checks/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.ResourcesLicenseCheckResult> GetLicenseCheckResultByIDWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.ResourcesLicenseCheckResult> GetLicenseCheckResultByIDWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -206,7 +205,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.ResourcesLicenseCheckResult>("/v1/resources/license-checks/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.ResourcesLicenseCheckResult>("/v1/resources/license-checks/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -221,9 +220,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/licensing-info
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public List<M.LicensingInfo> GetLicenseInformation(string resourceType, List<string> resourceIds)
+        public List<Model.LicensingInfo> GetLicenseInformation(string resourceType, List<string> resourceIds)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.LicensingInfo>> localVarResponse = GetLicenseInformationWithHttpInfo(resourceType, resourceIds);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<List<Model.LicensingInfo>> localVarResponse = GetLicenseInformationWithHttpInfo(resourceType, resourceIds);
             return localVarResponse.Data;
         }
 
@@ -231,12 +230,8 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/licensing-info
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.LicensingInfo>> GetLicenseInformationWithHttpInfo(string resourceType, List<string> resourceIds)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<List<Model.LicensingInfo>> GetLicenseInformationWithHttpInfo(string resourceType, List<string> resourceIds)
         {
-            // verify the required parameter 'resourceType' is set
-            if (resourceType == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'resourceType' when calling LicenseKeysApi->GetLicenseInformation");
-
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -262,7 +257,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<List<M.LicensingInfo>>("/v1/licensing-info", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<List<Model.LicensingInfo>>("/v1/licensing-info", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -277,9 +272,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/license-keys/{key}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.LicenseKey GetLicenseKey(string key)
+        public Model.LicenseKey GetLicenseKey(string key)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.LicenseKey> localVarResponse = GetLicenseKeyWithHttpInfo(key);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.LicenseKey> localVarResponse = GetLicenseKeyWithHttpInfo(key);
             return localVarResponse.Data;
         }
 
@@ -287,7 +282,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/license-keys/{key}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.LicenseKey> GetLicenseKeyWithHttpInfo(string key)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.LicenseKey> GetLicenseKeyWithHttpInfo(string key)
         {
             // verify the required parameter 'key' is set
             if (key == null)
@@ -317,7 +312,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.LicenseKey>("/v1/license-keys/{key}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.LicenseKey>("/v1/license-keys/{key}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -332,9 +327,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/license-keys
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfLicenseKey GetLicenseKeys(List<string> ProductType, List<string> LicenseKeyStatus, string ProductVersion)
+        public Model.PageOfLicenseKey GetLicenseKeys(List<string> ProductType, List<string> LicenseKeyStatus, string ProductVersion)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfLicenseKey> localVarResponse = GetLicenseKeysWithHttpInfo(ProductType, LicenseKeyStatus, ProductVersion);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfLicenseKey> localVarResponse = GetLicenseKeysWithHttpInfo(ProductType, LicenseKeyStatus, ProductVersion);
             return localVarResponse.Data;
         }
 
@@ -342,12 +337,8 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/license-keys
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfLicenseKey> GetLicenseKeysWithHttpInfo(List<string> ProductType, List<string> LicenseKeyStatus, string ProductVersion)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfLicenseKey> GetLicenseKeysWithHttpInfo(List<string> ProductType, List<string> LicenseKeyStatus, string ProductVersion)
         {
-            // verify the required parameter 'ProductVersion' is set
-            if (ProductVersion == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'ProductVersion' when calling LicenseKeysApi->GetLicenseKeys");
-
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -374,7 +365,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfLicenseKey>("/v1/license-keys", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfLicenseKey>("/v1/license-keys", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -443,9 +434,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/resources/licensing-infos
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task SetLicenseKeyForResource(M.LicensingSpec LicensingSpec)
+        public Model.Task SetLicenseKeyForResource(Model.LicensingSpec LicensingSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = SetLicenseKeyForResourceWithHttpInfo(LicensingSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = SetLicenseKeyForResourceWithHttpInfo(LicensingSpec);
             return localVarResponse.Data;
         }
 
@@ -453,7 +444,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/resources/licensing-infos
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> SetLicenseKeyForResourceWithHttpInfo(M.LicensingSpec LicensingSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> SetLicenseKeyForResourceWithHttpInfo(Model.LicensingSpec LicensingSpec)
         {
             // verify the required parameter 'LicensingSpec' is set
             if (LicensingSpec == null)
@@ -484,7 +475,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.Task>("/v1/resources/licensing-infos", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.Task>("/v1/resources/licensing-infos", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -499,9 +490,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/resources/license-checks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.ResourcesLicenseCheckResult StartLicenseCheckByResource(M.ResourcesLicenseCheckSpec ResourcesLicenseCheckSpec)
+        public Model.ResourcesLicenseCheckResult StartLicenseCheckByResource(Model.ResourcesLicenseCheckSpec ResourcesLicenseCheckSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.ResourcesLicenseCheckResult> localVarResponse = StartLicenseCheckByResourceWithHttpInfo(ResourcesLicenseCheckSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.ResourcesLicenseCheckResult> localVarResponse = StartLicenseCheckByResourceWithHttpInfo(ResourcesLicenseCheckSpec);
             return localVarResponse.Data;
         }
 
@@ -509,7 +500,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/resources/license-checks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.ResourcesLicenseCheckResult> StartLicenseCheckByResourceWithHttpInfo(M.ResourcesLicenseCheckSpec ResourcesLicenseCheckSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.ResourcesLicenseCheckResult> StartLicenseCheckByResourceWithHttpInfo(Model.ResourcesLicenseCheckSpec ResourcesLicenseCheckSpec)
         {
             // verify the required parameter 'ResourcesLicenseCheckSpec' is set
             if (ResourcesLicenseCheckSpec == null)
@@ -540,7 +531,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.ResourcesLicenseCheckResult>("/v1/resources/license-checks", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.ResourcesLicenseCheckResult>("/v1/resources/license-checks", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -555,9 +546,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/licensing-info
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task UpdateLicenseInformation(M.LicensingInfo LicenseInfo)
+        public Model.Task UpdateLicenseInformation(Model.LicensingInfo LicenseInfo)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = UpdateLicenseInformationWithHttpInfo(LicenseInfo);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = UpdateLicenseInformationWithHttpInfo(LicenseInfo);
             return localVarResponse.Data;
         }
 
@@ -565,7 +556,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/licensing-info
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> UpdateLicenseInformationWithHttpInfo(M.LicensingInfo LicenseInfo)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> UpdateLicenseInformationWithHttpInfo(Model.LicensingInfo LicenseInfo)
         {
             // verify the required parameter 'LicenseInfo' is set
             if (LicenseInfo == null)
@@ -596,7 +587,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<M.Task>("/v1/licensing-info", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Model.Task>("/v1/licensing-info", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/network-pools/{id}/networks/{networkId}/ip-pools
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Network AddIpPoolToNetworkOfNetworkPool(string id, string networkId, M.IpPool ipPool)
+        public Model.Network AddIpPoolToNetworkOfNetworkPool(string id, string networkId, Model.IpPool ipPool)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Network> localVarResponse = AddIpPoolToNetworkOfNetworkPoolWithHttpInfo(id, networkId, ipPool);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Network> localVarResponse = AddIpPoolToNetworkOfNetworkPoolWithHttpInfo(id, networkId, ipPool);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/network-pools/{id}/networks/{networkId}/ip-pools
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Network> AddIpPoolToNetworkOfNetworkPoolWithHttpInfo(string id, string networkId, M.IpPool ipPool)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Network> AddIpPoolToNetworkOfNetworkPoolWithHttpInfo(string id, string networkId, Model.IpPool ipPool)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -161,7 +160,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Network>("/v1/network-pools/{id}/networks/{networkId}/ip-pools", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Network>("/v1/network-pools/{id}/networks/{networkId}/ip-pools", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -176,9 +175,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/network-pools
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.NetworkPool CreateNetworkPool(M.NetworkPool networkPool)
+        public Model.NetworkPool CreateNetworkPool(Model.NetworkPool networkPool)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.NetworkPool> localVarResponse = CreateNetworkPoolWithHttpInfo(networkPool);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.NetworkPool> localVarResponse = CreateNetworkPoolWithHttpInfo(networkPool);
             return localVarResponse.Data;
         }
 
@@ -186,7 +185,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/network-pools
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.NetworkPool> CreateNetworkPoolWithHttpInfo(M.NetworkPool networkPool)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.NetworkPool> CreateNetworkPoolWithHttpInfo(Model.NetworkPool networkPool)
         {
             // verify the required parameter 'networkPool' is set
             if (networkPool == null)
@@ -217,7 +216,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.NetworkPool>("/v1/network-pools", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.NetworkPool>("/v1/network-pools", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -232,7 +231,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// DELETE /v1/network-pools/{id}/networks/{networkId}/ip-pools
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public void DeleteIpPoolFromNetworkOfNetworkPool(string id, string networkId, M.IpPool ipPool)
+        public void DeleteIpPoolFromNetworkOfNetworkPool(string id, string networkId, Model.IpPool ipPool)
         {
             DeleteIpPoolFromNetworkOfNetworkPoolWithHttpInfo(id, networkId, ipPool);
         }
@@ -241,7 +240,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// DELETE /v1/network-pools/{id}/networks/{networkId}/ip-pools
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> DeleteIpPoolFromNetworkOfNetworkPoolWithHttpInfo(string id, string networkId, M.IpPool ipPool)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> DeleteIpPoolFromNetworkOfNetworkPoolWithHttpInfo(string id, string networkId, Model.IpPool ipPool)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -351,9 +350,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/network-pools/{id}/networks/{networkId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Network GetNetworkOfNetworkPool(string id, string networkId)
+        public Model.Network GetNetworkOfNetworkPool(string id, string networkId)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Network> localVarResponse = GetNetworkOfNetworkPoolWithHttpInfo(id, networkId);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Network> localVarResponse = GetNetworkOfNetworkPoolWithHttpInfo(id, networkId);
             return localVarResponse.Data;
         }
 
@@ -361,7 +360,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/network-pools/{id}/networks/{networkId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Network> GetNetworkOfNetworkPoolWithHttpInfo(string id, string networkId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Network> GetNetworkOfNetworkPoolWithHttpInfo(string id, string networkId)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -396,7 +395,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Network>("/v1/network-pools/{id}/networks/{networkId}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Network>("/v1/network-pools/{id}/networks/{networkId}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -411,9 +410,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/network-pools
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfNetworkPool GetNetworkPool()
+        public Model.PageOfNetworkPool GetNetworkPool()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfNetworkPool> localVarResponse = GetNetworkPoolWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfNetworkPool> localVarResponse = GetNetworkPoolWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -421,7 +420,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/network-pools
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfNetworkPool> GetNetworkPoolWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfNetworkPool> GetNetworkPoolWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -446,7 +445,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfNetworkPool>("/v1/network-pools", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfNetworkPool>("/v1/network-pools", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -461,9 +460,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/network-pools/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.NetworkPool GetNetworkPoolByID(string id)
+        public Model.NetworkPool GetNetworkPoolByID(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.NetworkPool> localVarResponse = GetNetworkPoolByIDWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.NetworkPool> localVarResponse = GetNetworkPoolByIDWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -471,7 +470,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/network-pools/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.NetworkPool> GetNetworkPoolByIDWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.NetworkPool> GetNetworkPoolByIDWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -501,7 +500,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.NetworkPool>("/v1/network-pools/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.NetworkPool>("/v1/network-pools/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -516,9 +515,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/network-pools/{id}/networks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfNetwork GetNetworksOfNetworkPool(string id)
+        public Model.PageOfNetwork GetNetworksOfNetworkPool(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfNetwork> localVarResponse = GetNetworksOfNetworkPoolWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfNetwork> localVarResponse = GetNetworksOfNetworkPoolWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -526,7 +525,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/network-pools/{id}/networks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfNetwork> GetNetworksOfNetworkPoolWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfNetwork> GetNetworksOfNetworkPoolWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -556,7 +555,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfNetwork>("/v1/network-pools/{id}/networks", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfNetwork>("/v1/network-pools/{id}/networks", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -571,9 +570,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/network-pools/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.NetworkPool UpdateNetworkPool(string id, M.NetworkPoolUpdateSpec networkPoolUpdateSpec)
+        public Model.NetworkPool UpdateNetworkPool(string id, Model.NetworkPoolUpdateSpec networkPoolUpdateSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.NetworkPool> localVarResponse = UpdateNetworkPoolWithHttpInfo(id, networkPoolUpdateSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.NetworkPool> localVarResponse = UpdateNetworkPoolWithHttpInfo(id, networkPoolUpdateSpec);
             return localVarResponse.Data;
         }
 
@@ -581,7 +580,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/network-pools/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.NetworkPool> UpdateNetworkPoolWithHttpInfo(string id, M.NetworkPoolUpdateSpec networkPoolUpdateSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.NetworkPool> UpdateNetworkPoolWithHttpInfo(string id, Model.NetworkPoolUpdateSpec networkPoolUpdateSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -617,7 +616,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<M.NetworkPool>("/v1/network-pools/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Model.NetworkPool>("/v1/network-pools/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

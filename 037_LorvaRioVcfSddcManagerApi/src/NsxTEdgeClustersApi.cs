@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/edge-clusters
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task CreateEdgeCluster(M.EdgeClusterCreationSpec edgeCreationSpec)
+        public Model.Task CreateEdgeCluster(Model.EdgeClusterCreationSpec edgeCreationSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = CreateEdgeClusterWithHttpInfo(edgeCreationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = CreateEdgeClusterWithHttpInfo(edgeCreationSpec);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/edge-clusters
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> CreateEdgeClusterWithHttpInfo(M.EdgeClusterCreationSpec edgeCreationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> CreateEdgeClusterWithHttpInfo(Model.EdgeClusterCreationSpec edgeCreationSpec)
         {
             // verify the required parameter 'edgeCreationSpec' is set
             if (edgeCreationSpec == null)
@@ -151,7 +150,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Task>("/v1/edge-clusters", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Task>("/v1/edge-clusters", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -166,9 +165,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/edge-clusters/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.EdgeCluster GetEdgeCluster(string id)
+        public Model.EdgeCluster GetEdgeCluster(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.EdgeCluster> localVarResponse = GetEdgeClusterWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.EdgeCluster> localVarResponse = GetEdgeClusterWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -176,7 +175,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/edge-clusters/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.EdgeCluster> GetEdgeClusterWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.EdgeCluster> GetEdgeClusterWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -206,7 +205,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.EdgeCluster>("/v1/edge-clusters/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.EdgeCluster>("/v1/edge-clusters/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -221,9 +220,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/edge-clusters/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation GetEdgeClusterValidationByID(string id)
+        public Model.Validation GetEdgeClusterValidationByID(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = GetEdgeClusterValidationByIDWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = GetEdgeClusterValidationByIDWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -231,7 +230,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/edge-clusters/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> GetEdgeClusterValidationByIDWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> GetEdgeClusterValidationByIDWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -261,7 +260,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Validation>("/v1/edge-clusters/validations/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Validation>("/v1/edge-clusters/validations/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -276,9 +275,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/edge-clusters
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfEdgeCluster GetEdgeClusters(string clusterId = default)
+        public Model.PageOfEdgeCluster GetEdgeClusters(string clusterId = default)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfEdgeCluster> localVarResponse = GetEdgeClustersWithHttpInfo(clusterId);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfEdgeCluster> localVarResponse = GetEdgeClustersWithHttpInfo(clusterId);
             return localVarResponse.Data;
         }
 
@@ -286,7 +285,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/edge-clusters
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfEdgeCluster> GetEdgeClustersWithHttpInfo(string clusterId = default)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfEdgeCluster> GetEdgeClustersWithHttpInfo(string clusterId = default)
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -312,7 +311,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfEdgeCluster>("/v1/edge-clusters", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfEdgeCluster>("/v1/edge-clusters", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -327,9 +326,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/edge-clusters/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task UpdateEdgeCluster(string id, M.EdgeClusterUpdateSpec edgeClusterUpdateSpec)
+        public Model.Task UpdateEdgeCluster(string id, Model.EdgeClusterUpdateSpec edgeClusterUpdateSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = UpdateEdgeClusterWithHttpInfo(id, edgeClusterUpdateSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = UpdateEdgeClusterWithHttpInfo(id, edgeClusterUpdateSpec);
             return localVarResponse.Data;
         }
 
@@ -337,7 +336,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/edge-clusters/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> UpdateEdgeClusterWithHttpInfo(string id, M.EdgeClusterUpdateSpec edgeClusterUpdateSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> UpdateEdgeClusterWithHttpInfo(string id, Model.EdgeClusterUpdateSpec edgeClusterUpdateSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -373,7 +372,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<M.Task>("/v1/edge-clusters/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Model.Task>("/v1/edge-clusters/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -388,9 +387,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/edge-clusters/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation ValidateEdgeClusterCreationSpec(M.EdgeClusterCreationSpec edgeCreationSpec)
+        public Model.Validation ValidateEdgeClusterCreationSpec(Model.EdgeClusterCreationSpec edgeCreationSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = ValidateEdgeClusterCreationSpecWithHttpInfo(edgeCreationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = ValidateEdgeClusterCreationSpecWithHttpInfo(edgeCreationSpec);
             return localVarResponse.Data;
         }
 
@@ -398,7 +397,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/edge-clusters/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> ValidateEdgeClusterCreationSpecWithHttpInfo(M.EdgeClusterCreationSpec edgeCreationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> ValidateEdgeClusterCreationSpecWithHttpInfo(Model.EdgeClusterCreationSpec edgeCreationSpec)
         {
             // verify the required parameter 'edgeCreationSpec' is set
             if (edgeCreationSpec == null)
@@ -429,7 +428,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Validation>("/v1/edge-clusters/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Validation>("/v1/edge-clusters/validations", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -444,9 +443,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/edge-clusters/{id}/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation ValidateEdgeClusterUpdateSpec(string id, M.EdgeClusterUpdateSpec edgeClusterUpdateSpec)
+        public Model.Validation ValidateEdgeClusterUpdateSpec(string id, Model.EdgeClusterUpdateSpec edgeClusterUpdateSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = ValidateEdgeClusterUpdateSpecWithHttpInfo(id, edgeClusterUpdateSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = ValidateEdgeClusterUpdateSpecWithHttpInfo(id, edgeClusterUpdateSpec);
             return localVarResponse.Data;
         }
 
@@ -454,7 +453,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/edge-clusters/{id}/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> ValidateEdgeClusterUpdateSpecWithHttpInfo(string id, M.EdgeClusterUpdateSpec edgeClusterUpdateSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> ValidateEdgeClusterUpdateSpecWithHttpInfo(string id, Model.EdgeClusterUpdateSpec edgeClusterUpdateSpec)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -490,7 +489,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Validation>("/v1/edge-clusters/{id}/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Validation>("/v1/edge-clusters/{id}/validations", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

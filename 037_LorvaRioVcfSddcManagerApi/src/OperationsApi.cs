@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/vrops/domains
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task ConnectVropsWithDomain(M.DomainIntegration domainIntegration)
+        public Model.Task ConnectVropsWithDomain(Model.DomainIntegration domainIntegration)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = ConnectVropsWithDomainWithHttpInfo(domainIntegration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = ConnectVropsWithDomainWithHttpInfo(domainIntegration);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/vrops/domains
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> ConnectVropsWithDomainWithHttpInfo(M.DomainIntegration domainIntegration)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> ConnectVropsWithDomainWithHttpInfo(Model.DomainIntegration domainIntegration)
         {
             // verify the required parameter 'domainIntegration' is set
             if (domainIntegration == null)
@@ -151,7 +150,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.Task>("/v1/vrops/domains", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.Task>("/v1/vrops/domains", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -166,9 +165,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrops/domains
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfDomainIntegration GetVropsIntegratedDomains()
+        public Model.PageOfDomainIntegration GetVropsIntegratedDomains()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfDomainIntegration> localVarResponse = GetVropsIntegratedDomainsWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfDomainIntegration> localVarResponse = GetVropsIntegratedDomainsWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -176,7 +175,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrops/domains
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfDomainIntegration> GetVropsIntegratedDomainsWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfDomainIntegration> GetVropsIntegratedDomainsWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -201,7 +200,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfDomainIntegration>("/v1/vrops/domains", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfDomainIntegration>("/v1/vrops/domains", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -216,9 +215,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vropses
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfVrops GetVropses()
+        public Model.PageOfVrops GetVropses()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVrops> localVarResponse = GetVropsesWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVrops> localVarResponse = GetVropsesWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -226,7 +225,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vropses
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVrops> GetVropsesWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVrops> GetVropsesWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -251,7 +250,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfVrops>("/v1/vropses", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfVrops>("/v1/vropses", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

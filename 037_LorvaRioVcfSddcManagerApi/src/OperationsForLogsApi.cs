@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/vrli/domains
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task ConnectVrliWithDomain(M.DomainIntegration domainIntegration)
+        public Model.Task ConnectVrliWithDomain(Model.DomainIntegration domainIntegration)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = ConnectVrliWithDomainWithHttpInfo(domainIntegration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = ConnectVrliWithDomainWithHttpInfo(domainIntegration);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/vrli/domains
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> ConnectVrliWithDomainWithHttpInfo(M.DomainIntegration domainIntegration)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> ConnectVrliWithDomainWithHttpInfo(Model.DomainIntegration domainIntegration)
         {
             // verify the required parameter 'domainIntegration' is set
             if (domainIntegration == null)
@@ -151,7 +150,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.Task>("/v1/vrli/domains", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.Task>("/v1/vrli/domains", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -166,9 +165,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrli/domains
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfDomainIntegration GetVrliIntegratedDomains()
+        public Model.PageOfDomainIntegration GetVrliIntegratedDomains()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfDomainIntegration> localVarResponse = GetVrliIntegratedDomainsWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfDomainIntegration> localVarResponse = GetVrliIntegratedDomainsWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -176,7 +175,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrli/domains
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfDomainIntegration> GetVrliIntegratedDomainsWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfDomainIntegration> GetVrliIntegratedDomainsWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -201,7 +200,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfDomainIntegration>("/v1/vrli/domains", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfDomainIntegration>("/v1/vrli/domains", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -216,9 +215,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrlis
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfVrli GetVrlis()
+        public Model.PageOfVrli GetVrlis()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVrli> localVarResponse = GetVrlisWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVrli> localVarResponse = GetVrlisWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -226,7 +225,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrlis
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVrli> GetVrlisWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVrli> GetVrlisWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -251,7 +250,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfVrli>("/v1/vrlis", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfVrli>("/v1/vrlis", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

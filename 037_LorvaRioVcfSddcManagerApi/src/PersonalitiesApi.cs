@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -161,9 +160,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/personalities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public List<M.Personality> GetPersonalities(string baseOSVersion = default, string addOnName = default, string addOnVendorName = default, string componentName = default, string componentVendorName = default, string personalityName = default)
+        public List<Model.Personality> GetPersonalities(string baseOSVersion = default, string addOnName = default, string addOnVendorName = default, string componentName = default, string componentVendorName = default, string personalityName = default)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.Personality>> localVarResponse = GetPersonalitiesWithHttpInfo(baseOSVersion, addOnName, addOnVendorName, componentName, componentVendorName, personalityName);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<List<Model.Personality>> localVarResponse = GetPersonalitiesWithHttpInfo(baseOSVersion, addOnName, addOnVendorName, componentName, componentVendorName, personalityName);
             return localVarResponse.Data;
         }
 
@@ -171,7 +170,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/personalities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.Personality>> GetPersonalitiesWithHttpInfo(string baseOSVersion = default, string addOnName = default, string addOnVendorName = default, string componentName = default, string componentVendorName = default, string personalityName = default)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<List<Model.Personality>> GetPersonalitiesWithHttpInfo(string baseOSVersion = default, string addOnName = default, string addOnVendorName = default, string componentName = default, string componentVendorName = default, string personalityName = default)
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -202,7 +201,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<List<M.Personality>>("/v1/personalities", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<List<Model.Personality>>("/v1/personalities", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -217,9 +216,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/personalities/{personalityId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Personality GetPersonality(string personalityId)
+        public Model.Personality GetPersonality(string personalityId)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Personality> localVarResponse = GetPersonalityWithHttpInfo(personalityId);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Personality> localVarResponse = GetPersonalityWithHttpInfo(personalityId);
             return localVarResponse.Data;
         }
 
@@ -227,7 +226,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/personalities/{personalityId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Personality> GetPersonalityWithHttpInfo(string personalityId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Personality> GetPersonalityWithHttpInfo(string personalityId)
         {
             // verify the required parameter 'personalityId' is set
             if (personalityId == null)
@@ -257,7 +256,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Personality>("/v1/personalities/{personalityId}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Personality>("/v1/personalities/{personalityId}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -272,9 +271,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/personalities/{personalityId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Personality RenamePersonalityById(string personalityId, M.Personality personality)
+        public Model.Personality RenamePersonalityById(string personalityId, Model.Personality personality)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Personality> localVarResponse = RenamePersonalityByIdWithHttpInfo(personalityId, personality);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Personality> localVarResponse = RenamePersonalityByIdWithHttpInfo(personalityId, personality);
             return localVarResponse.Data;
         }
 
@@ -282,7 +281,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/personalities/{personalityId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Personality> RenamePersonalityByIdWithHttpInfo(string personalityId, M.Personality personality)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Personality> RenamePersonalityByIdWithHttpInfo(string personalityId, Model.Personality personality)
         {
             // verify the required parameter 'personalityId' is set
             if (personalityId == null)
@@ -318,7 +317,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<M.Personality>("/v1/personalities/{personalityId}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Model.Personality>("/v1/personalities/{personalityId}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -333,9 +332,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/personalities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task UploadPersonality(M.PersonalityUploadSpec personalityUploadSpec)
+        public Model.Task UploadPersonality(Model.PersonalityUploadSpec personalityUploadSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = UploadPersonalityWithHttpInfo(personalityUploadSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = UploadPersonalityWithHttpInfo(personalityUploadSpec);
             return localVarResponse.Data;
         }
 
@@ -343,7 +342,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/personalities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> UploadPersonalityWithHttpInfo(M.PersonalityUploadSpec personalityUploadSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> UploadPersonalityWithHttpInfo(Model.PersonalityUploadSpec personalityUploadSpec)
         {
             // verify the required parameter 'personalityUploadSpec' is set
             if (personalityUploadSpec == null)
@@ -374,7 +373,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Task>("/v1/personalities", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Task>("/v1/personalities", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

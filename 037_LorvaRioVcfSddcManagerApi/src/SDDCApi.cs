@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/system/sddc-spec-converter
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.SddcSpec StartBringupSpecConversion(FileParameter specFile, string design = default)
+        public Model.SddcSpec StartBringupSpecConversion(FileParameter specFile, string design = default)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.SddcSpec> localVarResponse = StartBringupSpecConversionWithHttpInfo(specFile, design);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.SddcSpec> localVarResponse = StartBringupSpecConversionWithHttpInfo(specFile, design);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/system/sddc-spec-converter
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.SddcSpec> StartBringupSpecConversionWithHttpInfo(FileParameter specFile, string design = default)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.SddcSpec> StartBringupSpecConversionWithHttpInfo(FileParameter specFile, string design = default)
         {
             // verify the required parameter 'specFile' is set
             if (specFile == null)
@@ -152,7 +151,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.SddcSpec>("/v1/system/sddc-spec-converter", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.SddcSpec>("/v1/system/sddc-spec-converter", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -220,9 +219,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/health-summary/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.HealthSummary GetHealthCheckStatus(string id)
+        public Model.HealthSummary GetHealthCheckStatus(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.HealthSummary> localVarResponse = GetHealthCheckStatusWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.HealthSummary> localVarResponse = GetHealthCheckStatusWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -230,7 +229,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/health-summary/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.HealthSummary> GetHealthCheckStatusWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.HealthSummary> GetHealthCheckStatusWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -260,7 +259,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.HealthSummary>("/v1/system/health-summary/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.HealthSummary>("/v1/system/health-summary/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -275,9 +274,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/health-summary
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfHealthSummary GetHealthCheckTask()
+        public Model.PageOfHealthSummary GetHealthCheckTask()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfHealthSummary> localVarResponse = GetHealthCheckTaskWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfHealthSummary> localVarResponse = GetHealthCheckTaskWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -285,7 +284,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/health-summary
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfHealthSummary> GetHealthCheckTaskWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfHealthSummary> GetHealthCheckTaskWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -310,7 +309,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfHealthSummary>("/v1/system/health-summary", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfHealthSummary>("/v1/system/health-summary", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -325,9 +324,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/support-bundles/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.SupportBundle GetSupportBundleStatus(string id)
+        public Model.SupportBundle GetSupportBundleStatus(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.SupportBundle> localVarResponse = GetSupportBundleStatusWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.SupportBundle> localVarResponse = GetSupportBundleStatusWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -335,7 +334,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/support-bundles/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.SupportBundle> GetSupportBundleStatusWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.SupportBundle> GetSupportBundleStatusWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -365,7 +364,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.SupportBundle>("/v1/system/support-bundles/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.SupportBundle>("/v1/system/support-bundles/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -380,9 +379,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/support-bundles
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfSupportBundle GetSupportBundleTask()
+        public Model.PageOfSupportBundle GetSupportBundleTask()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfSupportBundle> localVarResponse = GetSupportBundleTaskWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfSupportBundle> localVarResponse = GetSupportBundleTaskWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -390,7 +389,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/support-bundles
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfSupportBundle> GetSupportBundleTaskWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfSupportBundle> GetSupportBundleTaskWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -415,7 +414,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfSupportBundle>("/v1/system/support-bundles", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfSupportBundle>("/v1/system/support-bundles", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -430,9 +429,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/system/health-summary
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.HealthSummary StartHealthCheck(M.HealthSummarySpec healthsummaryspec)
+        public Model.HealthSummary StartHealthCheck(Model.HealthSummarySpec healthsummaryspec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.HealthSummary> localVarResponse = StartHealthCheckWithHttpInfo(healthsummaryspec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.HealthSummary> localVarResponse = StartHealthCheckWithHttpInfo(healthsummaryspec);
             return localVarResponse.Data;
         }
 
@@ -440,7 +439,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/system/health-summary
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.HealthSummary> StartHealthCheckWithHttpInfo(M.HealthSummarySpec healthsummaryspec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.HealthSummary> StartHealthCheckWithHttpInfo(Model.HealthSummarySpec healthsummaryspec)
         {
             // verify the required parameter 'healthsummaryspec' is set
             if (healthsummaryspec == null)
@@ -471,7 +470,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.HealthSummary>("/v1/system/health-summary", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.HealthSummary>("/v1/system/health-summary", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -486,9 +485,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/system/support-bundles
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.SupportBundle StartSupportBundle(M.SupportBundleSpec supportbundlespec)
+        public Model.SupportBundle StartSupportBundle(Model.SupportBundleSpec supportbundlespec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.SupportBundle> localVarResponse = StartSupportBundleWithHttpInfo(supportbundlespec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.SupportBundle> localVarResponse = StartSupportBundleWithHttpInfo(supportbundlespec);
             return localVarResponse.Data;
         }
 
@@ -496,7 +495,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/system/support-bundles
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.SupportBundle> StartSupportBundleWithHttpInfo(M.SupportBundleSpec supportbundlespec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.SupportBundle> StartSupportBundleWithHttpInfo(Model.SupportBundleSpec supportbundlespec)
         {
             // verify the required parameter 'supportbundlespec' is set
             if (supportbundlespec == null)
@@ -527,7 +526,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.SupportBundle>("/v1/system/support-bundles", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.SupportBundle>("/v1/system/support-bundles", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -159,9 +158,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/sddc-managers/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.SddcManager GetSddcManager(string id)
+        public Model.SddcManager GetSddcManager(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.SddcManager> localVarResponse = GetSddcManagerWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.SddcManager> localVarResponse = GetSddcManagerWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -169,7 +168,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/sddc-managers/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.SddcManager> GetSddcManagerWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.SddcManager> GetSddcManagerWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -199,7 +198,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.SddcManager>("/v1/sddc-managers/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.SddcManager>("/v1/sddc-managers/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -214,9 +213,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/sddc-managers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfSddcManager GetSddcManagers()
+        public Model.PageOfSddcManager GetSddcManagers()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfSddcManager> localVarResponse = GetSddcManagersWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfSddcManager> localVarResponse = GetSddcManagersWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -224,7 +223,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/sddc-managers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfSddcManager> GetSddcManagersWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfSddcManager> GetSddcManagersWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -249,7 +248,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfSddcManager>("/v1/sddc-managers", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfSddcManager>("/v1/sddc-managers", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vrslcms
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task DeployVrslcm(M.VrslcmDeploymentSpec vrslcmPublicDeploymentSpec)
+        public Model.Task DeployVrslcm(Model.VrslcmDeploymentSpec vrslcmPublicDeploymentSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = DeployVrslcmWithHttpInfo(vrslcmPublicDeploymentSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = DeployVrslcmWithHttpInfo(vrslcmPublicDeploymentSpec);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vrslcms
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> DeployVrslcmWithHttpInfo(M.VrslcmDeploymentSpec vrslcmPublicDeploymentSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> DeployVrslcmWithHttpInfo(Model.VrslcmDeploymentSpec vrslcmPublicDeploymentSpec)
         {
             // verify the required parameter 'vrslcmPublicDeploymentSpec' is set
             if (vrslcmPublicDeploymentSpec == null)
@@ -151,7 +150,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Task>("/v1/vrslcms", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Task>("/v1/vrslcms", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -166,9 +165,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrslcm
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Vrslcm GetVrslcm()
+        public Model.Vrslcm GetVrslcm()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Vrslcm> localVarResponse = GetVrslcmWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Vrslcm> localVarResponse = GetVrslcmWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -176,7 +175,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrslcm
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Vrslcm> GetVrslcmWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Vrslcm> GetVrslcmWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -201,7 +200,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Vrslcm>("/v1/vrslcm", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Vrslcm>("/v1/vrslcm", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -216,9 +215,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrslcms/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation GetVrslcmValidation(string id)
+        public Model.Validation GetVrslcmValidation(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = GetVrslcmValidationWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = GetVrslcmValidationWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -226,7 +225,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrslcms/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> GetVrslcmValidationWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> GetVrslcmValidationWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -256,7 +255,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Validation>("/v1/vrslcms/validations/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Validation>("/v1/vrslcms/validations/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -271,9 +270,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrslcms
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfVrslcm GetVrslcms()
+        public Model.PageOfVrslcm GetVrslcms()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVrslcm> localVarResponse = GetVrslcmsWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVrslcm> localVarResponse = GetVrslcmsWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -281,7 +280,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vrslcms
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVrslcm> GetVrslcmsWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVrslcm> GetVrslcmsWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -306,7 +305,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfVrslcm>("/v1/vrslcms", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfVrslcm>("/v1/vrslcms", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -321,9 +320,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// DELETE /v1/vrslcm
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task RollbackVrslcm()
+        public Model.Task RollbackVrslcm()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = RollbackVrslcmWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = RollbackVrslcmWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -331,7 +330,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// DELETE /v1/vrslcm
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> RollbackVrslcmWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> RollbackVrslcmWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -356,7 +355,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Delete<M.Task>("/v1/vrslcm", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Delete<Model.Task>("/v1/vrslcm", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -371,7 +370,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/vrslcms/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public string UpdateVrslcmVersionByIdInInventory(string id, M.Vrslcm vrslcmDto)
+        public string UpdateVrslcmVersionByIdInInventory(string id, Model.Vrslcm vrslcmDto)
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = UpdateVrslcmVersionByIdInInventoryWithHttpInfo(id, vrslcmDto);
             return localVarResponse.Data;
@@ -381,7 +380,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/vrslcms/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<string> UpdateVrslcmVersionByIdInInventoryWithHttpInfo(string id, M.Vrslcm vrslcmDto)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<string> UpdateVrslcmVersionByIdInInventoryWithHttpInfo(string id, Model.Vrslcm vrslcmDto)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -432,7 +431,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/vrslcm
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public string UpdateVrslcmVersionInInventory(M.Vrslcm vrslcmDto)
+        public string UpdateVrslcmVersionInInventory(Model.Vrslcm vrslcmDto)
         {
             EvteTo.Binding.OpenApi.Client.ApiResponse<string> localVarResponse = UpdateVrslcmVersionInInventoryWithHttpInfo(vrslcmDto);
             return localVarResponse.Data;
@@ -442,7 +441,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/vrslcm
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<string> UpdateVrslcmVersionInInventoryWithHttpInfo(M.Vrslcm vrslcmDto)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<string> UpdateVrslcmVersionInInventoryWithHttpInfo(Model.Vrslcm vrslcmDto)
         {
             // verify the required parameter 'vrslcmDto' is set
             if (vrslcmDto == null)
@@ -488,9 +487,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vrslcms/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation ValidateVrslcm(M.VrslcmDeploymentSpec vrslcmPublicDeploymentSpec)
+        public Model.Validation ValidateVrslcm(Model.VrslcmDeploymentSpec vrslcmPublicDeploymentSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = ValidateVrslcmWithHttpInfo(vrslcmPublicDeploymentSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = ValidateVrslcmWithHttpInfo(vrslcmPublicDeploymentSpec);
             return localVarResponse.Data;
         }
 
@@ -498,7 +497,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vrslcms/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> ValidateVrslcmWithHttpInfo(M.VrslcmDeploymentSpec vrslcmPublicDeploymentSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> ValidateVrslcmWithHttpInfo(Model.VrslcmDeploymentSpec vrslcmPublicDeploymentSpec)
         {
             // verify the required parameter 'vrslcmPublicDeploymentSpec' is set
             if (vrslcmPublicDeploymentSpec == null)
@@ -529,7 +528,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Validation>("/v1/vrslcms/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Validation>("/v1/vrslcms/validations", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

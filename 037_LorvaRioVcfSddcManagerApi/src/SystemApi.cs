@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/system/dns-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task ConfigureDns(M.DnsConfiguration dnsConfiguration)
+        public Model.Task ConfigureDns(Model.DnsConfiguration dnsConfiguration)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = ConfigureDnsWithHttpInfo(dnsConfiguration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = ConfigureDnsWithHttpInfo(dnsConfiguration);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/system/dns-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> ConfigureDnsWithHttpInfo(M.DnsConfiguration dnsConfiguration)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> ConfigureDnsWithHttpInfo(Model.DnsConfiguration dnsConfiguration)
         {
             // verify the required parameter 'dnsConfiguration' is set
             if (dnsConfiguration == null)
@@ -151,7 +150,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.Task>("/v1/system/dns-configuration", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.Task>("/v1/system/dns-configuration", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -166,9 +165,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/system/ntp-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task ConfigureNtp(M.NtpConfiguration ntpConfiguration)
+        public Model.Task ConfigureNtp(Model.NtpConfiguration ntpConfiguration)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = ConfigureNtpWithHttpInfo(ntpConfiguration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = ConfigureNtpWithHttpInfo(ntpConfiguration);
             return localVarResponse.Data;
         }
 
@@ -176,7 +175,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/system/ntp-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> ConfigureNtpWithHttpInfo(M.NtpConfiguration ntpConfiguration)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> ConfigureNtpWithHttpInfo(Model.NtpConfiguration ntpConfiguration)
         {
             // verify the required parameter 'ntpConfiguration' is set
             if (ntpConfiguration == null)
@@ -207,7 +206,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.Task>("/v1/system/ntp-configuration", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.Task>("/v1/system/ntp-configuration", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -222,9 +221,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/dns-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.DnsConfiguration GetDnsConfiguration()
+        public Model.DnsConfiguration GetDnsConfiguration()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.DnsConfiguration> localVarResponse = GetDnsConfigurationWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.DnsConfiguration> localVarResponse = GetDnsConfigurationWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -232,7 +231,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/dns-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.DnsConfiguration> GetDnsConfigurationWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.DnsConfiguration> GetDnsConfigurationWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -257,7 +256,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.DnsConfiguration>("/v1/system/dns-configuration", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.DnsConfiguration>("/v1/system/dns-configuration", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -272,9 +271,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/ntp-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.NtpConfiguration GetNtpConfiguration()
+        public Model.NtpConfiguration GetNtpConfiguration()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.NtpConfiguration> localVarResponse = GetNtpConfigurationWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.NtpConfiguration> localVarResponse = GetNtpConfigurationWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -282,7 +281,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/ntp-configuration
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.NtpConfiguration> GetNtpConfigurationWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.NtpConfiguration> GetNtpConfigurationWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -307,7 +306,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.NtpConfiguration>("/v1/system/ntp-configuration", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.NtpConfiguration>("/v1/system/ntp-configuration", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -322,9 +321,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.System GetSystemConfiguration()
+        public Model.System GetSystemConfiguration()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.System> localVarResponse = GetSystemConfigurationWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.System> localVarResponse = GetSystemConfigurationWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -332,7 +331,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.System> GetSystemConfigurationWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.System> GetSystemConfigurationWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -357,7 +356,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.System>("/v1/system", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.System>("/v1/system", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -372,9 +371,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/dns-configuration/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation GetValidationOfDnsConfiguration(string id)
+        public Model.Validation GetValidationOfDnsConfiguration(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = GetValidationOfDnsConfigurationWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = GetValidationOfDnsConfigurationWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -382,7 +381,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/dns-configuration/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> GetValidationOfDnsConfigurationWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> GetValidationOfDnsConfigurationWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -412,7 +411,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Validation>("/v1/system/dns-configuration/validations/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Validation>("/v1/system/dns-configuration/validations/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -427,9 +426,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/ntp-configuration/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation GetValidationOfNtpConfiguration(string id)
+        public Model.Validation GetValidationOfNtpConfiguration(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = GetValidationOfNtpConfigurationWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = GetValidationOfNtpConfigurationWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -437,7 +436,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/ntp-configuration/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> GetValidationOfNtpConfigurationWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> GetValidationOfNtpConfigurationWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -467,7 +466,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Validation>("/v1/system/ntp-configuration/validations/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Validation>("/v1/system/ntp-configuration/validations/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -482,9 +481,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/dns-configuration/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation GetValidationsOfDNSConfiguration(string executionStatus = null)
+        public Model.Validation GetValidationsOfDNSConfiguration(string executionStatus = null)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = GetValidationsOfDNSConfigurationWithHttpInfo(executionStatus);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = GetValidationsOfDNSConfigurationWithHttpInfo(executionStatus);
             return localVarResponse.Data;
         }
 
@@ -492,7 +491,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/dns-configuration/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> GetValidationsOfDNSConfigurationWithHttpInfo(string executionStatus = null)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> GetValidationsOfDNSConfigurationWithHttpInfo(string executionStatus = null)
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -518,7 +517,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Validation>("/v1/system/dns-configuration/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Validation>("/v1/system/dns-configuration/validations", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -533,9 +532,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/ntp-configuration/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation GetValidationsOfNtpConfiguration(string executionStatus = null)
+        public Model.Validation GetValidationsOfNtpConfiguration(string executionStatus = null)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = GetValidationsOfNtpConfigurationWithHttpInfo(executionStatus);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = GetValidationsOfNtpConfigurationWithHttpInfo(executionStatus);
             return localVarResponse.Data;
         }
 
@@ -543,7 +542,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/ntp-configuration/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> GetValidationsOfNtpConfigurationWithHttpInfo(string executionStatus = null)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> GetValidationsOfNtpConfigurationWithHttpInfo(string executionStatus = null)
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -569,7 +568,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Validation>("/v1/system/ntp-configuration/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Validation>("/v1/system/ntp-configuration/validations", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -584,7 +583,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/system
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public void UpdateSystemConfiguration(M.SystemUpdateSpec updateSpec)
+        public void UpdateSystemConfiguration(Model.SystemUpdateSpec updateSpec)
         {
             UpdateSystemConfigurationWithHttpInfo(updateSpec);
         }
@@ -593,7 +592,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/system
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateSystemConfigurationWithHttpInfo(M.SystemUpdateSpec updateSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateSystemConfigurationWithHttpInfo(Model.SystemUpdateSpec updateSpec)
         {
             // verify the required parameter 'updateSpec' is set
             if (updateSpec == null)
@@ -639,9 +638,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/system/dns-configuration/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation ValidateDnsConfiguration(M.DnsConfiguration dnsConfiguration)
+        public Model.Validation ValidateDnsConfiguration(Model.DnsConfiguration dnsConfiguration)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = ValidateDnsConfigurationWithHttpInfo(dnsConfiguration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = ValidateDnsConfigurationWithHttpInfo(dnsConfiguration);
             return localVarResponse.Data;
         }
 
@@ -649,7 +648,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/system/dns-configuration/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> ValidateDnsConfigurationWithHttpInfo(M.DnsConfiguration dnsConfiguration)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> ValidateDnsConfigurationWithHttpInfo(Model.DnsConfiguration dnsConfiguration)
         {
             // verify the required parameter 'dnsConfiguration' is set
             if (dnsConfiguration == null)
@@ -680,7 +679,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Validation>("/v1/system/dns-configuration/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Validation>("/v1/system/dns-configuration/validations", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -695,9 +694,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/system/ntp-configuration/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation ValidateNtpConfiguration(M.NtpConfiguration ntpConfiguration)
+        public Model.Validation ValidateNtpConfiguration(Model.NtpConfiguration ntpConfiguration)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = ValidateNtpConfigurationWithHttpInfo(ntpConfiguration);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = ValidateNtpConfigurationWithHttpInfo(ntpConfiguration);
             return localVarResponse.Data;
         }
 
@@ -705,7 +704,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/system/ntp-configuration/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> ValidateNtpConfigurationWithHttpInfo(M.NtpConfiguration ntpConfiguration)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> ValidateNtpConfigurationWithHttpInfo(Model.NtpConfiguration ntpConfiguration)
         {
             // verify the required parameter 'ntpConfiguration' is set
             if (ntpConfiguration == null)
@@ -736,7 +735,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Validation>("/v1/system/ntp-configuration/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Validation>("/v1/system/ntp-configuration/validations", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

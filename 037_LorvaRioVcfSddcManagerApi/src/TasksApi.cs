@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -164,9 +163,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/tasks/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Task GetTask(string id)
+        public Model.Task GetTask(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> localVarResponse = GetTaskWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> localVarResponse = GetTaskWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -174,7 +173,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/tasks/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Task> GetTaskWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Task> GetTaskWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -204,7 +203,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Task>("/v1/tasks/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Task>("/v1/tasks/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -219,9 +218,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/tasks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfTask GetTasks(global::System.Nullable<int> limit, string taskStatus, string taskType, string resourceId, string resourceType, global::System.Nullable<long> completedAfter, global::System.Nullable<int> pageNumber, global::System.Nullable<int> pageSize, string orderDirection, string orderBy, string taskName)
+        public Model.PageOfTask GetTasks(global::System.Nullable<int> limit, string taskStatus, string taskType, string resourceId, string resourceType, global::System.Nullable<long> completedAfter, global::System.Nullable<int> pageNumber, global::System.Nullable<int> pageSize, string orderDirection, string orderBy, string taskName)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTask> localVarResponse = GetTasksWithHttpInfo(limit, taskStatus, taskType, resourceId, resourceType, completedAfter, pageNumber, pageSize, orderDirection, orderBy, taskName);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfTask> localVarResponse = GetTasksWithHttpInfo(limit, taskStatus, taskType, resourceId, resourceType, completedAfter, pageNumber, pageSize, orderDirection, orderBy, taskName);
             return localVarResponse.Data;
         }
 
@@ -229,27 +228,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/tasks
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTask> GetTasksWithHttpInfo(global::System.Nullable<int> limit, string taskStatus, string taskType, string resourceId, string resourceType, global::System.Nullable<long> completedAfter, global::System.Nullable<int> pageNumber, global::System.Nullable<int> pageSize, string orderDirection, string orderBy, string taskName)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfTask> GetTasksWithHttpInfo(global::System.Nullable<int> limit, string taskStatus, string taskType, string resourceId, string resourceType, global::System.Nullable<long> completedAfter, global::System.Nullable<int> pageNumber, global::System.Nullable<int> pageSize, string orderDirection, string orderBy, string taskName)
         {
             // verify the required parameter 'limit' is set
             if (limit == null)
                 throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'limit' when calling TasksApi->GetTasks");
-
-            // verify the required parameter 'taskStatus' is set
-            if (taskStatus == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'taskStatus' when calling TasksApi->GetTasks");
-
-            // verify the required parameter 'taskType' is set
-            if (taskType == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'taskType' when calling TasksApi->GetTasks");
-
-            // verify the required parameter 'resourceId' is set
-            if (resourceId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'resourceId' when calling TasksApi->GetTasks");
-
-            // verify the required parameter 'resourceType' is set
-            if (resourceType == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'resourceType' when calling TasksApi->GetTasks");
 
             // verify the required parameter 'completedAfter' is set
             if (completedAfter == null)
@@ -262,18 +245,6 @@ namespace LorvaRio.Vcf.SddcManager.Api
             // verify the required parameter 'pageSize' is set
             if (pageSize == null)
                 throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'pageSize' when calling TasksApi->GetTasks");
-
-            // verify the required parameter 'orderDirection' is set
-            if (orderDirection == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'orderDirection' when calling TasksApi->GetTasks");
-
-            // verify the required parameter 'orderBy' is set
-            if (orderBy == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'orderBy' when calling TasksApi->GetTasks");
-
-            // verify the required parameter 'taskName' is set
-            if (taskName == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'taskName' when calling TasksApi->GetTasks");
 
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -307,7 +278,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfTask>("/v1/tasks", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfTask>("/v1/tasks", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

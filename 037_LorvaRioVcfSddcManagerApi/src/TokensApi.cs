@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/tokens
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.TokenPair CreateToken(M.TokenCreationSpec tokenCreationSpec)
+        public Model.TokenPair CreateToken(Model.TokenCreationSpec tokenCreationSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.TokenPair> localVarResponse = CreateTokenWithHttpInfo(tokenCreationSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.TokenPair> localVarResponse = CreateTokenWithHttpInfo(tokenCreationSpec);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/tokens
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.TokenPair> CreateTokenWithHttpInfo(M.TokenCreationSpec tokenCreationSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.TokenPair> CreateTokenWithHttpInfo(Model.TokenCreationSpec tokenCreationSpec)
         {
             // verify the required parameter 'tokenCreationSpec' is set
             if (tokenCreationSpec == null)
@@ -151,7 +150,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.TokenPair>("/v1/tokens", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.TokenPair>("/v1/tokens", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -177,10 +176,6 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         public EvteTo.Binding.OpenApi.Client.ApiResponse<object> InvalidateRefreshTokenWithHttpInfo(string refreshToken)
         {
-            // verify the required parameter 'refreshToken' is set
-            if (refreshToken == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'refreshToken' when calling TokensApi->InvalidateRefreshToken");
-
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -232,10 +227,6 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
         public EvteTo.Binding.OpenApi.Client.ApiResponse<string> RefreshAccessTokenWithHttpInfo(string refreshToken)
         {
-            // verify the required parameter 'refreshToken' is set
-            if (refreshToken == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'refreshToken' when calling TokensApi->RefreshAccessToken");
-
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {

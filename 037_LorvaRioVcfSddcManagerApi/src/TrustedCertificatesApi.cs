@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,7 +109,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/sddc-manager/trusted-certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public void AddTrustedCertificate(M.TrustedCertificateSpec trustedCertificateSpec)
+        public void AddTrustedCertificate(Model.TrustedCertificateSpec trustedCertificateSpec)
         {
             AddTrustedCertificateWithHttpInfo(trustedCertificateSpec);
         }
@@ -119,7 +118,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/sddc-manager/trusted-certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> AddTrustedCertificateWithHttpInfo(M.TrustedCertificateSpec trustedCertificateSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> AddTrustedCertificateWithHttpInfo(Model.TrustedCertificateSpec trustedCertificateSpec)
         {
             // verify the required parameter 'trustedCertificateSpec' is set
             if (trustedCertificateSpec == null)
@@ -219,9 +218,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/sddc-manager/trusted-certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfTrustedCertificate GetTrustedCertificates()
+        public Model.PageOfTrustedCertificate GetTrustedCertificates()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTrustedCertificate> localVarResponse = GetTrustedCertificatesWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfTrustedCertificate> localVarResponse = GetTrustedCertificatesWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -229,7 +228,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/sddc-manager/trusted-certificates
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfTrustedCertificate> GetTrustedCertificatesWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfTrustedCertificate> GetTrustedCertificatesWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -254,7 +253,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfTrustedCertificate>("/v1/sddc-manager/trusted-certificates", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfTrustedCertificate>("/v1/sddc-manager/trusted-certificates", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/users
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfUser AddUsers(List<M.User> users)
+        public Model.PageOfUser AddUsers(List<Model.User> users)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfUser> localVarResponse = AddUsersWithHttpInfo(users);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfUser> localVarResponse = AddUsersWithHttpInfo(users);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/users
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfUser> AddUsersWithHttpInfo(List<M.User> users)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfUser> AddUsersWithHttpInfo(List<Model.User> users)
         {
             // verify the required parameter 'users' is set
             if (users == null)
@@ -151,7 +150,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.PageOfUser>("/v1/users", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.PageOfUser>("/v1/users", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -166,9 +165,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/users/local/admin
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.LocalUser GetLocalAccount()
+        public Model.LocalUser GetLocalAccount()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.LocalUser> localVarResponse = GetLocalAccountWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.LocalUser> localVarResponse = GetLocalAccountWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -176,7 +175,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/users/local/admin
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.LocalUser> GetLocalAccountWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.LocalUser> GetLocalAccountWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -201,7 +200,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.LocalUser>("/v1/users/local/admin", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.LocalUser>("/v1/users/local/admin", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -216,9 +215,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/roles
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfRole GetRoles()
+        public Model.PageOfRole GetRoles()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfRole> localVarResponse = GetRolesWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfRole> localVarResponse = GetRolesWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -226,7 +225,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/roles
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfRole> GetRolesWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfRole> GetRolesWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -251,7 +250,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfRole>("/v1/roles", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfRole>("/v1/roles", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -266,9 +265,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/sso-domains/{sso-domain}/entities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfSsoDomainEntity GetSSODomainEntities(string ssoDomain)
+        public Model.PageOfSsoDomainEntity GetSSODomainEntities(string ssoDomain)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfSsoDomainEntity> localVarResponse = GetSSODomainEntitiesWithHttpInfo(ssoDomain);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfSsoDomainEntity> localVarResponse = GetSSODomainEntitiesWithHttpInfo(ssoDomain);
             return localVarResponse.Data;
         }
 
@@ -276,7 +275,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/sso-domains/{sso-domain}/entities
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfSsoDomainEntity> GetSSODomainEntitiesWithHttpInfo(string ssoDomain)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfSsoDomainEntity> GetSSODomainEntitiesWithHttpInfo(string ssoDomain)
         {
             // verify the required parameter 'ssoDomain' is set
             if (ssoDomain == null)
@@ -306,7 +305,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfSsoDomainEntity>("/v1/sso-domains/{sso-domain}/entities", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfSsoDomainEntity>("/v1/sso-domains/{sso-domain}/entities", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -321,9 +320,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/sso-domains
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfstring GetSSODomains()
+        public Model.PageOfstring GetSSODomains()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfstring> localVarResponse = GetSSODomainsWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfstring> localVarResponse = GetSSODomainsWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -331,7 +330,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/sso-domains
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfstring> GetSSODomainsWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfstring> GetSSODomainsWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -356,7 +355,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfstring>("/v1/sso-domains", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfstring>("/v1/sso-domains", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -371,9 +370,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/users/ui
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfUser GetUiUsers()
+        public Model.PageOfUser GetUiUsers()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfUser> localVarResponse = GetUiUsersWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfUser> localVarResponse = GetUiUsersWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -381,7 +380,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/users/ui
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfUser> GetUiUsersWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfUser> GetUiUsersWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -406,7 +405,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfUser>("/v1/users/ui", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfUser>("/v1/users/ui", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -421,9 +420,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/users
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfUser GetUsers()
+        public Model.PageOfUser GetUsers()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfUser> localVarResponse = GetUsersWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfUser> localVarResponse = GetUsersWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -431,7 +430,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/users
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfUser> GetUsersWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfUser> GetUsersWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -456,7 +455,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfUser>("/v1/users", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfUser>("/v1/users", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -525,7 +524,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/users/local/admin
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public void UpdateLocalUserPassword(M.LocalAccountPasswordInfo locaUserPassword)
+        public void UpdateLocalUserPassword(Model.LocalAccountPasswordInfo locaUserPassword)
         {
             UpdateLocalUserPasswordWithHttpInfo(locaUserPassword);
         }
@@ -534,7 +533,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/users/local/admin
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateLocalUserPasswordWithHttpInfo(M.LocalAccountPasswordInfo locaUserPassword)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<object> UpdateLocalUserPasswordWithHttpInfo(Model.LocalAccountPasswordInfo locaUserPassword)
         {
             // verify the required parameter 'locaUserPassword' is set
             if (locaUserPassword == null)

@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vcenters/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Vcenter GetVcenter(string id)
+        public Model.Vcenter GetVcenter(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Vcenter> localVarResponse = GetVcenterWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Vcenter> localVarResponse = GetVcenterWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vcenters/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Vcenter> GetVcenterWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Vcenter> GetVcenterWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -150,7 +149,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Vcenter>("/v1/vcenters/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Vcenter>("/v1/vcenters/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -165,9 +164,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vcenters
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfVcenter GetVcenters(string domainId)
+        public Model.PageOfVcenter GetVcenters(string domainId)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVcenter> localVarResponse = GetVcentersWithHttpInfo(domainId);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVcenter> localVarResponse = GetVcentersWithHttpInfo(domainId);
             return localVarResponse.Data;
         }
 
@@ -175,12 +174,8 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vcenters
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVcenter> GetVcentersWithHttpInfo(string domainId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVcenter> GetVcentersWithHttpInfo(string domainId)
         {
-            // verify the required parameter 'domainId' is set
-            if (domainId == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'domainId' when calling VCentersApi->GetVcenters");
-
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             string[] _contentTypes = new string[] {
@@ -205,7 +200,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfVcenter>("/v1/vcenters", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfVcenter>("/v1/vcenters", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

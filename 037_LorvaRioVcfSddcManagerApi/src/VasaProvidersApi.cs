@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vasa-providers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.VasaProvider AddVasaProvider(M.VasaProvider vasaProvider)
+        public Model.VasaProvider AddVasaProvider(Model.VasaProvider vasaProvider)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> localVarResponse = AddVasaProviderWithHttpInfo(vasaProvider);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> localVarResponse = AddVasaProviderWithHttpInfo(vasaProvider);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vasa-providers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> AddVasaProviderWithHttpInfo(M.VasaProvider vasaProvider)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> AddVasaProviderWithHttpInfo(Model.VasaProvider vasaProvider)
         {
             // verify the required parameter 'vasaProvider' is set
             if (vasaProvider == null)
@@ -151,7 +150,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.VasaProvider>("/v1/vasa-providers", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.VasaProvider>("/v1/vasa-providers", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -166,9 +165,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vasa-providers/{id}/storage-containers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.VasaProvider AddVasaProviderStorageContainer(string id, List<M.StorageContainer> storageContainers)
+        public Model.VasaProvider AddVasaProviderStorageContainer(string id, List<Model.StorageContainer> storageContainers)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> localVarResponse = AddVasaProviderStorageContainerWithHttpInfo(id, storageContainers);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> localVarResponse = AddVasaProviderStorageContainerWithHttpInfo(id, storageContainers);
             return localVarResponse.Data;
         }
 
@@ -176,7 +175,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vasa-providers/{id}/storage-containers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> AddVasaProviderStorageContainerWithHttpInfo(string id, List<M.StorageContainer> storageContainers)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> AddVasaProviderStorageContainerWithHttpInfo(string id, List<Model.StorageContainer> storageContainers)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -212,7 +211,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.VasaProvider>("/v1/vasa-providers/{id}/storage-containers", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.VasaProvider>("/v1/vasa-providers/{id}/storage-containers", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -227,9 +226,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vasa-providers/{id}/users
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.VasaProvider AddVasaProviderUser(string id, List<M.VasaUser> vasaUsers)
+        public Model.VasaProvider AddVasaProviderUser(string id, List<Model.VasaUser> vasaUsers)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> localVarResponse = AddVasaProviderUserWithHttpInfo(id, vasaUsers);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> localVarResponse = AddVasaProviderUserWithHttpInfo(id, vasaUsers);
             return localVarResponse.Data;
         }
 
@@ -237,7 +236,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vasa-providers/{id}/users
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> AddVasaProviderUserWithHttpInfo(string id, List<M.VasaUser> vasaUsers)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> AddVasaProviderUserWithHttpInfo(string id, List<Model.VasaUser> vasaUsers)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -273,7 +272,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.VasaProvider>("/v1/vasa-providers/{id}/users", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.VasaProvider>("/v1/vasa-providers/{id}/users", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -288,9 +287,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vasa-providers/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.VasaProvider GetVasaProvider(string id)
+        public Model.VasaProvider GetVasaProvider(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> localVarResponse = GetVasaProviderWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> localVarResponse = GetVasaProviderWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -298,7 +297,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vasa-providers/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> GetVasaProviderWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> GetVasaProviderWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -328,7 +327,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.VasaProvider>("/v1/vasa-providers/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.VasaProvider>("/v1/vasa-providers/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -343,9 +342,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vasa-providers/{id}/storage-containers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public List<M.StorageContainer> GetVasaProviderStorageContainers(string id, string protocolType)
+        public List<Model.StorageContainer> GetVasaProviderStorageContainers(string id, string protocolType)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.StorageContainer>> localVarResponse = GetVasaProviderStorageContainersWithHttpInfo(id, protocolType);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<List<Model.StorageContainer>> localVarResponse = GetVasaProviderStorageContainersWithHttpInfo(id, protocolType);
             return localVarResponse.Data;
         }
 
@@ -353,15 +352,11 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vasa-providers/{id}/storage-containers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.StorageContainer>> GetVasaProviderStorageContainersWithHttpInfo(string id, string protocolType)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<List<Model.StorageContainer>> GetVasaProviderStorageContainersWithHttpInfo(string id, string protocolType)
         {
             // verify the required parameter 'id' is set
             if (id == null)
                 throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'id' when calling VasaProvidersApi->GetVasaProviderStorageContainers");
-
-            // verify the required parameter 'protocolType' is set
-            if (protocolType == null)
-                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'protocolType' when calling VasaProvidersApi->GetVasaProviderStorageContainers");
 
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -388,7 +383,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<List<M.StorageContainer>>("/v1/vasa-providers/{id}/storage-containers", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<List<Model.StorageContainer>>("/v1/vasa-providers/{id}/storage-containers", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -403,9 +398,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vasa-providers/{id}/users
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public List<M.VasaUser> GetVasaProviderUser(string id)
+        public List<Model.VasaUser> GetVasaProviderUser(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.VasaUser>> localVarResponse = GetVasaProviderUserWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<List<Model.VasaUser>> localVarResponse = GetVasaProviderUserWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -413,7 +408,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vasa-providers/{id}/users
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<List<M.VasaUser>> GetVasaProviderUserWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<List<Model.VasaUser>> GetVasaProviderUserWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -443,7 +438,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<List<M.VasaUser>>("/v1/vasa-providers/{id}/users", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<List<Model.VasaUser>>("/v1/vasa-providers/{id}/users", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -458,9 +453,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vasa-providers/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation GetVasaProviderValidation(string id)
+        public Model.Validation GetVasaProviderValidation(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = GetVasaProviderValidationWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = GetVasaProviderValidationWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -468,7 +463,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vasa-providers/validations/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> GetVasaProviderValidationWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> GetVasaProviderValidationWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -498,7 +493,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.Validation>("/v1/vasa-providers/validations/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.Validation>("/v1/vasa-providers/validations/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -513,9 +508,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vasa-providers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfVasaProvider GetVasaProviders()
+        public Model.PageOfVasaProvider GetVasaProviders()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVasaProvider> localVarResponse = GetVasaProvidersWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVasaProvider> localVarResponse = GetVasaProvidersWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -523,7 +518,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vasa-providers
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVasaProvider> GetVasaProvidersWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVasaProvider> GetVasaProvidersWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -548,7 +543,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfVasaProvider>("/v1/vasa-providers", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfVasaProvider>("/v1/vasa-providers", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -676,9 +671,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/vasa-providers/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.VasaProvider UpdateVasaProvider(string id, M.VasaProviderUpdateSpec vasaProvider)
+        public Model.VasaProvider UpdateVasaProvider(string id, Model.VasaProviderUpdateSpec vasaProvider)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> localVarResponse = UpdateVasaProviderWithHttpInfo(id, vasaProvider);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> localVarResponse = UpdateVasaProviderWithHttpInfo(id, vasaProvider);
             return localVarResponse.Data;
         }
 
@@ -686,7 +681,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/vasa-providers/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> UpdateVasaProviderWithHttpInfo(string id, M.VasaProviderUpdateSpec vasaProvider)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> UpdateVasaProviderWithHttpInfo(string id, Model.VasaProviderUpdateSpec vasaProvider)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -722,7 +717,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<M.VasaProvider>("/v1/vasa-providers/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Model.VasaProvider>("/v1/vasa-providers/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -737,9 +732,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/vasa-providers/{id}/storage-containers/{storageContainerId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.VasaProvider UpdateVasaProviderStorageContainer(string id, string storageContainerId, M.StorageContainerUpdateSpec storageContainer)
+        public Model.VasaProvider UpdateVasaProviderStorageContainer(string id, string storageContainerId, Model.StorageContainerUpdateSpec storageContainer)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> localVarResponse = UpdateVasaProviderStorageContainerWithHttpInfo(id, storageContainerId, storageContainer);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> localVarResponse = UpdateVasaProviderStorageContainerWithHttpInfo(id, storageContainerId, storageContainer);
             return localVarResponse.Data;
         }
 
@@ -747,7 +742,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/vasa-providers/{id}/storage-containers/{storageContainerId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> UpdateVasaProviderStorageContainerWithHttpInfo(string id, string storageContainerId, M.StorageContainerUpdateSpec storageContainer)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> UpdateVasaProviderStorageContainerWithHttpInfo(string id, string storageContainerId, Model.StorageContainerUpdateSpec storageContainer)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -788,7 +783,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<M.VasaProvider>("/v1/vasa-providers/{id}/storage-containers/{storageContainerId}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Model.VasaProvider>("/v1/vasa-providers/{id}/storage-containers/{storageContainerId}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -803,9 +798,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/vasa-providers/{id}/users/{userId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.VasaProvider UpdateVasaProviderUser(string id, string userId, M.VasaUserUpdateSpec vasaUser)
+        public Model.VasaProvider UpdateVasaProviderUser(string id, string userId, Model.VasaUserUpdateSpec vasaUser)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> localVarResponse = UpdateVasaProviderUserWithHttpInfo(id, userId, vasaUser);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> localVarResponse = UpdateVasaProviderUserWithHttpInfo(id, userId, vasaUser);
             return localVarResponse.Data;
         }
 
@@ -813,7 +808,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PATCH /v1/vasa-providers/{id}/users/{userId}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.VasaProvider> UpdateVasaProviderUserWithHttpInfo(string id, string userId, M.VasaUserUpdateSpec vasaUser)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VasaProvider> UpdateVasaProviderUserWithHttpInfo(string id, string userId, Model.VasaUserUpdateSpec vasaUser)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -854,7 +849,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Patch<M.VasaProvider>("/v1/vasa-providers/{id}/users/{userId}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Patch<Model.VasaProvider>("/v1/vasa-providers/{id}/users/{userId}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -869,9 +864,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vasa-providers/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.Validation ValidateVasaProviderSpec(M.VasaProvider vasaProvider)
+        public Model.Validation ValidateVasaProviderSpec(Model.VasaProvider vasaProvider)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> localVarResponse = ValidateVasaProviderSpecWithHttpInfo(vasaProvider);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> localVarResponse = ValidateVasaProviderSpecWithHttpInfo(vasaProvider);
             return localVarResponse.Data;
         }
 
@@ -879,7 +874,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// POST /v1/vasa-providers/validations
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.Validation> ValidateVasaProviderSpecWithHttpInfo(M.VasaProvider vasaProvider)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.Validation> ValidateVasaProviderSpecWithHttpInfo(Model.VasaProvider vasaProvider)
         {
             // verify the required parameter 'vasaProvider' is set
             if (vasaProvider == null)
@@ -910,7 +905,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Post<M.Validation>("/v1/vasa-providers/validations", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Post<Model.Validation>("/v1/vasa-providers/validations", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

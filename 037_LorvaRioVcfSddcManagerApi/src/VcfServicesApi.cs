@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -110,9 +109,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vcf-services/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.VcfService GetVcfService(string id)
+        public Model.VcfService GetVcfService(string id)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.VcfService> localVarResponse = GetVcfServiceWithHttpInfo(id);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VcfService> localVarResponse = GetVcfServiceWithHttpInfo(id);
             return localVarResponse.Data;
         }
 
@@ -120,7 +119,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vcf-services/{id}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.VcfService> GetVcfServiceWithHttpInfo(string id)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.VcfService> GetVcfServiceWithHttpInfo(string id)
         {
             // verify the required parameter 'id' is set
             if (id == null)
@@ -150,7 +149,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.VcfService>("/v1/vcf-services/{id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.VcfService>("/v1/vcf-services/{id}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -165,9 +164,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vcf-services
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfVcfService GetVcfServices()
+        public Model.PageOfVcfService GetVcfServices()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVcfService> localVarResponse = GetVcfServicesWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVcfService> localVarResponse = GetVcfServicesWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -175,7 +174,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/vcf-services
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVcfService> GetVcfServicesWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVcfService> GetVcfServicesWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -200,7 +199,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfVcfService>("/v1/vcf-services", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfVcfService>("/v1/vcf-services", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

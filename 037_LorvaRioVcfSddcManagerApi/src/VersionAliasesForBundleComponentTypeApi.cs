@@ -1,7 +1,6 @@
 using System;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using M = LorvaRio.Vcf.CloudBuilder.Model;
 
 namespace LorvaRio.Vcf.SddcManager.Api
 {
@@ -224,9 +223,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/settings/version-aliases
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfVersionAliasesForBundleComponentType GetVersionAliasConfiguration()
+        public Model.PageOfVersionAliasesForBundleComponentType GetVersionAliasConfiguration()
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVersionAliasesForBundleComponentType> localVarResponse = GetVersionAliasConfigurationWithHttpInfo();
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVersionAliasesForBundleComponentType> localVarResponse = GetVersionAliasConfigurationWithHttpInfo();
             return localVarResponse.Data;
         }
 
@@ -234,7 +233,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// GET /v1/system/settings/version-aliases
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVersionAliasesForBundleComponentType> GetVersionAliasConfigurationWithHttpInfo()
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVersionAliasesForBundleComponentType> GetVersionAliasConfigurationWithHttpInfo()
         {
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
@@ -259,7 +258,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<M.PageOfVersionAliasesForBundleComponentType>("/v1/system/settings/version-aliases", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<Model.PageOfVersionAliasesForBundleComponentType>("/v1/system/settings/version-aliases", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -274,9 +273,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/system/settings/version-aliases/{bundleComponentType}/{version}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfVersionAliasesForBundleComponentType UpdateVersionAliasConfiguration(string bundleComponentType, string version, M.AliasSpec aliasSpec)
+        public Model.PageOfVersionAliasesForBundleComponentType UpdateVersionAliasConfiguration(string bundleComponentType, string version, Model.AliasSpec aliasSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVersionAliasesForBundleComponentType> localVarResponse = UpdateVersionAliasConfigurationWithHttpInfo(bundleComponentType, version, aliasSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVersionAliasesForBundleComponentType> localVarResponse = UpdateVersionAliasConfigurationWithHttpInfo(bundleComponentType, version, aliasSpec);
             return localVarResponse.Data;
         }
 
@@ -284,7 +283,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/system/settings/version-aliases/{bundleComponentType}/{version}
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVersionAliasesForBundleComponentType> UpdateVersionAliasConfigurationWithHttpInfo(string bundleComponentType, string version, M.AliasSpec aliasSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVersionAliasesForBundleComponentType> UpdateVersionAliasConfigurationWithHttpInfo(string bundleComponentType, string version, Model.AliasSpec aliasSpec)
         {
             // verify the required parameter 'bundleComponentType' is set
             if (bundleComponentType == null)
@@ -325,7 +324,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.PageOfVersionAliasesForBundleComponentType>("/v1/system/settings/version-aliases/{bundleComponentType}/{version}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.PageOfVersionAliasesForBundleComponentType>("/v1/system/settings/version-aliases/{bundleComponentType}/{version}", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {
@@ -340,9 +339,9 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/system/settings/version-aliases
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public M.PageOfVersionAliasesForBundleComponentType UpdateVersionAliasConfigurations(M.VersionAliasesForBundleComponentTypeSpec versionAliasesForBundleComponentTypeSpec)
+        public Model.PageOfVersionAliasesForBundleComponentType UpdateVersionAliasConfigurations(Model.VersionAliasesForBundleComponentTypeSpec versionAliasesForBundleComponentTypeSpec)
         {
-            EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVersionAliasesForBundleComponentType> localVarResponse = UpdateVersionAliasConfigurationsWithHttpInfo(versionAliasesForBundleComponentTypeSpec);
+            EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVersionAliasesForBundleComponentType> localVarResponse = UpdateVersionAliasConfigurationsWithHttpInfo(versionAliasesForBundleComponentTypeSpec);
             return localVarResponse.Data;
         }
 
@@ -350,7 +349,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
         /// PUT /v1/system/settings/version-aliases
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<M.PageOfVersionAliasesForBundleComponentType> UpdateVersionAliasConfigurationsWithHttpInfo(M.VersionAliasesForBundleComponentTypeSpec versionAliasesForBundleComponentTypeSpec)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Model.PageOfVersionAliasesForBundleComponentType> UpdateVersionAliasConfigurationsWithHttpInfo(Model.VersionAliasesForBundleComponentTypeSpec versionAliasesForBundleComponentTypeSpec)
         {
             // verify the required parameter 'versionAliasesForBundleComponentTypeSpec' is set
             if (versionAliasesForBundleComponentTypeSpec == null)
@@ -381,7 +380,7 @@ namespace LorvaRio.Vcf.SddcManager.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Put<M.PageOfVersionAliasesForBundleComponentType>("/v1/system/settings/version-aliases", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Put<Model.PageOfVersionAliasesForBundleComponentType>("/v1/system/settings/version-aliases", localVarRequestOptions, this.Configuration);
 
             if (this.ExceptionFactory != null)
             {

@@ -158,10 +158,11 @@ public class UpgradeTasksManager : IUpgradeTasksManager
         var task = new UpgradeTask(m_loggerFactory.CreateLogger<UpgradeTask>(), upgradeParams, m_upgradeManager, m_extraInformationProvider, m_taskStorage,
             versionBeforeUpgrade ?? IxdavanVersion.CurrentVersion, bundleLocation);
         ((UpgradeTaskMetadata)task.TaskMetadata).OriginalTaskIdentifier = originalTaskIdentifier?.Id;
-        return StartTask(task);
+        // A new upgrade starts from clean upgrade flags; a continued one keeps them.
+        return StartTask(task, originalTaskIdentifier == null ? m_upgradeManager.PrepareForUpgrade : null);
     }
 
-    private async Task<TaskIdentifier> StartTask(IxdavanTask<TaskMetadata> task)
+    private async Task<TaskIdentifier> StartTask(IxdavanTask<TaskMetadata> task, Func<Task> beforeStart = null)
     {
         await m_startLock.WaitAsync();
         try
@@ -171,6 +172,11 @@ public class UpgradeTasksManager : IUpgradeTasksManager
             if (taskInProgress != null)
             {
                 throw new TaskAlreadyInProgressException(taskInProgress.TaskRecord.TaskIdentifier);
+            }
+
+            if (beforeStart != null)
+            {
+                await beforeStart();
             }
 
             TaskIdentifier taskIdentifier = await m_taskManager.AddTask(task);

@@ -43,10 +43,10 @@ public class ServicesAppliedConfigStub : evteto.vapi.bindings.Stub, ServicesAppl
     /// <summary>
     /// Convenience overload with no progress callback and no invocation config.
     /// </summary>
-    public String Get_Task(String cluster, evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.NetworkAddress address) {
+    public String Get_Task(String cluster, evteto.vcenter.trusted_infrastructure.NetworkAddress address) {
         return Get_Task(cluster, address, null, null);
     }
-    public String Get_Task(String cluster, evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.NetworkAddress address, Action<evteto.vapi.std.Progress> _progress, global::evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+    public String Get_Task(String cluster, evteto.vcenter.trusted_infrastructure.NetworkAddress address, Action<evteto.vapi.std.Progress> _progress, global::evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
         evteto.vapi.bindings.StructValueBuilder _argumentValue = new evteto.vapi.bindings.StructValueBuilder(evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.ServicesAppliedConfigDefinitions.get_Input.Value, this.converter);
         _argumentValue.AddStructField("cluster", cluster);
         _argumentValue.AddStructField("address", address);

@@ -88,7 +88,7 @@ public class ServicesAppliedConfigTypes {
 
         private evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.ServicesAppliedConfigTypes.Health health;
 
-        private evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.NetworkAddress address;
+        private evteto.vcenter.trusted_infrastructure.NetworkAddress address;
 
         private String service;
         /// <summary>
@@ -112,11 +112,11 @@ public class ServicesAppliedConfigTypes {
             this.health = health;
         }
 
-        public evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.NetworkAddress GetAddress() {
+        public evteto.vcenter.trusted_infrastructure.NetworkAddress GetAddress() {
             return address;
         }
 
-        public void SetAddress(evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.NetworkAddress address) {
+        public void SetAddress(evteto.vcenter.trusted_infrastructure.NetworkAddress address) {
             this.address = address;
         }
 
@@ -224,7 +224,7 @@ public class ServicesAppliedConfigTypes {
         /// </summary>
         private HashSet<evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.ServicesAppliedConfigTypes.Health> health;
 
-        private List<evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.NetworkAddress> address;
+        private List<evteto.vcenter.trusted_infrastructure.NetworkAddress> address;
         private readonly evteto.vapi.data.StructValue __origStructValue;
         public FilterSpec() : this(CreateEmptyStructValue()) {
         }
@@ -245,11 +245,11 @@ public class ServicesAppliedConfigTypes {
             this.health = health;
         }
 
-        public List<evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.NetworkAddress> GetAddress() {
+        public List<evteto.vcenter.trusted_infrastructure.NetworkAddress> GetAddress() {
             return address;
         }
 
-        public void SetAddress(List<evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.NetworkAddress> address) {
+        public void SetAddress(List<evteto.vcenter.trusted_infrastructure.NetworkAddress> address) {
             this.address = address;
         }
 
@@ -334,7 +334,7 @@ public class ServicesAppliedConfigTypes {
 
         private evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.ServicesAppliedConfigTypes.Health health;
 
-        private evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.NetworkAddress address;
+        private evteto.vcenter.trusted_infrastructure.NetworkAddress address;
 
         private String service;
 
@@ -344,7 +344,7 @@ public class ServicesAppliedConfigTypes {
         /// </summary>
         private HashSet<String> groups;
 
-        private List<evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.X509CertChain> trustedcAs;
+        private List<evteto.vcenter.trusted_infrastructure.X509CertChain> trustedcAs;
 
         private List<evteto.vapi.std.LocalizableMessage> details;
         private readonly evteto.vapi.data.StructValue __origStructValue;
@@ -363,11 +363,11 @@ public class ServicesAppliedConfigTypes {
             this.health = health;
         }
 
-        public evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.NetworkAddress GetAddress() {
+        public evteto.vcenter.trusted_infrastructure.NetworkAddress GetAddress() {
             return address;
         }
 
-        public void SetAddress(evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.NetworkAddress address) {
+        public void SetAddress(evteto.vcenter.trusted_infrastructure.NetworkAddress address) {
             this.address = address;
         }
 
@@ -387,7 +387,7 @@ public class ServicesAppliedConfigTypes {
             this.groups = groups;
         }
 
-        public List<evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.X509CertChain> GetTrustedcAs() {
+        public List<evteto.vcenter.trusted_infrastructure.X509CertChain> GetTrustedcAs() {
             return trustedcAs;
         }
 
@@ -395,7 +395,7 @@ public class ServicesAppliedConfigTypes {
         /// Stores the given list itself. Changes the caller makes afterwards are included in the
         /// next _GetDataValue.
         /// </summary>
-        public void SetTrustedcAs(List<evteto.vcenter.trusted_infrastructure.trusted_clusters.attestation.X509CertChain> trustedcAs) {
+        public void SetTrustedcAs(List<evteto.vcenter.trusted_infrastructure.X509CertChain> trustedcAs) {
             this.trustedcAs = trustedcAs;
         }
 

@@ -41,11 +41,11 @@ public class HardwareSupportStub : Stub, HardwareSupport {
   /// </summary>
   public HardwareSupportStub(IApiProvider iApiProvider, TypeConverter typeConverter, IStubConfiguration config) : base(iApiProvider, typeConverter, new InterfaceIdentifier("com.evteto.esx.settings.clusters.software.hardware_support"), config) {}
   public HardwareSupportStub(IApiProvider iApiProvider, IStubConfiguration config) : this(iApiProvider, null, config) {}
-  public evteto.esx.settings.clusters.software.HardwareSupportInfo Get(string cluster) {
+  public evteto.esx.settings.HardwareSupportInfo Get(string cluster) {
     // Runs with no progress callback and no per-call invocation config.
     return Get(cluster, null, null);
   }
-  public evteto.esx.settings.clusters.software.HardwareSupportInfo Get(string cluster, Action<Progress> _progress, InvocationConfig _invocationConfig) {
+  public evteto.esx.settings.HardwareSupportInfo Get(string cluster, Action<Progress> _progress, InvocationConfig _invocationConfig) {
     var _argBuilderGet = new StructValueBuilder(HardwareSupportDefinitions.get_Input.Value, converter);
     _argBuilderGet.AddStructField("cluster", cluster);
     // Only the four standard error structures listed here are declared for this call. The async
@@ -57,10 +57,10 @@ public class HardwareSupportStub : Stub, HardwareSupport {
       new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
     });
   }
-  public Task<evteto.esx.settings.clusters.software.HardwareSupportInfo> GetAsync(string cluster) {
+  public Task<evteto.esx.settings.HardwareSupportInfo> GetAsync(string cluster) {
     return GetAsync(cluster, null, null);
   }
-  public Task<evteto.esx.settings.clusters.software.HardwareSupportInfo> GetAsync(string cluster, Action<Progress> _progress, InvocationConfig _invocationConfig) {
+  public Task<evteto.esx.settings.HardwareSupportInfo> GetAsync(string cluster, Action<Progress> _progress, InvocationConfig _invocationConfig) {
     var _argBuilderGet = new StructValueBuilder(HardwareSupportDefinitions.get_Input.Value, converter);
     _argBuilderGet.AddStructField("cluster", cluster);
     // Mirrors the synchronous Get: the same input type, argument name, output type and error list.

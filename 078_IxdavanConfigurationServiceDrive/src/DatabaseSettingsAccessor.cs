@@ -2,6 +2,7 @@ using Microsoft.Extensions.Logging;
 using Ixdavan.Infra.Communication.Security.SensitiveData.Interfaces;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Infra.Storage.Configuration;
 using Ixdavan.Infra.Storage.Configuration.Providers.SqlServer;
 using Ixdavan.Infrastructure.Mapping.Abstractions;
@@ -125,7 +126,7 @@ public class DatabaseSettingsAccessor : IDatabaseSettingsAccessor
 
         // For the internal database, the caller's connection details are ignored completely and
         // the fixed address and user name are used.
-        if (databaseSettings.Location == DatabaseLocation.InternalDatabase)
+        if (databaseSettings.Location == DatabaseLocation.Internal)
         {
             connectionDetails = new ConnectionDetails(c_internalSqlServerContainerName, c_internalSqlServerUsername,
                 GetInternalDbSaPassword());

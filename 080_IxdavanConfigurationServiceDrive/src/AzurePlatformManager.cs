@@ -30,7 +30,6 @@ using Ixdavan.Storage;
 using Ixdavan.Platform.PublicCloud.Models;
 using Ixdavan.Zvm.Common;
 using Ixdavan.Zvm.Common.SiteControl.Extensions;
-using Ixdavan.ConfigurationService.Driven.Ports.Settings;
 using Ixdavan.Zvm.Platform.Infrastructure;
 using Ixdavan.ConfigurationService.Driven.Ports.Platform.Models;
 using Ixdavan.Infra.Storage.Configuration;

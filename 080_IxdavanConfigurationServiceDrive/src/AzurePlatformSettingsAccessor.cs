@@ -18,6 +18,7 @@ using Ixdavan.Infra.Communication.JSON;
 using Ixdavan.Platform.PublicCloud.DTO.Azure;
 using AzureLocation = Ixdavan.Platform.PublicCloud.DTO.Azure.Utils.AzureLocation;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Zvm.Platform.Infrastructure;
 using Ixdavan.Zvm.Platform.PublicCloud.AzureProxy.Model;
 

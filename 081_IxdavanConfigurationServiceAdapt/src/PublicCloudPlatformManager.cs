@@ -7,6 +7,7 @@ using Ixdavan.ConfigurationService.Driven.Ports.Platform;
 using Ixdavan.ConfigurationService.Driven.Ports.Platform.Models;
 using Ixdavan.ConfigurationService.Driving.Ports.Settings.Common;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Infra.Storage.Configuration;
 using Ixdavan.Storage.Interfaces;
 using Ixdavan.Zvm.Accessors.Vpg;

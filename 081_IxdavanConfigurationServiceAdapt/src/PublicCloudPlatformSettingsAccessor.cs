@@ -4,6 +4,7 @@ using Ixdavan.ConfigurationService.Driven.Ports.Platform;
 using Ixdavan.ConfigurationService.Driving.Ports.Settings.Common;
 using Ixdavan.Infra.Communication.Security.SensitiveData;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Storage.Interfaces;
 using Ixdavan.Zvm.Common.SiteControl;
 using Ixdavan.Zvm.Common.VirtualizationManager.PublicCloud;

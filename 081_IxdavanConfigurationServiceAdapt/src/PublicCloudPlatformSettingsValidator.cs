@@ -36,7 +36,7 @@ namespace Ixdavan.ConfigurationService.Adapters.Platform.PublicCloud
         private void ValidateSecretsStoreSettings(SecretsStoreSettings secretsStoreSettings)
         {
             // Null settings count as local storage and are accepted.
-            if (secretsStoreSettings != null && secretsStoreSettings.SecretsTarget != SecretsTarget.LocalStorage) 
+            if (secretsStoreSettings != null && secretsStoreSettings.SecretsTarget != SecretsTarget.Internal) 
             {
                 throw new SettingsValidationException("External secrets vault is not supported for this platform");
             }
@@ -44,7 +44,7 @@ namespace Ixdavan.ConfigurationService.Adapters.Platform.PublicCloud
 
         private bool IsSecretsVaultEnabled(SecretsStoreSettings secretsStoreSettings)
         {
-            if (secretsStoreSettings != null && secretsStoreSettings.SecretsTarget != SecretsTarget.LocalStorage)
+            if (secretsStoreSettings != null && secretsStoreSettings.SecretsTarget != SecretsTarget.Internal)
             {
                 return true;
             }

@@ -1,7 +1,6 @@
 using Microsoft.Extensions.Logging;
 using Ixdavan.ConfigurationService.App.Flows.Context;
 using Ixdavan.ConfigurationService.App.Flows.Dependencies;
-using Ixdavan.ConfigurationService.App.Flows.Results;
 using Ixdavan.ConfigurationService.App.Flows.Steps.Containers;
 using Ixdavan.ConfigurationService.App.Flows.Steps.Database;
 using Ixdavan.ConfigurationService.App.Flows.Steps.Platform;

@@ -1,6 +1,7 @@
 using Ixdavan.ConfigurationService.Driven.Ports.Database;
 using Ixdavan.Infra.Communication.Security.SensitiveData.Interfaces;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Infra.Storage.Configuration;
 using Ixdavan.Storage.NHibernate.Fluent.SensitiveData;
 using Ixdavan.Zvm.Accessors.ZvmServices.DatabaseDecryptionKey;

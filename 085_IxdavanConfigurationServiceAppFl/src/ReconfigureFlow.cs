@@ -146,7 +146,7 @@ namespace Ixdavan.ConfigurationService.App.Flows
             m_flowDependencies.ConfigurationAnalyticsController.SendSiteReConfigurationsOperationAnalytics(
                 zvmLicenseHash,
                 siteId,
-                Driven.Ports.Site.Analytics.AnalyticsConfigManagerType.UI,
+                Driven.Ports.Site.Analytics.AnalyticsConfigManagerType.WebUi,
                 m_flowDependencies.PlatformSettingsAccessor.SiteType,
                 previousDatabaseLocation,
                 newDatabaseLocation,

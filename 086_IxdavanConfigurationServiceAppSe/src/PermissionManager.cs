@@ -7,6 +7,7 @@ using Ixdavan.ConfigurationService.Driving.Ports.Settings.Common;
 using Ixdavan.ConfigurationService.Driven.Ports.Site;
 using Ixdavan.ConfigurationService.Driven.Ports.Database;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 
 /// <summary>
 /// Permission Manager

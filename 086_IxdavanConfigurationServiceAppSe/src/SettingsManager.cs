@@ -1,3 +1,4 @@
+using Ixdavan.Storage.Factory;
 namespace Ixdavan.ConfigurationService.App.Settings;
 
 using Microsoft.Extensions.Logging;
@@ -9,7 +10,6 @@ using Ixdavan.ConfigurationService.Driven.Ports.Site;
 using Ixdavan.ConfigurationService.Driving.Ports.Settings.Exceptions;
 using Ixdavan.ConfigurationService.Driving.Ports.Tasks.Exceptions;
 using Ixdavan.ConfigurationService.Ports.Settings.Common;
-using Ixdavan.HostCommandExecuter.Client.Managers;
 
 /// <summary>
 /// Settings manager

@@ -157,7 +157,7 @@ namespace Ixdavan.ConfigurationService.App.Settings
         {
             // Internal databases need no connection details, so only an external server is
             // checked.
-            if (databaseSettings.Location == DatabaseLocation.ExternalServer)
+            if (databaseSettings.Location == DatabaseLocation.External)
             {
                 // When the database secrets are held in the vault, credentials must be absent
                 // rather than present.
@@ -178,7 +178,7 @@ namespace Ixdavan.ConfigurationService.App.Settings
         /// </summary>
         private void ValidateSecretsStoreConnectionSettingsArePopulated(SecretsStoreSettings secretsStoreSettings)
         {
-            if (secretsStoreSettings.SecretsTarget == SecretsTarget.ExternalVault)
+            if (secretsStoreSettings.SecretsTarget == SecretsTarget.HashiCorpVault)
             {
                 if (secretsStoreSettings.HashiCorpVaultConfig == null)
                 {
@@ -190,7 +190,7 @@ namespace Ixdavan.ConfigurationService.App.Settings
                     throw new SettingsValidationException("External secrets vault address must be populated");
                 }
 
-                if (secretsStoreSettings.HashiCorpVaultConfig.AuthenticationType == AuthenticationType.Ldaps)
+                if (secretsStoreSettings.HashiCorpVaultConfig.AuthenticationType == AuthenticationType.Ldap)
                 {
                     if (secretsStoreSettings.HashiCorpVaultConfig.LdapAuthenticationParameters == null)
                     {
@@ -288,14 +288,14 @@ namespace Ixdavan.ConfigurationService.App.Settings
         {
             // Moving from an external to the internal database has to be allowed by the FIPS state
             // first.
-            if (currentDbSettings.Location == DatabaseLocation.ExternalServer &&
+            if (currentDbSettings.Location == DatabaseLocation.External &&
                 newDbSettings.Location == DatabaseLocation.Internal)
             {
                 m_fipsValidator.ValidateCanMoveToInternalDatabaseAsync().GetAwaiter().GetResult();
             }
 
-            if (currentDbSettings.Location == DatabaseLocation.ExternalServer &&
-                newDbSettings.Location == DatabaseLocation.ExternalServer)
+            if (currentDbSettings.Location == DatabaseLocation.External &&
+                newDbSettings.Location == DatabaseLocation.External)
             {
                 // The external server address is fixed once set; only credentials may change on
                 // the same server.
@@ -322,8 +322,8 @@ namespace Ixdavan.ConfigurationService.App.Settings
             // Example: stored external on host A as user u, new external on host A as user u gives
             // false; any other location or a changed host or user gives true.
             bool shouldEnforcePasswordPopulated =
-                !(newDbSettings.Location == DatabaseLocation.ExternalServer &&
-                  currentDbSettings.Location == DatabaseLocation.ExternalServer) ||
+                !(newDbSettings.Location == DatabaseLocation.External &&
+                  currentDbSettings.Location == DatabaseLocation.External) ||
                 HasNotSameServerAddress() || HasNotSameUsername();
 
             return shouldEnforcePasswordPopulated;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Ixdavan.ConfigurationService.App.Flows;
 using Ixdavan.ConfigurationService.Driving.Ports.Tasks;
+using TaskMetadata = Ixdavan.ConfigurationService.Driving.Ports.Tasks.TaskMetadata;
 using Ixdavan.ConfigurationService.Driving.Ports.Tasks.Exceptions;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infrastructure.Tasks.Abstractions;

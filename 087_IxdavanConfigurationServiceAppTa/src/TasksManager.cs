@@ -10,6 +10,7 @@ using Ixdavan.ConfigurationService.Driven.Ports.Platform;
 using Ixdavan.ConfigurationService.Driven.Ports.Site.Analytics;
 using Ixdavan.ConfigurationService.Driving.Ports.Settings.Common;
 using Ixdavan.ConfigurationService.Driving.Ports.Tasks;
+using TaskMetadata = Ixdavan.ConfigurationService.Driving.Ports.Tasks.TaskMetadata;
 using Ixdavan.ConfigurationService.Driving.Ports.Tasks.Exceptions;
 using Ixdavan.ConfigurationService.Ports.Settings.Common;
 using Ixdavan.ConfigurationService.Ports.Site.Analytics;

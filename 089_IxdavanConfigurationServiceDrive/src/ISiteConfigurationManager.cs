@@ -1,6 +1,7 @@
 using Ixdavan.Common.RolesAndPermissions;
 using Ixdavan.ConfigurationService.Driving.Ports.Settings.Common;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Zvm.Common.SiteControl;
 using Ixdavan.Zvm.Common.VirtualizationSettings;
 

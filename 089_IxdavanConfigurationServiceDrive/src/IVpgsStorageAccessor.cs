@@ -1,4 +1,5 @@
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Zvm.Accessors.Vpg;
 
 namespace Ixdavan.ConfigurationService.Driven.Ports.Site;

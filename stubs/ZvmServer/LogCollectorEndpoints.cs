@@ -100,7 +100,8 @@ public static class LogCollectorEndpoints
         {
             var body = await JsonNode.ParseAsync(request.Body);
             long neededMb = (long)body!["ApproximateFullSizeInMB"]!;
-            long freeMb = new DriveInfo(Path.GetFullPath(ResultDirectory() ?? Path.GetTempPath())).AvailableFreeSpace / (1024 * 1024);
+            var folder = Environment.GetEnvironmentVariable("TEMP_COLLECTION_DIR");
+            long freeMb = new DriveInfo(Directory.Exists(folder) ? folder : Path.GetTempPath()).AvailableFreeSpace / (1024 * 1024);
             return Json(JsonValue.Create(neededMb > freeMb ? $"Not enough free space: {neededMb} MB needed, {freeMb} MB free" : ""));
         });
 

@@ -13,4 +13,7 @@ app.MapWorkUnitEndpoints();
 
 app.MapZvmlEndpoints();
 app.MapTweaksEndpoints();
+app.MapLogCollectorEndpoints();
+app.MapUpgradeEndpoints();
+app.MapLinuxAgentEndpoints();
 app.Run();

@@ -94,7 +94,7 @@ public sealed class SettingsServiceFixture : IAsyncLifetime
         env["ZKEYCLOAK_PORT"] = KeycloakPort.ToString();
         env["ZKEYCLOAK_REALM"] = "ixdavan";
         m_service = Process.Start(startInfo);
-        m_service.OutputDataReceived += (_, e) => File.AppendAllText("/tmp/ss/test-svc.log", e.Data + "\n");
+        m_service.OutputDataReceived += (_, _) => { };
         m_service.ErrorDataReceived += (_, _) => { };
         m_service.BeginOutputReadLine();
         m_service.BeginErrorReadLine();

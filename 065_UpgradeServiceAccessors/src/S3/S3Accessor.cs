@@ -11,6 +11,12 @@ public interface IS3Accessor
     Task<GetObjectResponse> GetObjectAsync(string bucketName, string objectKey);
 
     Task<GetObjectMetadataResponse> GetObjectMetadataAsync(string bucketName, string objectKey);
+
+    /// <summary>
+    /// The address of an object as the client's endpoint gives it, e.g.
+    /// "https://{bucket}.s3.amazonaws.com/{key}".
+    /// </summary>
+    string GetObjectUrl(string bucketName, string objectKey);
 }
 
 public class S3Accessor(IAwsS3Client awsS3ClientS3Client) : IS3Accessor
@@ -43,6 +49,11 @@ public class S3Accessor(IAwsS3Client awsS3ClientS3Client) : IS3Accessor
         return await awsS3ClientS3Client.GetClient().GetObjectMetadataAsync(bucketName, objectKey);
     }
 
+    public string GetObjectUrl(string bucketName, string objectKey)
+    {
+        return $"{ResolveBucketEndpoint(bucketName).TrimEnd('/')}/{objectKey}";
+    }
+
     private async Task VerifyConnectivity(string bucketName, TimeSpan timeout)
     {
         // WaitAsync only stops waiting after the timeout; the lookup itself keeps running in the
@@ -56,17 +67,22 @@ public class S3Accessor(IAwsS3Client awsS3ClientS3Client) : IS3Accessor
     /// </summary>
     private string GetHostName(string bucketName)
     {
+        var uri = new Uri(ResolveBucketEndpoint(bucketName));
+
+        // IdnHost gives the ASCII form of the host name, which is what DNS lookup expects.
+        return uri.IdnHost;
+    }
+
+    private string ResolveBucketEndpoint(string bucketName)
+    {
         var amazonS3 = awsS3ClientS3Client.GetClient();
         var parameters = new S3EndpointParameters
         {
             Region = amazonS3.Config.RegionEndpoint.SystemName,
-            Bucket = bucketName
+            Bucket = bucketName,
+            Endpoint = amazonS3.Config.ServiceURL
         };
 
-        var endpoint = amazonS3.Config.EndpointProvider.ResolveEndpoint(parameters);
-        var uri = new Uri(endpoint.URL);
-
-        // IdnHost gives the ASCII form of the host name, which is what DNS lookup expects.
-        return uri.IdnHost;
+        return amazonS3.Config.EndpointProvider.ResolveEndpoint(parameters).URL;
     }
 }

@@ -103,7 +103,7 @@ public class IxdavanBundleDownloader : BundleDownloaderBase
         // Filename is the full object key chosen by the folder probe, so the URL points at
         // whichever folder held the bundle.
         var bundleData = await m_bundleMetadata.Value;
-        var downloadBundlePath = $"https://{bucketName}.s3.amazonaws.com/{bundleData.Filename}";
+        var downloadBundlePath = m_s3Accessor.GetObjectUrl(bucketName, bundleData.Filename);
         var fileOutputPath = m_bundleEngine.GenerateBundleFilePath(GetBundleFileName());
 
         MultipartDownloadParameters parameters = new MultipartDownloadParameters

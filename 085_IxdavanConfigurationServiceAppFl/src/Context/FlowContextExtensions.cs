@@ -40,8 +40,8 @@ namespace Ixdavan.ConfigurationService.App.Flows.Context
             }
 
             // For integrated databases the current settings are kept whatever the new ones hold.
-            if (newDatabaseSettings.Location == DatabaseLocation.Zvm_Integrated &&
-                currentDatabaseSettings.Location == DatabaseLocation.Zvm_Integrated)
+            if (newDatabaseSettings.Location == DatabaseLocation.Internal &&
+                currentDatabaseSettings.Location == DatabaseLocation.Internal)
             {
                 return currentDatabaseSettings;
             }

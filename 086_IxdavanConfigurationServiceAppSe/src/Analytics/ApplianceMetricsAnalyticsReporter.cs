@@ -16,6 +16,7 @@ using Ixdavan.ConfigurationService.Driving.Ports.Settings.Analytics;
 using Ixdavan.Infra.Concurrency.ZTimer;
 using Ixdavan.Infra.Concurrency.ZTimer.Construction;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Tools.IO.License;
 using Ixdavan.ConfigurationService.Driven.Ports.Site.Analytics;
 using Ixdavan.ConfigurationService.Ports.Host;
@@ -196,7 +197,7 @@ namespace Ixdavan.ConfigurationService.App.Settings.Analytics
             {
                 TaskInfo taskStatus = await m_hostCommandsAccessor.GetTaskInfoAsync(taskId);
 
-                if (taskStatus.Status == Ixdavan.HostCommandExecuter.DataModel.DataModels.TaskStatus.Done)
+                if (taskStatus.Status == Ixdavan.HostCommandExecuter.DataModel.DataModels.TaskStatus.Completed)
                 {
                     // A finished task counts as a success only with result code zero.
                     return taskStatus.ResultCode == 0;

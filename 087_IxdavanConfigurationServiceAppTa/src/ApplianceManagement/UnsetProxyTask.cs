@@ -4,6 +4,7 @@ using Ixdavan.ConfigurationService.Driven.Ports.Host;
 using Ixdavan.ConfigurationService.Driven.Ports.Platform;
 using Ixdavan.ConfigurationService.Driven.Ports.Site.Analytics;
 using Ixdavan.ConfigurationService.Driving.Ports.Tasks;
+using TaskMetadata = Ixdavan.ConfigurationService.Driving.Ports.Tasks.TaskMetadata;
 using Ixdavan.ConfigurationService.Ports.Site.Analytics;
 using Ixdavan.HostCommandExecuter.DataModel.DataModels;
 using Ixdavan.Infrastructure.Tasks.Abstractions;

@@ -6,5 +6,9 @@ namespace Ixdavan.ConfigurationService.Driven.Ports.Site.Analytics;
 public enum AnalyticsConfigManagerType
 {
     ZVM,
-    ZCA
+    ZCA,
+    Cm,
+    Ups,
+    WebUi,
+    Local
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 using Ixdavan.Zvm.Common.Protection;
 using Ixdavan.Zvm.Common.SiteControl;
 using Ixdavan.Zvm.Common.VirtualizationManager.VCenter;
@@ -25,8 +26,8 @@ namespace Ixdavan.Zvm.Common.LogCollection
         [DataMember] public uint CaseNumber { get; set; }
         [DataMember] public LogBundleFtpSite FtpSite { get; set; }
         [DataMember] public bool UseS3Upload { get; set; }
-        [DataMember] public Dictionary<string, List<HostIdentifier>> VraList { get; set; }
-        [DataMember] public Dictionary<string, List<HostIdentifier>> Hosts { get; set; }
+        [DataMember, XmlIgnore] public Dictionary<string, List<HostIdentifier>> VraList { get; set; }
+        [DataMember, XmlIgnore] public Dictionary<string, List<HostIdentifier>> Hosts { get; set; }
         [DataMember] public bool CollectLocalVCDLogs { get; set; }
         [DataMember] public LogCollectionVCDLogsRequest LocalVCDRequest { get; set; }
         [DataMember] public bool CollectRemoteVCDLogs { get; set; }

@@ -5,6 +5,10 @@ namespace Ixdavan.Zvm.Common.LogCollection
     [DataContract]
     public class LogCollectionVCDLogsRequest
     {
+        private LogCollectionVCDLogsRequest()
+        {
+        }
+
         public LogCollectionVCDLogsRequest(string vcdCellIpAddress, string vcdCellUserName, string vcdCellPassword, bool collectVcdTasks)
         {
             VcdCellIpAddress = vcdCellIpAddress;
@@ -13,9 +17,9 @@ namespace Ixdavan.Zvm.Common.LogCollection
             CollectVcdTasks = collectVcdTasks;
         }
 
-        [DataMember] public string VcdCellIpAddress { get; private set; }
-        [DataMember] public string VcdCellUserName { get; private set; }
-        [DataMember] public string VcdCellPassword { get; private set; }
-        [DataMember] public bool CollectVcdTasks { get; private set; }
+        [DataMember] public string VcdCellIpAddress { get; set; }
+        [DataMember] public string VcdCellUserName { get; set; }
+        [DataMember] public string VcdCellPassword { get; set; }
+        [DataMember] public bool CollectVcdTasks { get; set; }
     }
 }

@@ -6,13 +6,17 @@ namespace Ixdavan.Zvm.Common.Protection
     [DataContract]
     public class ProtectionGroupIdentifier : IEquatable<ProtectionGroupIdentifier>
     {
+        private ProtectionGroupIdentifier()
+        {
+        }
+
         public ProtectionGroupIdentifier(Guid groupGuid)
         {
             GroupGuid = groupGuid;
         }
 
         [DataMember]
-        public Guid GroupGuid { get; private set; }
+        public Guid GroupGuid { get; set; }
 
         public bool Equals(ProtectionGroupIdentifier other)
         {

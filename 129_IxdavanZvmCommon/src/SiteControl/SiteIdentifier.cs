@@ -6,13 +6,17 @@ namespace Ixdavan.Zvm.Common.SiteControl
     [DataContract]
     public class SiteIdentifier : IEquatable<SiteIdentifier>
     {
+        private SiteIdentifier()
+        {
+        }
+
         public SiteIdentifier(Guid siteGuid)
         {
             SiteGuid = siteGuid;
         }
 
         [DataMember]
-        public Guid SiteGuid { get; private set; }
+        public Guid SiteGuid { get; set; }
 
         public bool Equals(SiteIdentifier other)
         {

@@ -12,6 +12,9 @@ namespace Ixdavan.Storage.Factory
         private static readonly Dictionary<Type, Func<IStorageProperties, object>> s_repositories = new Dictionary<Type, Func<IStorageProperties, object>>
         {
             { typeof(IBillingUsageSubmitterRepository), storageProperties => new BillingUsageSubmitterRepository(storageProperties) },
+            { typeof(IVCenterSettingsRepository), storageProperties => new VCenterSettingsRepository(storageProperties) },
+            { typeof(IIdentifierMapperRepository), storageProperties => new IdentifierMapperRepository(storageProperties) },
+            { typeof(IIdentifierMapperFixersRepository), storageProperties => new IdentifierMapperFixersRepository(storageProperties) },
         };
 
         private readonly IStorageProperties m_storageProperties;

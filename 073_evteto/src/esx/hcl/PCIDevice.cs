@@ -24,7 +24,7 @@ namespace evteto.esx.hcl {
 		private string classCode;
 		private string subClassCode;
 		private Driver driver;
-		private Firmware firmware;
+		private evteto.esx.settings.clusters.software.reports.Firmware firmware;
 		/// <summary>
 		/// Unlike the string and reference fields, this is a plain bool and cannot be null. An
 		/// unset value therefore reads as false, not as "not part of the initialization".
@@ -271,7 +271,7 @@ namespace evteto.esx.hcl {
 		 * 'firmware' was not part of the initialization.
 		 *
 		 */
-		public Firmware GetFirmware() {
+		public evteto.esx.settings.clusters.software.reports.Firmware GetFirmware() {
 			return this.firmware;
 		}
 
@@ -280,7 +280,7 @@ namespace evteto.esx.hcl {
 		 *
 		 */
 		public void SetFirmware(
-				Firmware firmware) {
+				evteto.esx.settings.clusters.software.reports.Firmware firmware) {
 			this.firmware = firmware;
 		}
 
@@ -424,7 +424,7 @@ namespace evteto.esx.hcl {
 			private string classCode;
 			private string subClassCode;
 			private Driver driver;
-			private Firmware firmware;
+			private evteto.esx.settings.clusters.software.reports.Firmware firmware;
 			private bool usedByVsan;
 			/**
 			 * Initialize required fields of PCIDevice.
@@ -472,7 +472,7 @@ namespace evteto.esx.hcl {
 			 * @param firmware Firmware identified
 			 */
 			public Builder SetFirmware(
-					Firmware firmware) {
+					evteto.esx.settings.clusters.software.reports.Firmware firmware) {
 				// Returns the same builder for chaining. A second call replaces the earlier
 				// firmware.
 				this.firmware = firmware;

@@ -23,12 +23,12 @@ namespace evteto.snapservice.clusters
 ///
 /// This method requires the snapshots.protectionGroups.create.cluster permission.
 /// </summary>
-        string Create_Task(string cluster, evteto.snapservice.clusters.ProtectionGroupSpec spec);
+        string Create_Task(string cluster, evteto.snapservice.ProtectionGroupSpec spec);
         /// <summary>
         /// The returned string identifies the task; its completion has to be followed through the
         /// Tasks service rather than awaited here.
         /// </summary>
-        string Create_Task(string cluster, evteto.snapservice.clusters.ProtectionGroupSpec spec, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
+        string Create_Task(string cluster, evteto.snapservice.ProtectionGroupSpec spec, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
 
         /// <summary>
 /// List the set of configured protection groups in the VC cluster.
@@ -51,10 +51,10 @@ namespace evteto.snapservice.clusters
 /// This method requires the
 /// snapshots.protectionGroups.get.cluster permission.
 /// </summary>
-        evteto.snapservice.clusters.ProtectionGroupInfo Get(string cluster, string pg);
-        evteto.snapservice.clusters.ProtectionGroupInfo Get(string cluster, string pg, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
-        Task<evteto.snapservice.clusters.ProtectionGroupInfo> GetAsync(string cluster, string pg);
-        Task<evteto.snapservice.clusters.ProtectionGroupInfo> GetAsync(string cluster, string pg, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
+        evteto.snapservice.ProtectionGroupInfo Get(string cluster, string pg);
+        evteto.snapservice.ProtectionGroupInfo Get(string cluster, string pg, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
+        Task<evteto.snapservice.ProtectionGroupInfo> GetAsync(string cluster, string pg);
+        Task<evteto.snapservice.ProtectionGroupInfo> GetAsync(string cluster, string pg, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
 
         /// <summary>
 /// Update the set of properties of the protection group of the VC cluster.
@@ -62,12 +62,12 @@ namespace evteto.snapservice.clusters
 /// This method requires the
 /// snapshots.protectionGroups.update.cluster permission.
 /// </summary>
-        string Update_Task(string cluster, string pg, evteto.snapservice.clusters.ProtectionGroupUpdateSpec spec);
+        string Update_Task(string cluster, string pg, evteto.snapservice.ProtectionGroupUpdateSpec spec);
         /// <summary>
         /// Pause and Resume below also need the update permission, so a caller allowed to update a
         /// group can also pause and resume it.
         /// </summary>
-        string Update_Task(string cluster, string pg, evteto.snapservice.clusters.ProtectionGroupUpdateSpec spec, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
+        string Update_Task(string cluster, string pg, evteto.snapservice.ProtectionGroupUpdateSpec spec, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig);
 
         /// <summary>
 /// Make the protection group of the VC cluster paused.

@@ -32,7 +32,7 @@ namespace Ixdavan.ConfigurationService.App.Flows.Steps.Database
                 m_logger.LogInformation($"New Database Settings: {databaseSettings}");
                 // Credentials are encrypted unless secrets-store settings are absent or set to
                 // DoNotUse.
-                var shouldEncryptDatabaseCredentials = context.NewSettings.SecretsStoreSettings != null && context.NewSettings.SecretsStoreSettings.SecretsTarget != SecretStoreSettings.SecretsStoreTarget.DoNotUse;
+                var shouldEncryptDatabaseCredentials = context.NewSettings.SecretsStoreSettings != null && context.NewSettings.SecretsStoreSettings.SecretsTarget != Driving.Ports.Settings.Common.SecretsTarget.Internal;
 
                 if (context.IsDatabaseServerChanged())
                 {

@@ -35,7 +35,7 @@ namespace Ixdavan.ConfigurationService.App.Flows.Steps.Database
 
             // Encryption follows the current secrets-store settings, matching the properties being
             // restored.
-            var shouldEncryptDatabaseCredentials = context.CurrentSettings.SecretsStoreSettings != null && context.CurrentSettings.SecretsStoreSettings.SecretsTarget != SecretStoreSettings.SecretsStoreTarget.DoNotUse;
+            var shouldEncryptDatabaseCredentials = context.CurrentSettings.SecretsStoreSettings != null && context.CurrentSettings.SecretsStoreSettings.SecretsTarget != Driving.Ports.Settings.Common.SecretsTarget.Internal;
             m_databaseSettingsAccessor.SaveStorageProperties(context.CurrentStorageProperties, shouldEncryptDatabaseCredentials);
             m_logger.LogInformation($"storage properties successfully reverted.");
         }

@@ -22,7 +22,7 @@ namespace Ixdavan.ConfigurationService.App.Flows.Steps.Database
             {
                 // Credentials are encrypted unless the new secrets-store settings are absent or
                 // set to DoNotUse.
-                var shouldEncryptDatabaseCredentials = context.NewSettings.SecretsStoreSettings != null && context.NewSettings.SecretsStoreSettings.SecretsTarget != SecretStoreSettings.SecretsStoreTarget.DoNotUse;
+                var shouldEncryptDatabaseCredentials = context.NewSettings.SecretsStoreSettings != null && context.NewSettings.SecretsStoreSettings.SecretsTarget != Driving.Ports.Settings.Common.SecretsTarget.Internal;
                 m_databaseSettingsAccessor.SaveStorageProperties(context.NewStorageProperties, shouldEncryptDatabaseCredentials);
                 m_logger.LogInformation($"storage properties successfully saved.");
             }

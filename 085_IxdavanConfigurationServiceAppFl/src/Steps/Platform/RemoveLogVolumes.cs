@@ -7,6 +7,7 @@ using Ixdavan.ConfigurationService.Driven.Ports.Platform.Models;
 using Ixdavan.ConfigurationService.Driven.Ports.Site;
 using Ixdavan.Infra;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Infra.Storage.Configuration;
 using Ixdavan.Infrastructure.Flows.Steps;
 using Ixdavan.Zvm.Common.VolumeManagement;

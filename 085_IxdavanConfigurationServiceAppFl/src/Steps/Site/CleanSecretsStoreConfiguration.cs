@@ -28,7 +28,7 @@ namespace Ixdavan.ConfigurationService.App.Flows.Steps.Site
                 var settingToRestore = context.NewSettings;
                 // Cleaning is skipped only when the target is explicitly None. A null NewSettings
                 // or null secrets settings compares as not None, so cleaning still runs.
-                if (settingToRestore?.SecretsStoreSettings?.SecretsTarget != SecretsTarget.None)
+                if (settingToRestore?.SecretsStoreSettings?.SecretsTarget != SecretsTarget.Internal)
                 {
                     m_logger.LogInformation("Cleaning secrets store");
                     m_secretsStoreAccessor.CleanSecretsStore();

@@ -10,7 +10,8 @@ CREATE TABLE [SiteConfigurationStorageObject] (
     [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionUpdate] BIGINT NULL,
     [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionBranch] NVARCHAR(255) NULL,
     [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionBuild] BIGINT NULL,
-    [AdvancedSiteSettingsIsSaasTransmitterEnabled] BIT NULL
+    [AdvancedSiteSettingsIsSaasTransmitterEnabled] BIT NULL,
+    [CurrentSiteConfigurationSiteVersionInfoZvmApiVersionInnerVersion] BIGINT NULL
 );
 
 CREATE TABLE [BillingUsageSubmitterStorageObject] (
@@ -48,7 +49,25 @@ CREATE TABLE [RansomwareSuspectedVolumesStorageObject] (
 );
 
 CREATE TABLE [VCenterSettingsStorageObject] (
-    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Hostname] NVARCHAR(255) NULL,
+    [Username] NVARCHAR(255) NULL,
+    [Password] NVARCHAR(MAX) NULL,
+    [UseVaio] BIT NULL,
+    [IsReinitialized] BIT NULL
+);
+
+CREATE TABLE [IdentifierMapperStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [Identifier] NVARCHAR(255) NULL,
+    [MoRef] NVARCHAR(255) NULL,
+    [QualifiedName] NVARCHAR(MAX) NULL
+);
+
+CREATE TABLE [IdentifierMapperFixersStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [IsFixerEnabled] BIT NULL,
+    [IsFixerExecuted] BIT NULL
 );
 
 CREATE TABLE [AzureSettingsStorageObject] (

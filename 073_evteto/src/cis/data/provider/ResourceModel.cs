@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using evteto.vapi.bindings;
 using evteto.vapi.data;
 using evteto.vapi.core;
-using ResourceModelTypes = evteto.cis.data.provider.ResourceModelTypes;
+using ResourceModelTypes = evteto.cis.data.ResourceModelTypes;
 namespace evteto.cis.data.provider {
 /// <summary>
 /// Client contract for querying resource data. The plain overloads and the overloads taking a

@@ -1,4 +1,4 @@
-using namespace_tns = evteto.cis.data.provider.ResourceModelTypes;
+using namespace_tns = evteto.cis.data.ResourceModelTypes;
 using errors_tns = evteto.vapi.std.errors;
 using System;
 using System.Collections.Generic;

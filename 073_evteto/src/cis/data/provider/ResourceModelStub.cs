@@ -1,5 +1,5 @@
 using std_tns = evteto.vapi.std;
-using namespace_tns = evteto.cis.data.provider.ResourceModelTypes;
+using namespace_tns = evteto.cis.data.ResourceModelTypes;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -29,15 +29,15 @@ namespace evteto.esx.settings.clusters {
 /// </summary>
 public interface Software : evteto.vapi.bindings.IService {
 
-evteto.esx.settings.clusters.SoftwareInfo Get(string cluster);
+evteto.esx.settings.SoftwareInfo Get(string cluster);
 
-evteto.esx.settings.clusters.SoftwareInfo Get(string cluster,
+evteto.esx.settings.SoftwareInfo Get(string cluster,
         System.Action<evteto.vapi.std.Progress> _progress,
         evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
 
-Task<evteto.esx.settings.clusters.SoftwareInfo> GetAsync(string cluster);
+Task<evteto.esx.settings.SoftwareInfo> GetAsync(string cluster);
 
-Task<evteto.esx.settings.clusters.SoftwareInfo> GetAsync(string cluster,
+Task<evteto.esx.settings.SoftwareInfo> GetAsync(string cluster,
         System.Action<evteto.vapi.std.Progress> _progress,
         evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
 
@@ -45,15 +45,15 @@ Task<evteto.esx.settings.clusters.SoftwareInfo> GetAsync(string cluster,
 /// Returns a SoftwareInfo of the same type as Get, but for the default image and not the current
 /// one.
 /// </summary>
-evteto.esx.settings.clusters.SoftwareInfo GetDefaultImage(string cluster);
+evteto.esx.settings.SoftwareInfo GetDefaultImage(string cluster);
 
-evteto.esx.settings.clusters.SoftwareInfo GetDefaultImage(string cluster,
+evteto.esx.settings.SoftwareInfo GetDefaultImage(string cluster,
         System.Action<evteto.vapi.std.Progress> _progress,
         evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
 
-Task<evteto.esx.settings.clusters.SoftwareInfo> GetDefaultImageAsync(string cluster);
+Task<evteto.esx.settings.SoftwareInfo> GetDefaultImageAsync(string cluster);
 
-Task<evteto.esx.settings.clusters.SoftwareInfo> GetDefaultImageAsync(
+Task<evteto.esx.settings.SoftwareInfo> GetDefaultImageAsync(
         string cluster,
         System.Action<evteto.vapi.std.Progress> _progress,
         evteto.vapi.bindings.client.InvocationConfig _invocationConfig);

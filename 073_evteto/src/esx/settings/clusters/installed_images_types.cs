@@ -6,11 +6,11 @@ public sealed class InstalledImage : evteto.vapi.bindings.IStaticStructure, evte
 /// <summary>
 /// Software information of the installed image.
 /// </summary>
-private evteto.esx.settings.clusters.SoftwareInfo softwareInfo;
+private evteto.esx.settings.SoftwareInfo softwareInfo;
 /// <summary>
 /// Gets the SoftwareInfo  instance.
 /// </summary>
-public evteto.esx.settings.clusters.SoftwareInfo GetSoftwareInfo() {
+public evteto.esx.settings.SoftwareInfo GetSoftwareInfo() {
 return softwareInfo;
 }
 /// <summary>
@@ -19,7 +19,7 @@ return softwareInfo;
 /// <param name="softwareInfo">
 /// SoftwareInfo  instance.
 /// </param>
-public void SetSoftwareInfo(evteto.esx.settings.clusters.SoftwareInfo softwareInfo) {
+public void SetSoftwareInfo(evteto.esx.settings.SoftwareInfo softwareInfo) {
 // The reference is stored as given. Null is accepted and left for _Validate to judge.
 this.softwareInfo = softwareInfo;
 }
@@ -92,7 +92,7 @@ public override int GetHashCode() {
 return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
 }
 public sealed class Builder {
-private evteto.esx.settings.clusters.SoftwareInfo softwareInfo;
+private evteto.esx.settings.SoftwareInfo softwareInfo;
 private System.Collections.Generic.HashSet<string> hostList;
 /// <summary>
 /// Builder for
@@ -104,7 +104,7 @@ private System.Collections.Generic.HashSet<string> hostList;
 /// <param name="hostList">
 /// List of hosts with same installed image.
 /// </param>
-public Builder(evteto.esx.settings.clusters.SoftwareInfo softwareInfo, System.Collections.Generic.HashSet<System.String> hostList) {
+public Builder(evteto.esx.settings.SoftwareInfo softwareInfo, System.Collections.Generic.HashSet<System.String> hostList) {
 // Both values are required by this constructor, because this builder has no separate setters.
 this.softwareInfo = softwareInfo;
 this.hostList = hostList;
@@ -479,11 +479,11 @@ this.imageCategories = imageCategories;
 /// List of notifications with resolution as value, and entity's moid as key.
 /// This attribute is optional and can be unset.
 /// </summary>
-private System.Collections.Generic.Dictionary<string, evteto.esx.settings.clusters.Notifications> hostNotifications;
+private System.Collections.Generic.Dictionary<string, evteto.esx.settings.Notifications> hostNotifications;
 /// <summary>
 /// Gets the  Dictionary  instance.
 /// </summary>
-public System.Collections.Generic.Dictionary<string, evteto.esx.settings.clusters.Notifications> GetHostNotifications() {
+public System.Collections.Generic.Dictionary<string, evteto.esx.settings.Notifications> GetHostNotifications() {
 return hostNotifications;
 }
 /// <summary>
@@ -492,7 +492,7 @@ return hostNotifications;
 /// <param name="hostNotifications">
 /// List of notifications with resolution as value, and entity's moid as key.
 /// </param>
-public void SetHostNotifications(System.Collections.Generic.Dictionary<System.String, evteto.esx.settings.clusters.Notifications> hostNotifications) {
+public void SetHostNotifications(System.Collections.Generic.Dictionary<System.String, evteto.esx.settings.Notifications> hostNotifications) {
 // The dictionary is keyed by host identifier and stored by reference. Null means the member is
 // unset.
 this.hostNotifications = hostNotifications;
@@ -501,11 +501,11 @@ this.hostNotifications = hostNotifications;
 /// Host information as value, and entity's moid as key.
 /// This attribute is optional and can be unset.
 /// </summary>
-private System.Collections.Generic.Dictionary<string, evteto.esx.settings.clusters.HostInfo> hostInfo;
+private System.Collections.Generic.Dictionary<string, evteto.esx.settings.HostInfo> hostInfo;
 /// <summary>
 /// Gets the  Dictionary  instance.
 /// </summary>
-public System.Collections.Generic.Dictionary<string, evteto.esx.settings.clusters.HostInfo> GetHostInfo() {
+public System.Collections.Generic.Dictionary<string, evteto.esx.settings.HostInfo> GetHostInfo() {
 return hostInfo;
 }
 /// <summary>
@@ -514,7 +514,7 @@ return hostInfo;
 /// <param name="hostInfo">
 /// Host information as value, and entity's moid as key.
 /// </param>
-public void SetHostInfo(System.Collections.Generic.Dictionary<System.String, evteto.esx.settings.clusters.HostInfo> hostInfo) {
+public void SetHostInfo(System.Collections.Generic.Dictionary<System.String, evteto.esx.settings.HostInfo> hostInfo) {
 this.hostInfo = hostInfo;
 }
 /// <summary>
@@ -542,11 +542,11 @@ this.orphanedVibs = orphanedVibs;
 /// List of notification at entity level. This attribute is optional and can
 /// be unset.
 /// </summary>
-private System.Collections.Generic.Dictionary<evteto.esx.settings.clusters.InstalledImagesTypes.InstalledImageInfo.OperationType, evteto.esx.settings.clusters.Notifications> notifications;
+private System.Collections.Generic.Dictionary<evteto.esx.settings.clusters.InstalledImagesTypes.InstalledImageInfo.OperationType, evteto.esx.settings.Notifications> notifications;
 /// <summary>
 /// Gets the  Dictionary  instance.
 /// </summary>
-public System.Collections.Generic.Dictionary<InstalledImageInfo.OperationType, evteto.esx.settings.clusters.Notifications> GetNotifications() {
+public System.Collections.Generic.Dictionary<InstalledImageInfo.OperationType, evteto.esx.settings.Notifications> GetNotifications() {
 return notifications;
 }
 /// <summary>
@@ -555,7 +555,7 @@ return notifications;
 /// <param name="notifications">
 /// List of notification at entity level.
 /// </param>
-public void SetNotifications(System.Collections.Generic.Dictionary<InstalledImageInfo.OperationType, evteto.esx.settings.clusters.Notifications> notifications) {
+public void SetNotifications(System.Collections.Generic.Dictionary<InstalledImageInfo.OperationType, evteto.esx.settings.Notifications> notifications) {
 // The keys are OperationType instances, so lookups depend on ApiEnumeration equality, not on
 // reference identity alone.
 this.notifications = notifications;
@@ -757,10 +757,10 @@ private System.Collections.Generic.List<string> successfulHosts;
 private System.Collections.Generic.List<string> failedHosts;
 private System.Collections.Generic.List<string> unsupportedHosts;
 private evteto.esx.settings.clusters.InstalledImagesTypes.ImageCategories imageCategories;
-private System.Collections.Generic.Dictionary<string, evteto.esx.settings.clusters.Notifications> hostNotifications;
-private System.Collections.Generic.Dictionary<string, evteto.esx.settings.clusters.HostInfo> hostInfo;
+private System.Collections.Generic.Dictionary<string, evteto.esx.settings.Notifications> hostNotifications;
+private System.Collections.Generic.Dictionary<string, evteto.esx.settings.HostInfo> hostInfo;
 private System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>> orphanedVibs;
-private System.Collections.Generic.Dictionary<InstalledImageInfo.OperationType, evteto.esx.settings.clusters.Notifications> notifications;
+private System.Collections.Generic.Dictionary<InstalledImageInfo.OperationType, evteto.esx.settings.Notifications> notifications;
 /// <summary>
 /// Builder for
 /// com.evteto.esx.settings.clusters.InstalledImages.InstalledImageInfo.
@@ -798,7 +798,7 @@ private System.Collections.Generic.Dictionary<InstalledImageInfo.OperationType, 
 /// <param name="notifications">
 /// List of notification at entity level.
 /// </param>
-public Builder(System.DateTimeOffset completionTime, System.Boolean uniformImage, Status status, System.Collections.Generic.List<System.String> successfulHosts, System.Collections.Generic.List<System.String> failedHosts, System.Collections.Generic.List<System.String> unsupportedHosts, evteto.esx.settings.clusters.InstalledImagesTypes.ImageCategories imageCategories, System.Collections.Generic.Dictionary<System.String, evteto.esx.settings.clusters.Notifications> hostNotifications, System.Collections.Generic.Dictionary<System.String, evteto.esx.settings.clusters.HostInfo> hostInfo, System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.List<System.String>> orphanedVibs, System.Collections.Generic.Dictionary<InstalledImageInfo.OperationType, evteto.esx.settings.clusters.Notifications> notifications) {
+public Builder(System.DateTimeOffset completionTime, System.Boolean uniformImage, Status status, System.Collections.Generic.List<System.String> successfulHosts, System.Collections.Generic.List<System.String> failedHosts, System.Collections.Generic.List<System.String> unsupportedHosts, evteto.esx.settings.clusters.InstalledImagesTypes.ImageCategories imageCategories, System.Collections.Generic.Dictionary<System.String, evteto.esx.settings.Notifications> hostNotifications, System.Collections.Generic.Dictionary<System.String, evteto.esx.settings.HostInfo> hostInfo, System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.List<System.String>> orphanedVibs, System.Collections.Generic.Dictionary<InstalledImageInfo.OperationType, evteto.esx.settings.Notifications> notifications) {
 // Every member, optional ones included, is a constructor argument. Optional ones may be passed as
 // null.
 this.completionTime = completionTime;

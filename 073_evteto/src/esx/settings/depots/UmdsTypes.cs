@@ -1155,7 +1155,7 @@ namespace evteto.esx.settings.depots
                 /// </summary>
                 /// <returns>DeleteResult.Builder This builder instance to support builder</returns>
                 ///         pattern.
-                public Builder SetNotifications(evteto.esx.settings.depots.Notifications notifications)
+                public Builder SetNotifications(evteto.esx.settings.Notifications notifications)
                 {
                     this.notifications = notifications;
                     return this;

@@ -19,7 +19,7 @@ namespace evteto.vcenter.certificate_management.vcenter {
             /// Holds the current value. It is copied into __origStructValue only when _GetDataValue
             /// runs.
             /// </summary>
-            private evteto.vcenter.certificate_management.vcenter.X509CertChain certChain;
+            private evteto.vcenter.certificate_management.X509CertChain certChain;
             
             /// <summary>
             /// Struct value created under the info type's name. It is reused and updated in place,
@@ -44,11 +44,11 @@ namespace evteto.vcenter.certificate_management.vcenter {
                 __origStructValue = origStructValue;
             }
             
-            public evteto.vcenter.certificate_management.vcenter.X509CertChain GetCertChain() {
+            public evteto.vcenter.certificate_management.X509CertChain GetCertChain() {
                 return certChain;
             }
             
-            public void SetCertChain(evteto.vcenter.certificate_management.vcenter.X509CertChain certChain) {
+            public void SetCertChain(evteto.vcenter.certificate_management.X509CertChain certChain) {
                 this.certChain = certChain;
             }
             
@@ -105,9 +105,9 @@ namespace evteto.vcenter.certificate_management.vcenter {
 
             public sealed class Builder {
                 
-                private evteto.vcenter.certificate_management.vcenter.X509CertChain certChain;
+                private evteto.vcenter.certificate_management.X509CertChain certChain;
 
-                public Builder(evteto.vcenter.certificate_management.vcenter.X509CertChain certChain) {
+                public Builder(evteto.vcenter.certificate_management.X509CertChain certChain) {
                     this.certChain = certChain;
                 }
 
@@ -220,7 +220,7 @@ namespace evteto.vcenter.certificate_management.vcenter {
             /// certChain comes from the builder's constructor. chain comes from its optional
             /// SetChain.
             /// </summary>
-            private evteto.vcenter.certificate_management.vcenter.X509CertChain certChain;
+            private evteto.vcenter.certificate_management.X509CertChain certChain;
             
             private string chain;
             
@@ -236,11 +236,11 @@ namespace evteto.vcenter.certificate_management.vcenter {
                 __origStructValue = origStructValue;
             }
             
-            public evteto.vcenter.certificate_management.vcenter.X509CertChain GetCertChain() {
+            public evteto.vcenter.certificate_management.X509CertChain GetCertChain() {
                 return certChain;
             }
             
-            public void SetCertChain(evteto.vcenter.certificate_management.vcenter.X509CertChain certChain) {
+            public void SetCertChain(evteto.vcenter.certificate_management.X509CertChain certChain) {
                 this.certChain = certChain;
             }
             
@@ -297,11 +297,11 @@ namespace evteto.vcenter.certificate_management.vcenter {
 
             public sealed class Builder {
                 
-                private evteto.vcenter.certificate_management.vcenter.X509CertChain certChain;
+                private evteto.vcenter.certificate_management.X509CertChain certChain;
 
                 private string chain;
 
-                public Builder(evteto.vcenter.certificate_management.vcenter.X509CertChain certChain) {
+                public Builder(evteto.vcenter.certificate_management.X509CertChain certChain) {
                     this.certChain = certChain;
                 }
 

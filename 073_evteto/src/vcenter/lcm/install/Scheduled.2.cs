@@ -5,16 +5,16 @@ namespace evteto.vcenter.lcm.install {
     /// back to Set for the same task string.
     /// </summary>
     public interface Scheduled : evteto.vapi.bindings.IService {
-        evteto.vcenter.lcm.install.InstallSpec Get(string task);
-        evteto.vcenter.lcm.install.InstallSpec Get(string task, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        global::System.Threading.Tasks.Task<evteto.vcenter.lcm.install.InstallSpec> GetAsync(string task);
-        global::System.Threading.Tasks.Task<evteto.vcenter.lcm.install.InstallSpec> GetAsync(string task, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        evteto.vcenter.lcm.InstallSpec Get(string task);
+        evteto.vcenter.lcm.InstallSpec Get(string task, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        global::System.Threading.Tasks.Task<evteto.vcenter.lcm.InstallSpec> GetAsync(string task);
+        global::System.Threading.Tasks.Task<evteto.vcenter.lcm.InstallSpec> GetAsync(string task, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
         /// <summary>
         /// Set returns nothing, so Get is the way to read back the stored spec.
         /// </summary>
-        void Set(string task, evteto.vcenter.lcm.install.InstallSpec spec);
-        void Set(string task, evteto.vcenter.lcm.install.InstallSpec spec, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        global::System.Threading.Tasks.Task SetAsync(string task, evteto.vcenter.lcm.install.InstallSpec spec);
-        global::System.Threading.Tasks.Task SetAsync(string task, evteto.vcenter.lcm.install.InstallSpec spec, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        void Set(string task, evteto.vcenter.lcm.InstallSpec spec);
+        void Set(string task, evteto.vcenter.lcm.InstallSpec spec, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        global::System.Threading.Tasks.Task SetAsync(string task, evteto.vcenter.lcm.InstallSpec spec);
+        global::System.Threading.Tasks.Task SetAsync(string task, evteto.vcenter.lcm.InstallSpec spec, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
     }
 }

@@ -5,9 +5,9 @@ namespace evteto.vcenter.lcm.tasks {
     /// results from any of the three.
     /// </summary>
     public interface Active : evteto.vapi.bindings.IService {
-        global::System.Collections.Generic.List<evteto.vcenter.lcm.tasks.TasksTypes.Info> List();
-        global::System.Collections.Generic.List<evteto.vcenter.lcm.tasks.TasksTypes.Info> List(global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<evteto.vcenter.lcm.tasks.TasksTypes.Info>> ListAsync();
-        global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<evteto.vcenter.lcm.tasks.TasksTypes.Info>> ListAsync(global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        global::System.Collections.Generic.List<evteto.vcenter.lcm.TasksTypes.Info> List();
+        global::System.Collections.Generic.List<evteto.vcenter.lcm.TasksTypes.Info> List(global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<evteto.vcenter.lcm.TasksTypes.Info>> ListAsync();
+        global::System.Threading.Tasks.Task<global::System.Collections.Generic.List<evteto.vcenter.lcm.TasksTypes.Info>> ListAsync(global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
     }
 }

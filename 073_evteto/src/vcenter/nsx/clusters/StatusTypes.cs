@@ -90,7 +90,7 @@ public sealed class ConfigStatus : evteto.vapi.bindings.ApiEnumeration<ConfigSta
 public sealed class Info : evteto.vapi.bindings.IStaticStructure {
 
     private evteto.vcenter.nsx.clusters.StatusTypes.ConfigStatus status;
-    private System.Collections.Generic.List<evteto.vcenter.nsx.clusters.Message> messages;
+    private System.Collections.Generic.List<evteto.vcenter.nsx.Message> messages;
 
     /// <summary>Returns the NSX-V enablement <code>Status.ConfigStatus</code> status of a compute resource
     ///  <code>ClusterComputeResource</code>.</summary>
@@ -107,13 +107,13 @@ public sealed class Info : evteto.vapi.bindings.IStaticStructure {
     /// <summary>Returns the list of errors/warnings encountered while doing
     /// NSX-V enablement for a compute resource
     /// <code>ClusterComputeResource</code>.</summary>
-    public System.Collections.Generic.List<evteto.vcenter.nsx.clusters.Message> GetMessages() {
+    public System.Collections.Generic.List<evteto.vcenter.nsx.Message> GetMessages() {
         return messages;
     }
 
     /// <summary>Setter for the messages property.</summary>
     /// <param name="messages">new value of the property</param>
-    public void SetMessages(System.Collections.Generic.List<evteto.vcenter.nsx.clusters.Message> messages) {
+    public void SetMessages(System.Collections.Generic.List<evteto.vcenter.nsx.Message> messages) {
         // Stores the caller's list itself, so later changes to that list show up in this Info.
         this.messages = messages;
     }
@@ -138,7 +138,7 @@ public sealed class Info : evteto.vapi.bindings.IStaticStructure {
         /// <summary>Constructor for Builder class.</summary>
         /// <param name="status">Represents the enablement status <code>Status.ConfigStatus</code> of the operation.</param>
         /// <param name="messages">Represents the list of errors/warnings encountered while doing NSX-V enablement for a compute resource <code>ClusterComputeResource</code></param>
-        public Builder(evteto.vcenter.nsx.clusters.StatusTypes.ConfigStatus status, System.Collections.Generic.List<evteto.vcenter.nsx.clusters.Message> messages) {
+        public Builder(evteto.vcenter.nsx.clusters.StatusTypes.ConfigStatus status, System.Collections.Generic.List<evteto.vcenter.nsx.Message> messages) {
             this.status = status;
             this.messages = messages;
         }
@@ -153,7 +153,7 @@ public sealed class Info : evteto.vapi.bindings.IStaticStructure {
             return tmp;
         }
         private evteto.vcenter.nsx.clusters.StatusTypes.ConfigStatus status;
-        private System.Collections.Generic.List<evteto.vcenter.nsx.clusters.Message> messages;
+        private System.Collections.Generic.List<evteto.vcenter.nsx.Message> messages;
     }
 
     // Returns binding type for this instance

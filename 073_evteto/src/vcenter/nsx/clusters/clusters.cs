@@ -98,7 +98,7 @@ namespace evteto.vcenter.nsx.clusters {
         ///<summary> Enable NSX on the specified cluster. </summary>
         ///<param name="cluster"> Identifier for the cluster on which NSX should be enabled. </param>
         ///<param name="spec"> Specification for enabling NSX on the cluster. </param>
-        public void Enable(string cluster, evteto.vcenter.nsx.clusters.ClusterEnableSpec spec) {
+        public void Enable(string cluster, evteto.vcenter.nsx.ClusterEnableSpec spec) {
             // Convenience overload that supplies no progress reporter and no per-call invocation
             // configuration.
             this.Enable(cluster, spec, null, null);
@@ -109,7 +109,7 @@ namespace evteto.vcenter.nsx.clusters {
         ///<param name="_progress"> Progress reporter from asynchronous invocation. </param>
         ///<param name="_invocationConfig"> Stub invocation configuration object contains request level
         ///        information which need to used by the runtime during operation invocation. </param>
-        public void Enable(string cluster, evteto.vcenter.nsx.clusters.ClusterEnableSpec spec, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public void Enable(string cluster, evteto.vcenter.nsx.ClusterEnableSpec spec, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // The builder is bound to enableInput, so the field names added below must be keys of
             // that definition.
             var _params = new evteto.vapi.bindings.StructValueBuilder(evteto.vcenter.nsx.clusters.ConfigurationDefinitions.enableInput.Value, this.converter);
@@ -148,7 +148,7 @@ namespace evteto.vcenter.nsx.clusters {
         ///<summary> Enable NSX on the specified cluster. </summary>
         ///<param name="cluster"> Identifier for the cluster on which NSX should be enabled. </param>
         ///<param name="spec"> Specification for enabling NSX on the cluster. </param>
-        public System.Threading.Tasks.Task EnableAsync(string cluster, evteto.vcenter.nsx.clusters.ClusterEnableSpec spec) {
+        public System.Threading.Tasks.Task EnableAsync(string cluster, evteto.vcenter.nsx.ClusterEnableSpec spec) {
             // Convenience overload that supplies no progress reporter and no per-call invocation
             // configuration.
             return this.EnableAsync(cluster, spec, null, null);
@@ -159,7 +159,7 @@ namespace evteto.vcenter.nsx.clusters {
         ///<param name="_progress"> Progress reporter from asynchronous invocation. </param>
         ///<param name="_invocationConfig"> Stub invocation configuration object contains request level
         ///        information which need to used by the runtime during operation invocation. </param>
-        public System.Threading.Tasks.Task EnableAsync(string cluster, evteto.vcenter.nsx.clusters.ClusterEnableSpec spec, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public System.Threading.Tasks.Task EnableAsync(string cluster, evteto.vcenter.nsx.ClusterEnableSpec spec, global::System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // Builds the same input as the blocking Enable. The two methods must keep the same
             // fields and the same error list so that both calls behave alike.
             var _params = new evteto.vapi.bindings.StructValueBuilder(evteto.vcenter.nsx.clusters.ConfigurationDefinitions.enableInput.Value, this.converter);

@@ -24,10 +24,10 @@ namespace evteto.vcenter.nsx.edge_clusters {
         /// The cluster string names the target edge cluster; the spec carries the settings applied
         /// when enabling on it.
         /// </summary>
-        void Enable(string cluster, evteto.vcenter.nsx.edge_clusters.EdgeClusterEnableSpec spec);
-        void Enable(string cluster, evteto.vcenter.nsx.edge_clusters.EdgeClusterEnableSpec spec, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        System.Threading.Tasks.Task EnableAsync(string cluster, evteto.vcenter.nsx.edge_clusters.EdgeClusterEnableSpec spec);
-        System.Threading.Tasks.Task EnableAsync(string cluster, evteto.vcenter.nsx.edge_clusters.EdgeClusterEnableSpec spec, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        void Enable(string cluster, evteto.vcenter.nsx.EdgeClusterEnableSpec spec);
+        void Enable(string cluster, evteto.vcenter.nsx.EdgeClusterEnableSpec spec, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        System.Threading.Tasks.Task EnableAsync(string cluster, evteto.vcenter.nsx.EdgeClusterEnableSpec spec);
+        System.Threading.Tasks.Task EnableAsync(string cluster, evteto.vcenter.nsx.EdgeClusterEnableSpec spec, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
         /// <summary>
         /// Disable takes only the cluster identifier, so no settings from Enable need to be passed
         /// back to undo it.

@@ -100,10 +100,10 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
             /// </summary>
             private SummaryType summaryType;
             private string host;
-            private evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress address;
+            private evteto.vcenter.trusted_infrastructure.NetworkAddress address;
             private string group_;
             private string cluster;
-            private evteto.vcenter.trusted_infrastructure.trust_authority_hosts.X509CertChain trustedCA;
+            private evteto.vcenter.trusted_infrastructure.X509CertChain trustedCA;
         
             /// <summary>
             /// This is the one StructValue this object ever writes to. _GetDataValue fills it in
@@ -142,11 +142,11 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                 this.host = host;
             }
         
-            public evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress GetAddress() {
+            public evteto.vcenter.trusted_infrastructure.NetworkAddress GetAddress() {
                 return this.address;
             }
         
-            public void SetAddress(evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress address) {
+            public void SetAddress(evteto.vcenter.trusted_infrastructure.NetworkAddress address) {
                 this.address = address;
             }
         
@@ -166,11 +166,11 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                 this.cluster = cluster;
             }
         
-            public evteto.vcenter.trusted_infrastructure.trust_authority_hosts.X509CertChain GetTrustedCA() {
+            public evteto.vcenter.trusted_infrastructure.X509CertChain GetTrustedCA() {
                 return this.trustedCA;
             }
         
-            public void SetTrustedCA(evteto.vcenter.trusted_infrastructure.trust_authority_hosts.X509CertChain trustedCA) {
+            public void SetTrustedCA(evteto.vcenter.trusted_infrastructure.X509CertChain trustedCA) {
                 this.trustedCA = trustedCA;
             }
 
@@ -235,7 +235,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                 private string host;
             
         
-                private evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress address;
+                private evteto.vcenter.trusted_infrastructure.NetworkAddress address;
             
         
                 private string group_;
@@ -244,7 +244,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                 private string cluster;
             
         
-                private evteto.vcenter.trusted_infrastructure.trust_authority_hosts.X509CertChain trustedCA;
+                private evteto.vcenter.trusted_infrastructure.X509CertChain trustedCA;
 
                 /// <summary>
                 /// The summary type is the only value the builder takes up front. Every other field
@@ -259,7 +259,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                     return this;
                 }
         
-                public Builder SetAddress(evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress address) {
+                public Builder SetAddress(evteto.vcenter.trusted_infrastructure.NetworkAddress address) {
                     this.address = address;
                     return this;
                 }
@@ -274,7 +274,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                     return this;
                 }
         
-                public Builder SetTrustedCA(evteto.vcenter.trusted_infrastructure.trust_authority_hosts.X509CertChain trustedCA) {
+                public Builder SetTrustedCA(evteto.vcenter.trusted_infrastructure.X509CertChain trustedCA) {
                     this.trustedCA = trustedCA;
                     return this;
                 }
@@ -300,10 +300,10 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
             /// This is the record without a view selector. Its builder takes every field up front.
             /// </summary>
             private string host;
-            private evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress address;
+            private evteto.vcenter.trusted_infrastructure.NetworkAddress address;
             private string group_;
             private string cluster;
-            private evteto.vcenter.trusted_infrastructure.trust_authority_hosts.X509CertChain trustedCA;
+            private evteto.vcenter.trusted_infrastructure.X509CertChain trustedCA;
         
             private readonly evteto.vapi.data.StructValue __origStructValue;
 
@@ -328,11 +328,11 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                 this.host = host;
             }
         
-            public evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress GetAddress() {
+            public evteto.vcenter.trusted_infrastructure.NetworkAddress GetAddress() {
                 return this.address;
             }
         
-            public void SetAddress(evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress address) {
+            public void SetAddress(evteto.vcenter.trusted_infrastructure.NetworkAddress address) {
                 this.address = address;
             }
         
@@ -352,11 +352,11 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                 this.cluster = cluster;
             }
         
-            public evteto.vcenter.trusted_infrastructure.trust_authority_hosts.X509CertChain GetTrustedCA() {
+            public evteto.vcenter.trusted_infrastructure.X509CertChain GetTrustedCA() {
                 return this.trustedCA;
             }
         
-            public void SetTrustedCA(evteto.vcenter.trusted_infrastructure.trust_authority_hosts.X509CertChain trustedCA) {
+            public void SetTrustedCA(evteto.vcenter.trusted_infrastructure.X509CertChain trustedCA) {
                 this.trustedCA = trustedCA;
             }
 
@@ -408,7 +408,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                 private string host;
             
         
-                private evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress address;
+                private evteto.vcenter.trusted_infrastructure.NetworkAddress address;
             
         
                 private string group_;
@@ -417,13 +417,13 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                 private string cluster;
             
         
-                private evteto.vcenter.trusted_infrastructure.trust_authority_hosts.X509CertChain trustedCA;
+                private evteto.vcenter.trusted_infrastructure.X509CertChain trustedCA;
 
                 /// <summary>
                 /// All five values are required as constructor arguments. Nothing here rejects null
                 /// for any of them.
                 /// </summary>
-                public  Builder (string host, evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress address, string group_, string cluster, evteto.vcenter.trusted_infrastructure.trust_authority_hosts.X509CertChain trustedCA) {
+                public  Builder (string host, evteto.vcenter.trusted_infrastructure.NetworkAddress address, string group_, string cluster, evteto.vcenter.trusted_infrastructure.X509CertChain trustedCA) {
                     this.host = host;
                     this.address = address;
                     this.group_ = group_;
@@ -452,7 +452,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
             /// </summary>
             private System.Collections.Generic.HashSet<string> hosts;
             private System.Collections.Generic.HashSet<string> clusters;
-            private System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress> address;
+            private System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.NetworkAddress> address;
             private System.Collections.Generic.HashSet<string> groups;
         
             private readonly evteto.vapi.data.StructValue __origStructValue;
@@ -490,11 +490,11 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                 this.clusters = clusters;
             }
         
-            public System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress> GetAddress() {
+            public System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.NetworkAddress> GetAddress() {
                 return this.address;
             }
         
-            public void SetAddress(System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress> address) {
+            public void SetAddress(System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.NetworkAddress> address) {
                 this.address = address;
             }
         
@@ -555,7 +555,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                 private System.Collections.Generic.HashSet<string> clusters;
             
         
-                private System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress> address;
+                private System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.NetworkAddress> address;
             
         
                 private System.Collections.Generic.HashSet<string> groups;
@@ -578,7 +578,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_hosts
                     return this;
                 }
         
-                public Builder SetAddress(System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.trust_authority_hosts.NetworkAddress> address) {
+                public Builder SetAddress(System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.NetworkAddress> address) {
                     this.address = address;
                     return this;
                 }

@@ -18,16 +18,16 @@ public class ActiveTypes  {
         /// <summary>
         /// VC IP information
         /// </summary>
-        private evteto.vcenter.vcha.cluster.IpSpec management;
+        private evteto.vcenter.vcha.IpSpec management;
         /// <summary>
         /// HA network configuration of this VCHA cluster
         /// </summary>
-        private evteto.vcenter.vcha.cluster.IpSpec ha;
+        private evteto.vcenter.vcha.IpSpec ha;
         /// <summary>
         /// VM placement details of this VCHA cluster. Populated with partial set of fields
         /// incase placement-info is not present.
         /// </summary>
-        private evteto.vcenter.vcha.cluster.PlacementInfo placement;
+        private evteto.vcenter.vcha.PlacementInfo placement;
         /// <summary> 
         /// Original StructValue from the runtime.
         /// It is used to retrieve fields which are not yet bound as part of this SDK
@@ -50,22 +50,22 @@ public class ActiveTypes  {
             // trip through _GetDataValue and still show in ToString.
             this.__origStructValue = origStructValue;
         }
-        public evteto.vcenter.vcha.cluster.IpSpec GetManagement() {
+        public evteto.vcenter.vcha.IpSpec GetManagement() {
             return this.management;
         }
-        public void SetManagement(evteto.vcenter.vcha.cluster.IpSpec management) {
+        public void SetManagement(evteto.vcenter.vcha.IpSpec management) {
             this.management = management;
         }
-        public evteto.vcenter.vcha.cluster.IpSpec GetHa() {
+        public evteto.vcenter.vcha.IpSpec GetHa() {
             return this.ha;
         }
-        public void SetHa(evteto.vcenter.vcha.cluster.IpSpec ha) {
+        public void SetHa(evteto.vcenter.vcha.IpSpec ha) {
             this.ha = ha;
         }
-        public evteto.vcenter.vcha.cluster.PlacementInfo GetPlacement() {
+        public evteto.vcenter.vcha.PlacementInfo GetPlacement() {
             return this.placement;
         }
-        public void SetPlacement(evteto.vcenter.vcha.cluster.PlacementInfo placement) {
+        public void SetPlacement(evteto.vcenter.vcha.PlacementInfo placement) {
             this.placement = placement;
         }
         public evteto.vapi.bindings.type.StructType _GetType() {
@@ -145,16 +145,16 @@ public class ActiveTypes  {
         /// Builder class for ``com.evteto.vcenter.vcha.cluster.Active.Info``.
         /// </summary>
         public sealed class Builder {
-            private evteto.vcenter.vcha.cluster.IpSpec management;
-            private evteto.vcenter.vcha.cluster.IpSpec ha;
-            private evteto.vcenter.vcha.cluster.PlacementInfo placement;
+            private evteto.vcenter.vcha.IpSpec management;
+            private evteto.vcenter.vcha.IpSpec ha;
+            private evteto.vcenter.vcha.PlacementInfo placement;
             /// <summary>
             /// Builder constructor for ``com.evteto.vcenter.vcha.cluster.Active.Info``.
             /// </summary>
             /// <param name ="management">
             /// VC IP information
             /// </param>
-            public Builder(evteto.vcenter.vcha.cluster.IpSpec management) {
+            public Builder(evteto.vcenter.vcha.IpSpec management) {
                 // management is a constructor argument because it is the only required field. ha
                 // and placement are left null unless their setters are called.
                 this.management = management;
@@ -168,7 +168,7 @@ public class ActiveTypes  {
             /// <return>
             /// Current instance of the Builder
             /// </return>
-            public ActiveTypes.Info.Builder SetHa(evteto.vcenter.vcha.cluster.IpSpec ha) {
+            public ActiveTypes.Info.Builder SetHa(evteto.vcenter.vcha.IpSpec ha) {
                 this.ha = ha;
                 return this;
             }
@@ -182,7 +182,7 @@ public class ActiveTypes  {
             /// <return>
             /// Current instance of the Builder
             /// </return>
-            public ActiveTypes.Info.Builder SetPlacement(evteto.vcenter.vcha.cluster.PlacementInfo placement) {
+            public ActiveTypes.Info.Builder SetPlacement(evteto.vcenter.vcha.PlacementInfo placement) {
                 this.placement = placement;
                 return this;
             }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Microsoft.Extensions.Logging;
 using Ixdavan.ConfigurationService.Driven.Ports.Site;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Zvm.Accessors.Journal.Init.Factory;
 using Ixdavan.Zvm.Accessors.Journal.Storage;
 using Ixdavan.Storage.Interfaces;

@@ -5,6 +5,7 @@ using Ixdavan.ConfigurationService.Driving.Ports.Settings.Common;
 using Ixdavan.Storage.Interfaces;
 using Ixdavan.Storage.Configuration.Zcm.Upgraders.RolesAndPermissions;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Zvm.Common;
 using Ixdavan.Zvm.Common.Protection;
 using Ixdavan.Zvm.Common.SiteControl;

@@ -2,6 +2,7 @@ using System;
 using Microsoft.Extensions.Logging;
 using Ixdavan.ConfigurationService.Driven.Ports.Site;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Storage.Interfaces;
 using Ixdavan.Zvm.Accessors.Vpg;
 using Ixdavan.Zvm.Accessors.Vpg.Queries;

@@ -1,5 +1,6 @@
 using Ixdavan.ConfigurationService.Driven.Ports.Site;
 using Ixdavan.Infra.Storage;
+using Ixdavan.Storage.Factory;
 using Ixdavan.Storage.Interfaces;
 using Ixdavan.Zvm.Accessors.Vra.Tracker;
 using Ixdavan.Zvm.Platform.Infrastructure.VraInstallerRsaInfra;

@@ -27,7 +27,7 @@ namespace evteto.esx.settings.clusters.software {
           /// Shorthand for the full overload with no progress callback and no per-call invocation
           /// config.
           /// </summary>
-          public evteto.esx.settings.clusters.software.SolutionInfo Get(System.String cluster,
+          public evteto.esx.settings.SolutionInfo Get(System.String cluster,
                                                                         System.String solution)  {
                return Get(cluster, solution, null, null);
           }
@@ -37,7 +37,7 @@ namespace evteto.esx.settings.clusters.software {
           /// Fetches the solution currently being applied to the cluster. The argument field names
           /// must match the keys of get_Input, and the reply is read using get_Output.
           /// </summary>
-          public evteto.esx.settings.clusters.software.SolutionInfo Get(System.String cluster,
+          public evteto.esx.settings.SolutionInfo Get(System.String cluster,
                                                                         System.String solution,
                                                                         System.Action<evteto.vapi.std.Progress> _progress,
                                                                         InvocationConfig _invocationConfig)  {
@@ -54,7 +54,7 @@ namespace evteto.esx.settings.clusters.software {
           /// <summary>
           /// Asynchronous counterpart of the two-argument Get, with the same defaults.
           /// </summary>
-          public System.Threading.Tasks.Task<evteto.esx.settings.clusters.software.SolutionInfo> GetAsync(System.String cluster,
+          public System.Threading.Tasks.Task<evteto.esx.settings.SolutionInfo> GetAsync(System.String cluster,
                                                                                                            System.String solution)  {
                return GetAsync(cluster, solution, null, null);
           }
@@ -64,7 +64,7 @@ namespace evteto.esx.settings.clusters.software {
           /// Builds the same arguments as the synchronous Get. A change to the input shape has to
           /// be made in both methods.
           /// </summary>
-          public System.Threading.Tasks.Task<evteto.esx.settings.clusters.software.SolutionInfo> GetAsync(System.String cluster,
+          public System.Threading.Tasks.Task<evteto.esx.settings.SolutionInfo> GetAsync(System.String cluster,
                                                                                                            System.String solution,
                                                                                                            System.Action<evteto.vapi.std.Progress> _progress,
                                                                                                            InvocationConfig _invocationConfig)  {

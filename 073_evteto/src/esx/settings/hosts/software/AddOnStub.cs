@@ -136,7 +136,7 @@ namespace evteto.esx.settings.hosts.software {
         /// <returns>
         /// Task that can be used to track the operation initiated.
         /// </returns>
-        public Task<evteto.esx.settings.hosts.software.AddOnInfo> GetAsync(string host)
+        public Task<evteto.esx.settings.AddOnInfo> GetAsync(string host)
         {
             // Asynchronous convenience form: progress callback and invocation configuration are
             // both null.
@@ -159,7 +159,7 @@ namespace evteto.esx.settings.hosts.software {
         /// <returns>
         /// Task that can be used to track the operation initiated.
         /// </returns>
-        public Task<evteto.esx.settings.hosts.software.AddOnInfo> GetAsync(string host, System.Action<Progress> _progress, InvocationConfig _invocationConfig)
+        public Task<evteto.esx.settings.AddOnInfo> GetAsync(string host, System.Action<Progress> _progress, InvocationConfig _invocationConfig)
         {
             // Same input building as the synchronous Get. Keep the two in step so both forms send
             // the same struct.

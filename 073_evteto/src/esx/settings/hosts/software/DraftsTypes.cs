@@ -471,7 +471,7 @@ public class DraftsTypes {
 	/// </summary>
 	public sealed class Info : IStaticStructure {
 		private Metadata metadata;
-		private evteto.esx.settings.hosts.software.SoftwareInfo software;
+		private evteto.esx.settings.SoftwareInfo software;
 		private readonly StructValue __origStructValue;
 		public Info() : this(CreateEmptyStructValue()) {
 		}
@@ -488,10 +488,10 @@ public class DraftsTypes {
 		public void SetMetadata(Metadata metadata) {
 			this.metadata = metadata;
 		}
-		public evteto.esx.settings.hosts.software.SoftwareInfo GetSoftware() {
+		public evteto.esx.settings.SoftwareInfo GetSoftware() {
 			return software;
 		}
-		public void SetSoftware(evteto.esx.settings.hosts.software.SoftwareInfo software) {
+		public void SetSoftware(evteto.esx.settings.SoftwareInfo software) {
 			this.software = software;
 		}
 		public StructType _GetType() {
@@ -525,8 +525,8 @@ public class DraftsTypes {
 		}
 		public sealed class Builder {
 			private Metadata metadata;
-			private evteto.esx.settings.hosts.software.SoftwareInfo software;
-			public Builder(Metadata metadata, evteto.esx.settings.hosts.software.SoftwareInfo software) {
+			private evteto.esx.settings.SoftwareInfo software;
+			public Builder(Metadata metadata, evteto.esx.settings.SoftwareInfo software) {
 				this.metadata = metadata;
 				this.software = software;
 			}

@@ -32,7 +32,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
             /// <summary>
             /// <p>Network address of the kms service.</p>
             /// </summary>
-            private evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress address;
+            private evteto.vcenter.trusted_infrastructure.NetworkAddress address;
             /// <summary>
             /// <p>The access group to which this service belongs.</p>
             /// </summary>
@@ -100,7 +100,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
             /// Getter for Address
             /// </summary>
             /// <returns></returns>
-            public evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress GetAddress() {
+            public evteto.vcenter.trusted_infrastructure.NetworkAddress GetAddress() {
                 // This returns the stored NetworkAddress object itself, not a copy, so changing it
                 // changes this Summary.
                 return this.address;
@@ -109,7 +109,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
             /// Setter for Address
             /// </summary>
             /// <param name="address"></param>
-            public void SetAddress(evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress address) {
+            public void SetAddress(evteto.vcenter.trusted_infrastructure.NetworkAddress address) {
                 // The reference is kept, not copied, so later changes to the passed NetworkAddress
                 // also show up in this structure.
                 this.address = address;
@@ -286,7 +286,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
                 /// <p>Network address of the kms service.</p>
                 /// 
                 /// </summary>
-                private evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress address;
+                private evteto.vcenter.trusted_infrastructure.NetworkAddress address;
 
                 /// <summary>
                 /// <p>The access group to which this service belongs.</p>
@@ -312,7 +312,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
                 /// <param name="address">Network address of the kms service.</param>
                 /// <param name="group_">The access group to which this service belongs.</param>
                 /// <param name="trustAuthorityCluster">Identifier of the cluster for service attestation., when methods return a value of this class as a return value, the attribute will be an identifier for the resource type: <code>ClusterComputeResource</code>., when methods accept a value of this class as a parameter, the attribute must be an identifier for the resource type: <code>ClusterComputeResource</code>.</param>
-                public Builder(string service, evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress address, string group_, string trustAuthorityCluster) { 
+                public Builder(string service, evteto.vcenter.trusted_infrastructure.NetworkAddress address, string group_, string trustAuthorityCluster) { 
                     // All four fields are taken up front, and no argument is checked for null, so
                     // a missing value is not detected when the builder is made.
                     this.service = service;
@@ -348,7 +348,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
             /// <summary>
             /// <p>Network address of the kms service.</p>
             /// </summary>
-            private evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress address;
+            private evteto.vcenter.trusted_infrastructure.NetworkAddress address;
             /// <summary>
             /// <p>Certificate chain used to establish an TLS/SSL connection to the service.</p>
             /// </summary>
@@ -401,7 +401,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
             /// Getter for Address
             /// </summary>
             /// <returns></returns>
-            public evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress GetAddress() {
+            public evteto.vcenter.trusted_infrastructure.NetworkAddress GetAddress() {
                 // This returns the stored reference, so edits to the returned address change this
                 // Info.
                 return this.address;
@@ -410,7 +410,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
             /// Setter for Address
             /// </summary>
             /// <param name="address"></param>
-            public void SetAddress(evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress address) {
+            public void SetAddress(evteto.vcenter.trusted_infrastructure.NetworkAddress address) {
                 this.address = address;
             }
 
@@ -575,7 +575,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
                 /// <p>Network address of the kms service.</p>
                 /// 
                 /// </summary>
-                private evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress address;
+                private evteto.vcenter.trusted_infrastructure.NetworkAddress address;
 
                 /// <summary>
                 /// <p>Certificate chain used to establish an TLS/SSL connection to the service.</p>
@@ -607,7 +607,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
                 /// <param name="trustedCA">Certificate chain used to establish an TLS/SSL connection to the service.</param>
                 /// <param name="group_">The access group to which this service belongs.</param>
                 /// <param name="trustAuthorityCluster">Identifier of the cluster for service attestation., when methods return a value of this class as a return value, the attribute will be an identifier for the resource type: <code>ClusterComputeResource</code>., when methods accept a value of this class as a parameter, the attribute must be an identifier for the resource type: <code>ClusterComputeResource</code>.</param>
-                public Builder(evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress address, X509CertChain trustedCA, string group_, string trustAuthorityCluster) { 
+                public Builder(evteto.vcenter.trusted_infrastructure.NetworkAddress address, X509CertChain trustedCA, string group_, string trustAuthorityCluster) { 
                     // All four fields are required by the constructor signature, but none is
                     // checked here, so null is carried into Build unchanged.
                     this.address = address;
@@ -1090,7 +1090,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
             /// match any of the specified <code>NetworkAddress</code> structures. If null,
             /// services are not filtered by network address.</p>
             /// </summary>
-            private System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress> address;
+            private System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.NetworkAddress> address;
             /// <summary>
             /// <p>Select {@link ServicesTypes.Summary#group} that match any of the
             /// specified group names. If null, services are not filtered.</p>
@@ -1155,14 +1155,14 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
             /// Getter for Address
             /// </summary>
             /// <returns></returns>
-            public global::System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress> GetAddress() {
+            public global::System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.NetworkAddress> GetAddress() {
                 return this.address;
             }
             /// <summary>
             /// Setter for Address
             /// </summary>
             /// <param name="address"></param>
-            public void SetAddress(global::System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress> address) {
+            public void SetAddress(global::System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.NetworkAddress> address) {
                 // Address is a List, not a set, so duplicate addresses are kept as given.
                 this.address = address;
             }
@@ -1321,7 +1321,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
                 /// services are not filtered by network address.</p>
                 /// 
                 /// </summary>
-                private System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress> address;
+                private System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.NetworkAddress> address;
 
                 /// <summary>
                 /// <p>Select {@link ServicesTypes.Summary#group} that match any of the
@@ -1362,7 +1362,7 @@ namespace evteto.vcenter.trusted_infrastructure.trusted_clusters.kms {
                 /// </summary>
                 /// <param name="address">Select kms service instances whose {@link ServicesTypes.Summary#address} match any of the specified <code>NetworkAddress</code> structures. If null, services are not filtered by network address.</param>
                 /// <returns>Builder instance</returns>
-                public ServicesTypes.FilterSpec.Builder SetAddress(System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.trusted_clusters.kms.NetworkAddress> address) {
+                public ServicesTypes.FilterSpec.Builder SetAddress(System.Collections.Generic.List<evteto.vcenter.trusted_infrastructure.NetworkAddress> address) {
                     // Null here means no filtering by network address.
                     this.address = address;
                     return this;

@@ -77,7 +77,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public void Move( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  string newPath,  global::System.Nullable<System.Boolean> overwrite) {
+        public void Move( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  string newPath,  global::System.Nullable<System.Boolean> overwrite) {
             // This overload only forwards the call, passing null for both the progress callback
             // and the invocation config. The request is built only in the seven-argument overload.
             Move(vm, credentials, path, newPath, overwrite, null, null);
@@ -113,7 +113,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public void Move( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  string newPath,  global::System.Nullable<System.Boolean> overwrite,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public void Move( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  string newPath,  global::System.Nullable<System.Boolean> overwrite,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // A new builder is created on every call, so concurrent calls through one stub never
             // share input state. moveInput.Value seeds the builder and is passed again to
             // InvokeMethod as the input definition, so both must name the same definition.
@@ -174,7 +174,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public global::System.Threading.Tasks.Task MoveAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  string newPath,  global::System.Nullable<System.Boolean> overwrite) {
+        public global::System.Threading.Tasks.Task MoveAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  string newPath,  global::System.Nullable<System.Boolean> overwrite) {
             // This overload forwards to the full async Move with null for the progress callback
             // and the config, and returns its Task unchanged.
             return MoveAsync(vm, credentials, path, newPath, overwrite, null, null);
@@ -210,7 +210,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public Task MoveAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  string newPath,  global::System.Nullable<System.Boolean> overwrite,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public Task MoveAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  string newPath,  global::System.Nullable<System.Boolean> overwrite,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // This uses the same moveInput definition as the blocking Move, both to seed the
             // builder and again in the invocation.
             StructValueBuilder _inputValue = new StructValueBuilder(FilesDefinitions.moveInput.Value, converter);
@@ -249,7 +249,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public void Update( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FileAttributesUpdateSpec fileAttributes) {
+        public void Update( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FileAttributesUpdateSpec fileAttributes) {
             // This forwards to the full Update with null for the progress callback and the
             // invocation config.
             Update(vm, credentials, path, fileAttributes, null, null);
@@ -270,7 +270,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public void Update( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FileAttributesUpdateSpec fileAttributes,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public void Update( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FileAttributesUpdateSpec fileAttributes,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // The builder is seeded with updateInput.Value, and that same definition is handed to
             // InvokeMethod below.
             StructValueBuilder _inputValue = new StructValueBuilder(FilesDefinitions.updateInput.Value, converter);
@@ -303,7 +303,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public global::System.Threading.Tasks.Task UpdateAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FileAttributesUpdateSpec fileAttributes) {
+        public global::System.Threading.Tasks.Task UpdateAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FileAttributesUpdateSpec fileAttributes) {
             // This forwards to the full UpdateAsync with two nulls and returns that Task.
             return UpdateAsync(vm, credentials, path, fileAttributes, null, null);
         }
@@ -323,7 +323,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public Task UpdateAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FileAttributesUpdateSpec fileAttributes,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public Task UpdateAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FileAttributesUpdateSpec fileAttributes,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // This uses the same updateInput definition as the blocking Update.
             StructValueBuilder _inputValue = new StructValueBuilder(FilesDefinitions.updateInput.Value, converter);
             _inputValue.AddStructField("vm", vm);
@@ -360,7 +360,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public void Delete( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path) {
+        public void Delete( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path) {
             // This forwards to the full Delete with no progress callback and no invocation config.
             Delete(vm, credentials, path, null, null);
         }
@@ -388,7 +388,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public void Delete( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public void Delete( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // The builder is seeded with deleteInput.Value, which is also passed to InvokeMethod
             // as the input definition.
             StructValueBuilder _inputValue = new StructValueBuilder(FilesDefinitions.deleteInput.Value, converter);
@@ -424,7 +424,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public global::System.Threading.Tasks.Task DeleteAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path) {
+        public global::System.Threading.Tasks.Task DeleteAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path) {
             // This forwards to the full DeleteAsync with two nulls and returns its Task.
             return DeleteAsync(vm, credentials, path, null, null);
         }
@@ -452,7 +452,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public Task DeleteAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public Task DeleteAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // This uses the same deleteInput definition as the blocking Delete.
             StructValueBuilder _inputValue = new StructValueBuilder(FilesDefinitions.deleteInput.Value, converter);
             _inputValue.AddStructField("vm", vm);
@@ -481,7 +481,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public evteto.vcenter.vm.guest.filesystem.FilesTypes.Info Get( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path) {
+        public evteto.vcenter.vm.guest.filesystem.FilesTypes.Info Get( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path) {
             // This forwards to the full Get with two nulls and returns its Info result unchanged.
             return Get(vm, credentials, path, null, null);
         }
@@ -503,7 +503,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public evteto.vcenter.vm.guest.filesystem.FilesTypes.Info Get( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public evteto.vcenter.vm.guest.filesystem.FilesTypes.Info Get( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // The builder is seeded with get_Input.Value, and the same definition is passed again
             // in the invocation below.
             StructValueBuilder _inputValue = new StructValueBuilder(FilesDefinitions.get_Input.Value, converter);
@@ -536,7 +536,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public global::System.Threading.Tasks.Task<evteto.vcenter.vm.guest.filesystem.FilesTypes.Info> GetAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path) {
+        public global::System.Threading.Tasks.Task<evteto.vcenter.vm.guest.filesystem.FilesTypes.Info> GetAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path) {
             // This forwards to the full GetAsync with two nulls.
             return GetAsync(vm, credentials, path, null, null);
         }
@@ -558,7 +558,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public Task<evteto.vcenter.vm.guest.filesystem.FilesTypes.Info> GetAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public Task<evteto.vcenter.vm.guest.filesystem.FilesTypes.Info> GetAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // This uses the same get_Input definition as the blocking Get.
             StructValueBuilder _inputValue = new StructValueBuilder(FilesDefinitions.get_Input.Value, converter);
             _inputValue.AddStructField("vm", vm);
@@ -600,7 +600,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public string CreateTemporary( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string prefix,  string suffix,  string parentPath) {
+        public string CreateTemporary( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string prefix,  string suffix,  string parentPath) {
             // This forwards to the full CreateTemporary with two nulls and returns its string
             // unchanged.
             return CreateTemporary(vm, credentials, prefix, suffix, parentPath, null, null);
@@ -635,7 +635,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public string CreateTemporary( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string prefix,  string suffix,  string parentPath,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public string CreateTemporary( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string prefix,  string suffix,  string parentPath,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // The builder is seeded with createTemporaryInput.Value, and the same definition is
             // used again for the invocation.
             StructValueBuilder _inputValue = new StructValueBuilder(FilesDefinitions.createTemporaryInput.Value, converter);
@@ -685,7 +685,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public global::System.Threading.Tasks.Task<string> CreateTemporaryAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string prefix,  string suffix,  string parentPath) {
+        public global::System.Threading.Tasks.Task<string> CreateTemporaryAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string prefix,  string suffix,  string parentPath) {
             // This forwards to the full CreateTemporaryAsync with two nulls.
             return CreateTemporaryAsync(vm, credentials, prefix, suffix, parentPath, null, null);
         }
@@ -719,7 +719,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public Task<string> CreateTemporaryAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string prefix,  string suffix,  string parentPath,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public Task<string> CreateTemporaryAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string prefix,  string suffix,  string parentPath,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // This uses the same createTemporaryInput definition as the blocking CreateTemporary.
             StructValueBuilder _inputValue = new StructValueBuilder(FilesDefinitions.createTemporaryInput.Value, converter);
             _inputValue.AddStructField("vm", vm);
@@ -754,7 +754,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public evteto.vcenter.vm.guest.filesystem.FilesTypes.ListResult List( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.IterationSpec iteration,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FilterSpec filter) {
+        public evteto.vcenter.vm.guest.filesystem.FilesTypes.ListResult List( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.IterationSpec iteration,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FilterSpec filter) {
             // This forwards to the full List with two nulls and returns its ListResult.
             return List(vm, credentials, path, iteration, filter, null, null);
         }
@@ -777,7 +777,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public evteto.vcenter.vm.guest.filesystem.FilesTypes.ListResult List( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.IterationSpec iteration,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FilterSpec filter,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public evteto.vcenter.vm.guest.filesystem.FilesTypes.ListResult List( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.IterationSpec iteration,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FilterSpec filter,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // The builder is seeded with listInput.Value, and the same definition is passed to
             // InvokeMethod.
             StructValueBuilder _inputValue = new StructValueBuilder(FilesDefinitions.listInput.Value, converter);
@@ -817,7 +817,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public global::System.Threading.Tasks.Task<evteto.vcenter.vm.guest.filesystem.FilesTypes.ListResult> ListAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.IterationSpec iteration,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FilterSpec filter) {
+        public global::System.Threading.Tasks.Task<evteto.vcenter.vm.guest.filesystem.FilesTypes.ListResult> ListAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.IterationSpec iteration,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FilterSpec filter) {
             // This forwards to the full ListAsync with two nulls and returns its Task.
             return ListAsync(vm, credentials, path, iteration, filter, null, null);
         }
@@ -840,7 +840,7 @@ namespace evteto.vcenter.vm.guest.filesystem{
         /// <exception cref="evteto.vapi.std.errors.Unauthorized"> if vCenter Server authorization fails.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unauthenticated"> if no credentials are provided.</exception>
         /// <exception cref="evteto.vapi.std.errors.Unsupported"> if the guest OS is not recognized or is not supported for this operation.</exception>
-        public Task<evteto.vcenter.vm.guest.filesystem.FilesTypes.ListResult> ListAsync( string vm,  evteto.vcenter.vm.guest.filesystem.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.IterationSpec iteration,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FilterSpec filter,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public Task<evteto.vcenter.vm.guest.filesystem.FilesTypes.ListResult> ListAsync( string vm,  evteto.vcenter.vm.guest.Credentials credentials,  string path,  evteto.vcenter.vm.guest.filesystem.FilesTypes.IterationSpec iteration,  evteto.vcenter.vm.guest.filesystem.FilesTypes.FilterSpec filter,  global::System.Action<evteto.vapi.std.Progress> _progress,  evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // This uses the same listInput definition as the blocking List.
             StructValueBuilder _inputValue = new StructValueBuilder(FilesDefinitions.listInput.Value, converter);
             _inputValue.AddStructField("vm", vm);

@@ -30,12 +30,23 @@ public class HashiCorpVaultConfig
 
 public class LdapAuthenticationParameters
 {
-	public string Username { get; set; }
+	public LdapAuthenticationParameters(string username, string password)
+	{
+		Username = username;
+		Password = password;
+	}
 
-	public string Password { get; set; }
+	public string Username { get; }
+
+	public string Password { get; }
 }
 
 public class TokenAuthenticationParameters
 {
-	public string Token { get; set; }
+	public TokenAuthenticationParameters(string token)
+	{
+		Token = token;
+	}
+
+	public string Token { get; }
 }

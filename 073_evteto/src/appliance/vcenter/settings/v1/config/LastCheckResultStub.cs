@@ -17,7 +17,7 @@ namespace evteto.appliance.vcenter.settings.v1.config {
         /// <summary>
         /// Same call with no progress callback and no invocation config.
         /// </summary>
-        public evteto.appliance.vcenter.settings.v1.config.CheckResult Get() {
+        public evteto.appliance.vcenter.settings.v1.CheckResult Get() {
             return Get(null, null);
         }
         /// <summary>
@@ -25,7 +25,7 @@ namespace evteto.appliance.vcenter.settings.v1.config {
         /// declared errors are error, not found, service unavailable and unauthenticated. Each is
         /// loaded lazily when needed.
         /// </summary>
-        public evteto.appliance.vcenter.settings.v1.config.CheckResult Get(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public evteto.appliance.vcenter.settings.v1.CheckResult Get(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // No fields are set because the input struct defines none.
             evteto.vapi.bindings.StructValueBuilder _argsBuilder = new evteto.vapi.bindings.StructValueBuilder(evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Input.Value, converter);
             return InvokeMethod<evteto.appliance.vcenter.settings.v1.config.CheckResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _argsBuilder, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Input.Value, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -45,14 +45,14 @@ namespace evteto.appliance.vcenter.settings.v1.config {
         /// <summary>
         /// Asynchronous form with no progress callback and no invocation config.
         /// </summary>
-        public Task<evteto.appliance.vcenter.settings.v1.config.CheckResult> GetAsync() {
+        public Task<evteto.appliance.vcenter.settings.v1.CheckResult> GetAsync() {
             return GetAsync(null, null);
         }
         /// <summary>
         /// Mirrors the synchronous Get. Its input type, output type and error list must stay in
         /// step with it.
         /// </summary>
-        public Task<evteto.appliance.vcenter.settings.v1.config.CheckResult> GetAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+        public Task<evteto.appliance.vcenter.settings.v1.CheckResult> GetAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             evteto.vapi.bindings.StructValueBuilder _argsBuilder = new evteto.vapi.bindings.StructValueBuilder(evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Input.Value, converter);
             return InvokeMethodAsync<evteto.appliance.vcenter.settings.v1.config.CheckResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _argsBuilder, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Input.Value, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
                 return evteto.vapi.std.errors.StructDefinitions.error.Value;

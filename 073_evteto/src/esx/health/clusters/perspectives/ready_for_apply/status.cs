@@ -8,9 +8,9 @@ public interface Status : evteto.vapi.bindings.IService {
     /// Same exclusion rule as the other perspectives: names in the set are skipped, duplicates
     /// collapse.
     /// </summary>
-    evteto.esx.health.clusters.StatusInfo Check(string cluster, System.Collections.Generic.HashSet<string> excludeChecks);
-    evteto.esx.health.clusters.StatusInfo Check(string cluster, System.Collections.Generic.HashSet<string> excludeChecks, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-    System.Threading.Tasks.Task<evteto.esx.health.clusters.StatusInfo> CheckAsync(string cluster, System.Collections.Generic.HashSet<string> excludeChecks);
-    System.Threading.Tasks.Task<evteto.esx.health.clusters.StatusInfo> CheckAsync(string cluster, System.Collections.Generic.HashSet<string> excludeChecks, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+    evteto.esx.health.StatusInfo Check(string cluster, System.Collections.Generic.HashSet<string> excludeChecks);
+    evteto.esx.health.StatusInfo Check(string cluster, System.Collections.Generic.HashSet<string> excludeChecks, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+    System.Threading.Tasks.Task<evteto.esx.health.StatusInfo> CheckAsync(string cluster, System.Collections.Generic.HashSet<string> excludeChecks);
+    System.Threading.Tasks.Task<evteto.esx.health.StatusInfo> CheckAsync(string cluster, System.Collections.Generic.HashSet<string> excludeChecks, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
 }
 }

@@ -26,7 +26,7 @@ public class ApplyImpactTypes {
         /// <seealso cref="ClusterImpact.#_commit"/>
         private string commit;
         /// <seealso cref="ClusterImpact.#_hostInfo"/>
-        private System.Collections.Generic.Dictionary<string, evteto.esx.settings.clusters.software.reports.HostInfo> hostInfo = null;
+        private System.Collections.Generic.Dictionary<string, evteto.esx.settings.HostInfo> hostInfo = null;
 
         /// <summary>
         /// Refers to the instance of <see cref="evteto.vapi.data.StructValue"/> that
@@ -163,7 +163,7 @@ public class ApplyImpactTypes {
         /// <returns>
         /// Value held by the field <c>ClusterImpact.hostInfo</c>.
         /// </returns>
-        public System.Collections.Generic.Dictionary<string, evteto.esx.settings.clusters.software.reports.HostInfo> GetHostInfo() {
+        public System.Collections.Generic.Dictionary<string, evteto.esx.settings.HostInfo> GetHostInfo() {
             return hostInfo;
         }
 
@@ -175,7 +175,7 @@ public class ApplyImpactTypes {
         /// New value to be stored in the field
         /// <c>ClusterImpact.hostInfo</c>.
         /// </param>
-        public void SetHostInfo(System.Collections.Generic.Dictionary<string, evteto.esx.settings.clusters.software.reports.HostInfo> hostInfo) {
+        public void SetHostInfo(System.Collections.Generic.Dictionary<string, evteto.esx.settings.HostInfo> hostInfo) {
             this.hostInfo = hostInfo;
         }
 
@@ -265,12 +265,12 @@ public class ApplyImpactTypes {
             /// <seealso cref="ClusterImpact.#_commit"/>
             private string commit;
             /// <seealso cref="ClusterImpact.#_hostInfo"/>
-            private System.Collections.Generic.Dictionary<string, evteto.esx.settings.clusters.software.reports.HostInfo> hostInfo = null;
+            private System.Collections.Generic.Dictionary<string, evteto.esx.settings.HostInfo> hostInfo = null;
             /// <summary>
             /// All four members are required for a ClusterImpact, so the builder takes them up
             /// front and offers no setters. The list and dictionaries are kept by reference.
             /// </summary>
-            public Builder(System.Collections.Generic.List<evteto.esx.settings.clusters.software.reports.ApplyImpactTypes.Impact> impact, System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.esx.settings.clusters.software.reports.ApplyImpactTypes.Impact>> hostImpact, string commit, System.Collections.Generic.Dictionary<string, evteto.esx.settings.clusters.software.reports.HostInfo> hostInfo) {
+            public Builder(System.Collections.Generic.List<evteto.esx.settings.clusters.software.reports.ApplyImpactTypes.Impact> impact, System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.esx.settings.clusters.software.reports.ApplyImpactTypes.Impact>> hostImpact, string commit, System.Collections.Generic.Dictionary<string, evteto.esx.settings.HostInfo> hostInfo) {
                 this.impact = impact;
                 this.hostImpact = hostImpact;
                 this.commit = commit;

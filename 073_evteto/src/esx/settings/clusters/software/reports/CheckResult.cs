@@ -33,7 +33,7 @@ public sealed class CheckResult : evteto.vapi.bindings.IStaticStructure {
     /// <seealso cref="CheckResult.#_storageDeviceCompliance"/>
     private evteto.esx.settings.clusters.software.reports.StorageDeviceCompliance storageDeviceCompliance = null;
     /// <seealso cref="CheckResult.#_notifications"/>
-    private evteto.esx.settings.clusters.software.reports.Notifications notifications;
+    private evteto.esx.settings.Notifications notifications;
     /// <seealso cref="CheckResult.#_note"/>
     private evteto.vapi.std.LocalizableMessage note;
 
@@ -316,7 +316,7 @@ public sealed class CheckResult : evteto.vapi.bindings.IStaticStructure {
     /// <returns>
     /// Value held by the field <c>CheckResult.notifications</c>.
     /// </returns>
-    public evteto.esx.settings.clusters.software.reports.Notifications GetNotifications() {
+    public evteto.esx.settings.Notifications GetNotifications() {
         return notifications;
     }
 
@@ -458,7 +458,7 @@ public sealed class CheckResult : evteto.vapi.bindings.IStaticStructure {
         /// <seealso cref="CheckResult.#_storageDeviceCompliance"/>
         private evteto.esx.settings.clusters.software.reports.StorageDeviceCompliance storageDeviceCompliance = null;
         /// <seealso cref="CheckResult.#_notifications"/>
-        private evteto.esx.settings.clusters.software.reports.Notifications notifications;
+        private evteto.esx.settings.Notifications notifications;
         /// <seealso cref="CheckResult.#_note"/>
         private evteto.vapi.std.LocalizableMessage note;
         /// <param name="status">
@@ -481,7 +481,7 @@ public sealed class CheckResult : evteto.vapi.bindings.IStaticStructure {
         /// <param name="note">
         /// Additional relevant details.
         /// </param>
-        public Builder(ComplianceStatus status, System.DateTimeOffset scanTime, string baseImageVersion, evteto.esx.settings.clusters.software.reports.Notifications notifications, evteto.vapi.std.LocalizableMessage note) {
+        public Builder(ComplianceStatus status, System.DateTimeOffset scanTime, string baseImageVersion, evteto.esx.settings.Notifications notifications, evteto.vapi.std.LocalizableMessage note) {
             // The five required members come in through the constructor. The six optional ones
             // start as null and have chained setters. Objects passed in are kept by reference.
             this.status = status;

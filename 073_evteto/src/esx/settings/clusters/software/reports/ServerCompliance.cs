@@ -33,7 +33,7 @@ namespace evteto.esx.settings.clusters.software.reports {
         /// <summary>
         /// Optional and null unless set. The Builder accepts it only through SetNotifications.
         /// </summary>
-        private evteto.esx.settings.clusters.software.reports.Notifications notifications;
+        private evteto.esx.settings.Notifications notifications;
         /// <summary>
         /// Readonly, so this instance always serializes into the same object, which _GetDataValue
         /// overwrites field by field.
@@ -109,14 +109,14 @@ namespace evteto.esx.settings.clusters.software.reports {
         /// <summary>
         /// Returns the value of the <see cref="evteto.esx.settings.clusters.software.reports.ServerCompliance.notifications"/> field.
         /// </summary>
-        public evteto.esx.settings.clusters.software.reports.Notifications GetNotifications() {
+        public evteto.esx.settings.Notifications GetNotifications() {
             return notifications;
         }
 
         /// <summary>
         /// Sets the value of the <see cref="evteto.esx.settings.clusters.software.reports.ServerCompliance.notifications"/> field.
         /// </summary>
-        public void SetNotifications(evteto.esx.settings.clusters.software.reports.Notifications notifications) {
+        public void SetNotifications(evteto.esx.settings.Notifications notifications) {
             this.notifications = notifications;
         }
 
@@ -210,7 +210,7 @@ namespace evteto.esx.settings.clusters.software.reports {
             private List<evteto.esx.settings.clusters.software.reports.ServerComplianceInfo> compliantServers;
             private List<evteto.esx.settings.clusters.software.reports.ServerComplianceInfo> noncompliantServers;
             private List<evteto.esx.settings.clusters.software.reports.ServerComplianceInfo> unknownServers;
-            private evteto.esx.settings.clusters.software.reports.Notifications notifications;
+            private evteto.esx.settings.Notifications notifications;
 
 
             /// <summary>
@@ -250,7 +250,7 @@ namespace evteto.esx.settings.clusters.software.reports {
             /// <returns>
             /// Builder instance for this ServerCompliance.
             /// </returns>
-            public evteto.esx.settings.clusters.software.reports.ServerCompliance.Builder SetNotifications(evteto.esx.settings.clusters.software.reports.Notifications notifications) {
+            public evteto.esx.settings.clusters.software.reports.ServerCompliance.Builder SetNotifications(evteto.esx.settings.Notifications notifications) {
                 this.notifications = notifications;
                 return this;
             }

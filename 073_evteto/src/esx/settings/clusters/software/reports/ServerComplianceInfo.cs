@@ -37,12 +37,12 @@ namespace evteto.esx.settings.clusters.software.reports {
         /// <summary>
         /// Map of hardware compatibility info for host names.
         /// </summary>
-        private Dictionary<string, evteto.esx.settings.clusters.software.reports.HostInfo> hostInfo;
+        private Dictionary<string, evteto.esx.settings.HostInfo> hostInfo;
 
         /// <summary>
         /// Optional and null unless set. The Builder takes it only through SetNotifications.
         /// </summary>
-        private evteto.esx.settings.clusters.software.reports.Notifications notifications;
+        private evteto.esx.settings.Notifications notifications;
         /// <summary>
         /// Overwritten in place by each _GetDataValue call and returned as is, never copied.
         /// </summary>
@@ -130,7 +130,7 @@ namespace evteto.esx.settings.clusters.software.reports {
         /// <summary>
         /// Returns the value of the <see cref="evteto.esx.settings.clusters.software.reports.ServerComplianceInfo.hostInfo"/> field.
         /// </summary>
-        public Dictionary<string, evteto.esx.settings.clusters.software.reports.HostInfo> GetHostInfo() {
+        public Dictionary<string, evteto.esx.settings.HostInfo> GetHostInfo() {
             // Returns the live dictionary keyed by host name. Adding or removing hosts through it
             // changes this record.
             return hostInfo;
@@ -139,7 +139,7 @@ namespace evteto.esx.settings.clusters.software.reports {
         /// <summary>
         /// Sets the value of the <see cref="evteto.esx.settings.clusters.software.reports.ServerComplianceInfo.hostInfo"/> field.
         /// </summary>
-        public void SetHostInfo(Dictionary<string, evteto.esx.settings.clusters.software.reports.HostInfo> hostInfo) {
+        public void SetHostInfo(Dictionary<string, evteto.esx.settings.HostInfo> hostInfo) {
             // Stored as given. Because the keys are host names in a Dictionary, one host can have
             // at most one entry.
             this.hostInfo = hostInfo;
@@ -148,14 +148,14 @@ namespace evteto.esx.settings.clusters.software.reports {
         /// <summary>
         /// Returns the value of the <see cref="evteto.esx.settings.clusters.software.reports.ServerComplianceInfo.notifications"/> field.
         /// </summary>
-        public evteto.esx.settings.clusters.software.reports.Notifications GetNotifications() {
+        public evteto.esx.settings.Notifications GetNotifications() {
             return notifications;
         }
 
         /// <summary>
         /// Sets the value of the <see cref="evteto.esx.settings.clusters.software.reports.ServerComplianceInfo.notifications"/> field.
         /// </summary>
-        public void SetNotifications(evteto.esx.settings.clusters.software.reports.Notifications notifications) {
+        public void SetNotifications(evteto.esx.settings.Notifications notifications) {
             this.notifications = notifications;
         }
 
@@ -251,8 +251,8 @@ namespace evteto.esx.settings.clusters.software.reports {
             private List<evteto.esx.settings.clusters.software.reports.ServerCompatibility> matches;
             private evteto.esx.settings.clusters.software.reports.ComplianceStatus modelCompatibility;
             private evteto.esx.settings.clusters.software.reports.ComplianceStatusDetail statusDetail;
-            private Dictionary<string, evteto.esx.settings.clusters.software.reports.HostInfo> hostInfo;
-            private evteto.esx.settings.clusters.software.reports.Notifications notifications;
+            private Dictionary<string, evteto.esx.settings.HostInfo> hostInfo;
+            private evteto.esx.settings.Notifications notifications;
 
 
             /// <summary>
@@ -283,7 +283,7 @@ namespace evteto.esx.settings.clusters.software.reports {
                 List<evteto.esx.settings.clusters.software.reports.ServerCompatibility> matches,
                 evteto.esx.settings.clusters.software.reports.ComplianceStatus modelCompatibility,
                 evteto.esx.settings.clusters.software.reports.ComplianceStatusDetail statusDetail,
-                Dictionary<string, evteto.esx.settings.clusters.software.reports.HostInfo> hostInfo
+                Dictionary<string, evteto.esx.settings.HostInfo> hostInfo
                 ) {
                 // Every constructor argument is mandatory. Nothing here checks the server, the
                 // status values or the collections for null.
@@ -303,7 +303,7 @@ namespace evteto.esx.settings.clusters.software.reports {
             /// <returns>
             /// Builder instance for this ServerComplianceInfo.
             /// </returns>
-            public evteto.esx.settings.clusters.software.reports.ServerComplianceInfo.Builder SetNotifications(evteto.esx.settings.clusters.software.reports.Notifications notifications) {
+            public evteto.esx.settings.clusters.software.reports.ServerComplianceInfo.Builder SetNotifications(evteto.esx.settings.Notifications notifications) {
                 this.notifications = notifications;
                 return this;
             }

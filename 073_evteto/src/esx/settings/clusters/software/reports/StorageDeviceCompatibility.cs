@@ -68,7 +68,7 @@ namespace evteto.esx.settings.clusters.software.reports {
         /// <summary>
         /// Optional. Null unless set through SetNotifications.
         /// </summary>
-        private evteto.esx.settings.clusters.software.reports.Notifications notifications;
+        private evteto.esx.settings.Notifications notifications;
         /// <summary>
         /// Readonly struct value that each _GetDataValue call overwrites in place and returns
         /// without copying.
@@ -243,14 +243,14 @@ namespace evteto.esx.settings.clusters.software.reports {
         /// <summary>
         /// Returns the value of the <see cref="evteto.esx.settings.clusters.software.reports.StorageDeviceCompatibility.notifications"/> field.
         /// </summary>
-        public evteto.esx.settings.clusters.software.reports.Notifications GetNotifications() {
+        public evteto.esx.settings.Notifications GetNotifications() {
             return notifications;
         }
 
         /// <summary>
         /// Sets the value of the <see cref="evteto.esx.settings.clusters.software.reports.StorageDeviceCompatibility.notifications"/> field.
         /// </summary>
-        public void SetNotifications(evteto.esx.settings.clusters.software.reports.Notifications notifications) {
+        public void SetNotifications(evteto.esx.settings.Notifications notifications) {
             this.notifications = notifications;
         }
 
@@ -362,7 +362,7 @@ namespace evteto.esx.settings.clusters.software.reports {
             private System.Uri compatibilityGuideLink;
             private bool usedForCompliance;
             private bool userSelected;
-            private evteto.esx.settings.clusters.software.reports.Notifications notifications;
+            private evteto.esx.settings.Notifications notifications;
 
 
             /// <summary>
@@ -467,7 +467,7 @@ namespace evteto.esx.settings.clusters.software.reports {
             /// <returns>
             /// Builder instance for this StorageDeviceCompatibility.
             /// </returns>
-            public evteto.esx.settings.clusters.software.reports.StorageDeviceCompatibility.Builder SetNotifications(evteto.esx.settings.clusters.software.reports.Notifications notifications) {
+            public evteto.esx.settings.clusters.software.reports.StorageDeviceCompatibility.Builder SetNotifications(evteto.esx.settings.Notifications notifications) {
                 this.notifications = notifications;
                 return this;
             }

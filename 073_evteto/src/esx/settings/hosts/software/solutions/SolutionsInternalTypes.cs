@@ -194,7 +194,7 @@ public class SolutionsInternalTypes
         /// </summary>
         private System.DateTimeOffset startTime;
         private System.DateTimeOffset endTime;
-        private evteto.esx.settings.hosts.software.solutions.Notifications notifications;
+        private evteto.esx.settings.Notifications notifications;
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
         /// <summary>
@@ -267,7 +267,7 @@ public class SolutionsInternalTypes
         /// <summary>
         /// <para>Returns the value of field <c>notifications</c>.</para>
         /// </summary>
-        public evteto.esx.settings.hosts.software.solutions.Notifications GetNotifications()
+        public evteto.esx.settings.Notifications GetNotifications()
         {
             return notifications;
         }
@@ -276,7 +276,7 @@ public class SolutionsInternalTypes
         /// <para>Sets the value of field <c>notifications</c>.</para>
         /// </summary>
         /// <param name="notifications"><para>Value to set</para></param>
-        public void SetNotifications(evteto.esx.settings.hosts.software.solutions.Notifications notifications)
+        public void SetNotifications(evteto.esx.settings.Notifications notifications)
         {
             this.notifications = notifications;
         }
@@ -488,7 +488,7 @@ public class SolutionsInternalTypes
             private ApplyStatus.Status status;
             private System.DateTimeOffset startTime;
             private System.DateTimeOffset endTime;
-            private evteto.esx.settings.hosts.software.solutions.Notifications notifications;
+            private evteto.esx.settings.Notifications notifications;
 
             /// <summary>
             /// Set the required fields using builder
@@ -497,7 +497,7 @@ public class SolutionsInternalTypes
             /// <param name="startTime"><para>Value to set</para></param>
             /// <param name="endTime"><para>Value to set</para></param>
             /// <param name="notifications"><para>Value to set</para></param>
-            public Builder(ApplyStatus.Status status, System.DateTimeOffset startTime, System.DateTimeOffset endTime, evteto.esx.settings.hosts.software.solutions.Notifications notifications)
+            public Builder(ApplyStatus.Status status, System.DateTimeOffset startTime, System.DateTimeOffset endTime, evteto.esx.settings.Notifications notifications)
             {
                 this.status = status;
                 this.startTime = startTime;
@@ -531,7 +531,7 @@ public class SolutionsInternalTypes
         /// </summary>
         private evteto.esx.settings.hosts.software.solutions.SolutionsInternalTypes.ApplyStatus status;
         private string commit;
-        private evteto.esx.settings.hosts.software.solutions.HostInfo hostInfo;
+        private evteto.esx.settings.HostInfo hostInfo;
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
         /// <summary>
@@ -587,7 +587,7 @@ public class SolutionsInternalTypes
         /// <summary>
         /// <para>Returns the value of field <c>hostInfo</c>.</para>
         /// </summary>
-        public evteto.esx.settings.hosts.software.solutions.HostInfo GetHostInfo()
+        public evteto.esx.settings.HostInfo GetHostInfo()
         {
             return hostInfo;
         }
@@ -596,7 +596,7 @@ public class SolutionsInternalTypes
         /// <para>Sets the value of field <c>hostInfo</c>.</para>
         /// </summary>
         /// <param name="hostInfo"><para>Value to set</para></param>
-        public void SetHostInfo(evteto.esx.settings.hosts.software.solutions.HostInfo hostInfo)
+        public void SetHostInfo(evteto.esx.settings.HostInfo hostInfo)
         {
             this.hostInfo = hostInfo;
         }
@@ -682,14 +682,14 @@ public class SolutionsInternalTypes
             /// </summary>
             private SolutionsInternalTypes.ApplyStatus status;
             private string commit;
-            private evteto.esx.settings.hosts.software.solutions.HostInfo hostInfo;
+            private evteto.esx.settings.HostInfo hostInfo;
 
             /// <summary>
             /// Set the required fields using builder
             /// </summary>
             /// <param name="commit"><para>Value to set</para></param>
             /// <param name="hostInfo"><para>Value to set</para></param>
-            public Builder(string commit, evteto.esx.settings.hosts.software.solutions.HostInfo hostInfo)
+            public Builder(string commit, evteto.esx.settings.HostInfo hostInfo)
             {
                 this.commit = commit;
                 this.hostInfo = hostInfo;
@@ -870,7 +870,7 @@ public class SolutionsInternalTypes
         private evteto.cis.task.Progress progress;
         private System.DateTimeOffset startTime;
         private System.DateTimeOffset endTime;
-        private evteto.esx.settings.hosts.software.solutions.Notifications notifications;
+        private evteto.esx.settings.Notifications notifications;
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
         /// <summary>
@@ -960,7 +960,7 @@ public class SolutionsInternalTypes
         /// <summary>
         /// <para>Returns the value of field <c>notifications</c>.</para>
         /// </summary>
-        public evteto.esx.settings.hosts.software.solutions.Notifications GetNotifications()
+        public evteto.esx.settings.Notifications GetNotifications()
         {
             return notifications;
         }
@@ -969,7 +969,7 @@ public class SolutionsInternalTypes
         /// <para>Sets the value of field <c>notifications</c>.</para>
         /// </summary>
         /// <param name="notifications"><para>Value to set</para></param>
-        public void SetNotifications(evteto.esx.settings.hosts.software.solutions.Notifications notifications)
+        public void SetNotifications(evteto.esx.settings.Notifications notifications)
         {
             this.notifications = notifications;
         }
@@ -1183,7 +1183,7 @@ public class SolutionsInternalTypes
             private evteto.cis.task.Progress progress;
             private System.DateTimeOffset startTime;
             private System.DateTimeOffset endTime;
-            private evteto.esx.settings.hosts.software.solutions.Notifications notifications;
+            private evteto.esx.settings.Notifications notifications;
 
             /// <summary>
             /// Set the required fields using builder
@@ -1192,7 +1192,7 @@ public class SolutionsInternalTypes
             /// <param name="startTime"><para>Value to set</para></param>
             /// <param name="endTime"><para>Value to set</para></param>
             /// <param name="notifications"><para>Value to set</para></param>
-            public Builder(RemoveStatus.Status status, System.DateTimeOffset startTime, System.DateTimeOffset endTime, evteto.esx.settings.hosts.software.solutions.Notifications notifications)
+            public Builder(RemoveStatus.Status status, System.DateTimeOffset startTime, System.DateTimeOffset endTime, evteto.esx.settings.Notifications notifications)
             {
                 this.status = status;
                 this.startTime = startTime;
@@ -1233,7 +1233,7 @@ public class SolutionsInternalTypes
     {
         private evteto.esx.settings.hosts.software.solutions.SolutionsInternalTypes.RemoveStatus status;
         private string commit;
-        private evteto.esx.settings.hosts.software.solutions.HostInfo hostInfo;
+        private evteto.esx.settings.HostInfo hostInfo;
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
         /// <summary>
@@ -1289,7 +1289,7 @@ public class SolutionsInternalTypes
         /// <summary>
         /// <para>Returns the value of field <c>hostInfo</c>.</para>
         /// </summary>
-        public evteto.esx.settings.hosts.software.solutions.HostInfo GetHostInfo()
+        public evteto.esx.settings.HostInfo GetHostInfo()
         {
             return hostInfo;
         }
@@ -1298,7 +1298,7 @@ public class SolutionsInternalTypes
         /// <para>Sets the value of field <c>hostInfo</c>.</para>
         /// </summary>
         /// <param name="hostInfo"><para>Value to set</para></param>
-        public void SetHostInfo(evteto.esx.settings.hosts.software.solutions.HostInfo hostInfo)
+        public void SetHostInfo(evteto.esx.settings.HostInfo hostInfo)
         {
             this.hostInfo = hostInfo;
         }
@@ -1384,14 +1384,14 @@ public class SolutionsInternalTypes
             /// </summary>
             private SolutionsInternalTypes.RemoveStatus status;
             private string commit;
-            private evteto.esx.settings.hosts.software.solutions.HostInfo hostInfo;
+            private evteto.esx.settings.HostInfo hostInfo;
 
             /// <summary>
             /// Set the required fields using builder
             /// </summary>
             /// <param name="commit"><para>Value to set</para></param>
             /// <param name="hostInfo"><para>Value to set</para></param>
-            public Builder(string commit, evteto.esx.settings.hosts.software.solutions.HostInfo hostInfo)
+            public Builder(string commit, evteto.esx.settings.HostInfo hostInfo)
             {
                 this.commit = commit;
                 this.hostInfo = hostInfo;

@@ -103,6 +103,30 @@ namespace Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Bootstrap
         /// Called by the Autofac service provider factory; core registrations go first, then the
         /// subclass ones, so the subclass hook runs after every core module is registered.
         /// </summary>
+        public void ConfigureServices(IServiceCollection services)
+        {
+            IMvcBuilder mvcBuilder = services.AddControllers()
+                .AddJsonOptions(ConfigureJsonOptions)
+                .ConfigureApiBehaviorOptions(options =>
+                    options.InvalidModelStateResponseFactory = actionContext =>
+                        new BadRequestObjectResult(ModelStateFormatter.FormatOutput(actionContext.ModelState)));
+            ConfigureControllers(mvcBuilder);
+
+            ConfigureAuthentication(services);
+            ConfigureAuthorization(services);
+
+            services.AddApiVersioning(options => options.ReportApiVersions = true);
+            services.AddVersionedApiExplorer(options =>
+            {
+                options.GroupNameFormat = "'v'VVV";
+                options.SubstituteApiVersionInUrl = true;
+            });
+
+            services.AddTransient<Microsoft.Extensions.Options.IConfigureOptions<SwaggerGenOptions>>(sp =>
+                new ConfigureSwaggerOptions(sp.GetRequiredService<IApiVersionDescriptionProvider>(), "Configuration Service REST API"));
+            services.AddSwaggerGen(ConfigureSwaggerGen);
+        }
+
         public void ConfigureContainer(ContainerBuilder autofacBuilder)
         {
             IIxdavanContainerBuilder containerBuilder = new IxdavanContainerBuilder(autofacBuilder);

@@ -29,7 +29,7 @@ public class SettingsBaseProfile : Profile
                 new HashiCorpVaultConfigModel(
                     hashiCorpVaultConfig.VaultAddress,
                     context.Mapper.Map<AuthenticationTypeModel>(hashiCorpVaultConfig.AuthenticationType),
-                    hashiCorpVaultConfig.AuthenticationType == AuthenticationType.LDAP
+                    hashiCorpVaultConfig.AuthenticationType == AuthenticationType.Ldap
                         ? context.Mapper.Map<UsernameAndPasswordAuthenticationParametersModel>(hashiCorpVaultConfig.LdapAuthenticationParameters)
                         : null,
                     hashiCorpVaultConfig.AuthenticationType == AuthenticationType.Token

@@ -3,6 +3,7 @@ using AutoMapper;
 using Ixdavan.ConfigurationService.Adapters.Core.Rest.Abstractions.Model.Appliance;
 using Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Abstractions.Model.Tasks;
 using Ixdavan.ConfigurationService.Driving.Ports.Tasks;
+using TaskMetadata = Ixdavan.ConfigurationService.Driving.Ports.Tasks.TaskMetadata;
 using Ixdavan.Infrastructure.Tasks.Abstractions;
 
 namespace Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Mapping;

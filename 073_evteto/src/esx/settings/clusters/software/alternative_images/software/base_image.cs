@@ -34,11 +34,11 @@ public class BaseImageStub : evteto.vapi.bindings.Stub, BaseImage, evteto.vapi.b
     public BaseImageStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config)
             : this(iApiProvider, null, config) {}
 
-    public evteto.esx.settings.clusters.software.alternative_images.software.BaseImageInfo Get(System.String cluster, System.String image) {
+    public evteto.esx.settings.BaseImageInfo Get(System.String cluster, System.String image) {
         // This overload sends no progress callback and no per-call configuration.
         return Get(cluster, image, null, null);
     }
-    public evteto.esx.settings.clusters.software.alternative_images.software.BaseImageInfo Get(System.String cluster, System.String image, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public evteto.esx.settings.BaseImageInfo Get(System.String cluster, System.String image, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
 
         // The builder is typed by get_Input, so the field names added below must be the ones that
         // struct declares.
@@ -71,14 +71,14 @@ public class BaseImageStub : evteto.vapi.bindings.Stub, BaseImage, evteto.vapi.b
         );
     }
 
-    public Task<evteto.esx.settings.clusters.software.alternative_images.software.BaseImageInfo> GetAsync(System.String cluster, System.String image) {
+    public Task<evteto.esx.settings.BaseImageInfo> GetAsync(System.String cluster, System.String image) {
         return GetAsync(cluster, image, null, null);
     }
     /// <summary>
     /// This builds the same arguments and error list as the blocking Get, so a change to one must
     /// be made to both.
     /// </summary>
-    public Task<evteto.esx.settings.clusters.software.alternative_images.software.BaseImageInfo> GetAsync(System.String cluster, System.String image, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Task<evteto.esx.settings.BaseImageInfo> GetAsync(System.String cluster, System.String image, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argsBuilder = new StructValueBuilder(evteto.esx.settings.clusters.software.alternative_images.software.BaseImageDefinitions.get_Input.Value, converter);
         _argsBuilder.AddStructField("cluster", cluster);
         _argsBuilder.AddStructField("image", image);

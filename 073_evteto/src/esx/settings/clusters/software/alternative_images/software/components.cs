@@ -80,11 +80,11 @@ public class ComponentsStub : evteto.vapi.bindings.Stub, Components, evteto.vapi
     public ComponentsStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.IStubConfiguration config)
             : this(iApiProvider, null, config) {}
 
-    public evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo Get(System.String cluster, System.String image, System.String component) {
+    public evteto.esx.settings.ComponentInfo Get(System.String cluster, System.String image, System.String component) {
         // This overload sends no progress callback and no per-call configuration.
         return Get(cluster, image, component, null, null);
     }
-    public evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo Get(System.String cluster, System.String image, System.String component, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public evteto.esx.settings.ComponentInfo Get(System.String cluster, System.String image, System.String component, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
 
         StructValueBuilder _argsBuilder = new StructValueBuilder(evteto.esx.settings.clusters.software.alternative_images.software.ComponentsDefinitions.get_Input.Value, converter);
         _argsBuilder.AddStructField("cluster", cluster);
@@ -115,13 +115,13 @@ public class ComponentsStub : evteto.vapi.bindings.Stub, Components, evteto.vapi
         );
     }
 
-    public Task<evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo> GetAsync(System.String cluster, System.String image, System.String component) {
+    public Task<evteto.esx.settings.ComponentInfo> GetAsync(System.String cluster, System.String image, System.String component) {
         return GetAsync(cluster, image, component, null, null);
     }
     /// <summary>
     /// This must send the same arguments and errors as the blocking Get.
     /// </summary>
-    public Task<evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo> GetAsync(System.String cluster, System.String image, System.String component, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Task<evteto.esx.settings.ComponentInfo> GetAsync(System.String cluster, System.String image, System.String component, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argsBuilder = new StructValueBuilder(evteto.esx.settings.clusters.software.alternative_images.software.ComponentsDefinitions.get_Input.Value, converter);
         _argsBuilder.AddStructField("cluster", cluster);
         _argsBuilder.AddStructField("image", image);
@@ -148,10 +148,10 @@ public class ComponentsStub : evteto.vapi.bindings.Stub, Components, evteto.vapi
         );
     }
 
-    public Dictionary<System.String, evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo> List(System.String cluster, System.String image) {
+    public Dictionary<System.String, evteto.esx.settings.ComponentInfo> List(System.String cluster, System.String image) {
         return List(cluster, image, null, null);
     }
-    public Dictionary<System.String, evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo> List(System.String cluster, System.String image, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Dictionary<System.String, evteto.esx.settings.ComponentInfo> List(System.String cluster, System.String image, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
 
         // The builder uses listInput, which has no component field. Only the cluster and the image
         // are sent.
@@ -181,13 +181,13 @@ public class ComponentsStub : evteto.vapi.bindings.Stub, Components, evteto.vapi
         );
     }
 
-    public Task<Dictionary<System.String, evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo>> ListAsync(System.String cluster, System.String image) {
+    public Task<Dictionary<System.String, evteto.esx.settings.ComponentInfo>> ListAsync(System.String cluster, System.String image) {
         return ListAsync(cluster, image, null, null);
     }
     /// <summary>
     /// This must send the same arguments and errors as the blocking List.
     /// </summary>
-    public Task<Dictionary<System.String, evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo>> ListAsync(System.String cluster, System.String image, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+    public Task<Dictionary<System.String, evteto.esx.settings.ComponentInfo>> ListAsync(System.String cluster, System.String image, Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argsBuilder = new StructValueBuilder(evteto.esx.settings.clusters.software.alternative_images.software.ComponentsDefinitions.listInput.Value, converter);
         _argsBuilder.AddStructField("cluster", cluster);
         _argsBuilder.AddStructField("image", image);

@@ -14,10 +14,10 @@ namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
 				private evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Timezone timeZone;
         
 
-        private evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Timesync timeSync;
+        private evteto.appliance.Timesync timeSync;
         
 
-        private evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Ntp ntp;
+        private evteto.appliance.Ntp ntp;
         
 
 				/**
@@ -57,19 +57,19 @@ namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
 								this.timeZone = timeZone;
 			}
 			
-			public evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Timesync GetTimeSync() {
+			public evteto.appliance.Timesync GetTimeSync() {
 					return timeSync;
 			}
 
-			public void SetTimeSync(evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Timesync timeSync) {
+			public void SetTimeSync(evteto.appliance.Timesync timeSync) {
 								this.timeSync = timeSync;
 			}
 			
-			public evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Ntp GetNtp() {
+			public evteto.appliance.Ntp GetNtp() {
 					return ntp;
 			}
 
-			public void SetNtp(evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Ntp ntp) {
+			public void SetNtp(evteto.appliance.Ntp ntp) {
 								this.ntp = ntp;
 			}
 			
@@ -196,10 +196,10 @@ namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
 						private evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Timezone timeZone;
 				    
         
-						private evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Timesync timeSync;
+						private evteto.appliance.Timesync timeSync;
 				    
         
-						private evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Ntp ntp;
+						private evteto.appliance.Ntp ntp;
 				    
         
 						/**
@@ -217,13 +217,13 @@ namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
 				    }
 				    
         
-						public Builder SetTimeSync(evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Timesync timeSync) {
+						public Builder SetTimeSync(evteto.appliance.Timesync timeSync) {
 				       this.timeSync = timeSync;
 				       return this;
 				    }
 				    
         
-						public Builder SetNtp(evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Ntp ntp) {
+						public Builder SetNtp(evteto.appliance.Ntp ntp) {
 				       this.ntp = ntp;
 				       return this;
 				    }

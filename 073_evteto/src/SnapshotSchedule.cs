@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
+
+namespace evteto {
+    public sealed class SnapshotSchedule : IStaticStructure {
+        private evteto.snapservice.TimeUnit unit;
+        private long interval;
+        private readonly StructValue __origStructValue;
+
+        public SnapshotSchedule() : this(CreateEmptyStructValue()) {
+        }
+        private SnapshotSchedule(StructValue origStructValue) {
+            if (origStructValue == null) {
+                throw new System.NullReferenceException();
+            }
+            this.__origStructValue = origStructValue;
+        }
+        public evteto.snapservice.TimeUnit GetUnit() {
+            return this.unit;
+        }
+        public void SetUnit(evteto.snapservice.TimeUnit unit) {
+            this.unit = unit;
+        }
+        public long GetInterval() {
+            return this.interval;
+        }
+        public void SetInterval(long interval) {
+            this.interval = interval;
+        }
+        public StructType _GetType() {
+            return evteto.StructDefinitions.snapshotSchedule.Value;
+        }
+        public StructValue _GetDataValue() {
+            this.__origStructValue.SetField("unit", BindingsUtil.ToDataValue(this.unit, _GetType().GetField("unit")));
+            this.__origStructValue.SetField("interval", BindingsUtil.ToDataValue(this.interval, _GetType().GetField("interval")));
+            return this.__origStructValue;
+        }
+        public void _Validate() {
+            _GetType().Validate(_GetDataValue());
+        }
+        public bool _HasTypeNameOf<T>() where T : IStructure {
+            return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+        }
+        public T _ConvertTo<T>() where T : IStructure {
+            return BindingsUtil.ConvertTo<T>(this);
+        }
+        public override bool Equals(object obj) {
+            return BindingsUtil.AreEqual(this, obj);
+        }
+        public override int GetHashCode() {
+            return BindingsUtil.ComputeHashCode(this);
+        }
+        public override string ToString() {
+            return BindingsUtil.ConvertToString(this, this.__origStructValue);
+        }
+        private static StructValue CreateEmptyStructValue() {
+            return new StructValue(evteto.StructDefinitions.snapshotSchedule.Value.Name);
+        }
+    }
+}

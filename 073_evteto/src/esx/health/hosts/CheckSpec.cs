@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
+
+namespace evteto.esx.health.hosts {
+    public sealed class CheckSpec : IStaticStructure {
+        private Perspective perspective;
+        private evteto.esx.health.hosts.TargetSpec targetSpec;
+        private MaintenanceModeType maintenanceModeType;
+        private string vsanStrechedCluster;
+        private PreRemediationPowerAction evacuationAction;
+        private evteto.esx.health.MemoryReservationSpec memoryReservation;
+        private List<evteto.esx.health.UpgradeSpec> upgradeActions;
+        private HashSet<string> excludeChecks;
+        private HashSet<string> hosts;
+        private readonly StructValue __origStructValue;
+
+        public CheckSpec() : this(CreateEmptyStructValue()) {
+        }
+        private CheckSpec(StructValue origStructValue) {
+            if (origStructValue == null) {
+                throw new System.NullReferenceException();
+            }
+            this.__origStructValue = origStructValue;
+        }
+        public Perspective GetPerspective() {
+            return this.perspective;
+        }
+        public void SetPerspective(Perspective perspective) {
+            this.perspective = perspective;
+        }
+        public evteto.esx.health.hosts.TargetSpec GetTargetSpec() {
+            return this.targetSpec;
+        }
+        public void SetTargetSpec(evteto.esx.health.hosts.TargetSpec targetSpec) {
+            this.targetSpec = targetSpec;
+        }
+        public MaintenanceModeType GetMaintenanceModeType() {
+            return this.maintenanceModeType;
+        }
+        public void SetMaintenanceModeType(MaintenanceModeType maintenanceModeType) {
+            this.maintenanceModeType = maintenanceModeType;
+        }
+        public string GetVsanStrechedCluster() {
+            return this.vsanStrechedCluster;
+        }
+        public void SetVsanStrechedCluster(string vsanStrechedCluster) {
+            this.vsanStrechedCluster = vsanStrechedCluster;
+        }
+        public PreRemediationPowerAction GetEvacuationAction() {
+            return this.evacuationAction;
+        }
+        public void SetEvacuationAction(PreRemediationPowerAction evacuationAction) {
+            this.evacuationAction = evacuationAction;
+        }
+        public evteto.esx.health.MemoryReservationSpec GetMemoryReservation() {
+            return this.memoryReservation;
+        }
+        public void SetMemoryReservation(evteto.esx.health.MemoryReservationSpec memoryReservation) {
+            this.memoryReservation = memoryReservation;
+        }
+        public List<evteto.esx.health.UpgradeSpec> GetUpgradeActions() {
+            return this.upgradeActions;
+        }
+        public void SetUpgradeActions(List<evteto.esx.health.UpgradeSpec> upgradeActions) {
+            this.upgradeActions = upgradeActions;
+        }
+        public HashSet<string> GetExcludeChecks() {
+            return this.excludeChecks;
+        }
+        public void SetExcludeChecks(HashSet<string> excludeChecks) {
+            this.excludeChecks = excludeChecks;
+        }
+        public HashSet<string> GetHosts() {
+            return this.hosts;
+        }
+        public void SetHosts(HashSet<string> hosts) {
+            this.hosts = hosts;
+        }
+        public StructType _GetType() {
+            return evteto.esx.health.hosts.StructDefinitions.checkSpec.Value;
+        }
+        public StructValue _GetDataValue() {
+            this.__origStructValue.SetField("perspective", BindingsUtil.ToDataValue(this.perspective, _GetType().GetField("perspective")));
+            this.__origStructValue.SetField("target_spec", BindingsUtil.ToDataValue(this.targetSpec, _GetType().GetField("target_spec")));
+            this.__origStructValue.SetField("maintenance_mode_type", BindingsUtil.ToDataValue(this.maintenanceModeType, _GetType().GetField("maintenance_mode_type")));
+            this.__origStructValue.SetField("vsan_streched_cluster", BindingsUtil.ToDataValue(this.vsanStrechedCluster, _GetType().GetField("vsan_streched_cluster")));
+            this.__origStructValue.SetField("evacuation_action", BindingsUtil.ToDataValue(this.evacuationAction, _GetType().GetField("evacuation_action")));
+            this.__origStructValue.SetField("memory_reservation", BindingsUtil.ToDataValue(this.memoryReservation, _GetType().GetField("memory_reservation")));
+            this.__origStructValue.SetField("upgrade_actions", BindingsUtil.ToDataValue(this.upgradeActions, _GetType().GetField("upgrade_actions")));
+            this.__origStructValue.SetField("exclude_checks", BindingsUtil.ToDataValue(this.excludeChecks, _GetType().GetField("exclude_checks")));
+            this.__origStructValue.SetField("hosts", BindingsUtil.ToDataValue(this.hosts, _GetType().GetField("hosts")));
+            return this.__origStructValue;
+        }
+        public void _Validate() {
+            _GetType().Validate(_GetDataValue());
+        }
+        public bool _HasTypeNameOf<T>() where T : IStructure {
+            return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+        }
+        public T _ConvertTo<T>() where T : IStructure {
+            return BindingsUtil.ConvertTo<T>(this);
+        }
+        public override bool Equals(object obj) {
+            return BindingsUtil.AreEqual(this, obj);
+        }
+        public override int GetHashCode() {
+            return BindingsUtil.ComputeHashCode(this);
+        }
+        public override string ToString() {
+            return BindingsUtil.ConvertToString(this, this.__origStructValue);
+        }
+        private static StructValue CreateEmptyStructValue() {
+            return new StructValue(evteto.esx.health.hosts.StructDefinitions.checkSpec.Value.Name);
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
+
+namespace evteto.esx.settings.hosts {
+    public class DepotOverridesTypes {
+        public sealed class Depot : IStaticStructure {
+            private Uri location;
+            private readonly StructValue __origStructValue;
+
+            public Depot() : this(CreateEmptyStructValue()) {
+            }
+            private Depot(StructValue origStructValue) {
+                if (origStructValue == null) {
+                    throw new System.NullReferenceException();
+                }
+                this.__origStructValue = origStructValue;
+            }
+            public Uri GetLocation() {
+                return this.location;
+            }
+            public void SetLocation(Uri location) {
+                this.location = location;
+            }
+            public StructType _GetType() {
+                return evteto.esx.settings.hosts.DepotOverridesDefinitions.depot.Value;
+            }
+            public StructValue _GetDataValue() {
+                this.__origStructValue.SetField("location", BindingsUtil.ToDataValue(this.location, _GetType().GetField("location")));
+                return this.__origStructValue;
+            }
+            public void _Validate() {
+                _GetType().Validate(_GetDataValue());
+            }
+            public bool _HasTypeNameOf<T>() where T : IStructure {
+                return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+            }
+            public T _ConvertTo<T>() where T : IStructure {
+                return BindingsUtil.ConvertTo<T>(this);
+            }
+            public override bool Equals(object obj) {
+                return BindingsUtil.AreEqual(this, obj);
+            }
+            public override int GetHashCode() {
+                return BindingsUtil.ComputeHashCode(this);
+            }
+            public override string ToString() {
+                return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            }
+            private static StructValue CreateEmptyStructValue() {
+                return new StructValue(evteto.esx.settings.hosts.DepotOverridesDefinitions.depot.Value.Name);
+            }
+        }
+    }
+}
