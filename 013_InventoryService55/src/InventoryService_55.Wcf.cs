@@ -1,4 +1,4 @@
-namespace InventoryService_55 {
+namespace EvteTo.VimAutomation.ViCore.Impl.V1.InventoryService_55 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Xml.Serialization.XmlSerializerAssemblyAttribute()]
     [System.ServiceModel.ServiceContractAttribute(Namespace="urn:inventoryservice", ConfigurationName="InventoryService_55.DataservicePortType")]

@@ -11,7 +11,7 @@ using EvteTo.VimAutomation.Common.Util10.Certificate;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using static EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.Sdk.Srm
 {

@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
         public String User { get; set; }
 
         [Parameter]
-        [BaseCmdlet.SecureStringArgumentTransformation()]
+        [EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.SecureStringArgumentTransformation()]
         public SecureString Password { get; set; }
 
         [Parameter]

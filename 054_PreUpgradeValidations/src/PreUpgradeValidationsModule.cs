@@ -18,14 +18,14 @@ public class PreUpgradeValidationsModule : IxdavanModule
         builder.RegisterSingleton<SaasTweaksLoader>();
         builder.RegisterSingleton<XmlSerializerLibrariesLoader>();
         builder.RegisterSingleton<IValidationsCollection, ValidationsCollection>();
-        // Validator dependencies are configured from environment variables only, built here rather
-        // than resolved from the container.
+        // Validator dependencies are configured from the same settings as the program's: environment
+        // variables, then the command line, built here rather than resolved from the container.
         IIxdavanConfiguration configuration = GetIxdavanConfiguration();
         ValidationsCollectionDependencies.RegisterValidatorsDependencies(builder, configuration);
     }
 
     private static IIxdavanConfiguration GetIxdavanConfiguration()
     {
-        return new IxdavanConfigurationBuilder().AddEnvironmentVariables().Build();
+        return new IxdavanConfigurationBuilder().AddEnvironmentVariables(addDefaultValuesWhenMissing: true).AddCommandLine().Build();
     }
 }

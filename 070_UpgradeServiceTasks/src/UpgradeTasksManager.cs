@@ -167,8 +167,12 @@ public class UpgradeTasksManager : IUpgradeTasksManager
         await m_startLock.WaitAsync();
         try
         {
+            // A record left unfinished by an earlier run of the service (stale: nothing executes it)
+            // does not block; the continuation service deals with it.
             var tasks = await m_taskManager.GetAllTasks();
-            var taskInProgress = tasks.Values.FirstOrDefault(t => t.TaskRecord.Status is ZTaskStatus.Queued or ZTaskStatus.Running or ZTaskStatus.RequestedCancellation);
+            var staleTasks = await m_taskManager.GetAllStaleTasks();
+            var taskInProgress = tasks.Values.FirstOrDefault(t => t.TaskRecord.Status is ZTaskStatus.Queued or ZTaskStatus.Running or ZTaskStatus.RequestedCancellation
+                && !staleTasks.ContainsKey(t.TaskRecord.TaskIdentifier));
             if (taskInProgress != null)
             {
                 throw new TaskAlreadyInProgressException(taskInProgress.TaskRecord.TaskIdentifier);

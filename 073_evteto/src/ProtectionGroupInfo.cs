@@ -7,7 +7,7 @@ using evteto.vapi.data;
 namespace evteto {
     public sealed class ProtectionGroupInfo : IStaticStructure {
         private string name;
-        private evteto.snapservice.ProtectionGroupStatus status;
+        private ProtectionGroupStatus status;
         private evteto.TargetEntities targetEntities;
         private List<evteto.SnapshotPolicy> snapshotPolicies;
         private DateTime? lastSnapshotTime;
@@ -31,10 +31,10 @@ namespace evteto {
         public void SetName(string name) {
             this.name = name;
         }
-        public evteto.snapservice.ProtectionGroupStatus GetStatus() {
+        public ProtectionGroupStatus GetStatus() {
             return this.status;
         }
-        public void SetStatus(evteto.snapservice.ProtectionGroupStatus status) {
+        public void SetStatus(ProtectionGroupStatus status) {
             this.status = status;
         }
         public evteto.TargetEntities GetTargetEntities() {

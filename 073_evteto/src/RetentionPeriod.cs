@@ -6,7 +6,7 @@ using evteto.vapi.data;
 
 namespace evteto {
     public sealed class RetentionPeriod : IStaticStructure {
-        private evteto.snapservice.TimeUnit unit;
+        private TimeUnit unit;
         private long duration;
         private readonly StructValue __origStructValue;
 
@@ -18,10 +18,10 @@ namespace evteto {
             }
             this.__origStructValue = origStructValue;
         }
-        public evteto.snapservice.TimeUnit GetUnit() {
+        public TimeUnit GetUnit() {
             return this.unit;
         }
-        public void SetUnit(evteto.snapservice.TimeUnit unit) {
+        public void SetUnit(TimeUnit unit) {
             this.unit = unit;
         }
         public long GetDuration() {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using vapi = evteto.vapi;
 using vapi_bindings = evteto.vapi.bindings;
 using vapi_core = evteto.vapi.core;
-using vapi_provider = evteto.vapi.provider;
 
 namespace evteto { 
 namespace appliance { 

@@ -9,7 +9,6 @@ using evteto.vapi.data;
 using evteto.vapi.std;
  
 
-using VstatsBindingStubFactory = evteto.vstats.StubFactory;
 
 namespace evteto {
 namespace vstats {

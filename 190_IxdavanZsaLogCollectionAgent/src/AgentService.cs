@@ -81,7 +81,7 @@ namespace Ixdavan.Zsa.LogCollection.Agent
             }
             catch (FlurlHttpException ex)
             {
-                s_logger.Error("Management server call failed. Url:{Url} Message {Message}", ex.Call?.Request?.Url?.ToString(), ex.Message);
+                s_logger.Error("Call failed. Url:{Url} Message {Message}", ex.Call?.Request?.Url?.ToString(), ex.Message);
             }
         }
 

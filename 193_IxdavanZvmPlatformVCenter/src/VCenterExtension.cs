@@ -4,6 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 using Ixdavan.Common.RolesAndPermissions;
 using Ixdavan.Zvm.Common;
+using Ixdavan.Zvm.Common.ManagementEntities;
 using Ixdavan.Zvm.Platform.VCenter.Clients.Soap;
 using Ixdavan.Zvm.Platform.VCenter.Connector;
 

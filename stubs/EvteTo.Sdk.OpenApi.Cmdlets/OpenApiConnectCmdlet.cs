@@ -3,6 +3,7 @@
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.Sdk.OpenApi.Cmdlets
 {

@@ -2,6 +2,7 @@
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.Sdk.OpenApi.Cmdlets
 {

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.Sdk.OpenApi.Cmdlets
 {

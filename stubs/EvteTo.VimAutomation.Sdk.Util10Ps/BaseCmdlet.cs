@@ -2,7 +2,7 @@
 // usage-report calls (CEIP). Reports go nowhere: no usage service is reached from here.
 using System.Management.Automation;
 
-namespace EvteTo.VimAutomation.Sdk.Util10Ps
+namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
 {
     public abstract partial class BaseCmdlet : PSCmdlet
     {

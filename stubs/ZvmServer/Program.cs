@@ -16,4 +16,5 @@ app.MapTweaksEndpoints();
 app.MapLogCollectorEndpoints();
 app.MapUpgradeEndpoints();
 app.MapLinuxAgentEndpoints();
+app.MapConfigurationEndpoints();
 app.Run();

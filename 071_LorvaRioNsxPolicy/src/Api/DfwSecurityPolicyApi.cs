@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Utility;
 
 using LorvaRio.Nsx.Policy.Model;
 

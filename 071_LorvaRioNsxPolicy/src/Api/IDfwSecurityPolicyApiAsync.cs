@@ -2,8 +2,6 @@ using System;
 using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
-using EvteTo.Binding.OpenApi.Json;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Binding.OpenApi.Client;
 using LorvaRio.Nsx.Policy.Model;
 

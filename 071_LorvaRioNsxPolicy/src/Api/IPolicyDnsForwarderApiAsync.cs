@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Types;
 using EvteTo.Binding.OpenApi.Client;
 using LorvaRio.Nsx.Policy.Model;
 

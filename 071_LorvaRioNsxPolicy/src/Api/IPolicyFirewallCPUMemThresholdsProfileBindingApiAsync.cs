@@ -4,7 +4,6 @@ using Newtonsoft.Json.Converters;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Extensions;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api {

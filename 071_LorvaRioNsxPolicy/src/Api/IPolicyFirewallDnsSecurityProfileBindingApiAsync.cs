@@ -5,7 +5,6 @@ namespace LorvaRio.Nsx.Policy.Api
     using System.Threading;
     using System.Threading.Tasks;
     using EvteTo.Binding.OpenApi.Client;
-    using LorvaRio.Nsx.Policy.Client;
     using LorvaRio.Nsx.Policy.Model;
 
     /// <summary>

@@ -3,7 +3,6 @@
 namespace LorvaRio.Nsx.Policy.Api
 {
     using EvteTo.Binding.OpenApi.Client;
-    using LorvaRio.Nsx.Policy.Client;
     using LorvaRio.Nsx.Policy.Model;
 
     /// <summary>

@@ -4,7 +4,6 @@ using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Runtime;
 using EvteTo.Binding.OpenApi.Client;
 using LorvaRio.Nsx.Policy.Model;
 

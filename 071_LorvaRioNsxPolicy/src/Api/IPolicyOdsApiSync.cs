@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Nsx.Version;
 using System;
 using LorvaRio.Nsx.Policy.Model;
 

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Nsx.Version;
 using System;
 using LorvaRio.Nsx.Policy.Model;
 

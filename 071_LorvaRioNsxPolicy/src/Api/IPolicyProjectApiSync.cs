@@ -11,7 +11,6 @@
 using System;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
 

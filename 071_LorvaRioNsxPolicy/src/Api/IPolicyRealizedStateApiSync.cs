@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Utilities;
-using EvteTo.Binding.OpenApi.Serialization;
 
 namespace LorvaRio.Nsx.Policy.Api
 {

@@ -2,7 +2,6 @@ using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

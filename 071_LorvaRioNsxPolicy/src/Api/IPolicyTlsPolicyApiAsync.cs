@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

@@ -1,11 +1,7 @@
 using Newtonsoft.Json;
 using System;
 using System.Dynamic;
-using EvteTo.Binding.OpenApi.Core;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Protocol.RestApplication;
-using LorvaRio.Nsx.Policy.Constants;
-using LorvaRio.Nsx.Policy.Errors;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

@@ -2,9 +2,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Model;
-using EvteTo.Binding.OpenApi.Api;
-using EvteTo.Binding.OpenApi.Util;
 using System.Runtime.CompilerServices;
 #pragma warning restore CS0105
 namespace LorvaRio.Nsx.Policy.Api

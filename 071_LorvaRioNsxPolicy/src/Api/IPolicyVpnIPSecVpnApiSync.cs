@@ -1,10 +1,5 @@
 using System;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Nsx.Policy.Api.RequestModel;
-using LorvaRio.Nsx.Policy.Api.ResponseModel;
-using PolicyContextData = LorvaRio.Nsx.Policy.ContextData.ContextData;
-using NsxaOrgid = LorvaRio.Nsx.Policy.NsxaOrgid;
-using NsxaProjectid = LorvaRio.Nsx.Policy.NsxaProjectid;
 using LorvaRio.Nsx.Policy.Model;
 namespace LorvaRio.Nsx.Policy.Api
 {

@@ -4,8 +4,6 @@ using JsonSubTypes;
 using System.Threading;
 using System.Threading.Tasks;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Serializer;
-using EvteTo.Binding.OpenApi.Client.Http;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace LorvaRio.Nsx.Policy.Api {

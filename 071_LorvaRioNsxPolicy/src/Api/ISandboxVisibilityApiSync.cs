@@ -2,8 +2,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Serializer;
-using EvteTo.Binding.OpenApi.Client.Http;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace LorvaRio.Nsx.Policy.Api {

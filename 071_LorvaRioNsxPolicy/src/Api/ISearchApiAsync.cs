@@ -5,8 +5,6 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Serializer;
-using EvteTo.Binding.OpenApi.Client.Http;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace LorvaRio.Nsx.Policy.Api {

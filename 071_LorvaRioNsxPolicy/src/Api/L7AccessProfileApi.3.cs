@@ -7,7 +7,6 @@ using JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

@@ -16,30 +16,12 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyApi : IDisposable, IPolicyApi, IPolicyApiSync, IApiAccessor, IPolicyApiAsync
     {
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>
-        /// The asynchronous client.
-        /// </value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the client for accessing the API.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
 
         /// <summary>
         /// Gets or sets the ExceptionFactory.
         /// </summary>
         ///
         // A delegate to ExceptionFactory method
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Delete Group.

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Client;
 
 namespace LorvaRio.Nsx.Policy.Api
 {

@@ -6,8 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Attributes;
-using EvteTo.Binding.OpenApi.Client.Authenticators;
 using FileParameter = EvteTo.Binding.OpenApi.Client.FileParameter;
 using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Client.OpenAPIDateConverter;
 

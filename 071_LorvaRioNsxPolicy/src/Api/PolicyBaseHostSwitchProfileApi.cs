@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
-using EvteTo.Binding.OpenApi.Serialization.Json;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Attributes;
 using LorvaRio.Nsx.Policy.Model;

@@ -10,27 +10,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyCertificateApi : IDisposable, IPolicyCertificateApi, IPolicyCertificateApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyCertificateApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client used to make HTTP requests.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client used to make HTTP requests.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Add a CA Bundle for a given resource name. The response will contain the value of the identifier.

@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 
 
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Nsx.Policy.Base;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

@@ -14,26 +14,7 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// An implementation of the <see cref="IAsynchronousClient"/> that performs the asynchronous http requests.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
 
-
-        /// <summary>
-        /// An implementation of the <see cref="ISynchronousClient"/> that performs the synchronous http requests.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// An immutable configuration containing settings that may affect the behaviour of the API and underlying services.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// A function delegate that can be used to uniformly handle the Api result according to the specified rules.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Using this API, you can create a Tier-1 load balancer router.   Required privileges:   * nsx.auth.admin.required   * nsx.config.network.admin.required   * nsx.config.network.operator.required  

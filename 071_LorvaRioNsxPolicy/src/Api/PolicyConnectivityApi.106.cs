@@ -11,26 +11,6 @@ namespace LorvaRio.Nsx.Policy.Api {
     public partial class PolicyConnectivityApi : System.IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, GpiClient.IApiAccessor, IPolicyConnectivityApiAsync {
 
         /// <summary>
-        /// Asynchronous wrapper of methods.
-        /// </summary>
-        public GpiClient.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Wrapper of methods.
-        /// </summary>
-        public GpiClient.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// The IReadableConfiguration contract.
-        /// </summary>
-        public GpiClient.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// get single routing binding
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -15,28 +15,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>Provide access to default synchronous API call</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>Provide access to default asynchronous API call</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         ///  Read Tier1 interface.

@@ -11,9 +11,6 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Auth;
-using EvteTo.Binding.OpenApi.Client.Model;
-using EvteTo.Binding.OpenApi.Client.Serializers;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

@@ -13,33 +13,6 @@ namespace LorvaRio.Nsx.Policy.Api
     {
 
         /// <summary>
-        /// Platformer backend API
-        /// </summary>
-        /// <value>Hooks into the http infrastructure</value>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Platformer backend API
-        /// </summary>
-        /// <value>Hooks into the http infrastructure</value>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Platformer backend API
-        /// </summary>
-        /// <value>Supplies configuration information about this api client / user</value>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Custom exception factory invoked every time this api gets an error.
-        /// </summary>
-        /// <value>
-        /// When set to null, the default ExceptionFactory creates an ApiException.
-        /// You can use this to throw the custom exceptions.
-        /// </value>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Create/Update a Segment Connection Binding Map. Add new Segment Connection Bindings to the existing map.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

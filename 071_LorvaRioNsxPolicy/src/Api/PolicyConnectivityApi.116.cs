@@ -19,23 +19,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Sets the synchronous client <see cref="ISynchronousClient" />
-        /// </summary>
-        public ISynchronousClient Client { get; set;}
-        /// <summary>
-        /// Sets the asynchronous client <see cref="IAsynchronousClient" />
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set;}
-        /// <summary>
-        /// Provides a configuration source for the API
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Specify a custom exception factory method to allow API exceptions to be transformed before being thrown.
-        /// </summary>
-        /// <value>A function that takes as arguments the method name, a <see cref="Nullable{IApiResponse}" /> and <see cref="System.Exception" /> and returns a <see cref="System.Exception" />.  If the result is not null the exception will be thrown.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
         
         #region Asynchronous Operations
         /// <summary>

@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Rest;
 
 namespace LorvaRio.Nsx.Policy.Api
 {

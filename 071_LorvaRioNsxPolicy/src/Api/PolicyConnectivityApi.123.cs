@@ -13,14 +13,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <inheritdoc/>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <inheritdoc/>
-        public ISynchronousClient Client { get; set; }
-        /// <inheritdoc/>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <inheritdoc/>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <inheritdoc/>
         public ApiResponse<AntreaTraceflowStatus> ReadAntreaTraceflowStatusWithHttpInfo(string traceflowId, string enforcementPointPath = null)

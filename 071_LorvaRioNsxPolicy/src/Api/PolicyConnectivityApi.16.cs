@@ -14,16 +14,6 @@ namespace LorvaRio.Nsx.Policy.Api
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
         /// <summary>
-        /// Configuration, Client, AsynchronousClient and ExceptionFactory are plain settable
-        /// properties. Every request method dereferences Configuration without a null check, so it
-        /// must be assigned before any call. Sync methods need Client and async methods need
-        /// AsynchronousClient.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        public ISynchronousClient Client { get; set; }
-        public IReadableConfiguration Configuration { get; set; }
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Delete Port on Tier-1 Segment
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

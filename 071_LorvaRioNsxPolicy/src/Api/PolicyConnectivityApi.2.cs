@@ -7,7 +7,6 @@ using EvteTo.Binding.OpenApi.Client;
 using Newtonsoft.Json;
 
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Client;
 
 namespace LorvaRio.Nsx.Policy.Api {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converters;
 using Newtonsoft.Json;
 
 namespace LorvaRio.Nsx.Policy.Api

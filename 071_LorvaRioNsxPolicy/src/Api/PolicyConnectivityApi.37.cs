@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Net.Mime;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
 using System.Threading;

@@ -6,7 +6,6 @@ namespace LorvaRio.Nsx.Policy.Api
     using EvteTo.Binding.OpenApi.Model;
 
     using C = EvteTo.Binding.OpenApi.Client;
-    using CO = EvteTo.Binding.OpenApi.Client.Option;
     using L = System.Collections.Generic;
     using M = LorvaRio.Nsx.Policy.Model;
     using OM = EvteTo.Binding.OpenApi.Model;

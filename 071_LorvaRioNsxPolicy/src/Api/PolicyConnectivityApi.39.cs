@@ -3,7 +3,6 @@ using System.Security;
 using System.Threading;
 using System.Threading.Tasks;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Client;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace LorvaRio.Nsx.Policy.Api

@@ -3,11 +3,8 @@ using System.IO;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
-using RestSharp;
 using EvteTo.Binding.OpenApi.Client;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Model.DMTF;
-using LorvaRio.Nsx.Policy.Model.NSX;
 namespace LorvaRio.Nsx.Policy.Api
 {
     /// <summary>
@@ -15,26 +12,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-
-        /// <summary>
-        /// An asynchronous client to make requests to the HTTP service.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// A synchronous client to make requests to the HTTP service.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// An accessor for the client configuration.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// A function to create exceptions to throw on invalid HTTP responses.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// List TraceflowConfig

@@ -16,30 +16,6 @@ namespace LorvaRio.Nsx.Policy.Api
     public partial class PolicyConnectivityApi : IPolicyConnectivityApi, IPolicyConnectivityApiSync, IPolicyConnectivityApiAsync, IApiAccessor, IDisposable
         
     {
-        /// <summary>
-        /// Gets or sets the API client synchronous.
-        /// Not thread-safe property.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the API client.
-        /// Not thread-safe property.
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; } 
-        /// <summary>
-        /// Gets or sets the configuration object.
-        /// Not thread-safe property.
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// Not thread-safe property.
-        /// </summary>
-        /// <value>Exception factory function</value>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Patch Service Interface on Tier-1 Logical Router 

@@ -16,25 +16,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// The synchronous client used to make API requests.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// The asynchronous client used to make API requests.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// The current configuration.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Factory function to generate exceptions caused by API responses.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Returns read-only StaticRoutes configuration for specified static route id under Tier-1.

@@ -12,30 +12,7 @@ namespace LorvaRio.Nsx.Policy.Api {
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-
-        /// <summary>
-        /// Sets the synchronous remote server.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public ISynchronousClient Client { get; set; }
         
-        /// <summary>
-        /// Sets the asynchronous remote server.
-        /// </summary>
-        /// <value>The asynchronous client/</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
         
         
 

@@ -15,26 +15,6 @@ namespace LorvaRio.Nsx.Policy.Api
     public partial class PolicyConnectivityApi : System.IDisposable, IPolicyConnectivityApi, IApiAccessor, IPolicyConnectivityApiSync,
         IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// The asynchronous client to be used for API operations send out/receive in the network communication.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// The synchronous client to be used for API operations to send out/receive in the network communication.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// The configuration object.
-        /// </summary>
-        /// <value>Configuration object for this API</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Returns a list of DHCP static binding configs

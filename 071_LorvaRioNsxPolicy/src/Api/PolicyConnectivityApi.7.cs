@@ -11,29 +11,6 @@ namespace LorvaRio.Nsx.Policy.Api {
   /// Represents a collection of functions to interact with the API endpoints
   ///</summary>
   public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync {
-    ///<summary>Gets or sets the asynchronous HTTP client. Primarily for testing purposes.</summary>
-    public IAsynchronousClient AsynchronousClient {
-      // This client is used only by the Async methods.
-      get; set;
-    }
-    ///<summary>Gets or sets the synchronous HTTP client. Primarily for testing purposes.</summary>
-    public ISynchronousClient Client {
-      // This client is used only by the synchronous methods. It and AsynchronousClient are
-      // independent, and each must be set for its own family of methods.
-      get; set;
-    }
-    ///<summary>Gets or sets the configuration object</summary>
-    public IReadableConfiguration Configuration {
-      // This is read on every call for credentials and handed to the client. A null value makes
-      // every method fail with NullReferenceException before any request is sent.
-      get; set;
-    }
-    ///<summary>Provides a factory method hook for the creation of exceptions.</summary>
-    public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory {
-      // The factory is called after every request with the operation name and the response. A null
-      // value turns that check off.
-      get; set;
-    }
     /// <summary>
     /// Create or update the evpn tenant config 
     /// </summary>

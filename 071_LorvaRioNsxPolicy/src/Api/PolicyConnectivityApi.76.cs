@@ -14,29 +14,6 @@ namespace LorvaRio.Nsx.Policy.Api
     {
 
         /// <summary>
-        /// The asynchronous methods send through this client, so it must be set before any ...Async
-        /// call is made.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// The blocking methods send through this client, so it must be set before any blocking
-        /// call is made.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// The IReadableConfiguration for the current API client. Configuration allows for customizing 
-        /// the behaviors of the API client via the 'Configuration' interface. This configuration object is 
-        /// capable of managing Security items like various authentication schemes with the ApiClient.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
         /// Create, update or replace IP to MAC address binding entry Creates an IP to MAC address binding entry to specified segment with overridden VLAN ID and MAC/IP address. Existing IP to MAC address binding entry is replaced. 
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -13,29 +13,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the API client.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the ExceptionFactory.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// The configuration factory class to use when constructing
-        /// the Configuration options for this API client.
-        /// Must not be null.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the API client. This is the default API client for making HTTP calls.
-        /// </summary>
-        /// <value>The API client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
 
         /// <summary>
         /// Create or update the Tier1 Locale Service for a given Org, Project and Tier1.

@@ -16,27 +16,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// An IReadableConfiguration, representing the client's configuration
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets the default API exception factory function.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
-        /// Gets the synchronous client.
-        /// </summary>
-        /// <value>The synchronous client.</value> 
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets the asynchronous client.
-        /// </summary>
-        /// <value>The asynchronous client.</value> 
-        public IAsynchronousClient AsynchronousClient { get; set; }
 
         /// <summary>
         /// Deletes IPv6 DAD profile 

@@ -12,27 +12,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>Synchronous client</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>Asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// The client configuration
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the exception factory
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Delete Group from Tier-1 InterfaceGroups This operation is part of the 'Policy Generic APIs' use cases. Delete Group from Tier-1 InterfaceGroups.  &lt;br&gt;&lt;br&gt;&lt;b&gt;Note:&lt;/b&gt; If you're looking for planner APIs which allow you to delete multiple objects in one shot, navigate to REST APIs &gt; Policy APIs &gt; Networking &gt; Multicloud &gt; Tier-1 Gateway &gt; Tier-1 InterfaceGroups &gt; Group and click Delete button (options listed: Delete group, Batch delete group, Multi location batch delete group).  &lt;br&gt;&lt;br&gt;&lt;b&gt;Warning:&lt;/b&gt; Using this method will only allow you to delete one object at a time.  &lt;br&gt;&lt;br&gt;&lt;b&gt;Tags:&lt;/b&gt; [policy_generic] [policy_contexted] [routing_l3vpn_id] 

@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api
@@ -13,30 +12,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// Used only by the Async methods. It must be set before any of them is called, because it
-        /// is dereferenced without a null check.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Used only by the synchronous methods. It is separate from AsynchronousClient, so setting
-        /// one does not make the other usable.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Every request reads its credentials from here when the request is built. It must be
-        /// non-null before any call, since no method checks it.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Optional hook. When it is null, no exception is raised here based on the response, and
-        /// the ApiResponse is returned whatever its status. When it is set, it receives the
-        /// operation name and the response, and a null result means the response is accepted.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Sends a synchronous DELETE for one segment port and returns the raw ApiResponse.

@@ -16,30 +16,6 @@ namespace LorvaRio.Nsx.Policy.Api
 	
 	public partial class PolicyConnectivityApi : IPolicyConnectivityApi
     {
-		
-		/// <summary>
-		/// Gets or sets the asynchronous client.
-		/// </summary>
-		/// <value>An instance of the IAsynchronousClient</value>
-		public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-		/// <summary>
-		/// Gets or sets the synchronous client.
-		/// </summary>
-		/// <value>An instance of the ISynchronousClient</value>
-		public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-		/// <summary>
-		/// Gets or sets the configuration object
-		/// </summary>
-		/// <value>An instance of the Configuration</value>
-		public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-
-		/// <summary>
-		/// Gets or sets the exception factory
-		/// </summary>
-		/// <value>A delegate to handle creating exceptions.</value>
-		public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
 
 

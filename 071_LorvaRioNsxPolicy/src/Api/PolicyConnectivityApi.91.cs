@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Interface;
 
 
 

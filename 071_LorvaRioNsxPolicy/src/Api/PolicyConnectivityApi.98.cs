@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 using System.Threading;
 using System.Threading.Tasks;
@@ -15,18 +14,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityApi : IDisposable, IPolicyConnectivityApi, IPolicyConnectivityApiSync, IApiAccessor, IPolicyConnectivityApiAsync
     {
-        /// <summary>
-        /// This client is used only by the async methods. The synchronous methods use Client
-        /// instead, so whichever style of method is called needs its matching property set.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient {get;set;}
-        public ISynchronousClient Client {get; set;}
-        public IReadableConfiguration Configuration {get; set;}
-        /// <summary>
-        /// Every method consults this after the request returns. When it is left null, responses
-        /// are returned without checking their status.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory {get; set;}
 
         /// <summary>
         /// 

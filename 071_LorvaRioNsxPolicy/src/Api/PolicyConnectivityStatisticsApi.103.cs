@@ -13,29 +13,6 @@ namespace LorvaRio.Nsx.Policy.Api {
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Sets the synchronous remote service caller.
-        /// </summary>
-        /// <value>Sets the synchronous remote service caller.</value>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Sets the asynchronous remote service caller.
-        /// </summary>
-        /// <value>Sets the asynchronous remote service caller.</value>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        /// <value>Provides a factory method hook for the creation of exceptions.</value>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Retrieves DAD (duplicate address detection) statistics of a  state group instance. &lt;p&gt; If the statistics are partially available i.e. if all the nodes cannot reach the central control plane, the API returns results  from nodes that are connected to the central control plane. An alarm is raised indicating the API returned partial results.  &lt;/p&gt;   This method runs asynchronously.

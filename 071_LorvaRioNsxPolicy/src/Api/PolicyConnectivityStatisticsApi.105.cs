@@ -13,25 +13,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets or set the asynchronous client
-        /// </summary>
-        /// <value>IAsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or set the synchronous client
-        /// </summary>
-        /// <value>ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or set the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Retrieve interface ARP table Retrieve interface ARP table.

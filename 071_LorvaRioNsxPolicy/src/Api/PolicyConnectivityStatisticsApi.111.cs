@@ -7,7 +7,6 @@ using JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 using System.Net;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Attribute;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

@@ -14,28 +14,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets or sets the API client. This is the default API client for making HTTP calls.
-        /// </summary>
-        /// <value>The API client.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Gets the enforcement status of switch ports and their effective inclusion or exclusion criteria

@@ -12,37 +12,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IApiAccessor, IPolicyConnectivityStatisticsApiSync, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Provides access to synchronous call through a ISynchronousClient
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Provides access to asynchronous calls through an IAsynchronousClient
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Provides configurations for interacting with the API endpoints
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration. <seealso cref="IReadableConfiguration"/></value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Delegate for handling exceptions received from endpoints.
-        /// Allows the "global" handling of exceptions for various endpoints.
-        /// The delegate receives the endpoint name as the first argument, and the received response as the second.
-        /// If an exception returned from this delegate is specifically of type "ApiException", it will be thrown as a result of the endpoint call.
-        /// If an exception of any other type is thrown by this delegate, the response to the endpoint will be ignored.
-        /// Exceptions thrown by this method should be serializable.
-        /// This is only used if "ThrowOnErrors" is set to true in the API client's configuration.
-        /// Note that this *only* handles the exception handling routines for endpoints with no return type.
-        /// For exception handling for endpoints with a return type, use the instance level configuration of the endpoint.
-        /// <seealso cref="ExceptionFactory"/>
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
 
         /// <summary>

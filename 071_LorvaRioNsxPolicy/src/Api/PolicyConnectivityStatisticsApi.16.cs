@@ -6,25 +6,6 @@ using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api {
   public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyConnectivityStatisticsApiAsync {
-    /// <summary>
-    /// Used only by the Async methods, and dereferenced there without a check, so it must be set
-    /// before they run.
-    /// </summary>
-    public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-    /// <summary>
-    /// Used only by the synchronous methods, and dereferenced there without a check, so it must be
-    /// set before they run.
-    /// </summary>
-    public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-    /// <summary>
-    /// Read on every call for credentials, so a change takes effect on the next request. Every
-    /// method dereferences it, so it must not be null.
-    /// </summary>
-    public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-    /// <summary>
-    /// Optional. When set, it sees every response and may turn it into an exception to throw.
-    /// </summary>
-    public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
     /// <summary>
     /// Returns only the deserialized body, dropping status code and headers. Use

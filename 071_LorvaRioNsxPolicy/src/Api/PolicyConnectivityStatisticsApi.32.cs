@@ -6,9 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Exceptions;
-using EvteTo.Binding.OpenApi.Client.Exceptions.Apis;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 namespace LorvaRio.Nsx.Policy.Api
 {

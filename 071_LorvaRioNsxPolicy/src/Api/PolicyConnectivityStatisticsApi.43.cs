@@ -3,7 +3,6 @@ using System.Net;
 using System.Dynamic;
 using System.Threading;
 using System.Threading.Tasks;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;

@@ -12,29 +12,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Synchronous Client
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Asynchronous Client
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Configuration Provider instance.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Defines the exceptions type which will be thrown on ApiExceptions.
-        /// Example: ExceptionFactory = (methodName, response) =>
-        ///                 if (methodName == "TestEndpoint" && response.StatusCode == 200) {
-        ///                    return new CustomException(response);
-        ///                 }
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         ///  Command to get policy segment runtime state

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Dynamic;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Converters;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 

@@ -12,22 +12,6 @@ namespace LorvaRio.Nsx.Policy.Api {
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
         /// <summary>
-        /// The synchronous client used to make the requests.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// The asynchronous client used to make the requests.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// The client configuration containing headers, endpoint, authorization etc.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Get BGP neighbor&#39;s advertised routes.
         ///  Returns routes advertised by specified BGP neighbor as CSV file. 
         /// </summary>

@@ -14,26 +14,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Only the async methods send requests through this client; it must be set before any of
-        /// them is called.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Only the sync methods send requests through this client; it must be set before any of
-        /// them is called.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Every request reads its credentials from here at call time, so changes apply to the next
-        /// call without rebuilding the API object.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// When this is null, no response is turned into an exception here, and callers get the
-        /// ApiResponse back whatever its status.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
         #pragma warning disable 1591
 
         /// <summary>

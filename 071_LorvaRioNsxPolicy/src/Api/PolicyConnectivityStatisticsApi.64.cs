@@ -17,22 +17,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// The synchronous client used to make HTTP requests.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// The asynchronous client used to make HTTP requests.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// The <see cref="IReadableConfiguration"/> used to make HTTP requests.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// The factory method used to instantiate <see cref="System.Exception"/>.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Retrieves summary of the per-node interface statistics.

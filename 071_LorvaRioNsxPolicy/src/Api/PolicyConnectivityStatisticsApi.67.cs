@@ -15,34 +15,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>The asynchronous client</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the client.
-        /// </summary>
-        /// <value>The client.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        /// <remarks>
-        /// <see cref="IReadableConfiguration"/>
-        /// </remarks>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Gets or sets the ExceptionFactory
-        /// </summary>
-        /// <value>A method</value>
-        /// <remarks>
-        /// <see cref="IAsynchronousClient"/>
-        /// </remarks>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Returns the Tier0 realization state corresponding to the VRF ID of Tier0 context

@@ -12,29 +12,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets the asynchronous client
-        /// </summary>
-        /// <value>Asynchronous Client used by the Api</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets the synchronous client
-        /// </summary>
-        /// <value>Synchronous Client used by the Api</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets the IReadableConfiguration
-        /// </summary>
-        /// <value>The IReadableConfiguration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets the ExceptionFactory
-        /// </summary>
-        /// <value>The ExceptionFactory to be used by the Api</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// MAC Address Table of a port on a Segment

@@ -7,7 +7,6 @@ using Newtonsoft.Json.Serialization;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converter;
 using LorvaRio.Nsx.Policy.Model;
 namespace LorvaRio.Nsx.Policy.Api
 {

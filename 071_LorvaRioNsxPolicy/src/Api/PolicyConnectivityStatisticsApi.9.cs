@@ -6,36 +6,12 @@ using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Extension;
 using LorvaRio.Nsx.Policy.Model;
 namespace LorvaRio.Nsx.Policy.Api {
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync {
-        /// <summary>
-        /// Used only by the Async methods. If it is null, those methods fail at the request step,
-        /// after the segment id check has passed.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Used only by the synchronous methods. If it is null, they fail at the request step,
-        /// after the segment id check.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Read on every request. Credentials come from it each time, so changes take effect on the
-        /// next call. It must be non-null, since every method dereferences it before sending. The
-        /// basic header is added only when both Username and Password are non-empty. The bearer
-        /// header is added only when AccessToken is non-empty. The ApiKeyAuth header is added only
-        /// when the prefixed key is non-empty. Each scheme is checked on its own.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Optional hook. It receives the operation name and the response, and returns an exception
-        /// to throw or null to accept the response.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
         /// <summary>
         /// Read segment status. This status will be aggregated either from edge nodes, if segment is attached to a Tier1 which has service and segment is inside the transport zone for which edge is responding for segment information, otherwise it will be aggregated from hypervisors (provided segment is inside the transport zone).
         /// </summary>

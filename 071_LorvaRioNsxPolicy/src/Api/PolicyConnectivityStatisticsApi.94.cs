@@ -3,7 +3,6 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Converters;
-using LorvaRio.Nsx.Policy.Client;
 using EvteTo.Binding.OpenApi.Client;
 using LorvaRio.Nsx.Policy.Model;
 

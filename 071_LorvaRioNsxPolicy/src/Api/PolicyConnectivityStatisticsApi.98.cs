@@ -13,26 +13,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyConnectivityStatisticsApi : System.IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets the synchronous client used to make HTTP requests.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets the asynchronous client used to make HTTP requests.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets the IReadableConfiguration.
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Gets the ExceptionFactory.
-        /// </summary>
-        /// <value>An instance of the ExceptionFactory.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>   
         /// Advertised network routes for a Tier-1 SR component running on the given edge node     Advertised network routes for a Tier-1 SR component running on the given edge node. &lt;br/&gt;Note that the response would be in text/csv format. &lt;br/&gt;&lt;br/&gt;Prerequisite: Tier-1 SR must be running on an edge cluster node.  

@@ -7,11 +7,9 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.Binding.OpenApi.Json;
 using EvteTo.Binding.OpenApi.Client;
 using LorvaRio.Nsx.Policy.Model;
 using J = Newtonsoft.Json;
-using JC = EvteTo.Binding.OpenApi.Json.Converters;
 
 namespace LorvaRio.Nsx.Policy.Api
 {

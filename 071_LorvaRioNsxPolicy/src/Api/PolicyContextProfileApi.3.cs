@@ -12,24 +12,6 @@ namespace LorvaRio.Nsx.Policy.Api
     public partial class PolicyContextProfileApi : IDisposable, IPolicyContextProfileApi, IPolicyContextProfileApiSync, IApiAccessor, IPolicyContextProfileApiAsync
     {
         /// <summary>
-        /// Provides a non-blocking, asynchronous client interface for low-level HTTP operations
-        /// against the target API server.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Provides a blocking, synchronous client interface for low-level HTTP operations
-        /// against the target API server.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Configuration class for selected API group providing customized settings and credentials
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Represents an <see cref="ExceptionFactory"/> to create exceptions being thrown if asynchronous or synchronous request operation fails.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Read the Attributes defined in the system.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.OpenApiException">Thrown if fails to make an API call (e.g. server error or network issue)</exception>

@@ -17,28 +17,6 @@ namespace LorvaRio.Nsx.Policy.Api
     public partial class PolicyDiscoveryProfileBindingApi : IDisposable, IPolicyDiscoveryProfileBindingApi, IPolicyDiscoveryProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyDiscoveryProfileBindingApiAsync
     {
         /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>The synchronous client</value>
-        public ISynchronousClient Client {get; set;}
-
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>The asynchronous client</value>
-        public IAsynchronousClient AsynchronousClient {get; set;}
-
-        /// <summary>
-        /// Gets or sets the client configuration
-        /// </summary>
-        /// <value>The client configuration</value>
-        public IReadableConfiguration Configuration {get; set;}
-
-        /// <summary>
-        /// Gets or sets the exceptionFactory
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Creates or replaces the binding between the Segment and the discovery profiles. 
         ///
         /// This API is available starting in NSX-T version 3.2.0 .

@@ -3,24 +3,6 @@ using System;
 namespace LorvaRio.Nsx.Policy.Api {
     public partial class PolicyDiscoveryProfileBindingApi : IDisposable, IPolicyDiscoveryProfileBindingApi, IPolicyDiscoveryProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyDiscoveryProfileBindingApiAsync{
         /// <summary>
-        /// Used only by the async methods. It must be set before one of them is called.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Used only by the blocking methods. It must be set before one of them is called.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Read on every call for credentials and handed to the client with each request. It is
-        /// dereferenced without a null check, so it must be set before any operation runs.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// When null, responses are returned without any check in this class. When set, it decides
-        /// per call whether the response becomes an exception.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Blocking delete of a group's discovery profile binding. The five identifiers are checked
         /// against null in path order, so only the first missing one is reported. An empty string
         /// passes the check and goes on to ParameterToString. When a check fails, no headers are

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 using Type = System.Type;
 namespace LorvaRio.Nsx.Policy.Api {

@@ -6,29 +6,6 @@ using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api {
     public partial class PolicyDiscoveryProfileBindingApi : IDisposable, IPolicyDiscoveryProfileBindingApi, IPolicyDiscoveryProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyDiscoveryProfileBindingApiAsync {
-        /// <summary>
-        /// Only the async methods use this. If it is null, an Async call fails when it reaches the
-        /// HTTP request, after its arguments have been checked.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Only the sync methods use this. If it is null, a sync call fails when it reaches the
-        /// HTTP request, after its arguments have been checked.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Every call reads credentials from this and passes it to the client without a null check,
-        /// so it must be set before the first call.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Optional hook run after every response with the operation name. A non-null exception it
-        /// returns is thrown; otherwise the response goes back to the caller unchanged.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Async PUT that creates or replaces the discovery binding on one port of a segment under

@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

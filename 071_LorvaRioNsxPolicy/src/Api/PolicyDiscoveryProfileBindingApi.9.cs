@@ -13,22 +13,6 @@ namespace LorvaRio.Nsx.Policy.Api
     public partial class PolicyDiscoveryProfileBindingApi : IDisposable, IPolicyDiscoveryProfileBindingApi, IPolicyDiscoveryProfileBindingApiSync, IApiAccessor, IPolicyDiscoveryProfileBindingApiAsync
     {
         /// <summary>
-        /// The synchronous client used to make HTTP requests.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// The asynchronous client used to make HTTP requests.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// The exception factory
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
-        /// Current configurations. Supports HTTP client options and custom properties.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
         /// Updates the specified port discovery profile binding within the specified policy.
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

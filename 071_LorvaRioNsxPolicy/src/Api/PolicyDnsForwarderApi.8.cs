@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using EvteTo.Binding.OpenApi.Converter;
 using EvteTo.Binding.OpenApi.Client;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -12,36 +11,6 @@ namespace LorvaRio.Nsx.Policy.Api {
     /// </summary>
     public partial class PolicyDnsForwarderApi : IDisposable, IPolicyDnsForwarderApi, IPolicyDnsForwarderApiSync, IApiAccessor, IPolicyDnsForwarderApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        /// <remarks>
-        /// <see cref="IReadableConfiguration"/> helps us to configure the api client.
-        /// </remarks>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the factory class for generating exceptions from ApiResponses.
-        /// </summary>
-        /// <value>An instance of the ExceptionFactory</value>
-        /// <remarks>
-        /// The default factory can be changed to a custom factory by calling
-        /// <see cref="ApiException.RegisterExceptionFactory">ApiException.RegisterExceptionFactory</see>
-        /// </remarks>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Read the DnsForwarderZone information about the given DNS forwarder zone. 

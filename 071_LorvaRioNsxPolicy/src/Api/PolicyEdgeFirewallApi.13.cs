@@ -7,24 +7,6 @@ namespace LorvaRio.Nsx.Policy.Api
     public partial class PolicyEdgeFirewallApi : IDisposable, IPolicyEdgeFirewallApi, IPolicyEdgeFirewallApiSync, IApiAccessor, IPolicyEdgeFirewallApiAsync
     {
         /// <summary>
-        /// Represents an asynchronous operation to interact with API endpoints
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Represents a synchronous operation to interact with API endpoints
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets the configuration object
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// When set, this is consulted after every call with the method name and the response. A
-        /// non-null result is thrown, and a null result lets the response through. When unset,
-        /// responses are returned whatever their status.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Edge firewall (list)
         /// </summary>
         public LorvaRio.Nsx.Policy.Model.GatewayPolicyListResult ViewTier1GatewayFirewall(string tier1Id)

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json.Converters;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Model;
 using System.IO;
 namespace LorvaRio.Nsx.Policy.Api
 {

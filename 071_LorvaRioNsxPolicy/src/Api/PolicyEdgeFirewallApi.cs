@@ -8,7 +8,6 @@ using JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Attributes;
 
 namespace LorvaRio.Nsx.Policy.Api {
     /// <summary>

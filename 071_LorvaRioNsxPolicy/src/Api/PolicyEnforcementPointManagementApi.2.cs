@@ -22,30 +22,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyEnforcementPointManagementApi : IDisposable, IPolicyEnforcementPointManagementApi, IPolicyEnforcementPointManagementApiSync, IApiAccessor, IPolicyEnforcementPointManagementApiAsync
     {
-        /// <summary>
-        /// Gets or sets the default asynchronous client instance.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the default synchronous client instance.
-        /// </summary>
-        /// <value>Tehe default client.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets an instance of the IReadableConfiguration
-        /// </summary>
-        /// <returns>An instance of the Configuration</returns>
-        /// <value>The configuration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the exception factory.
-        /// </summary>
-        /// <value>The exception factory.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Deletes the policy-specific Tier0 path context for the configured NSX Tier0 logical router for the default or specified sites.

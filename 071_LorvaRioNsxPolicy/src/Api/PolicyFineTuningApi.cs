@@ -12,7 +12,6 @@ using Newtonsoft.Json.Converters;
 
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Attribute;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

@@ -19,29 +19,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyFirewallSessionTimerProfileBindingApi : IDisposable, IPolicyFirewallSessionTimerProfileBindingApi, IPolicyFirewallSessionTimerProfileBindingApiSync, IApiAccessor, IPolicyFirewallSessionTimerProfileBindingApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous REST client.
-        /// </summary>
-        /// <value>The synchronous REST client.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous REST client.
-        /// </summary>
-        /// <value>The asynchronous REST client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object.
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the ExceptionFactory.
-        /// </summary>
-        /// <value>A function (Exception exception) that returns an instance of an Exception.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// OrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallSessionTimerBinding Read associated Firewall Session Timer Profile Binding Map

@@ -8,25 +8,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyGatewayProfileBindingApi : IDisposable, IPolicyGatewayProfileBindingApi, IPolicyGatewayProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyGatewayProfileBindingApiAsync
     {
-        /// <summary>
-        /// Gets or sets the Configuration.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
 
         /// <summary>
         /// Deletes the flood protection profile binding for VRF locale services.  Flood protection helps tune the DDoS prevention system based on the deployment’s needs.

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Core;
 
 
 namespace LorvaRio.Nsx.Policy.Api

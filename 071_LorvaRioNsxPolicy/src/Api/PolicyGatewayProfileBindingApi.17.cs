@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 using static LorvaRio.Nsx.Policy.Client.ClientUtils;
 using static EvteTo.Binding.OpenApi.Client.ClientUtils;
@@ -18,31 +17,6 @@ namespace LorvaRio.Nsx.Policy.Api{
     /// </summary>
     public partial class PolicyGatewayProfileBindingApi : IDisposable, IPolicyGatewayProfileBindingApi, IPolicyGatewayProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyGatewayProfileBindingApiAsync
     {
-        /// <summary>
-        /// Used only by the Async methods; the blocking methods go through Client instead, so each
-        /// client must be set before its own style of call is made.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Used only by the blocking methods. Setting AsynchronousClient alone leaves the blocking
-        /// calls with no client to send on.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Every method reads this for credentials and passes it with the request, so it must be
-        /// non-null before any call; a null value throws NullReferenceException when the first
-        /// credential is read.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Optional hook run after every response. When null, the response comes back to the caller
-        /// whatever its status; when set, a non-null result is thrown and a null result lets the
-        /// response through.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Sends a PATCH of a session timer profile binding under a tier-1 gateway's locale service

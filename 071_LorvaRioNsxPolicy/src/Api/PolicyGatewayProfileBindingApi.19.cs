@@ -15,34 +15,6 @@ namespace LorvaRio.Nsx.Policy.Api
         /// </summary>
     public partial class PolicyGatewayProfileBindingApi : IDisposable, IPolicyGatewayProfileBindingApi
     {
-        /// <summary>
-        /// Gets the synchronous client used to make API calls.
-        /// </summary>
-        /// <value>The ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets the asynchronous client used to make API calls.
-        /// </summary>
-        /// <value>The IAsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets the Configuration used to make API calls
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets the ExceptionFactory used to create exceptions when an error occurs.
-        /// </summary>
-        /// <value>The ExceptionFactory</value>
-        /// <remarks>
-        /// Callers can add additional handling before or after an exception occurs using this delegate.  For example, 
-        /// callers could make a consistent log entry or modify the response by returning a new ApiResponse.
-        /// Optionally, throw an exception here in order to alter the control flow of the invoking method.
-        /// </remarks>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create or update session limit profile binding for Tier-1 org-id

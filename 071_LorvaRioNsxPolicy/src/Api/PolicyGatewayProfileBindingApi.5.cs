@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.Security.Cryptography.X509Certificates;
 
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace LorvaRio.Nsx.Policy.Api {

@@ -8,14 +8,9 @@ namespace LorvaRio.Nsx.Policy.Api
     
     using Newtonsoft.Json;
 
-    using LorvaRio.Nsx.Policy.Cluster;
-    using LorvaRio.Nsx.Policy.Initializer;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Search;
 
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Client.Auth;
-    using EvteTo.Binding.OpenApi.Client.Logging;
 
 public partial class PolicyGatewayProfileBindingApi : IDisposable, IPolicyGatewayProfileBindingApi
 {

@@ -8,24 +8,6 @@ using LorvaRio.Nsx.Policy.Model;
 #pragma warning disable CS0618
 namespace LorvaRio.Nsx.Policy.Api {
     public partial class PolicyGatewayProfileBindingApi : System.IDisposable, IPolicyGatewayProfileBindingApi, IPolicyGatewayProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyGatewayProfileBindingApiAsync {
-        
-        /// <summary>
-        /// Used only by the methods whose names end in Async.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Used only by the blocking methods.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Every call reads this for credentials without checking it for null, so it must be set
-        /// before the first request.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Optional. When null, no response is turned into an exception by this class.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Delete LocaleServices SessionTimerProfileBinding

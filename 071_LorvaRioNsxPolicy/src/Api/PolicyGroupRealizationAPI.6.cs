@@ -17,27 +17,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyGroupRealizationApi : IDisposable, IPolicyGroupRealizationApi, IPolicyGroupRealizationApiSync, IApiAccessor, IPolicyGroupRealizationApiAsync
     {
-        /// <summary>
-        /// Credentials are read from Configuration each time a request is built, so a change
-        /// applies to the next call only.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Only the synchronous methods use this client.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Only the async methods use this client. Both clients must be set if both call styles are
-        /// used.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// This is optional. When it is null, responses are returned without being turned into
-        /// exceptions here.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         ///  Returns all Kubernetes Service objects present inside the CaaS group. 

@@ -10,7 +10,6 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converters;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

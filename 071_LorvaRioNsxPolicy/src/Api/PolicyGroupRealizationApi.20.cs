@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using System.Threading;
 
 using EvteTo.Binding.OpenApi.Client;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

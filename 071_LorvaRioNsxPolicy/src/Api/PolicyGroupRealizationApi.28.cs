@@ -8,7 +8,6 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using ApiException = EvteTo.Binding.OpenApi.Client.ApiException;
-using HttpMethod = EvteTo.Binding.OpenApi.Client.HttpMethod;
 using EvteTo.Binding.OpenApi.Client;
 using Newtonsoft.Json.Linq;
 using LorvaRio.Nsx.Policy.Model;

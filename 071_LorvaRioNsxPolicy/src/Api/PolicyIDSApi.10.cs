@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 
 using EvteTo.Binding.OpenApi.Attributes;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converter;
 using EvteTo.Binding.OpenApi.Model;
 using LorvaRio.Nsx.Policy.Model;
 

@@ -16,25 +16,6 @@ namespace LorvaRio.Nsx.Policy.Api
 {
     public partial class PolicyIDSApi :  IDisposable, IPolicyIDSApi, IPolicyIDSApiSync, IApiAccessor, IPolicyIDSApiAsync
     {
-        /// <summary>
-        /// Gets or sets the API Asynchronous Client used to communicate with the remote server.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the API Synchronous Client used to communicate with the remote server.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Revise Ids Rule

@@ -7,8 +7,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Security;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Cs.Model.DynamicProperties;
-using EvteTo.Binding.OpenApi.Client.Utils;
 #pragma warning restore CS0105
 
 namespace LorvaRio.Nsx.Policy.Api {

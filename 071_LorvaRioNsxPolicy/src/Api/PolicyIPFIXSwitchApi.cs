@@ -6,7 +6,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

@@ -12,25 +12,6 @@ namespace LorvaRio.Nsx.Policy.Api
     public partial class PolicyIPSecVpnApi : IDisposable, IPolicyIPSecVpnApi, IPolicyIPSecVpnApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyIPSecVpnApiAsync
     {
         /// <summary>
-        /// Gets or sets the API client. This is the default API client for making HTTP calls.
-        /// </summary>
-        /// <value>The API client.</value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the API client. This is the default API client for making HTTP calls.
-        /// </summary>
-        /// <value>The API client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Create if not exists, Update of the VPN session with specified id
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

@@ -2,7 +2,6 @@ using System;
 using JsonSubTypes;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using OpenAPIDateConverter = LorvaRio.Nsx.Policy.Converters.OpenAPIDateConverter;
 using System.Security;
 using System.Reflection;
 using EvteTo.Binding.OpenApi.Client;

@@ -10,7 +10,6 @@ namespace LorvaRio.Nsx.Policy.Api
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Converters;
 	using EvteTo.Binding.OpenApi.Client;
-	using EvteTo.Binding.OpenApi.Util;
 	using LorvaRio.Nsx.Policy.Model;
 	
 	public partial class PolicyIpamApi : IDisposable, IPolicyIpamApi, IPolicyIpamApiSync, IApiAccessor, IPolicyIpamApiAsync

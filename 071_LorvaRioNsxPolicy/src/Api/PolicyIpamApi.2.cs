@@ -19,7 +19,6 @@ namespace LorvaRio.Nsx.Policy.Api
     using global::JsonSubTypes;
     using global::EvteTo.Binding.OpenApi.Client;
 
-    using LorvaRio.Nsx.Policy.Client;
 
     using LorvaRio.Nsx.Policy.Model;
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 
-using EvteTo.Binding.OpenApi.Formatters;
 using EvteTo.Binding.OpenApi.Client;
 
 using Newtonsoft.Json;

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api

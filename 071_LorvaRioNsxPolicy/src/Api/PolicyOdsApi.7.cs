@@ -1,12 +1,6 @@
 using System;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Common.Exception;
-using LorvaRio.Nsx.Policy.Content.ClusterBackupConfigStatus;
-using LorvaRio.Nsx.Policy.Model.ClusterBackupConfigStatus;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Content.PolicyNodeServiceStatus;
-using LorvaRio.Nsx.Policy.Model.PolicyNodeServiceStatus;
 using System.Security;
 using System.Runtime.InteropServices;
 

@@ -4,26 +4,6 @@ using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Api {
     public partial class PolicyProfileApi : System.IDisposable , IPolicyProfileApi, IPolicyProfileApiSync, IApiAccessor, IPolicyProfileApiAsync {
-        /// <summary>
-        /// Only the async methods use this client. The sync methods use Client, so each path fails
-        /// unless its own property is set.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Only the sync methods send requests through this client. It is separate from
-        /// AsynchronousClient, so setting one does not cover the other.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Every method reads credentials from this on each call, so it must be non-null before any
-        /// request is built. Changing it between calls affects the next request.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Optional. When null, no method inspects the response status, and the response is
-        /// returned as is, even for an error status.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
         // <summary>
         // Returns paginated list of all FloodProtectionProfiles. If include_mark_for_delete_objects is set to true, the response will contain objects which are marked for deletion and objects which are not marked for deletion. If include_mark_for_delete_objects is false , the response will contain only non-marked for delete objects. If the include_mark_for_delete_objects is not specified, the default behaviour is to return non-marked for delete objects. 
         // </summary>

@@ -14,25 +14,6 @@ namespace LorvaRio.Nsx.Policy.Api
     public partial class PolicyQoSProfileBindingApi : IDisposable, IPolicyQoSProfileBindingApi, IPolicyQoSProfileBindingApiSync, IApiAccessor, IPolicyQoSProfileBindingApiAsync
     {
         /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>The asynchronous client.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>The synchronous client.</value>
-        public ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Gets or sets the configuration.
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        public IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Gets or sets the ExceptionFactory
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// create and update of pre configured port level QoS binding map. Update operation requires path parameter "port-qos-profile-binding-map-id" to be the ID of " port level qos binding map which is already created / default port level qos binding map. API will result in HTTP STATUS 403 FORBIDDEN for those entities, which do not belong to  default qos profile binding maps or have not been created by creating binding map.  Update of port level qos binding map associates port with given shaping and rate limiting qos profile. Immediate API response (200 OK) will just confirm that desired configuration has been realised and  will not guarantee that traffic corresponding to port will have shaping or rate limiting configurations associated with port.  * A port-level QosProfile can only have two child instances of QosProfile. * A port-level QosProfile can have ingress and egress QosProfiles. * The classType in the QosProfileEntry of every child QosProfile should be a "QosEgressProfile", but not a "QosIngressProfile." 
         /// </summary>
         /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>

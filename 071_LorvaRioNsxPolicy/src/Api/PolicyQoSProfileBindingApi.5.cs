@@ -1,7 +1,6 @@
 using System;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Extension;
 
 using LorvaRio.Nsx.Policy.Model;
 

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converters;
 
 namespace LorvaRio.Nsx.Policy.Api
 {

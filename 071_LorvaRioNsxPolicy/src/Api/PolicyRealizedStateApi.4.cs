@@ -1,7 +1,5 @@
 using System;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Binding;
 using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json;

@@ -1,9 +1,7 @@
 using Newtonsoft.Json;
 
 using System;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Option;
 
 using LorvaRio.Nsx.Policy.Model;
 

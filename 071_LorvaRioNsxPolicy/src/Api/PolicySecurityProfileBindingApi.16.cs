@@ -3,7 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -14,28 +13,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicySecurityProfileBindingApi : IDisposable, IPolicySecurityProfileBindingApi, IPolicySecurityProfileBindingApiSync, IApiAccessor, IPolicySecurityProfileBindingApiAsync
     {
-        /// <summary>
-        /// Used by the Async methods in this class. It must be set before one of them is called,
-        /// because it is dereferenced without a check.
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Used by the synchronous methods. It must be set before they are called, for the same
-        /// reason.
-        /// </summary>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Read on every call for credentials and handed to the transport. It is dereferenced
-        /// without a null check, so it must be set before any request is made.
-        /// </summary>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Optional hook run on every response before it is returned; null disables it.
-        /// </summary>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Asynchronous Operation to get a segment security profile-based binding map for a port 

@@ -16,25 +16,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicySecurityProfileBindingApi : IDisposable, IPolicySecurityProfileBindingApi, IPolicySecurityProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicySecurityProfileBindingApiAsync
     {
-        /// <summary>
-        /// Provides a synchronous client to send HTTP requests.
-        /// Must not be null.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Provides an asynchronous client to send HTTP requests.
-        /// Must not be null.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        /// <summary>
-        /// Provides a configuration source.
-        /// Must not be null.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// Provides a factory method hook for the creation of exceptions.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
 
 
 

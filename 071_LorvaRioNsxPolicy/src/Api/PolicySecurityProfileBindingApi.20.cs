@@ -9,13 +9,6 @@ namespace LorvaRio.Nsx.Policy.Api
 {
     public partial class PolicySecurityProfileBindingApi : IDisposable, IPolicySecurityProfileBindingApi, IPolicySecurityProfileBindingApiSync, IApiAccessor, IPolicySecurityProfileBindingApiAsync
     {
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        public ISynchronousClient Client { get; set; }
-
-        public IReadableConfiguration Configuration { get; set; }
-
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Sends a PATCH that updates one segment security profile binding map under a tier-1

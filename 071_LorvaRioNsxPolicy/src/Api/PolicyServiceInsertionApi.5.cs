@@ -12,29 +12,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyServiceInsertionApi : IDisposable, IPolicyServiceInsertionApi, IPolicyServiceInsertionApiSync, IApiAccessor, IPolicyServiceInsertionApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client.
-        /// </summary>
-        /// <value>Represents the synchronous client used to access the api synchronously.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client.
-        /// </summary>
-        /// <value>Represents the asynchronous client used to access the api asynchronously.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration.
-        /// </summary>
-        /// <value>Represents the container for all relevant per-request settings in the api.</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the custom exception factory.
-        /// </summary>
-        /// <value>Represents an method used to create custom errors.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <param name="tier0Id"></param>
         /// <param name="localeServiceId"></param>

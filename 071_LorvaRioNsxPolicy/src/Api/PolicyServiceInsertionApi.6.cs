@@ -8,7 +8,6 @@ namespace LorvaRio.Nsx.Policy.Api {
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Extension;
     using EvteTo.Binding.OpenApi.Model;
     using LorvaRio.Nsx.Policy.Model;
 

@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Client.MediaType;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
 using Newtonsoft.Json;

@@ -4,7 +4,6 @@ namespace LorvaRio.Nsx.Policy.Api
 {
     using System;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Converters;
     using LorvaRio.Nsx.Policy.Model;
 
     public class PolicyTlsActionProfileApi : IDisposable, IPolicyTlsActionProfileApi, IPolicyTlsActionProfileApiSync, IApiAccessor, IPolicyTlsActionProfileApiAsync

@@ -3,8 +3,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Converters;
-using EvteTo.Binding.OpenApi.Client.Authentication;
 using System.Runtime;
 
 namespace LorvaRio.Nsx.Policy.Api

@@ -12,27 +12,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyVPNStatisticsApi : IDisposable, IPolicyVPNStatisticsApi, IPolicyVPNStatisticsApiSync, IApiAccessor, IPolicyVPNStatisticsApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client
-        /// </summary>
-        public ISynchronousClient Client {get; set;}
-
-        /// <summary>
-        /// Gets or sets the asynchronous client
-        /// </summary>
-        public IAsynchronousClient AsynchronousClient {get; set;}
-
-        /// <summary>
-        /// Gets or sets the exception factory.
-        /// </summary>
-        /// <value>The exception factory.</value>
-        public ExceptionFactory ExceptionFactory {get; set;}
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the Configuration</value>
-        public IReadableConfiguration Configuration {get; set;}
 
         /// <summary>
         /// List L2VPN session remote MACs.

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Converters;
 
 using LorvaRio.Nsx.Policy.Model;
 

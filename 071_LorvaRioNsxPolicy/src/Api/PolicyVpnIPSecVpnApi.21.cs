@@ -4,7 +4,6 @@ using System.Net;
 using System.Net.Mime;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Helper;
 using System.Threading;
 using System.Threading.Tasks;
 using LorvaRio.Nsx.Policy.Model;

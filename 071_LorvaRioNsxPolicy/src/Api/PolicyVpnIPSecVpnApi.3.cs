@@ -3,23 +3,6 @@ namespace LorvaRio.Nsx.Policy.Api
     public partial class PolicyVpnIPSecVpnApi : System.IDisposable, IPolicyVpnIPSecVpnApi, IPolicyVpnIPSecVpnApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyVpnIPSecVpnApiAsync
     {
         /// <summary>
-        /// Used only by the methods ending in Async. Only the synchronous methods use Client, so
-        /// each one must be set for the methods that need it.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
-        public EvteTo.Binding.OpenApi.Client.ISynchronousClient Client { get; set; }
-        /// <summary>
-        /// Every request reads the API key, username, password and access token from here when it
-        /// is built. Changes made between calls apply to the next request.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.IReadableConfiguration Configuration { get; set; }
-        /// <summary>
-        /// When this is null, no response is turned into an exception, and error responses are
-        /// returned to the caller unchanged. Only the operation name and the response reach it. A
-        /// null return means the response is accepted.
-        /// </summary>
-        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-        /// <summary>
         /// Sends a PATCH to the tier-1 IPsec VPN service path and returns the raw response with no
         /// typed body. Null arguments are rejected here, before any request is built. An empty
         /// string is not null, so it gets through and becomes an empty path segment.

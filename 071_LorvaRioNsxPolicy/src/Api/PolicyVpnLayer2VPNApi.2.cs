@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Converters;
 using Newtonsoft.Json;
 using LorvaRio.Nsx.Policy.Model;
 

@@ -9,29 +9,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyVpnLayer2VPNApi : IDisposable, IPolicyVpnLayer2VPNApi, IPolicyVpnLayer2VPNApiSync, IApiAccessor, IPolicyVpnLayer2VPNApiAsync
     {
-        /// <summary>
-        /// A gets or sets the asynchronous client
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// A gets or sets the synchronous client
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the custom exception factory.
-        /// </summary>
-        /// <value>A factory method which returns an <see cref="Exception"/>.The exception factory first parameter is the http operation name and the second is the http response (for exception case it might be null then).</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Create or update a L2 (Layer2) VPN service.

@@ -20,32 +20,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyVpnLayer2VPNApi : IDisposable, IPolicyVpnLayer2VPNApi, IPolicyVpnLayer2VPNApiSync, IApiAccessor, IPolicyVpnLayer2VPNApiAsync
     {
-        /// <summary>
-        /// Gets or sets the synchronous client used to communicate the backend HTTP service.
-        /// </summary>
-        /// <value>An instance of the ISynchronousClient.</value>
-        public ISynchronousClient Client { get; set; }
-
-        /// <summary>
-        /// Gets or sets the asynchronous client used to communicate the backend HTTP service.
-        /// </summary>
-        /// <value>An instance of the IAsynchronousClient.</value>
-        public IAsynchronousClient AsynchronousClient { get; set; }
-
-        /// <summary>
-        /// Gets or sets the configuration object which provides relevant information during an
-        /// API invokation.
-        /// </summary>
-        /// <value>An instance of the IReadableConfiguration.</value>
-        public IReadableConfiguration Configuration { get; set; }
-
-        /// <summary>
-        /// Gets or sets the ExceptionFactory used to convert exceptions to general exceptions.
-        /// This ExceptionFactory has a kind of default implementation if nothing is specified
-        /// explicitly.
-        /// </summary>
-        /// <value>An delegate of ExceptionFactory type.</value>
-        public ExceptionFactory ExceptionFactory { get; set; }
 
         /// <summary>
         /// Asynchronously list L2 VPN sessions for Tier-0s gateway.

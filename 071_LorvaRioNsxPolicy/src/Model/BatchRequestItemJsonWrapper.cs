@@ -1,7 +1,4 @@
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Util;
-using EvteTo.Binding.OpenApi.Rest;
-using EvteTo.Binding.OpenApi.Protocol;
 using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

@@ -10,7 +10,6 @@ namespace LorvaRio.Nsx.Policy.Model
 {
 using System = global::System;
 using LorvaRio.Nsx.Policy;
-using LorvaRio.Nsx.Policy.Helper;
 using LorvaRio.Nsx.Policy.Model;
 
 

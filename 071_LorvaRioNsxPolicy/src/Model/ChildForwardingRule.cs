@@ -7,7 +7,6 @@ namespace LorvaRio.Nsx.Policy.Model {
     using System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
 
     /// <summary>
     /// Child entry that wraps one ForwardingRule. JsonSubtypes reads "resource_type" to choose the

@@ -5,7 +5,6 @@ namespace LorvaRio.Nsx.Policy.Model {
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Serialization;
 
     /// <summary>
     /// Holds JSON text and returns it unchanged in place of a typed ForwardingRule.

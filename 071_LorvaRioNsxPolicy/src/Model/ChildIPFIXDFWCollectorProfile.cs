@@ -5,11 +5,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Core.ExecutionContext;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Deserializer;
-using EvteTo.Binding.OpenApi.Model.Enum;
-using EvteTo.Binding.OpenApi.Model.Serializer;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Nsx.Policy.Model {

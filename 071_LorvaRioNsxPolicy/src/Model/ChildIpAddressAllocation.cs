@@ -5,11 +5,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Dynamic;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Json;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.JsonConversion;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.JsonConversion;
 namespace LorvaRio.Nsx.Policy.Model
 {
     /// <summary>

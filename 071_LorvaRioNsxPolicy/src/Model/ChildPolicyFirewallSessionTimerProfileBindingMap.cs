@@ -5,10 +5,6 @@ using JsonSubTypes;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Collections;
-using EvteTo.Binding.OpenApi.Spi;
-using EvteTo.Binding.OpenApi.Spi.Exception;
-using EvteTo.Binding.OpenApi.Spi.Protocol;
-using EvteTo.Binding.OpenApi.Spi.RuntimeData;
 namespace LorvaRio.Nsx.Policy.Model
 {
     /// <summary>

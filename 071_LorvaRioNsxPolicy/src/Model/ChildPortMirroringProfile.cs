@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 namespace LorvaRio.Nsx.Policy.Model
 {
     using System.Runtime.Serialization;
-    using DateTimeConverter = EvteTo.Binding.OpenApi.Protocol.Json.Converters.DateTimeConverter;
 
     using JsonSubTypes = JsonSubTypes.JsonSubtypes;
 

@@ -4,9 +4,7 @@ namespace LorvaRio.Nsx.Policy.Model
     using System.Collections;
     using System.Collections.Generic;
     using Newtonsoft.Json;
-    using LorvaRio.Nsx.Policy.Converters;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.ComponentModel.DataAnnotations;

@@ -2,7 +2,6 @@ using JsonSubTypes;
 using Newtonsoft.Json;
 using System.Collections;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Spec;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;

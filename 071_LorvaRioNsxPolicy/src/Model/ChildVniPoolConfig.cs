@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Spec;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;

@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Linq;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Core.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Nsx.Policy.Model

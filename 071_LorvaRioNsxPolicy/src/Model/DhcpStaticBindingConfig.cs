@@ -6,7 +6,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Core.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Nsx.Policy.Model

@@ -4,12 +4,8 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Attribute;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.RequestProcessing;
-using EvteTo.Binding.OpenApi.Client.Security;
-using EvteTo.Binding.OpenApi.Client.Ssl;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

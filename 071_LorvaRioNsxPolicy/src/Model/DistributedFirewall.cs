@@ -16,8 +16,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Nsx.Policy.Attribute;
-using LorvaRio.Nsx.Policy.Client;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace LorvaRio.Nsx.Policy.Model

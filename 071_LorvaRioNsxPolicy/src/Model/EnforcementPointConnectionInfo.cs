@@ -5,10 +5,8 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
 using Newtonsoft.Json.Serialization;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Runtime.ObjectModel;
 using JsonSubTypes;
 namespace LorvaRio.Nsx.Policy.Model
 {

@@ -8,7 +8,6 @@ namespace LorvaRio.Nsx.Policy.Model {
     using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Attributes;
-    using EvteTo.Binding.OpenApi.Attributes.Elements;
 
     /// <summary>
     /// A super class for Federation Connectivity Config classes

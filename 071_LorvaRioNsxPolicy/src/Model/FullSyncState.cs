@@ -8,9 +8,7 @@ using Newtonsoft.Json.Converters;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util;
 
-using Assert = EvteTo.Binding.OpenApi.Util.Assert;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Nsx.Policy.Metadata;
 using Newtonsoft.Json;
 using System.Linq;
 using System.Runtime.Serialization;

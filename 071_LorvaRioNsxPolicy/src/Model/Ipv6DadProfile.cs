@@ -6,7 +6,6 @@ namespace LorvaRio.Nsx.Policy.Model
     using System.Collections.Generic;
     using System.Collections;
     using System.Runtime.Serialization;
-    using LorvaRio.Nsx.Errors;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using Newtonsoft.Json.Linq;

@@ -4,7 +4,6 @@ namespace LorvaRio.Nsx.Policy.Model
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
-    using LorvaRio.Nsx.Errors;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -7,13 +7,9 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.Binding.OpenApi.Client.Authentication;
-using EvteTo.Binding.OpenApi.Error;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Serialization;
 
-using LorvaRio.Common;
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
 

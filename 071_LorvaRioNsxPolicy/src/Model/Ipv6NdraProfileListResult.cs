@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Linq;
-using EvteTo.Binding.OpenApi.Enterprise;
-using EvteTo.Binding.OpenApi.Enterprise.Model;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

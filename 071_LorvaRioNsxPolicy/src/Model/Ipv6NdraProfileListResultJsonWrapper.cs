@@ -1,8 +1,6 @@
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Enterprise;
-using EvteTo.Binding.OpenApi.Enterprise.Model;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -4,12 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Attribute;
-using EvteTo.Binding.OpenApi.Common;
-using EvteTo.Binding.OpenApi.FaultHandler;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Tool.Constant;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

@@ -3,12 +3,8 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Attribute;
-using EvteTo.Binding.OpenApi.Common;
-using EvteTo.Binding.OpenApi.FaultHandler;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Tool.Constant;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

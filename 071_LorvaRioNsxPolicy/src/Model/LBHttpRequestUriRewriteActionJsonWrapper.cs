@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using EvteTo.Binding.OpenApi.Binding;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Enum;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Graph;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 namespace LorvaRio.Nsx.Policy.Model {

@@ -7,7 +7,6 @@ using System.Collections;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serializer;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.IO.Compression;
 

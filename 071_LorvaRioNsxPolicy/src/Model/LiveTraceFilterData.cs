@@ -6,7 +6,6 @@ using JsonSubTypes;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Runtime.Runtime;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

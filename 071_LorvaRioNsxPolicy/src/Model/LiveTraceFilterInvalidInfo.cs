@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Runtime.Runtime;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

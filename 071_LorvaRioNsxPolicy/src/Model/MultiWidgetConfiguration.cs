@@ -6,9 +6,7 @@ using Newtonsoft.Json.Converters;
 using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Serializers;
 using JsonSubTypes;
 
 namespace LorvaRio.Nsx.Policy.Model

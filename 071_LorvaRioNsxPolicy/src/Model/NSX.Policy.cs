@@ -4,9 +4,7 @@ namespace LorvaRio.Nsx.Policy.Model {
     using System.Collections;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using EvteTo.Binding.OpenApi.Model.Attribute;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Model.Exception;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Converters;
     using Newtonsoft.Json.Linq;

@@ -8,9 +8,7 @@ using JsonSubTypes;
 using JsonSubNamespace = JsonSubTypes;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Estimator;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Environment = EvteTo.Binding.OpenApi.Runtime.Client.Settings.Environment;
 
 namespace LorvaRio.Nsx.Policy.Model {
   /// <summary>

@@ -9,7 +9,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Path = EvteTo.Binding.OpenApi.Channel.Http.Path;
 namespace LorvaRio.Nsx.Policy.Model {
     /// <summary>
     /// Result of a policy import: the counts plus the error lists.

@@ -6,7 +6,6 @@ using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Annotation.Validation;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

@@ -6,9 +6,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Errors;
-using LorvaRio.Nsx.Policy.Errors;
-using EvteTo.Binding.Structure;
 
 
 namespace LorvaRio.Nsx.Policy.Model

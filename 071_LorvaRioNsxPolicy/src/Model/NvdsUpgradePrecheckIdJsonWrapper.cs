@@ -5,9 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Errors;
-using LorvaRio.Nsx.Policy.Errors;
-using EvteTo.Binding.Structure;
 using LorvaRio.Nsx.Policy.Model;
 
 

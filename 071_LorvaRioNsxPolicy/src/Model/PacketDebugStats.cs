@@ -7,7 +7,6 @@ using Newtonsoft.Json.Converters;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Util;
 
 namespace LorvaRio.Nsx.Policy.Model {
     /// <summary>

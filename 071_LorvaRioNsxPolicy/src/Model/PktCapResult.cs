@@ -17,7 +17,6 @@ using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using SwaggerDateConverter = LorvaRio.Nsx.Policy.Model.SwaggerDateConverter;
 namespace LorvaRio.Nsx.Policy.Model
 {
     /// <summary>

@@ -6,8 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Constraint;
-using EvteTo.Binding.OpenApi.Model.Discriminator;
 using EvteTo.Binding.OpenApi.Model;
 namespace LorvaRio.Nsx.Policy.Model {
     /// <summary>

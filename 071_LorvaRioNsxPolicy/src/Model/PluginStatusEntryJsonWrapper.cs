@@ -3,9 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection.Emit;
-using EvteTo.Binding.OpenApi.Model.Discriminator;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Constraint;
 using EvteTo.Binding.OpenApi.Model;
 using System.ComponentModel.DataAnnotations;
 

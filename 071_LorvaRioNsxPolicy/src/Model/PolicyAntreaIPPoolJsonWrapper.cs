@@ -7,7 +7,6 @@ namespace LorvaRio.Nsx.Policy.Model
     using System.Xml.Serialization;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Runtime.ClientBindings;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
 

@@ -8,7 +8,6 @@ namespace LorvaRio.Nsx.Policy.Model
     using LorvaRio.Nsx.Policy.Model;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.Runtime.ClientBindings;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
 

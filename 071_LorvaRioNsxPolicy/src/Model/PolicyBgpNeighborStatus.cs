@@ -7,7 +7,6 @@
  using Newtonsoft.Json.Converters;
  using Newtonsoft.Json.Linq;
  using EvteTo.Binding.OpenApi.Model;
- using EvteTo.Binding.OpenApi.Model.Constraint;
  using EvteTo.Binding.OpenApi.Model.Validation;
 
 

@@ -8,8 +8,6 @@ using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Base;
-using EvteTo.Binding.OpenApi.Model.Context;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

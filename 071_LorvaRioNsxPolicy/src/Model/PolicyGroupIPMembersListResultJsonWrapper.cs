@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using RestApiValidationFormat = EvteTo.Binding.OpenApi.Server.RestApiValidationFormat;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Common;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Utility;
-using RestApiValidationFormat = EvteTo.Binding.OpenApi.Server.RestApiValidationFormat;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

@@ -7,8 +7,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using JsonSubTypes;
-using FileParameter = EvteTo.Binding.OpenApi.Model.FileParameter;
-using OpenAPIDateConverter = EvteTo.Binding.OpenApi.Model.OpenAPIDateConverter;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Nsx.Policy.Model

@@ -14,7 +14,6 @@ using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.EnumConverters;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using EvteTo.Binding.OpenApi.Model.Converter;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

@@ -8,7 +8,6 @@ using System.Collections;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json.Linq;
-using EvteTo.Binding.OpenApi.Extensions;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using JsonSubTypes;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.Common.JsonConverters;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

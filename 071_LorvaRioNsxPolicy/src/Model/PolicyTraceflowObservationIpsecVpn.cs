@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.Common.JsonConverters;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

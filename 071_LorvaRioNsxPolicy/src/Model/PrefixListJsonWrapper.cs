@@ -6,7 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations;
 using Operations = LorvaRio.Nsx.Policy;
 using OpenApiClient = EvteTo.Binding.OpenApi;
-using URIBinderNamespace = EvteTo.Binding.OpenApi.Client.URIBinder;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

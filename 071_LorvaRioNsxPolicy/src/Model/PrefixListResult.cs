@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Operations = LorvaRio.Nsx.Policy;
 using OpenApiClient = EvteTo.Binding.OpenApi;
-using URIBinderNamespace = EvteTo.Binding.OpenApi.Client.URIBinder;
 namespace LorvaRio.Nsx.Policy.Model
 {
     /// <summary>

@@ -7,8 +7,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Transport;
-using EvteTo.Binding.OpenApi.Converter;
 using EvteTo.Binding.OpenApi.Attributes;
 
 namespace LorvaRio.Nsx.Policy.Model

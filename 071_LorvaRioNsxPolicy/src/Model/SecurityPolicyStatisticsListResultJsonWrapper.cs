@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using PropertyMetadataAttribute = EvteTo.Binding.OpenApi.Model.PropertyMetadata;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

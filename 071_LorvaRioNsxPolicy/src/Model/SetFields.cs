@@ -7,7 +7,6 @@ namespace LorvaRio.Nsx.Policy.Model
     using System.Linq;
     using System.Runtime.Serialization;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Attributes;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

@@ -6,7 +6,6 @@ namespace LorvaRio.Nsx.Policy.Model
     using System;
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Model.Attributes;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

@@ -9,7 +9,6 @@ using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using System.Collections;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Binding.Json;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

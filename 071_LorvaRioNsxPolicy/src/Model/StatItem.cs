@@ -4,8 +4,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using EvteTo.Binding.OpenApi.Converters;
-using EvteTo.Binding.OpenApi.Helpers;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -10,7 +10,6 @@ using JsonSubTypes;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Converters;
 
 namespace LorvaRio.Nsx.Policy.Model {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Nsx.Policy.Model.Validation;
 
 namespace LorvaRio.Nsx.Policy.Model {
 

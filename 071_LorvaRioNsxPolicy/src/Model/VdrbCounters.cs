@@ -3,10 +3,6 @@ using Newtonsoft.Json.Linq;
 using System.Runtime.Serialization;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Serialization;
-using EvteTo.Binding.OpenApi.Authentication;
-using EvteTo.Binding.OpenApi.Exceptions;
-using EvteTo.Binding.OpenApi.Constants;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Nsx.Policy.Model

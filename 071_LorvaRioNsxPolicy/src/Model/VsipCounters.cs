@@ -7,7 +7,6 @@ namespace LorvaRio.Nsx.Policy.Model
     using System.Collections;
     using System.Collections.Generic;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Runtime.Cloneable;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

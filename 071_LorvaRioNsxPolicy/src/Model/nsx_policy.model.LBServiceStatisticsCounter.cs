@@ -8,9 +8,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Util;
-using EvteTo.Binding.OpenApi.Provider;
-using EvteTo.Binding.OpenApi.Provider.Exceptions;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Nsx.Policy.Model

@@ -7,9 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Util;
-using EvteTo.Binding.OpenApi.Provider;
-using EvteTo.Binding.OpenApi.Provider.Exceptions;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Nsx.Policy.Model

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using vapi.bindings;
 using vapi.data;
 
-using vmodl = evteto.vapi.vmodl;
 
 
 

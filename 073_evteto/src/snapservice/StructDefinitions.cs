@@ -6,7 +6,6 @@ using vapi.bindings;
 using vapi.bindings.type;
 using vapi.data;
 
-using vmodl = evteto.vapi.vmodl;
 
     
 

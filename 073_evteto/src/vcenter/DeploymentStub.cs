@@ -7,7 +7,6 @@ namespace evteto.vcenter {
     using evteto.vapi.protocol.client;
     using System.Threading.Tasks;
     using IBinding = evteto.vapi.bindings.IService;
-    using Method = evteto.vapi.core.Method;
 
 
     public class DeploymentStub : Stub, Deployment, IService {

@@ -5,7 +5,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
 using evteto.vapi.data;
-using DynamicDefinition = evteto.vapi.bindings.DynamicDefinition;
 using TypeConverter = evteto.vapi.bindings.TypeConverter;
 
 namespace evteto.vstats {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Ixdavan.Common.RolesAndPermissions;
+using Ixdavan.Zvm.Common;
 using Ixdavan.Zvm.Common.ManagementEntities;
 using Ixdavan.Zvm.Platform.VCenter.Connector;
 

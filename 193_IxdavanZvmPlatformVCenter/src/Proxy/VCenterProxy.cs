@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Ixdavan.Common.RolesAndPermissions;
 using Ixdavan.Storage.Interfaces;
+using Ixdavan.Zvm.Common;
 using Ixdavan.Zvm.Common.ManagementEntities;
 using Ixdavan.Zvm.Common.VirtualizationSettings;
 using Ixdavan.Zvm.Platform.VCenter.Clients.Soap;

@@ -25,6 +25,7 @@ public sealed class ApplicationConfiguration : IApplicationConfiguration
     public string IgnoreValidationsPattern { get; }
     public string UseQaUrl { get; }
     public List<HostPortPair> TcpResources { get; }
+    public string LicenseValidationUrl { get; }
 
     public ApplicationConfiguration(ILogger<ApplicationConfiguration> logger, IIxdavanConfiguration config)
     {
@@ -39,6 +40,7 @@ public sealed class ApplicationConfiguration : IApplicationConfiguration
         IgnoreValidationsPattern = ReadAndLog(logger, config, "IgnoreValidationsPattern", "");
         // Read under its environment-style key; parsed later by SaasTweaksLoader.
         UseQaUrl = ReadAndLog(logger, config, "USE_ENABLED_FEATURES_QA_URL", "");
+        LicenseValidationUrl = ReadAndLog(logger, config, "LicenseValidationUrl", "https://licensing.example/licensing/api/license/validate");
 
         var tcpResourcesJson = ReadAndLog(
             logger, config, "TcpResources", 

@@ -15,4 +15,5 @@ public interface IApplicationConfiguration
     /// Host and port pairs that are probed for TCP access.
     /// </summary>
     List<HostPortPair> TcpResources { get; }
+    string LicenseValidationUrl { get; }
 }

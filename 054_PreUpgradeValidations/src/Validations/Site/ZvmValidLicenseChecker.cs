@@ -3,6 +3,7 @@ using System.Net.Http;
 using Microsoft.Extensions.Logging;
 using Ixdavan.Infra.Extensions;
 using PreUpgradeValidations.Accessors;
+using PreUpgradeValidations.App.Config;
 using PreUpgradeValidations.Validations.Infra;
 
 namespace PreUpgradeValidations.Validations.Site;
@@ -13,16 +14,18 @@ namespace PreUpgradeValidations.Validations.Site;
 /// </summary>
 public class ZvmValidLicenseChecker : IUpgradeValidation
 {
-    private const string validateLicenseApiUrl = "https://licensing.example/licensing/api/license/validate";
+    private readonly string validateLicenseApiUrl;
     private readonly ILogger<ZvmValidLicenseChecker> m_logger;
     private readonly IDatabaseAccessor m_databaseAccessor;
 
     public ZvmValidLicenseChecker(
         ILogger<ZvmValidLicenseChecker> logger, 
-        IDatabaseAccessor databaseAccessor) 
+        IDatabaseAccessor databaseAccessor,
+        IApplicationConfiguration configuration) 
     {
         m_logger = logger;
         m_databaseAccessor = databaseAccessor;
+        validateLicenseApiUrl = configuration.LicenseValidationUrl;
     }
 
     public void Validate()

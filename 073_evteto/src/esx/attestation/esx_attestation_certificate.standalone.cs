@@ -209,21 +209,6 @@ namespace evteto.esx.attestation {
         }
     }
 
-    /// <summary>
-    /// Each call has a short overload. The stub forwards it with null for both the progress handler
-    /// and the invocation config.
-    /// </summary>
-    public interface Certificate {
-        CertificateTypes.Info Get();
-        CertificateTypes.Info Get(Action<Progress> progressHandler,  InvocationConfig invokeConfig);
-        Task<CertificateTypes.Info> GetAsync();
-        Task<CertificateTypes.Info> GetAsync(Action<Progress> progressHandler,  InvocationConfig invokeConfig);
-
-        void Set(CertificateTypes.SetSpec spec);
-        void Set(CertificateTypes.SetSpec spec, Action<Progress> progressHandler,  InvocationConfig invokeConfig);
-        Task SetAsync(CertificateTypes.SetSpec spec);
-        Task SetAsync(CertificateTypes.SetSpec spec, Action<Progress> progressHandler,  InvocationConfig invokeConfig);
-    }
     
 }
 

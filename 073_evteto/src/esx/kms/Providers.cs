@@ -7,8 +7,6 @@ using evteto.vapi.bindings.client;
 #pragma warning disable 1591
 
 namespace evteto.esx.kms {
-namespace ProvidersTypes {
-}
 }
 
 #pragma warning restore 1591

@@ -5,8 +5,6 @@ using evteto.vapi.bindings.client;
 #pragma warning disable 1591
 
 namespace evteto.esx.settings {
-namespace DepotsTypes {
-}
 }
 
 #pragma warning restore 1591

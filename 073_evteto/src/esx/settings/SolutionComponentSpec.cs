@@ -6,7 +6,6 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 using System.Linq;
-using oas=System.Collections.Generic.List<evteto.vapi.protocol.client.OperationAttribute>;
 
 namespace evteto.esx.settings
 {

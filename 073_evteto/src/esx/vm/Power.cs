@@ -5,7 +5,6 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.core;
 using evteto.vapi.protocol.client;
-using CoreException = evteto.vapi.core.Exception;
 
 namespace evteto.esx.vm
 {

@@ -7,7 +7,6 @@ using EvtetoVapiMapStructValue = System.Collections.Generic.Dictionary<string, e
 
 
 using StructValue = evteto.vapi.data.StructValue;
-using Structure = evteto.vapi.bindings.Structure;
 
 namespace evteto.vcenter.identity {
 

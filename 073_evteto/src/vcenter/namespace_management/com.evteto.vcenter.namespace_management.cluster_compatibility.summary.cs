@@ -6,9 +6,7 @@ namespace evteto.vcenter.namespace_management
     using vapi = evteto.vapi.core;
     using binding = evteto.vapi.bindings;
     using data = evteto.vapi.data;
-    using err = evteto.vapi.bindings.error;
     using type = evteto.vapi.bindings.type;
-    using structure = evteto.vapi.bindings.structure;
     /// <summary>
     /// Bindings data classes for ClusterCompatibility
     /// </summary>

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Ixdavan.Common.RolesAndPermissions;
 using Ixdavan.Storage.Interfaces;
+using Ixdavan.Zvm.Common;
 using Ixdavan.Zvm.Common.ManagementEntities;
 using Ixdavan.Zvm.Platform.Infrastructure.Evteto.Http.Interfaces;
 using Ixdavan.Zvm.Platform.VCenter.Clients.Rest;

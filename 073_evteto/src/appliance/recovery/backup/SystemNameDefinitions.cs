@@ -4,7 +4,6 @@ using dataCollections = global::System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.core;
 using evteto.vapi.bindings.type;
-using evtetoCore = evteto.vapi.localization;
 
 namespace evteto.appliance.recovery.backup {
 

@@ -7,7 +7,6 @@ using IntegerType = evteto.vapi.bindings.type.IntegerType;
 using MapType = evteto.vapi.bindings.type.MapType;
 using OpaqueType = evteto.vapi.bindings.type.OpaqueType;
 using OptionalType = evteto.vapi.bindings.type.OptionalType;
-using ResultType = evteto.vapi.bindings.type.ResultType;
 using StringType = evteto.vapi.bindings.type.StringType;
 using StructType = evteto.vapi.bindings.type.StructType;
 using TypeReferenceImpl = evteto.vapi.bindings.type.TypeReferenceImpl;

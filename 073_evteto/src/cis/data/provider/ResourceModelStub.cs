@@ -13,7 +13,6 @@ using evteto.vapi.protocol;
 using stdErrors = evteto.vapi.std.errors;
 using MapType = evteto.vapi.bindings.type.MapType;
 using OptionalType = evteto.vapi.bindings.type.OptionalType;
-using ResultType = evteto.vapi.bindings.type.ResultType;
 using StringType = evteto.vapi.bindings.type.StringType;
 using StructType = evteto.vapi.bindings.type.StructType;
 using TypeReferenceImpl = evteto.vapi.bindings.type.TypeReferenceImpl;

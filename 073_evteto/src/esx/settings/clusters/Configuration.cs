@@ -6,8 +6,6 @@ using evteto.vapi.bindings.client;
 #pragma warning disable 1591
 
 namespace evteto.esx.settings.clusters {
-namespace ConfigurationTypes {
-}
 }
 
 #pragma warning restore 1591

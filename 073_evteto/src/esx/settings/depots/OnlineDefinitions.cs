@@ -5,7 +5,6 @@ namespace evteto.esx.settings.depots {
     using vapi_data = evteto.vapi.data;
     using vapi_protocol = evteto.vapi.protocol;
     using vapi_core = evteto.vapi.core;
-    using vapi_settings = evteto.vapi.settings;
 
     using ConstraintValidator = evteto.vapi.data.ConstraintValidator;
 

@@ -53,5 +53,34 @@ namespace evteto.esx.settings.hosts {
                 return new StructValue(evteto.esx.settings.hosts.DepotOverridesDefinitions.depot.Value.Name);
             }
         }
+        public sealed class Info : ApiEnumeration<evteto.esx.settings.hosts.DepotOverridesTypes.Info> {
+            public enum Values {
+                _UNKNOWN
+            };
+            private readonly Values enumValue;
+            private Info(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+            private static readonly evteto.esx.settings.hosts.DepotOverridesTypes.Info[] VALUES = new evteto.esx.settings.hosts.DepotOverridesTypes.Info[] { };
+            private static readonly Dictionary<string, evteto.esx.settings.hosts.DepotOverridesTypes.Info> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.hosts.DepotOverridesTypes.Info>(VALUES);
+            public static evteto.esx.settings.hosts.DepotOverridesTypes.Info[] GetValues() {
+                return (evteto.esx.settings.hosts.DepotOverridesTypes.Info[]) VALUES.Clone();
+            }
+            public static evteto.esx.settings.hosts.DepotOverridesTypes.Info ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.esx.settings.hosts.DepotOverridesTypes.Info(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
     }
 }

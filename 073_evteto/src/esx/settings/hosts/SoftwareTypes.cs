@@ -1537,5 +1537,42 @@ namespace evteto.esx.settings.hosts {
                 return this.enumValue;
             }
         }
+        public sealed class ExportType : ApiEnumeration<evteto.esx.settings.hosts.SoftwareTypes.ExportType> {
+            public enum Values {
+                _UNKNOWN,
+                ISO_IMAGE,
+                LOCATION,
+                OFFLINE_BUNDLE,
+                SOFTWARE_SPEC
+            };
+            private readonly Values enumValue;
+            private ExportType(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+            public static readonly evteto.esx.settings.hosts.SoftwareTypes.ExportType ISO_IMAGE = new evteto.esx.settings.hosts.SoftwareTypes.ExportType("ISO_IMAGE", Values.ISO_IMAGE);
+            public static readonly evteto.esx.settings.hosts.SoftwareTypes.ExportType LOCATION = new evteto.esx.settings.hosts.SoftwareTypes.ExportType("LOCATION", Values.LOCATION);
+            public static readonly evteto.esx.settings.hosts.SoftwareTypes.ExportType OFFLINE_BUNDLE = new evteto.esx.settings.hosts.SoftwareTypes.ExportType("OFFLINE_BUNDLE", Values.OFFLINE_BUNDLE);
+            public static readonly evteto.esx.settings.hosts.SoftwareTypes.ExportType SOFTWARE_SPEC = new evteto.esx.settings.hosts.SoftwareTypes.ExportType("SOFTWARE_SPEC", Values.SOFTWARE_SPEC);
+            private static readonly evteto.esx.settings.hosts.SoftwareTypes.ExportType[] VALUES = new evteto.esx.settings.hosts.SoftwareTypes.ExportType[] { ISO_IMAGE, LOCATION, OFFLINE_BUNDLE, SOFTWARE_SPEC };
+            private static readonly Dictionary<string, evteto.esx.settings.hosts.SoftwareTypes.ExportType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.hosts.SoftwareTypes.ExportType>(VALUES);
+            public static evteto.esx.settings.hosts.SoftwareTypes.ExportType[] GetValues() {
+                return (evteto.esx.settings.hosts.SoftwareTypes.ExportType[]) VALUES.Clone();
+            }
+            public static evteto.esx.settings.hosts.SoftwareTypes.ExportType ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.esx.settings.hosts.SoftwareTypes.ExportType(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
     }
 }

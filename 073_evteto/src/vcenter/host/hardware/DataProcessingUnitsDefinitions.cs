@@ -15,7 +15,6 @@ using ErrorType = evteto.vapi.bindings.type.ErrorType;
 using IdType = evteto.vapi.bindings.type.IdType;
 using IntegerType = evteto.vapi.bindings.type.IntegerType;
 using ListType = evteto.vapi.bindings.type.ListType;
-using LongType = evteto.vapi.bindings.type.LongType;
 using OpaqueType = evteto.vapi.bindings.type.OpaqueType;
 using OptionalType = evteto.vapi.bindings.type.OptionalType;
 using SecretType = evteto.vapi.bindings.type.SecretType;

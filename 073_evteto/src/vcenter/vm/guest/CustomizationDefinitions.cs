@@ -7,17 +7,11 @@ namespace evteto.vcenter.vm.guest {
     using ListValue = evteto.vapi.data.ListValue;
     using OptionalValue = evteto.vapi.data.OptionalValue;
     using StructValue = evteto.vapi.data.StructValue;
-    using Structure = evteto.vapi.data.Structure;
-    using VapiStruct = evteto.vapi.bindings.Structure;
-    using TypeReference = evteto.vapi.bindings.TypeReference;
     using SecretValue = evteto.vapi.data.SecretValue;
-    using VapiInterface = evteto.vapi.bindings.Service;
     using StructType = evteto.vapi.bindings.type.StructType;
     using ErrorType = evteto.vapi.bindings.type.ErrorType;
     using VoidType = evteto.vapi.bindings.type.VoidType;
     using OperationDef = evteto.vapi.inner.bindings.OperationDef;
-    using OperationParam = evteto.vapi.inner.bindings.OperationParam;
-    using OperationRestMetadata = evteto.vapi.inner.bindings.OperationRestMetadata;
     
     
     /// <summary>

@@ -5,7 +5,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Tagging;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Tagging;
-using QName = InventoryService_55.QName;
+using QName = EvteTo.VimAutomation.ViCore.Impl.V1.InventoryService_55.QName;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Tagging
 {   

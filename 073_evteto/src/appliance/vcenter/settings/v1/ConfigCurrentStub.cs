@@ -8,7 +8,6 @@ namespace evteto.appliance.vcenter.settings.v1 {
     using evteto.vapi.bindings.client;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
-    using bti = evteto.vapi.bindings.type.BindingsTypes;
     using TypeReference = evteto.vapi.bindings.type.TypeReferenceImpl;
     using TypeConverter = evteto.vapi.bindings.TypeConverter;
 

@@ -7,7 +7,6 @@ namespace evteto.appliance.vcenter.settings.v1 {
     using evteto.vapi.bindings.client;
     using evteto.vapi.bindings.type;
     using evteto.vapi.core;
-    using bti = evteto.vapi.bindings.type.BindingsTypes;
     using TypeSafeWrappers = evteto.appliance.vcenter.settings.v1.ConfigCurrentTypes;
     using TypeReference = evteto.vapi.bindings.type.TypeReferenceImpl;
 

@@ -7,8 +7,6 @@ using evteto.vapi.bindings.client;
 #pragma warning disable 1591
 
 namespace evteto.esx.settings.clusters.configuration {
-namespace DraftsTypes {
-}
 }
 
 #pragma warning restore 1591

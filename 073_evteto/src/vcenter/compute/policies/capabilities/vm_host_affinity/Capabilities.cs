@@ -842,22 +842,3 @@ namespace evteto.vcenter.compute.policies.capabilities.vm.placement.anti_affinit
         });
      }
 }
-namespace evteto.vcenter.compute.policies.capabilities.vm.evacuation.vmotion {
-    public class StructDefinitions  {
-         public StructDefinitions() {
-		 }
-        /// <summary>
-        /// This namespace defines only the create_spec type.
-        /// </summary>
-        public static Lazy<StructType> createSpec = new Lazy<StructType>(() => {
-        Dictionary<string, IType> fieldsCreateSpec = new Dictionary<string, IType>();
-        fieldsCreateSpec.Add("vm_tag", new IdType("com.evteto.cis.tagging.Tag:VirtualMachine"));
-        fieldsCreateSpec.Add("capability", new IdType("com.evteto.vcenter.compute.policies.Capability"));
-        fieldsCreateSpec.Add("name", new StringType());
-        fieldsCreateSpec.Add("description", new StringType());
-        List<evteto.vapi.data.ConstraintValidator> validatorsCreateSpec = null;
-        var StructTypeCreateSpec = new StructType("com.evteto.vcenter.compute.policies.capabilities.vm.evacuation.vmotion.create_spec", fieldsCreateSpec, typeof(CreateSpec), validatorsCreateSpec, false, new List<string>() { });
-        return StructTypeCreateSpec;
-        });
-     }
-}

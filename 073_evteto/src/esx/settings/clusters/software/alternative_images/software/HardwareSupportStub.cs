@@ -9,12 +9,9 @@ using evteto.vapi.protocol.client;
 
 namespace evteto.esx.settings.clusters.software.alternative_images.software
 {
-using InterfaceDefinition = evteto.vapi.bindings.InterfaceDefinition;
-using MethodDefinition = evteto.vapi.bindings.MethodDefinition;
 using StructType = evteto.vapi.bindings.type.StructType;
 using ListType = evteto.vapi.bindings.type.ListType;
 using StructValueBuilder = evteto.vapi.bindings.StructValueBuilder;
-using VapiStruct = evteto.vapi.bindings.VapiStruct;
 
 
 using System.Collections.Generic;

@@ -6,11 +6,9 @@ namespace evteto.esx.settings.clusters.software.alternative_images.software
 using IntegerType = evteto.vapi.bindings.type.IntegerType;
 using BooleanType = evteto.vapi.bindings.type.BooleanType;
 using BinaryType = evteto.vapi.bindings.type.BinaryType;
-using BlobType = evteto.vapi.bindings.type.BlobType;
 using DoubleType = evteto.vapi.bindings.type.DoubleType;
 using OptionalType = evteto.vapi.bindings.type.OptionalType;
 using StringType = evteto.vapi.bindings.type.StringType;
-using URIType = evteto.vapi.bindings.type.URIType;
 using DateTimeType = evteto.vapi.bindings.type.DateTimeType;
 using SecretType = evteto.vapi.bindings.type.SecretType;
 using VoidType = evteto.vapi.bindings.type.VoidType;
@@ -19,7 +17,6 @@ using ListType = evteto.vapi.bindings.type.ListType;
 using MapType = evteto.vapi.bindings.type.MapType;
 using SetType = evteto.vapi.bindings.type.SetType;
 using StructType = evteto.vapi.bindings.type.StructType;
-using ReferenceType = evteto.vapi.bindings.type.ReferenceType;
 using IType = evteto.vapi.bindings.type.IType;
 
 

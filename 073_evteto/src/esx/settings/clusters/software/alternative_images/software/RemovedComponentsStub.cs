@@ -9,13 +9,10 @@ using evteto.vapi.protocol.client;
 
 namespace evteto.esx.settings.clusters.software.alternative_images.software
 {
-using InterfaceDefinition = evteto.vapi.bindings.InterfaceDefinition;
-using MethodDefinition = evteto.vapi.bindings.MethodDefinition;
 using StructType = evteto.vapi.bindings.type.StructType;
 using ListType = evteto.vapi.bindings.type.ListType;
 using MapType = evteto.vapi.bindings.type.MapType;
 using StructValueBuilder = evteto.vapi.bindings.StructValueBuilder;
-using VapiStruct = evteto.vapi.bindings.VapiStruct;
 
 
 

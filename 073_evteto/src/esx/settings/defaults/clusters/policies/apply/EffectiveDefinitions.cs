@@ -2,14 +2,12 @@ namespace evteto.esx.settings.defaults.clusters.policies.apply {
 
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.Helpers; /* For typedef */
 using evteto.vapi.data;
 
 
 using StructType = evteto.vapi.bindings.type.StructType;
 using StringType = evteto.vapi.bindings.type.StringType;
 using IType = evteto.vapi.bindings.type.IType;
-using BuiltInTypeFilter = evteto.vapi.bindings.type.BuiltInTypeFilter;
 
 
 /// <summary>

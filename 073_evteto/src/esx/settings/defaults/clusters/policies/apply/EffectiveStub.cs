@@ -2,7 +2,6 @@ namespace evteto.esx.settings.defaults.clusters.policies.apply {
 
 using System;
 using System.Collections.Generic;
-using evteto.vapi.bindings.Helpers; /* For typedef */
 using evteto.vapi.data;
 using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
@@ -13,14 +12,10 @@ using System.Threading.Tasks;
 using InterfaceIdentifier = evteto.vapi.core.InterfaceIdentifier;
 using StringType = evteto.vapi.bindings.type.StringType;
 
-using ApiProvider = evteto.vapi.core.ApiProvider;
 using ApplicationContext = evteto.vapi.core.ApplicationContext;
-using HttpConfiguration = evteto.vapi.protocol.HttpConfiguration;
-using SecurityContextFactory = evteto.vapi.protocol.client.SecurityContextFactory;
 
 using StructType = evteto.vapi.bindings.type.StructType;
 using IType = evteto.vapi.bindings.type.IType;
-using BuiltInTypeFilter = evteto.vapi.bindings.type.BuiltInTypeFilter;
 
 /// <summary>
 ///  The <code>EffectiveStub</code> class provides client-side stub implementations.

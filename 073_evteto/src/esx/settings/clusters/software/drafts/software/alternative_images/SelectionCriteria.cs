@@ -8,7 +8,7 @@ namespace evteto.esx.settings.clusters.software.drafts.software.alternative_imag
     /// candidates.
     /// </summary>
     ///
-    public interface SelectionCriteria {
+    public partial interface SelectionCriteria {
     }
     /// <summary>
     /// Manage the selection and exclusion criteria to filter applicable image

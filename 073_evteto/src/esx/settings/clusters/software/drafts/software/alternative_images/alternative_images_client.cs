@@ -24,7 +24,7 @@ namespace evteto.esx.settings.clusters.software.drafts.software.alternative_imag
     /// Selection rules of a draft image, which decide which hosts it applies to; Set replaces them
     /// with an ImageSelectionSpec.
     /// </summary>
-    public interface SelectionCriteria : evteto.vapi.bindings.IService {
+    public partial interface SelectionCriteria : evteto.vapi.bindings.IService {
         ImageSelectionInfo Get(string cluster, string draft, string image);
         ImageSelectionInfo Get(string cluster, string draft, string image,System.Action<evteto.vapi.std.Progress>  _progress,evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
         System.Threading.Tasks.Task<ImageSelectionInfo> GetAsync(string cluster, string draft, string image);

@@ -2,7 +2,6 @@ namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.vm {
     using System;
     using System.Collections.Generic;
     using evteto.vapi.bindings;
-    using FieldType = evteto.vapi.bindings.type.FieldDefinition;
     using StructType = evteto.vapi.bindings.type.StructType;
     using evteto.vapi.data;
     using evteto.vapi.bindings.type;

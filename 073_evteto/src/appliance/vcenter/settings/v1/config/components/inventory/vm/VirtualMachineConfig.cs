@@ -3,7 +3,6 @@ namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.vm {
     using System.Collections.Generic;
     using System.Linq;
     using evteto.vapi.bindings;
-    using FieldType = evteto.vapi.bindings.type.FieldDefinition;
     using StructType = evteto.vapi.bindings.type.StructType;
     using evteto.vapi.data;
     using evteto.vapi.bindings.type;

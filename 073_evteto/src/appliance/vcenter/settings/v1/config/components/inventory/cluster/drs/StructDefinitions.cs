@@ -6,10 +6,6 @@ using evteto.vapi.data;
 using ClientExecutionContext = evteto.vapi.core.ExecutionContext;
 
 using vapi_bindings = global::evteto.vapi.bindings;
-using bindingsservers = global::evteto.vapi.bindings.server;
-using bindingsstream = global::evteto.vapi.bindings.stream;
-using bindingsconverter = global::evteto.vapi.bindings.converter;
-using vapi_lib = global::evteto.vapi.lib;
 
 namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster.drs {
     /// <summary>

@@ -1,6 +1,6 @@
 using System.Xml.Linq;
 
-namespace Ixdavan.Zvm.Platform.VCenter
+namespace Ixdavan.Zvm.Common.ManagementEntities
 {
     /// <summary>
     /// The action of a vCenter alarm (what vCenter does when it fires), kept as the API's own element.

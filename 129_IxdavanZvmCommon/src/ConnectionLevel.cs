@@ -1,4 +1,4 @@
-namespace Ixdavan.Zvm.Common.ManagementEntities
+namespace Ixdavan.Zvm.Common
 {
     /// <summary>
     /// How far a connection to a management entity (e.g. a vCenter) has come.

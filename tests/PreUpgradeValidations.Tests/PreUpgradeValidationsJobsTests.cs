@@ -1,0 +1,112 @@
+using Autofac;
+using Autofac.Extensions.DependencyInjection;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+using PreUpgradeValidations.App;
+using PreUpgradeValidations.Models;
+using PreUpgradeValidations.Providers;
+using PreUpgradeValidations.Validations.Infra;
+using Ixdavan.Infrastructure.Configuration;
+using Ixdavan.Infrastructure.DependencyInjection;
+using Ixdavan.Infrastructure.DependencyInjection.Abstractions;
+
+namespace PreUpgradeValidations.Tests;
+
+/// <summary>
+/// The program's jobs on the VC platform, run from its start against the stand-ins, and the validations as the upgrade
+/// service runs them in-process.
+/// </summary>
+[Collection("PreUpgradeValidations")]
+public class PreUpgradeValidationsJobsTests : IClassFixture<StandInsFixture>
+{
+    private readonly StandInsFixture m_standIns;
+
+    public PreUpgradeValidationsJobsTests(StandInsFixture standIns)
+    {
+        m_standIns = standIns;
+    }
+
+    [Fact]
+    public void HealthySiteSucceedsAndReRegistersThePlugin()
+    {
+        var (exitCode, output, error) = m_standIns.RunProgram(m_standIns.Settings(m_standIns.CreateDatabase()));
+
+        Assert.True(exitCode == 0, output + error);
+        Assert.Contains("SUCCESS: PreUpgradeValidations", output);
+        Assert.Contains("registered Plugin", output);
+    }
+
+    [Fact]
+    public void IncompatiblePeerFailsNamingItUnlessIgnoredFromTheCommandLine()
+    {
+        var settings = m_standIns.Settings(m_standIns.CreateDatabase(
+            "INSERT INTO [PeerSiteStorageObject] ([SiteConfigurationSiteManagementDetailsSiteName], [SiteConfigurationSiteManagementDetailsLocation], "
+            + "[SiteConfigurationSiteVersionInfoZvmApiVersionInnerVersion], [SiteConfigurationSiteVersionInfoMinimalVraVersionsVraBinVersion]) "
+            + "VALUES (N'Old Peer', N'Paris', 90, 95);"));
+
+        var (exitCode, output, error) = m_standIns.RunProgram(settings);
+
+        Assert.Equal(255, exitCode);
+        Assert.Contains("FAILURE: PreUpgradeValidations", error);
+        Assert.Contains("peer sites are running with a version that is not compatible with the new version: Old Peer (Paris)", output);
+
+        (exitCode, output, error) = m_standIns.RunProgram(settings, "--IgnoreValidationsPattern=ZvmPeerCompatibilityChecker");
+
+        Assert.True(exitCode == 0, output + error);
+        Assert.Contains("SUCCESS: PreUpgradeValidations", output);
+    }
+
+    [Fact]
+    public void DownloadValidationsInProcessFailOnTheRefusedLicense()
+    {
+        using var container = BuildContainer(m_standIns.Settings(m_standIns.CreateDatabase()));
+        var validations = container.Resolve<IValidationsCollection>().PopulateForDownload();
+
+        var failure = Assert.Throws<UpgradeValidationException>(() => validations.ForEach(validation => validation.Validate()));
+
+        Assert.Equal("ZvmValidLicenseChecker", validations.First(v => Throws(v)).GetType().Name);
+        Assert.Contains("license is not valid", failure.Message);
+    }
+
+    [Fact]
+    public void UpgradeValidationsInProcessNeedMaintenanceModeAcceptedForIoFilterVras()
+    {
+        using var container = BuildContainer(m_standIns.Settings(m_standIns.CreateDatabase("UPDATE [VCenterSettingsStorageObject] SET [UseVaio] = 1;")));
+        container.Resolve<IUpgradeRequestContextProvider>().Set(new UpgradeRequestContext { VraUpgrade = true, MaintenanceModeAccepted = false });
+        var validations = container.Resolve<IValidationsCollection>().PopulateForUpgrade();
+
+        var failure = Assert.Throws<UpgradeValidationException>(() => validations.ForEach(validation => validation.Validate()));
+        Assert.Contains("Confirmation is mandatory", failure.Message);
+
+        container.Resolve<IUpgradeRequestContextProvider>().Set(new UpgradeRequestContext { VraUpgrade = true, MaintenanceModeAccepted = true });
+        validations.ForEach(validation => validation.Validate());
+    }
+
+    private static bool Throws(IUpgradeValidation validation)
+    {
+        try
+        {
+            validation.Validate();
+            return false;
+        }
+        catch (UpgradeValidationException)
+        {
+            return true;
+        }
+    }
+
+    /// <summary>The container as a host builds it from the program's registrations, with settings in the environment.</summary>
+    private static Autofac.IContainer BuildContainer(Dictionary<string, string> settings)
+    {
+        foreach (var setting in settings)
+        {
+            Environment.SetEnvironmentVariable(setting.Key, setting.Value);
+        }
+        var services = new ServiceCollection().AddLogging(logging => logging.AddSimpleConsole());
+        var autofac = new ContainerBuilder();
+        autofac.Populate(services);
+        var configuration = new IxdavanConfigurationBuilder().AddEnvironmentVariables(addDefaultValuesWhenMissing: true).Build();
+        new IxdavanContainerBuilder(autofac).RegisterAppDependencies(configuration);
+        return autofac.Build();
+    }
+}
