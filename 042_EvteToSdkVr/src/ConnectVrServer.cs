@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.Vr
     using System.Net.Http;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
+    using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
     /// <summary>
     /// Connects to a local replication server, optionally paired with a remote one, or pairs an

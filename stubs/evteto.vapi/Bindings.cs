@@ -79,6 +79,21 @@ namespace evteto.vapi.bindings {
         public static bool operator !=(ApiEnumeration<T> a, ApiEnumeration<T> b) { return !(a == b); }
     }
 
+    /// <summary>An update field that tells "leave unchanged" (not present) apart from a value, null included.</summary>
+    public interface IOptionalValue {
+        bool IsPresent();
+        object GetValueObject();
+    }
+    public sealed class OptionalValue<T> : IOptionalValue {
+        private readonly bool m_present;
+        private readonly T m_value;
+        public OptionalValue() { }
+        public OptionalValue(T value) { m_present = true; m_value = value; }
+        public bool IsPresent() { return m_present; }
+        public T Value() { return m_value; }
+        public object GetValueObject() { return m_value; }
+    }
+
     public class ConversionException : Exception {
         public ConversionException(string message) : base(message) { }
         public ConversionException(string message, Exception inner) : base(message, inner) { }

@@ -194,6 +194,9 @@ namespace evteto.vapi.bindings.type {
         public IType ElementType { get; }
         public IType GetElementType() { return ElementType; }
         public DataValue ToDataValue(object value, TypeConverter converter) {
+            if (value is IOptionalValue ov) {
+                value = ov.IsPresent() ? ov.GetValueObject() : null;
+            }
             return value == null ? new OptionalValue() : new OptionalValue(converter.ToDataValue(value, ElementType));
         }
         public object FromDataValue(DataValue value, System.Type target, TypeConverter converter) {

@@ -57,6 +57,28 @@ public class PreUpgradeValidationsJobsTests : IClassFixture<StandInsFixture>
     }
 
     [Fact]
+    public void AwsSiteSucceedsWhileS3AcceptsItsCredentials()
+    {
+        var settings = m_standIns.Settings(m_standIns.CreateDatabase());
+        settings["Platform"] = "AWS";
+        settings["AWS_ENDPOINT_URL_S3"] = m_standIns.S3Url();
+        settings["AWS_REGION"] = "us-east-1";
+        settings["AWS_ACCESS_KEY_ID"] = "S3RVER";
+        settings["AWS_SECRET_ACCESS_KEY"] = "S3RVER";
+
+        var (exitCode, output, error) = m_standIns.RunProgram(settings);
+
+        Assert.True(exitCode == 0, output + error);
+        Assert.Contains("SUCCESS: PreUpgradeValidations", output);
+
+        settings["AWS_ACCESS_KEY_ID"] = "UNKNOWN";
+        (exitCode, output, error) = m_standIns.RunProgram(settings);
+
+        Assert.Equal(255, exitCode);
+        Assert.Contains("Reason: The site's AWS credentials are not accepted by S3", output);
+    }
+
+    [Fact]
     public void DownloadValidationsInProcessFailOnTheRefusedLicense()
     {
         using var container = BuildContainer(m_standIns.Settings(m_standIns.CreateDatabase()));

@@ -208,7 +208,7 @@ namespace LorvaRio.Nsx.Policy.Api
         /// <param name="domainId">Domain Id</param>
         /// <param name="groupId">Group Id</param>
         /// <returns>Group</returns>
-        public Group GlobalInfraReadGroupForDomain(string domainId, string groupId)
+        public LorvaRio.Nsx.Policy.Model.Group GlobalInfraReadGroupForDomain(string domainId, string groupId)
         {
              // Both ids are validated in the WithHttpInfo method. A null in either one throws
              // before any request is built.
@@ -223,7 +223,7 @@ namespace LorvaRio.Nsx.Policy.Api
         /// <param name="domainId">Domain Id</param>
         /// <param name="groupId">Group Id</param>
         /// <returns>ApiResponse of Group</returns>
-        public EvteTo.Binding.OpenApi.Client.ApiResponse<Group> GlobalInfraReadGroupForDomainWithHttpInfo(string domainId, string groupId)
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Nsx.Policy.Model.Group> GlobalInfraReadGroupForDomainWithHttpInfo(string domainId, string groupId)
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)
@@ -292,7 +292,7 @@ namespace LorvaRio.Nsx.Policy.Api
         /// <param name="groupId">Group Id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of Group</returns>
-        public async System.Threading.Tasks.Task<Group> GlobalInfraReadGroupForDomainAsync(string domainId, string groupId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<LorvaRio.Nsx.Policy.Model.Group> GlobalInfraReadGroupForDomainAsync(string domainId, string groupId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
              // ConfigureAwait(false) keeps the continuation off the caller's context. Validation
              // of both ids happens in the awaited method.
@@ -308,7 +308,7 @@ namespace LorvaRio.Nsx.Policy.Api
         /// <param name="groupId">Group Id</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (Group)</returns>
-        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<Group>> GlobalInfraReadGroupForDomainWithHttpInfoAsync(string domainId, string groupId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        public async System.Threading.Tasks.Task<EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Nsx.Policy.Model.Group>> GlobalInfraReadGroupForDomainWithHttpInfoAsync(string domainId, string groupId, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
         {
             // verify the required parameter 'domainId' is set
             if (domainId == null)

@@ -6,13 +6,6 @@ namespace LorvaRio.Nsx.Policy.Api {
     using LorvaRio.Nsx.Policy.Model;
     
     public partial class PolicyConnectivityStatisticsApi:IDisposable, IPolicyConnectivityStatisticsApi, IPolicyConnectivityStatisticsApiSync, IApiAccessor, IPolicyConnectivityStatisticsApiAsync {
-        /// <summary>
-        /// Returns only the deserialized ARP table; use the WithHttpInfo variant when the status
-        /// code or headers are needed.
-        /// </summary>
-        public InterfaceArpTable GetTier1InterfaceArpTable(string tier1Id, string localeServiceId, string interfaceId, string cursor = null, string edgePath = null, string enforcementPointPath = null, string hostTransportNodePath = null, string includedFields = null, ulong? pageSize = null, bool? sortAscending = null, string sortBy = null) {
-            return GetTier1InterfaceArpTableWithHttpInfo(tier1Id, localeServiceId, interfaceId, cursor, edgePath, enforcementPointPath, hostTransportNodePath, includedFields, pageSize, sortAscending, sortBy).Data;
-        }
     
         /// <summary>
         /// Sends a GET for the interface's ARP table as JSON and returns the full response. A null

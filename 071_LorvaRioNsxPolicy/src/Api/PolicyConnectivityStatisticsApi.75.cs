@@ -154,28 +154,6 @@ namespace LorvaRio.Nsx.Policy.Api {
             // plain method keeps only Data.
             return localVarResponse;
         }
-
-        /// <summary>
-        /// This API is used to view TEP table of segment.
-        /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="tier1Id"></param>
-        /// <param name="segmentId"></param>
-        /// <param name="cursor">Opaque cursor to be used for getting next page of records (supplied by current result page) (optional)</param>
-        /// <param name="enforcementPointPath">Path of the enforcement point on which table is to be retrieved (optional)</param>
-        /// <param name="includedFields">Comma separated list of fields that should be included in query result (optional)</param>
-        /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional)</param>
-        /// <param name="sortAscending">(optional)</param>
-        /// <param name="sortBy">Field by which records are sorted (optional)</param>
-        /// <param name="source">Source type from where the data is fetched (optional)</param>
-        /// <param name="transportNodeId">Unique identifier of the transport node for which TEP table is retrieved. Id is considered only for hostswitch replicated segments and used as a filter.  (optional)</param>
-        /// <returns>PolicyTepListResult</returns>
-        public PolicyTepListResult GlobalInfraGetTier1SegmentTepTable(string tier1Id, string segmentId, string cursor = null, string enforcementPointPath = null, string includedFields = null, ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = null, string source = null, string transportNodeId = null) {
-            // This is a thin wrapper. Validation, authentication and error mapping all happen in
-            // the WithHttpInfo method, and status and headers are dropped here.
-            ApiResponse<PolicyTepListResult> localVarResponse = GlobalInfraGetTier1SegmentTepTableWithHttpInfo(tier1Id, segmentId, cursor, enforcementPointPath, includedFields, pageSize, sortAscending, sortBy, source, transportNodeId);
-            return localVarResponse.Data;
-        }
         #endregion Synchronous Operations
         #region Asynchronous Operations
         /// <summary>

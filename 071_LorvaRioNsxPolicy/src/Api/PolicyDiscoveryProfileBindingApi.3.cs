@@ -13,19 +13,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyDiscoveryProfileBindingApi : IDisposable, IPolicyDiscoveryProfileBindingApi, IPolicyDiscoveryProfileBindingApiSync, EvteTo.Binding.OpenApi.Client.IApiAccessor, IPolicyDiscoveryProfileBindingApiAsync
     {
-        /// <summary>
-        /// Delete Segment  Discovery Profile Binding Map.
-        /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="tier1Id">Tier-1 ID</param>
-        /// <param name="segmentId">Segment ID</param>
-        /// <param name="segmentDiscoveryProfileBindingMapId">Segment Discovery Profile Binding Map ID</param>
-        public void GlobalInfraDeleteSegmentDiscoveryBinding(string tier1Id, string segmentId, string segmentDiscoveryProfileBindingMapId)
-        {
-             // The response is discarded, so failures reach the caller only as exceptions from the
-             // parameter checks, the client, or ExceptionFactory.
-             GlobalInfraDeleteSegmentDiscoveryBindingWithHttpInfo(tier1Id, segmentId, segmentDiscoveryProfileBindingMapId);
-        }
 
         /// <summary>
         /// Delete Segment  Discovery Profile Binding Map.

@@ -8,26 +8,6 @@ namespace LorvaRio.Nsx.Policy.Api
 	/// </summary>
 	public partial class PolicyEdgeFirewallApi : IDisposable, IPolicyEdgeFirewallApi, IPolicyEdgeFirewallApiSync, IApiAccessor, IPolicyEdgeFirewallApiAsync
 	{
-		/// <summary>
-		/// Gets or sets the <see cref="IAsynchronousClient"/> to make asynchronous HTTP request.
-		/// </summary>
-		public IAsynchronousClient AsynchronousClient { get; set; }
-
-		/// <summary>
-		/// Gets or sets the <see cref="ISynchronousClient"/> to make synchronous HTTP request.
-		/// </summary>
-		public ISynchronousClient Client { get; set; }
-
-		/// <summary>
-		/// Provides a factory method hook for the creation of exceptions.
-		/// </summary>
-		public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory { get; set; }
-
-		/// <summary>
-		/// Gets the configuration object
-		/// </summary>
-		/// <value>A <see cref="IReadableConfiguration"/> instance.</value>
-		public IReadableConfiguration Configuration { get; set; }
 
 		/// <summary>
 		/// @Deprecated (this method will be removed) Policy API (Deprecated): A group is used to aggregate objects based on dynamic and static membership criteria or static membership criteria only. The expression can be composed from simple expression using boolean operators AND (&amp;&amp;), OR (||) and brackets (&#x27;(&#x27; &amp; &#x27;)&#x27;). Details for creating these expressions can be found at Group Membership Criteria. The NSX Policy Manager API resource name for Group is Group. The resource identifier field in Group for NSX Global Manager is group_id/unique_id and unique_id is auto populated from corresponding NSX Local Manager Group by querying using group_id. The value can be manually set during create operation. / / A group can also be used for publishing span to a set of resources. Group span will be /APIs/v1/groups/{group-id}

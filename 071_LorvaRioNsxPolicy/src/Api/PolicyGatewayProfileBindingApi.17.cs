@@ -8,7 +8,6 @@ using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Client;
 using LorvaRio.Nsx.Policy.Model;
-using static LorvaRio.Nsx.Policy.Client.ClientUtils;
 using static EvteTo.Binding.OpenApi.Client.ClientUtils;
 
 namespace LorvaRio.Nsx.Policy.Api{

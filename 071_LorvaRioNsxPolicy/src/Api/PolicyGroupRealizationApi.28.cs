@@ -11,7 +11,6 @@ using ApiException = EvteTo.Binding.OpenApi.Client.ApiException;
 using EvteTo.Binding.OpenApi.Client;
 using Newtonsoft.Json.Linq;
 using LorvaRio.Nsx.Policy.Model;
-using static EvteTo.Binding.OpenApi.Client.ConfigurationOverrides;
 using static EvteTo.Binding.OpenApi.Client.ClientUtils;
 using System.Threading;
 namespace LorvaRio.Nsx.Policy.Api {

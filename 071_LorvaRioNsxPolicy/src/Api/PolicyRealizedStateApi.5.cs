@@ -15,23 +15,6 @@ namespace LorvaRio.Nsx.Policy.Api
     /// </summary>
     public partial class PolicyRealizedStateApi : IPolicyRealizedStateApi
     {
-        /// <summary>
-        /// Returns the runtime construct realization state of intent entities from the intent specified by the intent path.
-        ///
-        /// Returns the runtime construct realization state of intent entities from the intent specified by the intent path.
-        /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="intentPath">Unique path of the intent whose realization is queried.</param>
-        /// <param name="sitePath">Path of the site to be queried. (optional)</param>
-        /// <returns>GenericPolicyRealizedResourceListResult</returns>
-        public GenericPolicyRealizedResourceListResult ListRealizedEntities(string intentPath, string sitePath = null)
-        {
-            // Only Data is passed on; status code and headers are dropped. The null check on
-            // intentPath happens in the called method, so a null argument throws ApiException with
-            // code 400 before any request is made.
-            ApiResponse<GenericPolicyRealizedResourceListResult> localVarResponse = ListRealizedEntitiesWithHttpInfo(intentPath, sitePath);
-            return localVarResponse.Data;
-        }
 
         /// <summary>
         /// Returns the runtime construct realization state of intent entities from the intent specified by the intent path.

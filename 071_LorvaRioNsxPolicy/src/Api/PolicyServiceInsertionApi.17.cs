@@ -141,29 +141,6 @@ namespace LorvaRio.Nsx.Policy.Api
         /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional, default to 1000)</param>
         /// <param name="sortAscending"> (optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
-        /// <returns>PolicyServiceInstanceListResult</returns>
-        public LorvaRio.Nsx.Policy.Model.PolicyServiceInstanceListResult ReadAllPolicyServiceInstancesForTier1 (string tier1Id, string localeServiceId, string cursor = null, bool? includeMarkForDeleteObjects = default, string includedFields = null, ulong? pageSize = default, bool? sortAscending = default, string sortBy = null)
-        {
-             // This thin wrapper drops the status code and headers and returns only the
-             // deserialized body; call the WithHttpInfo form to inspect them. Errors surface
-             // exactly as they do from that form.
-             EvteTo.Binding.OpenApi.Client.ApiResponse<LorvaRio.Nsx.Policy.Model.PolicyServiceInstanceListResult> localVarResponse = ReadAllPolicyServiceInstancesForTier1WithHttpInfo(tier1Id, localeServiceId, cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy);
-             // Data is whatever the client deserialized; no extra check is made here.
-             return localVarResponse.Data;
-        }
-
-        /// <summary>
-        /// Provides a way to retrieve all policy service instances for the specified tier-1 and locale service Retrieves a list of all PolicyServiceInstance objects under the specified locale service of a provided tier-1 that match the parameters.
-        /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="tier1Id"></param>
-        /// <param name="localeServiceId"></param>
-        /// <param name="cursor">Opaque cursor to be used for getting next page of records (supplied by current result page) (optional)</param>
-        /// <param name="includeMarkForDeleteObjects">Include objects that are marked for deletion in results (optional, default to false)</param>
-        /// <param name="includedFields">Comma separated list of fields that should be included in query result (optional)</param>
-        /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional, default to 1000)</param>
-        /// <param name="sortAscending"> (optional)</param>
-        /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of PolicyServiceInstanceListResult</returns>
         public async System.Threading.Tasks.Task<LorvaRio.Nsx.Policy.Model.PolicyServiceInstanceListResult> ReadAllPolicyServiceInstancesForTier1Async (string tier1Id, string localeServiceId, string cursor = null, bool? includeMarkForDeleteObjects = default, string includedFields = null, ulong? pageSize = default, bool? sortAscending = default, string sortBy = null, System.Threading.CancellationToken cancellationToken = default)

@@ -7,25 +7,6 @@ namespace LorvaRio.Nsx.Policy.Api
 {
     public partial class PolicyVpnIPSecVpnApi : IPolicyVpnIPSecVpnApi
     {
-        /// <summary>
-        /// Return IPSec VPN local endpoint
-        /// </summary>
-        /// @apiVisibility Public  
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId"></param>
-        /// <param name="projectId"></param>
-        /// <param name="tier1Id"></param>
-        /// <param name="serviceId"></param>
-        /// <param name="localEndpointId"></param>
-        /// <returns>IPSecVpnLocalEndpoint</returns>
-        public LorvaRio.Nsx.Policy.Model.IPSecVpnLocalEndpoint OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnLocalEndpoint (string orgId, string projectId, string tier1Id, string serviceId, string localEndpointId)
-        {
-             // Only the body is kept. Status code and headers are dropped, so callers that need
-             // them use the WithHttpInfo form.
-             ApiResponse<LorvaRio.Nsx.Policy.Model.IPSecVpnLocalEndpoint> localVarResponse = OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnLocalEndpointWithHttpInfo(orgId, projectId, tier1Id, serviceId, localEndpointId);
-
-             return localVarResponse.Data;
-        }
 
         /// <summary>
         /// Return IPSec VPN local endpoint

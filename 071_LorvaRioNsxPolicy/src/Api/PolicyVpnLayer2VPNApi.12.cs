@@ -173,29 +173,6 @@ namespace LorvaRio.Nsx.Policy.Api {
         /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional)</param>
         /// <param name="sortAscending">(optional)</param>
         /// <param name="sortBy">Field by which records are sorted (optional)</param>
-        /// <returns>L2VPNSessionListResult</returns>
-        public L2VPNSessionListResult OrgsOrgIdProjectsProjectIdInfraListTier1VpnL2VPNSessions(string orgId, string projectId, string tier1Id, string serviceId, string cursor = null, bool? includeMarkForDeleteObjects = default(bool?), string includedFields = null, ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = null) {
-            // The blocking path takes no cancellation token, so the call cannot be cancelled from
-            // here.
-            ApiResponse<L2VPNSessionListResult> localVarResponse = OrgsOrgIdProjectsProjectIdInfraListTier1VpnL2VPNSessionsWithHttpInfo(orgId, projectId, tier1Id, serviceId, cursor, includeMarkForDeleteObjects, includedFields, pageSize, sortAscending, sortBy);
-            // Only the body is returned; the status and headers are dropped.
-            return localVarResponse.Data;
-        }
-
-        /// <summary>
-        /// Get list of layer 2 VPN sessions for a tier-1 layer 2 VPN service
-        /// </summary>
-        /// <exception cref="EvteTo.Binding.OpenApi.Client.ApiException">Thrown when fails to make API call</exception>
-        /// <param name="orgId"></param>
-        /// <param name="projectId"></param>
-        /// <param name="tier1Id"></param>
-        /// <param name="serviceId"></param>
-        /// <param name="cursor">Opaque cursor to be used for getting next page of records (optional)</param>
-        /// <param name="includeMarkForDeleteObjects">Include objects that are marked for deletion in results (optional)</param>
-        /// <param name="includedFields">Comma separated list of fields that should be included in query result (optional)</param>
-        /// <param name="pageSize">Maximum number of results to return in this page (server may return fewer) (optional)</param>
-        /// <param name="sortAscending">(optional)</param>
-        /// <param name="sortBy">Field by which records are sorted (optional)</param>
         /// <returns>ApiResponse of L2VPNSessionListResult</returns>
         public ApiResponse<L2VPNSessionListResult> OrgsOrgIdProjectsProjectIdInfraListTier1VpnL2VPNSessionsWithHttpInfo(string orgId, string projectId, string tier1Id, string serviceId, string cursor = null, bool? includeMarkForDeleteObjects = default(bool?), string includedFields = null, ulong? pageSize = default(ulong?), bool? sortAscending = default(bool?), string sortBy = null) {
             // verify the required parameter 'orgId' is set

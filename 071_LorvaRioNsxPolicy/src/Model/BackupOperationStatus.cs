@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// Status information of completed or in-memory backup operation.
     /// </summary>
     [DataContract(Name = "BackupOperationStatus")]
-    public  class BackupOperationStatus : IEquatable<BackupOperationStatus>, IValidatableObject
+    public  class BackupOperationStatus : IEquatable<BackupOperationStatus>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
     
         /// <summary>

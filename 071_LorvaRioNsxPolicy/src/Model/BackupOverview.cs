@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// Backup status and list of successful or in-memory cluster backups.
     /// </summary>
     [DataContract(Name = "BackupOverview")]
-    public  class BackupOverview : ClusterBackupInfoListResult, IEquatable<BackupOverview>, IValidatableObject
+    public  class BackupOverview : ClusterBackupInfoListResult, IEquatable<BackupOverview>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Backup configuration.

@@ -17,7 +17,7 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(IntervalBackupSchedule), "IntervalBackupSchedule")]
     [JsonSubtypes.KnownSubType(typeof(WeeklyBackupSchedule), "WeeklyBackupSchedule")]
-    public  class BackupSchedule : IEquatable<BackupSchedule>, IValidatableObject
+    public  class BackupSchedule : IEquatable<BackupSchedule>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
     
         /// <summary>

@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// Represents the latency (in milliseconds), version check and RTT check results for NSX managed node.
     /// </summary>
     [DataContract(Name = "BaseCompatibilityCheckResult")]
-    public  class BaseCompatibilityCheckResult : IEquatable<BaseCompatibilityCheckResult>, IValidatableObject
+    public  class BaseCompatibilityCheckResult : IEquatable<BaseCompatibilityCheckResult>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// NSX version on the local NSX Manager node.

@@ -17,7 +17,7 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [JsonSubtypes.KnownSubType(typeof(ConsolidatedStatusNsxT), "ConsolidatedStatusNsxT")]
     [JsonSubtypes.KnownSubType(typeof(ConsolidatedStatusPerEnforcementPoint), "ConsolidatedStatusPerEnforcementPoint")]
-    public  class BaseConsolidatedStatusPerEnforcementPoint : PolicyRuntimeInfoPerEP, IEquatable<BaseConsolidatedStatusPerEnforcementPoint>, IValidatableObject
+    public  class BaseConsolidatedStatusPerEnforcementPoint : PolicyRuntimeInfoPerEP, IEquatable<BaseConsolidatedStatusPerEnforcementPoint>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="BaseConsolidatedStatusPerEnforcementPoint" /> class.

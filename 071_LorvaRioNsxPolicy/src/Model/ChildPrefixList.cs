@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ChildPrefixList")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    public partial class ChildPrefixList : ChildPolicyConfigResource, IEquatable<ChildPrefixList>, IValidatableObject
+    public partial class ChildPrefixList : ChildPolicyConfigResource, IEquatable<ChildPrefixList>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Default constructor, required by json deserializer

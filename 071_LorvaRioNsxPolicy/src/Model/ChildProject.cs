@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ChildProject")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    public partial class ChildProject : ChildPolicyConfigResource, IEquatable<ChildProject>, IValidatableObject
+    public partial class ChildProject : ChildPolicyConfigResource, IEquatable<ChildProject>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Default constructor, required by json deserializer

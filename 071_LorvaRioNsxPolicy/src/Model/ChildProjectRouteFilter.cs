@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ChildProjectRouteFilter")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    public partial class ChildProjectRouteFilter : ChildPolicyConfigResource, IEquatable<ChildProjectRouteFilter>, IValidatableObject
+    public partial class ChildProjectRouteFilter : ChildPolicyConfigResource, IEquatable<ChildProjectRouteFilter>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Default constructor, required by json deserializer

@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ChildQoSProfile")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    public partial class ChildQoSProfile : ChildPolicyConfigResource, IEquatable<ChildQoSProfile>, IValidatableObject
+    public partial class ChildQoSProfile : ChildPolicyConfigResource, IEquatable<ChildQoSProfile>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Default constructor, required by json deserializer

@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ChildReaction")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    public partial class ChildReaction : ChildPolicyConfigResource, IEquatable<ChildReaction>, IValidatableObject
+    public partial class ChildReaction : ChildPolicyConfigResource, IEquatable<ChildReaction>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Default constructor, required by json deserializer

@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ChildRedirectionPolicy")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    public partial class ChildRedirectionPolicy : ChildPolicyConfigResource, IEquatable<ChildRedirectionPolicy>, IValidatableObject
+    public partial class ChildRedirectionPolicy : ChildPolicyConfigResource, IEquatable<ChildRedirectionPolicy>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Default constructor, required by json deserializer

@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ChildRedirectionRule")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    public partial class ChildRedirectionRule : ChildPolicyConfigResource, IEquatable<ChildRedirectionRule>, IValidatableObject
+    public partial class ChildRedirectionRule : ChildPolicyConfigResource, IEquatable<ChildRedirectionRule>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Default constructor, required by json deserializer

@@ -16,7 +16,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ChildResourceReference")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    public partial class ChildResourceReference : ChildPolicyConfigResource, IEquatable<ChildResourceReference>, IValidatableObject
+    public partial class ChildResourceReference : ChildPolicyConfigResource, IEquatable<ChildResourceReference>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Default constructor, required by json deserializer

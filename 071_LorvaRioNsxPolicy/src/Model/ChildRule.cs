@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ChildRule")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    public partial class ChildRule : ChildPolicyConfigResource, IEquatable<ChildRule>, IValidatableObject
+    public partial class ChildRule : ChildPolicyConfigResource, IEquatable<ChildRule>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Default constructor, required by json deserializer

@@ -16,7 +16,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "IPSecVpnIkeProfile")]
 
-    public partial class IPSecVpnIkeProfile : PolicyConfigResource, IEquatable<IPSecVpnIkeProfile>, IValidatableObject {
+    public partial class IPSecVpnIkeProfile : PolicyConfigResource, IEquatable<IPSecVpnIkeProfile>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject {
         /// <summary>
         /// Valid values for DhGroups
         /// </summary>

@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "IPSecVpnIkeProfileListResult")]
 
-    public partial class IPSecVpnIkeProfileListResult : ListResult, IEquatable<IPSecVpnIkeProfileListResult>, IValidatableObject {
+    public partial class IPSecVpnIkeProfileListResult : ListResult, IEquatable<IPSecVpnIkeProfileListResult>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject {
         /// <summary>
         /// Paginated list of IkeIpSecVpnProfiles
         /// </summary>

@@ -15,7 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "IPSecVpnIkeSessionStatus")]
 
-    public partial class IPSecVpnIkeSessionStatus : IEquatable<IPSecVpnIkeSessionStatus>, IValidatableObject {
+    public partial class IPSecVpnIkeSessionStatus : IEquatable<IPSecVpnIkeSessionStatus>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject {
         /// <summary>
         /// IKE session state. - UP - IKE session is UP and is ready to pass traffic. - DOWN - IKE session is down. - NEGOTIATING - Negotiation is in progress with the peer.
         /// </summary>

@@ -14,7 +14,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "IPsecVPNIKESessionSummary")]
 
-    public partial class IPsecVPNIKESessionSummary : IEquatable<IPsecVPNIKESessionSummary>, IValidatableObject {
+    public partial class IPsecVPNIKESessionSummary : IEquatable<IPsecVPNIKESessionSummary>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject {
         // Instance of default constructor does not work if required and optional args are in the same constructor, hence using this constructor.
         [JsonConstructorAttribute]
         public IPsecVPNIKESessionSummary() { }

@@ -14,7 +14,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// returns true.
     /// </summary>
     [DataContract(Name = "OdsDynamicRunbook")]
-    public class OdsDynamicRunbook : PolicyConfigResource, IEquatable<OdsDynamicRunbook>, IValidatableObject
+    public class OdsDynamicRunbook : PolicyConfigResource, IEquatable<OdsDynamicRunbook>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// The converter writes these members by their EnumMember values, such as "NSX_ESX", not by

@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// Model of where a runbook is installed: all appliances, given groups, or given node IDs.
     /// </summary>
     [DataContract(Name = "OdsDynamicRunbookInstance")]
-    public class OdsDynamicRunbookInstance : PolicyConfigResource, IEquatable<OdsDynamicRunbookInstance>, IValidatableObject
+    public class OdsDynamicRunbookInstance : PolicyConfigResource, IEquatable<OdsDynamicRunbookInstance>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
 
         /// <summary>

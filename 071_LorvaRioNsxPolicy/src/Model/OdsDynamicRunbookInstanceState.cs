@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// Read-only view of install progress; no member is ever serialized.
     /// </summary>
     [DataContract(Name = "OdsDynamicRunbookInstanceState")]
-    public class OdsDynamicRunbookInstanceState : IEquatable<OdsDynamicRunbookInstanceState>, IValidatableObject
+    public class OdsDynamicRunbookInstanceState : IEquatable<OdsDynamicRunbookInstanceState>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// States are written as their EnumMember strings, such as "INSTALL_PARTIAL_FINISHED".

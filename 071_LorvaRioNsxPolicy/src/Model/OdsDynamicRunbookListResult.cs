@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// One page of runbooks; the paging fields come from ListResult.
     /// </summary>
     [DataContract(Name = "OdsDynamicRunbookListResult")]
-    public class OdsDynamicRunbookListResult : ListResult, IEquatable<OdsDynamicRunbookListResult>, IValidatableObject
+    public class OdsDynamicRunbookListResult : ListResult, IEquatable<OdsDynamicRunbookListResult>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// Install status of one runbook on one appliance node; received from the server and not sent.
     /// </summary>
     [DataContract(Name = "OdsDynamicRunbookNodeInstallStatus")]
-    public class OdsDynamicRunbookNodeInstallStatus : IEquatable<OdsDynamicRunbookNodeInstallStatus>, IValidatableObject
+    public class OdsDynamicRunbookNodeInstallStatus : IEquatable<OdsDynamicRunbookNodeInstallStatus>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Statuses are written as their EnumMember strings, such as "INSTALL_TIMEOUT".

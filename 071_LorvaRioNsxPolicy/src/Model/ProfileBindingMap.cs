@@ -17,7 +17,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// its setter has run.
     /// </summary>
     [DataContract(Name = "ProfileBindingMap")]
-    public class ProfileBindingMap : PolicyConfigResource,  IEquatable<ProfileBindingMap>, IValidatableObject
+    public class ProfileBindingMap : PolicyConfigResource,  IEquatable<ProfileBindingMap>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Backing field for ProfilePath; _flagProfilePath records whether it was ever assigned.

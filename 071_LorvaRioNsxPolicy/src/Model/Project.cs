@@ -18,7 +18,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// read-only and never emitted.
     /// </summary>
     [DataContract(Name = "Project")]
-    public class Project : PolicyConfigResource,  IEquatable<Project>, IValidatableObject
+    public class Project : PolicyConfigResource,  IEquatable<Project>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// A bool's default of false cannot be told apart from an explicit false, so the flag is

@@ -17,7 +17,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// A page of Project items on top of the ListResult base. Results is gated by its flag.
     /// </summary>
     [DataContract(Name = "ProjectListResult")]
-    public class ProjectListResult : ListResult,  IEquatable<ProjectListResult>, IValidatableObject
+    public class ProjectListResult : ListResult,  IEquatable<ProjectListResult>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Project list results

@@ -17,7 +17,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// Both lists are marked required, but each is serialized only once its setter has run.
     /// </summary>
     [DataContract(Name = "ProjectRouteFilter")]
-    public class ProjectRouteFilter : PolicyConfigResource,  IEquatable<ProjectRouteFilter>, IValidatableObject
+    public class ProjectRouteFilter : PolicyConfigResource,  IEquatable<ProjectRouteFilter>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Route filter used in project distributed services for route advertisement

@@ -17,7 +17,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// A page of ProjectRouteFilter items on top of the ListResult base.
     /// </summary>
     [DataContract(Name = "ProjectRouteFilterListResult")]
-    public class ProjectRouteFilterListResult : ListResult,  IEquatable<ProjectRouteFilterListResult>, IValidatableObject
+    public class ProjectRouteFilterListResult : ListResult,  IEquatable<ProjectRouteFilterListResult>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
         /// <summary>
         /// Project route filter results

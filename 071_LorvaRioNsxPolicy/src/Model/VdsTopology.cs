@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject;
 
 namespace LorvaRio.Nsx.Policy.Model
 {

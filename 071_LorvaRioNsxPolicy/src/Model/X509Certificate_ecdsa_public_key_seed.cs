@@ -11,7 +11,6 @@ namespace LorvaRio.Nsx.Policy.Model
     /// <summary>
     /// X509Certificate
     /// </summary>
-    [DataContract(Name = "X509Certificate")]
     public partial class X509Certificate : IEquatable<X509Certificate>, IValidatableObject
     {
         /// <summary>

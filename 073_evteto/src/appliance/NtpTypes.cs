@@ -134,17 +134,13 @@ namespace evteto.appliance {
         }
         public sealed class ServerStatus : ApiEnumeration<evteto.appliance.NtpTypes.ServerStatus> {
             public enum Values {
-                _UNKNOWN,
-                SERVER_REACHABLE,
-                SERVER_UNREACHABLE
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private ServerStatus(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.appliance.NtpTypes.ServerStatus SERVER_REACHABLE = new evteto.appliance.NtpTypes.ServerStatus("SERVER_REACHABLE", Values.SERVER_REACHABLE);
-            public static readonly evteto.appliance.NtpTypes.ServerStatus SERVER_UNREACHABLE = new evteto.appliance.NtpTypes.ServerStatus("SERVER_UNREACHABLE", Values.SERVER_UNREACHABLE);
-            private static readonly evteto.appliance.NtpTypes.ServerStatus[] VALUES = new evteto.appliance.NtpTypes.ServerStatus[] { SERVER_REACHABLE, SERVER_UNREACHABLE };
+            private static readonly evteto.appliance.NtpTypes.ServerStatus[] VALUES = new evteto.appliance.NtpTypes.ServerStatus[] { };
             private static readonly Dictionary<string, evteto.appliance.NtpTypes.ServerStatus> NAME_TO_VALUE_MAP = BuildNameMap<evteto.appliance.NtpTypes.ServerStatus>(VALUES);
             public static evteto.appliance.NtpTypes.ServerStatus[] GetValues() {
                 return (evteto.appliance.NtpTypes.ServerStatus[]) VALUES.Clone();

@@ -109,11 +109,11 @@ public class ApplmgmtStub : Stub, Applmgmt {
     /// The async form mirrors the sync one argument for argument. A change to either should be made
     /// to both.
     /// </summary>
-    public /*experimental*/ System.Threading.Tasks.Task<string> GetAsync() {
+    public /*experimental*/ global::System.Threading.Tasks.Task<string> GetAsync() {
         return GetAsync(null, null);
     }
 
-    public /*experimental*/ System.Threading.Tasks.Task<string> GetAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
+    public /*experimental*/ global::System.Threading.Tasks.Task<string> GetAsync(Action<Progress> _progress, InvocationConfig _invocationConfig) {
         StructValueBuilder _argsBuilder = new StructValueBuilder(ApplmgmtDefinitions.get_Input.Value, converter);
         // Builds the same empty argument struct and error list as Get, but returns a Task instead
         // of blocking.

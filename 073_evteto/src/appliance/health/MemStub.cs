@@ -55,7 +55,7 @@ namespace evteto.appliance.health {
         /// <exception cref="com.evteto.vapi.std.errors.Unauthorized">
         ///     Unauthorized
         /// </exception>
-        public MemTypes.HealthLevel Get(System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public MemTypes.HealthLevel Get(global::System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Nothing is added to the builder before the call, so the request carries no
             // arguments.
             StructValueBuilder _argsBuilder = new StructValueBuilder(MemDefinitions.get_Input.Value, converter);
@@ -69,7 +69,7 @@ namespace evteto.appliance.health {
         /// <returns>
         /// com.evteto.appliance.health.mem_types.HealthLevel If the operation succeeds.
         /// </returns>
-        public System.Threading.Tasks.Task<MemTypes.HealthLevel> GetAsync() {
+        public global::System.Threading.Tasks.Task<MemTypes.HealthLevel> GetAsync() {
             // Passes null progress and null config, just as the blocking Get does.
             return GetAsync(null, null);
         }
@@ -81,7 +81,7 @@ namespace evteto.appliance.health {
         /// <returns>
         /// com.evteto.appliance.health.mem_types.HealthLevel If the operation succeeds.
         /// </returns>
-        public System.Threading.Tasks.Task<MemTypes.HealthLevel> GetAsync(System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public global::System.Threading.Tasks.Task<MemTypes.HealthLevel> GetAsync(global::System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Builds the same empty argument set as the blocking Get, so both forms send the same
             // request.
             StructValueBuilder _argsBuilder = new StructValueBuilder(MemDefinitions.get_Input.Value, converter);

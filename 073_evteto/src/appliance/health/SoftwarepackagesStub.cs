@@ -70,7 +70,7 @@ namespace evteto.appliance.health {
         /// <exception cref="com.evteto.vapi.std.errors.Unauthorized">
         ///     Unauthorized
         /// </exception>
-        public SoftwarepackagesTypes.HealthLevel Get(System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public SoftwarepackagesTypes.HealthLevel Get(global::System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // get_Input is an empty struct, so the builder stays empty and the request has no
             // arguments. Lazy with default settings runs the factory once, even when the first
             // calls race.
@@ -93,7 +93,7 @@ namespace evteto.appliance.health {
         /// <returns>
         /// com.evteto.appliance.health.softwarepackages_types.HealthLevel If the operation succeeds.
         /// </returns>
-        public System.Threading.Tasks.Task<SoftwarepackagesTypes.HealthLevel> GetAsync() {
+        public global::System.Threading.Tasks.Task<SoftwarepackagesTypes.HealthLevel> GetAsync() {
             // Same defaults as the blocking Get: no progress callback, no invocation config.
             return GetAsync(null, null);
         }
@@ -112,7 +112,7 @@ namespace evteto.appliance.health {
         /// <returns>
         /// com.evteto.appliance.health.softwarepackages_types.HealthLevel If the operation succeeds.
         /// </returns>
-        public System.Threading.Tasks.Task<SoftwarepackagesTypes.HealthLevel> GetAsync(System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public global::System.Threading.Tasks.Task<SoftwarepackagesTypes.HealthLevel> GetAsync(global::System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Same empty argument set as the blocking overload. The blocking and async calls
             // differ only in how the result is delivered.
             StructValueBuilder _argsBuilder = new StructValueBuilder(SoftwarepackagesDefinitions.get_Input.Value, converter);

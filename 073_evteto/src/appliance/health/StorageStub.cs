@@ -53,7 +53,7 @@ namespace evteto.appliance.health {
         /// <exception cref="com.evteto.vapi.std.errors.Unauthorized">
         ///     Unauthorized
         /// </exception>
-        public StorageTypes.HealthLevel Get(System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public StorageTypes.HealthLevel Get(global::System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Built over the empty get_Input struct, so no arguments are set before invoking.
             StructValueBuilder _argsBuilder = new StructValueBuilder(StorageDefinitions.get_Input.Value, converter);
             // "get" matches the name in StorageDefinitions.get_Def. Only the standard error struct
@@ -66,7 +66,7 @@ namespace evteto.appliance.health {
         /// <returns>
         /// com.evteto.appliance.health.storage_types.HealthLevel If the operation succeeds.
         /// </returns>
-        public System.Threading.Tasks.Task<StorageTypes.HealthLevel> GetAsync() {
+        public global::System.Threading.Tasks.Task<StorageTypes.HealthLevel> GetAsync() {
             // Same null defaults as the blocking Get.
             return GetAsync(null, null);
         }
@@ -78,7 +78,7 @@ namespace evteto.appliance.health {
         /// <returns>
         /// com.evteto.appliance.health.storage_types.HealthLevel If the operation succeeds.
         /// </returns>
-        public System.Threading.Tasks.Task<StorageTypes.HealthLevel> GetAsync(System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public global::System.Threading.Tasks.Task<StorageTypes.HealthLevel> GetAsync(global::System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Same empty argument set as the blocking call.
             StructValueBuilder _argsBuilder = new StructValueBuilder(StorageDefinitions.get_Input.Value, converter);
             // Must stay in step with the blocking Get on name, types and error list. Only the

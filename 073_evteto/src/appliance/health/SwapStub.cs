@@ -74,7 +74,7 @@ namespace evteto.appliance.health {
         /// <exception cref="com.evteto.vapi.std.errors.Unauthorized">
         ///     Unauthorized
         /// </exception>
-        public SwapTypes.HealthLevel Get(System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public SwapTypes.HealthLevel Get(global::System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // get_Input has no fields, so the builder stays empty and the request carries no
             // arguments. The Lazy factory runs once, even if several first calls race.
             StructValueBuilder _argsBuilder = new StructValueBuilder(SwapDefinitions.get_Input.Value, converter);
@@ -98,7 +98,7 @@ namespace evteto.appliance.health {
         /// <returns>
         /// com.evteto.appliance.health.swap_types.HealthLevel If the operation succeeds.
         /// </returns>
-        public System.Threading.Tasks.Task<SwapTypes.HealthLevel> GetAsync() {
+        public global::System.Threading.Tasks.Task<SwapTypes.HealthLevel> GetAsync() {
             // Same null defaults as the blocking Get, so both forms start from the same invocation
             // settings.
             return GetAsync(null, null);
@@ -121,7 +121,7 @@ namespace evteto.appliance.health {
         /// <returns>
         /// com.evteto.appliance.health.swap_types.HealthLevel If the operation succeeds.
         /// </returns>
-        public System.Threading.Tasks.Task<SwapTypes.HealthLevel> GetAsync(System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
+        public global::System.Threading.Tasks.Task<SwapTypes.HealthLevel> GetAsync(global::System.Action<evteto.vapi.std.Progress> _progress, InvocationConfig _invocationConfig) {
             // Same empty argument set as the blocking overload. The two forms differ only in how
             // the result is returned.
             StructValueBuilder _argsBuilder = new StructValueBuilder(SwapDefinitions.get_Input.Value, converter);

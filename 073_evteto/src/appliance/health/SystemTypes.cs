@@ -53,7 +53,7 @@ public class SystemTypes {
         /// static initializers run in text order and earlier fields would still be null here.
         /// </summary>
         private static readonly HealthLevel[] VALUES = { orange, gray, green, red, yellow };
-        private static readonly System.Collections.Generic.Dictionary<string, HealthLevel> NAME_TO_VALUE_MAP = BuildNameMap<HealthLevel>(VALUES);
+        private static readonly global::System.Collections.Generic.Dictionary<string, HealthLevel> NAME_TO_VALUE_MAP = BuildNameMap<HealthLevel>(VALUES);
         /// <summary>
         /// Maps a restored instance back to the shared field for its name, or to an unknown rating.
         /// </summary>

@@ -60,7 +60,7 @@ namespace evteto.appliance.health {
                  /// colour field above it must already be assigned; textual order of these static
                  /// initialisers matters.
                  /// </summary>
-                 private static readonly System.Collections.Generic.Dictionary<string, HealthLevel> NAME_TO_VALUE_MAP = BuildNameMap<HealthLevel>(VALUES);
+                 private static readonly global::System.Collections.Generic.Dictionary<string, HealthLevel> NAME_TO_VALUE_MAP = BuildNameMap<HealthLevel>(VALUES);
 
                 private readonly Values enumValue;
                 /// <summary>
@@ -197,7 +197,7 @@ namespace evteto.appliance.health {
                  /// Built after VALUES during static initialisation, so the order of these static
                  /// initialisers matters.
                  /// </summary>
-                 private static readonly System.Collections.Generic.Dictionary<string, HealthLevel> NAME_TO_VALUE_MAP = BuildNameMap<HealthLevel>(VALUES);
+                 private static readonly global::System.Collections.Generic.Dictionary<string, HealthLevel> NAME_TO_VALUE_MAP = BuildNameMap<HealthLevel>(VALUES);
 
                 private readonly Values enumValue;
                 private HealthLevel(String name, Values enumValue)
@@ -316,7 +316,7 @@ namespace evteto.appliance.health {
                  /// Built after VALUES during static initialisation, so the order of these static
                  /// initialisers matters.
                  /// </summary>
-                 private static readonly System.Collections.Generic.Dictionary<string, HealthLevel> NAME_TO_VALUE_MAP = BuildNameMap<HealthLevel>(VALUES);
+                 private static readonly global::System.Collections.Generic.Dictionary<string, HealthLevel> NAME_TO_VALUE_MAP = BuildNameMap<HealthLevel>(VALUES);
 
                 private readonly Values enumValue;
                 private HealthLevel(String name, Values enumValue)
@@ -435,7 +435,7 @@ namespace evteto.appliance.health {
                  /// Built after VALUES during static initialisation, so the order of these static
                  /// initialisers matters.
                  /// </summary>
-                 private static readonly System.Collections.Generic.Dictionary<string, HealthLevel> NAME_TO_VALUE_MAP = BuildNameMap<HealthLevel>(VALUES);
+                 private static readonly global::System.Collections.Generic.Dictionary<string, HealthLevel> NAME_TO_VALUE_MAP = BuildNameMap<HealthLevel>(VALUES);
 
                 private readonly Values enumValue;
                 private HealthLevel(String name, Values enumValue)

@@ -229,33 +229,13 @@ namespace evteto.appliance.recovery {
         }
         public sealed class LocationType : ApiEnumeration<evteto.appliance.recovery.BackupTypes.LocationType> {
             public enum Values {
-                _UNKNOWN,
-                FTP,
-                FTPS,
-                HTTP,
-                HTTPS,
-                LOCAL_FILE,
-                NFS,
-                REMOTE_FILE,
-                SCP,
-                SFTP,
-                SMB
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private LocationType(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.appliance.recovery.BackupTypes.LocationType FTP = new evteto.appliance.recovery.BackupTypes.LocationType("FTP", Values.FTP);
-            public static readonly evteto.appliance.recovery.BackupTypes.LocationType FTPS = new evteto.appliance.recovery.BackupTypes.LocationType("FTPS", Values.FTPS);
-            public static readonly evteto.appliance.recovery.BackupTypes.LocationType HTTP = new evteto.appliance.recovery.BackupTypes.LocationType("HTTP", Values.HTTP);
-            public static readonly evteto.appliance.recovery.BackupTypes.LocationType HTTPS = new evteto.appliance.recovery.BackupTypes.LocationType("HTTPS", Values.HTTPS);
-            public static readonly evteto.appliance.recovery.BackupTypes.LocationType LOCAL_FILE = new evteto.appliance.recovery.BackupTypes.LocationType("LOCAL_FILE", Values.LOCAL_FILE);
-            public static readonly evteto.appliance.recovery.BackupTypes.LocationType NFS = new evteto.appliance.recovery.BackupTypes.LocationType("NFS", Values.NFS);
-            public static readonly evteto.appliance.recovery.BackupTypes.LocationType REMOTE_FILE = new evteto.appliance.recovery.BackupTypes.LocationType("REMOTE_FILE", Values.REMOTE_FILE);
-            public static readonly evteto.appliance.recovery.BackupTypes.LocationType SCP = new evteto.appliance.recovery.BackupTypes.LocationType("SCP", Values.SCP);
-            public static readonly evteto.appliance.recovery.BackupTypes.LocationType SFTP = new evteto.appliance.recovery.BackupTypes.LocationType("SFTP", Values.SFTP);
-            public static readonly evteto.appliance.recovery.BackupTypes.LocationType SMB = new evteto.appliance.recovery.BackupTypes.LocationType("SMB", Values.SMB);
-            private static readonly evteto.appliance.recovery.BackupTypes.LocationType[] VALUES = new evteto.appliance.recovery.BackupTypes.LocationType[] { FTP, FTPS, HTTP, HTTPS, LOCAL_FILE, NFS, REMOTE_FILE, SCP, SFTP, SMB };
+            private static readonly evteto.appliance.recovery.BackupTypes.LocationType[] VALUES = new evteto.appliance.recovery.BackupTypes.LocationType[] { };
             private static readonly Dictionary<string, evteto.appliance.recovery.BackupTypes.LocationType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.appliance.recovery.BackupTypes.LocationType>(VALUES);
             public static evteto.appliance.recovery.BackupTypes.LocationType[] GetValues() {
                 return (evteto.appliance.recovery.BackupTypes.LocationType[]) VALUES.Clone();
@@ -278,19 +258,13 @@ namespace evteto.appliance.recovery {
         }
         public sealed class ReturnStatus : ApiEnumeration<evteto.appliance.recovery.BackupTypes.ReturnStatus> {
             public enum Values {
-                _UNKNOWN,
-                FAIL,
-                OK,
-                WARNING
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private ReturnStatus(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.appliance.recovery.BackupTypes.ReturnStatus FAIL = new evteto.appliance.recovery.BackupTypes.ReturnStatus("FAIL", Values.FAIL);
-            public static readonly evteto.appliance.recovery.BackupTypes.ReturnStatus OK = new evteto.appliance.recovery.BackupTypes.ReturnStatus("OK", Values.OK);
-            public static readonly evteto.appliance.recovery.BackupTypes.ReturnStatus WARNING = new evteto.appliance.recovery.BackupTypes.ReturnStatus("WARNING", Values.WARNING);
-            private static readonly evteto.appliance.recovery.BackupTypes.ReturnStatus[] VALUES = new evteto.appliance.recovery.BackupTypes.ReturnStatus[] { FAIL, OK, WARNING };
+            private static readonly evteto.appliance.recovery.BackupTypes.ReturnStatus[] VALUES = new evteto.appliance.recovery.BackupTypes.ReturnStatus[] { };
             private static readonly Dictionary<string, evteto.appliance.recovery.BackupTypes.ReturnStatus> NAME_TO_VALUE_MAP = BuildNameMap<evteto.appliance.recovery.BackupTypes.ReturnStatus>(VALUES);
             public static evteto.appliance.recovery.BackupTypes.ReturnStatus[] GetValues() {
                 return (evteto.appliance.recovery.BackupTypes.ReturnStatus[]) VALUES.Clone();

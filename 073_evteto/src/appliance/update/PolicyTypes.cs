@@ -261,27 +261,13 @@ namespace evteto.appliance.update {
         }
         public sealed class DayOfWeek : ApiEnumeration<evteto.appliance.update.PolicyTypes.DayOfWeek> {
             public enum Values {
-                _UNKNOWN,
-                FRIDAY,
-                MONDAY,
-                SATURDAY,
-                SUNDAY,
-                THURSDAY,
-                TUESDAY,
-                WEDNESDAY
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private DayOfWeek(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.appliance.update.PolicyTypes.DayOfWeek FRIDAY = new evteto.appliance.update.PolicyTypes.DayOfWeek("FRIDAY", Values.FRIDAY);
-            public static readonly evteto.appliance.update.PolicyTypes.DayOfWeek MONDAY = new evteto.appliance.update.PolicyTypes.DayOfWeek("MONDAY", Values.MONDAY);
-            public static readonly evteto.appliance.update.PolicyTypes.DayOfWeek SATURDAY = new evteto.appliance.update.PolicyTypes.DayOfWeek("SATURDAY", Values.SATURDAY);
-            public static readonly evteto.appliance.update.PolicyTypes.DayOfWeek SUNDAY = new evteto.appliance.update.PolicyTypes.DayOfWeek("SUNDAY", Values.SUNDAY);
-            public static readonly evteto.appliance.update.PolicyTypes.DayOfWeek THURSDAY = new evteto.appliance.update.PolicyTypes.DayOfWeek("THURSDAY", Values.THURSDAY);
-            public static readonly evteto.appliance.update.PolicyTypes.DayOfWeek TUESDAY = new evteto.appliance.update.PolicyTypes.DayOfWeek("TUESDAY", Values.TUESDAY);
-            public static readonly evteto.appliance.update.PolicyTypes.DayOfWeek WEDNESDAY = new evteto.appliance.update.PolicyTypes.DayOfWeek("WEDNESDAY", Values.WEDNESDAY);
-            private static readonly evteto.appliance.update.PolicyTypes.DayOfWeek[] VALUES = new evteto.appliance.update.PolicyTypes.DayOfWeek[] { FRIDAY, MONDAY, SATURDAY, SUNDAY, THURSDAY, TUESDAY, WEDNESDAY };
+            private static readonly evteto.appliance.update.PolicyTypes.DayOfWeek[] VALUES = new evteto.appliance.update.PolicyTypes.DayOfWeek[] { };
             private static readonly Dictionary<string, evteto.appliance.update.PolicyTypes.DayOfWeek> NAME_TO_VALUE_MAP = BuildNameMap<evteto.appliance.update.PolicyTypes.DayOfWeek>(VALUES);
             public static evteto.appliance.update.PolicyTypes.DayOfWeek[] GetValues() {
                 return (evteto.appliance.update.PolicyTypes.DayOfWeek[]) VALUES.Clone();

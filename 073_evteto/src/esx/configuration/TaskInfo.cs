@@ -16,7 +16,7 @@ namespace evteto.esx.configuration {
     [Serializable]
 #endif
     public sealed class TaskInfo : IStaticStructure {
-        private Progress progress;
+        private evteto.cis.task.Progress progress;
         private IDataValue result;
         private DateTimeOffset lastUpdateTime;
         private Notifications notifications;
@@ -49,7 +49,7 @@ namespace evteto.esx.configuration {
         /// <returns>
         /// Value of the <c>progress</c> field.
         /// </returns>
-        public Progress GetProgress() {
+        public evteto.cis.task.Progress GetProgress() {
             return this.progress;
         }
         
@@ -59,7 +59,7 @@ namespace evteto.esx.configuration {
         /// <param name="progress">
         /// New value for the <c>progress</c> field.
         /// </param>
-        public void SetProgress(Progress progress) {
+        public void SetProgress(evteto.cis.task.Progress progress) {
             this.progress = progress;
         }
         
@@ -398,7 +398,7 @@ namespace evteto.esx.configuration {
         /// Builder class for <see cref="TaskInfo"/>
         /// </summary>
         public sealed class Builder {
-            private Progress progress;
+            private evteto.cis.task.Progress progress;
             private IDataValue result;
             private DateTimeOffset lastUpdateTime;
             private Notifications notifications;
@@ -455,7 +455,7 @@ namespace evteto.esx.configuration {
             /// the service never updated the progress of the task.
             /// <seealso cref="evteto.cis.task.Progress"/> 
             /// </param>
-            public Builder SetProgress(Progress progress) {
+            public Builder SetProgress(evteto.cis.task.Progress progress) {
                 this.progress = progress;
                 return this;
             }

@@ -157,17 +157,13 @@ namespace evteto.esx.hosts {
             }
             public sealed class AuthenticationType : ApiEnumeration<evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType> {
                 public enum Values {
-                    _UNKNOWN,
-                    EXISTING,
-                    USERNAME_PASSWORD
+                    _UNKNOWN
                 };
                 private readonly Values enumValue;
                 private AuthenticationType(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                public static readonly evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType EXISTING = new evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType("EXISTING", Values.EXISTING);
-                public static readonly evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType USERNAME_PASSWORD = new evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType("USERNAME_PASSWORD", Values.USERNAME_PASSWORD);
-                private static readonly evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType[] VALUES = new evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType[] { EXISTING, USERNAME_PASSWORD };
+                private static readonly evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType[] VALUES = new evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType[] { };
                 private static readonly Dictionary<string, evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType>(VALUES);
                 public static evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType[] GetValues() {
                     return (evteto.esx.hosts.SoftwareTypes.ConnectionSpec.AuthenticationType[]) VALUES.Clone();

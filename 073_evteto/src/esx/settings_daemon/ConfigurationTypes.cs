@@ -1235,27 +1235,13 @@ namespace evteto.esx.settings_daemon {
         }
         public sealed class ComplianceStatus : ApiEnumeration<evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus> {
             public enum Values {
-                _UNKNOWN,
-                COMPATIBLE,
-                COMPLIANT,
-                HCL_DATA_UNAVAILABLE,
-                INCOMPATIBLE,
-                NON_COMPLIANT,
-                NO_FIRMWARE_PROVIDER,
-                UNAVAILABLE
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private ComplianceStatus(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus COMPATIBLE = new evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus("COMPATIBLE", Values.COMPATIBLE);
-            public static readonly evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus COMPLIANT = new evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus("COMPLIANT", Values.COMPLIANT);
-            public static readonly evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus HCL_DATA_UNAVAILABLE = new evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus("HCL_DATA_UNAVAILABLE", Values.HCL_DATA_UNAVAILABLE);
-            public static readonly evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus INCOMPATIBLE = new evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus("INCOMPATIBLE", Values.INCOMPATIBLE);
-            public static readonly evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus NON_COMPLIANT = new evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus("NON_COMPLIANT", Values.NON_COMPLIANT);
-            public static readonly evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus NO_FIRMWARE_PROVIDER = new evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus("NO_FIRMWARE_PROVIDER", Values.NO_FIRMWARE_PROVIDER);
-            public static readonly evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus UNAVAILABLE = new evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus("UNAVAILABLE", Values.UNAVAILABLE);
-            private static readonly evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus[] VALUES = new evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus[] { COMPATIBLE, COMPLIANT, HCL_DATA_UNAVAILABLE, INCOMPATIBLE, NON_COMPLIANT, NO_FIRMWARE_PROVIDER, UNAVAILABLE };
+            private static readonly evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus[] VALUES = new evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus[] { };
             private static readonly Dictionary<string, evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus>(VALUES);
             public static evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus[] GetValues() {
                 return (evteto.esx.settings_daemon.ConfigurationTypes.ComplianceStatus[]) VALUES.Clone();

@@ -270,7 +270,7 @@ namespace evteto.snapservice.tasks {
         /// Reads false until set.
         /// </summary>
         private bool cancelable;
-        private evteto.vapi.bindings.Error.Error error;
+        private evteto.vapi.bindings.ApiError error;
         /// <summary>
         /// start_time and end_time are non-nullable DateTime values, so until set they read as
         /// default(DateTime).
@@ -386,14 +386,14 @@ namespace evteto.snapservice.tasks {
         ///<summary>
         /// Returns the value of field <c>error</c>.
         ///</summary>
-        public evteto.vapi.bindings.Error.Error GetError() {
+        public evteto.vapi.bindings.ApiError GetError() {
             return this.error;
         }
 
         ///<summary>
         /// Set the value of field <c>error</c>.
         ///</summary>
-        public void SetError(evteto.vapi.bindings.Error.Error error) {
+        public void SetError(evteto.vapi.bindings.ApiError error) {
             this.error = error;
         }
         ///<summary>
@@ -512,7 +512,7 @@ namespace evteto.snapservice.tasks {
         private evteto.vapi.std.DynamicID target;
         private Status status;
         private bool cancelable;
-        private evteto.vapi.bindings.Error.Error error;
+        private evteto.vapi.bindings.ApiError error;
         private DateTime start_time;
         private DateTime end_time;
         private string user;
@@ -663,14 +663,14 @@ namespace evteto.snapservice.tasks {
         ///<summary>
         /// Returns the value of field <c>error</c>.
         ///</summary>
-        public evteto.vapi.bindings.Error.Error GetError() {
+        public evteto.vapi.bindings.ApiError GetError() {
             return this.error;
         }
 
         ///<summary>
         /// Set the value of field <c>error</c>.
         ///</summary>
-        public void SetError(evteto.vapi.bindings.Error.Error error) {
+        public void SetError(evteto.vapi.bindings.ApiError error) {
             this.error = error;
         }
         ///<summary>

@@ -7,23 +7,13 @@ using evteto.vapi.data;
 namespace evteto.vcenter.deployment {
     public sealed class ApplianceSize : ApiEnumeration<evteto.vcenter.deployment.ApplianceSize> {
         public enum Values {
-            _UNKNOWN,
-            LARGE,
-            MEDIUM,
-            SMALL,
-            TINY,
-            XLARGE
+            _UNKNOWN
         };
         private readonly Values enumValue;
         private ApplianceSize(string name, Values enumValue) : base(name) {
             this.enumValue = enumValue;
         }
-        public static readonly evteto.vcenter.deployment.ApplianceSize LARGE = new evteto.vcenter.deployment.ApplianceSize("LARGE", Values.LARGE);
-        public static readonly evteto.vcenter.deployment.ApplianceSize MEDIUM = new evteto.vcenter.deployment.ApplianceSize("MEDIUM", Values.MEDIUM);
-        public static readonly evteto.vcenter.deployment.ApplianceSize SMALL = new evteto.vcenter.deployment.ApplianceSize("SMALL", Values.SMALL);
-        public static readonly evteto.vcenter.deployment.ApplianceSize TINY = new evteto.vcenter.deployment.ApplianceSize("TINY", Values.TINY);
-        public static readonly evteto.vcenter.deployment.ApplianceSize XLARGE = new evteto.vcenter.deployment.ApplianceSize("XLARGE", Values.XLARGE);
-        private static readonly evteto.vcenter.deployment.ApplianceSize[] VALUES = new evteto.vcenter.deployment.ApplianceSize[] { LARGE, MEDIUM, SMALL, TINY, XLARGE };
+        private static readonly evteto.vcenter.deployment.ApplianceSize[] VALUES = new evteto.vcenter.deployment.ApplianceSize[] { };
         private static readonly Dictionary<string, evteto.vcenter.deployment.ApplianceSize> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.deployment.ApplianceSize>(VALUES);
         public static evteto.vcenter.deployment.ApplianceSize[] GetValues() {
             return (evteto.vcenter.deployment.ApplianceSize[]) VALUES.Clone();

@@ -7,17 +7,13 @@ using evteto.vapi.data;
 namespace evteto.vcenter.deployment {
     public sealed class CheckStatus : ApiEnumeration<evteto.vcenter.deployment.CheckStatus> {
         public enum Values {
-            _UNKNOWN,
-            FAILED,
-            SUCCESS
+            _UNKNOWN
         };
         private readonly Values enumValue;
         private CheckStatus(string name, Values enumValue) : base(name) {
             this.enumValue = enumValue;
         }
-        public static readonly evteto.vcenter.deployment.CheckStatus FAILED = new evteto.vcenter.deployment.CheckStatus("FAILED", Values.FAILED);
-        public static readonly evteto.vcenter.deployment.CheckStatus SUCCESS = new evteto.vcenter.deployment.CheckStatus("SUCCESS", Values.SUCCESS);
-        private static readonly evteto.vcenter.deployment.CheckStatus[] VALUES = new evteto.vcenter.deployment.CheckStatus[] { FAILED, SUCCESS };
+        private static readonly evteto.vcenter.deployment.CheckStatus[] VALUES = new evteto.vcenter.deployment.CheckStatus[] { };
         private static readonly Dictionary<string, evteto.vcenter.deployment.CheckStatus> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.deployment.CheckStatus>(VALUES);
         public static evteto.vcenter.deployment.CheckStatus[] GetValues() {
             return (evteto.vcenter.deployment.CheckStatus[]) VALUES.Clone();

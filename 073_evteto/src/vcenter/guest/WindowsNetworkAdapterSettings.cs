@@ -75,5 +75,34 @@ namespace evteto.vcenter.guest {
         private static StructValue CreateEmptyStructValue() {
             return new StructValue(evteto.vcenter.guest.StructDefinitions.windowsNetworkAdapterSettings.Value.Name);
         }
+        public sealed class NetBIOSMode : ApiEnumeration<evteto.vcenter.guest.WindowsNetworkAdapterSettings.NetBIOSMode> {
+            public enum Values {
+                _UNKNOWN
+            };
+            private readonly Values enumValue;
+            private NetBIOSMode(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+            private static readonly evteto.vcenter.guest.WindowsNetworkAdapterSettings.NetBIOSMode[] VALUES = new evteto.vcenter.guest.WindowsNetworkAdapterSettings.NetBIOSMode[] { };
+            private static readonly Dictionary<string, evteto.vcenter.guest.WindowsNetworkAdapterSettings.NetBIOSMode> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.guest.WindowsNetworkAdapterSettings.NetBIOSMode>(VALUES);
+            public static evteto.vcenter.guest.WindowsNetworkAdapterSettings.NetBIOSMode[] GetValues() {
+                return (evteto.vcenter.guest.WindowsNetworkAdapterSettings.NetBIOSMode[]) VALUES.Clone();
+            }
+            public static evteto.vcenter.guest.WindowsNetworkAdapterSettings.NetBIOSMode ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.vcenter.guest.WindowsNetworkAdapterSettings.NetBIOSMode(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
     }
 }

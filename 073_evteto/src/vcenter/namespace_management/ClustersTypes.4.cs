@@ -77,9 +77,9 @@ public partial class ClustersTypes {
     /// mode are optional and may stay null.
     /// </summary>
     public sealed class NCPClusterNetworkInfo : evteto.vapi.bindings.IStaticStructure {
-        private List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> podCidrs;
-        private List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> ingressCidrs;
-        private List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> egressCidrs;
+        private List<evteto.vcenter.namespace_management.Ipv4Cidr> podCidrs;
+        private List<evteto.vcenter.namespace_management.Ipv4Cidr> ingressCidrs;
+        private List<evteto.vcenter.namespace_management.Ipv4Cidr> egressCidrs;
         private string clusterDistributedSwitch;
         private string nsxEdgeCluster;
         private string defaultIngressTlsCertificate;
@@ -122,7 +122,7 @@ public partial class ClustersTypes {
         ///Get the IP CIDRs used to assign IP addresses to Kubernetes pods.
         ///</summary>
         ///<return>  List&lt;evteto.vcenter.namespace_management.Clusters.Ipv4Cidr&gt; </return>
-        public List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> GetPodCidrs() {
+        public List<evteto.vcenter.namespace_management.Ipv4Cidr> GetPodCidrs() {
             return podCidrs;
         }
 
@@ -134,7 +134,7 @@ public partial class ClustersTypes {
         /// the new value for the <code>NCPClusterNetworkInfo#podCidrs</code> property.
         /// Use GetPodCidrs() to get the currently set value.
         ///</param>
-        public void SetPodCidrs(List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> podCidrs) {
+        public void SetPodCidrs(List<evteto.vcenter.namespace_management.Ipv4Cidr> podCidrs) {
             // The list reference is stored as given, not copied. Later changes to the caller's
             // list show up in this instance and in the next _GetDataValue result.
             this.podCidrs = podCidrs;
@@ -144,7 +144,7 @@ public partial class ClustersTypes {
         ///Get the IP CIDRs used to assign IP addresses to Kubernetes ingress services.
         ///</summary>
         ///<return>  List&lt;evteto.vcenter.namespace_management.Clusters.Ipv4Cidr&gt; </return>
-        public List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> GetIngressCidrs() {
+        public List<evteto.vcenter.namespace_management.Ipv4Cidr> GetIngressCidrs() {
             return ingressCidrs;
         }
 
@@ -156,7 +156,7 @@ public partial class ClustersTypes {
         /// the new value for the <code>NCPClusterNetworkInfo#ingressCidrs</code> property.
         /// Use GetIngressCidrs() to get the currently set value.
         ///</param>
-        public void SetIngressCidrs(List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> ingressCidrs) {
+        public void SetIngressCidrs(List<evteto.vcenter.namespace_management.Ipv4Cidr> ingressCidrs) {
             // The list reference is stored as given, not copied.
             this.ingressCidrs = ingressCidrs;
         }
@@ -165,7 +165,7 @@ public partial class ClustersTypes {
         ///Get the IP CIDRs used to assign IP addresses when SNAT is enabled.
         ///</summary>
         ///<return>  List&lt;evteto.vcenter.namespace_management.Clusters.Ipv4Cidr&gt; </return>
-        public List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> GetEgressCidrs() {
+        public List<evteto.vcenter.namespace_management.Ipv4Cidr> GetEgressCidrs() {
             return egressCidrs;
         }
 
@@ -177,7 +177,7 @@ public partial class ClustersTypes {
         /// the new value for the <code>NCPClusterNetworkInfo#egressCidrs</code> property.
         /// Use GetEgressCidrs() to get the currently set value.
         ///</param>
-        public void SetEgressCidrs(List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> egressCidrs) {
+        public void SetEgressCidrs(List<evteto.vcenter.namespace_management.Ipv4Cidr> egressCidrs) {
             // The list reference is stored as given, not copied.
             this.egressCidrs = egressCidrs;
         }
@@ -429,9 +429,9 @@ public partial class ClustersTypes {
                 /// The builder keeps references only. Lists passed to its constructor are shared
                 /// with every instance it builds.
                 /// </summary>
-                private List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> podCidrs;
-                private List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> ingressCidrs;
-                private List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> egressCidrs;
+                private List<evteto.vcenter.namespace_management.Ipv4Cidr> podCidrs;
+                private List<evteto.vcenter.namespace_management.Ipv4Cidr> ingressCidrs;
+                private List<evteto.vcenter.namespace_management.Ipv4Cidr> egressCidrs;
                 private string clusterDistributedSwitch;
                 private string nsxEdgeCluster;
                 private string defaultIngressTlsCertificate;
@@ -448,7 +448,7 @@ public partial class ClustersTypes {
             /// <param name="clusterDistributedSwitch">virtual distributed switch associated with the cluster Distributed switch that connects the NSX Edge node and the hosts in the cluster.</param>
             /// <param name="nsxEdgeCluster">NSX edge cluster. Edge cluster provides the north-south routing and centralized services.</param>
             /// <param name="defaultIngressTlsCertificate">Default TLS certificate for all Ingress objects.</param>
-            public Builder(List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> podCidrs, List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> ingressCidrs, List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> egressCidrs, string clusterDistributedSwitch, string nsxEdgeCluster, string defaultIngressTlsCertificate) {
+            public Builder(List<evteto.vcenter.namespace_management.Ipv4Cidr> podCidrs, List<evteto.vcenter.namespace_management.Ipv4Cidr> ingressCidrs, List<evteto.vcenter.namespace_management.Ipv4Cidr> egressCidrs, string clusterDistributedSwitch, string nsxEdgeCluster, string defaultIngressTlsCertificate) {
                     // The constructor parameters are the required fields. They are stored
                     // unchecked, so null is caught only when _Validate runs on the built instance.
                     this.podCidrs = podCidrs;
@@ -530,7 +530,7 @@ public partial class ClustersTypes {
     /// size used within them.
     /// </summary>
     public sealed class SystemVPCNetwork : evteto.vapi.bindings.IStaticStructure {
-        private List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> privateCidrs;
+        private List<evteto.vcenter.namespace_management.Ipv4Cidr> privateCidrs;
         /// <summary>
         /// A plain long, not nullable, so this field always has a value. It starts at 0 until it is
         /// set.
@@ -564,7 +564,7 @@ public partial class ClustersTypes {
         ///private CIDRs of NSX VPC.
         ///</summary>
         ///<return>  List&lt;evteto.vcenter.namespace_management.Clusters.Ipv4Cidr&gt; </return>
-        public List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> GetPrivateCidrs() {
+        public List<evteto.vcenter.namespace_management.Ipv4Cidr> GetPrivateCidrs() {
             return privateCidrs;
         }
 
@@ -576,7 +576,7 @@ public partial class ClustersTypes {
         /// the new value for the <code>SystemVPCNetwork#privateCidrs</code> property. Use
         /// GetPrivateCidrs() to get the currently set value.
         ///</param>
-        public void SetPrivateCidrs(List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> privateCidrs) {
+        public void SetPrivateCidrs(List<evteto.vcenter.namespace_management.Ipv4Cidr> privateCidrs) {
             // The list reference is stored as given, not copied.
             this.privateCidrs = privateCidrs;
         }
@@ -712,7 +712,7 @@ public partial class ClustersTypes {
                 /// The builder keeps references only. The list is shared with every instance it
                 /// builds.
                 /// </summary>
-                private List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> privateCidrs;
+                private List<evteto.vcenter.namespace_management.Ipv4Cidr> privateCidrs;
                 private long defaultSubnetSize;
 
             /// <summary>
@@ -720,7 +720,7 @@ public partial class ClustersTypes {
             /// </summary>
             /// <param name="privateCidrs">private CIDRs of NSX VPC.</param>
             /// <param name="defaultSubnetSize">The default subnet size for private CIDRs of NSX VPC.</param>
-            public Builder(List<evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr> privateCidrs, long defaultSubnetSize) {
+            public Builder(List<evteto.vcenter.namespace_management.Ipv4Cidr> privateCidrs, long defaultSubnetSize) {
                     // Both fields are required. defaultSubnetSize cannot be null, but 0 is
                     // accepted here without a check.
                     this.privateCidrs = privateCidrs;
@@ -1739,7 +1739,7 @@ public partial class ClustersTypes {
     public sealed partial class ExternalIPBlockInfo : evteto.vapi.bindings.IStaticStructure {
         private string blockPath;
         private string blockName;
-        private evteto.vcenter.namespace_management.ClustersTypes.Ipv4Cidr subnet;
+        private evteto.vcenter.namespace_management.Ipv4Cidr subnet;
         /// <summary>
         /// Both counts are plain longs, so an instance that has not been filled in reports 0 used
         /// and 0 available rather than "unknown".

@@ -1266,6 +1266,35 @@ namespace evteto.vcenter.namespaces {
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.namespaces.InstancesDefinitions.message.Value.Name);
             }
+            public sealed class MessageSeverity : ApiEnumeration<evteto.vcenter.namespaces.InstancesTypes.Message.MessageSeverity> {
+                public enum Values {
+                    _UNKNOWN
+                };
+                private readonly Values enumValue;
+                private MessageSeverity(string name, Values enumValue) : base(name) {
+                    this.enumValue = enumValue;
+                }
+                private static readonly evteto.vcenter.namespaces.InstancesTypes.Message.MessageSeverity[] VALUES = new evteto.vcenter.namespaces.InstancesTypes.Message.MessageSeverity[] { };
+                private static readonly Dictionary<string, evteto.vcenter.namespaces.InstancesTypes.Message.MessageSeverity> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.namespaces.InstancesTypes.Message.MessageSeverity>(VALUES);
+                public static evteto.vcenter.namespaces.InstancesTypes.Message.MessageSeverity[] GetValues() {
+                    return (evteto.vcenter.namespaces.InstancesTypes.Message.MessageSeverity[]) VALUES.Clone();
+                }
+                public static evteto.vcenter.namespaces.InstancesTypes.Message.MessageSeverity ValueOf(string name) {
+                    if (name == null) {
+                        throw new System.NullReferenceException();
+                    }
+                    if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                        return NAME_TO_VALUE_MAP[name];
+                    }
+                    return new evteto.vcenter.namespaces.InstancesTypes.Message.MessageSeverity(name, Values._UNKNOWN);
+                }
+                public bool IsUnknown() {
+                    return this.enumValue == Values._UNKNOWN;
+                }
+                public Values GetEnumValue() {
+                    return this.enumValue;
+                }
+            }
         }
         public sealed class Stats : IStaticStructure {
             private long cpuUsed;
@@ -2331,31 +2360,13 @@ namespace evteto.vcenter.namespaces {
         }
         public sealed class ConfigStatus : ApiEnumeration<evteto.vcenter.namespaces.InstancesTypes.ConfigStatus> {
             public enum Values {
-                _UNKNOWN,
-                CONFIGURED,
-                CONFIGURING,
-                ENABLING,
-                ERROR,
-                FAILED,
-                MAINTENANCE_MODE,
-                READY,
-                REMOVING,
-                RUNNING
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private ConfigStatus(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.ConfigStatus CONFIGURED = new evteto.vcenter.namespaces.InstancesTypes.ConfigStatus("CONFIGURED", Values.CONFIGURED);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.ConfigStatus CONFIGURING = new evteto.vcenter.namespaces.InstancesTypes.ConfigStatus("CONFIGURING", Values.CONFIGURING);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.ConfigStatus ENABLING = new evteto.vcenter.namespaces.InstancesTypes.ConfigStatus("ENABLING", Values.ENABLING);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.ConfigStatus ERROR = new evteto.vcenter.namespaces.InstancesTypes.ConfigStatus("ERROR", Values.ERROR);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.ConfigStatus FAILED = new evteto.vcenter.namespaces.InstancesTypes.ConfigStatus("FAILED", Values.FAILED);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.ConfigStatus MAINTENANCE_MODE = new evteto.vcenter.namespaces.InstancesTypes.ConfigStatus("MAINTENANCE_MODE", Values.MAINTENANCE_MODE);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.ConfigStatus READY = new evteto.vcenter.namespaces.InstancesTypes.ConfigStatus("READY", Values.READY);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.ConfigStatus REMOVING = new evteto.vcenter.namespaces.InstancesTypes.ConfigStatus("REMOVING", Values.REMOVING);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.ConfigStatus RUNNING = new evteto.vcenter.namespaces.InstancesTypes.ConfigStatus("RUNNING", Values.RUNNING);
-            private static readonly evteto.vcenter.namespaces.InstancesTypes.ConfigStatus[] VALUES = new evteto.vcenter.namespaces.InstancesTypes.ConfigStatus[] { CONFIGURED, CONFIGURING, ENABLING, ERROR, FAILED, MAINTENANCE_MODE, READY, REMOVING, RUNNING };
+            private static readonly evteto.vcenter.namespaces.InstancesTypes.ConfigStatus[] VALUES = new evteto.vcenter.namespaces.InstancesTypes.ConfigStatus[] { };
             private static readonly Dictionary<string, evteto.vcenter.namespaces.InstancesTypes.ConfigStatus> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.namespaces.InstancesTypes.ConfigStatus>(VALUES);
             public static evteto.vcenter.namespaces.InstancesTypes.ConfigStatus[] GetValues() {
                 return (evteto.vcenter.namespaces.InstancesTypes.ConfigStatus[]) VALUES.Clone();
@@ -2378,19 +2389,13 @@ namespace evteto.vcenter.namespaces {
         }
         public sealed class LoadBalancerSize : ApiEnumeration<evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize> {
             public enum Values {
-                _UNKNOWN,
-                LARGE,
-                MEDIUM,
-                SMALL
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private LoadBalancerSize(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize LARGE = new evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize("LARGE", Values.LARGE);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize MEDIUM = new evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize("MEDIUM", Values.MEDIUM);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize SMALL = new evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize("SMALL", Values.SMALL);
-            private static readonly evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize[] VALUES = new evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize[] { LARGE, MEDIUM, SMALL };
+            private static readonly evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize[] VALUES = new evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize[] { };
             private static readonly Dictionary<string, evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize>(VALUES);
             public static evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize[] GetValues() {
                 return (evteto.vcenter.namespaces.InstancesTypes.LoadBalancerSize[]) VALUES.Clone();
@@ -2442,19 +2447,13 @@ namespace evteto.vcenter.namespaces {
         }
         public sealed class NetworkProvider : ApiEnumeration<evteto.vcenter.namespaces.InstancesTypes.NetworkProvider> {
             public enum Values {
-                _UNKNOWN,
-                NSXT_CONTAINER_PLUGIN,
-                NSXT_VPC,
-                VSPHERE_NETWORK
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private NetworkProvider(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.NetworkProvider NSXT_CONTAINER_PLUGIN = new evteto.vcenter.namespaces.InstancesTypes.NetworkProvider("NSXT_CONTAINER_PLUGIN", Values.NSXT_CONTAINER_PLUGIN);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.NetworkProvider NSXT_VPC = new evteto.vcenter.namespaces.InstancesTypes.NetworkProvider("NSXT_VPC", Values.NSXT_VPC);
-            public static readonly evteto.vcenter.namespaces.InstancesTypes.NetworkProvider VSPHERE_NETWORK = new evteto.vcenter.namespaces.InstancesTypes.NetworkProvider("VSPHERE_NETWORK", Values.VSPHERE_NETWORK);
-            private static readonly evteto.vcenter.namespaces.InstancesTypes.NetworkProvider[] VALUES = new evteto.vcenter.namespaces.InstancesTypes.NetworkProvider[] { NSXT_CONTAINER_PLUGIN, NSXT_VPC, VSPHERE_NETWORK };
+            private static readonly evteto.vcenter.namespaces.InstancesTypes.NetworkProvider[] VALUES = new evteto.vcenter.namespaces.InstancesTypes.NetworkProvider[] { };
             private static readonly Dictionary<string, evteto.vcenter.namespaces.InstancesTypes.NetworkProvider> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.namespaces.InstancesTypes.NetworkProvider>(VALUES);
             public static evteto.vcenter.namespaces.InstancesTypes.NetworkProvider[] GetValues() {
                 return (evteto.vcenter.namespaces.InstancesTypes.NetworkProvider[]) VALUES.Clone();

@@ -77,21 +77,13 @@ namespace evteto.vcenter.ovf {
         }
         public sealed class InaccessibleReason : ApiEnumeration<evteto.vcenter.ovf.TargetNetwork.InaccessibleReason> {
             public enum Values {
-                _UNKNOWN,
-                MAINTENANCE_MODE,
-                NOT_CONNECTED,
-                NO_ALLOCATE_RIGHT,
-                READ_ONLY
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private InaccessibleReason(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.vcenter.ovf.TargetNetwork.InaccessibleReason MAINTENANCE_MODE = new evteto.vcenter.ovf.TargetNetwork.InaccessibleReason("MAINTENANCE_MODE", Values.MAINTENANCE_MODE);
-            public static readonly evteto.vcenter.ovf.TargetNetwork.InaccessibleReason NOT_CONNECTED = new evteto.vcenter.ovf.TargetNetwork.InaccessibleReason("NOT_CONNECTED", Values.NOT_CONNECTED);
-            public static readonly evteto.vcenter.ovf.TargetNetwork.InaccessibleReason NO_ALLOCATE_RIGHT = new evteto.vcenter.ovf.TargetNetwork.InaccessibleReason("NO_ALLOCATE_RIGHT", Values.NO_ALLOCATE_RIGHT);
-            public static readonly evteto.vcenter.ovf.TargetNetwork.InaccessibleReason READ_ONLY = new evteto.vcenter.ovf.TargetNetwork.InaccessibleReason("READ_ONLY", Values.READ_ONLY);
-            private static readonly evteto.vcenter.ovf.TargetNetwork.InaccessibleReason[] VALUES = new evteto.vcenter.ovf.TargetNetwork.InaccessibleReason[] { MAINTENANCE_MODE, NOT_CONNECTED, NO_ALLOCATE_RIGHT, READ_ONLY };
+            private static readonly evteto.vcenter.ovf.TargetNetwork.InaccessibleReason[] VALUES = new evteto.vcenter.ovf.TargetNetwork.InaccessibleReason[] { };
             private static readonly Dictionary<string, evteto.vcenter.ovf.TargetNetwork.InaccessibleReason> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.ovf.TargetNetwork.InaccessibleReason>(VALUES);
             public static evteto.vcenter.ovf.TargetNetwork.InaccessibleReason[] GetValues() {
                 return (evteto.vcenter.ovf.TargetNetwork.InaccessibleReason[]) VALUES.Clone();

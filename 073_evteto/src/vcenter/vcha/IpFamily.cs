@@ -7,17 +7,13 @@ using evteto.vapi.data;
 namespace evteto.vcenter.vcha {
     public sealed class IpFamily : ApiEnumeration<evteto.vcenter.vcha.IpFamily> {
         public enum Values {
-            _UNKNOWN,
-            IPV4,
-            IPV6
+            _UNKNOWN
         };
         private readonly Values enumValue;
         private IpFamily(string name, Values enumValue) : base(name) {
             this.enumValue = enumValue;
         }
-        public static readonly evteto.vcenter.vcha.IpFamily IPV4 = new evteto.vcenter.vcha.IpFamily("IPV4", Values.IPV4);
-        public static readonly evteto.vcenter.vcha.IpFamily IPV6 = new evteto.vcenter.vcha.IpFamily("IPV6", Values.IPV6);
-        private static readonly evteto.vcenter.vcha.IpFamily[] VALUES = new evteto.vcenter.vcha.IpFamily[] { IPV4, IPV6 };
+        private static readonly evteto.vcenter.vcha.IpFamily[] VALUES = new evteto.vcenter.vcha.IpFamily[] { };
         private static readonly Dictionary<string, evteto.vcenter.vcha.IpFamily> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vcha.IpFamily>(VALUES);
         public static evteto.vcenter.vcha.IpFamily[] GetValues() {
             return (evteto.vcenter.vcha.IpFamily[]) VALUES.Clone();

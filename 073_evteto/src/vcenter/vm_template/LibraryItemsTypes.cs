@@ -236,165 +236,13 @@ namespace evteto.vcenter.vm_template {
             }
             public sealed class Type : ApiEnumeration<evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type> {
                 public enum Values {
-                    _UNKNOWN,
-                    ABSOLUTE,
-                    AHCI,
-                    AUTO,
-                    BINARY,
-                    BIOS,
-                    BOOLEAN,
-                    BUSLOGIC,
-                    CDROM,
-                    DATACENTER,
-                    DATASTORE,
-                    DELTA,
-                    DHCP,
-                    DIRECTORY,
-                    DISK,
-                    DISTRIBUTED_PORTGROUP,
-                    DOMAIN,
-                    DOUBLE,
-                    DOWNLOAD,
-                    ECC_NIST_P_256,
-                    EFI,
-                    EFI_TCG2_EVENT_LOG_FORMAT_TCG_2,
-                    ETHERNET,
-                    EXTERNAL_DOMAIN,
-                    FILE,
-                    FIXED,
-                    FLOPPY,
-                    FRACTION,
-                    GROUP,
-                    HOST,
-                    IGNORED,
-                    INSUFFICIENT_RESOURCES,
-                    INSUFFICIENT_SPACE,
-                    LOCAL,
-                    LOCAL_OS_DOMAIN,
-                    LOCAL_VIB,
-                    LOGN,
-                    LONG,
-                    LSILOGIC,
-                    LSILOGICSAS,
-                    MANUAL,
-                    NATIVE,
-                    NETWORK,
-                    NONE,
-                    NOT_FOUND,
-                    ONE_TIME,
-                    OPAQUE_NETWORK,
-                    OTHER,
-                    PREFIX,
-                    PVSCSI,
-                    RATE,
-                    RAW,
-                    REMOTE,
-                    RSA_2048,
-                    SAML_TOKEN,
-                    SCHEDULED,
-                    SIMPLE_HISTOGRAM,
-                    STANDARD_PORTGROUP,
-                    STATIC,
-                    STORAGE_PROFILE,
-                    STRING,
-                    STS_DOMAIN,
-                    STS_GROUP,
-                    STS_USER,
-                    SYMLINK,
-                    SYSTEM_CREATED,
-                    SYSTEM_DOMAIN,
-                    TRACE_SPAN,
-                    TRUST_AUTHORITY,
-                    UPLOAD,
-                    USER,
-                    USERNAME_PASSWORD,
-                    USER_INPUT_REQUIRED,
-                    VIRTUAL_MACHINE,
-                    VMRC,
-                    WEBMKS,
-                    WORKGROUP
+                    _UNKNOWN
                 };
                 private readonly Values enumValue;
                 private Type(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type ABSOLUTE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("ABSOLUTE", Values.ABSOLUTE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type AHCI = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("AHCI", Values.AHCI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type AUTO = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("AUTO", Values.AUTO);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type BINARY = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("BINARY", Values.BINARY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type BIOS = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("BIOS", Values.BIOS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type BOOLEAN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("BOOLEAN", Values.BOOLEAN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type BUSLOGIC = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("BUSLOGIC", Values.BUSLOGIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type CDROM = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("CDROM", Values.CDROM);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type DATACENTER = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("DATACENTER", Values.DATACENTER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type DATASTORE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("DATASTORE", Values.DATASTORE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type DELTA = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("DELTA", Values.DELTA);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type DHCP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("DHCP", Values.DHCP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type DIRECTORY = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("DIRECTORY", Values.DIRECTORY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type DISK = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("DISK", Values.DISK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type DISTRIBUTED_PORTGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("DISTRIBUTED_PORTGROUP", Values.DISTRIBUTED_PORTGROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("DOMAIN", Values.DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type DOUBLE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("DOUBLE", Values.DOUBLE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type DOWNLOAD = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("DOWNLOAD", Values.DOWNLOAD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type ECC_NIST_P_256 = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("ECC_NIST_P_256", Values.ECC_NIST_P_256);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type EFI = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("EFI", Values.EFI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type EFI_TCG2_EVENT_LOG_FORMAT_TCG_2 = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("EFI_TCG2_EVENT_LOG_FORMAT_TCG_2", Values.EFI_TCG2_EVENT_LOG_FORMAT_TCG_2);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type ETHERNET = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("ETHERNET", Values.ETHERNET);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type EXTERNAL_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("EXTERNAL_DOMAIN", Values.EXTERNAL_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type FILE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("FILE", Values.FILE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type FIXED = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("FIXED", Values.FIXED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type FLOPPY = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("FLOPPY", Values.FLOPPY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type FRACTION = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("FRACTION", Values.FRACTION);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type GROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("GROUP", Values.GROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type HOST = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("HOST", Values.HOST);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type IGNORED = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("IGNORED", Values.IGNORED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type INSUFFICIENT_RESOURCES = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("INSUFFICIENT_RESOURCES", Values.INSUFFICIENT_RESOURCES);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type INSUFFICIENT_SPACE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("INSUFFICIENT_SPACE", Values.INSUFFICIENT_SPACE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type LOCAL = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("LOCAL", Values.LOCAL);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type LOCAL_OS_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("LOCAL_OS_DOMAIN", Values.LOCAL_OS_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type LOCAL_VIB = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("LOCAL_VIB", Values.LOCAL_VIB);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type LOGN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("LOGN", Values.LOGN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type LONG = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("LONG", Values.LONG);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type LSILOGIC = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("LSILOGIC", Values.LSILOGIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type LSILOGICSAS = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("LSILOGICSAS", Values.LSILOGICSAS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type MANUAL = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("MANUAL", Values.MANUAL);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type NATIVE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("NATIVE", Values.NATIVE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type NETWORK = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("NETWORK", Values.NETWORK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type NONE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("NONE", Values.NONE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type NOT_FOUND = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("NOT_FOUND", Values.NOT_FOUND);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type ONE_TIME = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("ONE_TIME", Values.ONE_TIME);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type OPAQUE_NETWORK = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("OPAQUE_NETWORK", Values.OPAQUE_NETWORK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type OTHER = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("OTHER", Values.OTHER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type PREFIX = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("PREFIX", Values.PREFIX);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type PVSCSI = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("PVSCSI", Values.PVSCSI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type RATE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("RATE", Values.RATE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type RAW = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("RAW", Values.RAW);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type REMOTE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("REMOTE", Values.REMOTE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type RSA_2048 = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("RSA_2048", Values.RSA_2048);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type SAML_TOKEN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("SAML_TOKEN", Values.SAML_TOKEN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type SCHEDULED = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("SCHEDULED", Values.SCHEDULED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type SIMPLE_HISTOGRAM = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("SIMPLE_HISTOGRAM", Values.SIMPLE_HISTOGRAM);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type STANDARD_PORTGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("STANDARD_PORTGROUP", Values.STANDARD_PORTGROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type STATIC = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("STATIC", Values.STATIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type STORAGE_PROFILE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("STORAGE_PROFILE", Values.STORAGE_PROFILE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type STRING = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("STRING", Values.STRING);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type STS_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("STS_DOMAIN", Values.STS_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type STS_GROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("STS_GROUP", Values.STS_GROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type STS_USER = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("STS_USER", Values.STS_USER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type SYMLINK = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("SYMLINK", Values.SYMLINK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type SYSTEM_CREATED = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("SYSTEM_CREATED", Values.SYSTEM_CREATED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type SYSTEM_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("SYSTEM_DOMAIN", Values.SYSTEM_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type TRACE_SPAN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("TRACE_SPAN", Values.TRACE_SPAN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type TRUST_AUTHORITY = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("TRUST_AUTHORITY", Values.TRUST_AUTHORITY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type UPLOAD = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("UPLOAD", Values.UPLOAD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type USER = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("USER", Values.USER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type USERNAME_PASSWORD = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("USERNAME_PASSWORD", Values.USERNAME_PASSWORD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type USER_INPUT_REQUIRED = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("USER_INPUT_REQUIRED", Values.USER_INPUT_REQUIRED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type VIRTUAL_MACHINE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("VIRTUAL_MACHINE", Values.VIRTUAL_MACHINE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type VMRC = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("VMRC", Values.VMRC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type WEBMKS = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("WEBMKS", Values.WEBMKS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type WORKGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("WORKGROUP", Values.WORKGROUP);
-                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[] { ABSOLUTE, AHCI, AUTO, BINARY, BIOS, BOOLEAN, BUSLOGIC, CDROM, DATACENTER, DATASTORE, DELTA, DHCP, DIRECTORY, DISK, DISTRIBUTED_PORTGROUP, DOMAIN, DOUBLE, DOWNLOAD, ECC_NIST_P_256, EFI, EFI_TCG2_EVENT_LOG_FORMAT_TCG_2, ETHERNET, EXTERNAL_DOMAIN, FILE, FIXED, FLOPPY, FRACTION, GROUP, HOST, IGNORED, INSUFFICIENT_RESOURCES, INSUFFICIENT_SPACE, LOCAL, LOCAL_OS_DOMAIN, LOCAL_VIB, LOGN, LONG, LSILOGIC, LSILOGICSAS, MANUAL, NATIVE, NETWORK, NONE, NOT_FOUND, ONE_TIME, OPAQUE_NETWORK, OTHER, PREFIX, PVSCSI, RATE, RAW, REMOTE, RSA_2048, SAML_TOKEN, SCHEDULED, SIMPLE_HISTOGRAM, STANDARD_PORTGROUP, STATIC, STORAGE_PROFILE, STRING, STS_DOMAIN, STS_GROUP, STS_USER, SYMLINK, SYSTEM_CREATED, SYSTEM_DOMAIN, TRACE_SPAN, TRUST_AUTHORITY, UPLOAD, USER, USERNAME_PASSWORD, USER_INPUT_REQUIRED, VIRTUAL_MACHINE, VMRC, WEBMKS, WORKGROUP };
+                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[] { };
                 private static readonly Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type>(VALUES);
                 public static evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[] GetValues() {
                     return (evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[]) VALUES.Clone();
@@ -527,165 +375,13 @@ namespace evteto.vcenter.vm_template {
             }
             public sealed class Type : ApiEnumeration<evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type> {
                 public enum Values {
-                    _UNKNOWN,
-                    ABSOLUTE,
-                    AHCI,
-                    AUTO,
-                    BINARY,
-                    BIOS,
-                    BOOLEAN,
-                    BUSLOGIC,
-                    CDROM,
-                    DATACENTER,
-                    DATASTORE,
-                    DELTA,
-                    DHCP,
-                    DIRECTORY,
-                    DISK,
-                    DISTRIBUTED_PORTGROUP,
-                    DOMAIN,
-                    DOUBLE,
-                    DOWNLOAD,
-                    ECC_NIST_P_256,
-                    EFI,
-                    EFI_TCG2_EVENT_LOG_FORMAT_TCG_2,
-                    ETHERNET,
-                    EXTERNAL_DOMAIN,
-                    FILE,
-                    FIXED,
-                    FLOPPY,
-                    FRACTION,
-                    GROUP,
-                    HOST,
-                    IGNORED,
-                    INSUFFICIENT_RESOURCES,
-                    INSUFFICIENT_SPACE,
-                    LOCAL,
-                    LOCAL_OS_DOMAIN,
-                    LOCAL_VIB,
-                    LOGN,
-                    LONG,
-                    LSILOGIC,
-                    LSILOGICSAS,
-                    MANUAL,
-                    NATIVE,
-                    NETWORK,
-                    NONE,
-                    NOT_FOUND,
-                    ONE_TIME,
-                    OPAQUE_NETWORK,
-                    OTHER,
-                    PREFIX,
-                    PVSCSI,
-                    RATE,
-                    RAW,
-                    REMOTE,
-                    RSA_2048,
-                    SAML_TOKEN,
-                    SCHEDULED,
-                    SIMPLE_HISTOGRAM,
-                    STANDARD_PORTGROUP,
-                    STATIC,
-                    STORAGE_PROFILE,
-                    STRING,
-                    STS_DOMAIN,
-                    STS_GROUP,
-                    STS_USER,
-                    SYMLINK,
-                    SYSTEM_CREATED,
-                    SYSTEM_DOMAIN,
-                    TRACE_SPAN,
-                    TRUST_AUTHORITY,
-                    UPLOAD,
-                    USER,
-                    USERNAME_PASSWORD,
-                    USER_INPUT_REQUIRED,
-                    VIRTUAL_MACHINE,
-                    VMRC,
-                    WEBMKS,
-                    WORKGROUP
+                    _UNKNOWN
                 };
                 private readonly Values enumValue;
                 private Type(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type ABSOLUTE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("ABSOLUTE", Values.ABSOLUTE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type AHCI = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("AHCI", Values.AHCI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type AUTO = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("AUTO", Values.AUTO);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type BINARY = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("BINARY", Values.BINARY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type BIOS = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("BIOS", Values.BIOS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type BOOLEAN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("BOOLEAN", Values.BOOLEAN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type BUSLOGIC = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("BUSLOGIC", Values.BUSLOGIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type CDROM = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("CDROM", Values.CDROM);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type DATACENTER = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("DATACENTER", Values.DATACENTER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type DATASTORE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("DATASTORE", Values.DATASTORE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type DELTA = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("DELTA", Values.DELTA);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type DHCP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("DHCP", Values.DHCP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type DIRECTORY = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("DIRECTORY", Values.DIRECTORY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type DISK = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("DISK", Values.DISK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type DISTRIBUTED_PORTGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("DISTRIBUTED_PORTGROUP", Values.DISTRIBUTED_PORTGROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("DOMAIN", Values.DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type DOUBLE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("DOUBLE", Values.DOUBLE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type DOWNLOAD = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("DOWNLOAD", Values.DOWNLOAD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type ECC_NIST_P_256 = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("ECC_NIST_P_256", Values.ECC_NIST_P_256);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type EFI = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("EFI", Values.EFI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type EFI_TCG2_EVENT_LOG_FORMAT_TCG_2 = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("EFI_TCG2_EVENT_LOG_FORMAT_TCG_2", Values.EFI_TCG2_EVENT_LOG_FORMAT_TCG_2);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type ETHERNET = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("ETHERNET", Values.ETHERNET);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type EXTERNAL_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("EXTERNAL_DOMAIN", Values.EXTERNAL_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type FILE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("FILE", Values.FILE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type FIXED = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("FIXED", Values.FIXED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type FLOPPY = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("FLOPPY", Values.FLOPPY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type FRACTION = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("FRACTION", Values.FRACTION);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type GROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("GROUP", Values.GROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type HOST = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("HOST", Values.HOST);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type IGNORED = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("IGNORED", Values.IGNORED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type INSUFFICIENT_RESOURCES = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("INSUFFICIENT_RESOURCES", Values.INSUFFICIENT_RESOURCES);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type INSUFFICIENT_SPACE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("INSUFFICIENT_SPACE", Values.INSUFFICIENT_SPACE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type LOCAL = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("LOCAL", Values.LOCAL);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type LOCAL_OS_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("LOCAL_OS_DOMAIN", Values.LOCAL_OS_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type LOCAL_VIB = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("LOCAL_VIB", Values.LOCAL_VIB);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type LOGN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("LOGN", Values.LOGN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type LONG = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("LONG", Values.LONG);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type LSILOGIC = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("LSILOGIC", Values.LSILOGIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type LSILOGICSAS = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("LSILOGICSAS", Values.LSILOGICSAS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type MANUAL = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("MANUAL", Values.MANUAL);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type NATIVE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("NATIVE", Values.NATIVE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type NETWORK = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("NETWORK", Values.NETWORK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type NONE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("NONE", Values.NONE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type NOT_FOUND = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("NOT_FOUND", Values.NOT_FOUND);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type ONE_TIME = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("ONE_TIME", Values.ONE_TIME);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type OPAQUE_NETWORK = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("OPAQUE_NETWORK", Values.OPAQUE_NETWORK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type OTHER = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("OTHER", Values.OTHER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type PREFIX = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("PREFIX", Values.PREFIX);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type PVSCSI = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("PVSCSI", Values.PVSCSI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type RATE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("RATE", Values.RATE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type RAW = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("RAW", Values.RAW);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type REMOTE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("REMOTE", Values.REMOTE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type RSA_2048 = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("RSA_2048", Values.RSA_2048);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type SAML_TOKEN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("SAML_TOKEN", Values.SAML_TOKEN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type SCHEDULED = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("SCHEDULED", Values.SCHEDULED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type SIMPLE_HISTOGRAM = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("SIMPLE_HISTOGRAM", Values.SIMPLE_HISTOGRAM);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type STANDARD_PORTGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("STANDARD_PORTGROUP", Values.STANDARD_PORTGROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type STATIC = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("STATIC", Values.STATIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type STORAGE_PROFILE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("STORAGE_PROFILE", Values.STORAGE_PROFILE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type STRING = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("STRING", Values.STRING);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type STS_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("STS_DOMAIN", Values.STS_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type STS_GROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("STS_GROUP", Values.STS_GROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type STS_USER = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("STS_USER", Values.STS_USER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type SYMLINK = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("SYMLINK", Values.SYMLINK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type SYSTEM_CREATED = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("SYSTEM_CREATED", Values.SYSTEM_CREATED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type SYSTEM_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("SYSTEM_DOMAIN", Values.SYSTEM_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type TRACE_SPAN = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("TRACE_SPAN", Values.TRACE_SPAN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type TRUST_AUTHORITY = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("TRUST_AUTHORITY", Values.TRUST_AUTHORITY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type UPLOAD = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("UPLOAD", Values.UPLOAD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type USER = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("USER", Values.USER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type USERNAME_PASSWORD = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("USERNAME_PASSWORD", Values.USERNAME_PASSWORD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type USER_INPUT_REQUIRED = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("USER_INPUT_REQUIRED", Values.USER_INPUT_REQUIRED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type VIRTUAL_MACHINE = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("VIRTUAL_MACHINE", Values.VIRTUAL_MACHINE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type VMRC = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("VMRC", Values.VMRC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type WEBMKS = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("WEBMKS", Values.WEBMKS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type WORKGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("WORKGROUP", Values.WORKGROUP);
-                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[] { ABSOLUTE, AHCI, AUTO, BINARY, BIOS, BOOLEAN, BUSLOGIC, CDROM, DATACENTER, DATASTORE, DELTA, DHCP, DIRECTORY, DISK, DISTRIBUTED_PORTGROUP, DOMAIN, DOUBLE, DOWNLOAD, ECC_NIST_P_256, EFI, EFI_TCG2_EVENT_LOG_FORMAT_TCG_2, ETHERNET, EXTERNAL_DOMAIN, FILE, FIXED, FLOPPY, FRACTION, GROUP, HOST, IGNORED, INSUFFICIENT_RESOURCES, INSUFFICIENT_SPACE, LOCAL, LOCAL_OS_DOMAIN, LOCAL_VIB, LOGN, LONG, LSILOGIC, LSILOGICSAS, MANUAL, NATIVE, NETWORK, NONE, NOT_FOUND, ONE_TIME, OPAQUE_NETWORK, OTHER, PREFIX, PVSCSI, RATE, RAW, REMOTE, RSA_2048, SAML_TOKEN, SCHEDULED, SIMPLE_HISTOGRAM, STANDARD_PORTGROUP, STATIC, STORAGE_PROFILE, STRING, STS_DOMAIN, STS_GROUP, STS_USER, SYMLINK, SYSTEM_CREATED, SYSTEM_DOMAIN, TRACE_SPAN, TRUST_AUTHORITY, UPLOAD, USER, USERNAME_PASSWORD, USER_INPUT_REQUIRED, VIRTUAL_MACHINE, VMRC, WEBMKS, WORKGROUP };
+                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[] { };
                 private static readonly Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type>(VALUES);
                 public static evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[] GetValues() {
                     return (evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[]) VALUES.Clone();
@@ -1275,165 +971,13 @@ namespace evteto.vcenter.vm_template {
             }
             public sealed class Type : ApiEnumeration<evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type> {
                 public enum Values {
-                    _UNKNOWN,
-                    ABSOLUTE,
-                    AHCI,
-                    AUTO,
-                    BINARY,
-                    BIOS,
-                    BOOLEAN,
-                    BUSLOGIC,
-                    CDROM,
-                    DATACENTER,
-                    DATASTORE,
-                    DELTA,
-                    DHCP,
-                    DIRECTORY,
-                    DISK,
-                    DISTRIBUTED_PORTGROUP,
-                    DOMAIN,
-                    DOUBLE,
-                    DOWNLOAD,
-                    ECC_NIST_P_256,
-                    EFI,
-                    EFI_TCG2_EVENT_LOG_FORMAT_TCG_2,
-                    ETHERNET,
-                    EXTERNAL_DOMAIN,
-                    FILE,
-                    FIXED,
-                    FLOPPY,
-                    FRACTION,
-                    GROUP,
-                    HOST,
-                    IGNORED,
-                    INSUFFICIENT_RESOURCES,
-                    INSUFFICIENT_SPACE,
-                    LOCAL,
-                    LOCAL_OS_DOMAIN,
-                    LOCAL_VIB,
-                    LOGN,
-                    LONG,
-                    LSILOGIC,
-                    LSILOGICSAS,
-                    MANUAL,
-                    NATIVE,
-                    NETWORK,
-                    NONE,
-                    NOT_FOUND,
-                    ONE_TIME,
-                    OPAQUE_NETWORK,
-                    OTHER,
-                    PREFIX,
-                    PVSCSI,
-                    RATE,
-                    RAW,
-                    REMOTE,
-                    RSA_2048,
-                    SAML_TOKEN,
-                    SCHEDULED,
-                    SIMPLE_HISTOGRAM,
-                    STANDARD_PORTGROUP,
-                    STATIC,
-                    STORAGE_PROFILE,
-                    STRING,
-                    STS_DOMAIN,
-                    STS_GROUP,
-                    STS_USER,
-                    SYMLINK,
-                    SYSTEM_CREATED,
-                    SYSTEM_DOMAIN,
-                    TRACE_SPAN,
-                    TRUST_AUTHORITY,
-                    UPLOAD,
-                    USER,
-                    USERNAME_PASSWORD,
-                    USER_INPUT_REQUIRED,
-                    VIRTUAL_MACHINE,
-                    VMRC,
-                    WEBMKS,
-                    WORKGROUP
+                    _UNKNOWN
                 };
                 private readonly Values enumValue;
                 private Type(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type ABSOLUTE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("ABSOLUTE", Values.ABSOLUTE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type AHCI = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("AHCI", Values.AHCI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type AUTO = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("AUTO", Values.AUTO);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type BINARY = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("BINARY", Values.BINARY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type BIOS = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("BIOS", Values.BIOS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type BOOLEAN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("BOOLEAN", Values.BOOLEAN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type BUSLOGIC = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("BUSLOGIC", Values.BUSLOGIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type CDROM = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("CDROM", Values.CDROM);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type DATACENTER = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("DATACENTER", Values.DATACENTER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type DATASTORE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("DATASTORE", Values.DATASTORE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type DELTA = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("DELTA", Values.DELTA);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type DHCP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("DHCP", Values.DHCP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type DIRECTORY = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("DIRECTORY", Values.DIRECTORY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type DISK = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("DISK", Values.DISK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type DISTRIBUTED_PORTGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("DISTRIBUTED_PORTGROUP", Values.DISTRIBUTED_PORTGROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("DOMAIN", Values.DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type DOUBLE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("DOUBLE", Values.DOUBLE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type DOWNLOAD = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("DOWNLOAD", Values.DOWNLOAD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type ECC_NIST_P_256 = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("ECC_NIST_P_256", Values.ECC_NIST_P_256);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type EFI = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("EFI", Values.EFI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type EFI_TCG2_EVENT_LOG_FORMAT_TCG_2 = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("EFI_TCG2_EVENT_LOG_FORMAT_TCG_2", Values.EFI_TCG2_EVENT_LOG_FORMAT_TCG_2);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type ETHERNET = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("ETHERNET", Values.ETHERNET);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type EXTERNAL_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("EXTERNAL_DOMAIN", Values.EXTERNAL_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type FILE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("FILE", Values.FILE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type FIXED = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("FIXED", Values.FIXED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type FLOPPY = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("FLOPPY", Values.FLOPPY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type FRACTION = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("FRACTION", Values.FRACTION);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type GROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("GROUP", Values.GROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type HOST = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("HOST", Values.HOST);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type IGNORED = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("IGNORED", Values.IGNORED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type INSUFFICIENT_RESOURCES = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("INSUFFICIENT_RESOURCES", Values.INSUFFICIENT_RESOURCES);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type INSUFFICIENT_SPACE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("INSUFFICIENT_SPACE", Values.INSUFFICIENT_SPACE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type LOCAL = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("LOCAL", Values.LOCAL);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type LOCAL_OS_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("LOCAL_OS_DOMAIN", Values.LOCAL_OS_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type LOCAL_VIB = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("LOCAL_VIB", Values.LOCAL_VIB);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type LOGN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("LOGN", Values.LOGN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type LONG = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("LONG", Values.LONG);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type LSILOGIC = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("LSILOGIC", Values.LSILOGIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type LSILOGICSAS = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("LSILOGICSAS", Values.LSILOGICSAS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type MANUAL = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("MANUAL", Values.MANUAL);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type NATIVE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("NATIVE", Values.NATIVE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type NETWORK = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("NETWORK", Values.NETWORK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type NONE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("NONE", Values.NONE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type NOT_FOUND = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("NOT_FOUND", Values.NOT_FOUND);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type ONE_TIME = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("ONE_TIME", Values.ONE_TIME);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type OPAQUE_NETWORK = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("OPAQUE_NETWORK", Values.OPAQUE_NETWORK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type OTHER = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("OTHER", Values.OTHER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type PREFIX = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("PREFIX", Values.PREFIX);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type PVSCSI = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("PVSCSI", Values.PVSCSI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type RATE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("RATE", Values.RATE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type RAW = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("RAW", Values.RAW);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type REMOTE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("REMOTE", Values.REMOTE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type RSA_2048 = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("RSA_2048", Values.RSA_2048);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type SAML_TOKEN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("SAML_TOKEN", Values.SAML_TOKEN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type SCHEDULED = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("SCHEDULED", Values.SCHEDULED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type SIMPLE_HISTOGRAM = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("SIMPLE_HISTOGRAM", Values.SIMPLE_HISTOGRAM);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type STANDARD_PORTGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("STANDARD_PORTGROUP", Values.STANDARD_PORTGROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type STATIC = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("STATIC", Values.STATIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type STORAGE_PROFILE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("STORAGE_PROFILE", Values.STORAGE_PROFILE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type STRING = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("STRING", Values.STRING);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type STS_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("STS_DOMAIN", Values.STS_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type STS_GROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("STS_GROUP", Values.STS_GROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type STS_USER = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("STS_USER", Values.STS_USER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type SYMLINK = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("SYMLINK", Values.SYMLINK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type SYSTEM_CREATED = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("SYSTEM_CREATED", Values.SYSTEM_CREATED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type SYSTEM_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("SYSTEM_DOMAIN", Values.SYSTEM_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type TRACE_SPAN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("TRACE_SPAN", Values.TRACE_SPAN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type TRUST_AUTHORITY = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("TRUST_AUTHORITY", Values.TRUST_AUTHORITY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type UPLOAD = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("UPLOAD", Values.UPLOAD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type USER = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("USER", Values.USER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type USERNAME_PASSWORD = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("USERNAME_PASSWORD", Values.USERNAME_PASSWORD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type USER_INPUT_REQUIRED = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("USER_INPUT_REQUIRED", Values.USER_INPUT_REQUIRED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type VIRTUAL_MACHINE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("VIRTUAL_MACHINE", Values.VIRTUAL_MACHINE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type VMRC = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("VMRC", Values.VMRC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type WEBMKS = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("WEBMKS", Values.WEBMKS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type WORKGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("WORKGROUP", Values.WORKGROUP);
-                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[] { ABSOLUTE, AHCI, AUTO, BINARY, BIOS, BOOLEAN, BUSLOGIC, CDROM, DATACENTER, DATASTORE, DELTA, DHCP, DIRECTORY, DISK, DISTRIBUTED_PORTGROUP, DOMAIN, DOUBLE, DOWNLOAD, ECC_NIST_P_256, EFI, EFI_TCG2_EVENT_LOG_FORMAT_TCG_2, ETHERNET, EXTERNAL_DOMAIN, FILE, FIXED, FLOPPY, FRACTION, GROUP, HOST, IGNORED, INSUFFICIENT_RESOURCES, INSUFFICIENT_SPACE, LOCAL, LOCAL_OS_DOMAIN, LOCAL_VIB, LOGN, LONG, LSILOGIC, LSILOGICSAS, MANUAL, NATIVE, NETWORK, NONE, NOT_FOUND, ONE_TIME, OPAQUE_NETWORK, OTHER, PREFIX, PVSCSI, RATE, RAW, REMOTE, RSA_2048, SAML_TOKEN, SCHEDULED, SIMPLE_HISTOGRAM, STANDARD_PORTGROUP, STATIC, STORAGE_PROFILE, STRING, STS_DOMAIN, STS_GROUP, STS_USER, SYMLINK, SYSTEM_CREATED, SYSTEM_DOMAIN, TRACE_SPAN, TRUST_AUTHORITY, UPLOAD, USER, USERNAME_PASSWORD, USER_INPUT_REQUIRED, VIRTUAL_MACHINE, VMRC, WEBMKS, WORKGROUP };
+                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[] { };
                 private static readonly Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type>(VALUES);
                 public static evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[] GetValues() {
                     return (evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[]) VALUES.Clone();
@@ -1566,165 +1110,13 @@ namespace evteto.vcenter.vm_template {
             }
             public sealed class Type : ApiEnumeration<evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type> {
                 public enum Values {
-                    _UNKNOWN,
-                    ABSOLUTE,
-                    AHCI,
-                    AUTO,
-                    BINARY,
-                    BIOS,
-                    BOOLEAN,
-                    BUSLOGIC,
-                    CDROM,
-                    DATACENTER,
-                    DATASTORE,
-                    DELTA,
-                    DHCP,
-                    DIRECTORY,
-                    DISK,
-                    DISTRIBUTED_PORTGROUP,
-                    DOMAIN,
-                    DOUBLE,
-                    DOWNLOAD,
-                    ECC_NIST_P_256,
-                    EFI,
-                    EFI_TCG2_EVENT_LOG_FORMAT_TCG_2,
-                    ETHERNET,
-                    EXTERNAL_DOMAIN,
-                    FILE,
-                    FIXED,
-                    FLOPPY,
-                    FRACTION,
-                    GROUP,
-                    HOST,
-                    IGNORED,
-                    INSUFFICIENT_RESOURCES,
-                    INSUFFICIENT_SPACE,
-                    LOCAL,
-                    LOCAL_OS_DOMAIN,
-                    LOCAL_VIB,
-                    LOGN,
-                    LONG,
-                    LSILOGIC,
-                    LSILOGICSAS,
-                    MANUAL,
-                    NATIVE,
-                    NETWORK,
-                    NONE,
-                    NOT_FOUND,
-                    ONE_TIME,
-                    OPAQUE_NETWORK,
-                    OTHER,
-                    PREFIX,
-                    PVSCSI,
-                    RATE,
-                    RAW,
-                    REMOTE,
-                    RSA_2048,
-                    SAML_TOKEN,
-                    SCHEDULED,
-                    SIMPLE_HISTOGRAM,
-                    STANDARD_PORTGROUP,
-                    STATIC,
-                    STORAGE_PROFILE,
-                    STRING,
-                    STS_DOMAIN,
-                    STS_GROUP,
-                    STS_USER,
-                    SYMLINK,
-                    SYSTEM_CREATED,
-                    SYSTEM_DOMAIN,
-                    TRACE_SPAN,
-                    TRUST_AUTHORITY,
-                    UPLOAD,
-                    USER,
-                    USERNAME_PASSWORD,
-                    USER_INPUT_REQUIRED,
-                    VIRTUAL_MACHINE,
-                    VMRC,
-                    WEBMKS,
-                    WORKGROUP
+                    _UNKNOWN
                 };
                 private readonly Values enumValue;
                 private Type(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type ABSOLUTE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("ABSOLUTE", Values.ABSOLUTE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type AHCI = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("AHCI", Values.AHCI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type AUTO = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("AUTO", Values.AUTO);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type BINARY = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("BINARY", Values.BINARY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type BIOS = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("BIOS", Values.BIOS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type BOOLEAN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("BOOLEAN", Values.BOOLEAN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type BUSLOGIC = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("BUSLOGIC", Values.BUSLOGIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type CDROM = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("CDROM", Values.CDROM);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type DATACENTER = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("DATACENTER", Values.DATACENTER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type DATASTORE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("DATASTORE", Values.DATASTORE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type DELTA = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("DELTA", Values.DELTA);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type DHCP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("DHCP", Values.DHCP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type DIRECTORY = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("DIRECTORY", Values.DIRECTORY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type DISK = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("DISK", Values.DISK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type DISTRIBUTED_PORTGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("DISTRIBUTED_PORTGROUP", Values.DISTRIBUTED_PORTGROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("DOMAIN", Values.DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type DOUBLE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("DOUBLE", Values.DOUBLE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type DOWNLOAD = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("DOWNLOAD", Values.DOWNLOAD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type ECC_NIST_P_256 = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("ECC_NIST_P_256", Values.ECC_NIST_P_256);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type EFI = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("EFI", Values.EFI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type EFI_TCG2_EVENT_LOG_FORMAT_TCG_2 = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("EFI_TCG2_EVENT_LOG_FORMAT_TCG_2", Values.EFI_TCG2_EVENT_LOG_FORMAT_TCG_2);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type ETHERNET = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("ETHERNET", Values.ETHERNET);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type EXTERNAL_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("EXTERNAL_DOMAIN", Values.EXTERNAL_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type FILE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("FILE", Values.FILE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type FIXED = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("FIXED", Values.FIXED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type FLOPPY = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("FLOPPY", Values.FLOPPY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type FRACTION = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("FRACTION", Values.FRACTION);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type GROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("GROUP", Values.GROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type HOST = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("HOST", Values.HOST);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type IGNORED = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("IGNORED", Values.IGNORED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type INSUFFICIENT_RESOURCES = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("INSUFFICIENT_RESOURCES", Values.INSUFFICIENT_RESOURCES);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type INSUFFICIENT_SPACE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("INSUFFICIENT_SPACE", Values.INSUFFICIENT_SPACE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type LOCAL = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("LOCAL", Values.LOCAL);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type LOCAL_OS_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("LOCAL_OS_DOMAIN", Values.LOCAL_OS_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type LOCAL_VIB = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("LOCAL_VIB", Values.LOCAL_VIB);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type LOGN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("LOGN", Values.LOGN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type LONG = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("LONG", Values.LONG);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type LSILOGIC = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("LSILOGIC", Values.LSILOGIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type LSILOGICSAS = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("LSILOGICSAS", Values.LSILOGICSAS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type MANUAL = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("MANUAL", Values.MANUAL);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type NATIVE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("NATIVE", Values.NATIVE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type NETWORK = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("NETWORK", Values.NETWORK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type NONE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("NONE", Values.NONE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type NOT_FOUND = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("NOT_FOUND", Values.NOT_FOUND);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type ONE_TIME = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("ONE_TIME", Values.ONE_TIME);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type OPAQUE_NETWORK = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("OPAQUE_NETWORK", Values.OPAQUE_NETWORK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type OTHER = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("OTHER", Values.OTHER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type PREFIX = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("PREFIX", Values.PREFIX);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type PVSCSI = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("PVSCSI", Values.PVSCSI);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type RATE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("RATE", Values.RATE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type RAW = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("RAW", Values.RAW);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type REMOTE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("REMOTE", Values.REMOTE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type RSA_2048 = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("RSA_2048", Values.RSA_2048);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type SAML_TOKEN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("SAML_TOKEN", Values.SAML_TOKEN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type SCHEDULED = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("SCHEDULED", Values.SCHEDULED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type SIMPLE_HISTOGRAM = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("SIMPLE_HISTOGRAM", Values.SIMPLE_HISTOGRAM);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type STANDARD_PORTGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("STANDARD_PORTGROUP", Values.STANDARD_PORTGROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type STATIC = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("STATIC", Values.STATIC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type STORAGE_PROFILE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("STORAGE_PROFILE", Values.STORAGE_PROFILE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type STRING = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("STRING", Values.STRING);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type STS_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("STS_DOMAIN", Values.STS_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type STS_GROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("STS_GROUP", Values.STS_GROUP);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type STS_USER = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("STS_USER", Values.STS_USER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type SYMLINK = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("SYMLINK", Values.SYMLINK);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type SYSTEM_CREATED = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("SYSTEM_CREATED", Values.SYSTEM_CREATED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type SYSTEM_DOMAIN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("SYSTEM_DOMAIN", Values.SYSTEM_DOMAIN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type TRACE_SPAN = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("TRACE_SPAN", Values.TRACE_SPAN);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type TRUST_AUTHORITY = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("TRUST_AUTHORITY", Values.TRUST_AUTHORITY);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type UPLOAD = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("UPLOAD", Values.UPLOAD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type USER = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("USER", Values.USER);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type USERNAME_PASSWORD = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("USERNAME_PASSWORD", Values.USERNAME_PASSWORD);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type USER_INPUT_REQUIRED = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("USER_INPUT_REQUIRED", Values.USER_INPUT_REQUIRED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type VIRTUAL_MACHINE = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("VIRTUAL_MACHINE", Values.VIRTUAL_MACHINE);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type VMRC = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("VMRC", Values.VMRC);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type WEBMKS = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("WEBMKS", Values.WEBMKS);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type WORKGROUP = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("WORKGROUP", Values.WORKGROUP);
-                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[] { ABSOLUTE, AHCI, AUTO, BINARY, BIOS, BOOLEAN, BUSLOGIC, CDROM, DATACENTER, DATASTORE, DELTA, DHCP, DIRECTORY, DISK, DISTRIBUTED_PORTGROUP, DOMAIN, DOUBLE, DOWNLOAD, ECC_NIST_P_256, EFI, EFI_TCG2_EVENT_LOG_FORMAT_TCG_2, ETHERNET, EXTERNAL_DOMAIN, FILE, FIXED, FLOPPY, FRACTION, GROUP, HOST, IGNORED, INSUFFICIENT_RESOURCES, INSUFFICIENT_SPACE, LOCAL, LOCAL_OS_DOMAIN, LOCAL_VIB, LOGN, LONG, LSILOGIC, LSILOGICSAS, MANUAL, NATIVE, NETWORK, NONE, NOT_FOUND, ONE_TIME, OPAQUE_NETWORK, OTHER, PREFIX, PVSCSI, RATE, RAW, REMOTE, RSA_2048, SAML_TOKEN, SCHEDULED, SIMPLE_HISTOGRAM, STANDARD_PORTGROUP, STATIC, STORAGE_PROFILE, STRING, STS_DOMAIN, STS_GROUP, STS_USER, SYMLINK, SYSTEM_CREATED, SYSTEM_DOMAIN, TRACE_SPAN, TRUST_AUTHORITY, UPLOAD, USER, USERNAME_PASSWORD, USER_INPUT_REQUIRED, VIRTUAL_MACHINE, VMRC, WEBMKS, WORKGROUP };
+                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[] { };
                 private static readonly Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type>(VALUES);
                 public static evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[] GetValues() {
                     return (evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[]) VALUES.Clone();
@@ -2274,19 +1666,13 @@ namespace evteto.vcenter.vm_template {
             }
             public sealed class MacAddressType : ApiEnumeration<evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType> {
                 public enum Values {
-                    _UNKNOWN,
-                    ASSIGNED,
-                    GENERATED,
-                    MANUAL
+                    _UNKNOWN
                 };
                 private readonly Values enumValue;
                 private MacAddressType(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType ASSIGNED = new evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType("ASSIGNED", Values.ASSIGNED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType GENERATED = new evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType("GENERATED", Values.GENERATED);
-                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType MANUAL = new evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType("MANUAL", Values.MANUAL);
-                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType[] { ASSIGNED, GENERATED, MANUAL };
+                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType[] { };
                 private static readonly Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType>(VALUES);
                 public static evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType[] GetValues() {
                     return (evteto.vcenter.vm_template.LibraryItemsTypes.EthernetInfo.MacAddressType[]) VALUES.Clone();

@@ -435,27 +435,13 @@ namespace evteto.appliance.recovery.backup {
         }
         public sealed class DayOfWeek : ApiEnumeration<evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek> {
             public enum Values {
-                _UNKNOWN,
-                FRIDAY,
-                MONDAY,
-                SATURDAY,
-                SUNDAY,
-                THURSDAY,
-                TUESDAY,
-                WEDNESDAY
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private DayOfWeek(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek FRIDAY = new evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek("FRIDAY", Values.FRIDAY);
-            public static readonly evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek MONDAY = new evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek("MONDAY", Values.MONDAY);
-            public static readonly evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek SATURDAY = new evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek("SATURDAY", Values.SATURDAY);
-            public static readonly evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek SUNDAY = new evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek("SUNDAY", Values.SUNDAY);
-            public static readonly evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek THURSDAY = new evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek("THURSDAY", Values.THURSDAY);
-            public static readonly evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek TUESDAY = new evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek("TUESDAY", Values.TUESDAY);
-            public static readonly evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek WEDNESDAY = new evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek("WEDNESDAY", Values.WEDNESDAY);
-            private static readonly evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek[] VALUES = new evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek[] { FRIDAY, MONDAY, SATURDAY, SUNDAY, THURSDAY, TUESDAY, WEDNESDAY };
+            private static readonly evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek[] VALUES = new evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek[] { };
             private static readonly Dictionary<string, evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek> NAME_TO_VALUE_MAP = BuildNameMap<evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek>(VALUES);
             public static evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek[] GetValues() {
                 return (evteto.appliance.recovery.backup.SchedulesTypes.DayOfWeek[]) VALUES.Clone();

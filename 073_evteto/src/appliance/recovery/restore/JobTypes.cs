@@ -350,9 +350,7 @@ namespace evteto.appliance.recovery.restore {
                 FTPS,
                 HTTP,
                 HTTPS,
-                LOCAL_FILE,
                 NFS,
-                REMOTE_FILE,
                 SCP,
                 SFTP,
                 SMB
@@ -365,13 +363,11 @@ namespace evteto.appliance.recovery.restore {
             public static readonly evteto.appliance.recovery.restore.JobTypes.LocationType FTPS = new evteto.appliance.recovery.restore.JobTypes.LocationType("FTPS", Values.FTPS);
             public static readonly evteto.appliance.recovery.restore.JobTypes.LocationType HTTP = new evteto.appliance.recovery.restore.JobTypes.LocationType("HTTP", Values.HTTP);
             public static readonly evteto.appliance.recovery.restore.JobTypes.LocationType HTTPS = new evteto.appliance.recovery.restore.JobTypes.LocationType("HTTPS", Values.HTTPS);
-            public static readonly evteto.appliance.recovery.restore.JobTypes.LocationType LOCAL_FILE = new evteto.appliance.recovery.restore.JobTypes.LocationType("LOCAL_FILE", Values.LOCAL_FILE);
             public static readonly evteto.appliance.recovery.restore.JobTypes.LocationType NFS = new evteto.appliance.recovery.restore.JobTypes.LocationType("NFS", Values.NFS);
-            public static readonly evteto.appliance.recovery.restore.JobTypes.LocationType REMOTE_FILE = new evteto.appliance.recovery.restore.JobTypes.LocationType("REMOTE_FILE", Values.REMOTE_FILE);
             public static readonly evteto.appliance.recovery.restore.JobTypes.LocationType SCP = new evteto.appliance.recovery.restore.JobTypes.LocationType("SCP", Values.SCP);
             public static readonly evteto.appliance.recovery.restore.JobTypes.LocationType SFTP = new evteto.appliance.recovery.restore.JobTypes.LocationType("SFTP", Values.SFTP);
             public static readonly evteto.appliance.recovery.restore.JobTypes.LocationType SMB = new evteto.appliance.recovery.restore.JobTypes.LocationType("SMB", Values.SMB);
-            private static readonly evteto.appliance.recovery.restore.JobTypes.LocationType[] VALUES = new evteto.appliance.recovery.restore.JobTypes.LocationType[] { FTP, FTPS, HTTP, HTTPS, LOCAL_FILE, NFS, REMOTE_FILE, SCP, SFTP, SMB };
+            private static readonly evteto.appliance.recovery.restore.JobTypes.LocationType[] VALUES = new evteto.appliance.recovery.restore.JobTypes.LocationType[] { FTP, FTPS, HTTP, HTTPS, NFS, SCP, SFTP, SMB };
             private static readonly Dictionary<string, evteto.appliance.recovery.restore.JobTypes.LocationType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.appliance.recovery.restore.JobTypes.LocationType>(VALUES);
             public static evteto.appliance.recovery.restore.JobTypes.LocationType[] GetValues() {
                 return (evteto.appliance.recovery.restore.JobTypes.LocationType[]) VALUES.Clone();

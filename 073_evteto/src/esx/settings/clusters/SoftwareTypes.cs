@@ -1396,7 +1396,7 @@ namespace evteto.esx.settings.clusters {
             /// Progress is the only member the builder treats as optional. It stays null unless
             /// SetProgress is called.
             /// </summary>
-            private Progress progress;
+            private evteto.cis.task.Progress progress;
             /// <summary>
             /// DateTimeOffset is a value type and cannot be null. A status built without setting
             /// the times carries DateTimeOffset.MinValue, and that value is what gets written out.
@@ -1442,7 +1442,7 @@ namespace evteto.esx.settings.clusters {
             /// returned, else
             /// 100 is returned.
             /// </summary>
-            public Progress GetProgress() {
+            public evteto.cis.task.Progress GetProgress() {
                 return progress;
             }
 
@@ -1480,7 +1480,7 @@ namespace evteto.esx.settings.clusters {
             /// is returned, else
             /// 100 is returned.
             /// </summary>
-            public void SetProgress(Progress progress) {
+            public void SetProgress(evteto.cis.task.Progress progress) {
                 this.progress = progress;
             }
 
@@ -1605,7 +1605,7 @@ namespace evteto.esx.settings.clusters {
             /// </summary>
             public sealed class Builder {
                 private Status status;
-                private Progress progress;
+                private evteto.cis.task.Progress progress;
                 private System.DateTimeOffset startTime;
                 private System.DateTimeOffset endTime;
                 private Notifications notifications;
@@ -1643,7 +1643,7 @@ namespace evteto.esx.settings.clusters {
                 /// 100 is returned.
                 /// </summary>
 
-                public Builder SetProgress(Progress progress) {
+                public Builder SetProgress(evteto.cis.task.Progress progress) {
                     // Returns this for chaining. A null progress keeps the field unset.
                     this.progress = progress;
                     return this;
@@ -1866,7 +1866,7 @@ namespace evteto.esx.settings.clusters {
             /// <summary>
             /// The builder leaves this null unless SetProgress is called.
             /// </summary>
-            private Progress progress;
+            private evteto.cis.task.Progress progress;
             private System.DateTimeOffset startTime;
             /// <summary>
             /// A value type: if never set, it holds DateTimeOffset.MinValue, not null.
@@ -1908,7 +1908,7 @@ namespace evteto.esx.settings.clusters {
             /// is returned, else
             /// 100 is returned.
             /// </summary>
-            public Progress GetProgress() {
+            public evteto.cis.task.Progress GetProgress() {
                 return progress;
             }
 
@@ -1946,7 +1946,7 @@ namespace evteto.esx.settings.clusters {
             /// is returned, else
             /// 100 is returned.
             /// </summary>
-            public void SetProgress(Progress progress) {
+            public void SetProgress(evteto.cis.task.Progress progress) {
                 this.progress = progress;
             }
 
@@ -2071,7 +2071,7 @@ namespace evteto.esx.settings.clusters {
             /// </summary>
             public sealed class Builder {
                 private Status status;
-                private Progress progress;
+                private evteto.cis.task.Progress progress;
                 private System.DateTimeOffset startTime;
                 private System.DateTimeOffset endTime;
                 private Notifications notifications;
@@ -2108,7 +2108,7 @@ namespace evteto.esx.settings.clusters {
                 /// 100 is returned.
                 /// </summary>
 
-                public Builder SetProgress(Progress progress) {
+                public Builder SetProgress(evteto.cis.task.Progress progress) {
                     // Returns this for chaining. A null progress stays unset.
                     this.progress = progress;
                     return this;

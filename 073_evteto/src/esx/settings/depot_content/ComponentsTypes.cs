@@ -253,29 +253,13 @@ namespace evteto.esx.settings.depot_content {
         }
         public sealed class CategoryType : ApiEnumeration<evteto.esx.settings.depot_content.ComponentsTypes.CategoryType> {
             public enum Values {
-                _UNKNOWN,
-                BUGFIX,
-                ENHANCEMENT,
-                GENERAL,
-                INFO,
-                MISC,
-                RECALL,
-                RECALL_FIX,
-                SECURITY
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private CategoryType(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.CategoryType BUGFIX = new evteto.esx.settings.depot_content.ComponentsTypes.CategoryType("BUGFIX", Values.BUGFIX);
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.CategoryType ENHANCEMENT = new evteto.esx.settings.depot_content.ComponentsTypes.CategoryType("ENHANCEMENT", Values.ENHANCEMENT);
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.CategoryType GENERAL = new evteto.esx.settings.depot_content.ComponentsTypes.CategoryType("GENERAL", Values.GENERAL);
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.CategoryType INFO = new evteto.esx.settings.depot_content.ComponentsTypes.CategoryType("INFO", Values.INFO);
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.CategoryType MISC = new evteto.esx.settings.depot_content.ComponentsTypes.CategoryType("MISC", Values.MISC);
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.CategoryType RECALL = new evteto.esx.settings.depot_content.ComponentsTypes.CategoryType("RECALL", Values.RECALL);
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.CategoryType RECALL_FIX = new evteto.esx.settings.depot_content.ComponentsTypes.CategoryType("RECALL_FIX", Values.RECALL_FIX);
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.CategoryType SECURITY = new evteto.esx.settings.depot_content.ComponentsTypes.CategoryType("SECURITY", Values.SECURITY);
-            private static readonly evteto.esx.settings.depot_content.ComponentsTypes.CategoryType[] VALUES = new evteto.esx.settings.depot_content.ComponentsTypes.CategoryType[] { BUGFIX, ENHANCEMENT, GENERAL, INFO, MISC, RECALL, RECALL_FIX, SECURITY };
+            private static readonly evteto.esx.settings.depot_content.ComponentsTypes.CategoryType[] VALUES = new evteto.esx.settings.depot_content.ComponentsTypes.CategoryType[] { };
             private static readonly Dictionary<string, evteto.esx.settings.depot_content.ComponentsTypes.CategoryType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.depot_content.ComponentsTypes.CategoryType>(VALUES);
             public static evteto.esx.settings.depot_content.ComponentsTypes.CategoryType[] GetValues() {
                 return (evteto.esx.settings.depot_content.ComponentsTypes.CategoryType[]) VALUES.Clone();
@@ -327,23 +311,13 @@ namespace evteto.esx.settings.depot_content {
         }
         public sealed class UrgencyType : ApiEnumeration<evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType> {
             public enum Values {
-                _UNKNOWN,
-                CRITICAL,
-                GENERAL,
-                IMPORTANT,
-                LOW,
-                MODERATE
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private UrgencyType(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType CRITICAL = new evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType("CRITICAL", Values.CRITICAL);
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType GENERAL = new evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType("GENERAL", Values.GENERAL);
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType IMPORTANT = new evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType("IMPORTANT", Values.IMPORTANT);
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType LOW = new evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType("LOW", Values.LOW);
-            public static readonly evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType MODERATE = new evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType("MODERATE", Values.MODERATE);
-            private static readonly evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType[] VALUES = new evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType[] { CRITICAL, GENERAL, IMPORTANT, LOW, MODERATE };
+            private static readonly evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType[] VALUES = new evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType[] { };
             private static readonly Dictionary<string, evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType>(VALUES);
             public static evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType[] GetValues() {
                 return (evteto.esx.settings.depot_content.ComponentsTypes.UrgencyType[]) VALUES.Clone();

@@ -252,196 +252,30 @@ namespace evteto.esx.settings.hosts {
             public sealed class Status : ApiEnumeration<evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status> {
                 public enum Values {
                     _UNKNOWN,
-                    BLOCKED,
-                    CANCELED,
-                    CANCELLED,
-                    CERTIFICATE_ERROR,
-                    COMPATIBLE,
-                    COMPLETED,
-                    COMPLIANT,
-                    CONFIGURED,
-                    CONFIGURING,
-                    CONVERGED,
-                    CURRENT,
-                    DEFAULT,
-                    DEGRADED,
-                    DELETING,
-                    DEPRECATED,
-                    DISABLED,
-                    DISABLING,
-                    DUPLICATE,
-                    ELIGIBILITY_CHECK_FAILURE,
-                    ENABLED,
-                    ENTERING_MAINTENANCE_MODE,
                     ERROR,
-                    EXITING_MAINTENANCE_MODE,
-                    EXPERIMENTAL,
-                    EXPIRED,
-                    EXTRACT_INSTALLED_IMAGE_FAILURE,
-                    FAILED,
-                    FAILURE,
-                    FALSE,
-                    GRAY,
-                    GREEN,
-                    HEALTHY,
-                    HEALTHY_WITH_WARNINGS,
-                    HOST_NOT_FOUND,
-                    IDLE,
-                    INACCESSIBLE,
-                    INCOMPATIBLE,
-                    INDETERMINATE,
-                    INTERRUPTED,
-                    INVALID,
-                    INVALID_CREDENTIALS,
-                    INVALID_URL,
-                    IN_MAINTENANCE_MODE,
-                    IN_PROGRESS,
-                    NETWORK_ERROR,
-                    NONE,
-                    NON_COMPLIANT,
-                    NON_NSX_COMPLIANCE_ERROR,
-                    NOT_APPLICABLE,
-                    NOT_AVAILABLE,
-                    NOT_COMPLIANT,
-                    NOT_CONVERGED,
-                    NOT_FOUND,
-                    NOT_IN_MAINTENANCE_MODE,
-                    NOT_OK,
-                    NOT_STARTED,
-                    NO_SYNC_FOUND,
                     OK,
-                    OPTIMISTIC,
-                    OUT_OF_DATE,
-                    PARTIALLY_CONFIGURED,
-                    PAUSED,
-                    PAUSE_PENDING,
-                    PEER_NOT_FOUND,
-                    PENDING,
-                    PENDING_CANCEL,
-                    PREFERRED,
-                    READY,
-                    RED,
-                    REMOVED,
-                    REMOVING,
-                    RESOURCE_NOT_FOUND,
                     RETRY,
                     RETRY_PENDING,
                     RUNNING,
                     SKIPPED,
-                    STARTING,
-                    SUCCEEDED,
-                    SUCCESS,
-                    TENTATIVE,
                     TIMED_OUT,
                     TIMEOUT,
-                    TRUE,
-                    UNAVAILABLE,
-                    UNCONFIGURED,
-                    UNHEALTHY,
-                    UNKNOWN,
-                    UNKNOWN_COMPLIANCE,
-                    UNKNOWN_ERROR,
-                    WAIT,
-                    WARNING,
-                    YELLOW
+                    WARNING
                 };
                 private readonly Values enumValue;
                 private Status(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status BLOCKED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("BLOCKED", Values.BLOCKED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status CANCELED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("CANCELED", Values.CANCELED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status CANCELLED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("CANCELLED", Values.CANCELLED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status CERTIFICATE_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("CERTIFICATE_ERROR", Values.CERTIFICATE_ERROR);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status COMPATIBLE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("COMPATIBLE", Values.COMPATIBLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status COMPLETED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("COMPLETED", Values.COMPLETED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status COMPLIANT = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("COMPLIANT", Values.COMPLIANT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status CONFIGURED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("CONFIGURED", Values.CONFIGURED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status CONFIGURING = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("CONFIGURING", Values.CONFIGURING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status CONVERGED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("CONVERGED", Values.CONVERGED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status CURRENT = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("CURRENT", Values.CURRENT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status DEFAULT = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("DEFAULT", Values.DEFAULT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status DEGRADED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("DEGRADED", Values.DEGRADED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status DELETING = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("DELETING", Values.DELETING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status DEPRECATED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("DEPRECATED", Values.DEPRECATED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status DISABLED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("DISABLED", Values.DISABLED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status DISABLING = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("DISABLING", Values.DISABLING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status DUPLICATE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("DUPLICATE", Values.DUPLICATE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status ELIGIBILITY_CHECK_FAILURE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("ELIGIBILITY_CHECK_FAILURE", Values.ELIGIBILITY_CHECK_FAILURE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status ENABLED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("ENABLED", Values.ENABLED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status ENTERING_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("ENTERING_MAINTENANCE_MODE", Values.ENTERING_MAINTENANCE_MODE);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status ERROR = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("ERROR", Values.ERROR);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status EXITING_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("EXITING_MAINTENANCE_MODE", Values.EXITING_MAINTENANCE_MODE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status EXPERIMENTAL = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("EXPERIMENTAL", Values.EXPERIMENTAL);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status EXPIRED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("EXPIRED", Values.EXPIRED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status EXTRACT_INSTALLED_IMAGE_FAILURE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("EXTRACT_INSTALLED_IMAGE_FAILURE", Values.EXTRACT_INSTALLED_IMAGE_FAILURE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status FAILED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("FAILED", Values.FAILED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status FAILURE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("FAILURE", Values.FAILURE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status FALSE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("FALSE", Values.FALSE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status GRAY = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("GRAY", Values.GRAY);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status GREEN = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("GREEN", Values.GREEN);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status HEALTHY = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("HEALTHY", Values.HEALTHY);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status HEALTHY_WITH_WARNINGS = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("HEALTHY_WITH_WARNINGS", Values.HEALTHY_WITH_WARNINGS);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status HOST_NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("HOST_NOT_FOUND", Values.HOST_NOT_FOUND);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status IDLE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("IDLE", Values.IDLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status INACCESSIBLE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("INACCESSIBLE", Values.INACCESSIBLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status INCOMPATIBLE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("INCOMPATIBLE", Values.INCOMPATIBLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status INDETERMINATE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("INDETERMINATE", Values.INDETERMINATE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status INTERRUPTED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("INTERRUPTED", Values.INTERRUPTED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status INVALID = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("INVALID", Values.INVALID);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status INVALID_CREDENTIALS = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("INVALID_CREDENTIALS", Values.INVALID_CREDENTIALS);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status INVALID_URL = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("INVALID_URL", Values.INVALID_URL);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status IN_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("IN_MAINTENANCE_MODE", Values.IN_MAINTENANCE_MODE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status IN_PROGRESS = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("IN_PROGRESS", Values.IN_PROGRESS);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NETWORK_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NETWORK_ERROR", Values.NETWORK_ERROR);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NONE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NONE", Values.NONE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NON_COMPLIANT = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NON_COMPLIANT", Values.NON_COMPLIANT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NON_NSX_COMPLIANCE_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NON_NSX_COMPLIANCE_ERROR", Values.NON_NSX_COMPLIANCE_ERROR);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NOT_APPLICABLE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NOT_APPLICABLE", Values.NOT_APPLICABLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NOT_AVAILABLE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NOT_AVAILABLE", Values.NOT_AVAILABLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NOT_COMPLIANT = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NOT_COMPLIANT", Values.NOT_COMPLIANT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NOT_CONVERGED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NOT_CONVERGED", Values.NOT_CONVERGED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NOT_FOUND", Values.NOT_FOUND);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NOT_IN_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NOT_IN_MAINTENANCE_MODE", Values.NOT_IN_MAINTENANCE_MODE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NOT_OK = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NOT_OK", Values.NOT_OK);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NOT_STARTED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NOT_STARTED", Values.NOT_STARTED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status NO_SYNC_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("NO_SYNC_FOUND", Values.NO_SYNC_FOUND);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status OK = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("OK", Values.OK);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status OPTIMISTIC = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("OPTIMISTIC", Values.OPTIMISTIC);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status OUT_OF_DATE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("OUT_OF_DATE", Values.OUT_OF_DATE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status PARTIALLY_CONFIGURED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("PARTIALLY_CONFIGURED", Values.PARTIALLY_CONFIGURED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status PAUSED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("PAUSED", Values.PAUSED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status PAUSE_PENDING = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("PAUSE_PENDING", Values.PAUSE_PENDING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status PEER_NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("PEER_NOT_FOUND", Values.PEER_NOT_FOUND);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status PENDING = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("PENDING", Values.PENDING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status PENDING_CANCEL = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("PENDING_CANCEL", Values.PENDING_CANCEL);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status PREFERRED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("PREFERRED", Values.PREFERRED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status READY = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("READY", Values.READY);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status RED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("RED", Values.RED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status REMOVED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("REMOVED", Values.REMOVED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status REMOVING = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("REMOVING", Values.REMOVING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status RESOURCE_NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("RESOURCE_NOT_FOUND", Values.RESOURCE_NOT_FOUND);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status RETRY = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("RETRY", Values.RETRY);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status RETRY_PENDING = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("RETRY_PENDING", Values.RETRY_PENDING);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status RUNNING = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("RUNNING", Values.RUNNING);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status SKIPPED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("SKIPPED", Values.SKIPPED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status STARTING = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("STARTING", Values.STARTING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status SUCCEEDED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("SUCCEEDED", Values.SUCCEEDED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status SUCCESS = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("SUCCESS", Values.SUCCESS);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status TENTATIVE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("TENTATIVE", Values.TENTATIVE);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status TIMED_OUT = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("TIMED_OUT", Values.TIMED_OUT);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status TIMEOUT = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("TIMEOUT", Values.TIMEOUT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status TRUE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("TRUE", Values.TRUE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status UNAVAILABLE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("UNAVAILABLE", Values.UNAVAILABLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status UNCONFIGURED = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("UNCONFIGURED", Values.UNCONFIGURED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status UNHEALTHY = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("UNHEALTHY", Values.UNHEALTHY);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status UNKNOWN = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("UNKNOWN", Values.UNKNOWN);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status UNKNOWN_COMPLIANCE = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("UNKNOWN_COMPLIANCE", Values.UNKNOWN_COMPLIANCE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status UNKNOWN_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("UNKNOWN_ERROR", Values.UNKNOWN_ERROR);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status WAIT = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("WAIT", Values.WAIT);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status WARNING = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("WARNING", Values.WARNING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status YELLOW = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status("YELLOW", Values.YELLOW);
-                private static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status[] VALUES = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status[] { BLOCKED, CANCELED, CANCELLED, CERTIFICATE_ERROR, COMPATIBLE, COMPLETED, COMPLIANT, CONFIGURED, CONFIGURING, CONVERGED, CURRENT, DEFAULT, DEGRADED, DELETING, DEPRECATED, DISABLED, DISABLING, DUPLICATE, ELIGIBILITY_CHECK_FAILURE, ENABLED, ENTERING_MAINTENANCE_MODE, ERROR, EXITING_MAINTENANCE_MODE, EXPERIMENTAL, EXPIRED, EXTRACT_INSTALLED_IMAGE_FAILURE, FAILED, FAILURE, FALSE, GRAY, GREEN, HEALTHY, HEALTHY_WITH_WARNINGS, HOST_NOT_FOUND, IDLE, INACCESSIBLE, INCOMPATIBLE, INDETERMINATE, INTERRUPTED, INVALID, INVALID_CREDENTIALS, INVALID_URL, IN_MAINTENANCE_MODE, IN_PROGRESS, NETWORK_ERROR, NONE, NON_COMPLIANT, NON_NSX_COMPLIANCE_ERROR, NOT_APPLICABLE, NOT_AVAILABLE, NOT_COMPLIANT, NOT_CONVERGED, NOT_FOUND, NOT_IN_MAINTENANCE_MODE, NOT_OK, NOT_STARTED, NO_SYNC_FOUND, OK, OPTIMISTIC, OUT_OF_DATE, PARTIALLY_CONFIGURED, PAUSED, PAUSE_PENDING, PEER_NOT_FOUND, PENDING, PENDING_CANCEL, PREFERRED, READY, RED, REMOVED, REMOVING, RESOURCE_NOT_FOUND, RETRY, RETRY_PENDING, RUNNING, SKIPPED, STARTING, SUCCEEDED, SUCCESS, TENTATIVE, TIMED_OUT, TIMEOUT, TRUE, UNAVAILABLE, UNCONFIGURED, UNHEALTHY, UNKNOWN, UNKNOWN_COMPLIANCE, UNKNOWN_ERROR, WAIT, WARNING, YELLOW };
+                private static readonly evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status[] VALUES = new evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status[] { ERROR, OK, RETRY, RETRY_PENDING, RUNNING, SKIPPED, TIMED_OUT, TIMEOUT, WARNING };
                 private static readonly Dictionary<string, evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status>(VALUES);
                 public static evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status[] GetValues() {
                     return (evteto.esx.settings.hosts.SoftwareTypes.StageStatus.Status[]) VALUES.Clone();
@@ -544,196 +378,30 @@ namespace evteto.esx.settings.hosts {
             public sealed class Status : ApiEnumeration<evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status> {
                 public enum Values {
                     _UNKNOWN,
-                    BLOCKED,
-                    CANCELED,
-                    CANCELLED,
-                    CERTIFICATE_ERROR,
-                    COMPATIBLE,
-                    COMPLETED,
-                    COMPLIANT,
-                    CONFIGURED,
-                    CONFIGURING,
-                    CONVERGED,
-                    CURRENT,
-                    DEFAULT,
-                    DEGRADED,
-                    DELETING,
-                    DEPRECATED,
-                    DISABLED,
-                    DISABLING,
-                    DUPLICATE,
-                    ELIGIBILITY_CHECK_FAILURE,
-                    ENABLED,
-                    ENTERING_MAINTENANCE_MODE,
                     ERROR,
-                    EXITING_MAINTENANCE_MODE,
-                    EXPERIMENTAL,
-                    EXPIRED,
-                    EXTRACT_INSTALLED_IMAGE_FAILURE,
-                    FAILED,
-                    FAILURE,
-                    FALSE,
-                    GRAY,
-                    GREEN,
-                    HEALTHY,
-                    HEALTHY_WITH_WARNINGS,
-                    HOST_NOT_FOUND,
-                    IDLE,
-                    INACCESSIBLE,
-                    INCOMPATIBLE,
-                    INDETERMINATE,
-                    INTERRUPTED,
-                    INVALID,
-                    INVALID_CREDENTIALS,
-                    INVALID_URL,
-                    IN_MAINTENANCE_MODE,
-                    IN_PROGRESS,
-                    NETWORK_ERROR,
-                    NONE,
-                    NON_COMPLIANT,
-                    NON_NSX_COMPLIANCE_ERROR,
-                    NOT_APPLICABLE,
-                    NOT_AVAILABLE,
-                    NOT_COMPLIANT,
-                    NOT_CONVERGED,
-                    NOT_FOUND,
-                    NOT_IN_MAINTENANCE_MODE,
-                    NOT_OK,
-                    NOT_STARTED,
-                    NO_SYNC_FOUND,
                     OK,
-                    OPTIMISTIC,
-                    OUT_OF_DATE,
-                    PARTIALLY_CONFIGURED,
-                    PAUSED,
-                    PAUSE_PENDING,
-                    PEER_NOT_FOUND,
-                    PENDING,
-                    PENDING_CANCEL,
-                    PREFERRED,
-                    READY,
-                    RED,
-                    REMOVED,
-                    REMOVING,
-                    RESOURCE_NOT_FOUND,
                     RETRY,
                     RETRY_PENDING,
                     RUNNING,
                     SKIPPED,
-                    STARTING,
-                    SUCCEEDED,
-                    SUCCESS,
-                    TENTATIVE,
                     TIMED_OUT,
                     TIMEOUT,
-                    TRUE,
-                    UNAVAILABLE,
-                    UNCONFIGURED,
-                    UNHEALTHY,
-                    UNKNOWN,
-                    UNKNOWN_COMPLIANCE,
-                    UNKNOWN_ERROR,
-                    WAIT,
-                    WARNING,
-                    YELLOW
+                    WARNING
                 };
                 private readonly Values enumValue;
                 private Status(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status BLOCKED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("BLOCKED", Values.BLOCKED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status CANCELED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("CANCELED", Values.CANCELED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status CANCELLED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("CANCELLED", Values.CANCELLED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status CERTIFICATE_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("CERTIFICATE_ERROR", Values.CERTIFICATE_ERROR);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status COMPATIBLE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("COMPATIBLE", Values.COMPATIBLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status COMPLETED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("COMPLETED", Values.COMPLETED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status COMPLIANT = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("COMPLIANT", Values.COMPLIANT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status CONFIGURED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("CONFIGURED", Values.CONFIGURED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status CONFIGURING = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("CONFIGURING", Values.CONFIGURING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status CONVERGED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("CONVERGED", Values.CONVERGED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status CURRENT = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("CURRENT", Values.CURRENT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status DEFAULT = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("DEFAULT", Values.DEFAULT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status DEGRADED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("DEGRADED", Values.DEGRADED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status DELETING = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("DELETING", Values.DELETING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status DEPRECATED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("DEPRECATED", Values.DEPRECATED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status DISABLED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("DISABLED", Values.DISABLED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status DISABLING = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("DISABLING", Values.DISABLING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status DUPLICATE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("DUPLICATE", Values.DUPLICATE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status ELIGIBILITY_CHECK_FAILURE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("ELIGIBILITY_CHECK_FAILURE", Values.ELIGIBILITY_CHECK_FAILURE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status ENABLED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("ENABLED", Values.ENABLED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status ENTERING_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("ENTERING_MAINTENANCE_MODE", Values.ENTERING_MAINTENANCE_MODE);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status ERROR = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("ERROR", Values.ERROR);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status EXITING_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("EXITING_MAINTENANCE_MODE", Values.EXITING_MAINTENANCE_MODE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status EXPERIMENTAL = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("EXPERIMENTAL", Values.EXPERIMENTAL);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status EXPIRED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("EXPIRED", Values.EXPIRED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status EXTRACT_INSTALLED_IMAGE_FAILURE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("EXTRACT_INSTALLED_IMAGE_FAILURE", Values.EXTRACT_INSTALLED_IMAGE_FAILURE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status FAILED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("FAILED", Values.FAILED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status FAILURE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("FAILURE", Values.FAILURE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status FALSE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("FALSE", Values.FALSE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status GRAY = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("GRAY", Values.GRAY);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status GREEN = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("GREEN", Values.GREEN);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status HEALTHY = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("HEALTHY", Values.HEALTHY);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status HEALTHY_WITH_WARNINGS = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("HEALTHY_WITH_WARNINGS", Values.HEALTHY_WITH_WARNINGS);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status HOST_NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("HOST_NOT_FOUND", Values.HOST_NOT_FOUND);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status IDLE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("IDLE", Values.IDLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status INACCESSIBLE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("INACCESSIBLE", Values.INACCESSIBLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status INCOMPATIBLE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("INCOMPATIBLE", Values.INCOMPATIBLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status INDETERMINATE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("INDETERMINATE", Values.INDETERMINATE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status INTERRUPTED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("INTERRUPTED", Values.INTERRUPTED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status INVALID = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("INVALID", Values.INVALID);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status INVALID_CREDENTIALS = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("INVALID_CREDENTIALS", Values.INVALID_CREDENTIALS);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status INVALID_URL = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("INVALID_URL", Values.INVALID_URL);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status IN_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("IN_MAINTENANCE_MODE", Values.IN_MAINTENANCE_MODE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status IN_PROGRESS = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("IN_PROGRESS", Values.IN_PROGRESS);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NETWORK_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NETWORK_ERROR", Values.NETWORK_ERROR);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NONE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NONE", Values.NONE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NON_COMPLIANT = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NON_COMPLIANT", Values.NON_COMPLIANT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NON_NSX_COMPLIANCE_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NON_NSX_COMPLIANCE_ERROR", Values.NON_NSX_COMPLIANCE_ERROR);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NOT_APPLICABLE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NOT_APPLICABLE", Values.NOT_APPLICABLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NOT_AVAILABLE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NOT_AVAILABLE", Values.NOT_AVAILABLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NOT_COMPLIANT = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NOT_COMPLIANT", Values.NOT_COMPLIANT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NOT_CONVERGED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NOT_CONVERGED", Values.NOT_CONVERGED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NOT_FOUND", Values.NOT_FOUND);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NOT_IN_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NOT_IN_MAINTENANCE_MODE", Values.NOT_IN_MAINTENANCE_MODE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NOT_OK = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NOT_OK", Values.NOT_OK);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NOT_STARTED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NOT_STARTED", Values.NOT_STARTED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status NO_SYNC_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("NO_SYNC_FOUND", Values.NO_SYNC_FOUND);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status OK = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("OK", Values.OK);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status OPTIMISTIC = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("OPTIMISTIC", Values.OPTIMISTIC);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status OUT_OF_DATE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("OUT_OF_DATE", Values.OUT_OF_DATE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status PARTIALLY_CONFIGURED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("PARTIALLY_CONFIGURED", Values.PARTIALLY_CONFIGURED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status PAUSED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("PAUSED", Values.PAUSED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status PAUSE_PENDING = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("PAUSE_PENDING", Values.PAUSE_PENDING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status PEER_NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("PEER_NOT_FOUND", Values.PEER_NOT_FOUND);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status PENDING = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("PENDING", Values.PENDING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status PENDING_CANCEL = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("PENDING_CANCEL", Values.PENDING_CANCEL);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status PREFERRED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("PREFERRED", Values.PREFERRED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status READY = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("READY", Values.READY);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status RED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("RED", Values.RED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status REMOVED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("REMOVED", Values.REMOVED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status REMOVING = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("REMOVING", Values.REMOVING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status RESOURCE_NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("RESOURCE_NOT_FOUND", Values.RESOURCE_NOT_FOUND);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status RETRY = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("RETRY", Values.RETRY);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status RETRY_PENDING = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("RETRY_PENDING", Values.RETRY_PENDING);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status RUNNING = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("RUNNING", Values.RUNNING);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status SKIPPED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("SKIPPED", Values.SKIPPED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status STARTING = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("STARTING", Values.STARTING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status SUCCEEDED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("SUCCEEDED", Values.SUCCEEDED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status SUCCESS = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("SUCCESS", Values.SUCCESS);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status TENTATIVE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("TENTATIVE", Values.TENTATIVE);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status TIMED_OUT = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("TIMED_OUT", Values.TIMED_OUT);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status TIMEOUT = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("TIMEOUT", Values.TIMEOUT);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status TRUE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("TRUE", Values.TRUE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status UNAVAILABLE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("UNAVAILABLE", Values.UNAVAILABLE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status UNCONFIGURED = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("UNCONFIGURED", Values.UNCONFIGURED);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status UNHEALTHY = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("UNHEALTHY", Values.UNHEALTHY);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status UNKNOWN = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("UNKNOWN", Values.UNKNOWN);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status UNKNOWN_COMPLIANCE = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("UNKNOWN_COMPLIANCE", Values.UNKNOWN_COMPLIANCE);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status UNKNOWN_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("UNKNOWN_ERROR", Values.UNKNOWN_ERROR);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status WAIT = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("WAIT", Values.WAIT);
                 public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status WARNING = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("WARNING", Values.WARNING);
-                public static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status YELLOW = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status("YELLOW", Values.YELLOW);
-                private static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status[] VALUES = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status[] { BLOCKED, CANCELED, CANCELLED, CERTIFICATE_ERROR, COMPATIBLE, COMPLETED, COMPLIANT, CONFIGURED, CONFIGURING, CONVERGED, CURRENT, DEFAULT, DEGRADED, DELETING, DEPRECATED, DISABLED, DISABLING, DUPLICATE, ELIGIBILITY_CHECK_FAILURE, ENABLED, ENTERING_MAINTENANCE_MODE, ERROR, EXITING_MAINTENANCE_MODE, EXPERIMENTAL, EXPIRED, EXTRACT_INSTALLED_IMAGE_FAILURE, FAILED, FAILURE, FALSE, GRAY, GREEN, HEALTHY, HEALTHY_WITH_WARNINGS, HOST_NOT_FOUND, IDLE, INACCESSIBLE, INCOMPATIBLE, INDETERMINATE, INTERRUPTED, INVALID, INVALID_CREDENTIALS, INVALID_URL, IN_MAINTENANCE_MODE, IN_PROGRESS, NETWORK_ERROR, NONE, NON_COMPLIANT, NON_NSX_COMPLIANCE_ERROR, NOT_APPLICABLE, NOT_AVAILABLE, NOT_COMPLIANT, NOT_CONVERGED, NOT_FOUND, NOT_IN_MAINTENANCE_MODE, NOT_OK, NOT_STARTED, NO_SYNC_FOUND, OK, OPTIMISTIC, OUT_OF_DATE, PARTIALLY_CONFIGURED, PAUSED, PAUSE_PENDING, PEER_NOT_FOUND, PENDING, PENDING_CANCEL, PREFERRED, READY, RED, REMOVED, REMOVING, RESOURCE_NOT_FOUND, RETRY, RETRY_PENDING, RUNNING, SKIPPED, STARTING, SUCCEEDED, SUCCESS, TENTATIVE, TIMED_OUT, TIMEOUT, TRUE, UNAVAILABLE, UNCONFIGURED, UNHEALTHY, UNKNOWN, UNKNOWN_COMPLIANCE, UNKNOWN_ERROR, WAIT, WARNING, YELLOW };
+                private static readonly evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status[] VALUES = new evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status[] { ERROR, OK, RETRY, RETRY_PENDING, RUNNING, SKIPPED, TIMED_OUT, TIMEOUT, WARNING };
                 private static readonly Dictionary<string, evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status>(VALUES);
                 public static evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status[] GetValues() {
                     return (evteto.esx.settings.hosts.SoftwareTypes.ApplyStatus.Status[]) VALUES.Clone();
@@ -1327,196 +995,30 @@ namespace evteto.esx.settings.hosts {
         public sealed class Status : ApiEnumeration<evteto.esx.settings.hosts.SoftwareTypes.Status> {
             public enum Values {
                 _UNKNOWN,
-                BLOCKED,
-                CANCELED,
-                CANCELLED,
-                CERTIFICATE_ERROR,
-                COMPATIBLE,
-                COMPLETED,
-                COMPLIANT,
-                CONFIGURED,
-                CONFIGURING,
-                CONVERGED,
-                CURRENT,
-                DEFAULT,
-                DEGRADED,
-                DELETING,
-                DEPRECATED,
-                DISABLED,
-                DISABLING,
-                DUPLICATE,
-                ELIGIBILITY_CHECK_FAILURE,
-                ENABLED,
-                ENTERING_MAINTENANCE_MODE,
                 ERROR,
-                EXITING_MAINTENANCE_MODE,
-                EXPERIMENTAL,
-                EXPIRED,
-                EXTRACT_INSTALLED_IMAGE_FAILURE,
-                FAILED,
-                FAILURE,
-                FALSE,
-                GRAY,
-                GREEN,
-                HEALTHY,
-                HEALTHY_WITH_WARNINGS,
-                HOST_NOT_FOUND,
-                IDLE,
-                INACCESSIBLE,
-                INCOMPATIBLE,
-                INDETERMINATE,
-                INTERRUPTED,
-                INVALID,
-                INVALID_CREDENTIALS,
-                INVALID_URL,
-                IN_MAINTENANCE_MODE,
-                IN_PROGRESS,
-                NETWORK_ERROR,
-                NONE,
-                NON_COMPLIANT,
-                NON_NSX_COMPLIANCE_ERROR,
-                NOT_APPLICABLE,
-                NOT_AVAILABLE,
-                NOT_COMPLIANT,
-                NOT_CONVERGED,
-                NOT_FOUND,
-                NOT_IN_MAINTENANCE_MODE,
-                NOT_OK,
-                NOT_STARTED,
-                NO_SYNC_FOUND,
                 OK,
-                OPTIMISTIC,
-                OUT_OF_DATE,
-                PARTIALLY_CONFIGURED,
-                PAUSED,
-                PAUSE_PENDING,
-                PEER_NOT_FOUND,
-                PENDING,
-                PENDING_CANCEL,
-                PREFERRED,
-                READY,
-                RED,
-                REMOVED,
-                REMOVING,
-                RESOURCE_NOT_FOUND,
                 RETRY,
                 RETRY_PENDING,
                 RUNNING,
                 SKIPPED,
-                STARTING,
-                SUCCEEDED,
-                SUCCESS,
-                TENTATIVE,
                 TIMED_OUT,
                 TIMEOUT,
-                TRUE,
-                UNAVAILABLE,
-                UNCONFIGURED,
-                UNHEALTHY,
-                UNKNOWN,
-                UNKNOWN_COMPLIANCE,
-                UNKNOWN_ERROR,
-                WAIT,
-                WARNING,
-                YELLOW
+                WARNING
             };
             private readonly Values enumValue;
             private Status(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status BLOCKED = new evteto.esx.settings.hosts.SoftwareTypes.Status("BLOCKED", Values.BLOCKED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status CANCELED = new evteto.esx.settings.hosts.SoftwareTypes.Status("CANCELED", Values.CANCELED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status CANCELLED = new evteto.esx.settings.hosts.SoftwareTypes.Status("CANCELLED", Values.CANCELLED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status CERTIFICATE_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.Status("CERTIFICATE_ERROR", Values.CERTIFICATE_ERROR);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status COMPATIBLE = new evteto.esx.settings.hosts.SoftwareTypes.Status("COMPATIBLE", Values.COMPATIBLE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status COMPLETED = new evteto.esx.settings.hosts.SoftwareTypes.Status("COMPLETED", Values.COMPLETED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status COMPLIANT = new evteto.esx.settings.hosts.SoftwareTypes.Status("COMPLIANT", Values.COMPLIANT);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status CONFIGURED = new evteto.esx.settings.hosts.SoftwareTypes.Status("CONFIGURED", Values.CONFIGURED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status CONFIGURING = new evteto.esx.settings.hosts.SoftwareTypes.Status("CONFIGURING", Values.CONFIGURING);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status CONVERGED = new evteto.esx.settings.hosts.SoftwareTypes.Status("CONVERGED", Values.CONVERGED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status CURRENT = new evteto.esx.settings.hosts.SoftwareTypes.Status("CURRENT", Values.CURRENT);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status DEFAULT = new evteto.esx.settings.hosts.SoftwareTypes.Status("DEFAULT", Values.DEFAULT);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status DEGRADED = new evteto.esx.settings.hosts.SoftwareTypes.Status("DEGRADED", Values.DEGRADED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status DELETING = new evteto.esx.settings.hosts.SoftwareTypes.Status("DELETING", Values.DELETING);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status DEPRECATED = new evteto.esx.settings.hosts.SoftwareTypes.Status("DEPRECATED", Values.DEPRECATED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status DISABLED = new evteto.esx.settings.hosts.SoftwareTypes.Status("DISABLED", Values.DISABLED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status DISABLING = new evteto.esx.settings.hosts.SoftwareTypes.Status("DISABLING", Values.DISABLING);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status DUPLICATE = new evteto.esx.settings.hosts.SoftwareTypes.Status("DUPLICATE", Values.DUPLICATE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status ELIGIBILITY_CHECK_FAILURE = new evteto.esx.settings.hosts.SoftwareTypes.Status("ELIGIBILITY_CHECK_FAILURE", Values.ELIGIBILITY_CHECK_FAILURE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status ENABLED = new evteto.esx.settings.hosts.SoftwareTypes.Status("ENABLED", Values.ENABLED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status ENTERING_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.Status("ENTERING_MAINTENANCE_MODE", Values.ENTERING_MAINTENANCE_MODE);
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status ERROR = new evteto.esx.settings.hosts.SoftwareTypes.Status("ERROR", Values.ERROR);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status EXITING_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.Status("EXITING_MAINTENANCE_MODE", Values.EXITING_MAINTENANCE_MODE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status EXPERIMENTAL = new evteto.esx.settings.hosts.SoftwareTypes.Status("EXPERIMENTAL", Values.EXPERIMENTAL);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status EXPIRED = new evteto.esx.settings.hosts.SoftwareTypes.Status("EXPIRED", Values.EXPIRED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status EXTRACT_INSTALLED_IMAGE_FAILURE = new evteto.esx.settings.hosts.SoftwareTypes.Status("EXTRACT_INSTALLED_IMAGE_FAILURE", Values.EXTRACT_INSTALLED_IMAGE_FAILURE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status FAILED = new evteto.esx.settings.hosts.SoftwareTypes.Status("FAILED", Values.FAILED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status FAILURE = new evteto.esx.settings.hosts.SoftwareTypes.Status("FAILURE", Values.FAILURE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status FALSE = new evteto.esx.settings.hosts.SoftwareTypes.Status("FALSE", Values.FALSE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status GRAY = new evteto.esx.settings.hosts.SoftwareTypes.Status("GRAY", Values.GRAY);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status GREEN = new evteto.esx.settings.hosts.SoftwareTypes.Status("GREEN", Values.GREEN);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status HEALTHY = new evteto.esx.settings.hosts.SoftwareTypes.Status("HEALTHY", Values.HEALTHY);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status HEALTHY_WITH_WARNINGS = new evteto.esx.settings.hosts.SoftwareTypes.Status("HEALTHY_WITH_WARNINGS", Values.HEALTHY_WITH_WARNINGS);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status HOST_NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.Status("HOST_NOT_FOUND", Values.HOST_NOT_FOUND);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status IDLE = new evteto.esx.settings.hosts.SoftwareTypes.Status("IDLE", Values.IDLE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status INACCESSIBLE = new evteto.esx.settings.hosts.SoftwareTypes.Status("INACCESSIBLE", Values.INACCESSIBLE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status INCOMPATIBLE = new evteto.esx.settings.hosts.SoftwareTypes.Status("INCOMPATIBLE", Values.INCOMPATIBLE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status INDETERMINATE = new evteto.esx.settings.hosts.SoftwareTypes.Status("INDETERMINATE", Values.INDETERMINATE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status INTERRUPTED = new evteto.esx.settings.hosts.SoftwareTypes.Status("INTERRUPTED", Values.INTERRUPTED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status INVALID = new evteto.esx.settings.hosts.SoftwareTypes.Status("INVALID", Values.INVALID);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status INVALID_CREDENTIALS = new evteto.esx.settings.hosts.SoftwareTypes.Status("INVALID_CREDENTIALS", Values.INVALID_CREDENTIALS);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status INVALID_URL = new evteto.esx.settings.hosts.SoftwareTypes.Status("INVALID_URL", Values.INVALID_URL);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status IN_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.Status("IN_MAINTENANCE_MODE", Values.IN_MAINTENANCE_MODE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status IN_PROGRESS = new evteto.esx.settings.hosts.SoftwareTypes.Status("IN_PROGRESS", Values.IN_PROGRESS);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NETWORK_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.Status("NETWORK_ERROR", Values.NETWORK_ERROR);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NONE = new evteto.esx.settings.hosts.SoftwareTypes.Status("NONE", Values.NONE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NON_COMPLIANT = new evteto.esx.settings.hosts.SoftwareTypes.Status("NON_COMPLIANT", Values.NON_COMPLIANT);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NON_NSX_COMPLIANCE_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.Status("NON_NSX_COMPLIANCE_ERROR", Values.NON_NSX_COMPLIANCE_ERROR);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NOT_APPLICABLE = new evteto.esx.settings.hosts.SoftwareTypes.Status("NOT_APPLICABLE", Values.NOT_APPLICABLE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NOT_AVAILABLE = new evteto.esx.settings.hosts.SoftwareTypes.Status("NOT_AVAILABLE", Values.NOT_AVAILABLE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NOT_COMPLIANT = new evteto.esx.settings.hosts.SoftwareTypes.Status("NOT_COMPLIANT", Values.NOT_COMPLIANT);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NOT_CONVERGED = new evteto.esx.settings.hosts.SoftwareTypes.Status("NOT_CONVERGED", Values.NOT_CONVERGED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.Status("NOT_FOUND", Values.NOT_FOUND);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NOT_IN_MAINTENANCE_MODE = new evteto.esx.settings.hosts.SoftwareTypes.Status("NOT_IN_MAINTENANCE_MODE", Values.NOT_IN_MAINTENANCE_MODE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NOT_OK = new evteto.esx.settings.hosts.SoftwareTypes.Status("NOT_OK", Values.NOT_OK);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NOT_STARTED = new evteto.esx.settings.hosts.SoftwareTypes.Status("NOT_STARTED", Values.NOT_STARTED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status NO_SYNC_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.Status("NO_SYNC_FOUND", Values.NO_SYNC_FOUND);
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status OK = new evteto.esx.settings.hosts.SoftwareTypes.Status("OK", Values.OK);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status OPTIMISTIC = new evteto.esx.settings.hosts.SoftwareTypes.Status("OPTIMISTIC", Values.OPTIMISTIC);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status OUT_OF_DATE = new evteto.esx.settings.hosts.SoftwareTypes.Status("OUT_OF_DATE", Values.OUT_OF_DATE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status PARTIALLY_CONFIGURED = new evteto.esx.settings.hosts.SoftwareTypes.Status("PARTIALLY_CONFIGURED", Values.PARTIALLY_CONFIGURED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status PAUSED = new evteto.esx.settings.hosts.SoftwareTypes.Status("PAUSED", Values.PAUSED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status PAUSE_PENDING = new evteto.esx.settings.hosts.SoftwareTypes.Status("PAUSE_PENDING", Values.PAUSE_PENDING);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status PEER_NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.Status("PEER_NOT_FOUND", Values.PEER_NOT_FOUND);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status PENDING = new evteto.esx.settings.hosts.SoftwareTypes.Status("PENDING", Values.PENDING);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status PENDING_CANCEL = new evteto.esx.settings.hosts.SoftwareTypes.Status("PENDING_CANCEL", Values.PENDING_CANCEL);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status PREFERRED = new evteto.esx.settings.hosts.SoftwareTypes.Status("PREFERRED", Values.PREFERRED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status READY = new evteto.esx.settings.hosts.SoftwareTypes.Status("READY", Values.READY);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status RED = new evteto.esx.settings.hosts.SoftwareTypes.Status("RED", Values.RED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status REMOVED = new evteto.esx.settings.hosts.SoftwareTypes.Status("REMOVED", Values.REMOVED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status REMOVING = new evteto.esx.settings.hosts.SoftwareTypes.Status("REMOVING", Values.REMOVING);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status RESOURCE_NOT_FOUND = new evteto.esx.settings.hosts.SoftwareTypes.Status("RESOURCE_NOT_FOUND", Values.RESOURCE_NOT_FOUND);
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status RETRY = new evteto.esx.settings.hosts.SoftwareTypes.Status("RETRY", Values.RETRY);
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status RETRY_PENDING = new evteto.esx.settings.hosts.SoftwareTypes.Status("RETRY_PENDING", Values.RETRY_PENDING);
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status RUNNING = new evteto.esx.settings.hosts.SoftwareTypes.Status("RUNNING", Values.RUNNING);
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status SKIPPED = new evteto.esx.settings.hosts.SoftwareTypes.Status("SKIPPED", Values.SKIPPED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status STARTING = new evteto.esx.settings.hosts.SoftwareTypes.Status("STARTING", Values.STARTING);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status SUCCEEDED = new evteto.esx.settings.hosts.SoftwareTypes.Status("SUCCEEDED", Values.SUCCEEDED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status SUCCESS = new evteto.esx.settings.hosts.SoftwareTypes.Status("SUCCESS", Values.SUCCESS);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status TENTATIVE = new evteto.esx.settings.hosts.SoftwareTypes.Status("TENTATIVE", Values.TENTATIVE);
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status TIMED_OUT = new evteto.esx.settings.hosts.SoftwareTypes.Status("TIMED_OUT", Values.TIMED_OUT);
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status TIMEOUT = new evteto.esx.settings.hosts.SoftwareTypes.Status("TIMEOUT", Values.TIMEOUT);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status TRUE = new evteto.esx.settings.hosts.SoftwareTypes.Status("TRUE", Values.TRUE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status UNAVAILABLE = new evteto.esx.settings.hosts.SoftwareTypes.Status("UNAVAILABLE", Values.UNAVAILABLE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status UNCONFIGURED = new evteto.esx.settings.hosts.SoftwareTypes.Status("UNCONFIGURED", Values.UNCONFIGURED);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status UNHEALTHY = new evteto.esx.settings.hosts.SoftwareTypes.Status("UNHEALTHY", Values.UNHEALTHY);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status UNKNOWN = new evteto.esx.settings.hosts.SoftwareTypes.Status("UNKNOWN", Values.UNKNOWN);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status UNKNOWN_COMPLIANCE = new evteto.esx.settings.hosts.SoftwareTypes.Status("UNKNOWN_COMPLIANCE", Values.UNKNOWN_COMPLIANCE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status UNKNOWN_ERROR = new evteto.esx.settings.hosts.SoftwareTypes.Status("UNKNOWN_ERROR", Values.UNKNOWN_ERROR);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status WAIT = new evteto.esx.settings.hosts.SoftwareTypes.Status("WAIT", Values.WAIT);
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status WARNING = new evteto.esx.settings.hosts.SoftwareTypes.Status("WARNING", Values.WARNING);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.Status YELLOW = new evteto.esx.settings.hosts.SoftwareTypes.Status("YELLOW", Values.YELLOW);
-            private static readonly evteto.esx.settings.hosts.SoftwareTypes.Status[] VALUES = new evteto.esx.settings.hosts.SoftwareTypes.Status[] { BLOCKED, CANCELED, CANCELLED, CERTIFICATE_ERROR, COMPATIBLE, COMPLETED, COMPLIANT, CONFIGURED, CONFIGURING, CONVERGED, CURRENT, DEFAULT, DEGRADED, DELETING, DEPRECATED, DISABLED, DISABLING, DUPLICATE, ELIGIBILITY_CHECK_FAILURE, ENABLED, ENTERING_MAINTENANCE_MODE, ERROR, EXITING_MAINTENANCE_MODE, EXPERIMENTAL, EXPIRED, EXTRACT_INSTALLED_IMAGE_FAILURE, FAILED, FAILURE, FALSE, GRAY, GREEN, HEALTHY, HEALTHY_WITH_WARNINGS, HOST_NOT_FOUND, IDLE, INACCESSIBLE, INCOMPATIBLE, INDETERMINATE, INTERRUPTED, INVALID, INVALID_CREDENTIALS, INVALID_URL, IN_MAINTENANCE_MODE, IN_PROGRESS, NETWORK_ERROR, NONE, NON_COMPLIANT, NON_NSX_COMPLIANCE_ERROR, NOT_APPLICABLE, NOT_AVAILABLE, NOT_COMPLIANT, NOT_CONVERGED, NOT_FOUND, NOT_IN_MAINTENANCE_MODE, NOT_OK, NOT_STARTED, NO_SYNC_FOUND, OK, OPTIMISTIC, OUT_OF_DATE, PARTIALLY_CONFIGURED, PAUSED, PAUSE_PENDING, PEER_NOT_FOUND, PENDING, PENDING_CANCEL, PREFERRED, READY, RED, REMOVED, REMOVING, RESOURCE_NOT_FOUND, RETRY, RETRY_PENDING, RUNNING, SKIPPED, STARTING, SUCCEEDED, SUCCESS, TENTATIVE, TIMED_OUT, TIMEOUT, TRUE, UNAVAILABLE, UNCONFIGURED, UNHEALTHY, UNKNOWN, UNKNOWN_COMPLIANCE, UNKNOWN_ERROR, WAIT, WARNING, YELLOW };
+            private static readonly evteto.esx.settings.hosts.SoftwareTypes.Status[] VALUES = new evteto.esx.settings.hosts.SoftwareTypes.Status[] { ERROR, OK, RETRY, RETRY_PENDING, RUNNING, SKIPPED, TIMED_OUT, TIMEOUT, WARNING };
             private static readonly Dictionary<string, evteto.esx.settings.hosts.SoftwareTypes.Status> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.hosts.SoftwareTypes.Status>(VALUES);
             public static evteto.esx.settings.hosts.SoftwareTypes.Status[] GetValues() {
                 return (evteto.esx.settings.hosts.SoftwareTypes.Status[]) VALUES.Clone();
@@ -1541,7 +1043,6 @@ namespace evteto.esx.settings.hosts {
             public enum Values {
                 _UNKNOWN,
                 ISO_IMAGE,
-                LOCATION,
                 OFFLINE_BUNDLE,
                 SOFTWARE_SPEC
             };
@@ -1550,10 +1051,9 @@ namespace evteto.esx.settings.hosts {
                 this.enumValue = enumValue;
             }
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.ExportType ISO_IMAGE = new evteto.esx.settings.hosts.SoftwareTypes.ExportType("ISO_IMAGE", Values.ISO_IMAGE);
-            public static readonly evteto.esx.settings.hosts.SoftwareTypes.ExportType LOCATION = new evteto.esx.settings.hosts.SoftwareTypes.ExportType("LOCATION", Values.LOCATION);
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.ExportType OFFLINE_BUNDLE = new evteto.esx.settings.hosts.SoftwareTypes.ExportType("OFFLINE_BUNDLE", Values.OFFLINE_BUNDLE);
             public static readonly evteto.esx.settings.hosts.SoftwareTypes.ExportType SOFTWARE_SPEC = new evteto.esx.settings.hosts.SoftwareTypes.ExportType("SOFTWARE_SPEC", Values.SOFTWARE_SPEC);
-            private static readonly evteto.esx.settings.hosts.SoftwareTypes.ExportType[] VALUES = new evteto.esx.settings.hosts.SoftwareTypes.ExportType[] { ISO_IMAGE, LOCATION, OFFLINE_BUNDLE, SOFTWARE_SPEC };
+            private static readonly evteto.esx.settings.hosts.SoftwareTypes.ExportType[] VALUES = new evteto.esx.settings.hosts.SoftwareTypes.ExportType[] { ISO_IMAGE, OFFLINE_BUNDLE, SOFTWARE_SPEC };
             private static readonly Dictionary<string, evteto.esx.settings.hosts.SoftwareTypes.ExportType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.hosts.SoftwareTypes.ExportType>(VALUES);
             public static evteto.esx.settings.hosts.SoftwareTypes.ExportType[] GetValues() {
                 return (evteto.esx.settings.hosts.SoftwareTypes.ExportType[]) VALUES.Clone();

@@ -457,24 +457,20 @@ namespace evteto.esx.trusted_infrastructure.kms {
         public sealed class Health : ApiEnumeration<evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health> {
             public enum Values {
                 _UNKNOWN,
-                AVAILABLE,
                 ERROR,
                 NONE,
                 OK,
-                UNAVAILABLE,
                 WARNING
             };
             private readonly Values enumValue;
             private Health(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health AVAILABLE = new evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health("AVAILABLE", Values.AVAILABLE);
             public static readonly evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health ERROR = new evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health("ERROR", Values.ERROR);
             public static readonly evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health NONE = new evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health("NONE", Values.NONE);
             public static readonly evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health OK = new evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health("OK", Values.OK);
-            public static readonly evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health UNAVAILABLE = new evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health("UNAVAILABLE", Values.UNAVAILABLE);
             public static readonly evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health WARNING = new evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health("WARNING", Values.WARNING);
-            private static readonly evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health[] VALUES = new evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health[] { AVAILABLE, ERROR, NONE, OK, UNAVAILABLE, WARNING };
+            private static readonly evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health[] VALUES = new evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health[] { ERROR, NONE, OK, WARNING };
             private static readonly Dictionary<string, evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health>(VALUES);
             public static evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health[] GetValues() {
                 return (evteto.esx.trusted_infrastructure.kms.ProvidersTypes.Health[]) VALUES.Clone();

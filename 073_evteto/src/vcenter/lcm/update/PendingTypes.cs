@@ -333,53 +333,13 @@ namespace evteto.vcenter.lcm.update {
         }
         public sealed class Category : ApiEnumeration<evteto.vcenter.lcm.update.PendingTypes.Category> {
             public enum Values {
-                _UNKNOWN,
-                ATTRIBUTE_ILLEGAL,
-                ATTRIBUTE_REQUIRED,
-                ELEMENT_ILLEGAL,
-                ELEMENT_REQUIRED,
-                ELEMENT_UNKNOWN,
-                EXPORT_ERROR,
-                FIX,
-                GENERATE_ERROR,
-                INPUT,
-                INTERNAL_ERROR,
-                PARSE_ERROR,
-                SECTION_RESTRICTION,
-                SECTION_UNKNOWN,
-                SECURITY,
-                SERVER,
-                UPDATE,
-                UPGRADE,
-                VALIDATION,
-                VALIDATION_ERROR,
-                VALUE_ILLEGAL
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private Category(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category ATTRIBUTE_ILLEGAL = new evteto.vcenter.lcm.update.PendingTypes.Category("ATTRIBUTE_ILLEGAL", Values.ATTRIBUTE_ILLEGAL);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category ATTRIBUTE_REQUIRED = new evteto.vcenter.lcm.update.PendingTypes.Category("ATTRIBUTE_REQUIRED", Values.ATTRIBUTE_REQUIRED);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category ELEMENT_ILLEGAL = new evteto.vcenter.lcm.update.PendingTypes.Category("ELEMENT_ILLEGAL", Values.ELEMENT_ILLEGAL);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category ELEMENT_REQUIRED = new evteto.vcenter.lcm.update.PendingTypes.Category("ELEMENT_REQUIRED", Values.ELEMENT_REQUIRED);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category ELEMENT_UNKNOWN = new evteto.vcenter.lcm.update.PendingTypes.Category("ELEMENT_UNKNOWN", Values.ELEMENT_UNKNOWN);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category EXPORT_ERROR = new evteto.vcenter.lcm.update.PendingTypes.Category("EXPORT_ERROR", Values.EXPORT_ERROR);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category FIX = new evteto.vcenter.lcm.update.PendingTypes.Category("FIX", Values.FIX);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category GENERATE_ERROR = new evteto.vcenter.lcm.update.PendingTypes.Category("GENERATE_ERROR", Values.GENERATE_ERROR);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category INPUT = new evteto.vcenter.lcm.update.PendingTypes.Category("INPUT", Values.INPUT);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category INTERNAL_ERROR = new evteto.vcenter.lcm.update.PendingTypes.Category("INTERNAL_ERROR", Values.INTERNAL_ERROR);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category PARSE_ERROR = new evteto.vcenter.lcm.update.PendingTypes.Category("PARSE_ERROR", Values.PARSE_ERROR);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category SECTION_RESTRICTION = new evteto.vcenter.lcm.update.PendingTypes.Category("SECTION_RESTRICTION", Values.SECTION_RESTRICTION);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category SECTION_UNKNOWN = new evteto.vcenter.lcm.update.PendingTypes.Category("SECTION_UNKNOWN", Values.SECTION_UNKNOWN);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category SECURITY = new evteto.vcenter.lcm.update.PendingTypes.Category("SECURITY", Values.SECURITY);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category SERVER = new evteto.vcenter.lcm.update.PendingTypes.Category("SERVER", Values.SERVER);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category UPDATE = new evteto.vcenter.lcm.update.PendingTypes.Category("UPDATE", Values.UPDATE);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category UPGRADE = new evteto.vcenter.lcm.update.PendingTypes.Category("UPGRADE", Values.UPGRADE);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category VALIDATION = new evteto.vcenter.lcm.update.PendingTypes.Category("VALIDATION", Values.VALIDATION);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category VALIDATION_ERROR = new evteto.vcenter.lcm.update.PendingTypes.Category("VALIDATION_ERROR", Values.VALIDATION_ERROR);
-            public static readonly evteto.vcenter.lcm.update.PendingTypes.Category VALUE_ILLEGAL = new evteto.vcenter.lcm.update.PendingTypes.Category("VALUE_ILLEGAL", Values.VALUE_ILLEGAL);
-            private static readonly evteto.vcenter.lcm.update.PendingTypes.Category[] VALUES = new evteto.vcenter.lcm.update.PendingTypes.Category[] { ATTRIBUTE_ILLEGAL, ATTRIBUTE_REQUIRED, ELEMENT_ILLEGAL, ELEMENT_REQUIRED, ELEMENT_UNKNOWN, EXPORT_ERROR, FIX, GENERATE_ERROR, INPUT, INTERNAL_ERROR, PARSE_ERROR, SECTION_RESTRICTION, SECTION_UNKNOWN, SECURITY, SERVER, UPDATE, UPGRADE, VALIDATION, VALIDATION_ERROR, VALUE_ILLEGAL };
+            private static readonly evteto.vcenter.lcm.update.PendingTypes.Category[] VALUES = new evteto.vcenter.lcm.update.PendingTypes.Category[] { };
             private static readonly Dictionary<string, evteto.vcenter.lcm.update.PendingTypes.Category> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.lcm.update.PendingTypes.Category>(VALUES);
             public static evteto.vcenter.lcm.update.PendingTypes.Category[] GetValues() {
                 return (evteto.vcenter.lcm.update.PendingTypes.Category[]) VALUES.Clone();

@@ -7,19 +7,13 @@ using evteto.vapi.data;
 namespace evteto.vcenter.vm.hardware {
     public sealed class ConnectionState : ApiEnumeration<evteto.vcenter.vm.hardware.ConnectionState> {
         public enum Values {
-            _UNKNOWN,
-            CONNECTED,
-            DISCONNECTED,
-            NOT_RESPONDING
+            _UNKNOWN
         };
         private readonly Values enumValue;
         private ConnectionState(string name, Values enumValue) : base(name) {
             this.enumValue = enumValue;
         }
-        public static readonly evteto.vcenter.vm.hardware.ConnectionState CONNECTED = new evteto.vcenter.vm.hardware.ConnectionState("CONNECTED", Values.CONNECTED);
-        public static readonly evteto.vcenter.vm.hardware.ConnectionState DISCONNECTED = new evteto.vcenter.vm.hardware.ConnectionState("DISCONNECTED", Values.DISCONNECTED);
-        public static readonly evteto.vcenter.vm.hardware.ConnectionState NOT_RESPONDING = new evteto.vcenter.vm.hardware.ConnectionState("NOT_RESPONDING", Values.NOT_RESPONDING);
-        private static readonly evteto.vcenter.vm.hardware.ConnectionState[] VALUES = new evteto.vcenter.vm.hardware.ConnectionState[] { CONNECTED, DISCONNECTED, NOT_RESPONDING };
+        private static readonly evteto.vcenter.vm.hardware.ConnectionState[] VALUES = new evteto.vcenter.vm.hardware.ConnectionState[] { };
         private static readonly Dictionary<string, evteto.vcenter.vm.hardware.ConnectionState> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vm.hardware.ConnectionState>(VALUES);
         public static evteto.vcenter.vm.hardware.ConnectionState[] GetValues() {
             return (evteto.vcenter.vm.hardware.ConnectionState[]) VALUES.Clone();

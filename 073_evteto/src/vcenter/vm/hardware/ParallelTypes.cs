@@ -394,39 +394,13 @@ namespace evteto.vcenter.vm.hardware {
         }
         public sealed class BackingType : ApiEnumeration<evteto.vcenter.vm.hardware.ParallelTypes.BackingType> {
             public enum Values {
-                _UNKNOWN,
-                CLIENT_DEVICE,
-                DISTRIBUTED_PORTGROUP,
-                FILE,
-                HOST_DEVICE,
-                IMAGE_FILE,
-                ISO_FILE,
-                NETWORK_CLIENT,
-                NETWORK_SERVER,
-                OPAQUE_NETWORK,
-                PIPE_CLIENT,
-                PIPE_SERVER,
-                STANDARD_PORTGROUP,
-                VMDK_FILE
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private BackingType(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType CLIENT_DEVICE = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("CLIENT_DEVICE", Values.CLIENT_DEVICE);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType DISTRIBUTED_PORTGROUP = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("DISTRIBUTED_PORTGROUP", Values.DISTRIBUTED_PORTGROUP);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType FILE = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("FILE", Values.FILE);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType HOST_DEVICE = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("HOST_DEVICE", Values.HOST_DEVICE);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType IMAGE_FILE = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("IMAGE_FILE", Values.IMAGE_FILE);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType ISO_FILE = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("ISO_FILE", Values.ISO_FILE);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType NETWORK_CLIENT = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("NETWORK_CLIENT", Values.NETWORK_CLIENT);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType NETWORK_SERVER = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("NETWORK_SERVER", Values.NETWORK_SERVER);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType OPAQUE_NETWORK = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("OPAQUE_NETWORK", Values.OPAQUE_NETWORK);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType PIPE_CLIENT = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("PIPE_CLIENT", Values.PIPE_CLIENT);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType PIPE_SERVER = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("PIPE_SERVER", Values.PIPE_SERVER);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType STANDARD_PORTGROUP = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("STANDARD_PORTGROUP", Values.STANDARD_PORTGROUP);
-            public static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType VMDK_FILE = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType("VMDK_FILE", Values.VMDK_FILE);
-            private static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType[] VALUES = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType[] { CLIENT_DEVICE, DISTRIBUTED_PORTGROUP, FILE, HOST_DEVICE, IMAGE_FILE, ISO_FILE, NETWORK_CLIENT, NETWORK_SERVER, OPAQUE_NETWORK, PIPE_CLIENT, PIPE_SERVER, STANDARD_PORTGROUP, VMDK_FILE };
+            private static readonly evteto.vcenter.vm.hardware.ParallelTypes.BackingType[] VALUES = new evteto.vcenter.vm.hardware.ParallelTypes.BackingType[] { };
             private static readonly Dictionary<string, evteto.vcenter.vm.hardware.ParallelTypes.BackingType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vm.hardware.ParallelTypes.BackingType>(VALUES);
             public static evteto.vcenter.vm.hardware.ParallelTypes.BackingType[] GetValues() {
                 return (evteto.vcenter.vm.hardware.ParallelTypes.BackingType[]) VALUES.Clone();

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Stat;
 using EvteTo.VimAutomation.ViCore.Types.V1.Stat;
-using static EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using System;
 using System.Diagnostics;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;

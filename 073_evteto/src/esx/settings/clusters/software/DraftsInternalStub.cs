@@ -9,8 +9,6 @@ using evteto.vapi.std.errors;
 using System.Threading.Tasks;
 using evteto.esx.settings.depots;
 namespace evteto.esx.settings.clusters.software { 
-using DraftsInternal = evteto.esx.settings.clusters.software.DraftsInternal;
-using DraftsInternalTypes = evteto.esx.settings.clusters.software.DraftsInternalTypes;
 
 
 /**

@@ -379,29 +379,13 @@ namespace evteto.esx.settings.depot_content.hardware_support {
         }
         public sealed class CategoryType : ApiEnumeration<evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType> {
             public enum Values {
-                _UNKNOWN,
-                BUGFIX,
-                ENHANCEMENT,
-                GENERAL,
-                INFO,
-                MISC,
-                RECALL,
-                RECALL_FIX,
-                SECURITY
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private CategoryType(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType BUGFIX = new evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType("BUGFIX", Values.BUGFIX);
-            public static readonly evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType ENHANCEMENT = new evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType("ENHANCEMENT", Values.ENHANCEMENT);
-            public static readonly evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType GENERAL = new evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType("GENERAL", Values.GENERAL);
-            public static readonly evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType INFO = new evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType("INFO", Values.INFO);
-            public static readonly evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType MISC = new evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType("MISC", Values.MISC);
-            public static readonly evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType RECALL = new evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType("RECALL", Values.RECALL);
-            public static readonly evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType RECALL_FIX = new evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType("RECALL_FIX", Values.RECALL_FIX);
-            public static readonly evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType SECURITY = new evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType("SECURITY", Values.SECURITY);
-            private static readonly evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType[] VALUES = new evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType[] { BUGFIX, ENHANCEMENT, GENERAL, INFO, MISC, RECALL, RECALL_FIX, SECURITY };
+            private static readonly evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType[] VALUES = new evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType[] { };
             private static readonly Dictionary<string, evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType>(VALUES);
             public static evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType[] GetValues() {
                 return (evteto.esx.settings.depot_content.hardware_support.ManifestsTypes.CategoryType[]) VALUES.Clone();

@@ -39,11 +39,11 @@ namespace evteto.vcenter.cluster.modules.vm {
 				* @throws evteto.vapi.bindings.error.NotFound
 				*             if the module does not exist
 				*/
-				public com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status Add(System.String module, HashSet<System.String> vms) {
+				public evteto.vcenter.cluster.modules.vm.MembersTypes.Status Add(System.String module, HashSet<System.String> vms) {
 					// The short overloads pass no progress callback and no invocation config.
 					return Add(module,vms, null, null);
 				}
-				public com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status Add(System.String module, HashSet<System.String> vms, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+				public evteto.vcenter.cluster.modules.vm.MembersTypes.Status Add(System.String module, HashSet<System.String> vms, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
 
 					// The builder is typed from add_Input, so the field names added here must
 					// match its keys exactly.
@@ -54,10 +54,10 @@ namespace evteto.vcenter.cluster.modules.vm {
 					// input and output types come from the same definitions used for the builder.
 					return base.InvokeMethod<com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "add"), builder, MembersDefinitions.add_Input.Value, MembersDefinitions.add_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
 				}
-				public System.Threading.Tasks.Task<com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status> AddAsync(System.String module, HashSet<System.String> vms ) {
+				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.Status> AddAsync(System.String module, HashSet<System.String> vms ) {
 					return AddAsync(module,vms, null, null);
 				}
-				public System.Threading.Tasks.Task<com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status> AddAsync(System.String module, HashSet<System.String> vms, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.Status> AddAsync(System.String module, HashSet<System.String> vms, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
 					// Mirrors the synchronous Add step for step. A change to the fields, the
 					// operation name or the error list must be made in both.
 					var builder = new StructValueBuilder(com.evteto.vcenter.cluster.modules.vm.MembersDefinitions.add_Input.Value, converter);
@@ -77,10 +77,10 @@ namespace evteto.vcenter.cluster.modules.vm {
 				* @throws evteto.vapi.bindings.error.NotFound
 				*             if the module does not exist
 				*/
-				public com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status Remove(System.String module, HashSet<System.String> vms) {
+				public evteto.vcenter.cluster.modules.vm.MembersTypes.Status Remove(System.String module, HashSet<System.String> vms) {
 					return Remove(module,vms, null, null);
 				}
-				public com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status Remove(System.String module, HashSet<System.String> vms, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+				public evteto.vcenter.cluster.modules.vm.MembersTypes.Status Remove(System.String module, HashSet<System.String> vms, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
 
 					// Sends the same fields as Add. Only the input type and the operation name
 					// differ, and both must stay in step with remove_Input and remove_Def.
@@ -91,10 +91,10 @@ namespace evteto.vcenter.cluster.modules.vm {
 					// call to the add operation.
 					return base.InvokeMethod<com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "remove"), builder, MembersDefinitions.remove_Input.Value, MembersDefinitions.remove_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
 				}
-				public System.Threading.Tasks.Task<com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status> RemoveAsync(System.String module, HashSet<System.String> vms ) {
+				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.Status> RemoveAsync(System.String module, HashSet<System.String> vms ) {
 					return RemoveAsync(module,vms, null, null);
 				}
-				public System.Threading.Tasks.Task<com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status> RemoveAsync(System.String module, HashSet<System.String> vms, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.Status> RemoveAsync(System.String module, HashSet<System.String> vms, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
 					// Mirrors the synchronous Remove; keep the two in step.
 					var builder = new StructValueBuilder(com.evteto.vcenter.cluster.modules.vm.MembersDefinitions.remove_Input.Value, converter);
 					builder.AddStructField("module", module);
@@ -111,10 +111,10 @@ namespace evteto.vcenter.cluster.modules.vm {
 				* @throws evteto.vapi.bindings.error.NotFound
 				*             if the module does not exist
 				*/
-				public com.evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult Get(System.String module) {
+				public evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult Get(System.String module) {
 					return Get(module, null, null);
 				}
-				public com.evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult Get(System.String module, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+				public evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult Get(System.String module, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
 
 					// Only module is sent. get_Input has no vms field, so a field added here would
 					// not match the input type.
@@ -124,10 +124,10 @@ namespace evteto.vcenter.cluster.modules.vm {
 					// GetResult.
 					return base.InvokeMethod<com.evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, MembersDefinitions.get_Input.Value, MembersDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
 				}
-				public System.Threading.Tasks.Task<com.evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult> GetAsync(System.String module ) {
+				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult> GetAsync(System.String module ) {
 					return GetAsync(module, null, null);
 				}
-				public System.Threading.Tasks.Task<com.evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult> GetAsync(System.String module, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult> GetAsync(System.String module, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
 					// Mirrors the synchronous Get; keep the two in step.
 					var builder = new StructValueBuilder(com.evteto.vcenter.cluster.modules.vm.MembersDefinitions.get_Input.Value, converter);
 					builder.AddStructField("module", module);

@@ -72,23 +72,15 @@ namespace evteto.esx.settings.clusters.policies.apply {
                 public enum Values {
                     _UNKNOWN,
                     FAIL,
-                    NO_ACTION,
-                    RETRY,
-                    SCALE_IN,
-                    SCALE_OUT,
-                    VMX_UPGRADE
+                    RETRY
                 };
                 private readonly Values enumValue;
                 private Action(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
                 public static readonly evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action FAIL = new evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action("FAIL", Values.FAIL);
-                public static readonly evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action NO_ACTION = new evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action("NO_ACTION", Values.NO_ACTION);
                 public static readonly evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action RETRY = new evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action("RETRY", Values.RETRY);
-                public static readonly evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action SCALE_IN = new evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action("SCALE_IN", Values.SCALE_IN);
-                public static readonly evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action SCALE_OUT = new evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action("SCALE_OUT", Values.SCALE_OUT);
-                public static readonly evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action VMX_UPGRADE = new evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action("VMX_UPGRADE", Values.VMX_UPGRADE);
-                private static readonly evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action[] VALUES = new evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action[] { FAIL, NO_ACTION, RETRY, SCALE_IN, SCALE_OUT, VMX_UPGRADE };
+                private static readonly evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action[] VALUES = new evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action[] { FAIL, RETRY };
                 private static readonly Dictionary<string, evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action>(VALUES);
                 public static evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action[] GetValues() {
                     return (evteto.esx.settings.clusters.policies.apply.EffectiveTypes.FailureAction.Action[]) VALUES.Clone();

@@ -213,16 +213,14 @@ namespace evteto.esx.settings.clusters.software.reports {
             public sealed class EntityType : ApiEnumeration<evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType> {
                 public enum Values {
                     _UNKNOWN,
-                    CLUSTER,
                     HOST
                 };
                 private readonly Values enumValue;
                 private EntityType(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType CLUSTER = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType("CLUSTER", Values.CLUSTER);
                 public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType HOST = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType("HOST", Values.HOST);
-                private static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType[] VALUES = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType[] { CLUSTER, HOST };
+                private static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType[] VALUES = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType[] { HOST };
                 private static readonly Dictionary<string, evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType>(VALUES);
                 public static evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType[] GetValues() {
                     return (evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.EntityCheckResult.EntityType[]) VALUES.Clone();
@@ -334,196 +332,20 @@ namespace evteto.esx.settings.clusters.software.reports {
         public sealed class Status : ApiEnumeration<evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status> {
             public enum Values {
                 _UNKNOWN,
-                BLOCKED,
-                CANCELED,
-                CANCELLED,
-                CERTIFICATE_ERROR,
-                COMPATIBLE,
-                COMPLETED,
-                COMPLIANT,
-                CONFIGURED,
-                CONFIGURING,
-                CONVERGED,
-                CURRENT,
-                DEFAULT,
-                DEGRADED,
-                DELETING,
-                DEPRECATED,
-                DISABLED,
-                DISABLING,
-                DUPLICATE,
-                ELIGIBILITY_CHECK_FAILURE,
-                ENABLED,
-                ENTERING_MAINTENANCE_MODE,
                 ERROR,
-                EXITING_MAINTENANCE_MODE,
-                EXPERIMENTAL,
-                EXPIRED,
-                EXTRACT_INSTALLED_IMAGE_FAILURE,
-                FAILED,
-                FAILURE,
-                FALSE,
-                GRAY,
-                GREEN,
-                HEALTHY,
-                HEALTHY_WITH_WARNINGS,
-                HOST_NOT_FOUND,
-                IDLE,
-                INACCESSIBLE,
-                INCOMPATIBLE,
-                INDETERMINATE,
-                INTERRUPTED,
-                INVALID,
-                INVALID_CREDENTIALS,
-                INVALID_URL,
-                IN_MAINTENANCE_MODE,
-                IN_PROGRESS,
-                NETWORK_ERROR,
-                NONE,
-                NON_COMPLIANT,
-                NON_NSX_COMPLIANCE_ERROR,
-                NOT_APPLICABLE,
-                NOT_AVAILABLE,
-                NOT_COMPLIANT,
-                NOT_CONVERGED,
-                NOT_FOUND,
-                NOT_IN_MAINTENANCE_MODE,
-                NOT_OK,
-                NOT_STARTED,
-                NO_SYNC_FOUND,
                 OK,
-                OPTIMISTIC,
-                OUT_OF_DATE,
-                PARTIALLY_CONFIGURED,
-                PAUSED,
-                PAUSE_PENDING,
-                PEER_NOT_FOUND,
-                PENDING,
-                PENDING_CANCEL,
-                PREFERRED,
-                READY,
-                RED,
-                REMOVED,
-                REMOVING,
-                RESOURCE_NOT_FOUND,
-                RETRY,
-                RETRY_PENDING,
-                RUNNING,
-                SKIPPED,
-                STARTING,
-                SUCCEEDED,
-                SUCCESS,
-                TENTATIVE,
-                TIMED_OUT,
                 TIMEOUT,
-                TRUE,
-                UNAVAILABLE,
-                UNCONFIGURED,
-                UNHEALTHY,
-                UNKNOWN,
-                UNKNOWN_COMPLIANCE,
-                UNKNOWN_ERROR,
-                WAIT,
-                WARNING,
-                YELLOW
+                WARNING
             };
             private readonly Values enumValue;
             private Status(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status BLOCKED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("BLOCKED", Values.BLOCKED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status CANCELED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("CANCELED", Values.CANCELED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status CANCELLED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("CANCELLED", Values.CANCELLED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status CERTIFICATE_ERROR = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("CERTIFICATE_ERROR", Values.CERTIFICATE_ERROR);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status COMPATIBLE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("COMPATIBLE", Values.COMPATIBLE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status COMPLETED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("COMPLETED", Values.COMPLETED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status COMPLIANT = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("COMPLIANT", Values.COMPLIANT);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status CONFIGURED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("CONFIGURED", Values.CONFIGURED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status CONFIGURING = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("CONFIGURING", Values.CONFIGURING);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status CONVERGED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("CONVERGED", Values.CONVERGED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status CURRENT = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("CURRENT", Values.CURRENT);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status DEFAULT = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("DEFAULT", Values.DEFAULT);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status DEGRADED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("DEGRADED", Values.DEGRADED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status DELETING = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("DELETING", Values.DELETING);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status DEPRECATED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("DEPRECATED", Values.DEPRECATED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status DISABLED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("DISABLED", Values.DISABLED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status DISABLING = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("DISABLING", Values.DISABLING);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status DUPLICATE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("DUPLICATE", Values.DUPLICATE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status ELIGIBILITY_CHECK_FAILURE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("ELIGIBILITY_CHECK_FAILURE", Values.ELIGIBILITY_CHECK_FAILURE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status ENABLED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("ENABLED", Values.ENABLED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status ENTERING_MAINTENANCE_MODE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("ENTERING_MAINTENANCE_MODE", Values.ENTERING_MAINTENANCE_MODE);
             public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status ERROR = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("ERROR", Values.ERROR);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status EXITING_MAINTENANCE_MODE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("EXITING_MAINTENANCE_MODE", Values.EXITING_MAINTENANCE_MODE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status EXPERIMENTAL = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("EXPERIMENTAL", Values.EXPERIMENTAL);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status EXPIRED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("EXPIRED", Values.EXPIRED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status EXTRACT_INSTALLED_IMAGE_FAILURE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("EXTRACT_INSTALLED_IMAGE_FAILURE", Values.EXTRACT_INSTALLED_IMAGE_FAILURE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status FAILED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("FAILED", Values.FAILED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status FAILURE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("FAILURE", Values.FAILURE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status FALSE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("FALSE", Values.FALSE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status GRAY = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("GRAY", Values.GRAY);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status GREEN = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("GREEN", Values.GREEN);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status HEALTHY = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("HEALTHY", Values.HEALTHY);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status HEALTHY_WITH_WARNINGS = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("HEALTHY_WITH_WARNINGS", Values.HEALTHY_WITH_WARNINGS);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status HOST_NOT_FOUND = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("HOST_NOT_FOUND", Values.HOST_NOT_FOUND);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status IDLE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("IDLE", Values.IDLE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status INACCESSIBLE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("INACCESSIBLE", Values.INACCESSIBLE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status INCOMPATIBLE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("INCOMPATIBLE", Values.INCOMPATIBLE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status INDETERMINATE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("INDETERMINATE", Values.INDETERMINATE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status INTERRUPTED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("INTERRUPTED", Values.INTERRUPTED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status INVALID = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("INVALID", Values.INVALID);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status INVALID_CREDENTIALS = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("INVALID_CREDENTIALS", Values.INVALID_CREDENTIALS);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status INVALID_URL = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("INVALID_URL", Values.INVALID_URL);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status IN_MAINTENANCE_MODE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("IN_MAINTENANCE_MODE", Values.IN_MAINTENANCE_MODE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status IN_PROGRESS = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("IN_PROGRESS", Values.IN_PROGRESS);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NETWORK_ERROR = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NETWORK_ERROR", Values.NETWORK_ERROR);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NONE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NONE", Values.NONE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NON_COMPLIANT = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NON_COMPLIANT", Values.NON_COMPLIANT);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NON_NSX_COMPLIANCE_ERROR = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NON_NSX_COMPLIANCE_ERROR", Values.NON_NSX_COMPLIANCE_ERROR);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NOT_APPLICABLE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NOT_APPLICABLE", Values.NOT_APPLICABLE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NOT_AVAILABLE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NOT_AVAILABLE", Values.NOT_AVAILABLE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NOT_COMPLIANT = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NOT_COMPLIANT", Values.NOT_COMPLIANT);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NOT_CONVERGED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NOT_CONVERGED", Values.NOT_CONVERGED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NOT_FOUND = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NOT_FOUND", Values.NOT_FOUND);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NOT_IN_MAINTENANCE_MODE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NOT_IN_MAINTENANCE_MODE", Values.NOT_IN_MAINTENANCE_MODE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NOT_OK = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NOT_OK", Values.NOT_OK);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NOT_STARTED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NOT_STARTED", Values.NOT_STARTED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status NO_SYNC_FOUND = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("NO_SYNC_FOUND", Values.NO_SYNC_FOUND);
             public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status OK = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("OK", Values.OK);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status OPTIMISTIC = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("OPTIMISTIC", Values.OPTIMISTIC);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status OUT_OF_DATE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("OUT_OF_DATE", Values.OUT_OF_DATE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status PARTIALLY_CONFIGURED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("PARTIALLY_CONFIGURED", Values.PARTIALLY_CONFIGURED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status PAUSED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("PAUSED", Values.PAUSED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status PAUSE_PENDING = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("PAUSE_PENDING", Values.PAUSE_PENDING);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status PEER_NOT_FOUND = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("PEER_NOT_FOUND", Values.PEER_NOT_FOUND);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status PENDING = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("PENDING", Values.PENDING);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status PENDING_CANCEL = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("PENDING_CANCEL", Values.PENDING_CANCEL);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status PREFERRED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("PREFERRED", Values.PREFERRED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status READY = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("READY", Values.READY);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status RED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("RED", Values.RED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status REMOVED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("REMOVED", Values.REMOVED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status REMOVING = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("REMOVING", Values.REMOVING);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status RESOURCE_NOT_FOUND = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("RESOURCE_NOT_FOUND", Values.RESOURCE_NOT_FOUND);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status RETRY = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("RETRY", Values.RETRY);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status RETRY_PENDING = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("RETRY_PENDING", Values.RETRY_PENDING);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status RUNNING = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("RUNNING", Values.RUNNING);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status SKIPPED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("SKIPPED", Values.SKIPPED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status STARTING = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("STARTING", Values.STARTING);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status SUCCEEDED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("SUCCEEDED", Values.SUCCEEDED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status SUCCESS = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("SUCCESS", Values.SUCCESS);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status TENTATIVE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("TENTATIVE", Values.TENTATIVE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status TIMED_OUT = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("TIMED_OUT", Values.TIMED_OUT);
             public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status TIMEOUT = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("TIMEOUT", Values.TIMEOUT);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status TRUE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("TRUE", Values.TRUE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status UNAVAILABLE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("UNAVAILABLE", Values.UNAVAILABLE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status UNCONFIGURED = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("UNCONFIGURED", Values.UNCONFIGURED);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status UNHEALTHY = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("UNHEALTHY", Values.UNHEALTHY);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status UNKNOWN = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("UNKNOWN", Values.UNKNOWN);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status UNKNOWN_COMPLIANCE = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("UNKNOWN_COMPLIANCE", Values.UNKNOWN_COMPLIANCE);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status UNKNOWN_ERROR = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("UNKNOWN_ERROR", Values.UNKNOWN_ERROR);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status WAIT = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("WAIT", Values.WAIT);
             public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status WARNING = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("WARNING", Values.WARNING);
-            public static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status YELLOW = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status("YELLOW", Values.YELLOW);
-            private static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status[] VALUES = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status[] { BLOCKED, CANCELED, CANCELLED, CERTIFICATE_ERROR, COMPATIBLE, COMPLETED, COMPLIANT, CONFIGURED, CONFIGURING, CONVERGED, CURRENT, DEFAULT, DEGRADED, DELETING, DEPRECATED, DISABLED, DISABLING, DUPLICATE, ELIGIBILITY_CHECK_FAILURE, ENABLED, ENTERING_MAINTENANCE_MODE, ERROR, EXITING_MAINTENANCE_MODE, EXPERIMENTAL, EXPIRED, EXTRACT_INSTALLED_IMAGE_FAILURE, FAILED, FAILURE, FALSE, GRAY, GREEN, HEALTHY, HEALTHY_WITH_WARNINGS, HOST_NOT_FOUND, IDLE, INACCESSIBLE, INCOMPATIBLE, INDETERMINATE, INTERRUPTED, INVALID, INVALID_CREDENTIALS, INVALID_URL, IN_MAINTENANCE_MODE, IN_PROGRESS, NETWORK_ERROR, NONE, NON_COMPLIANT, NON_NSX_COMPLIANCE_ERROR, NOT_APPLICABLE, NOT_AVAILABLE, NOT_COMPLIANT, NOT_CONVERGED, NOT_FOUND, NOT_IN_MAINTENANCE_MODE, NOT_OK, NOT_STARTED, NO_SYNC_FOUND, OK, OPTIMISTIC, OUT_OF_DATE, PARTIALLY_CONFIGURED, PAUSED, PAUSE_PENDING, PEER_NOT_FOUND, PENDING, PENDING_CANCEL, PREFERRED, READY, RED, REMOVED, REMOVING, RESOURCE_NOT_FOUND, RETRY, RETRY_PENDING, RUNNING, SKIPPED, STARTING, SUCCEEDED, SUCCESS, TENTATIVE, TIMED_OUT, TIMEOUT, TRUE, UNAVAILABLE, UNCONFIGURED, UNHEALTHY, UNKNOWN, UNKNOWN_COMPLIANCE, UNKNOWN_ERROR, WAIT, WARNING, YELLOW };
+            private static readonly evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status[] VALUES = new evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status[] { ERROR, OK, TIMEOUT, WARNING };
             private static readonly Dictionary<string, evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status>(VALUES);
             public static evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status[] GetValues() {
                 return (evteto.esx.settings.clusters.software.reports.LastCheckResultTypes.Status[]) VALUES.Clone();

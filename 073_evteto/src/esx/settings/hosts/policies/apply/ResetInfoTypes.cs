@@ -70,25 +70,13 @@ namespace evteto.esx.settings.hosts.policies.apply {
             }
             public sealed class Action : ApiEnumeration<evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action> {
                 public enum Values {
-                    _UNKNOWN,
-                    FAIL,
-                    NO_ACTION,
-                    RETRY,
-                    SCALE_IN,
-                    SCALE_OUT,
-                    VMX_UPGRADE
+                    _UNKNOWN
                 };
                 private readonly Values enumValue;
                 private Action(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                public static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action FAIL = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action("FAIL", Values.FAIL);
-                public static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action NO_ACTION = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action("NO_ACTION", Values.NO_ACTION);
-                public static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action RETRY = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action("RETRY", Values.RETRY);
-                public static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action SCALE_IN = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action("SCALE_IN", Values.SCALE_IN);
-                public static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action SCALE_OUT = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action("SCALE_OUT", Values.SCALE_OUT);
-                public static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action VMX_UPGRADE = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action("VMX_UPGRADE", Values.VMX_UPGRADE);
-                private static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action[] VALUES = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action[] { FAIL, NO_ACTION, RETRY, SCALE_IN, SCALE_OUT, VMX_UPGRADE };
+                private static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action[] VALUES = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action[] { };
                 private static readonly Dictionary<string, evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action>(VALUES);
                 public static evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action[] GetValues() {
                     return (evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.FailureAction.Action[]) VALUES.Clone();
@@ -340,21 +328,13 @@ namespace evteto.esx.settings.hosts.policies.apply {
         }
         public sealed class PreRemediationPowerAction : ApiEnumeration<evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction> {
             public enum Values {
-                _UNKNOWN,
-                DO_NOT_CHANGE_VMS_POWER_STATE,
-                POWER_OFF_VMS,
-                SUSPEND_VMS,
-                SUSPEND_VMS_TO_MEMORY
+                _UNKNOWN
             };
             private readonly Values enumValue;
             private PreRemediationPowerAction(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            public static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction DO_NOT_CHANGE_VMS_POWER_STATE = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction("DO_NOT_CHANGE_VMS_POWER_STATE", Values.DO_NOT_CHANGE_VMS_POWER_STATE);
-            public static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction POWER_OFF_VMS = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction("POWER_OFF_VMS", Values.POWER_OFF_VMS);
-            public static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction SUSPEND_VMS = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction("SUSPEND_VMS", Values.SUSPEND_VMS);
-            public static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction SUSPEND_VMS_TO_MEMORY = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction("SUSPEND_VMS_TO_MEMORY", Values.SUSPEND_VMS_TO_MEMORY);
-            private static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction[] VALUES = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction[] { DO_NOT_CHANGE_VMS_POWER_STATE, POWER_OFF_VMS, SUSPEND_VMS, SUSPEND_VMS_TO_MEMORY };
+            private static readonly evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction[] VALUES = new evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction[] { };
             private static readonly Dictionary<string, evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction>(VALUES);
             public static evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction[] GetValues() {
                 return (evteto.esx.settings.hosts.policies.apply.ResetInfoTypes.PreRemediationPowerAction[]) VALUES.Clone();

@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Nsx.Policy.Model
+{
+    /// <summary>
+    /// IpMacPair
+    /// </summary>
+    [DataContract(Name = "IpMacPair")]
+    public class IpMacPair : IEquatable<IpMacPair>, IValidatableObject
+    {
+        [JsonConstructorAttribute]
+        public IpMacPair()
+        {
+        }
+
+
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as IpMacPair);
+        }
+
+        public bool Equals(IpMacPair input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            return true;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+
+                return hashCode;
+            }
+        }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using EvteTo.Binding.OpenApi.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace LorvaRio.Nsx.Policy.Model
+{
+    /// <summary>
+    /// LBAppProfile
+    /// </summary>
+    [DataContract(Name = "LBAppProfile")]
+    public class LBAppProfile : IEquatable<LBAppProfile>, IValidatableObject
+    {
+        [JsonConstructorAttribute]
+        public LBAppProfile()
+        {
+        }
+        private ResourceTypeEnum _ResourceType;
+        private bool _flagResourceType;
+
+        [DataMember(Name = "resource_type", EmitDefaultValue = true)]
+        public virtual ResourceTypeEnum ResourceType
+        {
+            get { return _ResourceType; }
+            set
+            {
+                _ResourceType = value;
+                _flagResourceType = true;
+            }
+        }
+        public bool ShouldSerializeResourceType()
+        {
+            return _flagResourceType;
+        }
+
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum ResourceTypeEnum
+        {
+        }
+
+        public virtual string ToJson()
+        {
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as LBAppProfile);
+        }
+
+        public bool Equals(LBAppProfile input)
+        {
+            if (input == null)
+            {
+                return false;
+            }
+            return Equals(this.ResourceType, input.ResourceType);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.ResourceType != null)
+                    hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,114 @@
+// Stand-in for the vendor's PowerShell core error types (EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException):
+// the error every service of 044 throws (VimException), its server/client error kind (ViError), the category and
+// severity it carries. Written from the calls in 043 and 044; only the members they use.
+using System;
+
+namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
+{
+    public enum ErrorCategory
+    {
+        Argument,
+        ArgumentError,
+        ClientError,
+        ClientSide,
+        Configuration,
+        ConnectionError,
+        Default,
+        Fatal,
+        InputData,
+        InternalError,
+        InvalidArgument,
+        InvalidData,
+        InvalidOperation,
+        InvalidResult,
+        NotFound,
+        NotImplemented,
+        NotSpecified,
+        NotSupported,
+        ObjectManipulation,
+        ObjectNotFound,
+        OpenError,
+        OperationFailed,
+        OperationStopped,
+        OperationTimeout,
+        Other,
+        OutOfLimits,
+        PermissionDenied,
+        ResourceBusy,
+        ResourceNotFound,
+        ResourceUnavailable,
+        Security,
+        SecurityError,
+        Server,
+        SessionNotFound,
+        Transient,
+        Unknown,
+        WriteError
+    }
+
+    public enum VimExceptionSeverity
+    {
+        Breaking,
+        Critical,
+        CriticalError,
+        Error,
+        Fatal,
+        High,
+        Info,
+        Information,
+        Informational,
+        Major,
+        NonCritical,
+        NonRecoverable,
+        NonTerminating,
+        NotSpecified,
+        NotifyUser,
+        RequiresUserInteraction,
+        SevereWarning,
+        SoftWarning,
+        SystemError,
+        Terminating,
+        Warning
+    }
+
+    public class VimException : Exception
+    {
+        public VimException(string errorId, ErrorCategory category, string message,
+                            VimExceptionSeverity severity = VimExceptionSeverity.Error, object targetObject = null,
+                            Exception innerException = null, string details = null, string connectionId = null)
+            : base(message, innerException)
+        {
+            ErrorId = errorId;
+            ErrorCategory = category;
+            Severity = severity;
+            TargetObject = targetObject;
+            Details = details;
+            ConnectionId = connectionId;
+        }
+
+        public string ErrorId { get; set; }
+
+        public ErrorCategory ErrorCategory { get; set; }
+
+        public ErrorCategory Category => ErrorCategory;
+
+        public VimExceptionSeverity Severity { get; set; }
+
+        public object TargetObject { get; set; }
+
+        public string Details { get; set; }
+
+        public string ConnectionId { get; set; }
+    }
+
+    /// <summary>An error raised by a server call or by a check on the client side of one.</summary>
+    public class ViError : VimException
+    {
+        public ViError(string errorId, ErrorCategory category, string message,
+                       VimExceptionSeverity severity = VimExceptionSeverity.Error, object targetObject = null,
+                       Exception innerException = null, string details = null, string connectionId = null)
+            : base(errorId, category, message, severity, targetObject, innerException, details, connectionId)
+        {
+        }
+    }
+}
