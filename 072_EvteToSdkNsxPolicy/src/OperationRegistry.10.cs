@@ -1,4 +1,3 @@
-using EvteTo.Sdk.Reflection;
 
 using System;
 using System.Net.Http;

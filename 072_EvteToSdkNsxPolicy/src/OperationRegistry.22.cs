@@ -4,10 +4,7 @@ using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.VimAutomation.Sdk.Util10;
 using Newtonsoft.Json.Linq;
-using LorvaRio.Nsx.Policy.Api.Utilities;
 using LorvaRio.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Runtime.Commands.Types;
-using EvteTo.Sdk.Nsx.Policy.Types.Com.Evteto.Appdefense.Debugger;
 
 namespace EvteTo.Sdk.Nsx.Policy {
     public partial class OperationRegistry : IDisposable, IOperationRegistry {

@@ -1,7 +1,6 @@
 #pragma warning disable CS1591
 namespace EvteTo.Sdk.Nsx.Policy
 {
-   using LorvaRio.Common;
    using EvteTo.Binding.OpenApi.Client;
    using EvteTo.Sdk.Nsx.Policy.Api;
    using System;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Concurrent;
-using EvteTo.Sdk.Nsx.Policy.Internal;
 using EvteTo.Sdk.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Help;
 using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy
 
    using EvteTo.Binding.OpenApi;
    using EvteTo.Binding.OpenApi.Client;
-   using EvteTo.Binding.OpenApi.Server;
    using System.Management.Automation;
    using System.Net.Http;
 

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
 using LorvaRio.Nsx.Policy.Api;
-using LorvaRio.Nsx.Policy.Client;
 using EvteTo.Sdk.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy

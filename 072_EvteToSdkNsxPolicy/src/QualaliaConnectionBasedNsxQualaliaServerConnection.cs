@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Security;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Binding.OpenApi.Utility;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy {
     using EvteTo.Binding;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Client;
-    using EvteTo.Binding.OpenApi.TypeMapping;
     using LorvaRio.Nsx.Policy;
     using LorvaRio.Nsx.Policy.Api;
     using LorvaRio.Nsx.Policy.Model;

@@ -4,6 +4,7 @@ using Ixdavan.ConfigurationService.Driven.Ports.Platform;
 using Ixdavan.ConfigurationService.Driven.Ports.Platform.Models;
 using Ixdavan.ConfigurationService.Driving.Ports.Settings.Common;
 using Ixdavan.Infra.Storage.Configuration;
+using Ixdavan.Platform.PublicCloud.Interfaces.Aws;
 using Ixdavan.Storage.Factory;
 using Ixdavan.Zvm.Accessors.Vpg;
 using Ixdavan.Zvm.Accessors.Vra.Tracker;
@@ -19,12 +20,12 @@ namespace Ixdavan.ConfigurationService.Adapters.Platform.Aws
     public class AwsPlatformManager : IPlatformManager
     {
         private readonly ILogger<AwsPlatformManager> m_logger;
-        private readonly AwsStorageProxy m_storageProxy;
+        private readonly IAwsStorageProxy m_storageProxy;
 
-        public AwsPlatformManager(ILogger<AwsPlatformManager> logger, Ixdavan.Platform.PublicCloud.Interfaces.Aws.IAwsStorageProxy storageProxy)
+        public AwsPlatformManager(ILogger<AwsPlatformManager> logger, IAwsStorageProxy storageProxy)
         {
             m_logger = logger;
-            m_storageProxy = (AwsStorageProxy)storageProxy;
+            m_storageProxy = storageProxy;
         }
 
         public void ValidatePlatformConfiguration()

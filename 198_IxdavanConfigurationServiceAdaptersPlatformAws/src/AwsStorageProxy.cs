@@ -17,7 +17,7 @@ namespace Ixdavan.ConfigurationService.Adapters.Platform.Aws
             m_s3 = s3;
         }
 
-        /// <summary>Lists the buckets the credentials may see: fails when S3 refuses them.</summary>
+        /// <summary>Lists the buckets the credentials may see.</summary>
         public void ValidateAccess()
         {
             m_s3.ListBucketsAsync(new ListBucketsRequest()).GetAwaiter().GetResult();

@@ -91,7 +91,7 @@ namespace LorvaRio.Nsx.Policy.Api
                 // character, so a username with an empty password sends no Basic header. The
                 // credential is "username:password" in Base64. For example, username admin and
                 // password pw give "admin:pw", which is sent as "Basic YWRtaW46cHc=".
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (BearerToken) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -206,7 +206,7 @@ namespace LorvaRio.Nsx.Policy.Api
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (BearerToken) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -314,7 +314,7 @@ namespace LorvaRio.Nsx.Policy.Api
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (BearerToken) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -410,7 +410,7 @@ namespace LorvaRio.Nsx.Policy.Api
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (BearerToken) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -507,7 +507,7 @@ namespace LorvaRio.Nsx.Policy.Api
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (BearerToken) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -627,7 +627,7 @@ namespace LorvaRio.Nsx.Policy.Api
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (BearerToken) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -742,7 +742,7 @@ namespace LorvaRio.Nsx.Policy.Api
             // authentication (BasicAuth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (BearerToken) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))

@@ -272,7 +272,7 @@ namespace LorvaRio.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = this.Client.Get<Group>("/global-infra/domains/{domain-id}/groups/{group-id}", localVarRequestOptions, this.Configuration);
+            var localVarResponse = this.Client.Get<LorvaRio.Nsx.Policy.Model.Group>("/global-infra/domains/{domain-id}/groups/{group-id}", localVarRequestOptions, this.Configuration);
             // As with the other endpoints, only a non-null exception from the factory stops the
             // response from being returned.
             if (ExceptionFactory != null)
@@ -353,7 +353,7 @@ namespace LorvaRio.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + Configuration.AccessToken);
 
             // make the HTTP request
-            var localVarResponse = await this.AsynchronousClient.GetAsync<Group>("/global-infra/domains/{domain-id}/groups/{group-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Nsx.Policy.Model.Group>("/global-infra/domains/{domain-id}/groups/{group-id}", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
             // Cancellation and transport errors escape from the await above and never reach this
             // hook.
             if (ExceptionFactory != null)

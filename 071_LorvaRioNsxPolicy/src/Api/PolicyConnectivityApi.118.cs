@@ -72,7 +72,7 @@ namespace LorvaRio.Nsx.Policy.Api
                 // "x" gives "admin:x", which is sent as "Basic YWRtaW46eA==". This block runs only
                 // when the username is non-empty and the password is non-null with at least one
                 // character.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (oauth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -169,7 +169,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // For example, "admin" with "x" is encoded as "admin:x" and sent as "Basic
                 // YWRtaW46eA==". This needs a non-empty username and a non-empty password.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (oauth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -257,7 +257,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // The Basic credential is "username:password" in Base64. It is sent only when both
                 // parts are non-empty.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (oauth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -346,7 +346,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // The Basic credential is "username:password" in Base64. It is sent only when both
                 // parts are non-empty.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (oauth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -425,7 +425,7 @@ namespace LorvaRio.Nsx.Policy.Api
             // authentication (basic_auth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && (this.Configuration.Password.Length > 0))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (oauth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -505,7 +505,7 @@ namespace LorvaRio.Nsx.Policy.Api
             // authentication (basic_auth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && (this.Configuration.Password.Length > 0))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (oauth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -601,7 +601,7 @@ namespace LorvaRio.Nsx.Policy.Api
             // authentication (basic_auth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && (this.Configuration.Password.Length > 0))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (oauth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -701,7 +701,7 @@ namespace LorvaRio.Nsx.Policy.Api
             // authentication (basic_auth) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && (this.Configuration.Password.Length > 0))
             {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (oauth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))

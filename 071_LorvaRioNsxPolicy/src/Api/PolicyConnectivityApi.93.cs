@@ -75,7 +75,7 @@ namespace LorvaRio.Nsx.Policy.Api{
                 // Basic credentials are sent only when the user name is non-empty and the password
                 // has a length above zero. The value is Base64 of user:password. For example, user
                 // admin with password pw gives the header Basic YWRtaW46cHc=.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (Bearer) required
             // oauth required
@@ -223,7 +223,7 @@ namespace LorvaRio.Nsx.Policy.Api{
             {
                 // The Basic header needs both a non-empty user name and a password of length above
                 // zero. The value is Base64 of user:password.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (Bearer) required
             // oauth required
@@ -353,7 +353,7 @@ namespace LorvaRio.Nsx.Policy.Api{
             {
                 // The Basic header is added only when both the user name and the password are
                 // non-empty. The value is Base64 of user:password.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (Bearer) required
             // oauth required
@@ -487,7 +487,7 @@ namespace LorvaRio.Nsx.Policy.Api{
             {
                 // Basic needs both a non-empty user name and a non-empty password. The value is
                 // Base64 of user:password.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (Bearer) required
             // oauth required
@@ -618,7 +618,7 @@ namespace LorvaRio.Nsx.Policy.Api{
             {
                 // This is added only when both parts of the credentials are non-empty. The value
                 // is Base64 of user:password.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (Bearer) required
             // oauth required

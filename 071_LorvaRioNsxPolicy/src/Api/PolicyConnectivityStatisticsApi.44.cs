@@ -79,7 +79,7 @@ namespace LorvaRio.Nsx.Policy.Api
                 // is turned back into a plain string only to build "username:password", which is
                 // then Base64-encoded. For example, username "admin" and password "x" give "Basic
                 // YWRtaW46eA==".
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (SessionAuthentication) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -243,7 +243,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // Basic is attached only with a non-empty username and a non-empty password. The
                 // plain password exists only inside this concatenation before encoding.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (SessionAuthentication) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -387,7 +387,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // Requires both username and password to be non-empty. The credentials are joined
                 // with a colon before encoding.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (SessionAuthentication) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -529,7 +529,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // Same rule as the other variants: both username and password must be non-empty.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (SessionAuthentication) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -650,7 +650,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // Basic needs a non-empty username and a non-empty password. An empty password
                 // skips it entirely.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (SessionAuthentication) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -748,7 +748,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // Requires a non-empty username and a non-empty password.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (SessionAuthentication) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))

@@ -138,5 +138,10 @@ namespace LorvaRio.Nsx.Policy.Api
             // after construction.
             return this.Configuration.BasePath;
         }
+
+        private static string ConvertSecureStringToString(System.Security.SecureString secureString)
+        {
+            return EvteTo.Binding.OpenApi.Client.SecureStringHelper.ConvertSecureStringToString(secureString);
+        }
     }
 }

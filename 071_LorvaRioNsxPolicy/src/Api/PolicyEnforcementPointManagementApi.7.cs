@@ -94,7 +94,7 @@ namespace LorvaRio.Nsx.Policy.Api
                 // with password "pw" gives "admin:pw", which becomes "Basic YWRtaW46cHc=". The
                 // plain password text exists only inside this expression. The guard needs a
                 // non-empty username and a non-null password with length above zero.
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2AccessCode) required
             // oauth required
@@ -201,7 +201,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // Same Basic encoding as the other methods: Base64 of "username:password".
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2AccessCode) required
             // oauth required
@@ -301,7 +301,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // Basic header from the username and the SecureString password converted to text.
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2AccessCode) required
             // oauth required
@@ -404,7 +404,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // Basic credentials in Base64, built only when both username and password are set.
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2AccessCode) required
             // oauth required
@@ -507,7 +507,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // Basic header from the username and password.
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2AccessCode) required
             // oauth required
@@ -617,7 +617,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // Basic header.
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2AccessCode) required
             // oauth required
@@ -726,7 +726,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // Basic header.
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2AccessCode) required
             // oauth required

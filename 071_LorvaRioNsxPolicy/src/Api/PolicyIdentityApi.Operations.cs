@@ -362,20 +362,12 @@ namespace LorvaRio.Nsx.Policy.Api
             return localVarResponse;
         }
 
-        public Models.DirectoryLdapServerStatus VerifyFirewallIdentityStoreLdapServer(string action, Models.DirectoryLdapServer directoryLdapServer, string enforcementPointPath = default)
-        {
-            var localVarResponse = VerifyFirewallIdentityStoreLdapServerWithHttpInfo(action, directoryLdapServer, enforcementPointPath);
-            return localVarResponse.Data;
-        }
 
-        public ApiResponse<Models.DirectoryLdapServerStatus> VerifyFirewallIdentityStoreLdapServerWithHttpInfo(string action, Models.DirectoryLdapServer directoryLdapServer, string enforcementPointPath = default)
+        public async System.Threading.Tasks.Task<ApiResponse<LorvaRio.Nsx.Policy.Model.DirectoryDomainSyncStats>> GetFirewallIdentityStoreSyncStatsWithHttpInfoAsync(string firewallIdentityStoreId, string enforcementPointPath = null, System.Threading.CancellationToken cancellationToken = default(CancellationToken))
         {
-            // verify the required parameter 'action' is set
-            if (action == null)
-                throw new ApiException(400, "Missing required parameter 'action' when calling PolicyIdentityApi->VerifyFirewallIdentityStoreLdapServer");
-            // verify the required parameter 'directoryLdapServer' is set
-            if (directoryLdapServer == null)
-                throw new ApiException(400, "Missing required parameter 'directoryLdapServer' when calling PolicyIdentityApi->VerifyFirewallIdentityStoreLdapServer");
+            // verify the required parameter 'firewallIdentityStoreId' is set
+            if (firewallIdentityStoreId == null)
+                throw new ApiException(400, "Missing required parameter 'firewallIdentityStoreId' when calling PolicyIdentityApi->GetFirewallIdentityStoreSyncStats");
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
@@ -392,11 +384,7 @@ namespace LorvaRio.Nsx.Policy.Api
             var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
 
-            if (action != null)
-            {
-                localVarRequestOptions.QueryParameters.Add(EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToMultiMap("", "action", action));
-            }
-            localVarRequestOptions.Data = directoryLdapServer;
+            localVarRequestOptions.PathParameters.Add("firewall-identity-store-id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(firewallIdentityStoreId, null)); // path parameter
             if (enforcementPointPath != null)
             {
                 localVarRequestOptions.QueryParameters.Add(EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToMultiMap("", "enforcement_point_path", enforcementPointPath));
@@ -416,80 +404,16 @@ namespace LorvaRio.Nsx.Policy.Api
                 localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
             }
 
-            var localVarResponse = this.Client.Post<Models.DirectoryLdapServerStatus>("/infra/firewall-identity-store-ldap-server", localVarRequestOptions, this.Configuration);
+            var localVarResponse = await this.AsynchronousClient.GetAsync<LorvaRio.Nsx.Policy.Model.DirectoryDomainSyncStats>("/infra/firewall-identity-stores/{firewall-identity-store-id}/sync-stats", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
 
             if (this.ExceptionFactory != null)
             {
-                Exception _exception = this.ExceptionFactory("VerifyFirewallIdentityStoreLdapServer", localVarResponse);
+                Exception _exception = this.ExceptionFactory("GetFirewallIdentityStoreSyncStats", localVarResponse);
                 if (_exception != null) throw _exception;
             }
 
             return localVarResponse;
         }
 
-        public Models.DirectoryLdapServerStatus VerifyFirewallIdentityStoreLdapServer(string action, Models.DirectoryLdapServer directoryLdapServer, string enforcementPointPath = default)
-        {
-            var localVarResponse = VerifyFirewallIdentityStoreLdapServerWithHttpInfo(action, directoryLdapServer, enforcementPointPath);
-            return localVarResponse.Data;
-        }
-
-        public ApiResponse<Models.DirectoryLdapServerStatus> VerifyFirewallIdentityStoreLdapServerWithHttpInfo(string action, Models.DirectoryLdapServer directoryLdapServer, string enforcementPointPath = default)
-        {
-            // verify the required parameter 'action' is set
-            if (action == null)
-                throw new ApiException(400, "Missing required parameter 'action' when calling PolicyIdentityApi->VerifyFirewallIdentityStoreLdapServer");
-            // verify the required parameter 'directoryLdapServer' is set
-            if (directoryLdapServer == null)
-                throw new ApiException(400, "Missing required parameter 'directoryLdapServer' when calling PolicyIdentityApi->VerifyFirewallIdentityStoreLdapServer");
-            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
-
-            String[] _contentTypes = new String[] {
-                "application/json"
-            };
-
-            String[] _accepts = new String[] {
-                "application/json"
-            };
-
-            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
-            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
-
-            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
-            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
-
-            if (action != null)
-            {
-                localVarRequestOptions.QueryParameters.Add(EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToMultiMap("", "action", action));
-            }
-            localVarRequestOptions.Data = directoryLdapServer;
-            if (enforcementPointPath != null)
-            {
-                localVarRequestOptions.QueryParameters.Add(EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToMultiMap("", "enforcement_point_path", enforcementPointPath));
-            }
-
-
-            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
-            {
-                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
-            }
-            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
-            {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
-            }
-            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
-            {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
-            }
-
-            var localVarResponse = this.Client.Post<Models.DirectoryLdapServerStatus>("/infra/firewall-identity-store-ldap-server", localVarRequestOptions, this.Configuration);
-
-            if (this.ExceptionFactory != null)
-            {
-                Exception _exception = this.ExceptionFactory("VerifyFirewallIdentityStoreLdapServer", localVarResponse);
-                if (_exception != null) throw _exception;
-            }
-
-            return localVarResponse;
-        }
     }
 }

@@ -76,7 +76,7 @@ namespace LorvaRio.Nsx.Policy.Api {
                 // the separator, so a colon inside the username cannot be told apart from it. If
                 // either the username or the password is empty, this block is skipped and no Basic
                 // header is sent.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken)) {
@@ -185,7 +185,7 @@ namespace LorvaRio.Nsx.Policy.Api {
             }
             // authentication (Basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken)) {
@@ -269,7 +269,7 @@ namespace LorvaRio.Nsx.Policy.Api {
             }
             // authentication (Basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken)) {
@@ -366,7 +366,7 @@ namespace LorvaRio.Nsx.Policy.Api {
             }
             // authentication (Basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken)) {
@@ -447,7 +447,7 @@ namespace LorvaRio.Nsx.Policy.Api {
             }
             // authentication (Basic) required
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0) {
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken)) {

@@ -141,7 +141,7 @@ namespace LorvaRio.Nsx.Policy.Api
                 // This header is added only when both the username and the password are non-empty.
                 // For example, "admin" and "pw" give "admin:pw", which is sent as "Basic
                 // YWRtaW46cHc=". The password is turned into a plain string to build it.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             // oauth required
@@ -264,7 +264,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // Basic credentials are used only when both the username and the password are
                 // non-empty. A username without a password adds nothing.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             // oauth required
@@ -387,7 +387,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // Basic credentials are encoded as "username:password" in Base64. A colon in the
                 // username would shift where the server splits the pair.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             // oauth required
@@ -548,7 +548,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // This header needs both a non-empty username and a non-empty password. If either
                 // is missing, no Basic header is added.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             // oauth required
@@ -706,7 +706,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
             {
                 // Basic credentials need both parts to be non-empty.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             // oauth required
@@ -810,7 +810,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // Both the username and the password must be non-empty for this header to be
                 // added.
-                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             // oauth required

@@ -69,7 +69,7 @@ namespace LorvaRio.Nsx.Policy.Api
                 // Base64-encoded. For example, "admin:pw" becomes "Basic YWRtaW46cHc=". The
                 // password is turned into a plain string to build this header. The block runs only
                 // when the user name is non-empty and the password has at least one character.
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -176,7 +176,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // Same Basic credential format as the other calls, for example "admin:pw" becomes
                 // "YWRtaW46cHc=".
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -277,7 +277,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // Same Basic format, "user:password" Base64-encoded, and sent only when both parts
                 // are non-empty.
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -374,7 +374,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null) && this.Configuration.Password.Length > 0)
             {
                 // Same "user:password" Base64 scheme. An empty password skips Basic entirely.
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -474,7 +474,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null) && this.Configuration.Password.Length > 0)
             {
                 // Same Basic scheme, for example "admin:pw" becomes "Basic YWRtaW46cHc=".
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -579,7 +579,7 @@ namespace LorvaRio.Nsx.Policy.Api
             if (!String.IsNullOrEmpty(this.Configuration.Username) && (this.Configuration.Password != null) && this.Configuration.Password.Length > 0)
             {
                 // Same "user:password" Base64 encoding as the other calls.
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
@@ -684,7 +684,7 @@ namespace LorvaRio.Nsx.Policy.Api
             {
                 // Basic credentials go in only when both the user name and the password are
                 // non-empty.
-                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + this.ConvertSecureStringToString(this.Configuration.Password)));
+                requestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
             }
             // authentication (OAuth2) required
             if (!String.IsNullOrEmpty(this.Configuration.AccessToken))

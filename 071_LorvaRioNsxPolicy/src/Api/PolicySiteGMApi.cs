@@ -19,7 +19,7 @@ namespace LorvaRio.Nsx.Policy.Api {
         /// using HttpClient
         /// </summary>
         public PolicySiteGMApi(HttpClient client, HttpClientHandler handler = null) :
-            this(client, null, handler) {
+            this(client, (string) null, handler) {
         }
 
         /// <summary>

@@ -433,7 +433,7 @@ namespace LorvaRio.Nsx.Policy.Model
             if(_flagSaLifeTime && SaLifeTime > (long)31536000)
             {
                 // The upper bound is 31536000 seconds, which is 365 × 86400, one year.
-                yield return new ValidationResult("Invalid value for SaLifeTime, must be a value less than or equal to 31536000.", new[] { "SaLifeTime" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SaLifeTime, must be a value less than or equal to 31536000.", new[] { "SaLifeTime" });
             }
 
             // SaLifeTime (long) minimum
@@ -441,7 +441,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // The lower bound is 21600 seconds, six hours; an unassigned lifetime is never
                 // checked, but an explicit 0 fails.
-                yield return new ValidationResult("Invalid value for SaLifeTime, must be a value greater than or equal to 21600.", new[] { "SaLifeTime" });
+                yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for SaLifeTime, must be a value greater than or equal to 21600.", new[] { "SaLifeTime" });
             }
 
             // At most one lifetime error can be produced, since a value cannot be both above the

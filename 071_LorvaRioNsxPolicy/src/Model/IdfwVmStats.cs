@@ -9,7 +9,6 @@
 
         using EvteTo.Binding.OpenApi.Model;
         using EvteTo.Binding.OpenApi.Model.Validation;
-        using ValidationResult = EvteTo.Binding.OpenApi.Model.Validation.ValidationResult;
 
 
         namespace LorvaRio.Nsx.Policy.Model {

@@ -19,8 +19,28 @@ namespace LorvaRio.Nsx.Policy.Model
         public L2VPNSessionPeerConfigPerEP()
         {
         }
+        private ResourceTypeEnum _ResourceType;
+        private bool _flagResourceType;
 
+        [DataMember(Name = "resource_type", EmitDefaultValue = true)]
+        public virtual ResourceTypeEnum ResourceType
+        {
+            get { return _ResourceType; }
+            set
+            {
+                _ResourceType = value;
+                _flagResourceType = true;
+            }
+        }
+        public bool ShouldSerializeResourceType()
+        {
+            return _flagResourceType;
+        }
 
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum ResourceTypeEnum
+        {
+        }
 
         public virtual string ToJson()
         {
@@ -38,7 +58,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return Equals(this.ResourceType, input.ResourceType);
         }
 
         public override int GetHashCode()
@@ -46,7 +66,8 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.ResourceType != null)
+                    hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 return hashCode;
             }
         }

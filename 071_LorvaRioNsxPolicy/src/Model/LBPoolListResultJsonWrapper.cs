@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using static EvteTo.Binding.OpenApi.Sdk.Core.SdkHelper;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

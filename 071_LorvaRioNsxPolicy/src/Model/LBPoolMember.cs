@@ -7,7 +7,6 @@ using JsonSubTypes;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
-using static EvteTo.Binding.OpenApi.Sdk.Core.SdkHelper;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

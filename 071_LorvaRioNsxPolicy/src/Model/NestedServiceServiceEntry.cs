@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Path = EvteTo.Binding.OpenApi.Channel.Http.Path;
 using JsonSubTypes;
 namespace LorvaRio.Nsx.Policy.Model {
     /// <summary>

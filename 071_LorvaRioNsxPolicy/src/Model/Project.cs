@@ -311,7 +311,7 @@ namespace LorvaRio.Nsx.Policy.Model
                      // a length of 9 or more yields an error.
                      if ( _flagShortId && (this.ShortId != null && this.ShortId.Length > 8))
             {
-                    yield return new ValidationResult("Invalid value for ShortId, length must be less than 8.", new [] { "ShortId" });
+                    yield return new EvteTo.Binding.OpenApi.Model.Validation.ValidationResult("Invalid value for ShortId, length must be less than 8.", new [] { "ShortId" });
             }
 
 

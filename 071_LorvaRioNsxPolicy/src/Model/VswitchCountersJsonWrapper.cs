@@ -34,49 +34,41 @@ namespace LorvaRio.Nsx.Policy.Model
         public override long UnknownUnicastRxUplinkPkts
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override long UnknownUnicastTxUplinkPkts
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override long VlanTagMismatchRx
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override long VlanTagMismatchRxMcast
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override long VlanTagMismatchTx
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override long VlanTagMismatchTxMcast
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override long VniTagMismatchTx
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         public override long VniTagMismatchTxMcast
         {
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
-            set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
         /// <summary>

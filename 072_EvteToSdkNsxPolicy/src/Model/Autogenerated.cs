@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// pipeline. Both parameters are mandatory, so the PowerShell binder stops the command before
     /// ProcessRecord if either is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSslModeSelectionAction", ConfirmImpact =ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBSslModeSelectionAction", ConfirmImpact =ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBSslModeSelectionAction))]
     public class InitializeLBSslModeSelectionAction : PSCmdlet {
         private LorvaRio.Nsx.Policy.Model.LBRuleAction.TypeEnum _Type;
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an SSL profile. Every parameter is optional, so a call with no arguments still yields
     /// an object, as long as Validate accepts its defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSslProfile", ConfirmImpact =ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBSslProfile", ConfirmImpact =ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBSslProfile))]
     public class InitializeLBSslProfile : PSCmdlet {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;
@@ -224,7 +224,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an SNI match condition for a load-balancer rule. Type and Sni are mandatory. Inverse,
     /// CaseSensitive and MatchType fall back to the object's defaults when omitted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSslSniCondition", ConfirmImpact =ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBSslSniCondition", ConfirmImpact =ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBSslSniCondition))]
     public class InitializeLBSslSniCondition : PSCmdlet {
         private bool _Inverse;
@@ -323,7 +323,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a statistics counter object. Both counters are optional longs. No range check happens
     /// here, so negative values reach Validate unchanged.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBStatisticsCounter", ConfirmImpact =ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBStatisticsCounter", ConfirmImpact =ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBStatisticsCounter))]
     public class InitializeLBStatisticsCounter : PSCmdlet {
         private long _DroppedPacketsByAccessList;
@@ -375,7 +375,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a TCP header condition. SourcePort is taken as a string, so any range or format rule
     /// on it is enforced only by Validate, not by parameter binding.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBTcpHeaderCondition", ConfirmImpact =ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBTcpHeaderCondition", ConfirmImpact =ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBTcpHeaderCondition))]
     public class InitializeLBTcpHeaderCondition : PSCmdlet {
         private bool _Inverse;
@@ -440,7 +440,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a TCP health monitor profile. ResourceType is the only mandatory parameter. All
     /// timing, port and payload settings keep the object's defaults unless given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBTcpMonitorProfile", ConfirmImpact =ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBTcpMonitorProfile", ConfirmImpact =ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBTcpMonitorProfile))]
     public class InitializeLBTcpMonitorProfile : PSCmdlet {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

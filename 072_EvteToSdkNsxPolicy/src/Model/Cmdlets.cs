@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.IO;
     using Microsoft.CSharp.RuntimeBinder;
-    using com.evteto.nsx_policy;
-    using com.evteto.nsx_policy.model;
     using LorvaRio.Nsx.Policy;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     [Cmdlet(VerbsData.Initialize,"RoleAssignmentPermissionConfig",
@@ -82,8 +80,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.IO;
     using Microsoft.CSharp.RuntimeBinder;
-    using com.evteto.nsx_policy;
-    using com.evteto.nsx_policy.model;
     using LorvaRio.Nsx.Policy;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     [Cmdlet(VerbsData.Initialize,"RoleBinding",
@@ -319,8 +315,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.IO;
     using Microsoft.CSharp.RuntimeBinder;
-    using com.evteto.nsx_policy;
-    using com.evteto.nsx_policy.model;
     using LorvaRio.Nsx.Policy;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     [Cmdlet(VerbsData.Initialize,"RolesForPath",
@@ -421,8 +415,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.IO;
     using Microsoft.CSharp.RuntimeBinder;
-    using com.evteto.nsx_policy;
-    using com.evteto.nsx_policy.model;
     using LorvaRio.Nsx.Policy;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     [Cmdlet(VerbsData.Initialize,"RoleWithFeatures",
@@ -602,8 +594,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.IO;
     using Microsoft.CSharp.RuntimeBinder;
-    using com.evteto.nsx_policy;
-    using com.evteto.nsx_policy.model;
     using LorvaRio.Nsx.Policy;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     [Cmdlet(VerbsData.Initialize,"RouteAdvertisementRule",
@@ -738,8 +728,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.IO;
     using Microsoft.CSharp.RuntimeBinder;
-    using com.evteto.nsx_policy;
-    using com.evteto.nsx_policy.model;
     using LorvaRio.Nsx.Policy;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     [Cmdlet(VerbsData.Initialize,"RouteAggregationEntry",

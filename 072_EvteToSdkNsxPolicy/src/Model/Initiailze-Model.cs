@@ -2,7 +2,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.ComponentModel;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Util10Ps.Support;
 
     /// <summary>
     /// Initializes an instance of <c>TransportNodeVtepRecoveryRequest</c>.

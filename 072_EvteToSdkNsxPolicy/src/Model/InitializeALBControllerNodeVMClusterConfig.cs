@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an ALBControllerNodeVMClusterConfig from its parameters, validates it and
     /// writes it to the pipeline. It sends nothing to any server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBControllerNodeVMClusterConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBControllerNodeVMClusterConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig))]
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds the base placement config, holding only PlacementType. It goes through
     /// the same set, validate and write steps as the other cmdlets here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBControllerNodeVMDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBControllerNodeVMDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ALBControllerNodeVMDeploymentConfig))]
 
     /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an ALBControllerNodeVMDeploymentRequest. It combines the managed-resource
     /// fields with the deployment config, form factor, SDDC manager and user settings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBControllerNodeVMDeploymentRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBControllerNodeVMDeploymentRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest))]
 
     /// <summary>

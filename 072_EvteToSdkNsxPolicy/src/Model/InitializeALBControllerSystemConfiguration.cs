@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an ALBControllerSystemConfiguration from optional backup, DNS and NTP
     /// settings.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBControllerSystemConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBControllerSystemConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ALBControllerSystemConfiguration))]
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an ALBControllerUserCredential from a username, a credential type and an
     /// optional password.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ALBControllerUserCredential", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ALBControllerUserCredential", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ALBControllerUserCredential))]
 
     /// <summary>

@@ -5,13 +5,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Helpers;
-    using LorvaRio.Nsx.Policy.Model.Validation;
 
     ///<summary>
     ///initialize the object of ALGTypeServiceEntry
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, @"ALGTypeServiceEntry", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"ALGTypeServiceEntry", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof (LorvaRio.Nsx.Policy.Model.ALGTypeServiceEntry))]
     public class InitializeALGTypeServiceEntry : PSCmdlet
     {

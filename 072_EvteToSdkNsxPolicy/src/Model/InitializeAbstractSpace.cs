@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Types;
-using EvteTo.Binding.OpenApi.Utility;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one AbstractSpace from whichever parameters were bound. Every parameter is optional,
     /// so an empty object reaches validation when nothing is given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AbstractSpace")]
+    [Cmdlet(VerbsData.Initialize, "AbstractSpace")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.AbstractSpace))]
     public class InitializeAbstractSpace : PSCmdlet
     {

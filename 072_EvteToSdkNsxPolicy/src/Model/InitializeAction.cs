@@ -2,14 +2,13 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Types;
-using EvteTo.Binding.OpenApi.Utility;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Builds one Action whose only field is the mandatory ResourceType.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Action")]
+    [Cmdlet(VerbsData.Initialize, "Action")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Action))]
     public class InitializeAction : PSCmdlet
     {

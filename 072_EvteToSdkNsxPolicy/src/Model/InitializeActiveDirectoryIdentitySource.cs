@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Types;
-using EvteTo.Binding.OpenApi.Utility;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ActiveDirectoryIdentitySource. ResourceType, BaseDn and DomainName are mandatory,
     /// and the binder refuses null or empty strings for them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ActiveDirectoryIdentitySource")]
+    [Cmdlet(VerbsData.Initialize, "ActiveDirectoryIdentitySource")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ActiveDirectoryIdentitySource))]
     public class InitializeActiveDirectoryIdentitySource : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Types;
-using EvteTo.Binding.OpenApi.Utility;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one AddALBControllerNodeVMInfo from the bound parameters, validates it and writes it
     /// to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AddALBControllerNodeVMInfo")]
+    [Cmdlet(VerbsData.Initialize, "AddALBControllerNodeVMInfo")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.AddALBControllerNodeVMInfo))]
     public class InitializeAddALBControllerNodeVMInfo : PSCmdlet
     {

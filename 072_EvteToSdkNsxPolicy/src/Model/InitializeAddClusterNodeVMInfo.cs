@@ -2,14 +2,13 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Types;
-using EvteTo.Binding.OpenApi.Utility;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Builds one AddClusterNodeVMInfo from the bound parameters, validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AddClusterNodeVMInfo")]
+    [Cmdlet(VerbsData.Initialize, "AddClusterNodeVMInfo")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.AddClusterNodeVMInfo))]
     public class InitializeAddClusterNodeVMInfo : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Types;
-using EvteTo.Binding.OpenApi.Utility;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one AdvanceClusterRestoreInput from the bound Resources list, validates it and writes
     /// it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AdvanceClusterRestoreInput")]
+    [Cmdlet(VerbsData.Initialize, "AdvanceClusterRestoreInput")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.AdvanceClusterRestoreInput))]
     public class InitializeAdvanceClusterRestoreInput : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Types;
-using EvteTo.Binding.OpenApi.Utility;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one AdvanceClusterRestoreRequest, whose Data items can come from
     /// Initialize-AdvanceClusterRestoreInput.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AdvanceClusterRestoreRequest")]
+    [Cmdlet(VerbsData.Initialize, "AdvanceClusterRestoreRequest")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.AdvanceClusterRestoreRequest))]
     public class InitializeAdvanceClusterRestoreRequest : PSCmdlet
     {

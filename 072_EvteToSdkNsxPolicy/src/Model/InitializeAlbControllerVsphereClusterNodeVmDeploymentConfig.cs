@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds the vSphere cluster form of the node VM deployment config. It sets the
     /// inherited PlacementType along with the vSphere placement and network fields.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AlbControllerVsphereClusterNodeVmDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AlbControllerVsphereClusterNodeVmDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.AlbControllerVsphereClusterNodeVmDeploymentConfig))]
 
     /// <summary>

@@ -4,13 +4,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Helpers;
-    using LorvaRio.Nsx.Policy.Model.Validation;
 
     ///<summary>
     ///initialize the object of AntreaTraceflowIcmpEchoRequestHeader
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, @"AntreaTraceflowIcmpEchoRequestHeader", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"AntreaTraceflowIcmpEchoRequestHeader", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof (LorvaRio.Nsx.Policy.Model.AntreaTraceflowIcmpEchoRequestHeader))]
     public class InitializeAntreaTraceflowIcmpEchoRequestHeader : PSCmdlet
     {

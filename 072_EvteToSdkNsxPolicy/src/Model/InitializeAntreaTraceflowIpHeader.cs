@@ -4,13 +4,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Helpers;
-    using LorvaRio.Nsx.Policy.Model.Validation;
 
     ///<summary>
     ///initialize the object of AntreaTraceflowIpHeader
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, @"AntreaTraceflowIpHeader", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"AntreaTraceflowIpHeader", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof (LorvaRio.Nsx.Policy.Model.AntreaTraceflowIpHeader))]
     public class InitializeAntreaTraceflowIpHeader : PSCmdlet
     {

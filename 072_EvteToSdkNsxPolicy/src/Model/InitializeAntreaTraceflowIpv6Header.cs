@@ -4,13 +4,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Helpers;
-    using LorvaRio.Nsx.Policy.Model.Validation;
 
     ///<summary>
     ///initialize the object of AntreaTraceflowIpv6Header
     ///</summary>
-    [Cmdlet(VerbsCommon.Initialize, @"AntreaTraceflowIpv6Header", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, @"AntreaTraceflowIpv6Header", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof (LorvaRio.Nsx.Policy.Model.AntreaTraceflowIpv6Header))]
     public class InitializeAntreaTraceflowIpv6Header : PSCmdlet
     {

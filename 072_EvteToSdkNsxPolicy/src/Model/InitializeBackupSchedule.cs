@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Web;
 using Newtonsoft.Json;
 using EvteTo.Sdk;
-using EvteTo.Binding.OpenApi.Client.ClientRuntime;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.VimAutomation.Sdk.Util10.CmdLets;
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initializes the LorvaRio.Nsx.Policy.Model.BackupSchedule object
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "BackupSchedule",
+    [CmdletAttribute(VerbsData.Initialize, "BackupSchedule",
       ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.BackupSchedule))]
     public class InitializeBackupSchedule : PSCmdlet

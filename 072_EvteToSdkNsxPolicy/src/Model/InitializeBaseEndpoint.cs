@@ -6,7 +6,6 @@ using System.Management.Automation;
 using System.Web;
 using Newtonsoft.Json;
 using EvteTo.Sdk;
-using EvteTo.Binding.OpenApi.Client.ClientRuntime;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.VimAutomation.Sdk.Util10.CmdLets;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initializes the LorvaRio.Nsx.Policy.Model.BaseEndpoint object
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "BaseEndpoint",
+    [CmdletAttribute(VerbsData.Initialize, "BaseEndpoint",
       ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.BaseEndpoint))]
     public class InitializeBaseEndpoint : PSCmdlet

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// passed as a string, but using type accelerators. For example, to initialize a AlbPoolMember object, pass the following
     /// string "'{"id": "pool1"}' | ConvertTo-Json | ConvertFrom-JSON".
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "BasePolicyServiceInstance")]
+    [Cmdlet(VerbsData.Initialize, "BasePolicyServiceInstance")]
     [OutputType(typeof(BasePolicyServiceInstance))]
     public class InitializeBasePolicyServiceInstance : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// passed as a string, but using type accelerators. For example, to initialize a AlbPoolMember object, pass the following
     /// string "'{"id": "pool1"}' | ConvertTo-Json | ConvertFrom-JSON".
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "BaseRule")]
+    [Cmdlet(VerbsData.Initialize, "BaseRule")]
     [OutputType(typeof(BaseRule))]
     public class InitializeBaseRule : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// passed as a string, but using type accelerators. For example, to initialize a AlbPoolMember object, pass the following
     /// string "'{"id": "pool1"}' | ConvertTo-Json | ConvertFrom-JSON".
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "BatchRequestItem")]
+    [Cmdlet(VerbsData.Initialize, "BatchRequestItem")]
     [OutputType(typeof(BatchRequestItem))]
     public class InitializeBatchRequestItem : PSCmdlet
     {

@@ -5,11 +5,8 @@ using System.Management.Automation;
 using System.Security;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Enum;
-using EvteTo.Binding.OpenApi.Exception;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
 using LorvaRio.Nsx.Policy.Model;
 using static EvteTo.Binding.OpenApi.Enum.HttpMethod;
 
@@ -19,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// the pipeline. Only PartnerServiceName is mandatory; every other property stays at the
     /// model's default unless the caller binds it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ByodPolicyServiceInstance",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ByodPolicyServiceInstance",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ByodPolicyServiceInstance))]
     public class InitializeByodPolicyServiceInstance : PSCmdlet {
         /// <summary>

@@ -5,11 +5,8 @@ using System.Management.Automation;
 using System.Security;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Enum;
-using EvteTo.Binding.OpenApi.Exception;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
 using LorvaRio.Nsx.Policy.Model;
 using static EvteTo.Binding.OpenApi.Enum.HttpMethod;
 
@@ -18,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a CaBundle, validates it and outputs it. PemEncoded is the only mandatory parameter;
     /// the common resource properties are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"CaBundle",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"CaBundle",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CaBundle))]
     public class InitializeCaBundle : PSCmdlet {
         private SelfResourceLink _Self;

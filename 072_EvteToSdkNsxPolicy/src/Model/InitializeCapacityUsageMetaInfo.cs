@@ -5,11 +5,8 @@ using System.Management.Automation;
 using System.Security;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Enum;
-using EvteTo.Binding.OpenApi.Exception;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
 using LorvaRio.Nsx.Policy.Model;
 using static EvteTo.Binding.OpenApi.Enum.HttpMethod;
 
@@ -18,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds CapacityUsageMetaInfo from three mandatory values. All flags are always set when
     /// ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"CapacityUsageMetaInfo",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"CapacityUsageMetaInfo",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CapacityUsageMetaInfo))]
     public class InitializeCapacityUsageMetaInfo : PSCmdlet {
         /// <summary>

@@ -5,11 +5,8 @@ using System.Management.Automation;
 using System.Security;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Enum;
-using EvteTo.Binding.OpenApi.Exception;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
 using LorvaRio.Nsx.Policy.Model;
 using static EvteTo.Binding.OpenApi.Enum.HttpMethod;
 
@@ -18,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// This command takes no parameters. It creates a CheckpointCounter with its constructor
     /// defaults and still runs validation before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"CheckpointCounter",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"CheckpointCounter",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CheckpointCounter))]
     public class InitializeCheckpointCounter : PSCmdlet {
         protected override void ProcessRecord() {

@@ -5,11 +5,8 @@ using System.Management.Automation;
 using System.Security;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Enum;
-using EvteTo.Binding.OpenApi.Exception;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime;
 using LorvaRio.Nsx.Policy.Model;
 using static EvteTo.Binding.OpenApi.Enum.HttpMethod;
 
@@ -18,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// This command takes no parameters. It outputs a CheckpointCounterResult in its default state,
     /// once that state passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"CheckpointCounterResult",ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"CheckpointCounterResult",ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CheckpointCounterResult))]
     public class InitializeCheckpointCounterResult : PSCmdlet {
         protected override void ProcessRecord() {

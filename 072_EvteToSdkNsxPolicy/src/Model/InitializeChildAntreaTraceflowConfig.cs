@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one ChildAntreaTraceflowConfig from its parameters, validates it, and
     /// writes it to the pipeline; it sends nothing to a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ChildAntreaTraceflowConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ChildAntreaTraceflowConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {
   typeof (LorvaRio.Nsx.Policy.Model.ChildAntreaTraceflowConfig)})]
     public class InitializeChildAntreaTraceflowConfig : PSCmdlet

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one ChildBfdProfile from its parameters, validates it, and writes it out;
     /// only local object construction happens here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ChildBfdProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ChildBfdProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {
   typeof (LorvaRio.Nsx.Policy.Model.ChildBfdProfile)})]
     public class InitializeChildBfdProfile : PSCmdlet

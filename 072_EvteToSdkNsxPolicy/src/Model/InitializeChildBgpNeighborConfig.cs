@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one ChildBgpNeighborConfig from its parameters, validates it, and writes
     /// it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ChildBgpNeighborConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ChildBgpNeighborConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {
   typeof (LorvaRio.Nsx.Policy.Model.ChildBgpNeighborConfig)})]
     public class InitializeChildBgpNeighborConfig : PSCmdlet

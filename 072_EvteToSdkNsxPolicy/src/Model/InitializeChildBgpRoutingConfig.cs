@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one ChildBgpRoutingConfig from its parameters, validates it, and writes
     /// it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize,"ChildBgpRoutingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize,"ChildBgpRoutingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {
   typeof (LorvaRio.Nsx.Policy.Model.ChildBgpRoutingConfig)})]
     public class InitializeChildBgpRoutingConfig : PSCmdlet

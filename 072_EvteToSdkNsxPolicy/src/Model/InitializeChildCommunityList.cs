@@ -4,9 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.Contract.Impl;
-    using EvteTo.Binding.OpenApi.Interop.PowerShell.Impl;
-    using EvteTo.Binding.OpenApi.Model.Impl;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Types.V1.Binding;
     using LorvaRio.Nsx.Policy.Model;

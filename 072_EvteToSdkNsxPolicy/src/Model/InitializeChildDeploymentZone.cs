@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// pipeline. ResourceType and DeploymentZone must be bound. Every other property stays at the
     /// entity's own default unless the caller passes it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildDeploymentZone", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildDeploymentZone", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildDeploymentZone))]
     public class InitializeChildDeploymentZone : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// and emits it. ResourceType and DfwFirewallConfiguration are required. Optional values are
     /// applied only when the caller supplies them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildDfwFirewallConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildDfwFirewallConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildDfwFirewallConfiguration))]
     public class InitializeChildDfwFirewallConfiguration : PSCmdlet
     {

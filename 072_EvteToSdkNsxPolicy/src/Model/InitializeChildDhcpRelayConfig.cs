@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// ResourceType and DhcpRelayConfig are required. All other properties are set only when
     /// passed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildDhcpRelayConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildDhcpRelayConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildDhcpRelayConfig))]
     public class InitializeChildDhcpRelayConfig : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// it to the pipeline. ResourceType and DhcpServerConfig must be given. Optional properties are
     /// copied only if supplied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildDhcpServerConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildDhcpServerConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildDhcpServerConfig))]
     public class InitializeChildDhcpServerConfig : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <example>
     ///   <code>PS C:\> Initialize-ChildDhcpStaticBindingConfig -Self ${self-value} -Revision ${revision-value} -Description ${description-value} -DisplayName ${display_name-value} -Id ${id-value} -ResourceType ResourceType -Tags ${tags-value} -MarkForOverride ${mark_for_override-value} -MarkedForDelete ${marked_for_delete-value} -RequestParameter ${request_parameter-value} -DhcpStaticBindingConfig ${dhcp_static_binding_config-value}</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ChildDhcpStaticBindingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildDhcpStaticBindingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildDhcpStaticBindingConfig))]
     public class InitializeChildDhcpStaticBindingConfig : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <example>
     ///   <code>PS C:\> Initialize-ChildDnsSecurityProfile -Self ${self-value} -Revision ${revision-value} -Description ${description-value} -DisplayName ${display_name-value} -Id ${id-value} -ResourceType ResourceType -Tags ${tags-value} -MarkForOverride ${mark_for_override-value} -MarkedForDelete ${marked_for_delete-value} -RequestParameter ${request_parameter-value} -DnsSecurityProfile ${dns_security_profile-value}</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ChildDnsSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildDnsSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildDnsSecurityProfile))]
     public class InitializeChildDnsSecurityProfile : PSCmdlet
     {

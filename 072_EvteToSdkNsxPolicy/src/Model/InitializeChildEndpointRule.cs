@@ -5,8 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Model.Context;
-    using EvteTo.Binding.OpenApi.Model.Core.Validation;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using VMw_Validation = EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildEndpointRule from the bound parameters, validates it, and writes it to the
     /// pipeline only when validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildEndpointRule")]
+    [Cmdlet(VerbsData.Initialize, "ChildEndpointRule")]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.ChildEndpointRule))]
     public class InitializeChildEndpointRule : PSCmdlet{
         private global::LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

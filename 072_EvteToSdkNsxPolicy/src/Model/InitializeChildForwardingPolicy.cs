@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using Model = LorvaRio.Nsx.Policy.Model;
 
     /// <summary>Creates the InitializeChildForwardingPolicyCmdlet</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildForwardingPolicy")]
+    [Cmdlet(VerbsData.Initialize, "ChildForwardingPolicy")]
     [OutputType(typeof(Model.ChildForwardingPolicy))]
     public class InitializeChildForwardingPolicy: PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using Model = LorvaRio.Nsx.Policy.Model;
 
     /// <summary>Creates the InitializeChildForwardingRuleCmdlet</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildForwardingRule")]
+    [Cmdlet(VerbsData.Initialize, "ChildForwardingRule")]
     [OutputType(typeof(Model.ChildForwardingRule))]
     public class InitializeChildForwardingRule: PSCmdlet
     {

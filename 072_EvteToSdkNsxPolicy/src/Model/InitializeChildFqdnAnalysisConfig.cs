@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using Model = LorvaRio.Nsx.Policy.Model;
 
     /// <summary>Creates the InitializeChildFqdnAnalysisConfigCmdlet</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildFqdnAnalysisConfig")]
+    [Cmdlet(VerbsData.Initialize, "ChildFqdnAnalysisConfig")]
     [OutputType(typeof(Model.ChildFqdnAnalysisConfig))]
     public class InitializeChildFqdnAnalysisConfig: PSCmdlet
     {

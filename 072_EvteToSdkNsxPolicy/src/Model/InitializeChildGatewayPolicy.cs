@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using Model = LorvaRio.Nsx.Policy.Model;
 
     /// <summary>Creates the InitializeChildGatewayPolicyCmdlet</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGatewayPolicy")]
+    [Cmdlet(VerbsData.Initialize, "ChildGatewayPolicy")]
     [OutputType(typeof(Model.ChildGatewayPolicy))]
     public class InitializeChildGatewayPolicy: PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildGatewayQosProfile from the bound parameters, checks it with Validate, and
     /// writes it to the pipeline only when no problem is found.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGatewayQosProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGatewayQosProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildGatewayQosProfile))]
     public class InitializeChildGatewayQosProfile : PSCmdlet
     {

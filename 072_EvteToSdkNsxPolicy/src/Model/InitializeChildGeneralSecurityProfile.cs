@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Same pattern as the gateway QoS command, for ChildGeneralSecurityProfile: copy the bound
     /// parameters, validate, then write or fail.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGeneralSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGeneralSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildGeneralSecurityProfile))]
     public class InitializeChildGeneralSecurityProfile : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a ChildGeneralSecurityProfileBindingMap from the bound parameters and rejects it with
     /// every validation problem if Validate finds any.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGeneralSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGeneralSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildGeneralSecurityProfileBindingMap))]
     public class InitializeChildGeneralSecurityProfileBindingMap : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a ChildGlobalConfig from the bound parameters and outputs it only if Validate reports
     /// nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGlobalConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGlobalConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildGlobalConfig))]
     public class InitializeChildGlobalConfig : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildGroupDiscoveryProfileBindingMap from the bound parameters for each pipeline
     /// input record, validates it and writes it only when validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGroupDiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGroupDiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildGroupDiscoveryProfileBindingMap) })]
     public class InitializeChildGroupDiscoveryProfileBindingMap : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildGroupMonitoringProfileBindingMap from the bound parameters for each pipeline
     /// input record, validates it and writes it only when validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildGroupMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildGroupMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildGroupMonitoringProfileBindingMap) })]
     public class InitializeChildGroupMonitoringProfileBindingMap : PSCmdlet
     {

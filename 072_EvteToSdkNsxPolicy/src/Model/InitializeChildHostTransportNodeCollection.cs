@@ -1,8 +1,4 @@
-using EvteTo.Binding.OpenApi.Model.Values;
-using EvteTo.Binding.OpenApi.Metadata.Types;
-using EvteTo.Binding.OpenApi.Model.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Protocol;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.Utility;
 using _Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// and writes it to the pipeline. ConfirmImpact.None because it only builds an object in memory
     /// and sends no request.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIPFIXDFWCollectorProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIPFIXDFWCollectorProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(_Model.ChildIPFIXDFWCollectorProfile))]
     public class InitializeChildIPFIXDFWCollectorProfile : PSCmdlet {
 

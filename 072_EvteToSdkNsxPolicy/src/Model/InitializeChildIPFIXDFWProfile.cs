@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.Utility;
 using _Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildIPFIXDFWProfile the same way: only bound parameters are copied,
     /// the object is validated, and it is written only when no messages come back.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIPFIXDFWProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIPFIXDFWProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(_Model.ChildIPFIXDFWProfile))]
     public class InitializeChildIPFIXDFWProfile : PSCmdlet {
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.Utility;
 using _Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildIPFIXL2CollectorProfile from the bound parameters, reports every
     /// validation message, and writes the object only if there are none.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIPFIXL2CollectorProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIPFIXL2CollectorProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(_Model.ChildIPFIXL2CollectorProfile))]
     public class InitializeChildIPFIXL2CollectorProfile : PSCmdlet {
 

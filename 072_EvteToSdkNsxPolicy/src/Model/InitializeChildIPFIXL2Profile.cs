@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.Utility;
 using _Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildIPFIXL2Profile from the bound parameters, validates it, and writes
     /// it to the pipeline only when it passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIPFIXL2Profile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIPFIXL2Profile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(_Model.ChildIPFIXL2Profile))]
     public class InitializeChildIPFIXL2Profile : PSCmdlet {
 

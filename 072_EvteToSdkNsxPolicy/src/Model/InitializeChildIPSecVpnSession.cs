@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Json;
-    using EvteTo.Binding.OpenApi.Util;
     using EvteTo.Sdk.Nsx.Policy;
     using EvteTo.Sdk.Nsx.Policy.Model;
     using static EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession;
@@ -19,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildIPSecVpnSession from the bound parameters, validates it and writes it to the
     /// pipeline. Nothing is sent to a server here; the object is only constructed.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIPSecVpnSession", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildIPSecVpnSession", ConfirmImpact=ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(ChildIPSecVpnSession))]
     public class InitializeChildIPSecVpnSession : PSCmdlet {
         

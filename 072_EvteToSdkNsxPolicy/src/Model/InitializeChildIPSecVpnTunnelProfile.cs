@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Json;
-    using EvteTo.Binding.OpenApi.Util;
     using EvteTo.Sdk.Nsx.Policy;
     using EvteTo.Sdk.Nsx.Policy.Model;
     using static EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnTunnelProfile;
@@ -19,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildIPSecVpnTunnelProfile from the bound parameters, validates it and outputs
     /// it. No request is made here; the object is only assembled for later use.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIPSecVpnTunnelProfile", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildIPSecVpnTunnelProfile", ConfirmImpact=ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(ChildIPSecVpnTunnelProfile))]
     public class InitializeChildIPSecVpnTunnelProfile : PSCmdlet {
         

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildIdsGlobalEventConfig from its parameters, validates it and writes
     /// it to the pipeline; one object is built per ProcessRecord call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsGlobalEventConfig")]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsGlobalEventConfig")]
     [OutputType(typeof(ChildIdsGlobalEventConfig))]
     public class InitializeChildIdsGlobalEventConfig : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildIdsPcapFileMetadata from its parameters, validates it and writes
     /// it to the pipeline; one object is built per ProcessRecord call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsPcapFileMetadata")]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsPcapFileMetadata")]
     [OutputType(typeof(ChildIdsPcapFileMetadata))]
     public class InitializeChildIdsPcapFileMetadata : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildIdsProfile from its parameters, validates it and writes it to the
     /// pipeline; one object is built per ProcessRecord call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsProfile")]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsProfile")]
     [OutputType(typeof(ChildIdsProfile))]
     public class InitializeChildIdsProfile : PSCmdlet {
 

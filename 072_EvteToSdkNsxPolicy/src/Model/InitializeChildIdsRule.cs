@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildIdsRule from its parameters, validates it and writes it to the
     /// pipeline; one object is built per ProcessRecord call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsRule")]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsRule")]
     [OutputType(typeof(ChildIdsRule))]
     public class InitializeChildIdsRule : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// actually bound are copied onto the new object, so unset members keep the defaults of the
     /// bindings type rather than the field defaults here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsSignatureVersion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsSignatureVersion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(LorvaRio.Nsx.Policy.Model.ChildIdsSignatureVersion)})]
     public class InitializeChildIdsSignatureVersion : PSCmdlet {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildIdsStandaloneHostConfig wrapper per pipeline record. Only parameters the
     /// caller bound are copied, so unset members keep the defaults of the bindings type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIdsStandaloneHostConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIdsStandaloneHostConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(LorvaRio.Nsx.Policy.Model.ChildIdsStandaloneHostConfig)})]
     public class InitializeChildIdsStandaloneHostConfig : PSCmdlet {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

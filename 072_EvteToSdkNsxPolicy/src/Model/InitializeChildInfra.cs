@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildInfra wrapper per pipeline record, copying only the parameters the caller
     /// bound onto a fresh object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildInfra", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildInfra", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(LorvaRio.Nsx.Policy.Model.ChildInfra)})]
     public class InitializeChildInfra : PSCmdlet {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildIpAddressAllocation wrapper per pipeline record. Only bound parameters are
     /// copied, leaving the rest at the bindings type's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIpAddressAllocation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildIpAddressAllocation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new [] {typeof(LorvaRio.Nsx.Policy.Model.ChildIpAddressAllocation)})]
     public class InitializeChildIpAddressAllocation : PSCmdlet {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Json;
-    using EvteTo.Binding.OpenApi.Util;
     using EvteTo.Sdk.Nsx.Policy;
     using EvteTo.Sdk.Nsx.Policy.Model;
     using static EvteTo.Sdk.Nsx.Policy.Model.InitializeIpv6DadProfile;
@@ -19,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildIpv6DadProfile from the bound parameters, validates it and writes it out. It
     /// performs no API call; it only constructs the object.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIpv6DadProfile", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildIpv6DadProfile", ConfirmImpact=ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(ChildIpv6DadProfile))]
     public class InitializeChildIpv6DadProfile : PSCmdlet {
         

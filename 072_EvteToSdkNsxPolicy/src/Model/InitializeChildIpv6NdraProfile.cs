@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Json;
-    using EvteTo.Binding.OpenApi.Util;
     using EvteTo.Sdk.Nsx.Policy;
     using EvteTo.Sdk.Nsx.Policy.Model;
     using static EvteTo.Sdk.Nsx.Policy.Model.InitializeIpv6NdraProfile;
@@ -19,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildIpv6NdraProfile from the bound parameters, validates it and outputs it.
     /// Nothing is sent anywhere; the object is only constructed.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIpv6NdraProfile", ConfirmImpact=ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildIpv6NdraProfile", ConfirmImpact=ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(ChildIpv6NdraProfile))]
     public class InitializeChildIpv6NdraProfile : PSCmdlet {
         

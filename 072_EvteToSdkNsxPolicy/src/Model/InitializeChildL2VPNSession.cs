@@ -4,11 +4,8 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using System.Web;
-using LorvaRio.Nsx.Policy.Health;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Search;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Model.Errors;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Health =LorvaRio.Nsx.Policy.Health;
 using Model =LorvaRio.Nsx.Policy.Model;
@@ -20,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// checks it, and writes it to the pipeline. It sends nothing anywhere; ProcessRecord runs once
     /// per pipeline input record.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildL2VPNSession", ConfirmImpact = ConfirmImpact.None),
+    [Cmdlet(VerbsData.Initialize, "ChildL2VPNSession", ConfirmImpact = ConfirmImpact.None),
     OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.ChildL2VPNSession))]
     public class InitializeChildL2VPNSession : PSCmdlet {
         private Model.SelfResourceLink _Self;

@@ -4,11 +4,8 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using System.Web;
-using LorvaRio.Nsx.Policy.Health;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Search;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Model.Errors;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Health =LorvaRio.Nsx.Policy.Health;
 using Model =LorvaRio.Nsx.Policy.Model;
@@ -19,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a ChildL3Vpn in memory from the given parameters, checks it, and writes it out. It
     /// does not contact the service.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildL3Vpn", ConfirmImpact = ConfirmImpact.None),
+    [Cmdlet(VerbsData.Initialize, "ChildL3Vpn", ConfirmImpact = ConfirmImpact.None),
     OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.ChildL3Vpn))]
     public class InitializeChildL3Vpn : PSCmdlet {
         private Model.SelfResourceLink _Self;

@@ -4,11 +4,8 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using System.Web;
-using LorvaRio.Nsx.Policy.Health;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Search;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Model.Errors;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using Health =LorvaRio.Nsx.Policy.Health;
 using Model =LorvaRio.Nsx.Policy.Model;
@@ -19,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a ChildL7AccessEntry in memory from the given parameters, checks it, and writes it
     /// out. It makes no request to the service.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildL7AccessEntry", ConfirmImpact = ConfirmImpact.None),
+    [Cmdlet(VerbsData.Initialize, "ChildL7AccessEntry", ConfirmImpact = ConfirmImpact.None),
     OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.ChildL7AccessEntry))]
     public class InitializeChildL7AccessEntry : PSCmdlet {
         private Model.SelfResourceLink _Self;

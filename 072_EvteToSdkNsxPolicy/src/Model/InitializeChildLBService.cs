@@ -5,10 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Management.Automation;
     using System.Linq;
     using Newtonsoft.Json;
-    using EvteTo.Binding.OpenApi.Runtime;
-    using EvteTo.Binding.OpenApi.Runtime.Data;
-    using EvteTo.Binding.OpenApi.Core;
-    using EvteTo.Binding.System;
     using EvteTo.Binding.OpenApi.Model.Validation;
     
     

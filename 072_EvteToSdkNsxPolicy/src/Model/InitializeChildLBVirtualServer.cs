@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildLBVirtualServer from the bound parameters and writes it to the
     /// pipeline only if the object passes its own validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildLBVirtualServer", ConfirmImpact =ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildLBVirtualServer", ConfirmImpact =ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildLBVirtualServer))]
     public class InitializeChildLBVirtualServer : PSCmdlet {
 

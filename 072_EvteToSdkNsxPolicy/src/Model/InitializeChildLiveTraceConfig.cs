@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildLiveTraceConfig from the bound parameters and writes it to the
     /// pipeline only if the object passes its own validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildLiveTraceConfig", ConfirmImpact =ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildLiveTraceConfig", ConfirmImpact =ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildLiveTraceConfig))]
     public class InitializeChildLiveTraceConfig : PSCmdlet {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildLocaleServices from the bound parameters and writes it to the
     /// pipeline only if the object passes its own validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildLocaleServices", ConfirmImpact =ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildLocaleServices", ConfirmImpact =ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildLocaleServices))]
     public class InitializeChildLocaleServices : PSCmdlet {
 

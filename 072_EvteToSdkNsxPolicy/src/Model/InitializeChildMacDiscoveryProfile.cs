@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a ChildMacDiscoveryProfile from the bound parameters and writes it to the
     /// pipeline only if the object passes its own validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildMacDiscoveryProfile", ConfirmImpact =ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildMacDiscoveryProfile", ConfirmImpact =ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildMacDiscoveryProfile))]
     public class InitializeChildMacDiscoveryProfile : PSCmdlet {
 

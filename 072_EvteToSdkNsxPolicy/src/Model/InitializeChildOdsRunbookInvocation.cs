@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// if no problem is found. ConfirmImpact None means no confirmation prompt, because nothing
     /// outside the session is changed.
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "ChildOdsRunbookInvocation", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "ChildOdsRunbookInvocation", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildOdsRunbookInvocation))]
     public class InitializeChildOdsRunbookInvocation : System.Management.Automation.PSCmdlet
     {

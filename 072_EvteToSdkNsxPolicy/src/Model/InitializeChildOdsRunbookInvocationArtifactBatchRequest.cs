@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// reports no problems. ConfirmImpact None means no prompt, as only an in-memory object is
     /// made.
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "ChildOdsRunbookInvocationArtifactBatchRequest", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "ChildOdsRunbookInvocationArtifactBatchRequest", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildOdsRunbookInvocationArtifactBatchRequest))]
     public class InitializeChildOdsRunbookInvocationArtifactBatchRequest : System.Management.Automation.PSCmdlet
     {

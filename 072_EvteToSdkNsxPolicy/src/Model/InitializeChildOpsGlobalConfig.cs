@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// GlobalConfig payload. It returns the object only when validation finds nothing wrong. No
     /// confirmation is asked, since nothing outside the session changes.
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "ChildOpsGlobalConfig", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "ChildOpsGlobalConfig", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildOpsGlobalConfig))]
     public class InitializeChildOpsGlobalConfig : System.Management.Automation.PSCmdlet
     {

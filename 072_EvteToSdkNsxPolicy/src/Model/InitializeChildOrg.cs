@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// is emitted only if schema validation reports no problems. ConfirmImpact None, as only a
     /// local object is created.
     /// </summary>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "ChildOrg", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "ChildOrg", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildOrg))]
     public class InitializeChildOrg : System.Management.Automation.PSCmdlet
     {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Nsx.Policy.Helpers;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.VimAutomation.Common.Support.Runtime.Validation.Attributes;
 
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Only parameters the caller actually bound are copied, so unbound ones keep the model's own
     /// defaults rather than the cmdlet's.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildOrgRoot", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildOrgRoot", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildOrgRoot))]
     public class InitializeChildOrgRoot : PSCmdlet
     {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Nsx.Policy.Helpers;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.VimAutomation.Common.Support.Runtime.Validation.Attributes;
 
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// pipeline. A member is copied only when its parameter was bound, so the model defaults
     /// survive for everything the caller left out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildOspfAreaConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildOspfAreaConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildOspfAreaConfig))]
     public class InitializeChildOspfAreaConfig : PSCmdlet
     {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Nsx.Policy.Helpers;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.VimAutomation.Common.Support.Runtime.Validation.Attributes;
 
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// pipeline. The per-parameter flags make sure only values the caller supplied overwrite the
     /// model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildOspfRoutingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildOspfRoutingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildOspfRoutingConfig))]
     public class InitializeChildOspfRoutingConfig : PSCmdlet
     {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Nsx.Policy.Helpers;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.VimAutomation.Common.Support.Runtime.Validation.Attributes;
 
@@ -14,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds the base ChildPolicyConfigResource directly, with no wrapped child object; only the
     /// shared members can be set. Unbound parameters leave the model defaults untouched.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyConfigResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyConfigResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyConfigResource))]
     public class InitializeChildPolicyConfigResource : PSCmdlet
     {

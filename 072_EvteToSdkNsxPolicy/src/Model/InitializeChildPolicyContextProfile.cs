@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Represents a PowerShell CmdLet for initializing ChildPolicyContextProfile object
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyContextProfile")]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyContextProfile")]
     [OutputType(typeof(ChildPolicyContextProfile))]
     public class InitializeChildPolicyContextProfile : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Represents a PowerShell CmdLet for initializing ChildPolicyCustomAttributes object
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyCustomAttributes")]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyCustomAttributes")]
     [OutputType(typeof(ChildPolicyCustomAttributes))]
     public class InitializeChildPolicyCustomAttributes : PSCmdlet {
 

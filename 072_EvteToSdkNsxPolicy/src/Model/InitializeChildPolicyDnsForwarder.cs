@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Represents a PowerShell CmdLet for initializing ChildPolicyDnsForwarder object
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyDnsForwarder")]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyDnsForwarder")]
     [OutputType(typeof(ChildPolicyDnsForwarder))]
     public class InitializeChildPolicyDnsForwarder : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Represents a PowerShell CmdLet for initializing ChildPolicyDnsForwarderZone object
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyDnsForwarderZone")]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyDnsForwarderZone")]
     [OutputType(typeof(ChildPolicyDnsForwarderZone))]
     public class InitializeChildPolicyDnsForwarderZone : PSCmdlet {
 

@@ -10,12 +10,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 	using EvteTo.VimAutomation.Sdk.Util10;
 	using LorvaRio.Nsx.Policy.Model;	
 	using EvteTo.Binding.OpenApi.Model.Validation;
-	using PSCmdletObservers;
 
     /// <summary>
     /// Initialize = createParameters in standalone { modelName = ChildPolicyEdgeCluster}
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyEdgeCluster", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyEdgeCluster", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyEdgeCluster))]
     public class InitializeChildPolicyEdgeCluster : PSCmdlet
     {

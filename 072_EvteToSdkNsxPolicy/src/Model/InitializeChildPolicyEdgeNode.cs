@@ -10,12 +10,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 	using EvteTo.VimAutomation.Sdk.Util10;
 	using LorvaRio.Nsx.Policy.Model;	
 	using EvteTo.Binding.OpenApi.Model.Validation;
-	using PSCmdletObservers;
 
     /// <summary>
     /// Initialize = createParameters in standalone { modelName = ChildPolicyEdgeNode}
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyEdgeNode", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyEdgeNode", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyEdgeNode))]
     public class InitializeChildPolicyEdgeNode : PSCmdlet
     {

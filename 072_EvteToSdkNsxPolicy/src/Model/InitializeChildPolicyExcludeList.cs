@@ -10,12 +10,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 	using EvteTo.VimAutomation.Sdk.Util10;
 	using LorvaRio.Nsx.Policy.Model;	
 	using EvteTo.Binding.OpenApi.Model.Validation;
-	using PSCmdletObservers;
 
     /// <summary>
     /// Initialize = createParameters in standalone { modelName = ChildPolicyExcludeList}
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyExcludeList", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyExcludeList", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyExcludeList))]
     public class InitializeChildPolicyExcludeList : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// parameters given, validates it and writes it to the pipeline. It only builds the object
     /// locally, and ConfirmImpact.None means it never asks for confirmation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallCPUMemThresholdsProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallCPUMemThresholdsProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyFirewallCPUMemThresholdsProfileBindingMap))]
     public class InitializeChildPolicyFirewallCPUMemThresholdsProfileBindingMap : PSCmdlet
     {

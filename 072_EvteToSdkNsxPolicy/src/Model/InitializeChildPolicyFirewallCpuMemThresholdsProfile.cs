@@ -10,12 +10,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 	using EvteTo.VimAutomation.Sdk.Util10;
 	using LorvaRio.Nsx.Policy.Model;	
 	using EvteTo.Binding.OpenApi.Model.Validation;
-	using PSCmdletObservers;
 
     /// <summary>
     /// Initialize = createParameters in standalone { modelName = ChildPolicyFirewallCpuMemThresholdsProfile}
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallCpuMemThresholdsProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallCpuMemThresholdsProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyFirewallCpuMemThresholdsProfile))]
     public class InitializeChildPolicyFirewallCpuMemThresholdsProfile : PSCmdlet
     {

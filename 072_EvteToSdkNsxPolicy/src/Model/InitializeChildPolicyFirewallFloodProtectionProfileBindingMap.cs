@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// ChildPolicyFirewallFloodProtectionProfileBindingMap. Parameters are copied only when bound,
     /// and the object is validated before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallFloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallFloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyFirewallFloodProtectionProfileBindingMap))]
     public class InitializeChildPolicyFirewallFloodProtectionProfileBindingMap : PSCmdlet
     {

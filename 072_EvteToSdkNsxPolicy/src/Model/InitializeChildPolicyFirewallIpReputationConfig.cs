@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ChildPolicyFirewallIpReputationConfig from the bound parameters. On failed
     /// validation it reports errors and throws, and otherwise it writes one object to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallIpReputationConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallIpReputationConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyFirewallIpReputationConfig))]
     public class InitializeChildPolicyFirewallIpReputationConfig : PSCmdlet
     {

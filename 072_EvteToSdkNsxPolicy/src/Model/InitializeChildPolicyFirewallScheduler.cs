@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ChildPolicyFirewallScheduler with the same copy-if-bound rule and the same
     /// validate-then-output flow.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallScheduler", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallScheduler", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyFirewallScheduler))]
     public class InitializeChildPolicyFirewallScheduler : PSCmdlet
     {

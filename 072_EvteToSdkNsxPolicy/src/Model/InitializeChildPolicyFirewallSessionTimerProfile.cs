@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a ChildPolicyFirewallSessionTimerProfile from the bound parameters and writes it to
     /// the pipeline only when validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallSessionTimerProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallSessionTimerProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPolicyFirewallSessionTimerProfile) })]
     public class InitializeChildPolicyFirewallSessionTimerProfile  : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a ChildPolicyFirewallSessionTimerProfileBindingMap from the bound parameters and
     /// emits it only when validation reports no errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallSessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallSessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPolicyFirewallSessionTimerProfileBindingMap) })]
     public class InitializeChildPolicyFirewallSessionTimerProfileBindingMap  : PSCmdlet
     {

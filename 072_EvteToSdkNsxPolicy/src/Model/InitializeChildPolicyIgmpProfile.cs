@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a ChildPolicyIgmpProfile from the bound parameters and writes it out only after it
     /// passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyIgmpProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyIgmpProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPolicyIgmpProfile) })]
     public class InitializeChildPolicyIgmpProfile  : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a ChildPolicyInterVrfRoutingConfig from the bound parameters and emits it only when
     /// validation finds nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyInterVrfRoutingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyInterVrfRoutingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPolicyInterVrfRoutingConfig) })]
     public class InitializeChildPolicyInterVrfRoutingConfig  : PSCmdlet
     {

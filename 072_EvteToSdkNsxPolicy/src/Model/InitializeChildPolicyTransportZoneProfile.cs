@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create a new 'ChildPolicyTransportZoneProfile' object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyTransportZoneProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyTransportZoneProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyTransportZoneProfile))]
     public class InitializeChildPolicyTransportZoneProfile : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create a new 'ChildPolicyUrlCategorizationConfig' object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyUrlCategorizationConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyUrlCategorizationConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyUrlCategorizationConfig))]
     public class InitializeChildPolicyUrlCategorizationConfig : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create a new 'ChildPolicyVpcNatRule' object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyVpcNatRule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyVpcNatRule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyVpcNatRule))]
     public class InitializeChildPolicyVpcNatRule : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create a new 'ChildPortDiscoveryProfileBindingMap' object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPortDiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPortDiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPortDiscoveryProfileBindingMap))]
     public class InitializeChildPortDiscoveryProfileBindingMap : PSCmdlet
     {

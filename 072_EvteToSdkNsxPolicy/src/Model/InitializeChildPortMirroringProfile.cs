@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// it and writes it to the pipeline. It makes no remote call; the object is only assembled
     /// here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPortMirroringProfile", ConfirmImpact = ConfirmImpact.None), OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPortMirroringProfile) })]
+    [Cmdlet(VerbsData.Initialize, "ChildPortMirroringProfile", ConfirmImpact = ConfirmImpact.None), OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPortMirroringProfile) })]
     public class InitializeChildPortMirroringProfile : PSCmdlet
     {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

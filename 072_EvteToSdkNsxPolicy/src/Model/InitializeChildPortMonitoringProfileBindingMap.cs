@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PowerShell cmdlet that builds one ChildPortMonitoringProfileBindingMap from its parameters,
     /// validates it and writes it to the pipeline. It makes no remote call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPortMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.None), OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPortMonitoringProfileBindingMap) })]
+    [Cmdlet(VerbsData.Initialize, "ChildPortMonitoringProfileBindingMap", ConfirmImpact = ConfirmImpact.None), OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPortMonitoringProfileBindingMap) })]
     public class InitializeChildPortMonitoringProfileBindingMap : PSCmdlet
     {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

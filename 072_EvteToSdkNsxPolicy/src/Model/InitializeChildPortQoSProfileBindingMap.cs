@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PowerShell cmdlet that builds one ChildPortQoSProfileBindingMap from its parameters,
     /// validates it and writes it to the pipeline, with no remote call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPortQoSProfileBindingMap", ConfirmImpact = ConfirmImpact.None), OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPortQoSProfileBindingMap) })]
+    [Cmdlet(VerbsData.Initialize, "ChildPortQoSProfileBindingMap", ConfirmImpact = ConfirmImpact.None), OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPortQoSProfileBindingMap) })]
     public class InitializeChildPortQoSProfileBindingMap : PSCmdlet
     {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// PowerShell cmdlet that builds one ChildPortSecurityProfileBindingMap from its parameters,
     /// validates it and writes it to the pipeline. It makes no remote call.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPortSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None), OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPortSecurityProfileBindingMap) })]
+    [Cmdlet(VerbsData.Initialize, "ChildPortSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None), OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildPortSecurityProfileBindingMap) })]
     public class InitializeChildPortSecurityProfileBindingMap : PSCmdlet
     {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

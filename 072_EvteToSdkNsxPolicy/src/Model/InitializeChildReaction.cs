@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// `&apos;condition_connector&apos;: &apos;AND&apos;` is not required in the precondition expression and
     /// `&apos;last_value&apos;: &apos;null&apos;` may be used but is not meaningful.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildReaction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildReaction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildReaction))]
     public class InitializeChildReaction : PSCmdlet {
 

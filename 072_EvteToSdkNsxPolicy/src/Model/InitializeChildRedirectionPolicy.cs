@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Data transport representation of HTTP redirection policy
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildRedirectionPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildRedirectionPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildRedirectionPolicy))]
     public class InitializeChildRedirectionPolicy : PSCmdlet {
 

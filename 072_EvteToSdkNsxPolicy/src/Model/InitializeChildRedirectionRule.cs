@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Data transport representation of HTTP redirection rule
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildRedirectionRule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildRedirectionRule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildRedirectionRule))]
     public class InitializeChildRedirectionRule : PSCmdlet {
 

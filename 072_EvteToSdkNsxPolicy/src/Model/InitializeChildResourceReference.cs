@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// resource are ChildConfigResource objects, but they are transported as ChildNode
     /// objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildResourceReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildResourceReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildResourceReference))]
     public class InitializeChildResourceReference : PSCmdlet {
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using LorvaRio.Nsx.Policy.Introspection;
-using LorvaRio.Nsx.Policy.Introspection.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// reports no problems.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "ChildSegmentQoSProfileBindingMap",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildSegmentQoSProfileBindingMap))]

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using LorvaRio.Nsx.Policy.Introspection;
-using LorvaRio.Nsx.Policy.Introspection.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// validates the result and emits it only if it is valid.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "ChildService",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildService))]

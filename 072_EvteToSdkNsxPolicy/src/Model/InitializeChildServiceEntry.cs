@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildServiceEntry from the bound parameters, validates it, and writes it to the
     /// pipeline only if validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildServiceEntry", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildServiceEntry", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildServiceEntry))]
     public class InitializeChildServiceEntry : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildServiceInstanceEndpoint from the bound parameters, validates it, and writes
     /// it only if validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildServiceInstanceEndpoint", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildServiceInstanceEndpoint", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildServiceInstanceEndpoint))]
     public class InitializeChildServiceInstanceEndpoint : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildServiceInterface from the bound parameters, validates it, and writes it only
     /// if validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildServiceInterface", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildServiceInterface", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildServiceInterface))]
     public class InitializeChildServiceInterface : PSCmdlet {
 

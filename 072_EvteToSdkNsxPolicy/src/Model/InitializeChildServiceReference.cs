@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildServiceReference from the bound parameters, validates it, and writes it only
     /// if validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildServiceReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildServiceReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildServiceReference))]
     public class InitializeChildServiceReference : PSCmdlet {
 

@@ -8,12 +8,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
     using Binding.OpenApi.Model.Validation;
 
-    using Bindings.Nsx.Policy.Model;
 
     /// <summary>
     /// Creates a new instance of the <see cref="ChildServiceSegment"/> class
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildServiceSegment", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildServiceSegment", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildServiceSegment))]
     public class InitializeChildServiceSegment : PSCmdlet
     {

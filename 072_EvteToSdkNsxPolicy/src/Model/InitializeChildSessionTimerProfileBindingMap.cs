@@ -8,12 +8,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
     using Binding.OpenApi.Model.Validation;
 
-    using Bindings.Nsx.Policy.Model;
 
     /// <summary>
     /// Creates a new instance of the <see cref="ChildSessionTimerProfileBindingMap"/> class
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildSessionTimerProfileBindingMap))]
     public class InitializeChildSessionTimerProfileBindingMap : PSCmdlet
     {

@@ -8,12 +8,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
     using Binding.OpenApi.Model.Validation;
 
-    using Bindings.Nsx.Policy.Model;
 
     /// <summary>
     /// Creates a new instance of the <see cref="ChildShaDynamicPlugin"/> class
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildShaDynamicPlugin", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildShaDynamicPlugin", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildShaDynamicPlugin))]
     public class InitializeChildShaDynamicPlugin : PSCmdlet
     {

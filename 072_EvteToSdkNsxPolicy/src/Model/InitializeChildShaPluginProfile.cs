@@ -8,12 +8,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 
     using Binding.OpenApi.Model.Validation;
 
-    using Bindings.Nsx.Policy.Model;
 
     /// <summary>
     /// Creates a new instance of the <see cref="ChildShaPluginProfile"/> class
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildShaPluginProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildShaPluginProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildShaPluginProfile))]
     public class InitializeChildShaPluginProfile : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ChildSite in memory and returns it only if it passes its own validation. No
     /// confirmation prompt is raised, because nothing outside the process changes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSite", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSite", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildSite) })]
     public class InitializeChildSite : PSCmdlet
     {

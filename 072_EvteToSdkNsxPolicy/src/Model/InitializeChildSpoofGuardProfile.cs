@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Returns a ChildSpoofGuardProfile built only from the parameters the caller bound. It is
     /// checked by the object's own Validate before output and never sent anywhere from here.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSpoofGuardProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSpoofGuardProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildSpoofGuardProfile) })]
     public class InitializeChildSpoofGuardProfile : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// only when Validate reports nothing. ConfirmImpact None means no prompt, because the cmdlet
     /// changes nothing outside the session.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildStandaloneHostIdfwConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildStandaloneHostIdfwConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildStandaloneHostIdfwConfiguration) })]
     public class InitializeChildStandaloneHostIdfwConfiguration : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ChildStaticARPConfig from only the parameters the caller bound. Nothing is written
     /// to the pipeline unless the object passes Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildStaticARPConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildStaticARPConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildStaticARPConfig) })]
     public class InitializeChildStaticARPConfig : PSCmdlet
     {

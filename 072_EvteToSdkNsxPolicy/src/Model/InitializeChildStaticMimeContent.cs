@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildStaticMimeContent from the bound parameters and writes it to the pipeline;
     /// ResourceType and TlsProfile must be bound, everything else is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildStaticMimeContent", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildStaticMimeContent", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildStaticMimeContent) })]
     public class InitializeChildStaticMimeContent : PSCmdlet {
 

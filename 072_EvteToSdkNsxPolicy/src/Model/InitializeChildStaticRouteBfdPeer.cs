@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildStaticRouteBfdPeer from the bound parameters and writes it to the pipeline;
     /// ResourceType and BfdPeer must be bound, everything else is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildStaticRouteBfdPeer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildStaticRouteBfdPeer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildStaticRouteBfdPeer) })]
     public class InitializeChildStaticRouteBfdPeer : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildStaticRoutes from the bound parameters and writes it to the pipeline;
     /// ResourceType and StaticRoutes must be bound, everything else is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildStaticRoutes", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildStaticRoutes", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildStaticRoutes) })]
     public class InitializeChildStaticRoutes : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one ChildTagBulkOperation from the bound parameters and writes it to the pipeline;
     /// ResourceType and TagBulkOperation must be bound, everything else is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTagBulkOperation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildTagBulkOperation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ChildTagBulkOperation) })]
     public class InitializeChildTagBulkOperation : PSCmdlet {
 

@@ -4,8 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Model.Json;
-    using EvteTo.Binding.OpenApi.Model.Rest;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>

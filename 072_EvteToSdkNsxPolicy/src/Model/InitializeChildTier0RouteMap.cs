@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initializes a LorvaRio.Nsx.Policy.Model.ChildTier0RouteMap object with default values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTier0RouteMap", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "ChildTier0RouteMap", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(ChildTier0RouteMap))]
     public class InitializeChildTier0RouteMap : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initializes a LorvaRio.Nsx.Policy.Model.ChildTier0SecurityFeatures object with default values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTier0SecurityFeatures", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "ChildTier0SecurityFeatures", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(ChildTier0SecurityFeatures))]
     public class InitializeChildTier0SecurityFeatures : PSCmdlet
     {

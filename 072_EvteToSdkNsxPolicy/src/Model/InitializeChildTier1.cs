@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initializes a LorvaRio.Nsx.Policy.Model.ChildTier1 object with default values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTier1", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "ChildTier1", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(ChildTier1))]
     public class InitializeChildTier1 : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initializes a LorvaRio.Nsx.Policy.Model.ChildTier1DeploymentMap object with default values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTier1DeploymentMap", ConfirmImpact = ConfirmImpact.None )]
+    [Cmdlet(VerbsData.Initialize, "ChildTier1DeploymentMap", ConfirmImpact = ConfirmImpact.None )]
     [OutputType(typeof(ChildTier1DeploymentMap))]
     public class InitializeChildTier1DeploymentMap : PSCmdlet
     {

@@ -8,14 +8,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Nsx.Policy.Model;
 
     /// <summary>
     /// Builds a ChildTier1Interface from the bound parameters. Each field is copied only if the
     /// caller supplied it. The object is validated before it is written to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTier1Interface")]
+    [Cmdlet(VerbsData.Initialize, "ChildTier1Interface")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildTier1Interface))]
     public class InitializeChildTier1Interface : PSCmdlet {
 

@@ -8,14 +8,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Nsx.Policy.Model;
 
     /// <summary>
     /// Builds a ChildTier1InterfaceGroup from the bound parameters, copying only the fields the
     /// caller supplied. The object is validated before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTier1InterfaceGroup")]
+    [Cmdlet(VerbsData.Initialize, "ChildTier1InterfaceGroup")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildTier1InterfaceGroup))]
     public class InitializeChildTier1InterfaceGroup : PSCmdlet {
 

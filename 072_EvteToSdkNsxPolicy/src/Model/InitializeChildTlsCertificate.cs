@@ -8,14 +8,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Nsx.Policy.Model;
 
     /// <summary>
     /// Builds a ChildTlsCertificate from the bound parameters. Only the fields the caller actually
     /// passed are copied, and the object must pass validation before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTlsCertificate")]
+    [Cmdlet(VerbsData.Initialize, "ChildTlsCertificate")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildTlsCertificate))]
     public class InitializeChildTlsCertificate : PSCmdlet {
 

@@ -8,14 +8,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Nsx.Policy.Model;
 
     /// <summary>
     /// Builds a ChildTlsCrl from the bound parameters, copying only supplied fields. The object is
     /// validated before it is written out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTlsCrl")]
+    [Cmdlet(VerbsData.Initialize, "ChildTlsCrl")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildTlsCrl))]
     public class InitializeChildTlsCrl : PSCmdlet {
 

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildTraceflowConfig from the bound parameters, validates it and writes it to the
     /// pipeline; ConfirmImpact.None because nothing outside the session is changed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTraceflowConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildTraceflowConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildTraceflowConfig))]
     public class InitializeChildTraceflowConfig : PSCmdlet
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildTunnel from the bound parameters, validates it and writes it to the
     /// pipeline; ConfirmImpact.None because nothing outside the session is changed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTunnel", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildTunnel", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildTunnel))]
     public class InitializeChildTunnel : PSCmdlet
     {

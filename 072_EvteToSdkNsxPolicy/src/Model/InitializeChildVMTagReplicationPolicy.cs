@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildVMTagReplicationPolicy from the bound parameters, validates it and writes it
     /// to the pipeline; ConfirmImpact.None because nothing outside the session is changed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildVMTagReplicationPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildVMTagReplicationPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildVMTagReplicationPolicy))]
     public class InitializeChildVMTagReplicationPolicy : PSCmdlet
     {

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ChildVirtualEndpoint from the bound parameters, validates it and writes it to the
     /// pipeline; ConfirmImpact.None because nothing outside the session is changed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildVirtualEndpoint", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildVirtualEndpoint", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildVirtualEndpoint))]
     public class InitializeChildVirtualEndpoint : PSCmdlet
     {

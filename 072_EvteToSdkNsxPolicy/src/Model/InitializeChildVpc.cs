@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
-using EvteTo.Sdk.Nsx.Policy.Cmdlet;
 using LorvaRio.Nsx.Policy.Model;
 
 
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 ///
 /// This cmdlet is used to create an instance of ChildVpcs. 
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "ChildVpc")]
+[Cmdlet(VerbsData.Initialize, "ChildVpc")]
 [OutputType(typeof(ChildVpc))]
 public class InitializeChildVpc: PSCmdlet 
 {

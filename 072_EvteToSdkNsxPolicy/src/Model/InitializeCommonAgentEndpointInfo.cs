@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Runtime.Core;
 using EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {

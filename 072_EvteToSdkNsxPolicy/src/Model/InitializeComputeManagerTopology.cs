@@ -6,9 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Net.Http.Headers;
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Helpers;
-    using EvteTo.Binding.OpenApi.Model.RequestParameter;
-    using EvteTo.Binding.OpenApi.Model.RequestResult;
     using System.Management.Automation;
     using Newtonsoft.Json.Linq;
     
@@ -16,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initialize ComputeManagerTopology object
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ComputeManagerTopology", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ComputeManagerTopology", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ComputeManagerTopology))]
     public class InitializeComputeManagerTopology : PSCmdlet {
         /// <summary>

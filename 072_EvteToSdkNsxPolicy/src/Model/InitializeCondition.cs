@@ -6,9 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Net.Http.Headers;
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Helpers;
-    using EvteTo.Binding.OpenApi.Model.RequestParameter;
-    using EvteTo.Binding.OpenApi.Model.RequestResult;
     using System.Management.Automation;
     using Newtonsoft.Json.Linq;
     
@@ -16,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initialize Condition object
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Condition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Condition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Condition))]
     public class InitializeCondition : PSCmdlet {
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// of <c>LorvaRio.Nsx.Policy.Model.ConnectivityAdvancedConfig</c>. It might be needed to
     /// specify some disambiguation parameters in order to select the correct parameter set to use.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConnectivityAdvancedConfig")]
+    [Cmdlet(VerbsData.Initialize, "ConnectivityAdvancedConfig")]
     [OutputType(typeof(ConnectivityAdvancedConfig))]
     public class InitializeConnectivityAdvancedConfig : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <c>LorvaRio.Nsx.Policy.Model.ConsolidatedStatusNsxT</c>. It might be needed to
     /// specify some disambiguation parameters in order to select the correct parameter set to use.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConsolidatedStatusNsxT")]
+    [Cmdlet(VerbsData.Initialize, "ConsolidatedStatusNsxT")]
     [OutputType(typeof(ConsolidatedStatusNsxT))]
     public class InitializeConsolidatedStatusNsxT : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <c>LorvaRio.Nsx.Policy.Model.ConstantFieldValue</c>. It might be needed to specify
     /// some disambiguation parameters in order to select the correct parameter set to use.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConstantFieldValue")]
+    [Cmdlet(VerbsData.Initialize, "ConstantFieldValue")]
     [OutputType(typeof(ConstantFieldValue))]
     public class InitializeConstantFieldValue : PSCmdlet
     {

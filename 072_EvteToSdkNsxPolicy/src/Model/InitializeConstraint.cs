@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <c>LorvaRio.Nsx.Policy.Model.Constraint</c>. It might be needed to specify some
     /// disambiguation parameters in order to select the correct parameter set to use.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Constraint")]
+    [Cmdlet(VerbsData.Initialize, "Constraint")]
     [OutputType(typeof(Constraint))]
     public class InitializeConstraint : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <c>LorvaRio.Nsx.Policy.Model.ConstraintExpression</c>. It might be needed to specify
     /// some disambiguation parameters in order to select the correct parameter set to use.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConstraintExpression")]
+    [Cmdlet(VerbsData.Initialize, "ConstraintExpression")]
     [OutputType(typeof(ConstraintExpression))]
     public class InitializeConstraintExpression : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <c>LorvaRio.Nsx.Policy.Model.ConstraintTarget</c>. It might be needed to specify some
     /// disambiguation parameters in order to select the correct parameter set to use.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConstraintTarget")]
+    [Cmdlet(VerbsData.Initialize, "ConstraintTarget")]
     [OutputType(typeof(ConstraintTarget))]
     public class InitializeConstraintTarget : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one CvxConnectionInfo from the supplied parameters, checks it, and writes it to the
     /// pipeline only if the check finds no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "CvxConnectionInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CvxConnectionInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new System.Type[]{ typeof(CvxConnectionInfo)})]
     public class InitializeCvxConnectionInfo : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a DVSConfig; Name and UplinkPortNames are mandatory, the rest are copied
     /// only when bound.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "DVSConfig", ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "DVSConfig", ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new [] { typeof(DVSConfig) })]
     public class InitializeDVSConfig : PSCmdlet {
 

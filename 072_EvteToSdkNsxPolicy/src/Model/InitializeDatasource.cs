@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one Datasource from the supplied parameters, checks it, and writes it out only when
     /// the check passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Datasource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Datasource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new System.Type[]{ typeof(Datasource)})]
     public class InitializeDatasource : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds a DedicatedResources object, which can be created with no parameters at all.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DedicatedResources", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DedicatedResources", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new System.Type[]{ typeof(DedicatedResources)})]
     public class InitializeDedicatedResources : PSCmdlet
     {

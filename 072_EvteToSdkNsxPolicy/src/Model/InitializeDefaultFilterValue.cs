@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one DefaultFilterValue from a required Alias and Value, checks it, and writes it out
     /// if valid.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DefaultFilterValue", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DefaultFilterValue", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new System.Type[]{ typeof(DefaultFilterValue)})]
     public class InitializeDefaultFilterValue : PSCmdlet
     {

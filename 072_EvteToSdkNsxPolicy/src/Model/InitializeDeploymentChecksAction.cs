@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds one DeploymentChecksAction from a single required Action value.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentChecksAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentChecksAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new System.Type[]{ typeof(DeploymentChecksAction)})]
     public class InitializeDeploymentChecksAction : PSCmdlet
     {

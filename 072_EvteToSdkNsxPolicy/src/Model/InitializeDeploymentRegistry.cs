@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one DeploymentRegistry. Only DockerRegistry and HelmRepo are required, and every
     /// other property is left unset unless supplied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentRegistry", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentRegistry", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new System.Type[]{ typeof(DeploymentRegistry)})]
     public class InitializeDeploymentRegistry : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one DeploymentTemplate. Both parameters are optional, so an object with neither set
     /// is also validated and returned.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DeploymentTemplate", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DeploymentTemplate", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new System.Type[]{ typeof(DeploymentTemplate)})]
     public class InitializeDeploymentTemplate : PSCmdlet
     {

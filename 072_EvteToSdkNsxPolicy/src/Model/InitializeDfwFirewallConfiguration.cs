@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one DfwFirewallConfiguration. Only ResourceType is required, and every firewall
     /// switch is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DfwFirewallConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DfwFirewallConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new System.Type[]{ typeof(DfwFirewallConfiguration)})]
     public class InitializeDfwFirewallConfiguration : PSCmdlet
     {

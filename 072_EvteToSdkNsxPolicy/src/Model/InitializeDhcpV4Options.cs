@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <remarks>
     /// This cmdlet returns an initialized <code>DhcpV4Options</code> instance.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "DhcpV4Options", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DhcpV4Options", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DhcpV4Options))]
     public class InitializeDhcpV4Options : PSCmdlet
     {

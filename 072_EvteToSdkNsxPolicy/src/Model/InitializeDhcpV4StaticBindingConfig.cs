@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <remarks>
     /// This cmdlet returns an initialized <code>DhcpV4StaticBindingConfig</code> instance.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "DhcpV4StaticBindingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DhcpV4StaticBindingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DhcpV4StaticBindingConfig))]
     public class InitializeDhcpV4StaticBindingConfig : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <remarks>
     /// This cmdlet returns an initialized <code>DhcpV6StaticBindingConfig</code> instance.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "DhcpV6StaticBindingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DhcpV6StaticBindingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DhcpV6StaticBindingConfig))]
     public class InitializeDhcpV6StaticBindingConfig : PSCmdlet
     {

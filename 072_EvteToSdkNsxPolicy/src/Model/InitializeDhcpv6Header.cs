@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <remarks>
     /// This cmdlet returns an initialized <code>Dhcpv6Header</code> instance.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "Dhcpv6Header", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Dhcpv6Header", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Dhcpv6Header))]
     public class InitializeDhcpv6Header : PSCmdlet
     {

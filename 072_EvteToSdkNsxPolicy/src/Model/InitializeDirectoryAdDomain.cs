@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <remarks>
     /// This cmdlet returns an initialized <code>DirectoryAdDomain</code> instance.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryAdDomain", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryAdDomain", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(DirectoryAdDomain))]
     public class InitializeDirectoryAdDomain : PSCmdlet
     {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.Nsx.Policy.Utility;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one DiscoveryProfileBindingMap per pipeline record, copying only the parameters the
     /// caller actually bound, so unset properties keep the model's own defaults.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "DiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "DiscoveryProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(DiscoveryProfileBindingMap) })]
     public class InitializeDiscoveryProfileBindingMap : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a DistributedFloodProtectionProfile from the bound parameters; ResourceType is the
     /// only mandatory input, and every other value is copied only if given.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "DistributedFloodProtectionProfile", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "DistributedFloodProtectionProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(DistributedFloodProtectionProfile) })]
     public class InitializeDistributedFloodProtectionProfile : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a DnsClientConfig holding only the DNS server list, and only when that list was
     /// bound.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "DnsClientConfig", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "DnsClientConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(DnsClientConfig) })]
     public class InitializeDnsClientConfig : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a DnsHeader from up to three optional values; with none bound, an empty header is
     /// still validated and returned.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "DnsHeader", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "DnsHeader", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(DnsHeader) })]
     public class InitializeDnsHeader : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a DnsSecurityProfile, copying only bound parameters onto the new object before
     /// validating it.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "DnsSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "DnsSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(DnsSecurityProfile) })]
     public class InitializeDnsSecurityProfile : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a DnsSecurityProfileBindingMap; ProfilePath must be supplied, and every other
     /// property is copied only when bound.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "DnsSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "DnsSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMap) })]
     public class InitializeDnsSecurityProfileBindingMap : PSCmdlet
     {

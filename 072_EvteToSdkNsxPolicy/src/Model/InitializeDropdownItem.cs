@@ -1,14 +1,9 @@
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Runtime;
-using EvteTo.Sdk.Nsx.Policy.Server.Nsx.Policy;
 using System.Management.Automation;
-using EvteTo.Binding.Nsx.Policy.Model;
 using System;
-using EvteTo.Binding.OpenApi.Util10;
 using Newtonsoft.Json;
-using EvteTo.Binding.Nsx.Policy.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {

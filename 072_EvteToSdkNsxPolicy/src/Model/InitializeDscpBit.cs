@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a DscpBit, sets only the parameters the caller bound, validates it and
     /// writes it to the pipeline.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "DscpBit", ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "DscpBit", ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new [] { typeof(DscpBit) })]
     public class InitializeDscpBit : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a bare DscpIndicator from its one mandatory parameter and emits it only
     /// if validation passes.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "DscpIndicator", ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "DscpIndicator", ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new [] { typeof(DscpIndicator) })]
     public class InitializeDscpIndicator : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a DscpValue: the inherited indicator type plus an integer value,
     /// validated before output.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "DscpValue", ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "DscpValue", ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new [] { typeof(DscpValue) })]
     public class InitializeDscpValue : PSCmdlet {
 

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds DuplicateIPDetectionOptions with an optional on/off switch and validates
     /// it before output.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "DuplicateIPDetectionOptions", ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "DuplicateIPDetectionOptions", ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new [] { typeof(DuplicateIPDetectionOptions) })]
     public class InitializeDuplicateIPDetectionOptions : PSCmdlet {
 

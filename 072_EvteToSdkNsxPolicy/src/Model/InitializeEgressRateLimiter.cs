@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an EgressRateLimiter; Enabled and ResourceType belong to the
     /// QoSBaseRateLimiter base and are mandatory.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "EgressRateLimiter", ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "EgressRateLimiter", ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new [] { typeof(EgressRateLimiter) })]
     public class InitializeEgressRateLimiter : PSCmdlet {
 

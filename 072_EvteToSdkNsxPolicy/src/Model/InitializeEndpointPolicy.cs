@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an EndpointPolicy, layering parameters from Resource, RevisionedResource,
     /// ManagedResource, PolicyConfigResource and EndpointPolicy.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "EndpointPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "EndpointPolicy", ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new [] { typeof(EndpointPolicy) })]
     public class InitializeEndpointPolicy : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an EndpointRule; Groups and ServiceProfiles are its only mandatory
     /// inputs.
     /// </summary>
-    [System.Management.Automation.Cmdlet(VerbsCommon.Initialize, "EndpointRule", ConfirmImpact = ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(VerbsData.Initialize, "EndpointRule", ConfirmImpact = ConfirmImpact.None)]
     [System.Management.Automation.OutputType(new [] { typeof(EndpointRule) })]
     public class InitializeEndpointRule : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an EnforcedStatusDetailsNsxT object from the supplied parameters and
     /// writes it to the pipeline once it passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EnforcedStatusDetailsNsxT", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EnforcedStatusDetailsNsxT", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EnforcedStatusDetailsNsxT))]
 
     public class InitializeEnforcedStatusDetailsNsxT : PSCmdlet

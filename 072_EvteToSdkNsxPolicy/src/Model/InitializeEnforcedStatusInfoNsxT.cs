@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an EnforcedStatusInfoNsxT object, optionally filled from the pipeline,
     /// validates it and outputs it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EnforcedStatusInfoNsxT", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EnforcedStatusInfoNsxT", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EnforcedStatusInfoNsxT))]
 
     public class InitializeEnforcedStatusInfoNsxT : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that has no parameters and outputs an EnforcedStatusNsxT in its default state,
     /// provided that state passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EnforcedStatusNsxT", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EnforcedStatusNsxT", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EnforcedStatusNsxT))]
 
     public class InitializeEnforcedStatusNsxT : PSCmdlet

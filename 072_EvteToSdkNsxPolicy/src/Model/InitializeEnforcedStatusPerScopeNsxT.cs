@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that has no parameters and outputs a default EnforcedStatusPerScopeNsxT once it
     /// validates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EnforcedStatusPerScopeNsxT", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EnforcedStatusPerScopeNsxT", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EnforcedStatusPerScopeNsxT))]
 
     public class InitializeEnforcedStatusPerScopeNsxT : PSCmdlet

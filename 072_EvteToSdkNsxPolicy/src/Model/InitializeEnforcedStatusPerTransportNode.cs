@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an EnforcedStatusPerTransportNode; unlike the status-info cmdlet, its
     /// EnforcedStatus parameter does not take pipeline input.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EnforcedStatusPerTransportNode", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EnforcedStatusPerTransportNode", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EnforcedStatusPerTransportNode))]
 
     public class InitializeEnforcedStatusPerTransportNode : PSCmdlet

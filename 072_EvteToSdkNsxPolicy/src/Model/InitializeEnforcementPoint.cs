@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an EnforcementPoint request object, copies across only the parameters
     /// that were bound, and outputs it once it passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EnforcementPoint", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EnforcementPoint", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EnforcementPoint))]
 
     public class InitializeEnforcementPoint : PSCmdlet

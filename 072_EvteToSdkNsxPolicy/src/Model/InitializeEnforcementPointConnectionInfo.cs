@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds EnforcementPointConnectionInfo; both parameters are mandatory, so binding
     /// fails before ProcessRecord if either one is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EnforcementPointConnectionInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EnforcementPointConnectionInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EnforcementPointConnectionInfo))]
 
     public class InitializeEnforcementPointConnectionInfo : PSCmdlet

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// of Count, Operator and an optional TargetResourceType, together with the common resource
     /// fields.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EntityInstanceCountConstraintExpression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EntityInstanceCountConstraintExpression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EntityInstanceCountConstraintExpression))]
 
     public class InitializeEntityInstanceCountConstraintExpression : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds ErrorResolverMetadata for one failed entity; EntityId and ErrorId are
     /// required, and the two metadata objects are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ErrorResolverMetadata", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ErrorResolverMetadata", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ErrorResolverMetadata))]
 
     public class InitializeErrorResolverMetadata : PSCmdlet

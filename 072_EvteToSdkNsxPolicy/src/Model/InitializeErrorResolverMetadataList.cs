@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet that wraps a list of ErrorResolverMetadata objects in an ErrorResolverMetadataList.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ErrorResolverMetadataList", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ErrorResolverMetadataList", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ErrorResolverMetadataList))]
 
     public class InitializeErrorResolverMetadataList : PSCmdlet

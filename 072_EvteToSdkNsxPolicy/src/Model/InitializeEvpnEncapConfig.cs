@@ -3,7 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using EvteTo.Binding.OpenApi.Bindings;
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.VimAutomation.Sdk.Interop;

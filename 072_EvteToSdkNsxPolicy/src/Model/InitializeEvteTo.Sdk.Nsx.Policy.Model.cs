@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <example>       
     ///     <code lang="C#">$standardhostswitch = Initialize-StandardHostSwitch -CpuConfig $CpuConfig -HostSwitchId $HostSwitchId -HostSwitchMode $HostSwitchMode -HostSwitchName $HostSwitchName -HostSwitchProfileIds $HostSwitchProfileIds -HostSwitchType $HostSwitchType -IpAssignmentSpec $IpAssignmentSpec -Ipv6AssignmentSpec $Ipv6AssignmentSpec -IsMigratePnics $IsMigratePnics -Pnics $Pnics -PnicsUninstallMigration $PnicsUninstallMigration -TransportNodeProfileSubConfigs $TransportNodeProfileSubConfigs -TransportZoneEndpoints $TransportZoneEndpoints -Uplinks $Uplinks -VmkInstallMigration $VmkInstallMigration -VmkUninstallMigration $VmkUninstallMigration</code>
     /// </example>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "StandardHostSwitch", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "StandardHostSwitch", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.StandardHostSwitch))]
     public class InitializeStandardHostSwitch : System.Management.Automation.PSCmdlet
     {
@@ -440,7 +440,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// $standard_host_switches = [{...}]
     /// $standardhostswitchspec = Initialize-StandardHostSwitchSpec -ResourceType $resource_type -HostSwitches $standard_host_switches</code>
     /// </example>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "StandardHostSwitchSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "StandardHostSwitchSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.StandardHostSwitchSpec))]
     public class InitializeStandardHostSwitchSpec : System.Management.Automation.PSCmdlet
     {
@@ -531,7 +531,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <example>       
     ///     <code lang="C#">$staticarpconfig = Initialize-StaticARPConfig -Self $Self -Revision $Revision -Description $Description -DisplayName $DisplayName -Id $Id -ResourceType $ResourceType -Tags $Tags -Children $Children -IpAddress $IpAddress -MacAddress $MacAddress</code>
     /// </example>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "StaticARPConfig", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "StaticARPConfig", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.StaticARPConfig))]
     public class InitializeStaticARPConfig : System.Management.Automation.PSCmdlet
     {
@@ -793,7 +793,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <example>       
     ///     <code lang="C#">$staticfilter = Initialize-StaticFilter -AdditionalValue $AdditionalValue -DisplayName $DisplayName -InfoText $InfoText -ShortDisplayName $ShortDisplayName -Value $Value</code>
     /// </example>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "StaticFilter", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "StaticFilter", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.StaticFilter))]
     public class InitializeStaticFilter : System.Management.Automation.PSCmdlet
     {
@@ -945,7 +945,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <example>       
     ///     <code lang="C#">$staticipallocation = Initialize-StaticIpAllocation -Enabled $Enabled</code>
     /// </example>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "StaticIpAllocation", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "StaticIpAllocation", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.StaticIpAllocation))]
     public class InitializeStaticIpAllocation : System.Management.Automation.PSCmdlet
     {
@@ -1016,7 +1016,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// $subnet_mask = "string"
     /// $staticiplistspec = Initialize-StaticIpListSpec -ResourceType $resource_type -DefaultGateway $defaultgateway -IpList $my_ips -SubnetMask $subnet_mask</code>
     /// </example>
-    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsCommon.Initialize, "StaticIpListSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
+    [System.Management.Automation.Cmdlet(System.Management.Automation.VerbsData.Initialize, "StaticIpListSpec", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.StaticIpListSpec))]
     public class InitializeStaticIpListSpec : System.Management.Automation.PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one ExternalGatewayBfdConfig from the supplied parameters, validates it
     /// and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ExternalGatewayBfdConfig")]
+    [Cmdlet(VerbsData.Initialize, "ExternalGatewayBfdConfig")]
     [OutputType(typeof(ExternalGatewayBfdConfig))]
     public class InitializeExternalGatewayBfdConfig : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an ExternalIDExpression; ResourceType, ExternalIds and MemberType are
     /// mandatory, so PowerShell prompts or fails before ProcessRecord runs without them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ExternalIDExpression")]
+    [Cmdlet(VerbsData.Initialize, "ExternalIDExpression")]
     [OutputType(typeof(ExternalIDExpression))]
     public class InitializeExternalIDExpression : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Client.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// This cmdlet takes no parameters; it only builds a FIPSGlobalConfig with constructor defaults
     /// and validates it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FIPSGlobalConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FIPSGlobalConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FIPSGlobalConfig))]
     public class InitializeFIPSGlobalConfig : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a FabricHostNode; IpAddresses and OsType are mandatory, and the
     /// credential, OS version and install location are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FabricHostNode")]
+    [Cmdlet(VerbsData.Initialize, "FabricHostNode")]
     [OutputType(typeof(FabricHostNode))]
     public class InitializeFabricHostNode : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one FeaturePermission; Feature and Permission are mandatory, and the
     /// description and name are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FeaturePermission")]
+    [Cmdlet(VerbsData.Initialize, "FeaturePermission")]
     [OutputType(typeof(FeaturePermission))]
     public class InitializeFeaturePermission : PSCmdlet
     {

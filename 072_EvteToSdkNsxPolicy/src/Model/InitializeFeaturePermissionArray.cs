@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that wraps a list of FeaturePermission objects, typically built with
     /// Initialize-FeaturePermission, into one FeaturePermissionArray.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FeaturePermissionArray")]
+    [Cmdlet(VerbsData.Initialize, "FeaturePermissionArray")]
     [OutputType(typeof(FeaturePermissionArray))]
     public class InitializeFeaturePermissionArray : PSCmdlet
     {

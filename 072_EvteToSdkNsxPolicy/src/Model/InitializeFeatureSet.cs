@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a FeatureSet; both parameters are optional, so a call with no arguments
     /// still yields an object if Validate accepts it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FeatureSet")]
+    [Cmdlet(VerbsData.Initialize, "FeatureSet")]
     [OutputType(typeof(FeatureSet))]
     public class InitializeFeatureSet : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters; it emits a default-constructed FederationConnectivityConfig, provided
     /// the default passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FederationConnectivityConfig")]
+    [Cmdlet(VerbsData.Initialize, "FederationConnectivityConfig")]
     [OutputType(typeof(FederationConnectivityConfig))]
     public class InitializeFederationConnectivityConfig : PSCmdlet
     {

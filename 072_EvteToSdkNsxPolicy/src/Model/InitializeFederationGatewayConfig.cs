@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters; it emits a default-constructed FederationGatewayConfig, provided the
     /// default passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FederationGatewayConfig")]
+    [Cmdlet(VerbsData.Initialize, "FederationGatewayConfig")]
     [OutputType(typeof(FederationGatewayConfig))]
     public class InitializeFederationGatewayConfig : PSCmdlet
     {

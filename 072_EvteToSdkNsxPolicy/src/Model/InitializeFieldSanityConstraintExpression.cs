@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a FieldSanityConstraintExpression; ResourceType, Checks and Operator are
     /// mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FieldSanityConstraintExpression")]
+    [Cmdlet(VerbsData.Initialize, "FieldSanityConstraintExpression")]
     [OutputType(typeof(FieldSanityConstraintExpression))]
     public class InitializeFieldSanityConstraintExpression : PSCmdlet
     {

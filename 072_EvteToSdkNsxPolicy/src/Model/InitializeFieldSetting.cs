@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a FieldSetting from a mandatory FieldPointer string and a mandatory
     /// FieldSettingValue.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FieldSetting")]
+    [Cmdlet(VerbsData.Initialize, "FieldSetting")]
     [OutputType(typeof(FieldSetting))]
     public class InitializeFieldSetting : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a FieldSettingValue from its parameters, validates it, and writes it to the pipeline
     /// only if validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FieldSettingValue", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FieldSettingValue", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.FieldSettingValue))]
     public class InitializeFieldSettingValue : PSCmdlet
     {

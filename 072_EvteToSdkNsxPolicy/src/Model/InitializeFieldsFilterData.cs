@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a FieldsFilterData; ResourceType uses the LiveTraceFilterData enum because the
     /// property is set through that base type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FieldsFilterData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FieldsFilterData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.FieldsFilterData))]
     public class InitializeFieldsFilterData : PSCmdlet
     {

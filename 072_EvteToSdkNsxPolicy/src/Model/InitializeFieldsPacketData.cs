@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a FieldsPacketData; FrameSize, ResourceType, Routed and TransportType are set through
     /// the PacketData base type, and the header and payload fields directly.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FieldsPacketData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FieldsPacketData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.FieldsPacketData))]
     public class InitializeFieldsPacketData : PSCmdlet
     {

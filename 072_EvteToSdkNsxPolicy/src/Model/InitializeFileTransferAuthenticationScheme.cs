@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a FileTransferAuthenticationScheme; SchemeName and Username are mandatory, while
     /// IdentityFile and Password stay optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FileTransferAuthenticationScheme", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FileTransferAuthenticationScheme", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.FileTransferAuthenticationScheme))]
     public class InitializeFileTransferAuthenticationScheme : PSCmdlet
     {

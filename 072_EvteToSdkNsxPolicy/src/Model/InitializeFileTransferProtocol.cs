@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a FileTransferProtocol; AuthenticationScheme can come from the pipeline, so output
     /// from Initialize-FileTransferAuthenticationScheme can be piped straight in.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FileTransferProtocol", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FileTransferProtocol", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.FileTransferProtocol))]
     public class InitializeFileTransferProtocol : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a FilterRequest; FieldNames is a single string, not a list, and is copied exactly as
     /// given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FilterRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FilterRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.FilterRequest))]
     public class InitializeFilterRequest : PSCmdlet
     {

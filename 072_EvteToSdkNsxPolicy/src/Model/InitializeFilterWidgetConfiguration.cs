@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Client.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a FilterWidgetConfiguration from whichever parameters were bound,
     /// validates it, and writes it to the pipeline; nothing is sent to the server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FilterWidgetConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FilterWidgetConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FilterWidgetConfiguration))]
     public class InitializeFilterWidgetConfiguration : PSCmdlet
     {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Client.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a FirewallConfiguration from the bound parameters, validates it, and
     /// writes it out; ResourceType is the only mandatory input.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FirewallConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FirewallConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FirewallConfiguration))]
     public class InitializeFirewallConfiguration : PSCmdlet
     {

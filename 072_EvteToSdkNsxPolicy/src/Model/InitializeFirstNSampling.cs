@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Client.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a FirstNSampling object; both parameters are mandatory, so binding fails
     /// before this runs if either is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FirstNSampling", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FirstNSampling", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FirstNSampling))]
     public class InitializeFirstNSampling : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create an in-memory instance of FloodProtectionProfile
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FloodProtectionProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FloodProtectionProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FloodProtectionProfile))]
     public class InitializeFloodProtectionProfile : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create an in-memory instance of FloodProtectionProfileBindingMap
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FloodProtectionProfileBindingMap))]
     public class InitializeFloodProtectionProfileBindingMap : PSCmdlet
     {

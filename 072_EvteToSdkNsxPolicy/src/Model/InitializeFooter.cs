@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create an in-memory instance of Footer
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Footer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Footer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Footer))]
     public class InitializeFooter : PSCmdlet
     {

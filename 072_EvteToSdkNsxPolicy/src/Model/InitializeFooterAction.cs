@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create an in-memory instance of FooterAction
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FooterAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FooterAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FooterAction))]
     public class InitializeFooterAction : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create an in-memory instance of ForwardingPolicy
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ForwardingPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ForwardingPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ForwardingPolicy))]
     public class InitializeForwardingPolicy : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// writes it to the pipeline. Parameters left out stay at the model's own defaults, so an
     /// omitted bool and a bool passed as false can end up as different objects.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ForwardingRule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ForwardingRule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ModelNS.ForwardingRule))]
     public class InitializeForwardingRule : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an FqdnAnalysisConfig from the parameters the caller passes, then validates it and
     /// emits it. Members with no matching bound parameter keep the model's defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "FqdnAnalysisConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FqdnAnalysisConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ModelNS.FqdnAnalysisConfig))]
     public class InitializeFqdnAnalysisConfig : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a GatewayFloodProtectionProfile from the bound parameters, then validates it and
     /// emits it. ResourceType is the only mandatory parameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GatewayFloodProtectionProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GatewayFloodProtectionProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ModelNS.GatewayFloodProtectionProfile))]
     public class InitializeGatewayFloodProtectionProfile : PSCmdlet
     {

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using System.Linq;
-using EvteTo.Sdk.Utility;
 
 using LorvaRio.Nsx.Policy.Model;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Linq;
-using EvteTo.Sdk.Utility;
 
 using LorvaRio.Nsx.Policy.Model;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds one GreTunnelAggregateTrafficStatistics object from the parameters given,
     /// validates it, and writes it to the pipeline only when validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GreTunnelAggregateTrafficStatistics",
+    [Cmdlet(VerbsData.Initialize, "GreTunnelAggregateTrafficStatistics",
         ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GreTunnelAggregateTrafficStatistics))]
     public class InitializeGreTunnelAggregateTrafficStatistics : System.Management.Automation.PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet with no parameters: it only builds a default GreTunnelEndpointStatusPerEdgeNode and
     /// passes it through the same validation as the others.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GreTunnelEndpointStatusPerEdgeNode",
+    [Cmdlet(VerbsData.Initialize, "GreTunnelEndpointStatusPerEdgeNode",
         ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GreTunnelEndpointStatusPerEdgeNode))]
     public class InitializeGreTunnelEndpointStatusPerEdgeNode : System.Management.Automation.PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a GreTunnelStatus whose only settable input is the resource type,
     /// declared on TunnelStatus.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GreTunnelStatus",
+    [Cmdlet(VerbsData.Initialize, "GreTunnelStatus",
         ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GreTunnelStatus))]
     public class InitializeGreTunnelStatus : System.Management.Automation.PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a GreTunnelTrafficStatistics; the resource type enum comes from
     /// TunnelTrafficStatistics.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GreTunnelTrafficStatistics",
+    [Cmdlet(VerbsData.Initialize, "GreTunnelTrafficStatistics",
         ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GreTunnelTrafficStatistics))]
     public class InitializeGreTunnelTrafficStatistics : System.Management.Automation.PSCmdlet

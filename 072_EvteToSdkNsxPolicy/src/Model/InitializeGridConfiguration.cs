@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a GridConfiguration widget from only the parameters the user bound, then
     /// validates the whole object before writing it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "GridConfiguration",
+    [Cmdlet(VerbsData.Initialize, "GridConfiguration",
         ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GridConfiguration))]
     public class InitializeGridConfiguration : System.Management.Automation.PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an inventory Group from only the parameters the user bound, validates it,
     /// and emits it only when there are no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Group",
+    [Cmdlet(VerbsData.Initialize, "Group",
         ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Group))]
     public class InitializeGroup : System.Management.Automation.PSCmdlet

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an IPAddressExpression. Unlike the block and pool cmdlets, ResourceType here is an
     /// enum and is mandatory, alongside IpAddresses.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPAddressExpression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPAddressExpression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IPAddressExpression))]
     public class InitializeIPAddressExpression : PSCmdlet {
         private SelfResourceLink _Self;

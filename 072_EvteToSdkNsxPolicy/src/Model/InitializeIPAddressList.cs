@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an IPAddressList holding only IpAddresses. Unlike Initialize-IPAddresses, the
     /// parameter is mandatory and has no leading underscore.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPAddressList", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPAddressList", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IPAddressList))]
     public class InitializeIPAddressList : PSCmdlet {
         private System.Collections.Generic.List<string> _IpAddresses;

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an IPAddresses model. Its single parameter is named _IpAddresses with a leading
     /// underscore, so on the command line it is passed as -_IpAddresses.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPAddresses", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPAddresses", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IPAddresses))]
     public class InitializeIPAddresses : PSCmdlet {
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.Nsx.Policy.Helper;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Used to create instance of the LorvaRio.Nsx.Policy.Model.IPProtocolServiceEntry</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPProtocolServiceEntry", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPProtocolServiceEntry", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IPProtocolServiceEntry))]
     public class InitializeIPProtocolServiceEntry : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Used to create instance of the LorvaRio.Nsx.Policy.Model.IPSecVpnDpdProfile</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnDpdProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnDpdProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IPSecVpnDpdProfile))]
     public class InitializeIPSecVpnDpdProfile : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Used to create instance of the LorvaRio.Nsx.Policy.Model.IPSecVpnIkeProfile</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnIkeProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnIkeProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IPSecVpnIkeProfile))]
     public class InitializeIPSecVpnIkeProfile : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Used to create instance of the LorvaRio.Nsx.Policy.Model.IPSecVpnIkeSessionStatus</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnIkeSessionStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnIkeSessionStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IPSecVpnIkeSessionStatus))]
     public class InitializeIPSecVpnIkeSessionStatus : PSCmdlet
     {

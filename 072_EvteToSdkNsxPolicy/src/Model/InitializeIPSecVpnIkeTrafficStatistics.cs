@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// <para type="synopsis">Used to create instance of the LorvaRio.Nsx.Policy.Model.IPSecVpnIkeTrafficStatistics</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnIkeTrafficStatistics", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnIkeTrafficStatistics", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IPSecVpnIkeTrafficStatistics))]
     public class InitializeIPSecVpnIkeTrafficStatistics : PSCmdlet
     {

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Type;
-using EvteTo.Sdk.Nsx.Policy.Util;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Datatypes;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Services;
 
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds IPv6DiscoveryOptions from whichever switches and config objects were bound, then
     /// validates them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPv6DiscoveryOptions", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPv6DiscoveryOptions", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IPv6DiscoveryOptions))]
     public class InitializeIPv6DiscoveryOptions : PSCmdlet {
 

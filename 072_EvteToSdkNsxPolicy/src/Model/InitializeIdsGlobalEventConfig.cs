@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Management.Automation;
 using System.Net.Http.Headers;
-using EvteTo.Binding.OpenApi.Model.Metadata.Introspection;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -13,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>Initialize input object of type 'IdsGlobalEventConfig'</summary>
     /// <remarks>Provides ability to initialize an object instance of the target type with strongly typed instances of its properties.</remarks>
     [CmdletAttribute(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "IdsGlobalEventConfig",
         ConfirmImpact = ConfirmImpact.None
     )]

@@ -4,7 +4,6 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using System.Management.Automation;
 using System.Net.Http.Headers;
-using EvteTo.Binding.OpenApi.Model.Metadata.Introspection;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>Initialize input object of type 'IdsPcapConfig'</summary>
     /// <remarks>Provides ability to initialize an object instance of the target type with strongly typed instances of its properties.</remarks>
     [CmdletAttribute(
-        VerbsCommon.Initialize,
+        VerbsData.Initialize,
         "IdsPcapConfig",
         ConfirmImpact = ConfirmImpact.None
     )]

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one IdsPcapExport from the bound parameters, validates it and writes it to the
     /// pipeline. Nothing is sent to the API here; the object is only constructed and checked.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsPcapExport",  ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdsPcapExport",  ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.IdsPcapExport))]
     public class InitializeIdsPcapExport : PSCmdlet {
         #region ResourceLink

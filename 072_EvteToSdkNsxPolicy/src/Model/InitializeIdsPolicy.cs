@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one IdsPolicy from the bound parameters and validates it. Base resource fields and
     /// policy fields follow the same rule: a field is copied only if it was bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsPolicy",  ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdsPolicy",  ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.IdsPolicy))]
     public class InitializeIdsPolicy : PSCmdlet {
         #region ResourceLink

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one IdsProfile from the bound parameters, validates it and writes it out only if it
     /// is valid.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsProfile",  ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdsProfile",  ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.IdsProfile))]
     public class InitializeIdsProfile : PSCmdlet {
         #region ResourceLink

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an IdsProfileConjunctionOperator. Both parameters are mandatory enums, so PowerShell
     /// checks that a value is present and among the enum's names before this code runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsProfileConjunctionOperator",  ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdsProfileConjunctionOperator",  ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.IdsProfileConjunctionOperator))]
     public class InitializeIdsProfileConjunctionOperator : PSCmdlet {
         #region IdsProfileCriteria

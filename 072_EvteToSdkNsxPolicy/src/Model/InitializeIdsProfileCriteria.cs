@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a bare IdsProfileCriteria holding only ResourceType. Because the parameter is
     /// mandatory, a missing value is caught by PowerShell before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsProfileCriteria",  ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdsProfileCriteria",  ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.IdsProfileCriteria))]
     public class InitializeIdsProfileCriteria : PSCmdlet {
         #region IdsProfileCriteria

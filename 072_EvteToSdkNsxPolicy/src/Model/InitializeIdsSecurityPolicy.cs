@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an IdsSecurityPolicy from the bound parameters, runs the model's validation, and
     /// writes the object only when validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsSecurityPolicy")]
+    [Cmdlet(VerbsData.Initialize, "IdsSecurityPolicy")]
     [OutputType(typeof(IdsSecurityPolicy))]
     public class InitializeIdsSecurityPolicy : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an IdsSettings from the bound parameters and writes it only if the model's validation
     /// finds no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsSettings")]
+    [Cmdlet(VerbsData.Initialize, "IdsSettings")]
     [OutputType(typeof(IdsSettings))]
     public class InitializeIdsSettings : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an IdsSignatureVersion from the bound parameters; the object is written only when
     /// validation returns no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsSignatureVersion")]
+    [Cmdlet(VerbsData.Initialize, "IdsSignatureVersion")]
     [OutputType(typeof(IdsSignatureVersion))]
     public class InitializeIdsSignatureVersion : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an IdsStandaloneHostConfig. IdsEnabled is the only mandatory parameter, so PowerShell
     /// requires it before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdsStandaloneHostConfig")]
+    [Cmdlet(VerbsData.Initialize, "IdsStandaloneHostConfig")]
     [OutputType(typeof(IdsStandaloneHostConfig))]
     public class InitializeIdsStandaloneHostConfig : PSCmdlet
     {

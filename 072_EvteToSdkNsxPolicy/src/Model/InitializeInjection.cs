@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one Injection per pipeline record from the bound parameters, validates it, and emits
     /// it only when validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Injection", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Injection", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(Injection))]
     public class InitializeInjection : PSCmdlet
     {

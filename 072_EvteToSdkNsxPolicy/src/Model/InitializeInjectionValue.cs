@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Emits an InjectionValue carrying only a resource type; it can be passed as the Value of
     /// Initialize-Injection.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "InjectionValue", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "InjectionValue", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(InjectionValue))]
     public class InitializeInjectionValue : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Emits an IntegerArrayConstraintValue whose resource type comes from the shared
     /// ConstraintValue enum rather than one of its own.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IntegerArrayConstraintValue", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IntegerArrayConstraintValue", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(IntegerArrayConstraintValue))]
     public class InitializeIntegerArrayConstraintValue : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Emits IntentRuntimeRequestParameters; IntentPath is required while SitePath stays unset
     /// unless bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IntentRuntimeRequestParameters", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IntentRuntimeRequestParameters", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(IntentRuntimeRequestParameters))]
     public class InitializeIntentRuntimeRequestParameters : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Emits an InterfaceSubnet pairing a list of address strings with a single prefix length.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "InterfaceSubnet", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "InterfaceSubnet", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(InterfaceSubnet))]
     public class InitializeInterfaceSubnet : PSCmdlet
     {

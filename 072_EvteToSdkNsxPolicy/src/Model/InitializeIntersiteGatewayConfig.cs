@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Emits an IntersiteGatewayConfig; every parameter is optional, so with nothing bound the
     /// result holds only model defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IntersiteGatewayConfig", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IntersiteGatewayConfig", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(IntersiteGatewayConfig))]
     public class InitializeIntersiteGatewayConfig : PSCmdlet
     {

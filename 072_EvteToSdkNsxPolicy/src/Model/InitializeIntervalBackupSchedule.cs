@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Emits an IntervalBackupSchedule; the resource type is mandatory, the interval optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IntervalBackupSchedule", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IntervalBackupSchedule", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(IntervalBackupSchedule))]
     public class InitializeIntervalBackupSchedule : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Emits IntervalSampling; the sampling type comes from the SamplingArgument enum shared with
     /// other sampling kinds.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IntervalSampling", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IntervalSampling", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(IntervalSampling))]
     public class InitializeIntervalSampling : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Emits an IpAddressAllocation from up to ten optional fields; with none bound the result
     /// holds only model defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IpAddressAllocation", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IpAddressAllocation", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(IpAddressAllocation))]
     public class InitializeIpAddressAllocation : PSCmdlet
     {

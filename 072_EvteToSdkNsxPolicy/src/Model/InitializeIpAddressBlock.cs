@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds an IpAddressBlock from its parameters, validates it and writes it to the
     /// pipeline. One object is produced per ProcessRecord call, and nothing is sent to a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IpAddressBlock", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IpAddressBlock", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IpAddressBlock))]
     public class InitializeIpAddressBlock : PSCmdlet {
         /// <summary>

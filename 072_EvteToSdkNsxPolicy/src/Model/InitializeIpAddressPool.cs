@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an IpAddressPool. No parameter is mandatory, so an invocation with no arguments
     /// yields a model with only constructor defaults, which Validate then judges.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IpAddressPool", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IpAddressPool", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IpAddressPool))]
     public class InitializeIpAddressPool : PSCmdlet {
         private SelfResourceLink _Self;

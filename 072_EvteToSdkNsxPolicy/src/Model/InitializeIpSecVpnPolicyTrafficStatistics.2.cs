@@ -3,11 +3,9 @@ using System.Linq;
 using System.Net.Http;
 using System.Collections.Generic;
 using System.Management.Automation;
-using Microsoft.PowerShell.Cmdletization.GeneratedTypes.ServiceOperation.PrincipalDistinctParameterSet;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Sdk.Internal.Messaging;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Model

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Type;
-using EvteTo.Sdk.Nsx.Policy.Util;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Datatypes;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Services;
 
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an Ipv6AssignmentSpec from the bound parameters, runs the model's own validation, and
     /// either emits the object or reports every validation failure.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Ipv6AssignmentSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Ipv6AssignmentSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Ipv6AssignmentSpec))]
     public class InitializeIpv6AssignmentSpec : PSCmdlet {
 

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Type;
-using EvteTo.Sdk.Nsx.Policy.Util;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Datatypes;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Services;
 
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an Ipv6DadProfile, copying only the parameters the caller actually bound so that
     /// unbound fields keep the model's own defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Ipv6DadProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Ipv6DadProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Ipv6DadProfile))]
     public class InitializeIpv6DadProfile : PSCmdlet {
 

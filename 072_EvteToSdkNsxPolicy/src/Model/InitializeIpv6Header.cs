@@ -3,8 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Type;
-using EvteTo.Sdk.Nsx.Policy.Util;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Datatypes;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Services;
 
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds an Ipv6Header; every field is optional and only bound fields are set on the model.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Ipv6Header", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Ipv6Header", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Ipv6Header))]
     public class InitializeIpv6Header : PSCmdlet {
 

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Type;
-using EvteTo.Sdk.Nsx.Policy.Util;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Datatypes;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Services;
 
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds an Ipv6MacPair; Ipv6 is mandatory at binding time while Mac may be omitted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Ipv6MacPair", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Ipv6MacPair", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Ipv6MacPair))]
     public class InitializeIpv6MacPair : PSCmdlet {
 

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Type;
-using EvteTo.Sdk.Nsx.Policy.Util;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Datatypes;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Services;
 
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an Ipv6NdraProfile; RaConfig and RaMode must be bound, and all other fields are
     /// copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Ipv6NdraProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Ipv6NdraProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Ipv6NdraProfile))]
     public class InitializeIpv6NdraProfile : PSCmdlet {
 

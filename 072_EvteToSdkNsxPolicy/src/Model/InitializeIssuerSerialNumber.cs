@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Type;
-using EvteTo.Sdk.Nsx.Policy.Util;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Datatypes;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Services;
 
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds an IssuerSerialNumber pairing one issuer string with a list of serial numbers.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IssuerSerialNumber", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IssuerSerialNumber", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IssuerSerialNumber))]
     public class InitializeIssuerSerialNumber : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet to create a new instance of type LorvaRio.Nsx.Policy.Model.KeyValue.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "KeyValue", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "KeyValue", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.KeyValue))]
     public class InitializeKeyValue : PSCmdlet {
         /// <summary>

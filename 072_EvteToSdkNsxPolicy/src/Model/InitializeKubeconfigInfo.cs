@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet to create a new instance of type LorvaRio.Nsx.Policy.Model.KubeconfigInfo.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "KubeconfigInfo", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "KubeconfigInfo", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.KubeconfigInfo))]
     public class InitializeKubeconfigInfo : PSCmdlet {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

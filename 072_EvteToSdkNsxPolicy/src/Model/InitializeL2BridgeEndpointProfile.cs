@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet to create a new instance of type LorvaRio.Nsx.Policy.Model.L2BridgeEndpointProfile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "L2BridgeEndpointProfile", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "L2BridgeEndpointProfile", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L2BridgeEndpointProfile))]
     public class InitializeL2BridgeEndpointProfile : PSCmdlet {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

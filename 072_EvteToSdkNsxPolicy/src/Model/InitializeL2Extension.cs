@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet to create a new instance of type LorvaRio.Nsx.Policy.Model.L2Extension.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "L2Extension", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "L2Extension", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L2Extension))]
     public class InitializeL2Extension : PSCmdlet {
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet to create a new instance of type LorvaRio.Nsx.Policy.Model.L2TcpMaxSegmentSizeClamping.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "L2TcpMaxSegmentSizeClamping", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "L2TcpMaxSegmentSizeClamping", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L2TcpMaxSegmentSizeClamping))]
     public class InitializeL2TcpMaxSegmentSizeClamping : PSCmdlet {
         /// <summary>

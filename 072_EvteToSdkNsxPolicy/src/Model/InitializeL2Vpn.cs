@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Cmdlet to create a new instance of type LorvaRio.Nsx.Policy.Model.L2Vpn.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "L2Vpn", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "L2Vpn", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L2Vpn))]
     public class InitializeL2Vpn : PSCmdlet {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

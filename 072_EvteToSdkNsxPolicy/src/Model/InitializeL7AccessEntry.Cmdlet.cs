@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Create en entry in the list of L7 access entries belonging to an L7 access profile
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "L7AccessEntry", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "L7AccessEntry", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessEntry))]
     public class InitializeL7AccessEntry : PSCmdlet
     {

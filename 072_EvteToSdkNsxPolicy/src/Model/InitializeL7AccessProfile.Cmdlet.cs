@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Layer 7 Access Profile. Note\: It is not recommended to configure this profile to
     /// block URLs like google.com, facebook.com.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "L7AccessProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "L7AccessProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessProfile))]
     public class InitializeL7AccessProfile : PSCmdlet
     {

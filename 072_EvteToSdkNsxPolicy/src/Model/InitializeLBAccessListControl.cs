@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an LBAccessListControl from its parameters, validates it and writes it to
     /// the pipeline; it never contacts a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBAccessListControl")]
+    [Cmdlet(VerbsData.Initialize, "LBAccessListControl")]
     [OutputType(new Type[]{typeof(LorvaRio.Nsx.Policy.Model.LBAccessListControl)})]
     public class InitializeLBAccessListControl : PSCmdlet
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an LBActiveMonitor, fills inherited and own fields only from bound
     /// parameters, validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBActiveMonitor")]
+    [Cmdlet(VerbsData.Initialize, "LBActiveMonitor")]
     [OutputType(new Type[]{typeof(LorvaRio.Nsx.Policy.Model.LBActiveMonitor)})]
     public class InitializeLBActiveMonitor : PSCmdlet
     {

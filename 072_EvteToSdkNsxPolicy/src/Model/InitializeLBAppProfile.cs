@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an LBAppProfile with the common resource fields, validates it and writes
     /// it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBAppProfile")]
+    [Cmdlet(VerbsData.Initialize, "LBAppProfile")]
     [OutputType(new Type[]{typeof(LorvaRio.Nsx.Policy.Model.LBAppProfile)})]
     public class InitializeLBAppProfile : PSCmdlet
     {

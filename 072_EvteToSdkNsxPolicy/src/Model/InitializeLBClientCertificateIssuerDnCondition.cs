@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet that builds a client-certificate issuer DN condition, validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBClientCertificateIssuerDnCondition")]
+    [Cmdlet(VerbsData.Initialize, "LBClientCertificateIssuerDnCondition")]
     [OutputType(new Type[]{typeof(LorvaRio.Nsx.Policy.Model.LBClientCertificateIssuerDnCondition)})]
     public class InitializeLBClientCertificateIssuerDnCondition : PSCmdlet
     {

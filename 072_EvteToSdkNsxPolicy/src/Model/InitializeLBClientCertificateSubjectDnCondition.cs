@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a client-certificate subject DN condition, validates it and writes it
     /// out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBClientCertificateSubjectDnCondition")]
+    [Cmdlet(VerbsData.Initialize, "LBClientCertificateSubjectDnCondition")]
     [OutputType(new Type[]{typeof(LorvaRio.Nsx.Policy.Model.LBClientCertificateSubjectDnCondition)})]
     public class InitializeLBClientCertificateSubjectDnCondition : PSCmdlet
     {

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds an LBClientSslProfile with common resource fields and SSL settings,
     /// validates it and writes it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBClientSslProfile")]
+    [Cmdlet(VerbsData.Initialize, "LBClientSslProfile")]
     [OutputType(new Type[]{typeof(LorvaRio.Nsx.Policy.Model.LBClientSslProfile)})]
     public class InitializeLBClientSslProfile : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Creates an instance of <see cref="LorvaRio.Nsx.Policy.Model.LBClientSslProfileBinding"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBClientSslProfileBinding", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBClientSslProfileBinding", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBClientSslProfileBinding))]
     public class InitializeLBClientSslProfileBinding : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Creates an instance of <see cref="LorvaRio.Nsx.Policy.Model.LBConnectionDropAction"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBConnectionDropAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBConnectionDropAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBConnectionDropAction))]
     public class InitializeLBConnectionDropAction : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Creates an instance of <see cref="LorvaRio.Nsx.Policy.Model.LBCookiePersistenceProfile"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBCookiePersistenceProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBCookiePersistenceProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBCookiePersistenceProfile))]
     public class InitializeLBCookiePersistenceProfile : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Creates an instance of <see cref="LorvaRio.Nsx.Policy.Model.LBCookieTime"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBCookieTime", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBCookieTime", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBCookieTime))]
     public class InitializeLBCookieTime : PSCmdlet
     {

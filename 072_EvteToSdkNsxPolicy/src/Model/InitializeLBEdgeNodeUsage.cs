@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Creates an instance of <see cref="LorvaRio.Nsx.Policy.Model.LBEdgeNodeUsage"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBEdgeNodeUsage", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBEdgeNodeUsage", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBEdgeNodeUsage))]
     public class InitializeLBEdgeNodeUsage : PSCmdlet
     {

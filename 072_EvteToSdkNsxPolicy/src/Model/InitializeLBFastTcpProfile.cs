@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Creates an instance of <see cref="LorvaRio.Nsx.Policy.Model.LBFastTcpProfile"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBFastTcpProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBFastTcpProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBFastTcpProfile))]
     public class InitializeLBFastTcpProfile : PSCmdlet
     {

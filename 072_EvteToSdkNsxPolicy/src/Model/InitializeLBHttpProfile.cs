@@ -6,7 +6,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Nsx.Policy.Helpers;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Nsx.Policy.Helpers;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 

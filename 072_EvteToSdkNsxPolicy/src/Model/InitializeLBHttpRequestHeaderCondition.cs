@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Model.PowerShell.DynamicHints;
 using static LorvaRio.Nsx.Policy.Model.LBHttpRequestHeaderCondition;
 using static LorvaRio.Nsx.Policy.Model.LBRuleCondition;
 
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     ///  LBHttpRequestHeaderCondition
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpRequestHeaderCondition", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpRequestHeaderCondition", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LBHttpRequestHeaderCondition) })]
     public class InitializeLBHttpRequestHeaderCondition : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Model.PowerShell.DynamicHints;
 using static LorvaRio.Nsx.Policy.Model.LBHttpRequestHeaderRewriteAction;
 using static LorvaRio.Nsx.Policy.Model.LBRuleAction;
 
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     ///  LBHttpRequestHeaderRewriteAction
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpRequestHeaderRewriteAction", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpRequestHeaderRewriteAction", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LBHttpRequestHeaderRewriteAction) })]
     public class InitializeLBHttpRequestHeaderRewriteAction : PSCmdlet
     {

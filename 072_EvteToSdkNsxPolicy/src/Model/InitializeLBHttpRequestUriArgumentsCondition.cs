@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Model.PowerShell.DynamicHints;
 using static LorvaRio.Nsx.Policy.Model.LBHttpRequestUriArgumentsCondition;
 using static LorvaRio.Nsx.Policy.Model.LBRuleCondition;
 
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     ///  LBHttpRequestUriArgumentsCondition
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpRequestUriArgumentsCondition", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpRequestUriArgumentsCondition", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LBHttpRequestUriArgumentsCondition) })]
     public class InitializeLBHttpRequestUriArgumentsCondition : PSCmdlet
     {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Model.PowerShell.DynamicHints;
 using static LorvaRio.Nsx.Policy.Model.LBHttpRequestUriRewriteAction;
 using static LorvaRio.Nsx.Policy.Model.LBRuleAction;
 
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     ///  LBHttpRequestUriRewriteAction
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpRequestUriRewriteAction", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpRequestUriRewriteAction", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LBHttpRequestUriRewriteAction) })]
     public class InitializeLBHttpRequestUriRewriteAction : PSCmdlet
     {

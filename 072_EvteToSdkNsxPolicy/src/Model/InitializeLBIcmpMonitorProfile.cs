@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one LBIcmpMonitorProfile from the bound parameters per pipeline record, validates it,
     /// and writes it to the pipeline only if validation reports no errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBIcmpMonitorProfile", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBIcmpMonitorProfile", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBIcmpMonitorProfile))]
     public class InitializeLBIcmpMonitorProfile : PSCmdlet
     {

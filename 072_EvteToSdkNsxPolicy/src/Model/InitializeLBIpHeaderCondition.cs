@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an LBIpHeaderCondition from the parameters the user supplied and outputs it only when
     /// it passes validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBIpHeaderCondition", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBIpHeaderCondition", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBIpHeaderCondition))]
     public class InitializeLBIpHeaderCondition : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an LBJwtAuthAction from the supplied parameters, validates it, and outputs it only if
     /// there are no errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBJwtAuthAction", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBJwtAuthAction", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBJwtAuthAction))]
     public class InitializeLBJwtAuthAction : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an LBJwtCertificateKey; both parameters are mandatory, so both flags are always set
     /// by the time the record is processed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBJwtCertificateKey", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBJwtCertificateKey", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBJwtCertificateKey))]
     public class InitializeLBJwtCertificateKey : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds the base LBJwtKey with only Type set; Type is mandatory, so the guarded copy always
     /// runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBJwtKey", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBJwtKey", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBJwtKey))]
     public class InitializeLBJwtKey : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an LBJwtPublicKey; Type and PublicKeyContent are both mandatory, so both are always
     /// copied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBJwtPublicKey", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBJwtPublicKey", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBJwtPublicKey))]
     public class InitializeLBJwtPublicKey : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an LBJwtSymmetricKey with only the mandatory Type set, since no other parameter is
     /// exposed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBJwtSymmetricKey", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBJwtSymmetricKey", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBJwtSymmetricKey))]
     public class InitializeLBJwtSymmetricKey : PSCmdlet
     {

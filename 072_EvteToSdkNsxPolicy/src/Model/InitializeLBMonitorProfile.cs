@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds the base LBMonitorProfile from the supplied common fields; ResourceType is mandatory,
     /// while every other field is copied only if the user bound it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBMonitorProfile", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBMonitorProfile", SupportsShouldProcess=false, ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBMonitorProfile))]
     public class InitializeLBMonitorProfile : PSCmdlet
     {

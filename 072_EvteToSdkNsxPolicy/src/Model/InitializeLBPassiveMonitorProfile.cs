@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using EvteTo.Sdk.Nsx.Policy.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Helpers;
 
     /// <summary>
     /// Instantiates a default initialized LorvaRio.Nsx.Policy.Model.LBPassiveMonitorProfile
@@ -20,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// property value. <br/> $local:obj | "Initialize-LBPassiveMonitorProfile" | "Set-NsxConfiguration"
     ///  # sets the configuration
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBPassiveMonitorProfile", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBPassiveMonitorProfile", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBPassiveMonitorProfile))]
     public class InitializeLBPassiveMonitorProfile : PSCmdlet
     { 

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using EvteTo.Sdk.Nsx.Policy.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Helpers;
 
     /// <summary>
     /// Instantiates a default initialized LorvaRio.Nsx.Policy.Model.LBPersistenceCookieTime
@@ -18,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// property value. <br/> $local:obj | "Initialize-LBPersistenceCookieTime" | "Set-NsxConfiguration"
     ///  # sets the configuration
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBPersistenceCookieTime", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBPersistenceCookieTime", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBPersistenceCookieTime))]
     public class InitializeLBPersistenceCookieTime : PSCmdlet
     { 

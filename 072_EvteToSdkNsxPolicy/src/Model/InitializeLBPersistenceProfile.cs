@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using EvteTo.Sdk.Nsx.Policy.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Helpers;
 
     /// <summary>
     /// Instantiates a default initialized LorvaRio.Nsx.Policy.Model.LBPersistenceProfile
@@ -19,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// -XXX $local:val # sets individual property value. <br/> $local:obj | "Initialize-LBPersistenceProfile"
     ///  | "Set-NsxConfiguration" # sets the configuration
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBPersistenceProfile", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBPersistenceProfile", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBPersistenceProfile))]
     public class InitializeLBPersistenceProfile : PSCmdlet
     { 

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using EvteTo.Sdk.Nsx.Policy.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Helpers;
 
     /// <summary>
     /// Instantiates a default initialized LorvaRio.Nsx.Policy.Model.LBPool object. Initialization
@@ -18,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// $local:obj | "Initialize-LBPool" -XXX $local:val # sets individual property value. <br/> $local:obj
     ///  | "Initialize-LBPool" | "Set-NsxConfiguration" # sets the configuration
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBPool", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBPool", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBPool))]
     public class InitializeLBPool : PSCmdlet
     { 

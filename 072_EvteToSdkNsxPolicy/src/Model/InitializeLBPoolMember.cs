@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using EvteTo.Sdk.Nsx.Policy.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Helpers;
 
     /// <summary>
     /// Instantiates a default initialized LorvaRio.Nsx.Policy.Model.LBPoolMember object.
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// property value. <br/> $local:obj | "Initialize-LBPoolMember" | "Set-NsxConfiguration" #
     /// sets the configuration
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBPoolMember", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBPoolMember", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBPoolMember))]
     public class InitializeLBPoolMember : PSCmdlet
     { 

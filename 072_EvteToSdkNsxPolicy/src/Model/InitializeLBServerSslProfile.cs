@@ -5,7 +5,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
-    [CmdletAttribute(VerbsCommon.Initialize, "LBServerSslProfile", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "LBServerSslProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(LBServerSslProfile))]
     public class InitializeLBServerSslProfile : PSCmdlet {
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a binding that attaches a server SSL profile; it follows the same copy-bound-values,
     /// validate, then emit order as the other commands.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "LBServerSslProfileBinding", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "LBServerSslProfileBinding", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(LBServerSslProfileBinding))]
     public class InitializeLBServerSslProfileBinding : PSCmdlet {
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Creates a load-balancer service object holding only the values the user bound, and rejects
     /// it if validation fails.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "LBService", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "LBService", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(LBService))]
     public class InitializeLBService : PSCmdlet {
         private SelfResourceLink _Self;

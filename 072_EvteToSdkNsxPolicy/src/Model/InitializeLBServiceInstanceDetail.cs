@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a per-attachment detail record; all three string fields are optional and set only
     /// when bound.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "LBServiceInstanceDetail", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "LBServiceInstanceDetail", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(LBServiceInstanceDetail))]
     public class InitializeLBServiceInstanceDetail : PSCmdlet {
         private string _AttachmentDisplayName;

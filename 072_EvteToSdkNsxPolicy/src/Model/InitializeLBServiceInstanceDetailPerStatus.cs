@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a status group; InstanceDetails holds detail objects, typically ones made by the
     /// detail command above.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "LBServiceInstanceDetailPerStatus", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "LBServiceInstanceDetailPerStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(LBServiceInstanceDetailPerStatus))]
     public class InitializeLBServiceInstanceDetailPerStatus : PSCmdlet {
         private System.Collections.Generic.List<LBServiceInstanceDetail> _InstanceDetails;

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds a per-transport-node record grouping status entries under one TransportNodeId.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "LBServiceInstanceDetailPerTransportNode", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "LBServiceInstanceDetailPerTransportNode", ConfirmImpact = ConfirmImpact.None)]
     [OutputTypeAttribute(typeof(LBServiceInstanceDetailPerTransportNode))]
     public class InitializeLBServiceInstanceDetailPerTransportNode : PSCmdlet {
         private System.Collections.Generic.List<LBServiceInstanceDetailPerStatus> _InstanceDetailPerStatus;

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds one LBServiceStatistics per input record, copying only the parameters actually bound,
     /// and writes it to the pipeline only if Validate reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceStatistics")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceStatistics")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBServiceStatistics))]
     public class InitializeLBServiceStatistics : PSCmdlet
     {

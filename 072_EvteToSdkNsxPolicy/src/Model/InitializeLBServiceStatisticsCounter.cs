@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Takes no parameters, so the counter is built with its defaults and only Validate decides
     /// whether it gets written.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceStatisticsCounter")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceStatisticsCounter")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBServiceStatisticsCounter))]
     public class InitializeLBServiceStatisticsCounter : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Same pattern as the statistics command; the per-transport-node list is assigned as given,
     /// not copied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceStatus")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceStatus")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBServiceStatus))]
     public class InitializeLBServiceStatus : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Type is mandatory; the two limits are optional and are left unset on the output unless
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSessionCookieTime")]
+    [Cmdlet(VerbsData.Initialize, "LBSessionCookieTime")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBSessionCookieTime))]
     public class InitializeLBSessionCookieTime : PSCmdlet
     {

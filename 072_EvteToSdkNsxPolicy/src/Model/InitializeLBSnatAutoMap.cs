@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Type uses the shared translation enum; any check that it suits auto-map is left to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSnatAutoMap")]
+    [Cmdlet(VerbsData.Initialize, "LBSnatAutoMap")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBSnatAutoMap))]
     public class InitializeLBSnatAutoMap : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Type is mandatory and typed by the shared translation enum; checking it against this variant
     /// is left to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSnatDisabled")]
+    [Cmdlet(VerbsData.Initialize, "LBSnatDisabled")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBSnatDisabled))]
     public class InitializeLBSnatDisabled : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// IpAddress is a plain string here; any format check happens only in Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSnatIpElement")]
+    [Cmdlet(VerbsData.Initialize, "LBSnatIpElement")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBSnatIpElement))]
     public class InitializeLBSnatIpElement : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Both Type and IpAddresses are mandatory; the list is assigned as given, so later changes to
     /// it show through the output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSnatIpPool")]
+    [Cmdlet(VerbsData.Initialize, "LBSnatIpPool")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBSnatIpPool))]
     public class InitializeLBSnatIpPool : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Type is mandatory, so the output always gets it set before validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSnatTranslation")]
+    [Cmdlet(VerbsData.Initialize, "LBSnatTranslation")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBSnatTranslation))]
     public class InitializeLBSnatTranslation : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds the profile from only the bound parameters; ResourceType is the one mandatory field,
     /// and every other field stays unset unless given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSourceIpPersistenceProfile")]
+    [Cmdlet(VerbsData.Initialize, "LBSourceIpPersistenceProfile")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LBSourceIpPersistenceProfile))]
     public class InitializeLBSourceIpPersistenceProfile : PSCmdlet
     {

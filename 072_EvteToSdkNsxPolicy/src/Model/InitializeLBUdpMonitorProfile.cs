@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// validates it and writes it to the pipeline. Nothing is sent to a server; the object is only
     /// constructed and emitted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBUdpMonitorProfile", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBUdpMonitorProfile", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(VBN.Model.LBUdpMonitorProfile))]
     public class InitializeLBUdpMonitorProfile : PSCmdlet {
         /// <summary>
@@ -240,7 +240,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an LBVariableAssignmentAction rule action. All three parameters are mandatory, so
     /// every property is always set before validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBVariableAssignmentAction", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBVariableAssignmentAction", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(VBN.Model.LBVariableAssignmentAction))]
     public class InitializeLBVariableAssignmentAction : PSCmdlet {
         private VBN.Model.LBRuleAction.TypeEnum _Type;
@@ -301,7 +301,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an LBVariableCondition rule condition. Inverse, CaseSensitive and MatchType are
     /// optional and stay at the model's initial values when omitted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBVariableCondition", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBVariableCondition", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(VBN.Model.LBVariableCondition))]
     public class InitializeLBVariableCondition : PSCmdlet {
         /// <summary>
@@ -399,7 +399,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an LBVariablePersistenceLearnAction. It takes the same parameters as the
     /// persistence-on action below and differs only in the model type it creates.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBVariablePersistenceLearnAction", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBVariablePersistenceLearnAction", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(VBN.Model.LBVariablePersistenceLearnAction))]
     public class InitializeLBVariablePersistenceLearnAction : PSCmdlet {
         private VBN.Model.LBRuleAction.TypeEnum _Type;
@@ -476,7 +476,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an LBVariablePersistenceOnAction. Its parameters and flow mirror the learn action
     /// above, so a change to one usually belongs in both.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBVariablePersistenceOnAction", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBVariablePersistenceOnAction", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(VBN.Model.LBVariablePersistenceOnAction))]
     public class InitializeLBVariablePersistenceOnAction : PSCmdlet {
         private VBN.Model.LBRuleAction.TypeEnum _Type;

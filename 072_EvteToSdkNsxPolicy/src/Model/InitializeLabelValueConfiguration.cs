@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one LabelValueConfiguration from the bound parameters, validates it, and writes it to
     /// the pipeline only when validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LabelValueConfiguration")]
+    [Cmdlet(VerbsData.Initialize, "LabelValueConfiguration")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LabelValueConfiguration))]
     public class InitializeLabelValueConfiguration: PSCmdlet
     {

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one LacpGroupConfigInfo from the bound parameters; none is mandatory, so an empty
     /// object is possible and its acceptance depends solely on Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LacpGroupConfigInfo")]
+    [Cmdlet(VerbsData.Initialize, "LacpGroupConfigInfo")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LacpGroupConfigInfo))]
     public class InitializeLacpGroupConfigInfo: PSCmdlet
     {

@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one Lag; LoadBalanceAlgorithm, Mode, Name and NumberOfUplinks are mandatory,
     /// TimeoutType is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Lag")]
+    [Cmdlet(VerbsData.Initialize, "Lag")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Lag))]
     public class InitializeLag: PSCmdlet
     {

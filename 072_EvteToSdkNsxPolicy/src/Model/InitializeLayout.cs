@@ -21,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one Layout; both parameters are optional, so an empty layout is allowed if Validate
     /// accepts it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Layout")]
+    [Cmdlet(VerbsData.Initialize, "Layout")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Layout))]
     public class InitializeLayout: PSCmdlet
     {

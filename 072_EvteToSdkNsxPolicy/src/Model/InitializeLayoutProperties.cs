@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds one LayoutProperties holding the grid's column and row counts; both are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LayoutProperties")]
+    [Cmdlet(VerbsData.Initialize, "LayoutProperties")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LayoutProperties))]
     public class InitializeLayoutProperties: PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <p>Create an in-memory LorvaRio.Nsx.Policy.Model.Legend object.</p>
     /// </summary>
     /// <seealso cref="LorvaRio.Nsx.Policy.Model.Legend"/>
-    [global::System.Management.Automation.Cmdlet(global::System.Management.Automation.VerbsCommon.Initialize, "Legend", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.Cmdlet(global::System.Management.Automation.VerbsData.Initialize, "Legend", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
     [global::System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.Legend))]
     public class InitializeLegend : global::System.Management.Automation.PSCmdlet {
         

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <p>Create an in-memory LorvaRio.Nsx.Policy.Model.LegendWidgetConfiguration object.</p>
     /// </summary>
     /// <seealso cref="LorvaRio.Nsx.Policy.Model.LegendWidgetConfiguration"/>
-    [global::System.Management.Automation.Cmdlet(global::System.Management.Automation.VerbsCommon.Initialize, "LegendWidgetConfiguration", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.Cmdlet(global::System.Management.Automation.VerbsData.Initialize, "LegendWidgetConfiguration", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
     [global::System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.LegendWidgetConfiguration))]
     public class InitializeLegendWidgetConfiguration : global::System.Management.Automation.PSCmdlet {
         

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <p>Create an in-memory LorvaRio.Nsx.Policy.Model.LineChartPlotConfiguration object.</p>
     /// </summary>
     /// <seealso cref="LorvaRio.Nsx.Policy.Model.LineChartPlotConfiguration"/>
-    [global::System.Management.Automation.Cmdlet(global::System.Management.Automation.VerbsCommon.Initialize, "LineChartPlotConfiguration", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.Cmdlet(global::System.Management.Automation.VerbsData.Initialize, "LineChartPlotConfiguration", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
     [global::System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.LineChartPlotConfiguration))]
     public class InitializeLineChartPlotConfiguration : global::System.Management.Automation.PSCmdlet {
         

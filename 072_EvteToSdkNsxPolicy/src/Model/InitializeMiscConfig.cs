@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a MiscConfig from the bound parameters, checks it with Validate and writes it to the
     /// pipeline only when no problem is reported.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsCommon.Initialize, "MiscConfig",
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "MiscConfig",
                               ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(
         typeof(LorvaRio.Nsx.Policy.Model.MiscConfig)

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Monitoring Profile Binding Map
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsCommon.Initialize, "MonitoringProfileBindingMap",
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "MonitoringProfileBindingMap",
                               ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(
         typeof(LorvaRio.Nsx.Policy.Model.MonitoringProfileBindingMap)

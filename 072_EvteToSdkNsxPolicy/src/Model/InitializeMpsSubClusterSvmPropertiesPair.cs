@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Map Entry
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsCommon.Initialize, "MpsSubClusterSvmPropertiesPair",
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "MpsSubClusterSvmPropertiesPair",
                               ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(
         typeof(LorvaRio.Nsx.Policy.Model.MpsSubClusterSvmPropertiesPair)

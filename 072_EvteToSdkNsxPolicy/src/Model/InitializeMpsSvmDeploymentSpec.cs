@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Metadata proxy Svm deployment spec on ESX clusters
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsCommon.Initialize, "MpsSvmDeploymentSpec",
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "MpsSvmDeploymentSpec",
                               ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(
         typeof(LorvaRio.Nsx.Policy.Model.MpsSvmDeploymentSpec)

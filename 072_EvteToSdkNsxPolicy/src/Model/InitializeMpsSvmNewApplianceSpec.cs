@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Metadata proxy Svm new appliance spec
     /// </summary>
-    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsCommon.Initialize, "MpsSvmNewApplianceSpec",
+    [System.Management.Automation.CmdletAttribute(System.Management.Automation.VerbsData.Initialize, "MpsSvmNewApplianceSpec",
                               ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(
         typeof(LorvaRio.Nsx.Policy.Model.MpsSvmNewApplianceSpec)

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Exception;
-using EvteTo.Binding.OpenApi.Provider;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Cis.Core.Commands;
 using EvteTo.VimAutomation.Cis.Core.Util;
@@ -33,7 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds connection details from an address, a resource type, a thumbprint, and optional
     /// credentials, then validates and outputs them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NSXVConnectionInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NSXVConnectionInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.NSXVConnectionInfo))]
     public class InitializeNSXVConnectionInfo : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a NestedExpression from the bound parameters, validates it, and writes it to the
     /// pipeline only if validation reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NestedExpression",
+    [Cmdlet(VerbsData.Initialize, "NestedExpression",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.NestedExpression))]
     public class InitializeNestedExpression : PSCmdlet

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a NestedServiceServiceEntry; it follows the same copy, validate and write steps as
     /// the other Initialize commands.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NestedServiceServiceEntry",
+    [Cmdlet(VerbsData.Initialize, "NestedServiceServiceEntry",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.NestedServiceServiceEntry))]
     public class InitializeNestedServiceServiceEntry : PSCmdlet

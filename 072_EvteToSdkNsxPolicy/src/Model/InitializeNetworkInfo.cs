@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a NetworkInfo from optional source and destination addresses; with neither given it
     /// still validates and returns an empty object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkInfo",
+    [Cmdlet(VerbsData.Initialize, "NetworkInfo",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.NetworkInfo))]
     public class InitializeNetworkInfo : PSCmdlet

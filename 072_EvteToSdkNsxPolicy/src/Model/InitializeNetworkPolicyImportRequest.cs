@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a NetworkPolicyImportRequest from the required policy IDs and an optional lower and
     /// upper sequence number.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NetworkPolicyImportRequest",
+    [Cmdlet(VerbsData.Initialize, "NetworkPolicyImportRequest",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.NetworkPolicyImportRequest))]
     public class InitializeNetworkPolicyImportRequest : PSCmdlet

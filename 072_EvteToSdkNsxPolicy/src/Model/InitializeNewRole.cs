@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds a NewRole; the ID and the name are required and the description is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NewRole",
+    [Cmdlet(VerbsData.Initialize, "NewRole",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.NewRole))]
     public class InitializeNewRole : PSCmdlet

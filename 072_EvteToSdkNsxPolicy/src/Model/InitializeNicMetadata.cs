@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds NicMetadata; the index, label and type are required, while the transports and the
     /// configurable flag are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NicMetadata",
+    [Cmdlet(VerbsData.Initialize, "NicMetadata",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.NicMetadata))]
     public class InitializeNicMetadata : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds a NoIpv4 assignment, whose only input is the resource type, which is required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NoIpv4",
+    [Cmdlet(VerbsData.Initialize, "NoIpv4",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.NoIpv4))]
     public class InitializeNoIpv4 : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds a NoIpv6 assignment, whose only input is the resource type, which is required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NoIpv6",
+    [Cmdlet(VerbsData.Initialize, "NoIpv6",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.NoIpv6))]
     public class InitializeNoIpv6 : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds NodeUserSettings from optional user names and passwords; every field may be left out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NodeUserSettings",
+    [Cmdlet(VerbsData.Initialize, "NodeUserSettings",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.NodeUserSettings))]
     public class InitializeNodeUserSettings : PSCmdlet

@@ -5,8 +5,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.Nsx.Policy.Metadata;
-using EvteTo.Sdk.Nsx.Policy.Message;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="synopsis">Provides a cmdlet to initialize a 'EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.NsxTDNSForwarderStatistics' object</para>
     /// <para type="description">This cmdlet initializes a 'EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.NsxTDNSForwarderStatistics' object which can be used with other Nsx.Policy cmdlets</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTDNSForwarderStatistics")]
+    [Cmdlet(VerbsData.Initialize, "NsxTDNSForwarderStatistics")]
     [OutputType(typeof(NsxTDNSForwarderStatistics))]
     public class InitializeNsxTDNSForwarderStatistics : PSCmdlet
     {

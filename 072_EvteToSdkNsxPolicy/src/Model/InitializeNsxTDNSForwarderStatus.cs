@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Exception;
-using EvteTo.Binding.OpenApi.Provider;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Cis.Core.Commands;
 using EvteTo.VimAutomation.Cis.Core.Util;
@@ -33,7 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a local NsxTDNSForwarderStatus from the given resource type, validates it, and writes
     /// it to the pipeline. Nothing is sent to a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTDNSForwarderStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NsxTDNSForwarderStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.NsxTDNSForwarderStatus))]
     public class InitializeNsxTDNSForwarderStatus : PSCmdlet
     {

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Exception;
-using EvteTo.Binding.OpenApi.Provider;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Cis.Core.Commands;
 using EvteTo.VimAutomation.Cis.Core.Util;
@@ -33,7 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters. It writes a new NsxTDNSForwarderZoneStatistics with only its defaults,
     /// after the same validation step as the other commands.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTDNSForwarderZoneStatistics", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NsxTDNSForwarderZoneStatistics", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.NsxTDNSForwarderZoneStatistics))]
     public class InitializeNsxTDNSForwarderZoneStatistics : PSCmdlet
     {

@@ -5,8 +5,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.Nsx.Policy.Metadata;
-using EvteTo.Sdk.Nsx.Policy.Message;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="synopsis">Provides a cmdlet to initialize a 'EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.NsxTDnsAnswer' object</para>
     /// <para type="description">This cmdlet initializes a 'EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.NsxTDnsAnswer' object which can be used with other Nsx.Policy cmdlets</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTDnsAnswer")]
+    [Cmdlet(VerbsData.Initialize, "NsxTDnsAnswer")]
     [OutputType(typeof(NsxTDnsAnswer))]
     public class InitializeNsxTDnsAnswer : PSCmdlet
     {

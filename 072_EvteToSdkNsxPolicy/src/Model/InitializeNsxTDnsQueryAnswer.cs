@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Exception;
-using EvteTo.Binding.OpenApi.Provider;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Cis.Core.Commands;
 using EvteTo.VimAutomation.Cis.Core.Util;
@@ -33,7 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a query answer from an optional address and name. When neither is given, the object
     /// keeps its defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTDnsQueryAnswer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NsxTDnsQueryAnswer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.NsxTDnsQueryAnswer))]
     public class InitializeNsxTDnsQueryAnswer : PSCmdlet
     {

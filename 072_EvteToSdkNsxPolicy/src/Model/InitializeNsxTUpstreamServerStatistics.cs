@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Exception;
-using EvteTo.Binding.OpenApi.Provider;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Cis.Core.Commands;
 using EvteTo.VimAutomation.Cis.Core.Util;
@@ -33,7 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters. It writes a default NsxTUpstreamServerStatistics after the usual
     /// validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NsxTUpstreamServerStatistics", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NsxTUpstreamServerStatistics", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.NsxTUpstreamServerStatistics))]
     public class InitializeNsxTUpstreamServerStatistics : PSCmdlet
     {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Exception;
-using EvteTo.Binding.OpenApi.Provider;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Cis.Core.Commands;
 using EvteTo.VimAutomation.Cis.Core.Util;
@@ -34,7 +31,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an upgrade layout from a switch id and name, a list of compute manager layouts, and
     /// optional common fields such as tags and revision.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "NvdsUpgradeTopology", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "NvdsUpgradeTopology", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.NvdsUpgradeTopology))]
     public class InitializeNvdsUpgradeTopology : PSCmdlet
     {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Exception;
-using EvteTo.Binding.OpenApi.Provider;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Cis.Core.Commands;
 using EvteTo.VimAutomation.Cis.Core.Util;
@@ -34,7 +31,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a role permission group from a path prefix and role name, plus optional flags, an
     /// operation and common fields, then validates and outputs it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ObjectRolePermissionGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ObjectRolePermissionGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.ObjectRolePermissionGroup))]
     public class InitializeObjectRolePermissionGroup : PSCmdlet
     {

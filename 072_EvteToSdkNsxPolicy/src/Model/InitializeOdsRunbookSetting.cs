@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Create an instance of LorvaRio.Nsx.Policy.Model.OdsRunbookSetting.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OdsRunbookSetting")]
+    [Cmdlet(VerbsData.Initialize, "OdsRunbookSetting")]
     [OutputType(typeof(OdsRunbookSetting))]
     public class InitializeOdsRunbookSetting : PSCmdlet {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Create an instance of LorvaRio.Nsx.Policy.Model.OdsRunbookSettingData.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OdsRunbookSettingData")]
+    [Cmdlet(VerbsData.Initialize, "OdsRunbookSettingData")]
     [OutputType(typeof(OdsRunbookSettingData))]
     public class InitializeOdsRunbookSettingData : PSCmdlet {
 

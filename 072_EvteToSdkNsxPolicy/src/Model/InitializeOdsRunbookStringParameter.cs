@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Create an instance of LorvaRio.Nsx.Policy.Model.OdsRunbookStringParameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OdsRunbookStringParameter")]
+    [Cmdlet(VerbsData.Initialize, "OdsRunbookStringParameter")]
     [OutputType(typeof(OdsRunbookStringParameter))]
     public class InitializeOdsRunbookStringParameter : PSCmdlet {
 

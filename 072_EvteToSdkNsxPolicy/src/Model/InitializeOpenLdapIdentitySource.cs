@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Create an instance of LorvaRio.Nsx.Policy.Model.OpenLdapIdentitySource.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OpenLdapIdentitySource")]
+    [Cmdlet(VerbsData.Initialize, "OpenLdapIdentitySource")]
     [OutputType(typeof(OpenLdapIdentitySource))]
     public class InitializeOpenLdapIdentitySource : PSCmdlet {
 

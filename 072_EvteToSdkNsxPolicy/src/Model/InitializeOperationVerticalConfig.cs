@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Create an instance of LorvaRio.Nsx.Policy.Model.OperationVerticalConfig.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OperationVerticalConfig")]
+    [Cmdlet(VerbsData.Initialize, "OperationVerticalConfig")]
     [OutputType(typeof(OperationVerticalConfig))]
     public class InitializeOperationVerticalConfig : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Create an instance of LorvaRio.Nsx.Policy.Model.OpsGlobalConfig.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OpsGlobalConfig")]
+    [Cmdlet(VerbsData.Initialize, "OpsGlobalConfig")]
     [OutputType(typeof(OpsGlobalConfig))]
     public class InitializeOpsGlobalConfig : PSCmdlet {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     ///<summary>Initializes an OrgRoot object</summary>
     ///<ignore />
     ///<originaltypename path="Model/OrgRoot.cs">EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.OrgRoot</originaltypename>
-    [Cmdlet(VerbsCommon.Initialize, "OrgRoot", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "OrgRoot", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OrgRoot))]
     public class InitializeOrgRoot : PSCmdlet {
         /// <summary>

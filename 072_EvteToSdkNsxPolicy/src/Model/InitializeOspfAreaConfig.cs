@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     ///<summary>Initializes an OspfAreaConfig object</summary>
     ///<ignore />
     ///<originaltypename path="Model/OspfAreaConfig.cs">EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.OspfAreaConfig</originaltypename>
-    [Cmdlet(VerbsCommon.Initialize, "OspfAreaConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "OspfAreaConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OspfAreaConfig))]
     public class InitializeOspfAreaConfig : PSCmdlet {
         private SelfResourceLink _Self;

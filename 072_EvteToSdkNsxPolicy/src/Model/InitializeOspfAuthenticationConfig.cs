@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     ///<exclude />
     ///<ignore />
     ///<originaltypename path="Model/OspfAuthenticationConfig.cs">EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.OspfAuthenticationConfig</originaltypename>
-    [Cmdlet(VerbsCommon.Initialize, "OspfAuthenticationConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "OspfAuthenticationConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OspfAuthenticationConfig))]
     public class InitializeOspfAuthenticationConfig : PSCmdlet {
         /// <summary>

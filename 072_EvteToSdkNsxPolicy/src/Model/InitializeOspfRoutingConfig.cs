@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     ///<summary>Initializes an OspfRoutingConfig object</summary>
     ///<ignore />
     ///<originaltypename path="Model/OspfRoutingConfig.cs">EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.OspfRoutingConfig</originaltypename>
-    [Cmdlet(VerbsCommon.Initialize, "OspfRoutingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "OspfRoutingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OspfRoutingConfig))]
     public class InitializeOspfRoutingConfig : PSCmdlet {
         private SelfResourceLink _Self;

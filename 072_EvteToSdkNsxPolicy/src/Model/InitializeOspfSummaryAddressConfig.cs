@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     ///<exclude />
     ///<ignore />
     ///<originaltypename path="Model/OspfSummaryAddressConfig.cs">EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.OspfSummaryAddressConfig</originaltypename>
-    [Cmdlet(VerbsCommon.Initialize, "OspfSummaryAddressConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "OspfSummaryAddressConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OspfSummaryAddressConfig))]
     public class InitializeOspfSummaryAddressConfig : PSCmdlet {
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     ///<exclude />
     ///<ignore />
     ///<originaltypename path="Model/OverrideListRequestParameters.cs">EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.OverrideListRequestParameters</originaltypename>
-    [Cmdlet(VerbsCommon.Initialize, "OverrideListRequestParameters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "OverrideListRequestParameters", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(OverrideListRequestParameters))]
     public class InitializeOverrideListRequestParameters : PSCmdlet {
         /// <summary>

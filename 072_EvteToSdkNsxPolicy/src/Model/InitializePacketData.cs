@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     ///<exclude />
     ///<ignore />
     ///<originaltypename path="Model/PacketData.cs">EvteTo.Sdk.Nsx.Policy => LorvaRio.Nsx.Policy.Model.PacketData</originaltypename>
-    [Cmdlet(VerbsCommon.Initialize, "PacketData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PacketData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PacketData))]
     public class InitializePacketData : PSCmdlet {
         /// <summary>

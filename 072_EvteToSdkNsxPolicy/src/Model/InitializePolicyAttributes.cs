@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a PolicyAttributes object from the bound parameters, validates it and writes it to
     /// the pipeline. It never contacts the manager; the object is only constructed locally.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyAttributes", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyAttributes", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyAttributes))]
     public class InitializePolicyAttributes : PSCmdlet {
 

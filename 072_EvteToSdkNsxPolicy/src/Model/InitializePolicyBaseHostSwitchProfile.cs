@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds the base host switch profile object that carries only the common resource fields. The
     /// concrete kind is chosen by the required ResourceType.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyBaseHostSwitchProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyBaseHostSwitchProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyBaseHostSwitchProfile))]
     public class InitializePolicyBaseHostSwitchProfile : PSCmdlet {
 

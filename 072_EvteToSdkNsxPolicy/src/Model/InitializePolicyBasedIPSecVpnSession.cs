@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// and Rules are required at binding; every other rule about which fields must go together is
     /// left to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyBasedIPSecVpnSession", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyBasedIPSecVpnSession", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyBasedIPSecVpnSession))]
     public class InitializePolicyBasedIPSecVpnSession : PSCmdlet {
 

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// The L3 VPN session exposes only ResourceType and Rules. ResourceType comes from
     /// L3VpnSession, so its values are those of the base session type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyBasedL3VpnSession", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyBasedL3VpnSession", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyBasedL3VpnSession))]
     public class InitializePolicyBasedL3VpnSession : PSCmdlet {
 

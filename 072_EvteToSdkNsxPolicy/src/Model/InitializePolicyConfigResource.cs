@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// instance.
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyConfigResource", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyConfigResource", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyConfigResource))]
     public class InitializePolicyConfigResource : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// instance.
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyContextProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyContextProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyContextProfile))]
     public class InitializePolicyContextProfile : PSCmdlet
     {

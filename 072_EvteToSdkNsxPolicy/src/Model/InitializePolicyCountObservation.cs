@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// instance.
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyCountObservation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyCountObservation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyCountObservation))]
     public class InitializePolicyCountObservation : PSCmdlet
     {

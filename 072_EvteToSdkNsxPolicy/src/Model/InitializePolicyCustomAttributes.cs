@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// instance.
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyCustomAttributes", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyCustomAttributes", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyCustomAttributes))]
     public class InitializePolicyCustomAttributes : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// instance.
     /// </para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyDnsForwarder", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyDnsForwarder", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyDnsForwarder))]
     public class InitializePolicyDnsForwarder : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a PolicyFirewallCPUMemThresholdsProfileBindingMap from the bound parameters. It
     /// follows the same copy-validate-emit sequence as the thresholds-profile cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyFirewallCPUMemThresholdsProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyFirewallCPUMemThresholdsProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.PolicyFirewallCPUMemThresholdsProfileBindingMap) })]
     public class InitializePolicyFirewallCPUMemThresholdsProfileBindingMap : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a PolicyFirewallCpuMemThresholdsProfile from the bound parameters, runs its Validate
     /// method, and writes it to the pipeline only when no validation result comes back.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyFirewallCpuMemThresholdsProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyFirewallCpuMemThresholdsProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.PolicyFirewallCpuMemThresholdsProfile) })]
     public class InitializePolicyFirewallCpuMemThresholdsProfile : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a PolicyFirewallFloodProtectionProfileBindingMap from the bound parameters. It
     /// validates the result and emits it only if there are no validation failures.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyFirewallFloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyFirewallFloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.PolicyFirewallFloodProtectionProfileBindingMap) })]
     public class InitializePolicyFirewallFloodProtectionProfileBindingMap : PSCmdlet
     {

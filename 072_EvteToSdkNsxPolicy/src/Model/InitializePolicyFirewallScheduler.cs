@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// and timezone are mandatory; the other fields are optional. The cmdlet validates the object
     /// and emits it only when Validate reports nothing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyFirewallScheduler", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyFirewallScheduler", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.PolicyFirewallScheduler) })]
     public class InitializePolicyFirewallScheduler : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a session timer profile object locally and writes it to the pipeline. Nothing is sent
     /// anywhere, which is why ConfirmImpact is None and no confirmation prompt appears.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyFirewallSessionTimerProfile",
+    [Cmdlet(VerbsData.Initialize, "PolicyFirewallSessionTimerProfile",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile) })]
     public class InitializePolicyFirewallSessionTimerProfile : PSCmdlet

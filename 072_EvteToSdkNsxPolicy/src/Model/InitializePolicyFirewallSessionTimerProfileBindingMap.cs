@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a binding map object that refers to a session timer profile by path. It is only
     /// created locally and written to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyFirewallSessionTimerProfileBindingMap",
+    [Cmdlet(VerbsData.Initialize, "PolicyFirewallSessionTimerProfileBindingMap",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMap) })]
     public class InitializePolicyFirewallSessionTimerProfileBindingMap : PSCmdlet

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a high-performance host switch profile object locally. ResourceType is mandatory here
     /// and typed as an enum instead of a free string.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyHighPerformanceHostSwitchProfile",
+    [Cmdlet(VerbsData.Initialize, "PolicyHighPerformanceHostSwitchProfile",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyHighPerformanceHostSwitchProfile) })]
     public class InitializePolicyHighPerformanceHostSwitchProfile : PSCmdlet

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a host infrastructure traffic type object. Both parameters are optional, so an object
     /// with neither set can be built and passed to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyHostInfraTrafficType",
+    [Cmdlet(VerbsData.Initialize, "PolicyHostInfraTrafficType",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyHostInfraTrafficType) })]
     public class InitializePolicyHostInfraTrafficType : PSCmdlet

@@ -20,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// ]
     /// }</para>
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyHostTransportNodeProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyHostTransportNodeProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VM.PolicyHostTransportNodeProfile))]
     public class InitializePolicyHostTransportNodeProfile : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// "parent_class_name": "Object"
     /// }</para>
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyIdsEventDataRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyIdsEventDataRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VM.PolicyIdsEventDataRequest))]
     public class InitializePolicyIdsEventDataRequest : PSCmdlet
     {

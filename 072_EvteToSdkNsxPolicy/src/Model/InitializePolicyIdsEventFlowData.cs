@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// "parent_class_name": "DataFlow"
     /// }</para>
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyIdsEventFlowData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyIdsEventFlowData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VM.PolicyIdsEventFlowData))]
     public class InitializePolicyIdsEventFlowData : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// "parent_class_name": "Object"
     /// }</para>
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyIdsUserStats", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyIdsUserStats", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VM.PolicyIdsUserStats))]
     public class InitializePolicyIdsUserStats : PSCmdlet
     {

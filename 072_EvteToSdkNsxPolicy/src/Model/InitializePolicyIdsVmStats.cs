@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// "parent_class_name": "Object"
     /// }</para>
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyIdsVmStats", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyIdsVmStats", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VM.PolicyIdsVmStats))]
     public class InitializePolicyIdsVmStats : PSCmdlet
     {

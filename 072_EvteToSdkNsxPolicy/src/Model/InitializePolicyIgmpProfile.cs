@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// "parent_class_name": "PolicyConfigResource"
     /// }</para>
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyIgmpProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyIgmpProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VM.PolicyIgmpProfile))]
     public class InitializePolicyIgmpProfile : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// "parent_class_name": "Object"
     /// }</para>
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyInsertParameters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyInsertParameters", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VM.PolicyInsertParameters))]
     public class InitializePolicyInsertParameters : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// pipeline. Only parameters that were bound are copied, so unset properties keep the model's
     /// defaults instead of being overwritten with nulls or zeros.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyInterVrfRoutingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyInterVrfRoutingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyInterVrfRoutingConfig))]
     public class InitializePolicyInterVrfRoutingConfig : PSCmdlet {
         /// <summary>

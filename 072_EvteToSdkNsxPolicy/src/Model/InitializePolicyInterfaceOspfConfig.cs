@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// "parent_class_name": "InterfaceOspfConfig"
     /// }</para>
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyInterfaceOspfConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyInterfaceOspfConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VM.PolicyInterfaceOspfConfig))]
     public class InitializePolicyInterfaceOspfConfig : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a PolicyLabel from the bound parameters. Only the supplied parameters are copied onto
     /// the new object, then it is validated before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyLabel", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyLabel", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyLabel))]
     public class InitializePolicyLabel : PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a PolicyLatencyStatProfile from the bound parameters. Only the parameters the caller
     /// supplied are copied, then the object is validated and written out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyLatencyStatProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyLatencyStatProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyLatencyStatProfile))]
     public class InitializePolicyLatencyStatProfile : PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds a PolicyLiveTraceActionConfig from up to four packet-granular action configs. Every
     /// parameter is optional, so an object with none set can still pass through to validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyLiveTraceActionConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyLiveTraceActionConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyLiveTraceActionConfig))]
     public class InitializePolicyLiveTraceActionConfig : PSCmdlet {
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds a PolicyLiveTraceIpsecVpnConfig holding only the IPsec session policy path.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyLiveTraceIpsecVpnConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyLiveTraceIpsecVpnConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(PolicyLiveTraceIpsecVpnConfig))]
     public class InitializePolicyLiveTraceIpsecVpnConfig : PSCmdlet {
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// passes.
     /// </summary>
     [OutputType(typeof(PolicySIExcludeList))]
-    [Cmdlet(VerbsCommon.Initialize, "PolicySIExcludeList", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicySIExcludeList", ConfirmImpact = ConfirmImpact.None)]
     public class InitializePolicySIExcludeList : PSCmdlet
     {
         private SelfResourceLink _Self;

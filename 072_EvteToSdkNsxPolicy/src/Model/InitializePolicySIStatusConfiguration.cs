@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// actually passed.
     /// </summary>
     [OutputType(typeof(PolicySIStatusConfiguration))]
-    [Cmdlet(VerbsCommon.Initialize, "PolicySIStatusConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicySIStatusConfiguration", ConfirmImpact = ConfirmImpact.None)]
     public class InitializePolicySIStatusConfiguration : PSCmdlet
     {
         private SelfResourceLink _Self;

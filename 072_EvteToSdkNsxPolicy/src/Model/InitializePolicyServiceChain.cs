@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using JsonSerializer = Newtonsoft.Json.JsonSerializer;
     using NsxResource = LorvaRio.Nsx.Policy.Model.Resource;
 
-    [Cmdlet(VerbsCommon.Initialize, "PolicyServiceChain")]
+    [Cmdlet(VerbsData.Initialize, "PolicyServiceChain")]
     [OutputType(typeof(PolicyServiceChain))]
     public class InitializePolicyServiceChain : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a PolicyServiceInstance from the bound parameters, fills only what was given,
     /// validates, and writes it or stops with errors.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyServiceInstance")]
+    [Cmdlet(VerbsData.Initialize, "PolicyServiceInstance")]
     [OutputType(typeof(PolicyServiceInstance))]
     public class InitializePolicyServiceInstance : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// it, and writes it to the pipeline only if validation reports nothing.
     /// </summary>
     [OutputType(typeof(PolicyServiceProfile))]
-    [Cmdlet(VerbsCommon.Initialize, "PolicyServiceProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyServiceProfile", ConfirmImpact = ConfirmImpact.None)]
     public class InitializePolicyServiceProfile : PSCmdlet
     {
         private SelfResourceLink _Self;

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// passes.
     /// </summary>
     [OutputType(typeof(PolicyStaticRouteAdvertisement))]
-    [Cmdlet(VerbsCommon.Initialize, "PolicyStaticRouteAdvertisement", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyStaticRouteAdvertisement", ConfirmImpact = ConfirmImpact.None)]
     public class InitializePolicyStaticRouteAdvertisement : PSCmdlet
     {
         private List<PolicyRouteAdvertisementRule> _AdvertisementRules;

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a PolicySubAttributes entry; all three parameters are mandatory.
     /// </summary>
     [OutputType(typeof(PolicySubAttributes))]
-    [Cmdlet(VerbsCommon.Initialize, "PolicySubAttributes", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicySubAttributes", ConfirmImpact = ConfirmImpact.None)]
     public class InitializePolicySubAttributes : PSCmdlet
     {
         private PolicySubAttributes.DatatypeEnum _Datatype;

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a PolicyTier1MulticastConfig and emits it only if validation reports no failures.
     /// </summary>
     [OutputType(typeof(PolicyTier1MulticastConfig))]
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTier1MulticastConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTier1MulticastConfig", ConfirmImpact = ConfirmImpact.None)]
     public class InitializePolicyTier1MulticastConfig : PSCmdlet
     {
         private SelfResourceLink _Self;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Model.Parameters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10;
 using LorvaRio.Nsx.Policy;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// and writes it to the pipeline. No parsing or range check happens here; any check of the
     /// interval text is left to Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTimeIntervalValue", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTimeIntervalValue", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyTimeIntervalValue))]
     public class InitializePolicyTimeIntervalValue : PSCmdlet
     {

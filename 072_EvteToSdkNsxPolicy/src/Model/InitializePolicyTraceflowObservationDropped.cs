@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Model.Parameters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10;
 using LorvaRio.Nsx.Policy;
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a dropped traceflow observation from its single mandatory ResourceType,
     /// validates it and outputs it only if it passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTraceflowObservationDropped", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTraceflowObservationDropped", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyTraceflowObservationDropped))]
     public class InitializePolicyTraceflowObservationDropped : PSCmdlet
     {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Model.Parameters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10;
 using LorvaRio.Nsx.Policy;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// parameters: IpsecVpn of type TraceflowObservationIpsecVpn, and IpsecVpnPath of type
     /// PolicyTraceflowObservationIpsecVpn.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTraceflowObservationForwardedLogical", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTraceflowObservationForwardedLogical", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyTraceflowObservationForwardedLogical))]
     public class InitializePolicyTraceflowObservationForwardedLogical : PSCmdlet
     {

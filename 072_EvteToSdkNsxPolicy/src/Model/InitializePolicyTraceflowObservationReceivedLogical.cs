@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Model.Parameters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10;
 using LorvaRio.Nsx.Policy;
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// forwarded one: a mandatory ResourceType and two optional IPsec VPN objects of different
     /// types.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTraceflowObservationReceivedLogical", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTraceflowObservationReceivedLogical", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyTraceflowObservationReceivedLogical))]
     public class InitializePolicyTraceflowObservationReceivedLogical : PSCmdlet
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="synopsis">Cmdlet used to create <see cref="LorvaRioNsxPolicyModel.PortSecurityProfileBindingMap"/> instances.</para>
     /// <para type="description">PortSecurityProfileBindingMap</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PortSecurityProfileBindingMap")]
+    [Cmdlet(VerbsData.Initialize, "PortSecurityProfileBindingMap")]
     [OutputType(typeof(LorvaRioNsxPolicyModel.PortSecurityProfileBindingMap))]
     public class InitializePortSecurityProfileBindingMap : PSCmdlet {
         #region Private Fields

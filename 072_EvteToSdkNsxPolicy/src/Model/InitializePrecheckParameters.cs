@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="synopsis">Cmdlet used to create <see cref="LorvaRioNsxPolicyModel.PrecheckParameters"/> instances.</para>
     /// <para type="description">Required Precheck Parameters</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PrecheckParameters")]
+    [Cmdlet(VerbsData.Initialize, "PrecheckParameters")]
     [OutputType(typeof(LorvaRioNsxPolicyModel.PrecheckParameters))]
     public class InitializePrecheckParameters : PSCmdlet {
         #region Cmdlet Parameters

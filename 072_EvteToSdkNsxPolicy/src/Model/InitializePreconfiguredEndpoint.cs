@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="synopsis">Cmdlet used to create <see cref="LorvaRioNsxPolicyModel.PreconfiguredEndpoint"/> instances.</para>
     /// <para type="description">Preconfigured Endpoint</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PreconfiguredEndpoint")]
+    [Cmdlet(VerbsData.Initialize, "PreconfiguredEndpoint")]
     [OutputType(typeof(LorvaRioNsxPolicyModel.PreconfiguredEndpoint))]
     public class InitializePreconfiguredEndpoint : PSCmdlet {
         #region Private Fields

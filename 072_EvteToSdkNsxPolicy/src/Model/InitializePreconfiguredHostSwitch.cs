@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="synopsis">Cmdlet used to create <see cref="LorvaRioNsxPolicyModel.PreconfiguredHostSwitch"/> instances.</para>
     /// <para type="description">Preconfigured Host Switch</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PreconfiguredHostSwitch")]
+    [Cmdlet(VerbsData.Initialize, "PreconfiguredHostSwitch")]
     [OutputType(typeof(LorvaRioNsxPolicyModel.PreconfiguredHostSwitch))]
     public class InitializePreconfiguredHostSwitch : PSCmdlet {
         #region Private Fields

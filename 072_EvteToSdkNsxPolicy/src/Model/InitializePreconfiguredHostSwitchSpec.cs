@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="synopsis">Cmdlet used to create <see cref="LorvaRioNsxPolicyModel.PreconfiguredHostSwitchSpec"/> instances.</para>
     /// <para type="description">Preconfigured Host Switch Spec</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PreconfiguredHostSwitchSpec")]
+    [Cmdlet(VerbsData.Initialize, "PreconfiguredHostSwitchSpec")]
     [OutputType(typeof(LorvaRioNsxPolicyModel.PreconfiguredHostSwitchSpec))]
     public class InitializePreconfiguredHostSwitchSpec : PSCmdlet {
         #region Private Fields

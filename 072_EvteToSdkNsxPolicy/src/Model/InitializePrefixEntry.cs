@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="synopsis">Cmdlet used to create <see cref="LorvaRioNsxPolicyModel.PrefixEntry"/> instances.</para>
     /// <para type="description">Prefix list entry</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PrefixEntry")]
+    [Cmdlet(VerbsData.Initialize, "PrefixEntry")]
     [OutputType(typeof(LorvaRioNsxPolicyModel.PrefixEntry))]
     public class InitializePrefixEntry : PSCmdlet {
         #region Private Fields

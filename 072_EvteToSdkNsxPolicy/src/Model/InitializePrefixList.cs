@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="synopsis">Cmdlet used to create <see cref="LorvaRioNsxPolicyModel.PrefixList"/> instances.</para>
     /// <para type="description">Prefix list</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PrefixList")]
+    [Cmdlet(VerbsData.Initialize, "PrefixList")]
     [OutputType(typeof(LorvaRioNsxPolicyModel.PrefixList))]
     public class InitializePrefixList : PSCmdlet {
         #region Private Fields

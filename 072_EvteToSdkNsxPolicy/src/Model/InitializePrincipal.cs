@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <para type="synopsis">Cmdlet used to create <see cref="LorvaRioNsxPolicyModel.Principal"/> instances.</para>
     /// <para type="description">Identity info like IP, hostname, source service which is independent of the auth mechanism. Note: Either ip_address or node_id should be specified.</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Principal")]
+    [Cmdlet(VerbsData.Initialize, "Principal")]
     [OutputType(typeof(LorvaRioNsxPolicyModel.Principal))]
     public class InitializePrincipal : PSCmdlet {
         #region Private Fields

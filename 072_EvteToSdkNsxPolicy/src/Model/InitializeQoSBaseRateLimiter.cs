@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Model.Paths;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Schemas;
-using EvteTo.Binding.OpenApi.Schemas.JsonSchema;
 using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Construct a <see cref="LorvaRio.Nsx.Policy.Model.QoSDscp"/> instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "QoSDscp")]
+    [Cmdlet(VerbsData.Initialize, "QoSDscp")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.QoSDscp))]
     public class InitializeQoSDscp : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Construct a <see cref="LorvaRio.Nsx.Policy.Model.QoSProfile"/> instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "QoSProfile")]
+    [Cmdlet(VerbsData.Initialize, "QoSProfile")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.QoSProfile))]
     public class InitializeQoSProfile : PSCmdlet
     {

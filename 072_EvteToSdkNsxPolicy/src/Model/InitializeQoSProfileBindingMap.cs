@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Construct a <see cref="LorvaRio.Nsx.Policy.Model.QoSProfileBindingMap"/> instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "QoSProfileBindingMap")]
+    [Cmdlet(VerbsData.Initialize, "QoSProfileBindingMap")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.QoSProfileBindingMap))]
     public class InitializeQoSProfileBindingMap : PSCmdlet
     {

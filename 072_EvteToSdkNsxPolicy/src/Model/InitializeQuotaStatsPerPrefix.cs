@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Construct a <see cref="LorvaRio.Nsx.Policy.Model.QuotaStatsPerPrefix"/> instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "QuotaStatsPerPrefix")]
+    [Cmdlet(VerbsData.Initialize, "QuotaStatsPerPrefix")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.QuotaStatsPerPrefix))]
     public class InitializeQuotaStatsPerPrefix : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Construct a <see cref="LorvaRio.Nsx.Policy.Model.QuotaStatsPerPrefixListResult"/> instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "QuotaStatsPerPrefixListResult")]
+    [Cmdlet(VerbsData.Initialize, "QuotaStatsPerPrefixListResult")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.QuotaStatsPerPrefixListResult))]
     public class InitializeQuotaStatsPerPrefixListResult : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Construct a <see cref="LorvaRio.Nsx.Policy.Model.RAConfig"/> instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RAConfig")]
+    [Cmdlet(VerbsData.Initialize, "RAConfig")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.RAConfig))]
     public class InitializeRAConfig : PSCmdlet
     {

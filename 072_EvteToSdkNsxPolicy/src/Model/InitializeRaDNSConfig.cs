@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Construct a <see cref="LorvaRio.Nsx.Policy.Model.RaDNSConfig"/> instance.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RaDNSConfig")]
+    [Cmdlet(VerbsData.Initialize, "RaDNSConfig")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.RaDNSConfig))]
     public class InitializeRaDNSConfig : PSCmdlet
     {

@@ -5,13 +5,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Binding.OpenApi.Model;
-    using EvteTo.Binding.OpenApi.Runtime;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
     using LorvaRio.Nsx.Policy.Model;
     using Action = LorvaRio.Nsx.Policy.Model.Action;
 #if !NO_VAPI_VALIDATION
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Metamodel;
 #endif
 
     [System.Management.Automation.CmdletAttribute("Initialize", "Reaction", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]

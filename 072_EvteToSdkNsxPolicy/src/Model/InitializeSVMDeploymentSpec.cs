@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Initialize SVMDeploymentSpec instance
     /// </summary>
     /// <seealso cref="SVMDeploymentSpec"/>
-    [Cmdlet(VerbsCommon.Initialize, "SVMDeploymentSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SVMDeploymentSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.SVMDeploymentSpec) })]
     public class InitializeSVMDeploymentSpec : PSCmdlet
     {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Binding;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -12,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <para type="synopsis">This cmdlet is used to initialize the VAPI structure with required parameters: WARNING: The return value of this cmdlet may or may not be directly usable by other cmdlet calls, you may need to initialize some properties before actually invoking the command again. Refer the DataType in the synopsis description to understand what all is required in order to successfully invoke this cmdlet</para>
     /// <para type="description">This cmdlet delegates to the VAPI and gets the structure with all the required parameters</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SecurityFeature", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SecurityFeature", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(SecurityFeature) })]
     public class InitializeSecurityFeature : PSCmdlet
     {

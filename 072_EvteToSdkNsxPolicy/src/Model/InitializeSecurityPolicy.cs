@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Helpers;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// a backing field with a "Specified" flag. Because of that, a value the user never passed is
     /// left at the model's own default, not overwritten with the C# default.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SecurityPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SecurityPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SecurityPolicy))]
     public class InitializeSecurityPolicy: PSCmdlet
     {

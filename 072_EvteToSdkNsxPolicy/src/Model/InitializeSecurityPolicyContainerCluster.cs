@@ -7,14 +7,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Helpers;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
     /// Builds one SecurityPolicyContainerCluster from the bound parameters, validates it and writes
     /// it out. It uses the same supplied-flag pattern as the SecurityPolicy cmdlet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SecurityPolicyContainerCluster", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SecurityPolicyContainerCluster", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SecurityPolicyContainerCluster))]
     public class InitializeSecurityPolicyContainerCluster: PSCmdlet
     {

@@ -7,14 +7,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Helpers;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
     /// Builds one SecurityProfileBindingMap from the bound parameters, validates it and writes it
     /// out. It exposes only the common resource fields, each paired with a supplied flag.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SecurityProfileBindingMap))]
     public class InitializeSecurityProfileBindingMap: PSCmdlet
     {

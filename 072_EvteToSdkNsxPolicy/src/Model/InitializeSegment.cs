@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// writes it to the pipeline. Nothing is sent anywhere; the object is meant as input to later
     /// commands.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Segment")]
+    [Cmdlet(VerbsData.Initialize, "Segment")]
     [OutputType(typeof(Segment))]
     public class InitializeSegment : PSCmdlet
     {

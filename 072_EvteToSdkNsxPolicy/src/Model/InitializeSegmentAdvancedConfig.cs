@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a SegmentAdvancedConfig from only the bound parameters, validates it, and
     /// emits it. The result is meant to be passed to Initialize-Segment as AdvancedConfig.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentAdvancedConfig")]
+    [Cmdlet(VerbsData.Initialize, "SegmentAdvancedConfig")]
     [OutputType(typeof(SegmentAdvancedConfig))]
     public class InitializeSegmentAdvancedConfig : PSCmdlet
     {

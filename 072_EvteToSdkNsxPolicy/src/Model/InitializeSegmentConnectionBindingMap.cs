@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Cmdlet that builds a SegmentConnectionBindingMap. SegmentPath and VlanTrafficTag are
     /// mandatory; everything else is copied only when supplied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentConnectionBindingMap")]
+    [Cmdlet(VerbsData.Initialize, "SegmentConnectionBindingMap")]
     [OutputType(typeof(SegmentConnectionBindingMap))]
     public class InitializeSegmentConnectionBindingMap : PSCmdlet
     {

@@ -5,7 +5,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "SegmentDhcpConfig")]
+    [Cmdlet(VerbsData.Initialize, "SegmentDhcpConfig")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentDhcpConfig))]
     public class InitializeSegmentDhcpConfig : PSCmdlet
     {

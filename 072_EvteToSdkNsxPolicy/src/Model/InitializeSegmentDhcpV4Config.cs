@@ -5,7 +5,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "SegmentDhcpV4Config")]
+    [Cmdlet(VerbsData.Initialize, "SegmentDhcpV4Config")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentDhcpV4Config))]
     public class InitializeSegmentDhcpV4Config : PSCmdlet
     {

@@ -5,7 +5,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "SegmentDhcpV6Config")]
+    [Cmdlet(VerbsData.Initialize, "SegmentDhcpV6Config")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentDhcpV6Config))]
     public class InitializeSegmentDhcpV6Config : PSCmdlet
     {

@@ -5,7 +5,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "SegmentDiscoveryProfileBindingMap")]
+    [Cmdlet(VerbsData.Initialize, "SegmentDiscoveryProfileBindingMap")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentDiscoveryProfileBindingMap))]
     public class InitializeSegmentDiscoveryProfileBindingMap : PSCmdlet
     {

@@ -5,7 +5,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "SegmentExtraConfig")]
+    [Cmdlet(VerbsData.Initialize, "SegmentExtraConfig")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentExtraConfig))]
     public class InitializeSegmentExtraConfig : PSCmdlet
     {

@@ -5,7 +5,7 @@ using System.Management.Automation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
-    [Cmdlet(VerbsCommon.Initialize, "SegmentMonitoringProfileBindingMap")]
+    [Cmdlet(VerbsData.Initialize, "SegmentMonitoringProfileBindingMap")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentMonitoringProfileBindingMap))]
     public class InitializeSegmentMonitoringProfileBindingMap : PSCmdlet
     {

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Creates a new instance of the <see cref="LorvaRio.Nsx.Policy.Model.SegmentPort"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentPort", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentPort", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentPort))]
     
     public class InitializeSegmentPort : PSCmdlet

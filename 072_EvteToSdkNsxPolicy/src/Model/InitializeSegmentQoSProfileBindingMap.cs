@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Creates a new instance of the <see cref="LorvaRio.Nsx.Policy.Model.SegmentQoSProfileBindingMap"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentQoSProfileBindingMap", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentQoSProfileBindingMap", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentQoSProfileBindingMap))]
     
     public class InitializeSegmentQoSProfileBindingMap : PSCmdlet

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Creates a new instance of the <see cref="LorvaRio.Nsx.Policy.Model.SegmentRequestParameter"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentRequestParameter", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentRequestParameter", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentRequestParameter))]
     
     public class InitializeSegmentRequestParameter : PSCmdlet

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Creates a new instance of the <see cref="LorvaRio.Nsx.Policy.Model.SegmentSecurityProfile"/> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentSecurityProfile", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentSecurityProfile", SupportsShouldProcess = false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentSecurityProfile))]
     
     public class InitializeSegmentSecurityProfile : PSCmdlet

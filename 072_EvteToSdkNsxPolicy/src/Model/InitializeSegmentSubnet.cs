@@ -5,10 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.Model.Primitive;
-    using EvteTo.Binding.OpenApi.Protocol.Http;
-    using EvteTo.Binding.OpenApi.Runtime;
-    using EvteTo.Binding.OpenApi.Serializers.Json;
     using LorvaRio.Nsx.Policy.Model;
     using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Commands;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -17,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a SegmentSubnet; DhcpConfig can arrive from the pipeline, so one subnet is produced
     /// per piped object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentSubnet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentSubnet", ConfirmImpact = ConfirmImpact.None)]
 
     [OutputType(typeof(SegmentSubnet))]
     public class InitializeSegmentSubnet : PSCmdlet

@@ -4,10 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.Model.Primitive;
-    using EvteTo.Binding.OpenApi.Protocol.Http;
-    using EvteTo.Binding.OpenApi.Runtime;
-    using EvteTo.Binding.OpenApi.Serializers.Json;
     using LorvaRio.Nsx.Policy.Model;
     using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Commands;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -16,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a SelectableResourceReference; Selected must be given, so its flag is always set by
     /// the time ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SelectableResourceReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SelectableResourceReference", ConfirmImpact = ConfirmImpact.None)]
 
     [OutputType(typeof(SelectableResourceReference))]
     public class InitializeSelectableResourceReference : PSCmdlet

@@ -4,10 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.Model.Primitive;
-    using EvteTo.Binding.OpenApi.Protocol.Http;
-    using EvteTo.Binding.OpenApi.Runtime;
-    using EvteTo.Binding.OpenApi.Serializers.Json;
     using LorvaRio.Nsx.Policy.Model;
     using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Commands;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -16,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters: it outputs a fresh SelfResourceLink, which is only rejected if the
     /// model's defaults themselves fail validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SelfResourceLink", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SelfResourceLink", ConfirmImpact = ConfirmImpact.None)]
 
     [OutputType(typeof(SelfResourceLink))]
     public class InitializeSelfResourceLink : PSCmdlet

@@ -4,10 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.Model.Primitive;
-    using EvteTo.Binding.OpenApi.Protocol.Http;
-    using EvteTo.Binding.OpenApi.Runtime;
-    using EvteTo.Binding.OpenApi.Serializers.Json;
     using LorvaRio.Nsx.Policy.Model;
     using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Commands;
     using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -15,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds a ServiceCapability from at most one optional switch-like value.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceCapability", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ServiceCapability", ConfirmImpact = ConfirmImpact.None)]
 
     [OutputType(typeof(ServiceCapability))]
     public class InitializeServiceCapability : PSCmdlet

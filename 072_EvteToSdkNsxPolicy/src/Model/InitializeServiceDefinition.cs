@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <example>
     ///   <code>PS C:/&gt; $result = Initialize-ServiceDefinition -DisplayName 'testservicedef'  -Functionalities @('ENFORCEMENT') -Implementations @('AGENT') -VendorId 'InHouse' -OnFailurePolicy 'FAIL_OPEN'</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceDefinition", ConfirmImpact=ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "ServiceDefinition", ConfirmImpact=ConfirmImpact.Low)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ServiceDefinition) } )]
     public class InitializeServiceDefinition:PSCmdlet {
         #region Properties

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <example>
     ///   <code>PS C:/&gt; $result = Initialize-ServiceDeploymentSpec</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceDeploymentSpec", ConfirmImpact=ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "ServiceDeploymentSpec", ConfirmImpact=ConfirmImpact.Low)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ServiceDeploymentSpec) } )]
     public class InitializeServiceDeploymentSpec:PSCmdlet {
         #region Properties

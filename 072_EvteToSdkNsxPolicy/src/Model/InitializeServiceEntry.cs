@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <example>
     ///   <code>PS C:/&gt; $result = Initialize-ServiceEntry -ResourceType 'ServiceEntry'</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceEntry", ConfirmImpact=ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "ServiceEntry", ConfirmImpact=ConfirmImpact.Low)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ServiceEntry) } )]
     public class InitializeServiceEntry:PSCmdlet {
         #region Properties

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <example>
     ///   <code>PS C:/&gt; $result = Initialize-ServiceGateway</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceGateway", ConfirmImpact=ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "ServiceGateway", ConfirmImpact=ConfirmImpact.Low)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ServiceGateway) } )]
     public class InitializeServiceGateway:PSCmdlet {
         #region Properties

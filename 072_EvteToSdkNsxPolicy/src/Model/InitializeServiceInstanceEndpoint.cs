@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <example>
     ///   <code>PS C:/&gt; $result = Initialize-ServiceInstanceEndpoint -ResourceType 'ServiceInstanceEndpoint'</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceInstanceEndpoint", ConfirmImpact=ConfirmImpact.Low)]
+    [Cmdlet(VerbsData.Initialize, "ServiceInstanceEndpoint", ConfirmImpact=ConfirmImpact.Low)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ServiceInstanceEndpoint) } )]
     public class InitializeServiceInstanceEndpoint:PSCmdlet {
         #region Properties

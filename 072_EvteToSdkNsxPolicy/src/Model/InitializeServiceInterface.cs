@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ServiceInterface per pipeline record from whichever parameters were bound; only
     /// Subnets is mandatory, everything else is copied only when given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceInterface", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ServiceInterface", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ServiceInterface))]
     public class InitializeServiceInterface : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ServiceReference per pipeline record; only PartnerServiceName is mandatory and
     /// other values are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceReference", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ServiceReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ServiceReference))]
     public class InitializeServiceReference : PSCmdlet
     {

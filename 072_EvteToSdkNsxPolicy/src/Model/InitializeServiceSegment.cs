@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one ServiceSegment per pipeline record; only TransportZonePath is mandatory and the
     /// rest is copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ServiceSegment", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ServiceSegment", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ServiceSegment))]
     public class InitializeServiceSegment : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a SessionAuthenticationCredentials object; both JUsername and JPassword are
     /// mandatory, so PowerShell prompts for any that are missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SessionAuthenticationCredentials", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SessionAuthenticationCredentials", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SessionAuthenticationCredentials))]
     public class InitializeSessionAuthenticationCredentials : PSCmdlet
     {

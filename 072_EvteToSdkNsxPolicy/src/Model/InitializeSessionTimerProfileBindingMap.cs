@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one SessionTimerProfileBindingMap per pipeline record; only ProfilePath is mandatory
     /// and other values are copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SessionTimerProfileBindingMap))]
     public class InitializeSessionTimerProfileBindingMap : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a SetFields action; ResourceType is mandatory and FieldSettings is copied only when
     /// bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SetFields", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SetFields", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SetFields))]
     public class InitializeSetFields : PSCmdlet
     {

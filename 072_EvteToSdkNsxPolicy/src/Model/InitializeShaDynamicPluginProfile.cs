@@ -9,7 +9,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using Microsoft.CSharp;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Model.Runtime;
     
     /// <summary>
     /// Constructor for DynamicPluginProfile class

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet class for building LorvaRio.Nsx.Policy.Model.ShaEsxObsrvStatsMonitorConfig instances.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaEsxObsrvStatsMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaEsxObsrvStatsMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Bindings.Model.ShaEsxObsrvStatsMonitorConfig) })]
     public class InitializeShaEsxObsrvStatsMonitorConfig : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet class for building LorvaRio.Nsx.Policy.Model.ShaEsxObsrvTnStatsFileDumpMonitorConfig instances.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaEsxObsrvTnStatsFileDumpMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaEsxObsrvTnStatsFileDumpMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Bindings.Model.ShaEsxObsrvTnStatsFileDumpMonitorConfig) })]
     public class InitializeShaEsxObsrvTnStatsFileDumpMonitorConfig : PSCmdlet
     {

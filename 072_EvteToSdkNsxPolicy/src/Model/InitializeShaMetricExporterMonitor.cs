@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet class for building LorvaRio.Nsx.Policy.Model.ShaMetricExporterMonitor instances.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaMetricExporterMonitor", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaMetricExporterMonitor", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Bindings.Model.ShaMetricExporterMonitor) })]
     public class InitializeShaMetricExporterMonitor : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet class for building LorvaRio.Nsx.Policy.Model.ShaMonitorConfig instances.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Bindings.Model.ShaMonitorConfig) })]
     public class InitializeShaMonitorConfig : PSCmdlet
     {

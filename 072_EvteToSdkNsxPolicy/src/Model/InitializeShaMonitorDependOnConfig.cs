@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet class for building LorvaRio.Nsx.Policy.Model.ShaMonitorDependOnConfig instances.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaMonitorDependOnConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaMonitorDependOnConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Bindings.Model.ShaMonitorDependOnConfig) })]
     public class InitializeShaMonitorDependOnConfig : PSCmdlet
     {

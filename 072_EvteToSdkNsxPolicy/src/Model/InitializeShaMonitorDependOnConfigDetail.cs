@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet class for building LorvaRio.Nsx.Policy.Model.ShaMonitorDependOnConfigDetail instances.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaMonitorDependOnConfigDetail", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaMonitorDependOnConfigDetail", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Bindings.Model.ShaMonitorDependOnConfigDetail) })]
     public class InitializeShaMonitorDependOnConfigDetail : PSCmdlet
     {

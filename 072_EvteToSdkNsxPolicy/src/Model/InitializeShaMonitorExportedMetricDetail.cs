@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet class for building LorvaRio.Nsx.Policy.Model.ShaMonitorExportedMetricDetail instances.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaMonitorExportedMetricDetail", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaMonitorExportedMetricDetail", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Bindings.Model.ShaMonitorExportedMetricDetail) })]
     public class InitializeShaMonitorExportedMetricDetail : PSCmdlet
     {

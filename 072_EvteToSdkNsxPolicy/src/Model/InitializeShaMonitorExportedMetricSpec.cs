@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet class for building LorvaRio.Nsx.Policy.Model.ShaMonitorExportedMetricSpec instances.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaMonitorExportedMetricSpec", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaMonitorExportedMetricSpec", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Bindings.Model.ShaMonitorExportedMetricSpec) })]
     public class InitializeShaMonitorExportedMetricSpec : PSCmdlet
     {

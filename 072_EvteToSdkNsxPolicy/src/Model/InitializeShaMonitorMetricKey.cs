@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet class for building LorvaRio.Nsx.Policy.Model.ShaMonitorMetricKey instances.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaMonitorMetricKey", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaMonitorMetricKey", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Bindings.Model.ShaMonitorMetricKey) })]
     public class InitializeShaMonitorMetricKey : PSCmdlet
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Cmdlet class for building LorvaRio.Nsx.Policy.Model.ShaMonitorProfile instances.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaMonitorProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaMonitorProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(Bindings.Model.ShaMonitorProfile) })]
     public class InitializeShaMonitorProfile : PSCmdlet
     {

@@ -6,7 +6,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>Model <see cref="ShaStandardMonitor" /> cmdlet builder.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaStandardMonitor",
+    [Cmdlet(VerbsData.Initialize, "ShaStandardMonitor",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ShaStandardMonitor))]
     public class InitializeShaStandardMonitor : PSCmdlet

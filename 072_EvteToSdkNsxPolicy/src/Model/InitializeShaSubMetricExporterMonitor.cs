@@ -6,7 +6,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>Model <see cref="ShaSubMetricExporterMonitor" /> cmdlet builder.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaSubMetricExporterMonitor",
+    [Cmdlet(VerbsData.Initialize, "ShaSubMetricExporterMonitor",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ShaSubMetricExporterMonitor))]
     public class InitializeShaSubMetricExporterMonitor : PSCmdlet

@@ -6,7 +6,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>Model <see cref="ShaSubMonitorConfig" /> cmdlet builder.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaSubMonitorConfig",
+    [Cmdlet(VerbsData.Initialize, "ShaSubMonitorConfig",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ShaSubMonitorConfig))]
     public class InitializeShaSubMonitorConfig : PSCmdlet

@@ -6,7 +6,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>Model <see cref="ShaSystemPluginProfile" /> cmdlet builder.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaSystemPluginProfile",
+    [Cmdlet(VerbsData.Initialize, "ShaSystemPluginProfile",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ShaSystemPluginProfile))]
     public class InitializeShaSystemPluginProfile : PSCmdlet

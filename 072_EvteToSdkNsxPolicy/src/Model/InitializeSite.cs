@@ -6,7 +6,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>Model <see cref="Site" /> cmdlet builder.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "Site",
+    [Cmdlet(VerbsData.Initialize, "Site",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Site))]
     public class InitializeSite : PSCmdlet

@@ -6,7 +6,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>Model <see cref="SiteAllocationIndexForEdge" /> cmdlet builder.</summary>
-    [Cmdlet(VerbsCommon.Initialize, "SiteAllocationIndexForEdge",
+    [Cmdlet(VerbsData.Initialize, "SiteAllocationIndexForEdge",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SiteAllocationIndexForEdge))]
     public class InitializeSiteAllocationIndexForEdge : PSCmdlet

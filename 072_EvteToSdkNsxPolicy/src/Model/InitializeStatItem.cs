@@ -6,14 +6,13 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy;
-using LorvaRio.Nsx.Policy.ModelHelpers;
 using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// This is the fundamental unit of stats.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StatItem")]
+    [Cmdlet(VerbsData.Initialize, "StatItem")]
     [OutputType(typeof(StatItem))]
     
     public class InitializeStatItem : PSCmdlet

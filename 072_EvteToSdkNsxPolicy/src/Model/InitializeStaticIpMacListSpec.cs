@@ -8,21 +8,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Execution;
-    using EvteTo.Binding.OpenApi.Model.Data;
-    using EvteTo.Binding.OpenApi.Model.Metadata;
-    using EvteTo.Binding.OpenApi.Model.MetaModel;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Cmdlets;
-    using LorvaRio.Nsx.Policy.Helpers;
 
 
     /// <summary>
     /// Initializes IP MAC List Spec. Use this cmdlet for allocating IP MAC lists.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StaticIpMacListSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StaticIpMacListSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(StaticIpMacListSpec))]
     public partial class InitializeStaticIpMacListSpec : PSCmdlet {
         /// <summary>

@@ -8,21 +8,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Execution;
-    using EvteTo.Binding.OpenApi.Model.Data;
-    using EvteTo.Binding.OpenApi.Model.Metadata;
-    using EvteTo.Binding.OpenApi.Model.MetaModel;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Cmdlets;
-    using LorvaRio.Nsx.Policy.Helpers;
 
 
     /// <summary>
     /// Initializes Ip Pool Spec.  Use this cmdlet for allocating an IP Pool.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StaticIpPoolSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StaticIpPoolSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(StaticIpPoolSpec))]
     public partial class InitializeStaticIpPoolSpec : PSCmdlet {
         /// <summary>

@@ -8,21 +8,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Execution;
-    using EvteTo.Binding.OpenApi.Model.Data;
-    using EvteTo.Binding.OpenApi.Model.Metadata;
-    using EvteTo.Binding.OpenApi.Model.MetaModel;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Cmdlets;
-    using LorvaRio.Nsx.Policy.Helpers;
 
 
     /// <summary>
     /// Initializes Ipv6 MAC List Spec. Use this cmdlet for allocating Ipv6 MAC lists.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StaticIpv6MacListSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StaticIpv6MacListSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(StaticIpv6MacListSpec))]
     public partial class InitializeStaticIpv6MacListSpec : PSCmdlet {
         /// <summary>

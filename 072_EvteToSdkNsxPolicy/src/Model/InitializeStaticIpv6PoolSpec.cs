@@ -8,21 +8,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Execution;
-    using EvteTo.Binding.OpenApi.Model.Data;
-    using EvteTo.Binding.OpenApi.Model.Metadata;
-    using EvteTo.Binding.OpenApi.Model.MetaModel;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Cmdlets;
-    using LorvaRio.Nsx.Policy.Helpers;
 
 
     /// <summary>
     /// Initializes Ipv6 Pool Spec.  Use this cmdlet for allocating an Ipv6 Pool.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StaticIpv6PoolSpec", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StaticIpv6PoolSpec", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(StaticIpv6PoolSpec))]
     public partial class InitializeStaticIpv6PoolSpec : PSCmdlet {
         /// <summary>

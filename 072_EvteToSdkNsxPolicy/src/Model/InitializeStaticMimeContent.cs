@@ -9,21 +9,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Execution;
-    using EvteTo.Binding.OpenApi.Model.Data;
-    using EvteTo.Binding.OpenApi.Model.Metadata;
-    using EvteTo.Binding.OpenApi.Model.MetaModel;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Cmdlets;
-    using LorvaRio.Nsx.Policy.Helpers;
 
 
     /// <summary>
     /// Initializes Static Mime Content.  Configure DNS forwarder mime.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StaticMimeContent", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StaticMimeContent", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(StaticMimeContent))]
     public partial class InitializeStaticMimeContent : PSCmdlet {
         /// <summary>

@@ -9,21 +9,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Net.Http;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Execution;
-    using EvteTo.Binding.OpenApi.Model.Data;
-    using EvteTo.Binding.OpenApi.Model.Metadata;
-    using EvteTo.Binding.OpenApi.Model.MetaModel;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using LorvaRio.Nsx.Policy;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Cmdlets;
-    using LorvaRio.Nsx.Policy.Helpers;
 
 
     /// <summary>
     /// Initializes Static Route Bfd Peer. Static routes may be configured with BFD peers to enable fast reroute over a backup static route when the primary static route goes down.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StaticRouteBfdPeer", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "StaticRouteBfdPeer", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(StaticRouteBfdPeer))]
     public partial class InitializeStaticRouteBfdPeer : PSCmdlet {
         /// <summary>

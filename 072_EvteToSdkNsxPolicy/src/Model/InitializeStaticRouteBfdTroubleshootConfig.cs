@@ -6,14 +6,13 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy;
-using LorvaRio.Nsx.Policy.ModelHelpers;
 using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Configuration for troubleshooting BFD of static routes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StaticRouteBfdTroubleshootConfig")]
+    [Cmdlet(VerbsData.Initialize, "StaticRouteBfdTroubleshootConfig")]
     [OutputType(typeof(StaticRouteBfdTroubleshootConfig))]
     
     public class InitializeStaticRouteBfdTroubleshootConfig : PSCmdlet

@@ -6,14 +6,13 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy;
-using LorvaRio.Nsx.Policy.ModelHelpers;
 using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Configuration for static routes
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "StaticRoutes")]
+    [Cmdlet(VerbsData.Initialize, "StaticRoutes")]
     [OutputType(typeof(StaticRoutes))]
     
     public class InitializeStaticRoutes : PSCmdlet

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Initialize SubjectPublicKeyHash instance
     /// </summary>
     /// <seealso cref="SubjectPublicKeyHash"/>
-    [Cmdlet(VerbsCommon.Initialize, "SubjectPublicKeyHash", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SubjectPublicKeyHash", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.SubjectPublicKeyHash) })]
     public class InitializeSubjectPublicKeyHash : PSCmdlet
     {

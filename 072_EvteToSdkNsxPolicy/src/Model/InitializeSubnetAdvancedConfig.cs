@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Initialize SubnetAdvancedConfig instance
     /// </summary>
     /// <seealso cref="SubnetAdvancedConfig"/>
-    [Cmdlet(VerbsCommon.Initialize, "SubnetAdvancedConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SubnetAdvancedConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.SubnetAdvancedConfig) })]
     public class InitializeSubnetAdvancedConfig : PSCmdlet
     {

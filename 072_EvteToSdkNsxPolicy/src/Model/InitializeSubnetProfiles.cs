@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Initialize SubnetProfiles instance
     /// </summary>
     /// <seealso cref="SubnetProfiles"/>
-    [Cmdlet(VerbsCommon.Initialize, "SubnetProfiles", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SubnetProfiles", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.SubnetProfiles) })]
     public class InitializeSubnetProfiles : PSCmdlet
     {

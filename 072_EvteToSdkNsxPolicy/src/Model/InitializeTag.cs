@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Initialize Tag instance
     /// </summary>
     /// <seealso cref="Tag"/>
-    [Cmdlet(VerbsCommon.Initialize, "Tag", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Tag", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.Tag) })]
     public class InitializeTag : PSCmdlet
     {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Initialize TagBulkOperation instance
     /// </summary>
     /// <seealso cref="TagBulkOperation"/>
-    [Cmdlet(VerbsCommon.Initialize, "TagBulkOperation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TagBulkOperation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.TagBulkOperation) })]
     public class InitializeTagBulkOperation : PSCmdlet
     {

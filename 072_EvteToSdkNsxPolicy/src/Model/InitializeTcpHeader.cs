@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Initialize TcpHeader instance
     /// </summary>
     /// <seealso cref="TcpHeader"/>
-    [Cmdlet(VerbsCommon.Initialize, "TcpHeader", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TcpHeader", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.TcpHeader) })]
     public class InitializeTcpHeader : PSCmdlet
     {

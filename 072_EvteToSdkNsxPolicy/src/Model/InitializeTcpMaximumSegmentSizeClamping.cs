@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Initialize TcpMaximumSegmentSizeClamping instance
     /// </summary>
     /// <seealso cref="TcpMaximumSegmentSizeClamping"/>
-    [Cmdlet(VerbsCommon.Initialize, "TcpMaximumSegmentSizeClamping", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TcpMaximumSegmentSizeClamping", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.TcpMaximumSegmentSizeClamping) })]
     public class InitializeTcpMaximumSegmentSizeClamping : PSCmdlet
     {

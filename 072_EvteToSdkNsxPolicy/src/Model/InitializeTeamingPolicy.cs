@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Initialize TeamingPolicy instance
     /// </summary>
     /// <seealso cref="TeamingPolicy"/>
-    [Cmdlet(VerbsCommon.Initialize, "TeamingPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TeamingPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.TeamingPolicy) })]
     public class InitializeTeamingPolicy : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initializes a <see cref="LorvaRio.Nsx.Policy.Model.TepGroupConfig"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "TepGroupConfig", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TepGroupConfig", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.TepGroupConfig))]
     public class InitializeTepGroupConfig : PSCmdlet
     {

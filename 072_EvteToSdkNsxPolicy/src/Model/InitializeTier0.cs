@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initializes a <see cref="LorvaRio.Nsx.Policy.Model.Tier0"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Tier0", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Tier0", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier0))]
     public class InitializeTier0 : PSCmdlet
     {

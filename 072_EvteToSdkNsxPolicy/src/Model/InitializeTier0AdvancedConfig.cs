@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initializes a <see cref="LorvaRio.Nsx.Policy.Model.Tier0AdvancedConfig"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Tier0AdvancedConfig", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Tier0AdvancedConfig", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier0AdvancedConfig))]
     public class InitializeTier0AdvancedConfig : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initializes a <see cref="LorvaRio.Nsx.Policy.Model.Tier0DeploymentMap"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Tier0DeploymentMap", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Tier0DeploymentMap", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier0DeploymentMap))]
     public class InitializeTier0DeploymentMap : PSCmdlet
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Initializes a <see cref="LorvaRio.Nsx.Policy.Model.Tier0HaVipConfig"/>.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Tier0HaVipConfig", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Tier0HaVipConfig", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier0HaVipConfig))]
     public class InitializeTier0HaVipConfig : PSCmdlet
     {

@@ -5,8 +5,6 @@ namespace  EvteTo.Sdk.Nsx.Policy.Model {
     using System.Linq;
     using System.ComponentModel;
 
-    using EvteTo.Sdk.Nsx.Policy.CommonCmdlets;
-    using EvteTo.Sdk.Nsx.Policy.bindings.Transformers;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
     using LorvaRio.Nsx.Policy.Model;

@@ -4,8 +4,6 @@ namespace  EvteTo.Sdk.Nsx.Policy.Model {
     using System.Management.Automation;
     using System.Linq;
 
-    using EvteTo.Sdk.Nsx.Policy.CommonCmdlets;
-    using EvteTo.Sdk.Nsx.Policy.bindings.Transformers;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
     using LorvaRio.Nsx.Policy.Model;

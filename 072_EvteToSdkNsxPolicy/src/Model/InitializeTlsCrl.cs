@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
    /// its own validation passes. Every parameter is optional, so an invocation with none set still
    /// produces an empty object that then goes through validation.
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "TlsCrl", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "TlsCrl", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.TlsCrl))]
    public class InitializeTlsCrl : PSCmdlet {
 

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
    /// Builds one TlsCsr per pipeline record. Subject is the only mandatory parameter, and the
    /// object is written only if validation reports no errors.
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "TlsCsr", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "TlsCsr", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.TlsCsr))]
    public class InitializeTlsCsr : PSCmdlet {
 

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
    /// Builds a TlsCsrWithDaysValid per record: the same CSR fields as Initialize-TlsCsr plus
    /// DaysValid. The Algorithm type is reused from TlsCsr.
    /// </summary>
-   [Cmdlet(VerbsCommon.Initialize, "TlsCsrWithDaysValid", ConfirmImpact = ConfirmImpact.None)]
+   [Cmdlet(VerbsData.Initialize, "TlsCsrWithDaysValid", ConfirmImpact = ConfirmImpact.None)]
    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.TlsCsrWithDaysValid))]
    public class InitializeTlsCsrWithDaysValid : PSCmdlet {
 

@@ -5,15 +5,12 @@ using System.Management.Automation;
 using System.Net.Http;
 using System.Security.Cryptography.X509Certificates;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Authentication;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Serialization;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Sdk;
-using EvteTo.Sdk.Runtime;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
-    [Cmdlet(VerbsCommon.Initialize, "TlsInspectionExternalProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "TlsInspectionExternalProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(TlsInspectionExternalProfile))]
     public class InitializeTlsInspectionExternalProfile : PSCmdlet {
         private SelfResourceLink _Self;

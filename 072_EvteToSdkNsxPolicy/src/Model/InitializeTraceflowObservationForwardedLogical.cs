@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// explicitly initialized. The rest of its properties will not be explicitly initialized and will have default values
     /// where applicable.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowObservationForwardedLogical")]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationForwardedLogical")]
     [OutputType(typeof(VmodelNs.TraceflowObservationForwardedLogical))]
     public class InitializeTraceflowObservationForwardedLogical: PSCmdlet {
 

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// explicitly initialized. The rest of its properties will not be explicitly initialized and will have default values
     /// where applicable.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "TraceflowObservationReceived")]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationReceived")]
     [OutputType(typeof(VmodelNs.TraceflowObservationReceived))]
     public class InitializeTraceflowObservationReceived: PSCmdlet {
 

@@ -1,11 +1,8 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using VELLATRO.VimAutomation.Sdk.Runtime.Cmdlets;
-using VELLATRO.VimAutomation.Sdk.Types.Interop.V1.Loader;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Provider;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -13,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a TunnelKeepAlive from the parameters given on the command line and writes it to the
     /// pipeline only after it passes Validate; it never contacts a server.
     /// </summary>
-    [global::System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "TunnelKeepAlive",
+    [global::System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "TunnelKeepAlive",
         ConfirmImpact = ConfirmImpact.None)]
     [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.TunnelKeepAlive) })]
     public class InitializeTunnelKeepAlive : global::System.Management.Automation.PSCmdlet

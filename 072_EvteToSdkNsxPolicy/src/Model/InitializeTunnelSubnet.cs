@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using VELLATRO.VimAutomation.Sdk.Runtime.Cmdlets;
-using VELLATRO.VimAutomation.Sdk.Types.Interop.V1.Loader;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Provider;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -14,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a TunnelSubnet; both parameters are mandatory, so PowerShell prompts or fails binding
     /// before ProcessRecord runs if either is missing.
     /// </summary>
-    [global::System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "TunnelSubnet",
+    [global::System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "TunnelSubnet",
         ConfirmImpact = ConfirmImpact.None)]
     [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.TunnelSubnet) })]
     public class InitializeTunnelSubnet : global::System.Management.Automation.PSCmdlet

@@ -1,18 +1,15 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using VELLATRO.VimAutomation.Sdk.Runtime.Cmdlets;
-using VELLATRO.VimAutomation.Sdk.Types.Interop.V1.Loader;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Provider;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
     /// <summary>
     /// Builds a UnaryOperation from a field pointer and an operator, both mandatory.
     /// </summary>
-    [global::System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "UnaryOperation",
+    [global::System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "UnaryOperation",
         ConfirmImpact = ConfirmImpact.None)]
     [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.UnaryOperation) })]
     public class InitializeUnaryOperation : global::System.Management.Automation.PSCmdlet

@@ -1,11 +1,8 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using VELLATRO.VimAutomation.Sdk.Runtime.Cmdlets;
-using VELLATRO.VimAutomation.Sdk.Types.Interop.V1.Loader;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Provider;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
@@ -13,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an UnboundedKeyValuePair; Key and Value are both mandatory and each is copied as
     /// given.
     /// </summary>
-    [global::System.Management.Automation.CmdletAttribute(VerbsCommon.Initialize, "UnboundedKeyValuePair",
+    [global::System.Management.Automation.CmdletAttribute(VerbsData.Initialize, "UnboundedKeyValuePair",
         ConfirmImpact = ConfirmImpact.None)]
     [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.UnboundedKeyValuePair) })]
     public class InitializeUnboundedKeyValuePair : global::System.Management.Automation.PSCmdlet

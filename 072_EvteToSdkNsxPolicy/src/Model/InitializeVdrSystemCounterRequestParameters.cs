@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Runtime.Extensions;
 
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// its own Validate method and writes it to the pipeline only if no validation results come
     /// back.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VdrSystemCounterRequestParameters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VdrSystemCounterRequestParameters", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.VdrSystemCounterRequestParameters))]
     public class InitializeVdrSystemCounterRequestParameters : PSCmdlet
     {

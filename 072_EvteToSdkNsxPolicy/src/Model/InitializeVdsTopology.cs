@@ -8,7 +8,6 @@ using EvteTo.VimAutomation.Runtime.Extensions;
 
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a VdsTopology from bound parameters; DataCenterId, TransportNodeId and VdsName are
     /// mandatory, so PowerShell prompts or fails before ProcessRecord runs if any is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VdsTopology", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VdsTopology", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.VdsTopology))]
     public class InitializeVdsTopology : PSCmdlet
     {

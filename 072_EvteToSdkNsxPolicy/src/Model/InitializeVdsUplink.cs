@@ -7,7 +7,6 @@ using EvteTo.VimAutomation.Runtime.Extensions;
 
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a VdsUplink; only UplinkName is mandatory, and the two optional names are left unset
     /// on the model unless bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VdsUplink", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VdsUplink", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.VdsUplink))]
     public class InitializeVdsUplink : PSCmdlet
     {

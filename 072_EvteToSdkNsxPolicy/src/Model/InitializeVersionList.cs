@@ -8,7 +8,6 @@ using EvteTo.VimAutomation.Runtime.Extensions;
 
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a VersionList; AcceptableVersions is the only mandatory parameter, and the shared
     /// resource fields Self through Tags are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VersionList", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VersionList", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.VersionList))]
     public class InitializeVersionList : PSCmdlet
     {

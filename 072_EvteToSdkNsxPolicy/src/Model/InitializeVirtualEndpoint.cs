@@ -8,7 +8,6 @@ using EvteTo.VimAutomation.Runtime.Extensions;
 
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Model.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -17,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a VirtualEndpoint; ResourceType, TargetIps and ServiceNames are mandatory, and
     /// ResourceType is typed by the BaseEndpoint enum.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VirtualEndpoint", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VirtualEndpoint", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.VirtualEndpoint))]
     public class InitializeVirtualEndpoint : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a local Vpc object from the parameters given, validates it and writes it
     /// to the pipeline. Nothing is sent to any server here, so ConfirmImpact is None.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Vpc", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Vpc", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Vpc))]
     public class InitializeVpc : PSCmdlet {
         /// <summary>

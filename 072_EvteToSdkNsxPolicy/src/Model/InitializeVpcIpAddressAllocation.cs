@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// calling it with none gives an object with only its constructor defaults, which then has to
     /// pass Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VpcIpAddressAllocation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VpcIpAddressAllocation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.VpcIpAddressAllocation))]
     public class InitializeVpcIpAddressAllocation : PSCmdlet {
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a local VpcSubnet object. The DhcpConfig parameter takes the object
     /// produced by Initialize-VpcSubnetDhcpConfig.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VpcSubnet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VpcSubnet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.VpcSubnet))]
     public class InitializeVpcSubnet : PSCmdlet {
         private LorvaRio.Nsx.Policy.Model.SelfResourceLink _Self;

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Cmdlet that builds a VpcSubnetDhcpConfig object, which is passed to Initialize-VpcSubnet
     /// through its DhcpConfig parameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VpcSubnetDhcpConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VpcSubnetDhcpConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.VpcSubnetDhcpConfig))]
     public class InitializeVpcSubnetDhcpConfig : PSCmdlet {
         private string _DhcpRelayConfigPath;

@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Sdk.OpenApi.PS;
-    using EvteTo.Util10.Ps100;
     using BindingsModel = LorvaRio.Nsx.Policy.Model;
 
     /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initializes a new instance of the <see cref="VsphereClusterNodeVMDeploymentConfig" /> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "VsphereClusterNodeVMDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VsphereClusterNodeVMDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.VsphereClusterNodeVMDeploymentConfig))]
     public class InitializeVsphereClusterNodeVMDeploymentConfig : PSCmdlet
     {

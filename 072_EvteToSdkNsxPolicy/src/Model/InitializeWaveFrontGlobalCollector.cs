@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initializes a new instance of the <see cref="WaveFrontGlobalCollector" /> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "WaveFrontGlobalCollector", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "WaveFrontGlobalCollector", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.WaveFrontGlobalCollector))]
     public class InitializeWaveFrontGlobalCollector : PSCmdlet
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initializes a new instance of the <see cref="WeeklyBackupSchedule" /> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "WeeklyBackupSchedule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "WeeklyBackupSchedule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.WeeklyBackupSchedule))]
     public class InitializeWeeklyBackupSchedule : PSCmdlet
     {

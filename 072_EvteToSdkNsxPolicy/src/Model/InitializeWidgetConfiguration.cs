@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Initializes a new instance of the <see cref="WidgetConfiguration" /> class.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "WidgetConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "WidgetConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.WidgetConfiguration))]
     public class InitializeWidgetConfiguration : PSCmdlet
     {

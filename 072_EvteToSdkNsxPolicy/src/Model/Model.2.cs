@@ -10,8 +10,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Templates;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
     using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
@@ -22,7 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ConstraintValue from one mandatory parameter and writes it to the pipeline only if
     /// the model's own Validate() reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ConstraintValue", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ConstraintValue", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ConstraintValue))]
     public class InitializeConstraintValue : PSCmdlet
     {
@@ -85,8 +83,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Templates;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
     using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
@@ -97,7 +93,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// All three parameters are optional. Unbound ones are left at whatever ContainerClusterStatus
     /// sets up itself, and Validate() decides whether the combination is acceptable.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContainerClusterStatus", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContainerClusterStatus", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ContainerClusterStatus))]
     public class InitializeContainerClusterStatus : PSCmdlet
     {
@@ -173,8 +169,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Templates;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
     using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
@@ -185,7 +179,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ContainerConfiguration from up to thirty optional parameters. Each value reaches
     /// the model only if the caller bound it, and the model is checked before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContainerConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContainerConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ContainerConfiguration))]
     public class InitializeContainerConfiguration : PSCmdlet
     {
@@ -586,8 +580,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Templates;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
     using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
@@ -598,7 +590,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Key and Value are both mandatory, so each successful call yields one metadata pair checked
     /// by the model's Validate().
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ContextProfileAttributesMetadata", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ContextProfileAttributesMetadata", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ContextProfileAttributesMetadata))]
     public class InitializeContextProfileAttributesMetadata : PSCmdlet
     {
@@ -660,8 +652,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Templates;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
     using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
@@ -672,7 +662,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds the CPU core settings for one switch from a logical-core count and a NUMA node index,
     /// both required.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "CpuCoreConfigForEnhancedNetworkingStackSwitch", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CpuCoreConfigForEnhancedNetworkingStackSwitch", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CpuCoreConfigForEnhancedNetworkingStackSwitch))]
     public class InitializeCpuCoreConfigForEnhancedNetworkingStackSwitch : PSCmdlet
     {
@@ -736,8 +726,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Templates;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
     using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
@@ -748,7 +736,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// A Criterion wraps the one mandatory list of evaluations, and the whole criterion is
     /// validated before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Criterion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Criterion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Criterion))]
     public class InitializeCriterion : PSCmdlet
     {
@@ -796,8 +784,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
 
-    using EvteTo.Binding.OpenApi.Templates;
-    using EvteTo.Binding.OpenApi.Common;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
     using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
@@ -808,7 +794,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Wraps subject alternative names into certificate request extensions. SubjectAltNames can
     /// arrive from the pipeline, so ProcessRecord runs once for each piped object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "CsrExtensions", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CsrExtensions", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CsrExtensions))]
     public class InitializeCsrExtensions : PSCmdlet
     {

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	using System.Collections.Generic;
 	using System.Linq;
 	using Newtonsoft.Json;
-	using EvteTo.Sdk.Utility;
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
 	using EvteTo.VimAutomation.Sdk.Interop.V1;
@@ -15,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// validates it and writes it to the pipeline. Passing no parameters at all still yields an
 	/// object, as long as it passes validation.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "LocaleServices", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "LocaleServices", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(LocaleServices))]
 	public class InitializeLocaleServices : PSCmdlet
 	{
@@ -227,7 +226,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// Wraps a required list of login/logout event maps into one collection. Whether an empty list
 	/// is accepted depends on the model's Validate.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "LoginLogoutEventCollection", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "LoginLogoutEventCollection", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(LoginLogoutEventCollection))]
 	public class InitializeLoginLogoutEventCollection : PSCmdlet
 	{
@@ -265,7 +264,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// Builds a single login/logout event record. All six fields are mandatory, so PowerShell
 	/// prompts for or rejects missing ones before ProcessRecord runs.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "LoginLogoutEventMap", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "LoginLogoutEventMap", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(LoginLogoutEventMap))]
 	public class InitializeLoginLogoutEventMap : PSCmdlet
 	{
@@ -369,7 +368,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// Builds an expression over MAC addresses. Here ResourceType is the mandatory enum from
 	/// Expression, not the optional free string the other cmdlets accept.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "MACAddressExpression", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "MACAddressExpression", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(MACAddressExpression))]
 	public class InitializeMACAddressExpression : PSCmdlet
 	{
@@ -508,7 +507,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// <summary>
 	/// The list form carries only MAC address strings and has no identity, tag or revision fields.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "MACAddressList", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "MACAddressList", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(MACAddressList))]
 	public class InitializeMACAddressList : PSCmdlet
 	{
@@ -544,7 +543,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	/// Builds a MAC discovery profile. MacLearningEnabled is the only mandatory option, so every
 	/// other setting stays unset unless it is passed.
 	/// </summary>
-	[Cmdlet(VerbsCommon.Initialize, "MacDiscoveryProfile", ConfirmImpact = ConfirmImpact.None)]
+	[Cmdlet(VerbsData.Initialize, "MacDiscoveryProfile", ConfirmImpact = ConfirmImpact.None)]
 	[OutputType(typeof(MacDiscoveryProfile))]
 	public class InitializeMacDiscoveryProfile : PSCmdlet
 	{

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// writes it to the pipeline. All parameters are optional, so any subset may be given. Invalid
     /// input writes errors and then throws.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "UpgradeCoordinatorDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "UpgradeCoordinatorDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(UpgradeCoordinatorDeploymentConfig))]
     public class InitializeUpgradeCoordinatorDeploymentConfig : PSCmdlet
     {
@@ -257,7 +257,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds an UpgradeTopology from a single mandatory Topology list, validates it and writes it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "UpgradeTopology", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "UpgradeTopology", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(UpgradeTopology))]
     public class InitializeUpgradeTopology : PSCmdlet
     {
@@ -306,7 +306,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds an Uplink. UplinkName and UplinkType are required, and UplinkInfo is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Uplink", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Uplink", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Uplink))]
     public class InitializeUplink : PSCmdlet
     {
@@ -385,7 +385,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds an UploadBundleRemoteServer. Protocol, Server and Uri must be given, and the common
     /// resource fields are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "UploadBundleRemoteServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "UploadBundleRemoteServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(UploadBundleRemoteServer))]
     public class InitializeUploadBundleRemoteServer : PSCmdlet
     {
@@ -593,7 +593,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a UrlAlias. Only Url is mandatory, and every other field is copied only when
     /// supplied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "UrlAlias", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "UrlAlias", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(UrlAlias))]
     public class InitializeUrlAlias : PSCmdlet
     {
@@ -731,7 +731,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a ValueConstraintExpression. ResourceType and Operator are required. Values and
     /// ValuesWithType are both optional, and this class applies no rule between them.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ValueConstraintExpression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ValueConstraintExpression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ValueConstraintExpression))]
     public class InitializeValueConstraintExpression : PSCmdlet
     {

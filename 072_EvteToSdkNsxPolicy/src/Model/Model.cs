@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System;
     using System.Collections.Generic;
 
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyServiceProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyServiceProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildPolicyServiceProfile))]
     public class InitializeChildPolicyServiceProfile : PSCmdlet
     {
@@ -336,7 +336,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System;
     using System.Collections.Generic;
 
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicySIExcludeList", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicySIExcludeList", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildPolicySIExcludeList))]
     public class InitializeChildPolicySIExcludeList : PSCmdlet
     {
@@ -641,7 +641,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System;
     using System.Collections.Generic;
 
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyTier1MulticastConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyTier1MulticastConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildPolicyTier1MulticastConfig))]
     public class InitializeChildPolicyTier1MulticastConfig : PSCmdlet
     {
@@ -944,7 +944,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System;
     using System.Collections.Generic;
 
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyTransportZone", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyTransportZone", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ChildPolicyTransportZone))]
     public class InitializeChildPolicyTransportZone : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// $policyDnsForwarderZone = Initialize-PolicyDnsForwarderZone -DnsDomainNames DnsDomainNames -SourceIp '10.0.0.0' -UpstreamServers UpstreamServers
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyDnsForwarderZone",
+    [Cmdlet(VerbsData.Initialize, "PolicyDnsForwarderZone",
         ConfirmImpact = ConfirmImpact.None
     )]
     [OutputType(typeof(PolicyDnsForwarderZone))]

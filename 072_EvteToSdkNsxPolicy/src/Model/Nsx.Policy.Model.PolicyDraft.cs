@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// $policyDraft = Initialize-PolicyDraft -SystemArea $null -UserArea $null -LockComments 'LockComments' -Locked $false -RefDraftPath 'ref_draft_path'
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyDraft",
+    [Cmdlet(VerbsData.Initialize, "PolicyDraft",
         ConfirmImpact = ConfirmImpact.None
     )]
     [OutputType(typeof(PolicyDraft))]

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// $policyExcludeList = Initialize-PolicyExcludeList -Members Members
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyExcludeList",
+    [Cmdlet(VerbsData.Initialize, "PolicyExcludeList",
         ConfirmImpact = ConfirmImpact.None
     )]
     [OutputType(typeof(PolicyExcludeList))]

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// $policyExtraConfig = Initialize-PolicyExtraConfig -ConfigPair keyValuePair
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyExtraConfig",
+    [Cmdlet(VerbsData.Initialize, "PolicyExtraConfig",
         ConfirmImpact = ConfirmImpact.None
     )]
     [OutputType(typeof(PolicyExtraConfig))]

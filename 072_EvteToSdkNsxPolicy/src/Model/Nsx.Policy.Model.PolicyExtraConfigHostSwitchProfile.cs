@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// $policyExtraConfigHostSwitchProfile = Initialize-PolicyExtraConfigHostSwitchProfile -ResourceType 'PolicyExtraConfigHostSwitchProfile' -ExtraConfigs extraConfigs
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyExtraConfigHostSwitchProfile",
+    [Cmdlet(VerbsData.Initialize, "PolicyExtraConfigHostSwitchProfile",
         ConfirmImpact = ConfirmImpact.None
     )]
     [OutputType(typeof(PolicyExtraConfigHostSwitchProfile))]

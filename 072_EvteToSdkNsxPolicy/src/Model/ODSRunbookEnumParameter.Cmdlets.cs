@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Helpers;
-using EvteTo.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters and outputs a default OdsRunbookEnumParameter, so the result is decided
     /// by the model's constructor.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OdsRunbookEnumParameter")]
+    [Cmdlet(VerbsData.Initialize, "OdsRunbookEnumParameter")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.OdsRunbookEnumParameter))]
     public class InitializeOdsRunbookEnumParameter : PSCmdlet
     {

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Helpers;
-using EvteTo.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a local OdsRunbookInvocation request from the supplied parameters, validates it and
     /// writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OdsRunbookInvocation")]
+    [Cmdlet(VerbsData.Initialize, "OdsRunbookInvocation")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.OdsRunbookInvocation))]
     public class InitializeOdsRunbookInvocation : PSCmdlet
     {

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Helpers;
-using EvteTo.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -14,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a local OdsRunbookInvocationArtifactBatchRequest from the supplied parameters and
     /// writes it to the pipeline after validation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OdsRunbookInvocationArtifactBatchRequest")]
+    [Cmdlet(VerbsData.Initialize, "OdsRunbookInvocationArtifactBatchRequest")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.OdsRunbookInvocationArtifactBatchRequest))]
     public class InitializeOdsRunbookInvocationArtifactBatchRequest : PSCmdlet
     {

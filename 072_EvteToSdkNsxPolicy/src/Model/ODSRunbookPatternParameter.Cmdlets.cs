@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Helpers;
-using EvteTo.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
@@ -12,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters and outputs a default OdsRunbookPatternParameter. Any pattern has to be
     /// assigned on the returned object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "OdsRunbookPatternParameter")]
+    [Cmdlet(VerbsData.Initialize, "OdsRunbookPatternParameter")]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.OdsRunbookPatternParameter))]
     public class InitializeOdsRunbookPatternParameter : PSCmdlet
     {

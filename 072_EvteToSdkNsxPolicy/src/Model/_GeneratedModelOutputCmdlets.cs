@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an ErrorResolverSystemMetadata from the one optional parameter, validates it and
     /// writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ErrorResolverSystemMetadata", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ErrorResolverSystemMetadata", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ErrorResolverSystemMetadata) })]
     public class InitializeErrorResolverSystemMetadata : PSCmdlet {
 
@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an ErrorResolverUserInputData; DataType and PropertyName must be bound, PropertyValue
     /// is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ErrorResolverUserInputData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ErrorResolverUserInputData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ErrorResolverUserInputData) })]
     public class InitializeErrorResolverUserInputData : PSCmdlet {
     
@@ -144,7 +144,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an ErrorResolverUserMetadata; the list is passed by reference, so later changes to it
     /// show up in the emitted object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ErrorResolverUserMetadata", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ErrorResolverUserMetadata", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ErrorResolverUserMetadata) })]
     public class InitializeErrorResolverUserMetadata : PSCmdlet {
 
@@ -186,7 +186,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an EthernetHeader from optional MAC strings and an ether type, with no format checks
     /// here. Any checks come from the model's own Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EthernetHeader", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EthernetHeader", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.EthernetHeader) })]
     public class InitializeEthernetHeader : PSCmdlet {
     
@@ -265,7 +265,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an EtherTypeServiceEntry; ResourceType and EtherType are mandatory, and the rest are
     /// copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EtherTypeServiceEntry", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EtherTypeServiceEntry", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.EtherTypeServiceEntry) })]
     public class InitializeEtherTypeServiceEntry : PSCmdlet {
 
@@ -448,7 +448,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Builds an Evaluation whose only input is the mandatory ResourceType enum.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Evaluation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Evaluation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.Evaluation) })]
     public class InitializeEvaluation : PSCmdlet {
 
@@ -490,7 +490,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an Event; Source is mandatory, and the Criteria list is optional and passed by
     /// reference.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Event", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Event", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.Event) })]
     public class InitializeEvent : PSCmdlet {
 
@@ -551,7 +551,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// Builds an EvpnConfig; no parameter is mandatory, so an empty call yields a default object
     /// that must still pass Validate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EvpnConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EvpnConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.EvpnConfig) })]
     public class InitializeEvpnConfig : PSCmdlet {
 

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a Domain from whichever parameters were bound and emits it only when validation
     /// reports no problems. Nothing is sent anywhere; the object exists only in the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Domain", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Domain", ConfirmImpact = ConfirmImpact.None)]
     [OutputType((typeof(LorvaRio.Nsx.Policy.Model.Domain)))]
     public class InitializeDomain : PSCmdlet
     {
@@ -191,7 +191,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Same pattern as Initialize-Domain, plus a required EnforcementPointPath.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DomainDeploymentMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DomainDeploymentMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType((typeof(LorvaRio.Nsx.Policy.Model.DomainDeploymentMap)))]
     public class InitializeDomainDeploymentMap : PSCmdlet
     {
@@ -367,7 +367,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a donut-chart widget configuration. Only Sections is required. The many optional
     /// flags let omitted values fall back to the model's own defaults.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DonutConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DonutConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType((typeof(LorvaRio.Nsx.Policy.Model.DonutConfiguration)))]
     public class InitializeDonutConfiguration : PSCmdlet
     {
@@ -856,7 +856,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds one donut slice. Field is the only required parameter. The result is meant to be
     /// passed into the Sections of Initialize-DonutConfiguration.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DonutPart", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DonutPart", ConfirmImpact = ConfirmImpact.None)]
     [OutputType((typeof(LorvaRio.Nsx.Policy.Model.DonutPart)))]
     public class InitializeDonutPart : PSCmdlet
     {

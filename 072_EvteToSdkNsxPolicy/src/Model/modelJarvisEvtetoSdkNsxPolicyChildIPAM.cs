@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Class InitializeChildIpAddressBlock.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIpAddressBlock")]
+    [Cmdlet(VerbsData.Initialize, "ChildIpAddressBlock")]
     [OutputType(typeof(EvteToBindingNsxPolicyModel.ChildIpAddressBlock))]
     public class InitializeChildIpAddressBlock : PSCmdlet {
         private EvteToBindingNsxPolicyModel.SelfResourceLink _Self;
@@ -267,7 +267,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Class InitializeChildIpAddressPool.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIpAddressPool")]
+    [Cmdlet(VerbsData.Initialize, "ChildIpAddressPool")]
     [OutputType(typeof(EvteToBindingNsxPolicyModel.ChildIpAddressPool))]
     public class InitializeChildIpAddressPool : PSCmdlet {
         private EvteToBindingNsxPolicyModel.SelfResourceLink _Self;
@@ -510,7 +510,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Class InitializeChildIpAddressPoolSubnet.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIpAddressPoolSubnet")]
+    [Cmdlet(VerbsData.Initialize, "ChildIpAddressPoolSubnet")]
     [OutputType(typeof(EvteToBindingNsxPolicyModel.ChildIpAddressPoolSubnet))]
     public class InitializeChildIpAddressPoolSubnet : PSCmdlet {
         private EvteToBindingNsxPolicyModel.SelfResourceLink _Self;
@@ -758,7 +758,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>
     /// Class InitializeChildIPDiscoveryProfile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildIPDiscoveryProfile")]
+    [Cmdlet(VerbsData.Initialize, "ChildIPDiscoveryProfile")]
     [OutputType(typeof(EvteToBindingNsxPolicyModel.ChildIPDiscoveryProfile))]
     public class InitializeChildIPDiscoveryProfile : PSCmdlet {
         private EvteToBindingNsxPolicyModel.SelfResourceLink _Self;

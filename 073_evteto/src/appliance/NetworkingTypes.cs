@@ -721,7 +721,7 @@ public class NetworkingTypes {
         /// </summary>
         private char[] SSOPassword;
         private evteto.appliance.networking.dns.ServersTypes.DNSServerConfig dns;
-        private evteto.appliance.techpreview.networking.Ipv4Types.Config ipv4;
+        private evteto.appliance.networking.interfaces.Ipv4Types.Config ipv4;
         private evteto.appliance.networking.interfaces.Ipv6Types.Config ipv6;
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
@@ -817,7 +817,7 @@ public class NetworkingTypes {
         /// <summary>
         /// <para>Get the value of the member ChangeSpec.ipv4</para>
         /// </summary>
-        public evteto.appliance.techpreview.networking.Ipv4Types.Config GetIpv4() {
+        public evteto.appliance.networking.interfaces.Ipv4Types.Config GetIpv4() {
             return ipv4;
         }
 
@@ -827,7 +827,7 @@ public class NetworkingTypes {
         /// <para>IPv4 configuration.</para>
         /// </para>
         /// </summary>
-        public void SetIpv4(evteto.appliance.techpreview.networking.Ipv4Types.Config ipv4) {
+        public void SetIpv4(evteto.appliance.networking.interfaces.Ipv4Types.Config ipv4) {
             this.ipv4 = ipv4;
         }
 
@@ -936,7 +936,7 @@ public class NetworkingTypes {
             private string SSOUser;
             private char[] SSOPassword;
             private evteto.appliance.networking.dns.ServersTypes.DNSServerConfig dns;
-            private evteto.appliance.techpreview.networking.Ipv4Types.Config ipv4;
+            private evteto.appliance.networking.interfaces.Ipv4Types.Config ipv4;
             private evteto.appliance.networking.interfaces.Ipv6Types.Config ipv6;
 
             /// <summary>
@@ -974,7 +974,7 @@ public class NetworkingTypes {
             /// <returns>
             /// This instance of ChangeSpec.Builder to allow method chaining.
             /// </returns>
-            public ChangeSpec.Builder SetIpv4(evteto.appliance.techpreview.networking.Ipv4Types.Config ipv4) {
+            public ChangeSpec.Builder SetIpv4(evteto.appliance.networking.interfaces.Ipv4Types.Config ipv4) {
                 this.ipv4 = ipv4;
                 return this;
             }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Ixdavan.Infra.Communication.Security.SensitiveData.Interfaces;
 using Ixdavan.Infra.Storage;
 using Ixdavan.Infra.Storage.Configuration;
 using Ixdavan.Storage.Interfaces;
@@ -22,6 +23,11 @@ namespace Ixdavan.Storage.Factory
 
         public RepositoryFactory(IStorageProperties storageProperties)
             : this(storageProperties, SchemaType.ZVM)
+        {
+        }
+
+        public RepositoryFactory(IStorageProperties storageProperties, IFileSystemKeyRepository fileSystemKeyRepository, SchemaType schemaType)
+            : this(storageProperties, schemaType)
         {
         }
 

@@ -1,4 +1,5 @@
 using Ixdavan.Infra.Storage.Configuration;
+using Ixdavan.Infra.Storage.Configuration.Providers.SqlServer;
 
 namespace Ixdavan.Zvm.Accessors.ZvmServices.DatabaseSettings
 {
@@ -10,6 +11,16 @@ namespace Ixdavan.Zvm.Accessors.ZvmServices.DatabaseSettings
         public static IStorageProperties GetStorageProperties(string storageFolder)
         {
             return PersistentStorageProperties.Read(storageFolder);
+        }
+
+        /// <summary>
+        /// As above; <paramref name="isVaultInUse"/> tells whether the database's credentials are kept in the vault.
+        /// </summary>
+        public static IStorageProperties GetStorageProperties(string storageFolder, out bool isVaultInUse)
+        {
+            IStorageProperties storageProperties = PersistentStorageProperties.Read(storageFolder);
+            isVaultInUse = storageProperties.Provider.DatabaseSettings is SqlServerSettings { IsVaultInUse: true };
+            return storageProperties;
         }
     }
 }

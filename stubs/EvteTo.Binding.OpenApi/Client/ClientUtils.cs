@@ -108,6 +108,14 @@ namespace EvteTo.Binding.OpenApi.Client
         }
 
         /// <summary>
+        /// The same choice for a list of content types (071 builds its lists as List&lt;string&gt;).
+        /// </summary>
+        public static string SelectHeaderContentType(System.Collections.Generic.List<string> contentTypes)
+        {
+            return SelectHeaderContentType(contentTypes?.ToArray());
+        }
+
+        /// <summary>
         /// "application/json" if any JSON type is accepted, else all joined by commas; null for none.
         /// </summary>
         public static string SelectHeaderAccept(string[] accepts)
@@ -121,6 +129,14 @@ namespace EvteTo.Binding.OpenApi.Client
                 return "application/json";
             }
             return string.Join(",", accepts);
+        }
+
+        /// <summary>
+        /// The same choice for a list of accepted types.
+        /// </summary>
+        public static string SelectHeaderAccept(System.Collections.Generic.List<string> accepts)
+        {
+            return SelectHeaderAccept(accepts?.ToArray());
         }
 
         public static bool IsJsonMime(string mime)

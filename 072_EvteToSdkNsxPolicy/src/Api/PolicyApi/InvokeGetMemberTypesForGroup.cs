@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Utilities;
 using LorvaRio.Nsx.Policy.Api;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi

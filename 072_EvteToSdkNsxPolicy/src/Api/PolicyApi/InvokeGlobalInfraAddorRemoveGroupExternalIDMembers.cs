@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.Utilities;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;

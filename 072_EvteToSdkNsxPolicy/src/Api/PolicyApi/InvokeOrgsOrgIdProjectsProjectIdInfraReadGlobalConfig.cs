@@ -2,7 +2,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     using System.Management.Automation;
     using System.Collections;
     using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Runtime.Cmdlets;
     using LorvaRio.Nsx.Policy.Api;
     using LorvaRio.Nsx.Policy.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;

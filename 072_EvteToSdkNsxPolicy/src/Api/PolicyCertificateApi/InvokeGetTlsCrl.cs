@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
-using EvteTo.Helpers;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Utilities;
 using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;

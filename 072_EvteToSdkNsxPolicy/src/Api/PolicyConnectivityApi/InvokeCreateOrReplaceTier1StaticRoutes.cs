@@ -1,12 +1,10 @@
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     using LorvaRio.Nsx.Policy.Api;
-    using LorvaRio.Nsx.Policy.Ps.Commands;
     using System.Management.Automation;
     using LorvaRio.Nsx.Policy.Model;
     using System.Net.Http;
     using System;
     using System.Collections;
-    using EvteTo.Binding.OpenApi.Core;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 

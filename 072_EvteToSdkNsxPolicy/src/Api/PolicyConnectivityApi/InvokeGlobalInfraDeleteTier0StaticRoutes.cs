@@ -4,7 +4,6 @@ using System.Management.Automation;
 using System.Net.Http;
 
 using LorvaRio.Nsx.Policy.Api;
-using LorvaRio.Nsx.Policy.Errors;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

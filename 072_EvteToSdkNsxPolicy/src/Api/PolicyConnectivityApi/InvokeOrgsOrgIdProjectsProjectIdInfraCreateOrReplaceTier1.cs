@@ -3,8 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     using Newtonsoft.Json;
     using System.Collections;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.Data;
-    using EvteTo.Binding.OpenApi.Serialization;
     using LorvaRio.Nsx.Policy.Api;
     using LorvaRio.Nsx.Policy.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
-using LorvaRio.Nsx.Policy.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 

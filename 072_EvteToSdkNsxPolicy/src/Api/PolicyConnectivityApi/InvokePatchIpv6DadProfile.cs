@@ -3,8 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.Binding.OpenApi.Runtime;
-    using EvteTo.Binding.OpenApi.Runtime.Util;
     using LorvaRio.Nsx.Policy.Api;
     using LorvaRio.Nsx.Policy.Model;
     using EvteTo.Sdk.OpenApi.Cmdlets;

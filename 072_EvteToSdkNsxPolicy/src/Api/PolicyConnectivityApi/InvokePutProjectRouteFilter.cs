@@ -6,11 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Net.Http;
-    using LorvaRio.BigEnums;
-    using LorvaRio.Common;
-    using LorvaRio.FaultMessages;
     using LorvaRio.Nsx.Policy;
-    using LorvaRio.Nsx.Policy.Fault.Messages;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using EvteTo.Sdk.Nsx.Policy;

@@ -1,4 +1,3 @@
-using EvteTo.Sdk.Nsx.Policy.ModelProxy.Converters;
 using System;
 using System.Management.Automation;
 using VMW = LorvaRio.Nsx.Policy.Api;

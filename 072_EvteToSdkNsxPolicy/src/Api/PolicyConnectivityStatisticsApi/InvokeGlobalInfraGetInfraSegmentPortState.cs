@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using LorvaRio.Nsx.Policy.Api;

@@ -6,10 +6,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     using Newtonsoft.Json;
 
-    using EvteTo.Binding.OpenApi.Dynamic;
     using LorvaRio.Nsx.Policy.Api;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Runtime.Client;
     using EvteTo.Sdk.OpenApi.Cmdlets;
 
     /// <summary>

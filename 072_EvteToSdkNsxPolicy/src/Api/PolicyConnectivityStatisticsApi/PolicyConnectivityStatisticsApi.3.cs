@@ -7,8 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     using System.Management.Automation;
     using System.Net.Http;
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Util;
-    using LorvaRio.Common;
     using LorvaRio.Nsx.Policy.Api;
     using LorvaRio.Nsx.Policy.Model;
     using EvteTo.Sdk.OpenApi;

@@ -1,7 +1,6 @@
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi;
 using System.Collections;
-using EvteTo.Binding.OpenApi.Cmdlets;
 using System;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi

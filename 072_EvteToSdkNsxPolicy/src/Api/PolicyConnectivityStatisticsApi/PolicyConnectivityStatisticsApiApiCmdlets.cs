@@ -5,7 +5,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using LorvaRio.Nsx.Policy.Api;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Util;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// <summary>

@@ -7,9 +7,6 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using EvteTo.Binding.Attributes;
-using EvteTo.Binding.Collections;
-using EvteTo.Runtime.Exceptions;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Runtime.Client;
-using nsx_policy.binding;
-using nsx_policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi {

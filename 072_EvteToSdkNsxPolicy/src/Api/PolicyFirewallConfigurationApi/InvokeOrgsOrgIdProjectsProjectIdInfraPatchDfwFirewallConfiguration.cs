@@ -2,12 +2,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
-using LorvaRio.Nsx.Policy.Errors;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Impl.Entities.PolicyFirewallConfigurationApi;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets.Transformation.Generated.PolicyFirewallConfigurationApi;
 using TraceMessage = EvteTo.VimAutomation.Sdk.Util10.TraceMessage;
 using TraceMessageSeverity = EvteTo.VimAutomation.Sdk.Util10.TraceMessageSeverity;
 

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Services;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi
     using System.Net.Http;
     using LorvaRio.Nsx.Policy.Api;
     using BindingsModel = LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Errors;
     using EvteTo.Sdk.OpenApi.Cmdlets;
 
 

@@ -5,7 +5,6 @@ using System.Management.Automation;
 using Newtonsoft.Json.Linq;
 
 using LorvaRio.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.VimAutomation.Sdk.Util10;
 

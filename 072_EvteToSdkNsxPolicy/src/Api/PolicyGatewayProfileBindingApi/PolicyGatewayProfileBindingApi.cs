@@ -1,5 +1,4 @@
 using EvteTo.Sdk.OpenApi.Runtime.Protocol;
-using EvteTo.Binding.OpenApi.Common;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;

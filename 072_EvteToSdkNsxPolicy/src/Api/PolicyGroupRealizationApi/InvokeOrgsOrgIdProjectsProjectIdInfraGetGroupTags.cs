@@ -6,12 +6,10 @@ using System.Collections.Generic;
 using EvteTo.VimAutomation.Sdk.Util.cmdlets;
 using EvteTo.VimAutomation.Sdk.Runtime.Authentication;
 
-using EvteTo.Binding.OpenApi.Http.SecuritySchemes;
 using LorvaRio.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Api.Core;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 {

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// Cmdlet that revises an IDS rule and yields the updated rule returned by the API. Unlike the
     /// patch cmdlet, it can also reposition the rule.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraReviseIdsRule", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraReviseIdsRule", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.IdsRule))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReviseIdsRule : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyIDSApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

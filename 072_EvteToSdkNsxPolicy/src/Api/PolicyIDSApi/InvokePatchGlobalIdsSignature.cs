@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// Cmdlet that patches the global settings of one IDS signature. It takes no organization or
     /// project path and produces no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchGlobalIdsSignature", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchGlobalIdsSignature", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchGlobalIdsSignature : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyIDSApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

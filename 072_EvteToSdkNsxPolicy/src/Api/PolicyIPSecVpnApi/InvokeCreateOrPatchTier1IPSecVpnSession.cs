@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// read back the stored session from this cmdlet's output.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "CreateOrPatchTier1IPSecVpnSession",
+        VerbsLifecycle.Invoke, "CreateOrPatchTier1IPSecVpnSession",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeCreateOrPatchTier1IPSecVpnSession : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// straight into a follow-up call.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "CreateOrUpdateTier0IPSecVpnLocalEndpoint",
+        VerbsLifecycle.Invoke, "CreateOrUpdateTier0IPSecVpnLocalEndpoint",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnLocalEndpoint))]
     public class InvokeCreateOrUpdateTier0IPSecVpnLocalEndpoint : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

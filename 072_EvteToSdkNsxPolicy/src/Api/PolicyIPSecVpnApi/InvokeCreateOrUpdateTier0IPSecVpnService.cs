@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// object to the pipeline.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "CreateOrUpdateTier0IPSecVpnService",
+        VerbsLifecycle.Invoke, "CreateOrUpdateTier0IPSecVpnService",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnService))]
     public class InvokeCreateOrUpdateTier0IPSecVpnService : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// output.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "CreateOrUpdateTier0IPSecVpnSession",
+        VerbsLifecycle.Invoke, "CreateOrUpdateTier0IPSecVpnSession",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnSession))]
     public class InvokeCreateOrUpdateTier0IPSecVpnSession : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// server.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "CreateOrUpdateTier1IPSecVpnLocalEndpoint",
+        VerbsLifecycle.Invoke, "CreateOrUpdateTier1IPSecVpnLocalEndpoint",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnLocalEndpoint))]
     public class InvokeCreateOrUpdateTier1IPSecVpnLocalEndpoint : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

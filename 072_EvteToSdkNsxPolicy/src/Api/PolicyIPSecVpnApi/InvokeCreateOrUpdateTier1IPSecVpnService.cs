@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// service.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "CreateOrUpdateTier1IPSecVpnService",
+        VerbsLifecycle.Invoke, "CreateOrUpdateTier1IPSecVpnService",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnService))]
     public class InvokeCreateOrUpdateTier1IPSecVpnService : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

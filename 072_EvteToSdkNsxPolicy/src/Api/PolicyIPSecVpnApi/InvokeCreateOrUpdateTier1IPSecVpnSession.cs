@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// returns nothing.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "CreateOrUpdateTier1IPSecVpnSession",
+        VerbsLifecycle.Invoke, "CreateOrUpdateTier1IPSecVpnSession",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnSession))]
     public class InvokeCreateOrUpdateTier1IPSecVpnSession : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// preference prompts before the delete.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "DeleteTier0IPSecVpnLocalEndpoint",
+        VerbsLifecycle.Invoke, "DeleteTier0IPSecVpnLocalEndpoint",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier0IPSecVpnLocalEndpoint : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// applies if ShouldProcess is used.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "DeleteTier0IPSecVpnService",
+        VerbsLifecycle.Invoke, "DeleteTier0IPSecVpnService",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier0IPSecVpnService : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

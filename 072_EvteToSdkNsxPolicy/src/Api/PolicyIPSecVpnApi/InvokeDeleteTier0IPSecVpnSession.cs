@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// Removes a single session; nothing is written to the pipeline on success.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "DeleteTier0IPSecVpnSession",
+        VerbsLifecycle.Invoke, "DeleteTier0IPSecVpnSession",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier0IPSecVpnSession : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

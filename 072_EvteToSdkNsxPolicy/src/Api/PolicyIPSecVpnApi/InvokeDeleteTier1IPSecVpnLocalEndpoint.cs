@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// Deletes a first-level gateway local endpoint and produces no output.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "DeleteTier1IPSecVpnLocalEndpoint",
+        VerbsLifecycle.Invoke, "DeleteTier1IPSecVpnLocalEndpoint",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier1IPSecVpnLocalEndpoint : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// ShouldProcess is called.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "DeleteTier1IPSecVpnService",
+        VerbsLifecycle.Invoke, "DeleteTier1IPSecVpnService",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier1IPSecVpnService : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// Deletes one session under a first-level gateway and returns nothing.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "DeleteTier1IPSecVpnSession",
+        VerbsLifecycle.Invoke, "DeleteTier1IPSecVpnSession",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTier1IPSecVpnSession : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

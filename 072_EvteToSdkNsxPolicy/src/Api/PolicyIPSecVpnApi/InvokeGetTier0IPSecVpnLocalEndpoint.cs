@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi
     /// confirmation is requested.
     /// </summary>
     [Cmdlet(
-        VerbsCommon.Invoke, "GetTier0IPSecVpnLocalEndpoint",
+        VerbsLifecycle.Invoke, "GetTier0IPSecVpnLocalEndpoint",
         ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(IPSecVpnLocalEndpoint))]
     public class InvokeGetTier0IPSecVpnLocalEndpoint : OpenApiInvokeCmdlet<PolicyIPSecVpnApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -8,7 +8,6 @@ using EvteTo.VimAutomation.Sdk.Reflection.Cmdlets;
 using EvteTo.VimAutomation.Sdk.Reflection.Cmdlets.Commands;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.Binding.OpenApi.Serialization;
 
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Attributes;

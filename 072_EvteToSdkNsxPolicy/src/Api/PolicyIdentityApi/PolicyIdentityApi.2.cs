@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// List all firewall identity store group member group details available on NSX platform<br>
     /// required permission id - firewall.identity.store.group.list
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListFirewallIdentityStoreGroupMemberGroups", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFirewallIdentityStoreGroupMemberGroups", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DirectoryGroupMemberListResults))]
     public class InvokeListFirewallIdentityStoreGroupMemberGroups : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -116,7 +116,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// Get the list of LDAP servers configured for a firewall identity store<br>
     /// required permission id - firewall.identity.store.ldap.servers
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListFirewallIdentityStoreLdapServers", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFirewallIdentityStoreLdapServers", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DirectoryLdapServerListResults))]
     public class InvokeListFirewallIdentityStoreLdapServers : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -199,7 +199,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// Read firewall identity store(s) list<br>
     /// required permission id - firewall.identity.store.list
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListFirewallIdentityStores", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListFirewallIdentityStores", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DirectoryDomainListResults))]
     public class InvokeListFirewallIdentityStores : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -271,7 +271,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// List group child for a given group id for two-way sync in Active Directory<br>
     /// required permission id - firewall.identity.store.group.children.list
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListGroupChildren", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListGroupChildren", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IdentityFirewallStoreUserOrGrouptListResults))]
     public class InvokeListGroupChildren : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -323,7 +323,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// List all firewall identity store group details available on NSX Manager<br>
     /// required permission id - firewall.identity.store.group.parent.list
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListGroupParentGroups", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListGroupParentGroups", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IdentityFirewallStoreUserOrGrouptListResults))]
     public class InvokeListGroupParentGroups : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -367,7 +367,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// Read IDFW state for transport nodes in a compute collection with pagination<br>
     /// required permission id - firewall.transport.node.status.list
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListIDFWStatusForAllTransportNodesInAComputeCollection", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListIDFWStatusForAllTransportNodesInAComputeCollection", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IdfwTransportNodeStatusListResult))]
     public class InvokeListIDFWStatusForAllTransportNodesInAComputeCollection : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -411,7 +411,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// Get the list of LDAP servers configured for a firewall identity store<br>
     /// required permission id - identity.firewall.store.ldap.server.list
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListIdentityFirewallStoreLdapServers", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListIdentityFirewallStoreLdapServers", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IdentityFirewallStoreLdapServerListResults))]
     public class InvokeListIdentityFirewallStoreLdapServers : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -491,7 +491,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// List all firewall identity store group details available on NSX Manager<br>
     /// required permission id - firewall.identity.store.user.parent.list
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListUserParentGroups", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListUserParentGroups", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IdentityFirewallStoreUserOrGrouptListResults))]
     public class InvokeListUserParentGroups : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -535,7 +535,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// List the identity users or identity groups using filter on identity user using user-name or group using group-name<br>
     /// required permission id - identity.firewall.store.users.list
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListUsersByUserName", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListUsersByUserName", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IdentityFirewallStoreUserOrGrouptListResults))]
     public class InvokeListUsersByUserName : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -621,7 +621,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// Read IDFW state for transport node with pagination<br>
     /// required permission id - firewall.transport.node.virtualmachine.status.list
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListVirtualMachineIDFWStatusByTransportNode", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVirtualMachineIDFWStatusByTransportNode", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IdfwVirtualMachineStatusListResult))]
     public class InvokeListVirtualMachineIDFWStatusByTransportNode : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -665,7 +665,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// Create or Update Firewall Identity Store<br>
     /// required permission id - firewall.identity.store.create, firewall.identity.store.update
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchOrCreateFirewallIdentityStore", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchOrCreateFirewallIdentityStore", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchOrCreateFirewallIdentityStore : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -728,7 +728,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// Configure the event log to be forwarded to a syslog server destination<br>
     /// required permission id - identity.firewall.event.log.server.updata
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchOrCreateFirewallIdentityStoreEventLogServer", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchOrCreateFirewallIdentityStoreEventLogServer", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchOrCreateFirewallIdentityStoreEventLogServer : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -795,7 +795,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// Add LDAP servers to firewall identity store<br>
     /// required permission id - firewall.identity.store.ldap.servers.create, firewall.identity.store.ldap.servers.update
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchOrCreateFirewallIdentityStoreLdapServer", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchOrCreateFirewallIdentityStoreLdapServer", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.IdentityFirewallStoreLdapServer))]
     public class InvokePatchOrCreateFirewallIdentityStoreLdapServer : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
@@ -857,7 +857,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIdentityApi
     /// Read firewall identity store using firewall-identity-store-id<br>
     /// required permission id - firewall.identity.store.read
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadFirewallIdentityStore", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadFirewallIdentityStore", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DirectoryDomain))]
     public class InvokeReadFirewallIdentityStore : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIdentityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

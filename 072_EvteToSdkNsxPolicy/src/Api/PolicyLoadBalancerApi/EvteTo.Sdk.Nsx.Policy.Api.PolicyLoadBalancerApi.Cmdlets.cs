@@ -6,14 +6,13 @@ using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
 {
     /// <summary>
     /// Cmdlet for the ApiProxy.DeleteLBAppProfile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBAppProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBAppProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteLBAppProfile : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -61,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.DeleteLBClientSslProfile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBClientSslProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBClientSslProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteLBClientSslProfile : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -97,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.DeleteLBMonitorProfile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBMonitorProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBMonitorProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteLBMonitorProfile : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -130,7 +129,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.DeleteLBPersistenceProfile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBPersistenceProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBPersistenceProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteLBPersistenceProfile : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -162,7 +161,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.DeleteLBPool.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBPool", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBPool", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteLBPool : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -195,7 +194,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.DeleteLBServerSslProfile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBServerSslProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBServerSslProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteLBServerSslProfile : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -227,7 +226,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.DeleteLBService.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBService", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBService", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteLBService : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -259,7 +258,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.DeleteLBVirtualServer.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteLBVirtualServer", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteLBVirtualServer", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteLBVirtualServer : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -291,7 +290,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.ListLBAppProfiles.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListLBAppProfiles", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBAppProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.LBAppProfileListResult))]
     public class InvokeListLBAppProfiles : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -355,7 +354,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.ListLBClientSslProfiles.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListLBClientSslProfiles", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBClientSslProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.LBClientSslProfileListResult))]
     public class InvokeListLBClientSslProfiles : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -402,7 +401,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.ListLBMonitorProfiles.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListLBMonitorProfiles", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBMonitorProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.LBMonitorProfileListResult))]
     public class InvokeListLBMonitorProfiles : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -448,7 +447,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.ListLBPersistenceProfiles.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListLBPersistenceProfiles", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBPersistenceProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.LBPersistenceProfileListResult))]
     public class InvokeListLBPersistenceProfiles : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -494,7 +493,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.ListLBPools.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListLBPools", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBPools", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.LBPoolListResult))]
     public class InvokeListLBPools : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -540,7 +539,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.ListLBServerSslProfiles.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListLBServerSslProfiles", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBServerSslProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.LBServerSslProfileListResult))]
     public class InvokeListLBServerSslProfiles : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 
@@ -586,7 +585,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyLoadBalancerApi
     /// <summary>
     /// Cmdlet for the ApiProxy.ListLBServices.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListLBServices", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListLBServices", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.LBServiceListResult))]
     public class InvokeListLBServices : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyLoadBalancerApi, IServerConnection> {
 

@@ -6,14 +6,13 @@ using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMacDiscoveryApi
 {
     /// <summary>
     /// Cmdlet for the ApiProxy.UpdateMacDiscoveryProfile.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateMacDiscoveryProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateMacDiscoveryProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.MacDiscoveryProfile))]
     public class InvokeUpdateMacDiscoveryProfile : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyMacDiscoveryApi, IServerConnection> {
 

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyMultitenancyAuthorizationApi
     using System;
     using System.Collections;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.Transform;
     using LorvaRio.Nsx.Policy;
     using LorvaRio.Nsx.Policy.Api;
     using LorvaRio.Nsx.Policy.Model;

@@ -6,7 +6,6 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Util;
 using EvteTo.Sdk.Nsx.Policy;
 
 using LorvaRio.Nsx.Policy.Model;

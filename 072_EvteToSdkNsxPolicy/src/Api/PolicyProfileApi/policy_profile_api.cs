@@ -23,7 +23,6 @@ using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.Sdk.OpenApi.Cmdlets;

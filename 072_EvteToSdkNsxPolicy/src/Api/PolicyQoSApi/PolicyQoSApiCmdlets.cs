@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSApi
     /// This creates the QoS profile or fully replaces an existing one under the given id, and
     /// outputs the profile the server stores.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceQoSProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceQoSProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(QoSProfile))]
     public class InvokeCreateOrReplaceQoSProfile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSApi, IServerConnection>
     {
@@ -50,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSApi
     /// This deletes the local profile and writes nothing to the pipeline. The flag is passed on
     /// unchanged, including null when it is omitted.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteQoSProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteQoSProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteQoSProfile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSApi, IServerConnection>
     {
@@ -80,7 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSApi
     /// This is the global-infra counterpart of the local create-or-replace; it takes the same
     /// parameters and gives the same output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrReplaceQoSProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrReplaceQoSProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(QoSProfile))]
     public class InvokeGlobalInfraCreateOrReplaceQoSProfile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSApi, IServerConnection>
     {
@@ -110,7 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSApi
     /// <summary>
     /// This is the global-infra counterpart of the local delete and also produces no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteQoSProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteQoSProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteQoSProfile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSApi, IServerConnection>
     {
@@ -138,7 +138,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSApi
     /// This lists global-infra profiles, one page per call. Following further pages needs the
     /// cursor from the result passed back in.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraListQoSProfiles", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListQoSProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(QoSProfileListResult))]
     public class InvokeGlobalInfraListQoSProfiles : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSApi, IServerConnection>
     {
@@ -182,7 +182,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSApi
     /// <summary>
     /// This sends a partial update of a global-infra profile and writes no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraPatchQoSProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchQoSProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchQoSProfile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSApi, IServerConnection>
     {
@@ -214,7 +214,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSApi
     /// <summary>
     /// This reads one global-infra profile by id and outputs it.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadQoSProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadQoSProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(QoSProfile))]
     public class InvokeGlobalInfraReadQoSProfile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSApi, IServerConnection>
     {
@@ -238,7 +238,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSApi
     /// This lists local profiles and takes the same paging and sorting parameters as the
     /// global-infra list.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListQoSProfiles", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListQoSProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(QoSProfileListResult))]
     public class InvokeListQoSProfiles : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSApi, IServerConnection>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSProfileBindingApi
     /// call returns nothing, so the cmdlet writes no objects to the pipeline; callers must read the
     /// binding back separately to see the result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchPortQoSBinding", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchPortQoSBinding", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchPortQoSBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi, IServerConnection>
     {
@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSProfileBindingApi
     /// This is the segment-level counterpart of the port patch above. It needs no port id and also
     /// writes no output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchSegmentQoSBinding", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchSegmentQoSBinding", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchSegmentQoSBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi, IServerConnection>
     {
@@ -103,7 +103,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSProfileBindingApi
     /// This replaces a port QoS binding on an infra segment, with no tier-1 id in the path, and
     /// passes the server's returned map to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateInfraPortQoSBinding", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateInfraPortQoSBinding", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PortQoSProfileBindingMap))]
     public class InvokeUpdateInfraPortQoSBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi, IServerConnection>
     {
@@ -139,7 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSProfileBindingApi
     /// This replaces a segment QoS binding on an infra segment and emits the map the server
     /// returns.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateInfraSegmentQoSBinding", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateInfraSegmentQoSBinding", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SegmentQoSProfileBindingMap))]
     public class InvokeUpdateInfraSegmentQoSBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi, IServerConnection>
     {
@@ -170,7 +170,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSProfileBindingApi
     /// This is the full-replace form for a port binding under a tier-1 gateway. Unlike the patch
     /// form, it yields the resulting map.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdatePortQoSBinding", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePortQoSBinding", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PortQoSProfileBindingMap))]
     public class InvokeUpdatePortQoSBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi, IServerConnection>
     {
@@ -207,7 +207,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSProfileBindingApi
     /// This is the full-replace form for a segment binding under a tier-1 gateway, and it yields
     /// the resulting map.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "UpdateSegmentQoSBinding", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateSegmentQoSBinding", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SegmentQoSProfileBindingMap))]
     public class InvokeUpdateSegmentQoSBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyQoSProfileBindingApi, IServerConnection>
     {

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.Nsx.Policy.Api;
-using EvteTo.Sdk.Nsx.Policy.Server;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using ApiLibrary = LorvaRio.Nsx.Policy.Api.PolicySecurityProfileBindingApi;

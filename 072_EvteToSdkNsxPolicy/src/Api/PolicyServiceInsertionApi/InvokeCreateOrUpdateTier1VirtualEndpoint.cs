@@ -1,5 +1,3 @@
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
-using vapi.bindings;
 using vapi.@internal;
 using vapi.@internal.protocol.client.rest;
 using System.Collections.Generic;
@@ -8,7 +6,6 @@ using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Vim.Sdk;
 using System.Management.Automation;
 using System.Reflection.Emit;
 using System.Collections;

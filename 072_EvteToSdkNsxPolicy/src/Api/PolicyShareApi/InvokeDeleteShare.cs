@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyShareApi {
     /// <summary>
     /// Deletes a share by id, and piped ids are processed one delete per input.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "DeleteShare", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteShare", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteShare : OpenApiInvokeCmdlet<PolicyShareApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

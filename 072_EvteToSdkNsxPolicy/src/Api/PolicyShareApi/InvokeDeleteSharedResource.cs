@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyShareApi {
     /// ShareId comes from the pipeline while SharedResourceId must be given explicitly and stays
     /// the same for every piped share.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "DeleteSharedResource", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteSharedResource", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteSharedResource : OpenApiInvokeCmdlet<PolicyShareApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyShareApi {
     /// <summary>
     /// Reads one share per piped ShareId.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "GetShare", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetShare", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.Share))]
     public class InvokeGetShare : OpenApiInvokeCmdlet<PolicyShareApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

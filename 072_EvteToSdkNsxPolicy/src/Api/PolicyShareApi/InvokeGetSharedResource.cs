@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyShareApi {
     /// <summary>
     /// Both ids are required, and only ShareId can come from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "GetSharedResource", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetSharedResource", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.SharedResource))]
     public class InvokeGetSharedResource : OpenApiInvokeCmdlet<PolicyShareApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

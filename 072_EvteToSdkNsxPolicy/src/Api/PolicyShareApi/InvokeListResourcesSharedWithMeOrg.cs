@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyShareApi {
     /// Lists resources shared with the organization, and ResourceType optionally narrows the
     /// result.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "ListResourcesSharedWithMeOrg", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListResourcesSharedWithMeOrg", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.SharedResourceListResult))]
     public class InvokeListResourcesSharedWithMeOrg : OpenApiInvokeCmdlet<PolicyShareApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

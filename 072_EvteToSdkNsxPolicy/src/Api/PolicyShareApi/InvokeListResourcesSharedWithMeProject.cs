@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyShareApi {
     /// <summary>
     /// Project scope needs both OrgId and ProjectId, and only OrgId binds from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "ListResourcesSharedWithMeProject", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListResourcesSharedWithMeProject", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.SharedResourceListResult))]
     public class InvokeListResourcesSharedWithMeProject : OpenApiInvokeCmdlet<PolicyShareApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

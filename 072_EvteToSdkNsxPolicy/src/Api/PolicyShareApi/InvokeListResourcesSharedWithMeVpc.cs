@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyShareApi {
     /// VPC scope needs the org, project and VPC ids together, and only OrgId binds from the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "ListResourcesSharedWithMeVpc", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListResourcesSharedWithMeVpc", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.SharedResourceListResult))]
     public class InvokeListResourcesSharedWithMeVpc : OpenApiInvokeCmdlet<PolicyShareApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

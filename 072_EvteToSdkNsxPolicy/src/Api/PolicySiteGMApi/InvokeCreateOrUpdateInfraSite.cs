@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
    /// <summary>
    /// Creates a site, or replaces it if it exists, and yields the Site the server returns.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "CreateOrUpdateInfraSite", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateInfraSite", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(Site))]
    public class InvokeCreateOrUpdateInfraSite : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
 

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
    /// <summary>
    /// Deletes a site and produces no pipeline output.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "DeleteInfraSite", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "DeleteInfraSite", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(void))]
    public class InvokeDeleteInfraSite : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
 

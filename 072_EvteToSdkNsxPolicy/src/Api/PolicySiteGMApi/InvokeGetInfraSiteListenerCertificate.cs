@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
    /// <summary>
    /// Fetches the TLS listener certificate presented at an address and port.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "GetInfraSiteListenerCertificate", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GetInfraSiteListenerCertificate", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(TlsListenerCertificate))]
    public class InvokeGetInfraSiteListenerCertificate : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
 

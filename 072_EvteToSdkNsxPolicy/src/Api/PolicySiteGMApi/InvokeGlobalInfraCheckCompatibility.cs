@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
    /// <summary>
    /// Checks a site node's compatibility and returns one CompatibilityCheckResult.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCheckCompatibility", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCheckCompatibility", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(CompatibilityCheckResult))]
    public class InvokeGlobalInfraCheckCompatibility : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
 

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
    /// <summary>
    /// Creates or updates the global manager configuration and yields the stored config.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrUpdateGlobalManagerConfig", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrUpdateGlobalManagerConfig", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(GlobalManagerConfig))]
    public class InvokeGlobalInfraCreateOrUpdateGlobalManagerConfig : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
 

@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
    /// <summary>
    /// Creates or updates the global manager with GlobalManagerId and yields the returned object.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrUpdateInfraGlobalManager", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrUpdateInfraGlobalManager", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(GlobalManager))]
    public class InvokeGlobalInfraCreateOrUpdateInfraGlobalManager : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
 

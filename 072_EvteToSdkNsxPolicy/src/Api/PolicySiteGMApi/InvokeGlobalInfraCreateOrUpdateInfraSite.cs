@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
    /// <summary>
    /// Global-infra variant of site create-or-update. It yields the resulting Site.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCreateOrUpdateInfraSite", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCreateOrUpdateInfraSite", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(Site))]
    public class InvokeGlobalInfraCreateOrUpdateInfraSite : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
 

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
    /// <summary>
    /// Deletes the global manager with the given ID, with no output and no force option.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDeleteInfraGlobalManager", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteInfraGlobalManager", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(void))]
    public class InvokeGlobalInfraDeleteInfraGlobalManager : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
     /// Every cmdlet here declares ConfirmImpact.High, so PowerShell asks for confirmation by
     /// default unless the caller passes -Confirm:$false or lowers $ConfirmPreference.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "GlobalInfraDeleteInfraSite", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDeleteInfraSite", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDeleteInfraSite : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
         /// <summary>

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
     /// <summary>
     /// Addresses can be piped in one by one while Port stays fixed for the whole pipeline.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "GlobalInfraGetInfraSiteListenerCertificate", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetInfraSiteListenerCertificate", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.TlsListenerCertificate))]
     public class InvokeGlobalInfraGetInfraSiteListenerCertificate : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
     /// Every parameter is optional, so a bare call lists global managers with the server's default
     /// paging and sorting.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "GlobalInfraListInfraGlobalManagers", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraListInfraGlobalManagers", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.GlobalManagerListResult))]
     public class InvokeGlobalInfraListInfraGlobalManagers : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
         /// <summary>

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
     /// <summary>
     /// The whole global manager config is sent in a single patch request and nothing is returned.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "GlobalInfraPatchGlobalManagerConfig", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchGlobalManagerConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchGlobalManagerConfig : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
     /// The id and the body are separate, so the GlobalManager object is written under
     /// GlobalManagerId whatever the body holds.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "GlobalInfraPatchInfraGlobalManager", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchInfraGlobalManager", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchInfraGlobalManager : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

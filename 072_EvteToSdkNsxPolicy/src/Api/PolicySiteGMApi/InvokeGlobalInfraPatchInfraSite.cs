@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
     /// <summary>
     /// Same patch as PatchInfraSite, but it goes through the GlobalInfra API method.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "GlobalInfraPatchInfraSite", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraPatchInfraSite", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraPatchInfraSite : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
     /// <summary>
     /// Takes no parameters and always yields exactly one FederationConfig per invocation.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "GlobalInfraReadFederationConfig", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadFederationConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.FederationConfig))]
     public class InvokeGlobalInfraReadFederationConfig : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
 

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
     /// The returned config may include secret values, so its output should not be logged or
     /// persisted casually.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "GlobalInfraReadGlobalManagerConfigWithSensitiveData", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadGlobalManagerConfigWithSensitiveData", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.GlobalManagerConfig))]
     public class InvokeGlobalInfraReadGlobalManagerConfigWithSensitiveData : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
 

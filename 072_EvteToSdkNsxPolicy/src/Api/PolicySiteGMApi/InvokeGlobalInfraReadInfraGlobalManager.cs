@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
     /// <summary>
     /// Piped ids each produce one GlobalManager read.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "GlobalInfraReadInfraGlobalManager", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadInfraGlobalManager", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.GlobalManager))]
     public class InvokeGlobalInfraReadInfraGlobalManager : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

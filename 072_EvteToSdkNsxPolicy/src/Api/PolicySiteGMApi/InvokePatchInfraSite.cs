@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
     /// Patches a site through the non-global PatchInfraSite endpoint, and the body converts from
     /// its JSON wrapper form.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "PatchInfraSite", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchInfraSite", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchInfraSite : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteGMApi {
     /// Parameterless read through the non-global ReadFederationConfig method that yields one
     /// FederationConfig.
     /// </summary>
-    [Cmdlet(VerbsUtility.Invoke, "ReadFederationConfig", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadFederationConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(Bindings.Nsx.Policy.Model.FederationConfig))]
     public class InvokeReadFederationConfig : OpenApiInvokeCmdlet<PolicySiteGMApi, IServerConnection> {
 

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySiteOffboardingApi {
    /// <summary>
    /// Cmdlet with no parameters that returns the off-boarding state once per invocation.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "GetSiteOffboardingStatus", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GetSiteOffboardingStatus", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(SiteOffBoardingState))]
    public class InvokeGetSiteOffboardingStatus : OpenApiInvokeCmdlet<PolicySiteOffboardingApi, IServerConnection> {
 

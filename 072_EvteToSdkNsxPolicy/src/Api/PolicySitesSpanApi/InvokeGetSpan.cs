@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySitesSpanApi {
    /// <summary>
    /// Cmdlet that returns the Span of the policy object at IntentPath.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "GetSpan", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GetSpan", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(Span))]
    public class InvokeGetSpan : OpenApiInvokeCmdlet<PolicySitesSpanApi, IServerConnection> {
 

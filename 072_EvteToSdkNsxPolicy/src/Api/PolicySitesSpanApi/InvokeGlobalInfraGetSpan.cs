@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySitesSpanApi {
    /// Global-infra counterpart of GetSpan, with the same parameters and the same single Span
    /// output.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetSpan", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetSpan", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(Span))]
    public class InvokeGlobalInfraGetSpan : OpenApiInvokeCmdlet<PolicySitesSpanApi, IServerConnection> {
 

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySitesSpanApi {
    /// Span lookup scoped to an org and project. IntentPath is mandatory but does not bind from the
    /// pipeline.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetSpan", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetSpan", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(Span))]
    public class InvokeOrgsOrgIdProjectsProjectIdInfraGetSpan : OpenApiInvokeCmdlet<PolicySitesSpanApi, IServerConnection> {
 

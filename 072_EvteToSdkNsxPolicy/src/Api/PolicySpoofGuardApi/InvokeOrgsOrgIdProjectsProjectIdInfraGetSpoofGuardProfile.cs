@@ -18,7 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySpoofGuardApi {
    /// Cmdlet that fetches one spoof-guard profile inside an org and project. ConfirmImpact is High
    /// even though this only reads.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetSpoofGuardProfile", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetSpoofGuardProfile", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(SpoofGuardProfile))]
    public class InvokeOrgsOrgIdProjectsProjectIdInfraGetSpoofGuardProfile : OpenApiInvokeCmdlet<PolicySpoofGuardApi, IServerConnection> {
 

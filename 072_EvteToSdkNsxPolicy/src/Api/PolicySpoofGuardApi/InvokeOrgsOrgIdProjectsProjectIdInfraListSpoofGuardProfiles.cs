@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySpoofGuardApi {
    /// Cmdlet that lists spoof-guard profiles for one org and project and returns a single list
    /// result object, not the profiles one by one.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraListSpoofGuardProfiles", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListSpoofGuardProfiles", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(SpoofGuardProfileListResult))]
    public class InvokeOrgsOrgIdProjectsProjectIdInfraListSpoofGuardProfiles : OpenApiInvokeCmdlet<PolicySpoofGuardApi, IServerConnection> {
 

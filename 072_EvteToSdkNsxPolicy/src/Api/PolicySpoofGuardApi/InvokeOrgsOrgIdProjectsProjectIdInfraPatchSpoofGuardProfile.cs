@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySpoofGuardApi {
    /// Cmdlet that patches one spoof-guard profile within an org and project and writes nothing to
    /// the pipeline.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchSpoofGuardProfile", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraPatchSpoofGuardProfile", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(void))]
    public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchSpoofGuardProfile : OpenApiInvokeCmdlet<PolicySpoofGuardApi, IServerConnection> {
 

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySpoofGuardApi {
    /// Same patch as the org/project variant, but it addresses the profile by SpoofguardProfileId
    /// alone.
    /// </summary>
-   [Cmdlet(VerbsCommon.Invoke, "PatchSpoofGuardProfile", ConfirmImpact=ConfirmImpact.High)]
+   [Cmdlet(VerbsLifecycle.Invoke, "PatchSpoofGuardProfile", ConfirmImpact=ConfirmImpact.High)]
    [OutputType(typeof(void))]
    public class InvokePatchSpoofGuardProfile : OpenApiInvokeCmdlet<PolicySpoofGuardApi, IServerConnection> {
 

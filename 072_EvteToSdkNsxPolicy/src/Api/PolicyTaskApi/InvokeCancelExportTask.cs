@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// Cmdlet that cancels the local export task. It takes no parameters, so it always acts on
     /// whichever export task the server has current.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CancelExportTask", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CancelExportTask", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ExportTask))]
     public class InvokeCancelExportTask : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {
@@ -51,7 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// <summary>
     /// Cmdlet that cancels the local import task; like the export cancel, it takes no id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CancelImportTask", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CancelImportTask", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ImportTask))]
     public class InvokeCancelImportTask : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {
@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// <summary>
     /// Cmdlet that downloads the file made by the local export; its declared output is void.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DownloadExportedFile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DownloadExportedFile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDownloadExportedFile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {
@@ -126,7 +126,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// Cmdlet that reads the state of the local export task, for example to poll it before
     /// downloading.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetExportTask", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetExportTask", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ExportTask))]
     public class InvokeGetExportTask : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {
@@ -161,7 +161,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// <summary>
     /// Cmdlet that reads the state of the local import task.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetImportTask", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetImportTask", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ImportTask))]
     public class InvokeGetImportTask : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {
@@ -197,7 +197,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// Global-scope version of the export cancel; it uses the same PolicyTaskApi proxy but calls
     /// the GlobalInfra method.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCancelExportTask", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCancelExportTask", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ExportTask))]
     public class InvokeGlobalInfraCancelExportTask : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {
@@ -233,7 +233,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// <summary>
     /// Global-scope version of the import cancel.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraCancelImportTask", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraCancelImportTask", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ImportTask))]
     public class InvokeGlobalInfraCancelImportTask : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {
@@ -268,7 +268,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// <summary>
     /// Global-scope version of the export file download; it also declares void output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraDownloadExportedFile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraDownloadExportedFile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeGlobalInfraDownloadExportedFile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {
@@ -305,7 +305,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// <summary>
     /// Reads the global export task's state.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetExportTask", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetExportTask", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ExportTask))]
     public class InvokeGlobalInfraGetExportTask : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {
@@ -340,7 +340,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// <summary>
     /// Reads the global import task's state.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraGetImportTask", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraGetImportTask", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ImportTask))]
     public class InvokeGlobalInfraGetImportTask : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {
@@ -375,7 +375,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// <summary>
     /// Cmdlet that starts an export at global scope using the given request parameters.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GlobalInfraInvokeExportTask", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraInvokeExportTask", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ExportTask))]
     public class InvokeGlobalInfraInvokeExportTask : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {
@@ -420,7 +420,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTaskApi
     /// Cmdlet that starts an export at local scope; the doubled "Invoke" comes from the verb prefix
     /// added to an API method already named InvokeExportTask.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "InvokeExportTask", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "InvokeExportTask", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(ExportTask))]
     public class InvokeInvokeExportTask : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTaskApi, IServerConnection>
     {

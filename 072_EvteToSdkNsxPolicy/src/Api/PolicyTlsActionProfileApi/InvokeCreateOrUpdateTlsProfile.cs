@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsActionProfileApi
     /// <summary>
     /// Cmdlet that creates a TLS action profile or replaces an existing one under the given id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrUpdateTlsProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateTlsProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsProfile))]
     public class InvokeCreateOrUpdateTlsProfile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTlsActionProfileApi, IServerConnection>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsActionProfileApi
     /// <summary>
     /// Cmdlet that deletes one TLS action profile; its output type is void.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteTlsProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTlsProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeDeleteTlsProfile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTlsActionProfileApi, IServerConnection>
     {

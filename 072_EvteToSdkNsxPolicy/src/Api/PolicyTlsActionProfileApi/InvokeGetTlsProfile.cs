@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsActionProfileApi
     /// <summary>
     /// Cmdlet that fetches one TLS action profile by id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "GetTlsProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetTlsProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsProfile))]
     public class InvokeGetTlsProfile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTlsActionProfileApi, IServerConnection>
     {

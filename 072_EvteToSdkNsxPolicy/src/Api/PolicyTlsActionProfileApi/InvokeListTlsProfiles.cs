@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsActionProfileApi
     /// <summary>
     /// Cmdlet that lists TLS action profiles one page at a time; every filter is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTlsProfiles", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTlsProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsProfileListResult))]
     public class InvokeListTlsProfiles : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTlsActionProfileApi, IServerConnection>
     {

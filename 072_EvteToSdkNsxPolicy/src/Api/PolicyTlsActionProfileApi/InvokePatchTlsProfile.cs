@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsActionProfileApi
     /// Cmdlet that sends a partial update for one TLS action profile, as opposed to the full
     /// replace done by CreateOrUpdate.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchTlsProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTlsProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsProfile))]
     public class InvokePatchTlsProfile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTlsActionProfileApi, IServerConnection>
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsPolicyApi {
     /// <summary>
     /// Cmdlet to call API proxy PolicyTlsPolicyApi.CreateOrReplaceTlsPolicy().
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTlsPolicy", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTlsPolicy", ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputType(typeof(TlsPolicy))]
     public class InvokeCreateOrReplaceTlsPolicy : OpenApiInvokeCmdlet<PolicyTlsPolicyApi, IServerConnection> {
         #region Cmdlet parameter properties

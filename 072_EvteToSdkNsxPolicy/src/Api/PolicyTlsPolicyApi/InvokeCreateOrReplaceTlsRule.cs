@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsPolicyApi {
     /// <summary>
     /// Cmdlet to call API proxy PolicyTlsPolicyApi.CreateOrReplaceTlsRule().
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "CreateOrReplaceTlsRule", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrReplaceTlsRule", ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputType(typeof(TlsRule))]
     public class InvokeCreateOrReplaceTlsRule : OpenApiInvokeCmdlet<PolicyTlsPolicyApi, IServerConnection> {
         #region Cmdlet parameter properties

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsPolicyApi {
     /// <summary>
     /// Cmdlet to call API proxy PolicyTlsPolicyApi.DeleteTlsPolicy().
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteTlsPolicy", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTlsPolicy", ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputType(typeof(void))]
     public class InvokeDeleteTlsPolicy : OpenApiInvokeCmdlet<PolicyTlsPolicyApi, IServerConnection> {
         #region Cmdlet parameter properties

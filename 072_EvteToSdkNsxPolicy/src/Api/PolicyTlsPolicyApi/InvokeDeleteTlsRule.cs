@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsPolicyApi {
     /// <summary>
     /// Cmdlet to call API proxy PolicyTlsPolicyApi.DeleteTlsRule().
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "DeleteTlsRule", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteTlsRule", ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputType(typeof(void))]
     public class InvokeDeleteTlsRule : OpenApiInvokeCmdlet<PolicyTlsPolicyApi, IServerConnection> {
         #region Cmdlet parameter properties

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsPolicyApi {
     /// <summary>
     /// Cmdlet to call API proxy PolicyTlsPolicyApi.ListTlsPolicies().
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTlsPolicies", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTlsPolicies", ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputType(typeof(TlsPolicyListResult))]
     public class InvokeListTlsPolicies : OpenApiInvokeCmdlet<PolicyTlsPolicyApi, IServerConnection> {
         #region Cmdlet parameter properties

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsPolicyApi {
     /// <summary>
     /// Cmdlet to call API proxy PolicyTlsPolicyApi.ListTlsRules().
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ListTlsRules", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTlsRules", ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputType(typeof(TlsRuleListResult))]
     public class InvokeListTlsRules : OpenApiInvokeCmdlet<PolicyTlsPolicyApi, IServerConnection> {
         #region Cmdlet parameter properties

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsPolicyApi {
     /// <summary>
     /// Cmdlet to call API proxy PolicyTlsPolicyApi.PatchTlsPolicy().
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchTlsPolicy", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTlsPolicy", ConfirmImpact = ConfirmImpact.High)]
     [System.Management.Automation.OutputType(typeof(TlsPolicy))]
     public class InvokePatchTlsPolicy : OpenApiInvokeCmdlet<PolicyTlsPolicyApi, IServerConnection> {
         #region Cmdlet parameter properties

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsPolicyApi
     /// ConfirmImpact is High, so PowerShell asks for confirmation under the default preference
     /// unless -Confirm:$false is given.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "PatchTlsRule", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchTlsRule", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsRule))]
     public class InvokePatchTlsRule : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTlsPolicyApi, IServerConnection>
     {
@@ -76,7 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsPolicyApi
     /// Cmdlet that reads a single TLS inspection policy by id. It only reads, yet it still carries
     /// High confirm impact like the rest of this set.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadTlsPolicy", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTlsPolicy", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsPolicy))]
     public class InvokeReadTlsPolicy : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTlsPolicyApi, IServerConnection>
     {
@@ -117,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsPolicyApi
     /// <summary>
     /// Cmdlet that reads one rule, addressed by its policy id and its own id.
     /// </summary>
-    [Cmdlet(VerbsCommon.Invoke, "ReadTlsRule", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReadTlsRule", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(TlsRule))]
     public class InvokeReadTlsRule : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyTlsPolicyApi, IServerConnection>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsStateApi
 	/// <summary>
 	/// Cmdlet to call API proxy PolicyTlsStateApi.GetTlsStateFqdn().
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GetTlsStateFqdn", ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GetTlsStateFqdn", ConfirmImpact = ConfirmImpact.High)]
 	[System.Management.Automation.OutputType(typeof(TlsStateObject))]
 	public class InvokeGetTlsStateFqdn : OpenApiInvokeCmdlet<PolicyTlsStateApi, IServerConnection>
 	{

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsStateApi
 	/// <summary>
 	/// Cmdlet to call API proxy PolicyTlsStateApi.ListTlsState().
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "ListTlsState", ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "ListTlsState", ConfirmImpact = ConfirmImpact.High)]
 	[System.Management.Automation.OutputType(typeof(TlsStateObjectListResult))]
 	public class InvokeListTlsState : OpenApiInvokeCmdlet<PolicyTlsStateApi, IServerConnection>
 	{

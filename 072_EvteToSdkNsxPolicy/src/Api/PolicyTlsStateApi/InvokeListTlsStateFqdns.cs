@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTlsStateApi
 	/// <summary>
 	/// Cmdlet to call API proxy PolicyTlsStateApi.ListTlsStateFqdns().
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "ListTlsStateFqdns", ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "ListTlsStateFqdns", ConfirmImpact = ConfirmImpact.High)]
 	[System.Management.Automation.OutputType(typeof(TlsStateObjectListResult))]
 	public class InvokeListTlsStateFqdns : OpenApiInvokeCmdlet<PolicyTlsStateApi, IServerConnection>
 	{

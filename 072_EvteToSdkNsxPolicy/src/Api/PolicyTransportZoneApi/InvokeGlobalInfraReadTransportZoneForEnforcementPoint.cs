@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTransportZoneApi
 	/// <summary>
 	/// Cmdlet to call API proxy PolicyTransportZoneApi.GlobalInfraReadTransportZoneForEnforcementPoint().
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "GlobalInfraReadTransportZoneForEnforcementPoint", ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTransportZoneForEnforcementPoint", ConfirmImpact = ConfirmImpact.High)]
 	[System.Management.Automation.OutputType(typeof(PolicyTransportZone))]
 	public class InvokeGlobalInfraReadTransportZoneForEnforcementPoint : OpenApiInvokeCmdlet<PolicyTransportZoneApi, IServerConnection>
 	{

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTransportZoneApi
 	/// <summary>
 	/// Cmdlet to call API proxy PolicyTransportZoneApi.ListTransportZonesForEnforcementPoint().
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "ListTransportZonesForEnforcementPoint", ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "ListTransportZonesForEnforcementPoint", ConfirmImpact = ConfirmImpact.High)]
 	[System.Management.Automation.OutputType(typeof(PolicyTransportZoneListResult))]
 	public class InvokeListTransportZonesForEnforcementPoint : OpenApiInvokeCmdlet<PolicyTransportZoneApi, IServerConnection>
 	{

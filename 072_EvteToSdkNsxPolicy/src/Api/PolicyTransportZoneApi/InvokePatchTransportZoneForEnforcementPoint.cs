@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTransportZoneApi
 	/// <summary>
 	/// Cmdlet to call API proxy PolicyTransportZoneApi.PatchTransportZoneForEnforcementPoint().
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "PatchTransportZoneForEnforcementPoint", ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "PatchTransportZoneForEnforcementPoint", ConfirmImpact = ConfirmImpact.High)]
 	[System.Management.Automation.OutputType(typeof(PolicyTransportZone))]
 	public class InvokePatchTransportZoneForEnforcementPoint : OpenApiInvokeCmdlet<PolicyTransportZoneApi, IServerConnection>
 	{

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTransportZoneApi
 	/// <summary>
 	/// Cmdlet to call API proxy PolicyTransportZoneApi.ReadTransportZoneForEnforcementPoint().
 	/// </summary>
-	[Cmdlet(VerbsCommon.Invoke, "ReadTransportZoneForEnforcementPoint", ConfirmImpact = ConfirmImpact.High)]
+	[Cmdlet(VerbsLifecycle.Invoke, "ReadTransportZoneForEnforcementPoint", ConfirmImpact = ConfirmImpact.High)]
 	[System.Management.Automation.OutputType(typeof(PolicyTransportZone))]
 	public class InvokeReadTransportZoneForEnforcementPoint : OpenApiInvokeCmdlet<PolicyTransportZoneApi, IServerConnection>
 	{

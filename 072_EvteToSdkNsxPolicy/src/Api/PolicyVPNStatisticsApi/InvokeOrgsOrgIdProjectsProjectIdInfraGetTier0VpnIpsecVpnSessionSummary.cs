@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVPNStatisticsApi {
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using LorvaRio.Nsx.Policy;
     using LorvaRio.Nsx.Policy.Model;
-    using LorvaRio.Nsx.Policy.Runtime.Client;
     using Api = LorvaRio.Nsx.Policy.Api.PolicyVPNStatisticsApi;
 
     /// <summary>

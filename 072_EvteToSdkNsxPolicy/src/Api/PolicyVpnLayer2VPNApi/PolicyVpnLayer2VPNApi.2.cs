@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Errors;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.CmdletSupport;
 

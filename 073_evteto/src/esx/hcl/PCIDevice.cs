@@ -24,7 +24,7 @@ namespace evteto.esx.hcl {
 		private string classCode;
 		private string subClassCode;
 		private Driver driver;
-		private evteto.esx.settings.clusters.software.reports.Firmware firmware;
+		private Firmware firmware;
 		/// <summary>
 		/// Unlike the string and reference fields, this is a plain bool and cannot be null. An
 		/// unset value therefore reads as false, not as "not part of the initialization".
@@ -271,7 +271,7 @@ namespace evteto.esx.hcl {
 		 * 'firmware' was not part of the initialization.
 		 *
 		 */
-		public evteto.esx.settings.clusters.software.reports.Firmware GetFirmware() {
+		public Firmware GetFirmware() {
 			return this.firmware;
 		}
 
@@ -280,7 +280,7 @@ namespace evteto.esx.hcl {
 		 *
 		 */
 		public void SetFirmware(
-				evteto.esx.settings.clusters.software.reports.Firmware firmware) {
+				Firmware firmware) {
 			this.firmware = firmware;
 		}
 
@@ -424,7 +424,7 @@ namespace evteto.esx.hcl {
 			private string classCode;
 			private string subClassCode;
 			private Driver driver;
-			private evteto.esx.settings.clusters.software.reports.Firmware firmware;
+			private Firmware firmware;
 			private bool usedByVsan;
 			/**
 			 * Initialize required fields of PCIDevice.
@@ -472,7 +472,7 @@ namespace evteto.esx.hcl {
 			 * @param firmware Firmware identified
 			 */
 			public Builder SetFirmware(
-					evteto.esx.settings.clusters.software.reports.Firmware firmware) {
+					Firmware firmware) {
 				// Returns the same builder for chaining. A second call replaces the earlier
 				// firmware.
 				this.firmware = firmware;

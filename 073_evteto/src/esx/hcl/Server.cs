@@ -22,7 +22,7 @@ namespace evteto.esx.hcl {
 		/// BIOS uses the same Firmware structure as PCI device firmware. It is null when not part
 		/// of the initialization.
 		/// </summary>
-		private evteto.esx.settings.clusters.software.reports.Firmware bios;
+		private Firmware bios;
 		private string cpuModel;
 		/// <summary>
 		/// This struct value is reused and returned by _GetDataValue, so earlier returned values
@@ -138,7 +138,7 @@ namespace evteto.esx.hcl {
 		 * 'bios' was not part of the initialization.
 		 *
 		 */
-		public evteto.esx.settings.clusters.software.reports.Firmware GetBios() {
+		public Firmware GetBios() {
 			return this.bios;
 		}
 
@@ -147,7 +147,7 @@ namespace evteto.esx.hcl {
 		 *
 		 */
 		public void SetBios(
-				evteto.esx.settings.clusters.software.reports.Firmware bios) {
+				Firmware bios) {
 			this.bios = bios;
 		}
 
@@ -268,7 +268,7 @@ namespace evteto.esx.hcl {
 			private string vendor;
 			private string cpuSeries;
 			private string cpuFeatures;
-			private evteto.esx.settings.clusters.software.reports.Firmware bios;
+			private Firmware bios;
 			private string cpuModel;
 			/**
 			 * Initialize required fields of Server.
@@ -284,7 +284,7 @@ namespace evteto.esx.hcl {
 					string vendor,
 					string cpuSeries,
 					string cpuFeatures,
-					evteto.esx.settings.clusters.software.reports.Firmware bios) {
+					Firmware bios) {
 				this.modelName = modelName;
 				this.vendor = vendor;
 				this.cpuSeries = cpuSeries;

@@ -191,7 +191,7 @@ namespace evteto.vcenter.namespace_management {
             private List<string> masterDNSSearchDomains;
             private List<string> masterNTPServers;
             private string defaultKubernetesServiceContentLibrary;
-            private evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration clusterProxyConfig;
+            private ProxyConfiguration clusterProxyConfig;
             private List<evteto.vcenter.namespace_management.ClustersTypes.ContentLibrarySpec> contentLibraries;
             /// <summary>
             /// Nullable so that an unset count stays distinct from an explicit 0.
@@ -563,11 +563,11 @@ namespace evteto.vcenter.namespace_management {
                 this.defaultKubernetesServiceContentLibrary = defaultKubernetesServiceContentLibrary;
              }
 
-             public evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration GetClusterProxyConfig() {
+             public ProxyConfiguration GetClusterProxyConfig() {
                 return this.clusterProxyConfig;
              }
 
-             public void SetClusterProxyConfig(evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration clusterProxyConfig) {
+             public void SetClusterProxyConfig(ProxyConfiguration clusterProxyConfig) {
                 this.clusterProxyConfig = clusterProxyConfig;
              }
 
@@ -893,7 +893,7 @@ namespace evteto.vcenter.namespace_management {
                 /**
                  * <p>ProxyConfiguration for the constructor argument.
                  */
-                private evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration clusterProxyConfig;
+                private ProxyConfiguration clusterProxyConfig;
 
                 /**
                  * <p>List<{@code ClustersTypes.ContentLibrarySpec}> for the constructor argument.

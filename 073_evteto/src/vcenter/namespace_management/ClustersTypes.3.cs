@@ -20,7 +20,7 @@ namespace evteto.vcenter.namespace_management {
                 /// href="vcenter.namespace_management.ProxyConfiguration.html"><code>vcenter.namespace_management.proxy_configuration</code></a>.</param>
                 /// <remarks><code>clusterProxyConfig</code> is set if the workload domain contains the Proxy
                 /// Server configuration.</remarks>
-                public Builder SetClusterProxyConfig(evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration clusterProxyConfig) {
+                public Builder SetClusterProxyConfig(ProxyConfiguration clusterProxyConfig) {
                     // The setting is stored by reference, and null leaves it unset.
                     this.clusterProxyConfig = clusterProxyConfig;
                     return this;

@@ -88,7 +88,7 @@ namespace evteto.vcenter.namespace_management {
             private ImageRegistry defaultImageRegistry;
             private String defaultImageRepository;
             private String defaultKubernetesServiceContentLibrary;
-            private evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration clusterProxyConfig;
+            private ProxyConfiguration clusterProxyConfig;
             private List<ContentLibrarySpec> contentLibraries;
             private long? count;
             /// <summary>
@@ -243,10 +243,10 @@ namespace evteto.vcenter.namespace_management {
             public void SetDefaultKubernetesServiceContentLibrary(String defaultKubernetesServiceContentLibrary) {
                 this.defaultKubernetesServiceContentLibrary = defaultKubernetesServiceContentLibrary;
             }
-            public evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration GetClusterProxyConfig() {
+            public ProxyConfiguration GetClusterProxyConfig() {
                 return clusterProxyConfig;
             }
-            public void SetClusterProxyConfig(evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration clusterProxyConfig) {
+            public void SetClusterProxyConfig(ProxyConfiguration clusterProxyConfig) {
                 this.clusterProxyConfig = clusterProxyConfig;
             }
             public List<ContentLibrarySpec> GetContentLibraries() {
@@ -394,7 +394,7 @@ namespace evteto.vcenter.namespace_management {
             private ImageRegistry defaultImageRegistry = null;
             private String defaultImageRepository = null;
             private String defaultKubernetesServiceContentLibrary = null;
-            private evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration clusterProxyConfig = null;
+            private ProxyConfiguration clusterProxyConfig = null;
             private List<ContentLibrarySpec> contentLibraries = null;
             /// <summary>
             /// Nullable so that "not given" can be told apart from any number, including zero.
@@ -572,7 +572,7 @@ namespace evteto.vcenter.namespace_management {
          * activation. This field corresponds to ClusterEnableSpec.cluster_proxy_config. 
          * @return {@code this}
          */
-            public Builder SetClusterProxyConfig(evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration clusterProxyConfig) {
+            public Builder SetClusterProxyConfig(ProxyConfiguration clusterProxyConfig) {
                 this.clusterProxyConfig = clusterProxyConfig;
                 return this;
             }
@@ -666,7 +666,7 @@ namespace evteto.vcenter.namespace_management {
             private char[] tlsEndpointPrivateKey;
             private String defaultKubernetesServiceContentLibrary;
             private List<String> workloadNtpServers;
-            private evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration clusterProxyConfig;
+            private ProxyConfiguration clusterProxyConfig;
             private List<ContentLibrarySpec> contentLibraries;
             /// <summary>
             /// Null leaves the number of control plane VMs unset in this update.
@@ -820,10 +820,10 @@ namespace evteto.vcenter.namespace_management {
             public void SetWorkloadNtpServers(List<String> workloadNtpServers) {
                 this.workloadNtpServers = workloadNtpServers;
             }
-            public evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration GetClusterProxyConfig() {
+            public ProxyConfiguration GetClusterProxyConfig() {
                 return clusterProxyConfig;
             }
-            public void SetClusterProxyConfig(evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration clusterProxyConfig) {
+            public void SetClusterProxyConfig(ProxyConfiguration clusterProxyConfig) {
                 this.clusterProxyConfig = clusterProxyConfig;
             }
             public List<ContentLibrarySpec> GetContentLibraries() {

@@ -8,7 +8,7 @@ public sealed partial class SetSpec
 public sealed partial class Builder
 {
 
-        public SetSpec.Builder SetClusterProxyConfig(evteto.vcenter.namespace_management.supervisors.networks.management.ProxyConfiguration clusterProxyConfig)
+        public SetSpec.Builder SetClusterProxyConfig(ProxyConfiguration clusterProxyConfig)
         {
             this.clusterProxyConfig = clusterProxyConfig;
             return this;

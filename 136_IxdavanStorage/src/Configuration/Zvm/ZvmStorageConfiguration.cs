@@ -1,9 +1,11 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using NLog;
+using Ixdavan.Infra.Communication.Security.SensitiveData.Interfaces;
 using Ixdavan.Infra.Storage.Configuration;
 
 namespace Ixdavan.Storage.Configuration.Zvm
@@ -45,6 +47,86 @@ namespace Ixdavan.Storage.Configuration.Zvm
                 }
                 return true;
             });
+        }
+
+        public bool EnableStorageProperties { get; set; }
+
+        public void CreateStorage(string storageFolder, IStorageProperties storageProperties, IFileSystemKeyRepository fileSystemKeyRepository, string sensitiveDataPass)
+        {
+            if (!storageProperties.Provider.Exists())
+            {
+                s_logger.Info($"Creating database {storageProperties.Name}");
+                ExecuteOnMaster(storageProperties, "EXEC('CREATE DATABASE ' + QUOTENAME(@Database))");
+            }
+            UpgradeStorage(storageProperties);
+            if (EnableStorageProperties)
+            {
+                PersistentStorageProperties.Save(storageProperties.Provider.DatabaseSettings, storageFolder);
+            }
+        }
+
+        public void ConvertStorage(IStorageProperties source, IStorageProperties target)
+        {
+            if (!target.Provider.Exists())
+            {
+                ExecuteOnMaster(target, "EXEC('CREATE DATABASE ' + QUOTENAME(@Database))");
+            }
+            UpgradeStorage(target);
+            using (var sourceConnection = (SqlConnection)source.Provider.Persistent.GetDbConnection())
+            using (var targetConnection = (SqlConnection)target.Provider.Persistent.GetDbConnection())
+            {
+                sourceConnection.Open();
+                targetConnection.Open();
+                foreach (string createTable in ReadSchema())
+                {
+                    Match name = s_createTable.Match(createTable);
+                    string quotedTable = name.Groups[1].Success ? $"[{name.Groups[2].Value}].[{name.Groups[3].Value}]" : $"[{name.Groups[3].Value}]";
+                    using (SqlCommand select = sourceConnection.CreateCommand())
+                    {
+                        select.CommandText = $"SELECT * FROM {quotedTable}";
+                        using (SqlDataReader reader = select.ExecuteReader())
+                        using (var bulkCopy = new SqlBulkCopy(targetConnection, SqlBulkCopyOptions.KeepIdentity, null) { DestinationTableName = quotedTable })
+                        {
+                            for (int i = 0; i < reader.FieldCount; i++)
+                            {
+                                bulkCopy.ColumnMappings.Add(reader.GetName(i), reader.GetName(i));
+                            }
+                            bulkCopy.WriteToServer(reader);
+                        }
+                    }
+                    s_logger.Info($"Copied table {quotedTable}");
+                }
+            }
+        }
+
+        public void DeleteStorage(string storageFolder, IStorageProperties storageProperties)
+        {
+            storageProperties.Provider.ClearDatabaseOpenConnections();
+            if (storageProperties.Provider.Exists())
+            {
+                s_logger.Info($"Dropping database {storageProperties.Name}");
+                ExecuteOnMaster(storageProperties, "EXEC('DROP DATABASE ' + QUOTENAME(@Database))");
+            }
+            string propertiesFile = Path.Combine(storageFolder, PersistentStorageProperties.FileName);
+            if (File.Exists(propertiesFile))
+            {
+                File.Delete(propertiesFile);
+            }
+        }
+
+        private static void ExecuteOnMaster(IStorageProperties storageProperties, string sql)
+        {
+            var builder = new SqlConnectionStringBuilder(storageProperties.ConnectionString);
+            string database = builder.InitialCatalog;
+            builder.InitialCatalog = "master";
+            using (var connection = new SqlConnection(builder.ConnectionString))
+            using (SqlCommand command = connection.CreateCommand())
+            {
+                connection.Open();
+                command.CommandText = sql;
+                command.Parameters.Add("@Database", SqlDbType.NVarChar, 128).Value = database;
+                command.ExecuteNonQuery();
+            }
         }
 
         /// <summary>Each schema is created in a batch of its own, before the tables' transaction.</summary>

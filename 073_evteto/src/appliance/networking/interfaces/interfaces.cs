@@ -12,15 +12,15 @@ namespace evteto.appliance.networking.interfaces
     /// </summary>
     public interface Ipv4 : IService
     {
-        void Set(string interfaceName, evteto.appliance.techpreview.networking.Ipv4Types.Config config);
-        void Set(string interfaceName, evteto.appliance.techpreview.networking.Ipv4Types.Config config, Action<Progress> _progress, InvocationConfig _invocationConfig);
-        Task SetAsync(string interfaceName, evteto.appliance.techpreview.networking.Ipv4Types.Config config);
-        Task SetAsync(string interfaceName, evteto.appliance.techpreview.networking.Ipv4Types.Config config, Action<Progress> _progress, InvocationConfig _invocationConfig);
+        void Set(string interfaceName, Ipv4Types.Config config);
+        void Set(string interfaceName, Ipv4Types.Config config, Action<Progress> _progress, InvocationConfig _invocationConfig);
+        Task SetAsync(string interfaceName, Ipv4Types.Config config);
+        Task SetAsync(string interfaceName, Ipv4Types.Config config, Action<Progress> _progress, InvocationConfig _invocationConfig);
 
-        evteto.appliance.techpreview.networking.Ipv4Types.Info Get(string interfaceName);
-        evteto.appliance.techpreview.networking.Ipv4Types.Info Get(string interfaceName, Action<Progress> _progress, InvocationConfig _invocationConfig);
-        Task<evteto.appliance.techpreview.networking.Ipv4Types.Info> GetAsync(string interfaceName);
-        Task<evteto.appliance.techpreview.networking.Ipv4Types.Info> GetAsync(string interfaceName, Action<Progress> _progress, InvocationConfig _invocationConfig);
+        Ipv4Types.Info Get(string interfaceName);
+        Ipv4Types.Info Get(string interfaceName, Action<Progress> _progress, InvocationConfig _invocationConfig);
+        Task<Ipv4Types.Info> GetAsync(string interfaceName);
+        Task<Ipv4Types.Info> GetAsync(string interfaceName, Action<Progress> _progress, InvocationConfig _invocationConfig);
     }
 
     /// <summary>

@@ -24,7 +24,7 @@ namespace evteto.esx.hcl.hosts {
 
         public sealed class BiosConstraint : IStaticStructure {
             ///<summary>:attr:`BiosConstraint.bios` refers to the minimum BIOS version that is required. Note that there may be another BIOS constraint that limits the maximum BIOS version required. This BiosConstraint is a logical AND operation with that constraint.</summary>
-            private evteto.esx.settings.clusters.software.reports.Firmware bios;
+            private Firmware bios;
             ///<summary>:attr:`BiosConstraint.notes` provides additional information on this constraint.</summary>
             private List<LocalizableMessage> notes;
             /// <summary>
@@ -49,10 +49,10 @@ namespace evteto.esx.hcl.hosts {
                 this.__origStructValue = origStructValue;
             }
 
-            public evteto.esx.settings.clusters.software.reports.Firmware GetBios() {
+            public Firmware GetBios() {
                 return this.bios;
             }
-            public void SetBios(evteto.esx.settings.clusters.software.reports.Firmware bios) {
+            public void SetBios(Firmware bios) {
                 this.bios = bios;
             }
             public List<LocalizableMessage> GetNotes() {
@@ -119,7 +119,7 @@ namespace evteto.esx.hcl.hosts {
             }
             /// <summary>Builder class for {@link BiosConstraint}</summary>
             public sealed class Builder {
-                private evteto.esx.settings.clusters.software.reports.Firmware bios;
+                private Firmware bios;
                 private List<LocalizableMessage> notes;
 
                 /// <summary>
@@ -127,7 +127,7 @@ namespace evteto.esx.hcl.hosts {
                 /// in Build. Any check for missing values is left to _Validate and the type
                 /// definition.
                 /// </summary>
-                public Builder(evteto.esx.settings.clusters.software.reports.Firmware bios, List<LocalizableMessage> notes) {
+                public Builder(Firmware bios, List<LocalizableMessage> notes) {
                     this.bios = bios;
                     this.notes = notes;
                 }
@@ -385,7 +385,7 @@ namespace evteto.esx.hcl.hosts {
             ///<summary>:attr:`DeviceConstraint.driver` is a driver compatible with the device. Note that there may be another driver constraint that limits the maximum driver version required. This driver constraint is a logical AND operation with a constraint on the maximum driver version.</summary>
             private Driver driver;
             ///<summary>:attr:`DeviceConstraint.firmware` is a firmware compatible with the device.</summary>
-            private evteto.esx.settings.clusters.software.reports.Firmware firmware;
+            private Firmware firmware;
             ///<summary>:attr:`DeviceConstraint.notes` provides additional information on this constraint.</summary>
             private List<LocalizableMessage> notes;
             private readonly StructValue __origStructValue;
@@ -408,10 +408,10 @@ namespace evteto.esx.hcl.hosts {
             public void SetDriver(Driver driver) {
                 this.driver = driver;
             }
-            public evteto.esx.settings.clusters.software.reports.Firmware GetFirmware() {
+            public Firmware GetFirmware() {
                 return this.firmware;
             }
-            public void SetFirmware(evteto.esx.settings.clusters.software.reports.Firmware firmware) {
+            public void SetFirmware(Firmware firmware) {
                 this.firmware = firmware;
             }
             public List<LocalizableMessage> GetNotes() {
@@ -456,7 +456,7 @@ namespace evteto.esx.hcl.hosts {
             /// <summary>Builder class for {@link DeviceConstraint}</summary>
             public sealed class Builder {
                 private Driver driver;
-                private evteto.esx.settings.clusters.software.reports.Firmware firmware;
+                private Firmware firmware;
                 private List<LocalizableMessage> notes;
 
                 /// <summary>
@@ -468,7 +468,7 @@ namespace evteto.esx.hcl.hosts {
                     this.notes = notes;
                 }
 
-                public Builder SetFirmware(evteto.esx.settings.clusters.software.reports.Firmware firmware) {
+                public Builder SetFirmware(Firmware firmware) {
                     this.firmware = firmware;
                     return this;
                 }
