@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
 using ScriptsService.Accessors.Interfaces;
@@ -18,15 +19,15 @@ public class PowerShellScriptExecution : IExecutionAccessor
         m_logger = logger;
     }
 
-    public async Task<bool> ExecuteScriptAsync(string scriptFile, string userParams, Dictionary<string, string> paramsToInject, int timeOutInMs)
+    public async Task<bool> ExecuteScriptAsync(string scriptFile, string userParams, Dictionary<string, string> paramsToInject, int timeOutInMs, CancellationToken cancellationToken = default)
     {
-        return await Task.FromResult(ExecuteScript(scriptFile, userParams, paramsToInject, timeOutInMs));
+        return await Task.FromResult(ExecuteScript(scriptFile, userParams, paramsToInject, timeOutInMs, cancellationToken));
     }
 
     /// <summary>
     /// Runs synchronously; the async wrapper only wraps the finished result.
     /// </summary>
-    private bool ExecuteScript(string scriptFile, string userParams, Dictionary<string, string> paramsToInject, int timeOutInMs)
+    private bool ExecuteScript(string scriptFile, string userParams, Dictionary<string, string> paramsToInject, int timeOutInMs, CancellationToken cancellationToken)
     {
         // The runner takes a factory, so each run gets a fresh process whose environment holds the
         // injected values.
@@ -53,6 +54,6 @@ public class PowerShellScriptExecution : IExecutionAccessor
 
 
         // Returns the runner's success flag; its output value is discarded.
-        return powershellScriptRunner.Run(scriptFile, parsedParams, out _);
+        return powershellScriptRunner.Run(scriptFile, parsedParams, out _, cancellationToken);
     }
 }

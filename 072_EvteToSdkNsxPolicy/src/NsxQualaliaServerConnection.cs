@@ -10,7 +10,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.VimAutomation.Util10;
 using EvteTo.VimAutomation.ViCore.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy {

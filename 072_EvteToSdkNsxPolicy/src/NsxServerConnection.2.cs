@@ -8,7 +8,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvteTo.Binding.OpenApi.Client;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.VimAutomation.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy {
     /// <summary>

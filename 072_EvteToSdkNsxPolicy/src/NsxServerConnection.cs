@@ -7,7 +7,6 @@ using System.Net.Http.Headers;
 using System.Security;
 using System.Text;
 using System.Threading.Tasks;
-using EvteTo.VimAutomation.Common.Interop.V1.Certificate;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Common.Util10.Certificate;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
@@ -110,7 +109,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             if (!MyInvocation.BoundParameters.ContainsKey("IgnoreInvalidCertificate"))
             {
                 WriteVerbose("'IgnoreInvalidCertificate' not specified. Trying to retrieve and use EvteTo.Powercli 'InvalidCertificateAction' setting.");
-                var settingValue = OpenApi.Cmdlets.PowerCliSettingsProxy.GetSettingsProxy().InvalidCertificateAction;
+                var settingValue = PowerCliSettingsProxy.GetSettingsProxy().InvalidCertificateAction;
                 WriteVerbose("InvalidCertificateAction: " + settingValue);
                 if (settingValue.Equals("Ignore", StringComparison.InvariantCultureIgnoreCase))
                 {
@@ -304,7 +303,7 @@ namespace EvteTo.Sdk.Nsx.Policy
             if (!MyInvocation.BoundParameters.ContainsKey("IgnoreInvalidCertificate"))
             {
                 WriteVerbose("'IgnoreInvalidCertificate' not specified. Trying to retrieve and use EvteTo.Powercli 'InvalidCertificateAction' setting.");
-                var settingValue = OpenApi.Cmdlets.PowerCliSettingsProxy.GetSettingsProxy().InvalidCertificateAction;
+                var settingValue = PowerCliSettingsProxy.GetSettingsProxy().InvalidCertificateAction;
                 WriteVerbose("InvalidCertificateAction: " + settingValue);
                 if (settingValue.Equals("Ignore", StringComparison.InvariantCultureIgnoreCase))
                 {

@@ -10,7 +10,7 @@ using operationSelector = System.Func<
 
 namespace EvteTo.Sdk.Nsx.Policy
 {
-    public partial class OperationRegistry : IDisposable, EvteTo.Sdk.Reflection.IOperationRegistry
+    public partial class OperationRegistry : IDisposable, EvteTo.Sdk.Nsx.Policy.IOperationRegistry
     {
         #region BindingIndex.PolicyAuthzApi
         

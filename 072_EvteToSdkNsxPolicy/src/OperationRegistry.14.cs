@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-AddRemoveCustomAttribute",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeAddRemoveCustomAttribute)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyCustomAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes)), 
                     }));
@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-AddRemoveCustomAttributeValues",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeAddRemoveCustomAttributeValues)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes)), 
                     }));
@@ -139,7 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-GlobalInfraAddRemoveCustomAttribute",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraAddRemoveCustomAttribute)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyCustomAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes)), 
                     }));
@@ -163,7 +163,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-GlobalInfraAddRemoveCustomAttributeValues",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraAddRemoveCustomAttributeValues)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes)), 
                     }));
@@ -282,7 +282,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-GlobalInfraPatchCreateOrUpdatePolicyContextProfile",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraPatchCreateOrUpdatePolicyContextProfile)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyContextProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile)), 
                     }));
@@ -306,7 +306,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-GlobalInfraPatchCustomAttribute",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraPatchCustomAttribute)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyCustomAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes)), 
                     }));
@@ -330,7 +330,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-GlobalInfraPatchCustomAttributeList",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraPatchCustomAttributeList)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes)), 
                     }));
@@ -354,7 +354,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-GlobalInfraPutCreateOrUpdatePolicyContextProfile",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeGlobalInfraPutCreateOrUpdatePolicyContextProfile)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyContextProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile)), 
                     }));
@@ -416,7 +416,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-OrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttribute",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeOrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttribute)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyCustomAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes)), 
                     }));
@@ -440,7 +440,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-OrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttributeValues",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeOrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttributeValues)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes)), 
                     }));
@@ -559,7 +559,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-OrgsOrgIdProjectsProjectIdInfraPatchCreateOrUpdatePolicyContextProfile",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchCreateOrUpdatePolicyContextProfile)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyContextProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile)), 
                     }));
@@ -583,7 +583,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-OrgsOrgIdProjectsProjectIdInfraPatchCustomAttribute",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchCustomAttribute)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyCustomAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes)), 
                     }));
@@ -607,7 +607,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-OrgsOrgIdProjectsProjectIdInfraPatchCustomAttributeList",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchCustomAttributeList)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes)), 
                     }));
@@ -631,7 +631,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-OrgsOrgIdProjectsProjectIdInfraPutCreateOrUpdatePolicyContextProfile",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokeOrgsOrgIdProjectsProjectIdInfraPutCreateOrUpdatePolicyContextProfile)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyContextProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile)), 
                     }));
@@ -655,7 +655,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-PatchCreateOrUpdatePolicyContextProfile",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokePatchCreateOrUpdatePolicyContextProfile)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyContextProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile)), 
                     }));
@@ -679,7 +679,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-PatchCustomAttribute",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokePatchCustomAttribute)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyCustomAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyCustomAttributes)), 
                     }));
@@ -703,7 +703,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-PatchCustomAttributeList",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokePatchCustomAttributeList)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyAttributes", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyAttributes)), 
                     }));
@@ -727,7 +727,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                         $"Invoke-PutCreateOrUpdatePolicyContextProfile",
                         typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi.InvokePutCreateOrUpdatePolicyContextProfile)),
                     // related operations
-                    relatedOperations: new CommandInfo[] {
+                    new CommandInfo[] {
                         // constructors
                         new CmdletInfo($"Initialize-PolicyContextProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyContextProfile)), 
                     }));

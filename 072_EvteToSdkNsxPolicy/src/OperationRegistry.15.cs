@@ -31,16 +31,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Read, patch, put and delete all use this same entry path, so the verb is the only
             // thing telling them apart. The model cmdlet array is left empty rather than null.
             registry.AddOperation(new ApiOperation(
-                operationId: "DeleteCommunicationEntry",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries/{communication-entry-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-DeleteCommunicationEntry", typeof(Api.PolicyDfwApi.InvokeDeleteCommunicationEntry)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "DeleteCommunicationEntry",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries/{communication-entry-id}",
+                "DELETE",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteCommunicationEntry", typeof(Api.PolicyDfwApi.InvokeDeleteCommunicationEntry)),
+                new System.Management.Automation.CommandInfo[]
                 {
                 }
             ));
@@ -48,16 +48,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Deleting a map needs only the domain and map ids, while the entry delete also needs
             // the entry id.
             registry.AddOperation(new ApiOperation(
-                operationId: "DeleteCommunicationMapForDomain",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps/{communication-map-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-DeleteCommunicationMapForDomain", typeof(Api.PolicyDfwApi.InvokeDeleteCommunicationMapForDomain)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "DeleteCommunicationMapForDomain",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps/{communication-map-id}",
+                "DELETE",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteCommunicationMapForDomain", typeof(Api.PolicyDfwApi.InvokeDeleteCommunicationMapForDomain)),
+                new System.Management.Automation.CommandInfo[]
                 {
                 }
             ));
@@ -65,16 +65,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Listing leaves off the trailing entry id, so it needs only the domain and map ids.
             // It is a GET with no model cmdlet.
             registry.AddOperation(new ApiOperation(
-                operationId: "ListCommunicationEntry",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries",
-                httpMethod: "GET",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-ListCommunicationEntry", typeof(Api.PolicyDfwApi.InvokeListCommunicationEntry)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "ListCommunicationEntry",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries",
+                "GET",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-ListCommunicationEntry", typeof(Api.PolicyDfwApi.InvokeListCommunicationEntry)),
+                new System.Management.Automation.CommandInfo[]
                 {
                 }
             ));
@@ -82,16 +82,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Lists the maps under a domain. This is the shortest path here and takes only the
             // domain id.
             registry.AddOperation(new ApiOperation(
-                operationId: "ListCommunicationMapsForDomain",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps",
-                httpMethod: "GET",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-ListCommunicationMapsForDomain", typeof(Api.PolicyDfwApi.InvokeListCommunicationMapsForDomain)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "ListCommunicationMapsForDomain",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps",
+                "GET",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-ListCommunicationMapsForDomain", typeof(Api.PolicyDfwApi.InvokeListCommunicationMapsForDomain)),
+                new System.Management.Automation.CommandInfo[]
                 {
                 }
             ));
@@ -100,16 +100,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // cmdlet, and map-level ones list Initialize-CommunicationMap. Keep the model matched
             // to the path level when copying a block.
             registry.AddOperation(new ApiOperation(
-                operationId: "PatchCommunicationEntry",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries/{communication-entry-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-PatchCommunicationEntry", typeof(Api.PolicyDfwApi.InvokePatchCommunicationEntry)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "PatchCommunicationEntry",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries/{communication-entry-id}",
+                "PATCH",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-PatchCommunicationEntry", typeof(Api.PolicyDfwApi.InvokePatchCommunicationEntry)),
+                new System.Management.Automation.CommandInfo[]
                 {
                     new System.Management.Automation.CmdletInfo("Initialize-CommunicationEntry", typeof(Model.InitializeCommunicationEntry))
                 }
@@ -118,16 +118,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // The map PATCH sends a map body, so it lists Initialize-CommunicationMap rather than
             // the entry model.
             registry.AddOperation(new ApiOperation(
-                operationId: "PatchCommunicationMapForDomain",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps/{communication-map-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-PatchCommunicationMapForDomain", typeof(Api.PolicyDfwApi.InvokePatchCommunicationMapForDomain)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "PatchCommunicationMapForDomain",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps/{communication-map-id}",
+                "PATCH",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-PatchCommunicationMapForDomain", typeof(Api.PolicyDfwApi.InvokePatchCommunicationMapForDomain)),
+                new System.Management.Automation.CommandInfo[]
                 {
                     new System.Management.Automation.CmdletInfo("Initialize-CommunicationMap", typeof(Model.InitializeCommunicationMap))
                 }
@@ -137,31 +137,31 @@ namespace EvteTo.Sdk.Nsx.Policy
             // of the same name under Api.PolicyDfwApi. Keep the operationId, cmdlet name and type
             // in step when renaming.
             registry.AddOperation(new ApiOperation(
-                operationId: "ReadCommunicationEntry",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries/{communication-entry-id}",
-                httpMethod: "GET",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-ReadCommunicationEntry", typeof(Api.PolicyDfwApi.InvokeReadCommunicationEntry)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "ReadCommunicationEntry",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries/{communication-entry-id}",
+                "GET",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-ReadCommunicationEntry", typeof(Api.PolicyDfwApi.InvokeReadCommunicationEntry)),
+                new System.Management.Automation.CommandInfo[]
                 {
                 }
             ));
 
             registry.AddOperation(new ApiOperation(
-                operationId: "ReadCommunicationMapForDomain",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps/{communication-map-id}",
-                httpMethod: "GET",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-ReadCommunicationMapForDomain", typeof(Api.PolicyDfwApi.InvokeReadCommunicationMapForDomain)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "ReadCommunicationMapForDomain",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps/{communication-map-id}",
+                "GET",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-ReadCommunicationMapForDomain", typeof(Api.PolicyDfwApi.InvokeReadCommunicationMapForDomain)),
+                new System.Management.Automation.CommandInfo[]
                 {
                 }
             ));
@@ -170,16 +170,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // "?action=revise" query and the POST verb set it apart, so the query has to stay
             // inside methodPath.
             registry.AddOperation(new ApiOperation(
-                operationId: "ReviseCommunicationEntry",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries/{communication-entry-id}?action=revise",
-                httpMethod: "POST",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-ReviseCommunicationEntry", typeof(Api.PolicyDfwApi.InvokeReviseCommunicationEntry)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "ReviseCommunicationEntry",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries/{communication-entry-id}?action=revise",
+                "POST",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-ReviseCommunicationEntry", typeof(Api.PolicyDfwApi.InvokeReviseCommunicationEntry)),
+                new System.Management.Automation.CommandInfo[]
                 {
                     new System.Management.Automation.CmdletInfo("Initialize-CommunicationEntry", typeof(Model.InitializeCommunicationEntry))
                 }
@@ -189,16 +189,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Without the query it would share both path and resource with the map read, patch,
             // put and delete, differing only by verb.
             registry.AddOperation(new ApiOperation(
-                operationId: "ReviseCommunicationMaps",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps/{communication-map-id}?action=revise",
-                httpMethod: "POST",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-ReviseCommunicationMaps", typeof(Api.PolicyDfwApi.InvokeReviseCommunicationMaps)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "ReviseCommunicationMaps",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps/{communication-map-id}?action=revise",
+                "POST",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-ReviseCommunicationMaps", typeof(Api.PolicyDfwApi.InvokeReviseCommunicationMaps)),
+                new System.Management.Automation.CommandInfo[]
                 {
                     new System.Management.Automation.CmdletInfo("Initialize-CommunicationMap", typeof(Model.InitializeCommunicationMap))
                 }
@@ -207,16 +207,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PUT and PATCH target the identical entry path and use the same model cmdlet; only
             // the verb differs.
             registry.AddOperation(new ApiOperation(
-                operationId: "UpdateCommunicationEntry",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries/{communication-entry-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-UpdateCommunicationEntry", typeof(Api.PolicyDfwApi.InvokeUpdateCommunicationEntry)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "UpdateCommunicationEntry",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps/{communication-map-id}/communication-entries/{communication-entry-id}",
+                "PUT",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-UpdateCommunicationEntry", typeof(Api.PolicyDfwApi.InvokeUpdateCommunicationEntry)),
+                new System.Management.Automation.CommandInfo[]
                 {
                     new System.Management.Automation.CmdletInfo("Initialize-CommunicationEntry", typeof(Model.InitializeCommunicationEntry))
                 }
@@ -225,16 +225,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This is the map-level PUT. It pairs with the map PATCH on the same path and model,
             // with only the verb distinguishing them.
             registry.AddOperation(new ApiOperation(
-                operationId: "UpdateCommunicationMapForDomain",
-                apiPath: "PolicyDfwApi",
-                methodPath: "/infra/domains/{domain-id}/communication-maps/{communication-map-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(BindingsApi.PolicyDfwApi),
-                factoryMethod: GetPolicyDfwApiAccessor,
-                categoryPath: new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
-                introducedAt: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                invokeCmdlet: new System.Management.Automation.CmdletInfo("Invoke-UpdateCommunicationMapForDomain", typeof(Api.PolicyDfwApi.InvokeUpdateCommunicationMapForDomain)),
-                requiredModelCmdlets: new System.Management.Automation.CommandInfo[]
+                "UpdateCommunicationMapForDomain",
+                "PolicyDfwApi",
+                "/infra/domains/{domain-id}/communication-maps/{communication-map-id}",
+                "PUT",
+                typeof(BindingsApi.PolicyDfwApi),
+                GetPolicyDfwApiAccessor,
+                new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Communication Maps" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo("Invoke-UpdateCommunicationMapForDomain", typeof(Api.PolicyDfwApi.InvokeUpdateCommunicationMapForDomain)),
+                new System.Management.Automation.CommandInfo[]
                 {
                     new System.Management.Automation.CmdletInfo("Initialize-CommunicationMap", typeof(Model.InitializeCommunicationMap))
                 }

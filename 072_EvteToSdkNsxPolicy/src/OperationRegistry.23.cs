@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Infra", "Domains", "Domain Deployment Maps" },
                 new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateDomainDeploymentMapForInfra", typeof(Api.PolicyEnforcementPointManagementApi.InvokeCreateOrUpdateDomainDeploymentMapForInfra)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-DomainDeploymentMap", typeof(Model.InitializeDomainDeploymentMap)),
                 }));
@@ -42,7 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Infra", "Enforcement Points" },
                 new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateEnforcementPointForInfra", typeof(Api.PolicyEnforcementPointManagementApi.InvokeCreateOrUpdateEnforcementPointForInfra)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-EnforcementPoint", typeof(Model.InitializeEnforcementPoint)),
                 }));
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Infra", "Enforcement Points" },
                 new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateEnforcementPointForSite", typeof(Api.PolicyEnforcementPointManagementApi.InvokeCreateOrUpdateEnforcementPointForSite)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-EnforcementPoint", typeof(Model.InitializeEnforcementPoint)),
                 }));
@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Connectivity", "Tier-0 Gateways", "Tier-0 Deployment Maps" },
                 new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-CreateOrUpdateTier0DeploymentMap", typeof(Api.PolicyEnforcementPointManagementApi.InvokeCreateOrUpdateTier0DeploymentMap)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-Tier0DeploymentMap", typeof(Model.InitializeTier0DeploymentMap)),
                 }));
@@ -113,7 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Infra", "Domains", "Domain Deployment Maps" },
                 new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrUpdateDomainDeploymentMapForInfra", typeof(Api.PolicyEnforcementPointManagementApi.InvokeGlobalInfraCreateOrUpdateDomainDeploymentMapForInfra)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-DomainDeploymentMap", typeof(Model.InitializeDomainDeploymentMap)),
                 }));
@@ -122,7 +122,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Infra", "Enforcement Points" },
                 new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrUpdateEnforcementPointForSite", typeof(Api.PolicyEnforcementPointManagementApi.InvokeGlobalInfraCreateOrUpdateEnforcementPointForSite)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-EnforcementPoint", typeof(Model.InitializeEnforcementPoint)),
                 }));
@@ -133,7 +133,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Connectivity", "Tier-0 Gateways", "Tier-0 Deployment Maps" },
                 new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraCreateOrUpdateTier0DeploymentMap", typeof(Api.PolicyEnforcementPointManagementApi.InvokeGlobalInfraCreateOrUpdateTier0DeploymentMap)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-Tier0DeploymentMap", typeof(Model.InitializeTier0DeploymentMap)),
                 }));
@@ -206,7 +206,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Infra", "Domains", "Domain Deployment Maps" },
                 new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraPatchDomainDeploymentMapForInfra", typeof(Api.PolicyEnforcementPointManagementApi.InvokeGlobalInfraPatchDomainDeploymentMapForInfra)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-DomainDeploymentMap", typeof(Model.InitializeDomainDeploymentMap)),
                 }));
@@ -215,7 +215,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Infra", "Enforcement Points" },
                 new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraPatchEnforcementPointForSite", typeof(Api.PolicyEnforcementPointManagementApi.InvokeGlobalInfraPatchEnforcementPointForSite)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-EnforcementPoint", typeof(Model.InitializeEnforcementPoint)),
                 }));
@@ -224,7 +224,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Connectivity", "Tier-0 Gateways", "Tier-0 Deployment Maps" },
                 new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier0DeploymentMap", typeof(Api.PolicyEnforcementPointManagementApi.InvokeGlobalInfraPatchTier0DeploymentMap)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-Tier0DeploymentMap", typeof(Model.InitializeTier0DeploymentMap)),
                 }));
@@ -321,7 +321,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Infra", "Domains", "Domain Deployment Maps" },
                 new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchDomainDeploymentMapForInfra", typeof(Api.PolicyEnforcementPointManagementApi.InvokePatchDomainDeploymentMapForInfra)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-DomainDeploymentMap", typeof(Model.InitializeDomainDeploymentMap)),
                 }));
@@ -332,7 +332,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Infra", "Enforcement Points" },
                 new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchEnforcementPointForInfra", typeof(Api.PolicyEnforcementPointManagementApi.InvokePatchEnforcementPointForInfra)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-EnforcementPoint", typeof(Model.InitializeEnforcementPoint)),
                 }));
@@ -341,7 +341,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Infra", "Enforcement Points" },
                 new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchEnforcementPointForSite", typeof(Api.PolicyEnforcementPointManagementApi.InvokePatchEnforcementPointForSite)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-EnforcementPoint", typeof(Model.InitializeEnforcementPoint)),
                 }));
@@ -350,7 +350,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 new string[] { "Policy", "Networking", "Connectivity", "Tier-0 Gateways", "Tier-0 Deployment Maps" },
                 new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchTier0DeploymentMap", typeof(Api.PolicyEnforcementPointManagementApi.InvokePatchTier0DeploymentMap)),
-                helpInfoCmdlets: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo("Initialize-Tier0DeploymentMap", typeof(Model.InitializeTier0DeploymentMap)),
                 }));

@@ -2,9 +2,6 @@ namespace EvteTo.Sdk.Nsx.Policy {
     using System;
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Metadata;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Model;
-    using V1 = EvteTo.VimAutomation.Sdk.Types.V1;
 
     public partial class OperationRegistry : IDisposable, IOperationRegistry {
 

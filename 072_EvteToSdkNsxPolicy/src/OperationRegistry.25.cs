@@ -10,6 +10,5 @@ namespace EvteTo.Sdk.Nsx.Policy {
         /// The Initialize methods take a parameter also named registry, which hides this field
         /// inside them.
         /// </summary>
-        private List<ApiOperation> registry;
     }
 }

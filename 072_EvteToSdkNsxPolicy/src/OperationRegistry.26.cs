@@ -4,14 +4,6 @@ using System;
 using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.VimAutomation.Sdk.Common.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Common.Util10.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop.OvfDataStore;
-using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
-using EvteTo.VimAutomation.Util10.Common;
-using EvteTo.VimAutomation.Util10.Ps.Base;
-using PsVisibility = EvteTo.VimAutomation.Sdk.Runtime.Ps.Attributes.PsVisibilityAttribute;
 
 namespace EvteTo.Sdk.Nsx.Policy {
     /// <summary>

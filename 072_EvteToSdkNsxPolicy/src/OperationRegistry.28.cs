@@ -12,7 +12,6 @@ namespace EvteTo.Sdk.Nsx.Policy
         /// The method below never writes this field, because its parameter of the same name hides
         /// it.
         /// </summary>
-        private List<ApiOperation> registry;
 
         /// <summary>
         /// The parameter named registry hides the private field of the same name, so every

@@ -17,7 +17,6 @@ namespace EvteTo.Sdk.Nsx.Policy
         /// field inside them. Their entries go to the IOperationRegistry the caller passes in, and
         /// this list is never touched there.
         /// </summary>
-        private List<ApiOperation> registry;
 
         /// <summary>
         /// Registers fourteen forwarding entries in alphabetical order of operation name. One path

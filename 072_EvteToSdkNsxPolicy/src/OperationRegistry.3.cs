@@ -1,5 +1,4 @@
 using System;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Client;
 using System.Management.Automation;
@@ -37,7 +36,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Container Cluster" },
                 new string[] { "nsx_policy_api.yaml" },
-                new CmdletInfo("Invoke-AddContainerClusterSpan", typeof(DfwSecurityPolicyApi.InvokeAddContainerClusterSpan)),
+                new CmdletInfo("Invoke-AddContainerClusterSpan", typeof(Api.DfwSecurityPolicyApi.InvokeAddContainerClusterSpan)),
                 new[] { new CmdletInfo("Initialize-SecurityPolicyContainerCluster", typeof(InitializeSecurityPolicyContainerCluster)), }
             ));
             // The last path segment uses the placeholder {antrea-cluster-1}. The PUT and PATCH
@@ -54,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Container Cluster" },
                 new string[] { "nsx_policy_api.yaml" },
-                new CmdletInfo("Invoke-DeleteClusterContainerForSecurityPolicy", typeof(DfwSecurityPolicyApi.InvokeDeleteClusterContainerForSecurityPolicy)),
+                new CmdletInfo("Invoke-DeleteClusterContainerForSecurityPolicy", typeof(Api.DfwSecurityPolicyApi.InvokeDeleteClusterContainerForSecurityPolicy)),
                 new CommandInfo[0]
             ));
             // Policy-level operations sit under the "Rules" category leaf even though they act on
@@ -69,7 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-DeleteSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokeDeleteSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-DeleteSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeDeleteSecurityPolicyForDomain)),
                 new CommandInfo[0]
             ));
             // The rule item path nests {rule-id} under {security-policy-id}, so a rule is always
@@ -83,7 +82,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-DeleteSecurityRule", typeof(DfwSecurityPolicyApi.InvokeDeleteSecurityRule)),
+                new CmdletInfo("Invoke-DeleteSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeDeleteSecurityRule)),
                 new CommandInfo[0]
             ));
             // Statistics reads append "/statistics" to the rule item path and fall under the
@@ -97,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Statistics" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-GetRuleStatistics", typeof(DfwSecurityPolicyApi.InvokeGetRuleStatistics)),
+                new CmdletInfo("Invoke-GetRuleStatistics", typeof(Api.DfwSecurityPolicyApi.InvokeGetRuleStatistics)),
                 new CommandInfo[0]
             ));
             // Policy statistics append "/statistics" to the policy item path, filed under the
@@ -111,7 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Statistics" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-GetSecurityPolicyStatistics", typeof(DfwSecurityPolicyApi.InvokeGetSecurityPolicyStatistics)),
+                new CmdletInfo("Invoke-GetSecurityPolicyStatistics", typeof(Api.DfwSecurityPolicyApi.InvokeGetSecurityPolicyStatistics)),
                 new CommandInfo[0]
             ));
             // Global-infra deletes are listed only in the global spec file, unlike the
@@ -125,7 +124,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraDeleteSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraDeleteSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-GlobalInfraDeleteSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraDeleteSecurityPolicyForDomain)),
                 new CommandInfo[0]
             ));
             // Global-infra rule delete, listed only in the global spec file and with no body
@@ -139,7 +138,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraDeleteSecurityRule", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraDeleteSecurityRule)),
+                new CmdletInfo("Invoke-GlobalInfraDeleteSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraDeleteSecurityRule)),
                 new CommandInfo[0]
             ));
             // Global-infra statistics reads list all three spec files. Global-infra write
@@ -154,7 +153,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Statistics" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml", "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraGetRuleStatistics", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraGetRuleStatistics)),
+                new CmdletInfo("Invoke-GlobalInfraGetRuleStatistics", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraGetRuleStatistics)),
                 new CommandInfo[0]
             ));
             // Like GlobalInfraGetRuleStatistics, this read is listed in all three spec files and
@@ -168,7 +167,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Statistics" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml", "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraGetSecurityPolicyStatistics", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraGetSecurityPolicyStatistics)),
+                new CmdletInfo("Invoke-GlobalInfraGetSecurityPolicyStatistics", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraGetSecurityPolicyStatistics)),
                 new CommandInfo[0]
             ));
             // Global-infra list operation, listed in all three spec files. It addresses the
@@ -182,7 +181,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml", "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraListSecurityPoliciesForDomain", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraListSecurityPoliciesForDomain)),
+                new CmdletInfo("Invoke-GlobalInfraListSecurityPoliciesForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraListSecurityPoliciesForDomain)),
                 new CommandInfo[0]
             ));
             // Lists rules under one global-infra policy. It is listed in all three spec files and
@@ -196,7 +195,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml", "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraListSecurityRules", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraListSecurityRules)),
+                new CmdletInfo("Invoke-GlobalInfraListSecurityRules", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraListSecurityRules)),
                 new CommandInfo[0]
             ));
             // Global-infra policy PATCH, listed only in the global spec file. Its body comes from
@@ -210,7 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraPatchSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraPatchSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-GlobalInfraPatchSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraPatchSecurityPolicyForDomain)),
                 new[] { new CmdletInfo("Initialize-SecurityPolicy", typeof(InitializeSecurityPolicy)), }
             ));
             // Global-infra rule PATCH, listed only in the global spec file. Its body comes from
@@ -224,7 +223,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraPatchSecurityRule", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraPatchSecurityRule)),
+                new CmdletInfo("Invoke-GlobalInfraPatchSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraPatchSecurityRule)),
                 new[] { new CmdletInfo("Initialize-Rule", typeof(InitializeRule)), }
             ));
             // Global-infra read of one policy, listed in all three spec files.
@@ -237,7 +236,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml", "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraReadSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraReadSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-GlobalInfraReadSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraReadSecurityPolicyForDomain)),
                 new CommandInfo[0]
             ));
             // Global-infra read of one rule, listed in all three spec files.
@@ -250,7 +249,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml", "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraReadSecurityRule", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraReadSecurityRule)),
+                new CmdletInfo("Invoke-GlobalInfraReadSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraReadSecurityRule)),
                 new CommandInfo[0]
             ));
             // The query string "?action=reset" is part of the path template itself, so this POST
@@ -267,7 +266,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Statistics" },
                 new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraResetRuleStats", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraResetRuleStats)),
+                new CmdletInfo("Invoke-GlobalInfraResetRuleStats", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraResetRuleStats)),
                 new CommandInfo[0]
             ));
             // Global-infra policy revise. It follows the same POST "?action=revise" pattern as the
@@ -281,7 +280,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraReviseSecurityPolicies", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraReviseSecurityPolicies)),
+                new CmdletInfo("Invoke-GlobalInfraReviseSecurityPolicies", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraReviseSecurityPolicies)),
                 new[] { new CmdletInfo("Initialize-SecurityPolicy", typeof(InitializeSecurityPolicy)), }
             ));
             // Global-infra rule revise, built with Initialize-Rule and listed only in the global
@@ -295,7 +294,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraReviseSecurityRule", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraReviseSecurityRule)),
+                new CmdletInfo("Invoke-GlobalInfraReviseSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraReviseSecurityRule)),
                 new[] { new CmdletInfo("Initialize-Rule", typeof(InitializeRule)), }
             ));
             // Global-infra policy PUT. It shares its path template with the PATCH, GET and DELETE
@@ -310,7 +309,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraUpdateSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraUpdateSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-GlobalInfraUpdateSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraUpdateSecurityPolicyForDomain)),
                 new[] { new CmdletInfo("Initialize-SecurityPolicy", typeof(InitializeSecurityPolicy)), }
             ));
             // Global-infra rule PUT. It uses the same path as the rule PATCH, GET and DELETE and
@@ -324,7 +323,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_global_policy_api.yaml" },
-                new CmdletInfo("Invoke-GlobalInfraUpdateSecurityRule", typeof(DfwSecurityPolicyApi.InvokeGlobalInfraUpdateSecurityRule)),
+                new CmdletInfo("Invoke-GlobalInfraUpdateSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeGlobalInfraUpdateSecurityRule)),
                 new[] { new CmdletInfo("Initialize-Rule", typeof(InitializeRule)), }
             ));
             // Listing spans addresses the collection path, which has no trailing cluster segment.
@@ -338,7 +337,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Container Cluster" },
                 new string[] { "nsx_policy_api.yaml" },
-                new CmdletInfo("Invoke-ListContainerClustersForSecurityPolicy", typeof(DfwSecurityPolicyApi.InvokeListContainerClustersForSecurityPolicy)),
+                new CmdletInfo("Invoke-ListContainerClustersForSecurityPolicy", typeof(Api.DfwSecurityPolicyApi.InvokeListContainerClustersForSecurityPolicy)),
                 new CommandInfo[0]
             ));
             // Lists policies in one domain using the collection path. No policy id appears in the
@@ -352,7 +351,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-ListSecurityPoliciesForDomain", typeof(DfwSecurityPolicyApi.InvokeListSecurityPoliciesForDomain)),
+                new CmdletInfo("Invoke-ListSecurityPoliciesForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeListSecurityPoliciesForDomain)),
                 new CommandInfo[0]
             ));
             // Lists the rules of one policy using the rules collection path.
@@ -365,7 +364,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-ListSecurityRules", typeof(DfwSecurityPolicyApi.InvokeListSecurityRules)),
+                new CmdletInfo("Invoke-ListSecurityRules", typeof(Api.DfwSecurityPolicyApi.InvokeListSecurityRules)),
                 new CommandInfo[0]
             ));
             // Org and project scoped entries reuse the /infra template behind an
@@ -380,7 +379,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteSecurityPolicyForDomain)),
                 new CommandInfo[0]
             ));
             // Org and project rule delete. It has the prefix plus the /infra rule item path and no
@@ -394,7 +393,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteSecurityRule", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteSecurityRule)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteSecurityRule)),
                 new CommandInfo[0]
             ));
             // Org and project rule statistics, filed under the "Statistics" leaf.
@@ -407,7 +406,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Statistics" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetRuleStatistics", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetRuleStatistics)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetRuleStatistics", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetRuleStatistics)),
                 new CommandInfo[0]
             ));
             // Org and project policy statistics, filed under the "Statistics" leaf.
@@ -420,7 +419,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Statistics" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetSecurityPolicyStatistics", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetSecurityPolicyStatistics)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetSecurityPolicyStatistics", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetSecurityPolicyStatistics)),
                 new CommandInfo[0]
             ));
             // Org and project policy listing on the collection path.
@@ -433,7 +432,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListSecurityPoliciesForDomain", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraListSecurityPoliciesForDomain)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListSecurityPoliciesForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraListSecurityPoliciesForDomain)),
                 new CommandInfo[0]
             ));
             // Org and project rule listing under one policy.
@@ -446,7 +445,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListSecurityRules", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraListSecurityRules)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListSecurityRules", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraListSecurityRules)),
                 new CommandInfo[0]
             ));
             // Org and project policy PATCH, with its body from Initialize-SecurityPolicy.
@@ -459,7 +458,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraPatchSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraPatchSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchSecurityPolicyForDomain)),
                 new[] { new CmdletInfo("Initialize-SecurityPolicy", typeof(InitializeSecurityPolicy)), }
             ));
             // Org and project rule PATCH, with its body from Initialize-Rule.
@@ -472,7 +471,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraPatchSecurityRule", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchSecurityRule)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraPatchSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchSecurityRule)),
                 new[] { new CmdletInfo("Initialize-Rule", typeof(InitializeRule)), }
             ));
             // Org and project policy read, with no body builder.
@@ -485,7 +484,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraReadSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraReadSecurityPolicyForDomain)),
                 new CommandInfo[0]
             ));
             // Org and project rule read, with no body builder.
@@ -498,7 +497,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadSecurityRule", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraReadSecurityRule)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraReadSecurityRule)),
                 new CommandInfo[0]
             ));
             // Org and project policy revise. The path adds the
@@ -513,7 +512,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReviseSecurityPolicies", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraReviseSecurityPolicies)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReviseSecurityPolicies", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraReviseSecurityPolicies)),
                 new[] { new CmdletInfo("Initialize-SecurityPolicy", typeof(InitializeSecurityPolicy)), }
             ));
             // Org and project rule revise, with the same prefix added to the /infra rule revise
@@ -527,7 +526,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReviseSecurityRule", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraReviseSecurityRule)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReviseSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraReviseSecurityRule)),
                 new[] { new CmdletInfo("Initialize-Rule", typeof(InitializeRule)), }
             ));
             // Org and project policy PUT. It shares its path with the PATCH, GET and DELETE
@@ -541,7 +540,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraUpdateSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraUpdateSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraUpdateSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraUpdateSecurityPolicyForDomain)),
                 new[] { new CmdletInfo("Initialize-SecurityPolicy", typeof(InitializeSecurityPolicy)), }
             ));
             // Org and project rule PUT, with its body from Initialize-Rule.
@@ -554,7 +553,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraUpdateSecurityRule", typeof(DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraUpdateSecurityRule)),
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraUpdateSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeOrgsOrgIdProjectsProjectIdInfraUpdateSecurityRule)),
                 new[] { new CmdletInfo("Initialize-Rule", typeof(InitializeRule)), }
             ));
             // This is the PATCH twin of AddContainerClusterSpan, with an identical path template,
@@ -568,7 +567,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Container Cluster" },
                 new string[] { "nsx_policy_api.yaml" },
-                new CmdletInfo("Invoke-PatchContainerClusterSpan", typeof(DfwSecurityPolicyApi.InvokePatchContainerClusterSpan)),
+                new CmdletInfo("Invoke-PatchContainerClusterSpan", typeof(Api.DfwSecurityPolicyApi.InvokePatchContainerClusterSpan)),
                 new[] { new CmdletInfo("Initialize-SecurityPolicyContainerCluster", typeof(InitializeSecurityPolicyContainerCluster)), }
             ));
             // /infra policy PATCH. Every write that carries a policy body registers
@@ -583,7 +582,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-PatchSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokePatchSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-PatchSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokePatchSecurityPolicyForDomain)),
                 new[] { new CmdletInfo("Initialize-SecurityPolicy", typeof(InitializeSecurityPolicy)), }
             ));
             // /infra rule PATCH. Every write that carries a rule body registers Initialize-Rule.
@@ -596,7 +595,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-PatchSecurityRule", typeof(DfwSecurityPolicyApi.InvokePatchSecurityRule)),
+                new CmdletInfo("Invoke-PatchSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokePatchSecurityRule)),
                 new[] { new CmdletInfo("Initialize-Rule", typeof(InitializeRule)), }
             ));
             // This GET shares the {antrea-cluster-1} placeholder with the DELETE above, not
@@ -610,7 +609,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Container Cluster" },
                 new string[] { "nsx_policy_api.yaml" },
-                new CmdletInfo("Invoke-ReadContainerClusterSpanForSecurityPolicy", typeof(DfwSecurityPolicyApi.InvokeReadContainerClusterSpanForSecurityPolicy)),
+                new CmdletInfo("Invoke-ReadContainerClusterSpanForSecurityPolicy", typeof(Api.DfwSecurityPolicyApi.InvokeReadContainerClusterSpanForSecurityPolicy)),
                 new CommandInfo[0]
             ));
             // /infra policy read. It has the same path as the PATCH, PUT and DELETE entries, so
@@ -624,7 +623,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-ReadSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokeReadSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-ReadSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeReadSecurityPolicyForDomain)),
                 new CommandInfo[0]
             ));
             // /infra rule read, on the same path as the rule PATCH, PUT and DELETE entries.
@@ -637,7 +636,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-ReadSecurityRule", typeof(DfwSecurityPolicyApi.InvokeReadSecurityRule)),
+                new CmdletInfo("Invoke-ReadSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeReadSecurityRule)),
                 new CommandInfo[0]
             ));
             // This is the /infra counterpart of GlobalInfraResetRuleStats. It is also a POST whose
@@ -653,7 +652,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Statistics" },
                 new string[] { "nsx_policy_api.yaml" },
-                new CmdletInfo("Invoke-ResetRuleStats", typeof(DfwSecurityPolicyApi.InvokeResetRuleStats)),
+                new CmdletInfo("Invoke-ResetRuleStats", typeof(Api.DfwSecurityPolicyApi.InvokeResetRuleStats)),
                 new CommandInfo[0]
             ));
             // "Revise" is sent as a POST with "?action=revise" appended to the policy's item path,
@@ -671,7 +670,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-ReviseSecurityPolicies", typeof(DfwSecurityPolicyApi.InvokeReviseSecurityPolicies)),
+                new CmdletInfo("Invoke-ReviseSecurityPolicies", typeof(Api.DfwSecurityPolicyApi.InvokeReviseSecurityPolicies)),
                 new[] { new CmdletInfo("Initialize-SecurityPolicy", typeof(InitializeSecurityPolicy)), }
             ));
             // This is the rule-level counterpart of ReviseSecurityPolicies. It is a POST with
@@ -686,7 +685,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-ReviseSecurityRule", typeof(DfwSecurityPolicyApi.InvokeReviseSecurityRule)),
+                new CmdletInfo("Invoke-ReviseSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeReviseSecurityRule)),
                 new[] { new CmdletInfo("Initialize-Rule", typeof(InitializeRule)), }
             ));
             // /infra policy PUT, with its body from Initialize-SecurityPolicy.
@@ -699,7 +698,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-UpdateSecurityPolicyForDomain", typeof(DfwSecurityPolicyApi.InvokeUpdateSecurityPolicyForDomain)),
+                new CmdletInfo("Invoke-UpdateSecurityPolicyForDomain", typeof(Api.DfwSecurityPolicyApi.InvokeUpdateSecurityPolicyForDomain)),
                 new[] { new CmdletInfo("Initialize-SecurityPolicy", typeof(InitializeSecurityPolicy)), }
             ));
             // /infra rule PUT, with its body from Initialize-Rule. This is the last entry and is
@@ -713,7 +712,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 GetDfwSecurityPolicyApiAccessor,
                 new string[] { "Policy", "Security", "East West Security", "Distributed Firewall", "Rules" },
                 new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                new CmdletInfo("Invoke-UpdateSecurityRule", typeof(DfwSecurityPolicyApi.InvokeUpdateSecurityRule)),
+                new CmdletInfo("Invoke-UpdateSecurityRule", typeof(Api.DfwSecurityPolicyApi.InvokeUpdateSecurityRule)),
                 new[] { new CmdletInfo("Initialize-Rule", typeof(InitializeRule)), }
             ));
         }

@@ -42,14 +42,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // InvokeDeleteTier0FloodProtectionProfileBinding. DELETE and GET entries carry only
             // this one cmdlet; only PATCH and PUT entries add an Initialize- cmdlet.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteTier0FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "DeleteTier0FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-DeleteTier0FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeDeleteTier0FloodProtectionProfileBinding))
             ));
 
@@ -57,14 +57,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // above, with its own cmdlet. Its route takes three identifiers (tier0-id,
             // locale-services-id, binding id) instead of two.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteTier0LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "DeleteTier0LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-DeleteTier0LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeDeleteTier0LocaleServicesFloodProtectionProfileBinding))
             ));
 
@@ -73,28 +73,28 @@ namespace EvteTo.Sdk.Nsx.Policy
             // for flood-protection-profile-bindings. The first three tags are the same in all 80
             // entries.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteTier0LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "DeleteTier0LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-DeleteTier0LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeDeleteTier0LocaleServicesSessionTimerProfileBinding))
             ));
 
             // Every entry passes the same method group, GetPolicyGatewayProfileBindingApiAccessor.
             // A change to how that accessor is built reaches all 80 operations at once.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteTier0SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "DeleteTier0SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-DeleteTier0SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeDeleteTier0SessionTimerProfileBinding))
             ));
 
@@ -102,41 +102,41 @@ namespace EvteTo.Sdk.Nsx.Policy
             // with {tier0-id]. The "Tier1" or "Tier0" in the name matches the route's tier in
             // every entry.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteTier1FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "DeleteTier1FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-DeleteTier1FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeDeleteTier1FloodProtectionProfileBinding))
             ));
 
             // The tier-1 locale-services form has three identifiers in its route, like its tier-0
             // counterpart.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteTier1LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "DeleteTier1LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-DeleteTier1LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeDeleteTier1LocaleServicesFloodProtectionProfileBinding))
             ));
 
             // Like every DELETE in this method, this attaches no Initialize- cmdlet.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteTier1LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "DeleteTier1LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-DeleteTier1LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeDeleteTier1LocaleServicesSessionTimerProfileBinding))
             ));
 
@@ -144,14 +144,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // with and without locale-services, for both binding kinds (2 × 2 × 2 = 8). The GET,
             // PATCH and PUT groups under /infra repeat the same eight routes.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteTier1SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "DeleteTier1SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-DeleteTier1SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeDeleteTier1SessionTimerProfileBinding))
             ));
 
@@ -162,42 +162,42 @@ namespace EvteTo.Sdk.Nsx.Policy
             // UpdateTier0FloodProtectionProfileBinding. Under /infra, GET lists only
             // nsx_policy_api.yaml, unlike GET under /global-infra.
             registry.AddOperation(new ApiOperation(
-                name: "GetTier0FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "GetTier0FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-GetTier0FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGetTier0FloodProtectionProfileBinding))
             ));
 
             // This shares its route with DeleteTier0LocaleServicesFloodProtectionProfileBinding
             // and differs only in method, name and cmdlet.
             registry.AddOperation(new ApiOperation(
-                name: "GetTier0LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "GetTier0LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-GetTier0LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGetTier0LocaleServicesFloodProtectionProfileBinding))
             ));
 
             // The PATCH counterpart of this GET is the one spelled "LocalServices", so the two
             // names differ in more than the verb.
             registry.AddOperation(new ApiOperation(
-                name: "GetTier0LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "GetTier0LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-GetTier0LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGetTier0LocaleServicesSessionTimerProfileBinding))
             ));
 
@@ -205,14 +205,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PatchTier0SessionTimerProfileBindingMap and UpdateTier0SessionTimerProfileBinding on
             // the same route.
             registry.AddOperation(new ApiOperation(
-                name: "GetTier0SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "GetTier0SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-GetTier0SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGetTier0SessionTimerProfileBinding))
             ));
 
@@ -220,55 +220,55 @@ namespace EvteTo.Sdk.Nsx.Policy
             // /orgs/{org-id}/projects/{project-id}. Each of those is its own operation with its
             // own cmdlet.
             registry.AddOperation(new ApiOperation(
-                name: "GetTier1FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "GetTier1FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-GetTier1FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGetTier1FloodProtectionProfileBinding))
             ));
 
             // This route carries three identifiers: tier1-id, locale-services-id and the binding
             // id.
             registry.AddOperation(new ApiOperation(
-                name: "GetTier1LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "GetTier1LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-GetTier1LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGetTier1LocaleServicesFloodProtectionProfileBinding))
             ));
 
             // Only nsx_policy_api.yaml is listed, as for every /infra entry, reads included.
             registry.AddOperation(new ApiOperation(
-                name: "GetTier1LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "GetTier1LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-GetTier1LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGetTier1LocaleServicesSessionTimerProfileBinding))
             ));
 
             // This is the last GET under /infra. Together with the DELETE group it gives 16 /infra
             // entries, none of which carries an Initialize- cmdlet.
             registry.AddOperation(new ApiOperation(
-                name: "GetTier1SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "GetTier1SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-GetTier1SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGetTier1SessionTimerProfileBinding))
             ));
 
@@ -276,111 +276,111 @@ namespace EvteTo.Sdk.Nsx.Policy
             // segment for segment with only the root changed, and the names add the "GlobalInfra"
             // prefix. The DELETE entries here list only nsx_global_policy_api.yaml.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraDeleteTier0FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraDeleteTier0FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraDeleteTier0FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraDeleteTier0FloodProtectionProfileBinding))
             ));
 
             // The name adds only "GlobalInfra" to its /infra counterpart,
             // DeleteTier0LocaleServicesFloodProtectionProfileBinding.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraDeleteTier0LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraDeleteTier0LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraDeleteTier0LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraDeleteTier0LocaleServicesFloodProtectionProfileBinding))
             ));
 
             // This uses "LocaleServices", unlike the PATCH entry for the same /global-infra route.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraDeleteTier0LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraDeleteTier0LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraDeleteTier0LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraDeleteTier0LocaleServicesSessionTimerProfileBinding))
             ));
 
             // Only the global spec file is listed, as for every write or delete under
             // /global-infra.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraDeleteTier0SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraDeleteTier0SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraDeleteTier0SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraDeleteTier0SessionTimerProfileBinding))
             ));
 
             // The route keeps {tier1-id} and has no org or project placeholders, unlike the
             // project-scoped tier-1 routes.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraDeleteTier1FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraDeleteTier1FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraDeleteTier1FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraDeleteTier1FloodProtectionProfileBinding))
             ));
 
             // As with every DELETE, only one cmdlet is attached and nsx_global_policy_api.yaml is
             // the only spec file.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding))
             ));
 
             // This repeats DeleteTier1LocaleServicesSessionTimerProfileBinding with the root
             // changed to /global-infra.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraDeleteTier1LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraDeleteTier1LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraDeleteTier1LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraDeleteTier1LocaleServicesSessionTimerProfileBinding))
             ));
 
             // This is the last DELETE under /global-infra. The eight global DELETE entries match
             // the eight under /infra one for one.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraDeleteTier1SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraDeleteTier1SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraDeleteTier1SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraDeleteTier1SessionTimerProfileBinding))
             ));
 
@@ -390,110 +390,110 @@ namespace EvteTo.Sdk.Nsx.Policy
             // name, method and cmdlets this is the only field in which a route's read entry
             // differs from its write entries.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraGetTier0FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
+                "GlobalInfraGetTier0FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraGetTier0FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraGetTier0FloodProtectionProfileBinding))
             ));
 
             // This lists both spec files, while the DELETE, PATCH and PUT entries on this route
             // list only the global one.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraGetTier0LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
+                "GlobalInfraGetTier0LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraGetTier0LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraGetTier0LocaleServicesFloodProtectionProfileBinding))
             ));
 
             // Both spec files are listed. The name uses "LocaleServices", though the PATCH for
             // this route does not.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraGetTier0LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
+                "GlobalInfraGetTier0LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraGetTier0LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraGetTier0LocaleServicesSessionTimerProfileBinding))
             ));
 
             // Both spec files are listed, in the same order as in every other two-file entry:
             // nsx_policy_api.yaml, then nsx_global_policy_api.yaml.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraGetTier0SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
+                "GlobalInfraGetTier0SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraGetTier0SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraGetTier0SessionTimerProfileBinding))
             ));
 
             // This is the /global-infra tier-1 gateway-level read. Both spec files are listed,
             // unlike the tier-1 read under /infra.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraGetTier1FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
+                "GlobalInfraGetTier1FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraGetTier1FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraGetTier1FloodProtectionProfileBinding))
             ));
 
             // Both spec files are listed; the route has three identifiers.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraGetTier1LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
+                "GlobalInfraGetTier1LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraGetTier1LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraGetTier1LocaleServicesFloodProtectionProfileBinding))
             ));
 
             // Both spec files are listed. The PATCH and PUT for this route use
             // Initialize-SessionTimerProfileBindingMap.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraGetTier1LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
+                "GlobalInfraGetTier1LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraGetTier1LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraGetTier1LocaleServicesSessionTimerProfileBinding))
             ));
 
             // This is the last GET under /global-infra; all eight list both spec files.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraGetTier1SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
+                "GlobalInfraGetTier1SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraGetTier1SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraGetTier1SessionTimerProfileBinding))
             ));
 
@@ -504,14 +504,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // entries: 10 routes of that kind times PATCH and PUT. A change to either model cmdlet
             // therefore reaches all of them.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraPatchTier0FloodProtectionProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraPatchTier0FloodProtectionProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier0FloodProtectionProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraPatchTier0FloodProtectionProfileBindingMap)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -522,14 +522,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // this entry the three names keep the same "Invoke-" plus name pattern as every other
             // entry.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraPatchTier0LocalServicesSessionTimerProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraPatchTier0LocalServicesSessionTimerProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier0LocalServicesSessionTimerProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraPatchTier0LocalServicesSessionTimerProfileBindingMap)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -538,14 +538,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // order puts "LocalServices" before "LocaleServices", which is why this entry comes
             // after that one.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraPatchTier0LocaleServicesFloodProtectionProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraPatchTier0LocaleServicesFloodProtectionProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier0LocaleServicesFloodProtectionProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraPatchTier0LocaleServicesFloodProtectionProfileBindingMap)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -553,14 +553,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This attaches Initialize-SessionTimerProfileBindingMap, matching the session-timer
             // route.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraPatchTier0SessionTimerProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraPatchTier0SessionTimerProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier0SessionTimerProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraPatchTier0SessionTimerProfileBindingMap)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -568,28 +568,28 @@ namespace EvteTo.Sdk.Nsx.Policy
             // The initializer follows the route's binding kind, not its tier; tier-0 and tier-1
             // flood-protection entries share Initialize-FloodProtectionProfileBindingMap.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraPatchTier1FloodProtectionProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraPatchTier1FloodProtectionProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier1FloodProtectionProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraPatchTier1FloodProtectionProfileBindingMap)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
 
             // Like every write under /global-infra, this lists only nsx_global_policy_api.yaml.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -597,14 +597,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This uses "LocaleServices"; only the tier-0 session-timer PATCH names use
             // "LocalServices".
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -612,14 +612,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This is the last PATCH under /global-infra. Each of the eight carries two cmdlets:
             // the Invoke- cmdlet and the initializer for its kind.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraPatchTier1SessionTimerProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraPatchTier1SessionTimerProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraPatchTier1SessionTimerProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraPatchTier1SessionTimerProfileBindingMap)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -629,14 +629,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // to which initializer applies. Like the other /global-infra writes, this lists only
             // nsx_global_policy_api.yaml.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraUpdateTier0FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraUpdateTier0FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraUpdateTier0FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraUpdateTier0FloodProtectionProfileBinding)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -645,14 +645,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // GlobalInfraPatchTier0LocaleServicesFloodProtectionProfileBindingMap, with the same
             // initializer.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBinding)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -660,14 +660,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // The PUT for this route is spelled "LocaleServices", while the PATCH for the same
             // route is spelled "LocalServices".
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraUpdateTier0LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraUpdateTier0LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraUpdateTier0LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraUpdateTier0LocaleServicesSessionTimerProfileBinding)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -675,14 +675,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This pairs with GlobalInfraPatchTier0SessionTimerProfileBindingMap and shares its
             // initializer.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraUpdateTier0SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraUpdateTier0SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraUpdateTier0SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraUpdateTier0SessionTimerProfileBinding)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -690,28 +690,28 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This shares Initialize-FloodProtectionProfileBindingMap with the tier-0
             // flood-protection writes.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraUpdateTier1FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraUpdateTier1FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraUpdateTier1FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraUpdateTier1FloodProtectionProfileBinding)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
 
             // Three identifiers in the route, and only the global spec file listed.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraUpdateTier1LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraUpdateTier1LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraUpdateTier1LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraUpdateTier1LocaleServicesFloodProtectionProfileBinding)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -719,14 +719,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This shares Initialize-SessionTimerProfileBindingMap with every other session-timer
             // PATCH and PUT.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraUpdateTier1LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraUpdateTier1LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraUpdateTier1LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraUpdateTier1LocaleServicesSessionTimerProfileBinding)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -734,14 +734,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This is the last PUT under /global-infra, which completes 32 entries for that root:
             // 8 routes × 4 methods.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraUpdateTier1SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/global-infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_global_policy_api.yaml" },
+                "GlobalInfraUpdateTier1SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/global-infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_global_policy_api.yaml" },
                 new CmdletInfo("Invoke-GlobalInfraUpdateTier1SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeGlobalInfraUpdateTier1SessionTimerProfileBinding)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -751,109 +751,109 @@ namespace EvteTo.Sdk.Nsx.Policy
             // in the /infra counterpart, for example org-id, project-id, tier1-id and the binding
             // id here. Like the /infra entries, it lists only nsx_policy_api.yaml.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding))
             ));
 
             // This is the project-scoped form with five placeholders: org-id, project-id,
             // tier1-id, locale-services-id and the binding id.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding))
             ));
 
             // Like all project-scoped entries, this lists only nsx_policy_api.yaml.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesSessionTimerProfileBinding))
             ));
 
             // This is the last project-scoped DELETE; the four cover tier-1 only (2 binding kinds
             // × with or without locale-services).
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraDeleteTier1SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraDeleteTier1SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTier1SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1SessionTimerProfileBinding))
             ));
 
             // The project-scoped read lists one spec file, unlike the /global-infra reads.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraGetTier1FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraGetTier1FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1FloodProtectionProfileBinding))
             ));
 
             // The route has five placeholders and no tier-0 counterpart under this root.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraGetTier1LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraGetTier1LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1LocaleServicesFloodProtectionProfileBinding))
             ));
 
             // This shares its route with the project-scoped session-timer DELETE, PATCH and PUT
             // entries.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraGetTier1LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraGetTier1LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1LocaleServicesSessionTimerProfileBinding))
             ));
 
             // This is the last project-scoped GET. The name prefix
             // "OrgsOrgIdProjectsProjectIdInfra" is carried into the cmdlet name unchanged.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraGetTier1SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraGetTier1SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1SessionTimerProfileBinding))
             ));
 
@@ -861,14 +861,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // /global-infra PATCH entries, it names nsx_policy_api.yaml, matching the other
             // entries under /orgs.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraPatchTier1FloodProtectionProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraPatchTier1FloodProtectionProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraPatchTier1FloodProtectionProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchTier1FloodProtectionProfileBindingMap)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -876,14 +876,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This attaches Initialize-FloodProtectionProfileBindingMap, the same initializer as
             // on the /infra and /global-infra flood-protection routes.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -891,14 +891,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This uses "LocaleServices"; the "LocalServices" spelling appears only on tier-0
             // names, and this root has no tier-0 routes.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -906,14 +906,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This is the last project-scoped PATCH; each of the four carries the initializer for
             // its binding kind.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraPatchTier1SessionTimerProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraPatchTier1SessionTimerProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraPatchTier1SessionTimerProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraPatchTier1SessionTimerProfileBindingMap)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -922,14 +922,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // its four methods with the DELETE, GET and PATCH entries above. Its initializer is
             // the same one used by the /infra and /global-infra flood-protection routes.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraUpdateTier1FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraUpdateTier1FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraUpdateTier1FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraUpdateTier1FloodProtectionProfileBinding)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -937,14 +937,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // The PUT for the project-scoped locale-services flood-protection route shares its
             // initializer with the PATCH above.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraUpdateTier1LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraUpdateTier1LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraUpdateTier1LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraUpdateTier1LocaleServicesFloodProtectionProfileBinding)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -952,14 +952,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This shares Initialize-SessionTimerProfileBindingMap with the project-scoped
             // session-timer PATCH.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraUpdateTier1LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraUpdateTier1LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraUpdateTier1LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraUpdateTier1LocaleServicesSessionTimerProfileBinding)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -967,14 +967,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This is the last project-scoped entry, which completes 16 for this root: 4 routes ×
             // 4 methods.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraUpdateTier1SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "OrgsOrgIdProjectsProjectIdInfraUpdateTier1SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraUpdateTier1SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeOrgsOrgIdProjectsProjectIdInfraUpdateTier1SessionTimerProfileBinding)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -982,14 +982,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PATCH entries under /infra list only nsx_policy_api.yaml and attach the initializer
             // for the route's kind.
             registry.AddOperation(new ApiOperation(
-                name: "PatchTier0FloodProtectionProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "PatchTier0FloodProtectionProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchTier0FloodProtectionProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokePatchTier0FloodProtectionProfileBindingMap)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -999,28 +999,28 @@ namespace EvteTo.Sdk.Nsx.Policy
             // other entry on a locale-services route uses "LocaleServices", including the PUT, GET
             // and DELETE on this route.
             registry.AddOperation(new ApiOperation(
-                name: "PatchTier0LocalServicesSessionTimerProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "PatchTier0LocalServicesSessionTimerProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchTier0LocalServicesSessionTimerProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokePatchTier0LocalServicesSessionTimerProfileBindingMap)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
 
             // Ordinal order puts this after the "LocalServices" entry above it.
             registry.AddOperation(new ApiOperation(
-                name: "PatchTier0LocaleServicesFloodProtectionProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "PatchTier0LocaleServicesFloodProtectionProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchTier0LocaleServicesFloodProtectionProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokePatchTier0LocaleServicesFloodProtectionProfileBindingMap)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -1028,70 +1028,70 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This pairs with UpdateTier0SessionTimerProfileBinding on the same route and shares
             // its initializer.
             registry.AddOperation(new ApiOperation(
-                name: "PatchTier0SessionTimerProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "PatchTier0SessionTimerProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchTier0SessionTimerProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokePatchTier0SessionTimerProfileBindingMap)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
 
             // The flood-protection initializer is shared with the tier-0 flood-protection writes.
             registry.AddOperation(new ApiOperation(
-                name: "PatchTier1FloodProtectionProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "PatchTier1FloodProtectionProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchTier1FloodProtectionProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokePatchTier1FloodProtectionProfileBindingMap)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
 
             // The route has three identifiers; the initializer follows the binding kind.
             registry.AddOperation(new ApiOperation(
-                name: "PatchTier1LocaleServicesFloodProtectionProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "PatchTier1LocaleServicesFloodProtectionProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchTier1LocaleServicesFloodProtectionProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokePatchTier1LocaleServicesFloodProtectionProfileBindingMap)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
 
             // This uses "LocaleServices", as every tier-1 name does.
             registry.AddOperation(new ApiOperation(
-                name: "PatchTier1LocaleServicesSessionTimerProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "PatchTier1LocaleServicesSessionTimerProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchTier1LocaleServicesSessionTimerProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokePatchTier1LocaleServicesSessionTimerProfileBindingMap)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
 
             // This is the last PATCH under /infra; each of the eight carries two cmdlets.
             registry.AddOperation(new ApiOperation(
-                name: "PatchTier1SessionTimerProfileBindingMap",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "PatchTier1SessionTimerProfileBindingMap",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-PatchTier1SessionTimerProfileBindingMap", typeof(Api.PolicyGatewayProfileBindingApi.InvokePatchTier1SessionTimerProfileBindingMap)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -1099,14 +1099,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PUT entries under /infra are named "Update..." and attach the same initializer as
             // the PATCH entry on the same route.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateTier0FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "UpdateTier0FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-UpdateTier0FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeUpdateTier0FloodProtectionProfileBinding)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -1114,14 +1114,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This shares its route and initializer with
             // PatchTier0LocaleServicesFloodProtectionProfileBindingMap.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateTier0LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "UpdateTier0LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-UpdateTier0LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeUpdateTier0LocaleServicesFloodProtectionProfileBinding)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -1129,14 +1129,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // The PUT for this route is spelled "LocaleServices", while its PATCH,
             // PatchTier0LocalServicesSessionTimerProfileBindingMap, is spelled "LocalServices".
             registry.AddOperation(new ApiOperation(
-                name: "UpdateTier0LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "UpdateTier0LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-UpdateTier0LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeUpdateTier0LocaleServicesSessionTimerProfileBinding)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -1144,42 +1144,42 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This shares Initialize-SessionTimerProfileBindingMap with the session-timer PATCH on
             // this route.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateTier0SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "UpdateTier0SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-0s/{tier0-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-UpdateTier0SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeUpdateTier0SessionTimerProfileBinding)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
 
             // Tier-1 and tier-0 flood-protection PUT entries attach the same initializer.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateTier1FloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "UpdateTier1FloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-UpdateTier1FloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeUpdateTier1FloodProtectionProfileBinding)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
 
             // The route has three identifiers; only nsx_policy_api.yaml is listed.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateTier1LocaleServicesFloodProtectionProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "UpdateTier1LocaleServicesFloodProtectionProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/flood-protection-profile-bindings/{flood-protection-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Flood Protection Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-UpdateTier1LocaleServicesFloodProtectionProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeUpdateTier1LocaleServicesFloodProtectionProfileBinding)),
                 new CmdletInfo("Initialize-FloodProtectionProfileBindingMap", typeof(Model.InitializeFloodProtectionProfileBindingMap))
             ));
@@ -1187,14 +1187,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This shares its route with the tier-1 locale-services session-timer DELETE, GET and
             // PATCH entries.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateTier1LocaleServicesSessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "UpdateTier1LocaleServicesSessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/locale-services/{locale-services-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-UpdateTier1LocaleServicesSessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeUpdateTier1LocaleServicesSessionTimerProfileBinding)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));
@@ -1202,14 +1202,14 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This is the last entry, which completes 32 for /infra: 8 routes × 4 methods. It is
             // last because the names are in ordinal order.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateTier1SessionTimerProfileBinding",
-                apiName: "PolicyGatewayProfileBindingApi",
-                httpPath: "/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
-                apiAccessorFactory: GetPolicyGatewayProfileBindingApiAccessor,
-                tags: new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
-                specFileNames: new string[] { "nsx_policy_api.yaml" },
+                "UpdateTier1SessionTimerProfileBinding",
+                "PolicyGatewayProfileBindingApi",
+                "/infra/tier-1s/{tier1-id}/session-timer-profile-bindings/{session-timer-profile-binding-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi),
+                GetPolicyGatewayProfileBindingApiAccessor,
+                new string[] { "Policy", "Security", "Security Profiles", "Session Timer Profile Binding" },
+                new string[] { "nsx_policy_api.yaml" },
                 new CmdletInfo("Invoke-UpdateTier1SessionTimerProfileBinding", typeof(Api.PolicyGatewayProfileBindingApi.InvokeUpdateTier1SessionTimerProfileBinding)),
                 new CmdletInfo("Initialize-SessionTimerProfileBindingMap", typeof(Model.InitializeSessionTimerProfileBindingMap))
             ));

@@ -4,20 +4,20 @@ using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
 namespace EvteTo.Sdk.Nsx.Policy
 {
-   public partial class OperationRegistry : IDisposable, global::EvteTo.Binding.OpenApi.Client.IOperationRegistry {
+   public partial class OperationRegistry : IDisposable, global::EvteTo.Sdk.Nsx.Policy.IOperationRegistry {
       /// <summary>
       /// Registers every host transport node operation against the same client type and accessor,
       /// with the same five categories and spec file. The operation name is the first argument, and
       /// each operation's own Invoke cmdlet is bound by type. An empty CommandInfo array means the
       /// operation has no builder cmdlet for its input.
       /// </summary>
-      private void InitializePolicyHostTransportNodeApiOperations(global::EvteTo.Binding.OpenApi.Client.IOperationRegistry registry)
+      private void InitializePolicyHostTransportNodeApiOperations(global::EvteTo.Sdk.Nsx.Policy.IOperationRegistry registry)
       {
                // PUT, DELETE, GET, PATCH and the maintenance mode POST all share this exact path,
                // so the HTTP method is what separates them. This entry and PatchHostTransportNode
                // list the same Initialize-HostTransportNode builder. A change to that cmdlet
                // affects both.
-               registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("CreateOrUpdateHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", "PUT", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+               registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("CreateOrUpdateHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", "PUT", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                      }, new String[]{
                      "nsx_policy_api.yaml",
                      }, new global::System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateHostTransportNode", typeof(global::EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi.InvokeCreateOrUpdateHostTransportNode)), new global::System.Management.Automation.CommandInfo[]{new global::System.Management.Automation.CmdletInfo("Initialize-HostTransportNode", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializeHostTransportNode))}));
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("DeleteHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", "DELETE", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("DeleteHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", "DELETE", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                      }, new String[]{
                      "nsx_policy_api.yaml",
                      }, new global::System.Management.Automation.CmdletInfo("Invoke-DeleteHostTransportNode", typeof(global::EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi.InvokeDeleteHostTransportNode)), new global::System.Management.Automation.CommandInfo[0]));
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("GetFabricNodeModulesOfHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/modules", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("GetFabricNodeModulesOfHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/modules", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                      }, new String[]{
                      "nsx_policy_api.yaml",
                      }, new global::System.Management.Automation.CmdletInfo("Invoke-GetFabricNodeModulesOfHostTransportNode", typeof(global::EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi.InvokeGetFabricNodeModulesOfHostTransportNode)), new global::System.Management.Automation.CommandInfo[0]));
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("GetHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("GetHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                      }, new String[]{
                      "nsx_policy_api.yaml",
                      }, new global::System.Management.Automation.CmdletInfo("Invoke-GetHostTransportNode", typeof(global::EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi.InvokeGetHostTransportNode)), new global::System.Management.Automation.CommandInfo[0]));
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("GetHostTransportNodeState", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/state", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("GetHostTransportNodeState", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/state", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -62,7 +62,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                      }, new String[]{
                      "nsx_policy_api.yaml",
                      }, new global::System.Management.Automation.CmdletInfo("Invoke-GetHostTransportNodeState", typeof(global::EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi.InvokeGetHostTransportNodeState)), new global::System.Management.Automation.CommandInfo[0]));
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("ListHostTransportNodes", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("ListHostTransportNodes", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                   // single-node paths. Compare GetHostTransportNodeState, whose path ends in
                   // /{host-transport-node-id}/state. The two operations read the same kind of
                   // data, one for all nodes and one for a single node.
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("ListHostTransportNodesByState", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/state", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("ListHostTransportNodesByState", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/state", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                      }, new String[]{
                      "nsx_policy_api.yaml",
                      }, new global::System.Management.Automation.CmdletInfo("Invoke-ListHostTransportNodesByState", typeof(global::EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi.InvokeListHostTransportNodesByState)), new global::System.Management.Automation.CommandInfo[0]));
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("ListTransportNodeVtepActionsStatus", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/vteps/actions/status", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("ListTransportNodeVtepActionsStatus", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/vteps/actions/status", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                      }, new String[]{
                      "nsx_policy_api.yaml",
                      }, new global::System.Management.Automation.CmdletInfo("Invoke-ListTransportNodeVtepActionsStatus", typeof(global::EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi.InvokeListTransportNodeVtepActionsStatus)), new global::System.Management.Automation.CommandInfo[0]));
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("ListVdsVifsOnTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/discovered-vifs", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("ListVdsVifsOnTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/discovered-vifs", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -104,7 +104,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                      }, new global::System.Management.Automation.CmdletInfo("Invoke-ListVdsVifsOnTransportNode", typeof(global::EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi.InvokeListVdsVifsOnTransportNode)), new global::System.Management.Automation.CommandInfo[0]));
                   // PATCH reuses the full-object builder Initialize-HostTransportNode, the same
                   // one the PUT uses.
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("PatchHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", "PATCH", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("PatchHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", "PATCH", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -117,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                   // differs from CreateOrUpdateHostTransportNode only by that query, and it takes
                   // no builder cmdlet. The plain PUT, by contrast, requires
                   // Initialize-HostTransportNode.
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("RestoreParentClusterConfigurationOnHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}?action=restore_cluster_config", "PUT", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("RestoreParentClusterConfigurationOnHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}?action=restore_cluster_config", "PUT", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -129,7 +129,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                   // The action query is part of the registered path literal rather than a separate
                   // parameter. This POST is therefore distinct from the maintenance mode POST on
                   // the bare path.
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("ResyncHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}?action=resync_host_config", "POST", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("ResyncHostTransportNode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}?action=resync_host_config", "POST", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -141,7 +141,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                   // This is the only host transport node operation whose builder is
                   // Initialize-TransportNodeVtepAction. ListTransportNodeVtepActionsStatus reads
                   // the matching actions/status path with no input.
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("SubmitTransportNodeVtepAction", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/vteps/actions", "POST", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("SubmitTransportNodeVtepAction", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}/vteps/actions", "POST", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -153,7 +153,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                   // This uses the same path and the POST method as ResyncHostTransportNode, but
                   // without the action query. So the query string is the only thing that tells the
                   // two registrations apart. Keep both path literals exactly as written.
-                  registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("UpdatePolicyHostTransportNodeMaintenanceMode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", "POST", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
+                  registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("UpdatePolicyHostTransportNodeMaintenanceMode", "PolicyHostTransportNodeApi", "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/host-transport-nodes/{host-transport-node-id}", "POST", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi), GetPolicyHostTransportNodeApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -181,12 +181,12 @@ namespace EvteTo.Sdk.Nsx.Policy
       /// ending in "Host Transport Node Profiles", and the same spec file. Only CreateOrUpdate has
       /// a builder cmdlet.
       /// </summary>
-      private void InitializePolicyHostTransportNodeProfileApiOperations(global::EvteTo.Binding.OpenApi.Client.IOperationRegistry registry)
+      private void InitializePolicyHostTransportNodeProfileApiOperations(global::EvteTo.Sdk.Nsx.Policy.IOperationRegistry registry)
       {
                // The PUT requires Initialize-PolicyHostTransportNodeProfile to build its body.
                // Delete, Get and List take only path or query values, which is why their builder
                // arrays are empty.
-               registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("CreateOrUpdatePolicyHostTransportNodeProfile", "PolicyHostTransportNodeProfileApi", "/infra/host-transport-node-profiles/{transport-node-profile-id}", "PUT", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi), GetPolicyHostTransportNodeProfileApiAccessor, new String[]{
+               registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("CreateOrUpdatePolicyHostTransportNodeProfile", "PolicyHostTransportNodeProfileApi", "/infra/host-transport-node-profiles/{transport-node-profile-id}", "PUT", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi), GetPolicyHostTransportNodeProfileApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -195,7 +195,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                      }, new String[]{
                      "nsx_policy_api.yaml",
                      }, new global::System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdatePolicyHostTransportNodeProfile", typeof(global::EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi.InvokeCreateOrUpdatePolicyHostTransportNodeProfile)), new global::System.Management.Automation.CommandInfo[]{new global::System.Management.Automation.CmdletInfo("Initialize-PolicyHostTransportNodeProfile", typeof(global::EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyHostTransportNodeProfile))}));
-         registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("DeletePolicyHostTransportNodeProfile", "PolicyHostTransportNodeProfileApi", "/infra/host-transport-node-profiles/{transport-node-profile-id}", "DELETE", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi), GetPolicyHostTransportNodeProfileApiAccessor, new String[]{
+         registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("DeletePolicyHostTransportNodeProfile", "PolicyHostTransportNodeProfileApi", "/infra/host-transport-node-profiles/{transport-node-profile-id}", "DELETE", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi), GetPolicyHostTransportNodeProfileApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -207,7 +207,7 @@ namespace EvteTo.Sdk.Nsx.Policy
          // The path placeholder here is written {host-transport-node-profile-id}. The PUT and
          // DELETE entries write it as {transport-node-profile-id}. Keep each literal as
          // registered, since the path string is passed through unchanged.
-         registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("GetPolicyHostTransportNodeProfile", "PolicyHostTransportNodeProfileApi", "/infra/host-transport-node-profiles/{host-transport-node-profile-id}", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi), GetPolicyHostTransportNodeProfileApiAccessor, new String[]{
+         registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("GetPolicyHostTransportNodeProfile", "PolicyHostTransportNodeProfileApi", "/infra/host-transport-node-profiles/{host-transport-node-profile-id}", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi), GetPolicyHostTransportNodeProfileApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",
@@ -218,7 +218,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                      }, new global::System.Management.Automation.CmdletInfo("Invoke-GetPolicyHostTransportNodeProfile", typeof(global::EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi.InvokeGetPolicyHostTransportNodeProfile)), new global::System.Management.Automation.CommandInfo[0]));
          // This is the collection path with no id segment; the other profile operations each add
          // one id segment.
-         registry.AddOperation(new global::EvteTo.Binding.OpenApi.Client.ApiOperation("ListPolicyHostTransportNodeProfiles", "PolicyHostTransportNodeProfileApi", "/infra/host-transport-node-profiles", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi), GetPolicyHostTransportNodeProfileApiAccessor, new String[]{
+         registry.AddOperation(new global::EvteTo.Sdk.Nsx.Policy.ApiOperation("ListPolicyHostTransportNodeProfiles", "PolicyHostTransportNodeProfileApi", "/infra/host-transport-node-profiles", "GET", typeof(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi), GetPolicyHostTransportNodeProfileApiAccessor, new String[]{
                      "System Administration",
                      "Configuration",
                      "Fabric",

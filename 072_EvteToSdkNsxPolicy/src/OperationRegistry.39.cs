@@ -25,19 +25,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // binding type comes from the Bindings namespace, while the cmdlet types come from the
             // Sdk namespace; these are different types and must not be swapped.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrPatchIpAddressBlock",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-blocks/{ip-block-id}",
-                method: "PATCH",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "CreateOrPatchIpAddressBlock",
+                "PolicyIpamApi",
+                "/infra/ip-blocks/{ip-block-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-CreateOrPatchIpAddressBlock",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeCreateOrPatchIpAddressBlock)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressBlock",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressBlock)
@@ -49,19 +49,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // filtering can select blocks and pools together or separately. Each tags array lists
             // five entries in a fixed order from broad to narrow.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrPatchIpAddressPool",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}",
-                method: "PATCH",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "CreateOrPatchIpAddressPool",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-CreateOrPatchIpAddressPool",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeCreateOrPatchIpAddressPool)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressPool",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressPool)
@@ -74,19 +74,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // to follow this registration rather than derive the name. The path nests
             // {ip-allocation-id} under {ip-pool-id}, so both identifiers are needed.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrPatchIpAddressPoolAllocation",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
-                method: "PATCH",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "CreateOrPatchIpAddressPoolAllocation",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-CreateOrPatchIpAddressPoolAllocation",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeCreateOrPatchIpAddressPoolAllocation)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressAllocation",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressAllocation)
@@ -97,19 +97,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // below {ip-pool-id}. Their body helper is Initialize-IpAddressPoolSubnet, shared by
             // the PATCH and PUT entries for this path at both scopes.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrPatchIpAddressPoolSubnet",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
-                method: "PATCH",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "CreateOrPatchIpAddressPoolSubnet",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-CreateOrPatchIpAddressPoolSubnet",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeCreateOrPatchIpAddressPoolSubnet)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressPoolSubnet",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressPoolSubnet)
@@ -121,19 +121,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // instead of "Patch"). Changing the path or helper of one without the other would make
             // the two verbs disagree about the resource they address.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrReplaceIpAddressBlock",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-blocks/{ip-block-id}",
-                method: "PUT",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "CreateOrReplaceIpAddressBlock",
+                "PolicyIpamApi",
+                "/infra/ip-blocks/{ip-block-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-CreateOrReplaceIpAddressBlock",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeCreateOrReplaceIpAddressBlock)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressBlock",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressBlock)
@@ -143,19 +143,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // This is the PUT twin of the global pool PATCH entry, with the same path, tags and
             // Initialize-IpAddressPool helper.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrReplaceIpAddressPool",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}",
-                method: "PUT",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "CreateOrReplaceIpAddressPool",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-CreateOrReplaceIpAddressPool",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeCreateOrReplaceIpAddressPool)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressPool",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressPool)
@@ -165,19 +165,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // This is the PUT twin of the allocation PATCH entry. It also uses
             // Initialize-IpAddressAllocation as its helper.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrReplaceIpAddressPoolAllocation",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
-                method: "PUT",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "CreateOrReplaceIpAddressPoolAllocation",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-CreateOrReplaceIpAddressPoolAllocation",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeCreateOrReplaceIpAddressPoolAllocation)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressAllocation",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressAllocation)
@@ -187,19 +187,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // This is the PUT twin of the pool subnet PATCH entry, with an identical path and
             // helper.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrReplaceIpAddressPoolSubnet",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
-                method: "PUT",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "CreateOrReplaceIpAddressPoolSubnet",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-CreateOrReplaceIpAddressPoolSubnet",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeCreateOrReplaceIpAddressPoolSubnet)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressPoolSubnet",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressPoolSubnet)
@@ -210,171 +210,171 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // null. Code reading the helpers can iterate without a null check. The same rule holds
             // for every DELETE and GET entry in this method.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteIpAddressBlock",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-blocks/{ip-block-id}",
-                method: "DELETE",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "DeleteIpAddressBlock",
+                "PolicyIpamApi",
+                "/infra/ip-blocks/{ip-block-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-DeleteIpAddressBlock",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeDeleteIpAddressBlock)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // Deleting a pool addresses /infra/ip-pools/{ip-pool-id}, the same path whose nested
             // allocations and subnets have their own delete entries below.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteIpAddressPool",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}",
-                method: "DELETE",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "DeleteIpAddressPool",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-DeleteIpAddressPool",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeDeleteIpAddressPool)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This deletes a single allocation, which needs both the pool id and the allocation
             // id. It has no helper, like the other DELETE entries.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteIpAddressPoolAllocation",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
-                method: "DELETE",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "DeleteIpAddressPoolAllocation",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-DeleteIpAddressPoolAllocation",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeDeleteIpAddressPoolAllocation)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This deletes a single pool subnet and needs both the pool id and the subnet id.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteIpAddressPoolSubnet",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
-                method: "DELETE",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "DeleteIpAddressPoolSubnet",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-DeleteIpAddressPoolSubnet",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeDeleteIpAddressPoolSubnet)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // The usage path adds a /usage segment after the block id. This makes it a separate
             // GET resource from ReadIpAddressBlock, which is registered on the bare block path.
             registry.AddOperation(new ApiOperation(
-                name: "GetIpAddressBlockUsage",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-blocks/{ip-block-id}/usage",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "GetIpAddressBlockUsage",
+                "PolicyIpamApi",
+                "/infra/ip-blocks/{ip-block-id}/usage",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-GetIpAddressBlockUsage",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeGetIpAddressBlockUsage)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // List entries drop the trailing id segment. Here /infra/ip-blocks takes no path
             // parameters at all.
             registry.AddOperation(new ApiOperation(
-                name: "ListIpAddressBlocks",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-blocks",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "ListIpAddressBlocks",
+                "PolicyIpamApi",
+                "/infra/ip-blocks",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-ListIpAddressBlocks",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeListIpAddressBlocks)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // Listing allocations still requires {ip-pool-id}, because allocations are only
             // addressed inside a pool.
             registry.AddOperation(new ApiOperation(
-                name: "ListIpAddressPoolAllocations",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}/ip-allocations",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "ListIpAddressPoolAllocations",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}/ip-allocations",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-ListIpAddressPoolAllocations",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeListIpAddressPoolAllocations)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // Listing subnets also requires {ip-pool-id}, for the same reason as allocations.
             registry.AddOperation(new ApiOperation(
-                name: "ListIpAddressPoolSubnets",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}/ip-subnets",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "ListIpAddressPoolSubnets",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}/ip-subnets",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-ListIpAddressPoolSubnets",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeListIpAddressPoolSubnets)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This lists pools at /infra/ip-pools without any path parameters.
             registry.AddOperation(new ApiOperation(
-                name: "ListIpAddressPools",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "ListIpAddressPools",
+                "PolicyIpamApi",
+                "/infra/ip-pools",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-ListIpAddressPools",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeListIpAddressPools)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // Manager IP pools are tagged "Manager IP Pools" directly under "IP Management",
             // without the "IP Address Pools" tag, so filters on that tag will not include them.
             // Only list and read operations are registered for them, and only at the global scope;
             // no org/project variant exists in this method.
             registry.AddOperation(new ApiOperation(
-                name: "ListManagerIpPools",
-                group: "PolicyIpamApi",
-                path: "/infra/manager-ip-pools",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "Manager IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "ListManagerIpPools",
+                "PolicyIpamApi",
+                "/infra/manager-ip-pools",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "Manager IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-ListManagerIpPools",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeListManagerIpPools)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // The org/project entries mirror the global ones. Each prefixes the path with
             // /orgs/{org-id}/projects/{project-id} and the name with
@@ -382,19 +382,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // its global counterpart. A change to a global entry normally needs the same change
             // here.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressBlock",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks/{ip-block-id}",
-                method: "PATCH",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressBlock",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks/{ip-block-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressBlock",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressBlock)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressBlock",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressBlock)
@@ -404,19 +404,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // This is the project-scoped pool PATCH, using the same Initialize-IpAddressPool
             // helper as the global entry.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPool",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}",
-                method: "PATCH",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPool",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPool",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPool)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressPool",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressPool)
@@ -426,19 +426,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // The project-scoped allocation PATCH needs four path parameters: org, project, pool
             // and allocation.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPoolAllocation",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
-                method: "PATCH",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPoolAllocation",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPoolAllocation",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPoolAllocation)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressAllocation",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressAllocation)
@@ -448,19 +448,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // The project-scoped subnet PATCH needs four path parameters: org, project, pool and
             // subnet.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPoolSubnet",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
-                method: "PATCH",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPoolSubnet",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPoolSubnet",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchIpAddressPoolSubnet)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressPoolSubnet",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressPoolSubnet)
@@ -470,19 +470,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // This is the project-scoped block PUT, the twin of the PATCH entry above with the
             // same path and helper.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressBlock",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks/{ip-block-id}",
-                method: "PUT",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressBlock",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks/{ip-block-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressBlock",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressBlock)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressBlock",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressBlock)
@@ -491,19 +491,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             ));
             // This is the project-scoped pool PUT, the twin of the project-scoped pool PATCH.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPool",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}",
-                method: "PUT",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPool",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPool",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPool)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressPool",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressPool)
@@ -513,19 +513,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // This is the project-scoped allocation PUT. Its helper is
             // Initialize-IpAddressAllocation, as in the global scope.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPoolAllocation",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
-                method: "PUT",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPoolAllocation",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPoolAllocation",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPoolAllocation)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressAllocation",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressAllocation)
@@ -534,19 +534,19 @@ namespace EvteTo.Sdk.Nsx.Policy {
             ));
             // This is the project-scoped subnet PUT, using Initialize-IpAddressPoolSubnet.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPoolSubnet",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
-                method: "PUT",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPoolSubnet",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPoolSubnet",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceIpAddressPoolSubnet)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[] {
+                new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo(
                         "Initialize-IpAddressPoolSubnet",
                         typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIpAddressPoolSubnet)
@@ -556,301 +556,301 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // The project-scoped deletes follow the global rule: no body and an empty helper
             // array.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressBlock",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks/{ip-block-id}",
-                method: "DELETE",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressBlock",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks/{ip-block-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressBlock",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIpAddressBlock)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This deletes a pool within a project and needs the org, project and pool
             // identifiers.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPool",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}",
-                method: "DELETE",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPool",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPool",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPool)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This deletes one allocation within a project's pool.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPoolAllocation",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
-                method: "DELETE",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPoolAllocation",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPoolAllocation",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPoolAllocation)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This deletes one subnet within a project's pool.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPoolSubnet",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
-                method: "DELETE",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPoolSubnet",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPoolSubnet",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIpAddressPoolSubnet)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This is the project-scoped counterpart of GetIpAddressBlockUsage. It keeps the
             // trailing /usage segment.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockUsage",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks/{ip-block-id}/usage",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockUsage",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks/{ip-block-id}/usage",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockUsage",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetIpAddressBlockUsage)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This lists blocks within a project. Only the org and project identifiers are needed.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraListIpAddressBlocks",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraListIpAddressBlocks",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraListIpAddressBlocks",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraListIpAddressBlocks)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This lists allocations of a project's pool and needs the org, project and pool
             // identifiers.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraListIpAddressPoolAllocations",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-allocations",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraListIpAddressPoolAllocations",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-allocations",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraListIpAddressPoolAllocations",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraListIpAddressPoolAllocations)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This lists subnets of a project's pool and needs the org, project and pool
             // identifiers.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraListIpAddressPoolSubnets",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-subnets",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraListIpAddressPoolSubnets",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-subnets",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraListIpAddressPoolSubnets",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraListIpAddressPoolSubnets)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This lists pools within a project.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraListIpAddressPools",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraListIpAddressPools",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraListIpAddressPools",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraListIpAddressPools)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // Reading a block shares its path with the PATCH, PUT and DELETE entries. It is told
             // apart only by the GET method and its name.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraReadIpAddressBlock",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks/{ip-block-id}",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraReadIpAddressBlock",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-blocks/{ip-block-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraReadIpAddressBlock",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraReadIpAddressBlock)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // Reading a pool shares its path with the pool PATCH, PUT and DELETE entries in the
             // project scope.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraReadIpAddressPool",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraReadIpAddressPool",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraReadIpAddressPool",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraReadIpAddressPool)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // Reading an allocation shares its path with the allocation write and delete entries.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraReadIpAddressPoolAllocation",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraReadIpAddressPoolAllocation",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraReadIpAddressPoolAllocation",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraReadIpAddressPoolAllocation)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // Reading a subnet shares its path with the subnet write and delete entries.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraReadIpAddressPoolSubnet",
-                group: "PolicyIpamApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "OrgsOrgIdProjectsProjectIdInfraReadIpAddressPoolSubnet",
+                "PolicyIpamApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-OrgsOrgIdProjectsProjectIdInfraReadIpAddressPoolSubnet",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeOrgsOrgIdProjectsProjectIdInfraReadIpAddressPoolSubnet)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This is the global read of a block, sharing /infra/ip-blocks/{ip-block-id} with the
             // block PATCH, PUT and DELETE.
             registry.AddOperation(new ApiOperation(
-                name: "ReadIpAddressBlock",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-blocks/{ip-block-id}",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "ReadIpAddressBlock",
+                "PolicyIpamApi",
+                "/infra/ip-blocks/{ip-block-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Blocks" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-ReadIpAddressBlock",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeReadIpAddressBlock)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This is the global read of a pool, sharing its path with the pool write and delete
             // entries.
             registry.AddOperation(new ApiOperation(
-                name: "ReadIpAddressPool",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "ReadIpAddressPool",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-ReadIpAddressPool",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeReadIpAddressPool)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This is the global read of a single allocation inside a pool.
             registry.AddOperation(new ApiOperation(
-                name: "ReadIpAddressPoolAllocation",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "ReadIpAddressPoolAllocation",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}/ip-allocations/{ip-allocation-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-ReadIpAddressPoolAllocation",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeReadIpAddressPoolAllocation)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // This is the global read of a single subnet inside a pool.
             registry.AddOperation(new ApiOperation(
-                name: "ReadIpAddressPoolSubnet",
-                group: "PolicyIpamApi",
-                path: "/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "ReadIpAddressPoolSubnet",
+                "PolicyIpamApi",
+                "/infra/ip-pools/{ip-pool-id}/ip-subnets/{ip-subnet-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "IP Address Pools", "IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-ReadIpAddressPoolSubnet",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeReadIpAddressPoolSubnet)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
             // The manager pool path uses its own {manager-ip-pool-id} parameter, not {ip-pool-id},
             // so it does not collide with the IP address pool entries. Like ListManagerIpPools, it
             // carries the shorter four-entry tag array.
             registry.AddOperation(new ApiOperation(
-                name: "ReadManagerIpPool",
-                group: "PolicyIpamApi",
-                path: "/infra/manager-ip-pools/{manager-ip-pool-id}",
-                method: "GET",
-                type: typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
-                accessor: GetPolicyIpamApiAccessor,
-                tags: new string[] { "Policy", "Networking", "IP Management", "Manager IP Pools" },
-                apiSpecs: new string[] { "nsx_policy_api.yaml" },
-                invokeMethod: new System.Management.Automation.CmdletInfo(
+                "ReadManagerIpPool",
+                "PolicyIpamApi",
+                "/infra/manager-ip-pools/{manager-ip-pool-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIpamApi),
+                GetPolicyIpamApiAccessor,
+                new string[] { "Policy", "Networking", "IP Management", "Manager IP Pools" },
+                new string[] { "nsx_policy_api.yaml" },
+                new System.Management.Automation.CmdletInfo(
                     "Invoke-ReadManagerIpPool",
                     typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyIpamApi.InvokeReadManagerIpPool)
                 ),
-                helpers: new System.Management.Automation.CommandInfo[0]
+                new System.Management.Automation.CommandInfo[0]
             ));
         }
 #pragma warning restore 0162

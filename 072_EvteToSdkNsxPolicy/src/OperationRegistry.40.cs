@@ -1,6 +1,5 @@
 using System;
 using EvteTo.Binding.OpenApi.Client;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
 
 namespace EvteTo.Sdk.Nsx.Policy
 {

@@ -31,13 +31,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // "Invoke-" plus the id, e.g. id CreateOrPatchTier0IPSecVpnLocalEndpoint gives
             // Invoke-CreateOrPatchTier0IPSecVpnLocalEndpoint.
             apiOperation = new ApiOperation(
-                id: "CreateOrPatchTier0IPSecVpnLocalEndpoint",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrPatchTier0IPSecVpnLocalEndpoint",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -45,11 +45,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Local Endpoints",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier0IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier0IPSecVpnLocalEndpoint)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier0IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier0IPSecVpnLocalEndpoint)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)),
                 });
@@ -61,13 +61,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // is the parent of the local-endpoint and session paths. Those two append
             // /local-endpoints/{local-endpoint-id} or /sessions/{session-id} to it.
             apiOperation = new ApiOperation(
-                id: "CreateOrPatchTier0IPSecVpnService",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrPatchTier0IPSecVpnService",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -75,11 +75,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Services",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier0IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier0IPSecVpnService)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier0IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier0IPSecVpnService)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)),
                 });
@@ -89,13 +89,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // The Initialize-IPSecVpnSession helper is shared by the PATCH and PUT session entries
             // on both tiers.
             apiOperation = new ApiOperation(
-                id: "CreateOrPatchTier0IPSecVpnSession",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrPatchTier0IPSecVpnSession",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -103,11 +103,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier0IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier0IPSecVpnSession)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier0IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier0IPSecVpnSession)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)),
                 });
@@ -117,13 +117,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // only in the "tier-1s" segment and the {tier-1-id} placeholder, and the same
             // Initialize-IPSecVpnLocalEndpoint type serves both tiers.
             apiOperation = new ApiOperation(
-                id: "CreateOrPatchTier1IPSecVpnLocalEndpoint",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrPatchTier1IPSecVpnLocalEndpoint",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -131,11 +131,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Local Endpoints",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier1IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier1IPSecVpnLocalEndpoint)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier1IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier1IPSecVpnLocalEndpoint)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)),
                 });
@@ -145,13 +145,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // placeholder name. Placeholder names are hyphenated, so whatever fills them must use
             // these exact spellings.
             apiOperation = new ApiOperation(
-                id: "CreateOrPatchTier1IPSecVpnService",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrPatchTier1IPSecVpnService",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -159,11 +159,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Services",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier1IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier1IPSecVpnService)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier1IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier1IPSecVpnService)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)),
                 });
@@ -172,13 +172,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // Tier-1 session PATCH. It has the same tags, files and helper as the tier-0 entry, so
             // only the id, path and command keep the two apart.
             apiOperation = new ApiOperation(
-                id: "CreateOrPatchTier1IPSecVpnSession",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                httpMethod: "PATCH",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrPatchTier1IPSecVpnSession",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -186,11 +186,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier1IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier1IPSecVpnSession)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrPatchTier1IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrPatchTier1IPSecVpnSession)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)),
                 });
@@ -200,13 +200,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // helper. Only httpMethod, the id and the command (CreateOrUpdate instead of
             // CreateOrPatch) tell the pair apart, so a path alone does not pick one.
             apiOperation = new ApiOperation(
-                id: "CreateOrUpdateTier0IPSecVpnLocalEndpoint",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrUpdateTier0IPSecVpnLocalEndpoint",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -214,11 +214,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Local Endpoints",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier0IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier0IPSecVpnLocalEndpoint)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier0IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier0IPSecVpnLocalEndpoint)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)),
                 });
@@ -227,13 +227,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // Service PUT shares its path with the service PATCH, DELETE and GET entries. Only the
             // method and id separate these four.
             apiOperation = new ApiOperation(
-                id: "CreateOrUpdateTier0IPSecVpnService",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrUpdateTier0IPSecVpnService",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -241,11 +241,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Services",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier0IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier0IPSecVpnService)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier0IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier0IPSecVpnService)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)),
                 });
@@ -254,13 +254,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // Session PUT. It uses the same Initialize-IPSecVpnSession helper as the session
             // PATCH, so both methods build their body with one model type.
             apiOperation = new ApiOperation(
-                id: "CreateOrUpdateTier0IPSecVpnSession",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrUpdateTier0IPSecVpnSession",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -268,11 +268,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier0IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier0IPSecVpnSession)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier0IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier0IPSecVpnSession)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)),
                 });
@@ -281,13 +281,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // Tier-1 local-endpoint PUT. Its tag list ends with "Local Endpoints", matching every
             // other local-endpoint entry on either tier.
             apiOperation = new ApiOperation(
-                id: "CreateOrUpdateTier1IPSecVpnLocalEndpoint",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrUpdateTier1IPSecVpnLocalEndpoint",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -295,11 +295,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Local Endpoints",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier1IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier1IPSecVpnLocalEndpoint)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier1IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier1IPSecVpnLocalEndpoint)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)),
                 });
@@ -308,13 +308,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // Tier-1 service PUT. Its tag list ends with "Services" rather than a child resource
             // name, like every other service entry.
             apiOperation = new ApiOperation(
-                id: "CreateOrUpdateTier1IPSecVpnService",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrUpdateTier1IPSecVpnService",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -322,11 +322,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Services",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier1IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier1IPSecVpnService)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier1IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier1IPSecVpnService)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)),
                 });
@@ -335,13 +335,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // This is the last entry with a body helper. Every registration after it passes an
             // empty helper array.
             apiOperation = new ApiOperation(
-                id: "CreateOrUpdateTier1IPSecVpnSession",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                httpMethod: "PUT",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "CreateOrUpdateTier1IPSecVpnSession",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -349,11 +349,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier1IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier1IPSecVpnSession)),
+                new System.Management.Automation.CmdletInfo("Invoke-CreateOrUpdateTier1IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeCreateOrUpdateTier1IPSecVpnSession)),
                 new System.Management.Automation.CommandInfo[] {
                     new System.Management.Automation.CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)),
                 });
@@ -362,13 +362,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // DELETE, GET and list entries build no request body, so they pass an empty
             // CommandInfo array. No entry in this method passes null there.
             apiOperation = new ApiOperation(
-                id: "DeleteTier0IPSecVpnLocalEndpoint",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "DeleteTier0IPSecVpnLocalEndpoint",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -376,24 +376,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Local Endpoints",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-DeleteTier0IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier0IPSecVpnLocalEndpoint)),
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteTier0IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier0IPSecVpnLocalEndpoint)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Service DELETE targets the parent path that the local-endpoint and session DELETE
             // entries extend.
             apiOperation = new ApiOperation(
-                id: "DeleteTier0IPSecVpnService",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "DeleteTier0IPSecVpnService",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -401,23 +401,23 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Services",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-DeleteTier0IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier0IPSecVpnService)),
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteTier0IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier0IPSecVpnService)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Session DELETE addresses a single session through {session-id} below its service.
             apiOperation = new ApiOperation(
-                id: "DeleteTier0IPSecVpnSession",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "DeleteTier0IPSecVpnSession",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -425,24 +425,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-DeleteTier0IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier0IPSecVpnSession)),
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteTier0IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier0IPSecVpnSession)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Tier-1 local-endpoint DELETE on the same path as the tier-1 local-endpoint PATCH,
             // PUT and GET.
             apiOperation = new ApiOperation(
-                id: "DeleteTier1IPSecVpnLocalEndpoint",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "DeleteTier1IPSecVpnLocalEndpoint",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -450,24 +450,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Local Endpoints",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-DeleteTier1IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier1IPSecVpnLocalEndpoint)),
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteTier1IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier1IPSecVpnLocalEndpoint)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Tier-1 service DELETE. The path ends at {service-id}, so it matches the tier-1
             // service PATCH, PUT and GET paths.
             apiOperation = new ApiOperation(
-                id: "DeleteTier1IPSecVpnService",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "DeleteTier1IPSecVpnService",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -475,24 +475,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Services",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-DeleteTier1IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier1IPSecVpnService)),
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteTier1IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier1IPSecVpnService)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Tier-1 session DELETE. This is the last entry to carry a single-resource write
             // method.
             apiOperation = new ApiOperation(
-                id: "DeleteTier1IPSecVpnSession",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                httpMethod: "DELETE",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "DeleteTier1IPSecVpnSession",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -500,24 +500,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-DeleteTier1IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier1IPSecVpnSession)),
+                new System.Management.Automation.CmdletInfo("Invoke-DeleteTier1IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeDeleteTier1IPSecVpnSession)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Single-item GETs follow. They use the same paths as the write entries for the same
             // resource, and take an empty helper array like DELETE.
             apiOperation = new ApiOperation(
-                id: "GetTier0IPSecVpnLocalEndpoint",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "GetTier0IPSecVpnLocalEndpoint",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -525,24 +525,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Local Endpoints",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-GetTier0IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeGetTier0IPSecVpnLocalEndpoint)),
+                new System.Management.Automation.CmdletInfo("Invoke-GetTier0IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeGetTier0IPSecVpnLocalEndpoint)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Peer config is registered only for GET. Its path appends /peer-config to a session
             // path, and it carries the "Sessions" tag like the session it sits under.
             apiOperation = new ApiOperation(
-                id: "GetTier0IPSecVpnPeerConfig",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/peer-config",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "GetTier0IPSecVpnPeerConfig",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/peer-config",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -550,23 +550,23 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-GetTier0IPSecVpnPeerConfig", typeof(api.PolicyIPSecVpnApi.InvokeGetTier0IPSecVpnPeerConfig)),
+                new System.Management.Automation.CmdletInfo("Invoke-GetTier0IPSecVpnPeerConfig", typeof(api.PolicyIPSecVpnApi.InvokeGetTier0IPSecVpnPeerConfig)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Tier-0 service GET on the bare service path, which takes no child id.
             apiOperation = new ApiOperation(
-                id: "GetTier0IPSecVpnService",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "GetTier0IPSecVpnService",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -574,23 +574,23 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Services",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-GetTier0IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeGetTier0IPSecVpnService)),
+                new System.Management.Automation.CmdletInfo("Invoke-GetTier0IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeGetTier0IPSecVpnService)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Plain session GET. The next entry uses this same path plus a query string.
             apiOperation = new ApiOperation(
-                id: "GetTier0IPSecVpnSession",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "GetTier0IPSecVpnSession",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -598,11 +598,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-GetTier0IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeGetTier0IPSecVpnSession)),
+                new System.Management.Automation.CmdletInfo("Invoke-GetTier0IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeGetTier0IPSecVpnSession)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
@@ -611,13 +611,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // the query and the command separate the two. Anything that compares paths with the
             // query removed would treat them as one route.
             apiOperation = new ApiOperation(
-                id: "GetTier0IPSecVpnSessionWithSensitiveData",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}?action=show_sensitive_data",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "GetTier0IPSecVpnSessionWithSensitiveData",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}?action=show_sensitive_data",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -625,24 +625,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-GetTier0IPSecVpnSessionWithSensitiveData", typeof(api.PolicyIPSecVpnApi.InvokeGetTier0IPSecVpnSessionWithSensitiveData)),
+                new System.Management.Automation.CmdletInfo("Invoke-GetTier0IPSecVpnSessionWithSensitiveData", typeof(api.PolicyIPSecVpnApi.InvokeGetTier0IPSecVpnSessionWithSensitiveData)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Tier-1 local-endpoint GET. It differs from the tier-0 entry only in the gateway
             // segment, the placeholder, the id and the command.
             apiOperation = new ApiOperation(
-                id: "GetTier1IPSecVpnLocalEndpoint",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "GetTier1IPSecVpnLocalEndpoint",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -650,23 +650,23 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Local Endpoints",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-GetTier1IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeGetTier1IPSecVpnLocalEndpoint)),
+                new System.Management.Automation.CmdletInfo("Invoke-GetTier1IPSecVpnLocalEndpoint", typeof(api.PolicyIPSecVpnApi.InvokeGetTier1IPSecVpnLocalEndpoint)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Tier-1 peer config. It is also GET only and tagged "Sessions".
             apiOperation = new ApiOperation(
-                id: "GetTier1IPSecVpnPeerConfig",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/peer-config",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "GetTier1IPSecVpnPeerConfig",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/peer-config",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -674,23 +674,23 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-GetTier1IPSecVpnPeerConfig", typeof(api.PolicyIPSecVpnApi.InvokeGetTier1IPSecVpnPeerConfig)),
+                new System.Management.Automation.CmdletInfo("Invoke-GetTier1IPSecVpnPeerConfig", typeof(api.PolicyIPSecVpnApi.InvokeGetTier1IPSecVpnPeerConfig)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Tier-1 service GET on the bare service path.
             apiOperation = new ApiOperation(
-                id: "GetTier1IPSecVpnService",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "GetTier1IPSecVpnService",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -698,24 +698,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Services",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-GetTier1IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeGetTier1IPSecVpnService)),
+                new System.Management.Automation.CmdletInfo("Invoke-GetTier1IPSecVpnService", typeof(api.PolicyIPSecVpnApi.InvokeGetTier1IPSecVpnService)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Plain tier-1 session GET. The next entry shares its path apart from the query
             // string.
             apiOperation = new ApiOperation(
-                id: "GetTier1IPSecVpnSession",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "GetTier1IPSecVpnSession",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -723,24 +723,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-GetTier1IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeGetTier1IPSecVpnSession)),
+                new System.Management.Automation.CmdletInfo("Invoke-GetTier1IPSecVpnSession", typeof(api.PolicyIPSecVpnApi.InvokeGetTier1IPSecVpnSession)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // The sensitive-data query sits in the path template, as in the tier-0 entry. Its path
             // with the query removed equals the plain tier-1 session GET path.
             apiOperation = new ApiOperation(
-                id: "GetTier1IPSecVpnSessionWithSensitiveData",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}?action=show_sensitive_data",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "GetTier1IPSecVpnSessionWithSensitiveData",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}?action=show_sensitive_data",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -748,11 +748,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-GetTier1IPSecVpnSessionWithSensitiveData", typeof(api.PolicyIPSecVpnApi.InvokeGetTier1IPSecVpnSessionWithSensitiveData)),
+                new System.Management.Automation.CmdletInfo("Invoke-GetTier1IPSecVpnSessionWithSensitiveData", typeof(api.PolicyIPSecVpnApi.InvokeGetTier1IPSecVpnSessionWithSensitiveData)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
@@ -760,13 +760,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // {tier-0-id}=t0, {locale-service-id}=default and {service-id}=vpn1 give
             // /infra/tier-0s/t0/locale-services/default/ipsec-vpn-services/vpn1/local-endpoints.
             apiOperation = new ApiOperation(
-                id: "ListTier0IPSecVpnLocalEndpoints",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "ListTier0IPSecVpnLocalEndpoints",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -774,11 +774,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Local Endpoints",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-ListTier0IPSecVpnLocalEndpoints", typeof(api.PolicyIPSecVpnApi.InvokeListTier0IPSecVpnLocalEndpoints)),
+                new System.Management.Automation.CmdletInfo("Invoke-ListTier0IPSecVpnLocalEndpoints", typeof(api.PolicyIPSecVpnApi.InvokeListTier0IPSecVpnLocalEndpoints)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
@@ -786,13 +786,13 @@ namespace EvteTo.Sdk.Nsx.Policy {
             // {service-id}. With {tier-0-id}=t0 and {locale-service-id}=default it is
             // /infra/tier-0s/t0/locale-services/default/ipsec-vpn-services.
             apiOperation = new ApiOperation(
-                id: "ListTier0IPSecVpnServices",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "ListTier0IPSecVpnServices",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -800,24 +800,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Services",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-ListTier0IPSecVpnServices", typeof(api.PolicyIPSecVpnApi.InvokeListTier0IPSecVpnServices)),
+                new System.Management.Automation.CmdletInfo("Invoke-ListTier0IPSecVpnServices", typeof(api.PolicyIPSecVpnApi.InvokeListTier0IPSecVpnServices)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // The session list shares its collection path with the session entries minus
             // {session-id}, and keeps the "Sessions" tag.
             apiOperation = new ApiOperation(
-                id: "ListTier0IPSecVpnSessions",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "ListTier0IPSecVpnSessions",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -825,24 +825,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-ListTier0IPSecVpnSessions", typeof(api.PolicyIPSecVpnApi.InvokeListTier0IPSecVpnSessions)),
+                new System.Management.Automation.CmdletInfo("Invoke-ListTier0IPSecVpnSessions", typeof(api.PolicyIPSecVpnApi.InvokeListTier0IPSecVpnSessions)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Tier-1 local-endpoint list. It needs {tier-1-id}, {locale-service-id} and
             // {service-id} but no endpoint id.
             apiOperation = new ApiOperation(
-                id: "ListTier1IPSecVpnLocalEndpoints",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "ListTier1IPSecVpnLocalEndpoints",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/local-endpoints",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -850,24 +850,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Local Endpoints",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-ListTier1IPSecVpnLocalEndpoints", typeof(api.PolicyIPSecVpnApi.InvokeListTier1IPSecVpnLocalEndpoints)),
+                new System.Management.Automation.CmdletInfo("Invoke-ListTier1IPSecVpnLocalEndpoints", typeof(api.PolicyIPSecVpnApi.InvokeListTier1IPSecVpnLocalEndpoints)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Tier-1 service list. Like the tier-0 list, it needs only the gateway and
             // locale-service ids.
             apiOperation = new ApiOperation(
-                id: "ListTier1IPSecVpnServices",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "ListTier1IPSecVpnServices",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -875,24 +875,24 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Services",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-ListTier1IPSecVpnServices", typeof(api.PolicyIPSecVpnApi.InvokeListTier1IPSecVpnServices)),
+                new System.Management.Automation.CmdletInfo("Invoke-ListTier1IPSecVpnServices", typeof(api.PolicyIPSecVpnApi.InvokeListTier1IPSecVpnServices)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
 
             // Tier-1 session list. This is the last of the thirty-four entries, and all of them
             // share the binding type and accessor factory.
             apiOperation = new ApiOperation(
-                id: "ListTier1IPSecVpnSessions",
-                packageName: "PolicyIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions",
-                httpMethod: "GET",
-                bindingType: typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
-                apiAccessorFactoryType: new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
-                tags: new string[] {
+                "ListTier1IPSecVpnSessions",
+                "PolicyIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/locale-services/{locale-service-id}/ipsec-vpn-services/{service-id}/sessions",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyIPSecVpnApi),
+                new Func<HttpClient, String, IApiAccessor>(this.GetPolicyIPSecVpnApiAccessor),
+                new string[] {
                     "Policy",
                     "Networking",
                     "Network Services",
@@ -900,11 +900,11 @@ namespace EvteTo.Sdk.Nsx.Policy {
                     "IPSEC",
                     "Sessions",
                 },
-                fileNames: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml",
                 },
-                command: new System.Management.Automation.CmdletInfo("Invoke-ListTier1IPSecVpnSessions", typeof(api.PolicyIPSecVpnApi.InvokeListTier1IPSecVpnSessions)),
+                new System.Management.Automation.CmdletInfo("Invoke-ListTier1IPSecVpnSessions", typeof(api.PolicyIPSecVpnApi.InvokeListTier1IPSecVpnSessions)),
                 new System.Management.Automation.CommandInfo[0]);
             registry.AddOperation(apiOperation);
         }

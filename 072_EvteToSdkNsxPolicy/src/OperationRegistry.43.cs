@@ -43,16 +43,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // body. apiType comes from the Bindings namespace, while the invoke cmdlet type comes
             // from the Sdk Api namespace, so the two typeof references must be updated separately.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrPatchL2Vpn",
-                apiName: "PolicyL2VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns/{l2vpn-id}",
-                method: "PATCH",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-CreateOrPatchL2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeCreateOrPatchL2Vpn)),
-                commandInfos:  new CommandInfo[] { new CmdletInfo("Initialize-L2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeL2Vpn)) }
+                "CreateOrPatchL2Vpn",
+                "PolicyL2VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns/{l2vpn-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrPatchL2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeCreateOrPatchL2Vpn)),
+                new CommandInfo[] { new CmdletInfo("Initialize-L2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeL2Vpn)) }
             ));
 
             #endregion            
@@ -62,16 +62,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PUT on the same resource as the PATCH entry above. It shares the same body-building
             // helper, Initialize-L2Vpn.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrReplaceL2Vpn",
-                apiName: "PolicyL2VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns/{l2vpn-id}",
-                method: "PUT",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-CreateOrReplaceL2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeCreateOrReplaceL2Vpn)),
-                commandInfos:  new CommandInfo[] { new CmdletInfo("Initialize-L2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeL2Vpn)) }
+                "CreateOrReplaceL2Vpn",
+                "PolicyL2VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns/{l2vpn-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrReplaceL2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeCreateOrReplaceL2Vpn)),
+                new CommandInfo[] { new CmdletInfo("Initialize-L2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeL2Vpn)) }
             ));
 
             #endregion            
@@ -81,16 +81,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Delete, list and read operations send no body, so their commandInfos array is empty
             // rather than null.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteL2Vpn",
-                apiName: "PolicyL2VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns/{l2vpn-id}",
-                method: "DELETE",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-DeleteL2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeDeleteL2Vpn)),
-                commandInfos:  new CommandInfo[] {  }
+                "DeleteL2Vpn",
+                "PolicyL2VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns/{l2vpn-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeleteL2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeDeleteL2Vpn)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -99,16 +99,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             
             // The list path is the item path with the trailing {l2vpn-id} segment removed.
             registry.AddOperation(new ApiOperation(
-                name: "ListL2Vpns",
-                apiName: "PolicyL2VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-ListL2Vpns", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeListL2Vpns)),
-                commandInfos:  new CommandInfo[] {  }
+                "ListL2Vpns",
+                "PolicyL2VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListL2Vpns", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeListL2Vpns)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -118,16 +118,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This GET shares its path with the PATCH, PUT and DELETE entries. The verb alone
             // selects the operation.
             registry.AddOperation(new ApiOperation(
-                name: "ReadL2Vpn",
-                apiName: "PolicyL2VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns/{l2vpn-id}",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-ReadL2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeReadL2Vpn)),
-                commandInfos:  new CommandInfo[] {  }
+                "ReadL2Vpn",
+                "PolicyL2VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns/{l2vpn-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ReadL2Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeReadL2Vpn)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -138,16 +138,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // therefore takes only the tier-0 and locale-service identifiers, unlike the per-VPN
             // entries in this group.
             registry.AddOperation(new ApiOperation(
-                name: "ReadL2VpnContext",
-                apiName: "PolicyL2VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-ReadL2VpnContext", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeReadL2VpnContext)),
-                commandInfos:  new CommandInfo[] {  }
+                "ReadL2VpnContext",
+                "PolicyL2VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ReadL2VpnContext", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeReadL2VpnContext)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -157,16 +157,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // The peer-config path appends a fixed segment after {l2vpn-id}, so it needs all three
             // identifiers.
             registry.AddOperation(new ApiOperation(
-                name: "ReadL2VpnPeerConfig",
-                apiName: "PolicyL2VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns/{l2vpn-id}/peer-config",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-ReadL2VpnPeerConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeReadL2VpnPeerConfig)),
-                commandInfos:  new CommandInfo[] {  }
+                "ReadL2VpnPeerConfig",
+                "PolicyL2VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l2vpn-context/l2vpns/{l2vpn-id}/peer-config",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL2VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL2VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "L2VPN", "Services" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ReadL2VpnPeerConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL2VpnApi.InvokeReadL2VpnPeerConfig)),
+                new CommandInfo[] {  }
             ));
 
             #endregion
@@ -207,16 +207,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // between, unlike the L2 item paths. PATCH and PUT both use Initialize-L3Vpn to build
             // the body.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrPatchL3Vpn",
-                apiName: "PolicyL3VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}",
-                method: "PATCH",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-CreateOrPatchL3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeCreateOrPatchL3Vpn)),
-                commandInfos:  new CommandInfo[] { new CmdletInfo("Initialize-L3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeL3Vpn)) }
+                "CreateOrPatchL3Vpn",
+                "PolicyL3VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrPatchL3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeCreateOrPatchL3Vpn)),
+                new CommandInfo[] { new CmdletInfo("Initialize-L3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeL3Vpn)) }
             ));
 
             #endregion            
@@ -226,16 +226,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PUT counterpart of the PATCH entry above. It uses the same path, tags and helper
             // command.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrReplaceL3Vpn",
-                apiName: "PolicyL3VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}",
-                method: "PUT",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-CreateOrReplaceL3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeCreateOrReplaceL3Vpn)),
-                commandInfos:  new CommandInfo[] { new CmdletInfo("Initialize-L3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeL3Vpn)) }
+                "CreateOrReplaceL3Vpn",
+                "PolicyL3VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrReplaceL3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeCreateOrReplaceL3Vpn)),
+                new CommandInfo[] { new CmdletInfo("Initialize-L3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeL3Vpn)) }
             ));
 
             #endregion            
@@ -244,16 +244,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             
             // Delete sends no body, so it has no helper command.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteL3Vpn",
-                apiName: "PolicyL3VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}",
-                method: "DELETE",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-DeleteL3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeDeleteL3Vpn)),
-                commandInfos:  new CommandInfo[] {  }
+                "DeleteL3Vpn",
+                "PolicyL3VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeleteL3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeDeleteL3Vpn)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -262,16 +262,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             
             // The list path ends at l3vpns and has no identifier.
             registry.AddOperation(new ApiOperation(
-                name: "ListL3Vpns",
-                apiName: "PolicyL3VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-ListL3Vpns", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeListL3Vpns)),
-                commandInfos:  new CommandInfo[] {  }
+                "ListL3Vpns",
+                "PolicyL3VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListL3Vpns", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeListL3Vpns)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -281,16 +281,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Plain read. The sensitive-data variant further down uses this same path plus a query
             // string.
             registry.AddOperation(new ApiOperation(
-                name: "ReadL3Vpn",
-                apiName: "PolicyL3VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-ReadL3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeReadL3Vpn)),
-                commandInfos:  new CommandInfo[] {  }
+                "ReadL3Vpn",
+                "PolicyL3VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ReadL3Vpn", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeReadL3Vpn)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -301,16 +301,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // This is the context object, not a session. Anything that groups or filters
             // operations by tag will place this entry differently from its siblings.
             registry.AddOperation(new ApiOperation(
-                name: "ReadL3VpnContext",
-                apiName: "PolicyL3VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpn-context",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services", "Tier-0 Gateways" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-ReadL3VpnContext", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeReadL3VpnContext)),
-                commandInfos:  new CommandInfo[] {  }
+                "ReadL3VpnContext",
+                "PolicyL3VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpn-context",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services", "Tier-0 Gateways" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ReadL3VpnContext", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeReadL3VpnContext)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -320,16 +320,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Peer config for one L3 VPN. It follows the same path rule as the L2 peer-config
             // entry.
             registry.AddOperation(new ApiOperation(
-                name: "ReadL3VpnPeerConfig",
-                apiName: "PolicyL3VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}/peer-config",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-ReadL3VpnPeerConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeReadL3VpnPeerConfig)),
-                commandInfos:  new CommandInfo[] {  }
+                "ReadL3VpnPeerConfig",
+                "PolicyL3VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}/peer-config",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ReadL3VpnPeerConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeReadL3VpnPeerConfig)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -341,16 +341,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // thing that tells the two apart. Keep it inside the resource string rather than
             // moving it into a parameter.
             registry.AddOperation(new ApiOperation(
-                name: "ReadL3VpnWithSensitiveData",
-                apiName: "PolicyL3VpnApi",
-                resource: "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}?action=show_sensitive_data",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
-                tags: new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-ReadL3VpnWithSensitiveData", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeReadL3VpnWithSensitiveData)),
-                commandInfos:  new CommandInfo[] {  }
+                "ReadL3VpnWithSensitiveData",
+                "PolicyL3VpnApi",
+                "/infra/tier-0s/{tier-0-id}/locale-services/{locale-service-id}/l3vpns/{l3vpn-id}?action=show_sensitive_data",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyL3VpnApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyL3VpnApiAccessor),
+                new string[] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions", "Tier-0 Gateways" },
+                new string[] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ReadL3VpnWithSensitiveData", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyL3VpnApi.InvokeReadL3VpnWithSensitiveData)),
+                new CommandInfo[] {  }
             ));
 
             #endregion
@@ -389,16 +389,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // The /infra label entries have no POST. Create goes through PUT, and that entry,
             // together with the PATCH entries, uses Initialize-PolicyLabel to build the body.
             registry.AddOperation(new ApiOperation(
-                name: "CreateOrReplacePolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/infra/labels/{label-id}",
-                method: "PUT",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-CreateOrReplacePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeCreateOrReplacePolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] { new CmdletInfo("Initialize-PolicyLabel", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyLabel)) }
+                "CreateOrReplacePolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/infra/labels/{label-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrReplacePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeCreateOrReplacePolicyLabelForInfra)),
+                new CommandInfo[] { new CmdletInfo("Initialize-PolicyLabel", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyLabel)) }
             ));
 
             #endregion            
@@ -407,16 +407,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             
             // Delete on the /infra label path takes no body helper.
             registry.AddOperation(new ApiOperation(
-                name: "DeletePolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/infra/labels/{label-id}",
-                method: "DELETE",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-DeletePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeDeletePolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] {  }
+                "DeletePolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/infra/labels/{label-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeletePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeDeletePolicyLabelForInfra)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -427,16 +427,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // The /infra and /orgs label entries list only nsx_policy_api.yaml. Keep these lists
             // in step with the spec files if a path moves between them.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraListPolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/global-infra/labels",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-GlobalInfraListPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeGlobalInfraListPolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] {  }
+                "GlobalInfraListPolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/global-infra/labels",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
+                new CmdletInfo("Invoke-GlobalInfraListPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeGlobalInfraListPolicyLabelForInfra)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -447,16 +447,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // files. The path is rooted at /global-infra rather than /infra, so the same label id
             // names a different object here.
             registry.AddOperation(new ApiOperation(
-                name: "GlobalInfraReadPolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/global-infra/labels/{label-id}",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-GlobalInfraReadPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeGlobalInfraReadPolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] {  }
+                "GlobalInfraReadPolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/global-infra/labels/{label-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml" },
+                new CmdletInfo("Invoke-GlobalInfraReadPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeGlobalInfraReadPolicyLabelForInfra)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -465,16 +465,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             
             // Lists labels under /infra. It has a single spec file, unlike the global-infra list.
             registry.AddOperation(new ApiOperation(
-                name: "ListPolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/infra/labels",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-ListPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeListPolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] {  }
+                "ListPolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/infra/labels",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeListPolicyLabelForInfra)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -485,16 +485,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // identifiers, so the invoke cmdlet needs both extra path values. The body helper is
             // still Initialize-PolicyLabel.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraCreateOrReplacePolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/orgs/{org-id}/projects/{project-id}/infra/labels/{label-id}",
-                method: "PUT",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrReplacePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplacePolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] { new CmdletInfo("Initialize-PolicyLabel", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyLabel)) }
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrReplacePolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/labels/{label-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrReplacePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplacePolicyLabelForInfra)),
+                new CommandInfo[] { new CmdletInfo("Initialize-PolicyLabel", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyLabel)) }
             ));
 
             #endregion            
@@ -503,16 +503,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             
             // Project-scoped delete. It takes no body helper.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraDeletePolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/orgs/{org-id}/projects/{project-id}/infra/labels/{label-id}",
-                method: "DELETE",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeletePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeletePolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] {  }
+                "OrgsOrgIdProjectsProjectIdInfraDeletePolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/labels/{label-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeletePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeletePolicyLabelForInfra)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -521,16 +521,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             
             // Project-scoped list. Its path has no {label-id}.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraListPolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/orgs/{org-id}/projects/{project-id}/infra/labels",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeOrgsOrgIdProjectsProjectIdInfraListPolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] {  }
+                "OrgsOrgIdProjectsProjectIdInfraListPolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/labels",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeOrgsOrgIdProjectsProjectIdInfraListPolicyLabelForInfra)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -539,16 +539,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             
             // Project-scoped read. It shares its path with the PUT, PATCH and DELETE entries.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/orgs/{org-id}/projects/{project-id}/infra/labels/{label-id}",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeOrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] {  }
+                "OrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/labels/{label-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeOrgsOrgIdProjectsProjectIdInfraReadPolicyLabelForInfra)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -557,16 +557,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             
             // Project-scoped PATCH. The body is built with the same helper as the PUT entry.
             registry.AddOperation(new ApiOperation(
-                name: "OrgsOrgIdProjectsProjectIdInfraUpdatePolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/orgs/{org-id}/projects/{project-id}/infra/labels/{label-id}",
-                method: "PATCH",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraUpdatePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeOrgsOrgIdProjectsProjectIdInfraUpdatePolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] { new CmdletInfo("Initialize-PolicyLabel", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyLabel)) }
+                "OrgsOrgIdProjectsProjectIdInfraUpdatePolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/labels/{label-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraUpdatePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeOrgsOrgIdProjectsProjectIdInfraUpdatePolicyLabelForInfra)),
+                new CommandInfo[] { new CmdletInfo("Initialize-PolicyLabel", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyLabel)) }
             ));
 
             #endregion            
@@ -575,16 +575,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             
             // Read on the /infra label path. It needs only {label-id}.
             registry.AddOperation(new ApiOperation(
-                name: "ReadPolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/infra/labels/{label-id}",
-                method: "GET",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-ReadPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeReadPolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] {  }
+                "ReadPolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/infra/labels/{label-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml" },
+                new CmdletInfo("Invoke-ReadPolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeReadPolicyLabelForInfra)),
+                new CommandInfo[] {  }
             ));
 
             #endregion            
@@ -593,16 +593,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             
             // PATCH on the /infra label path. It shares Initialize-PolicyLabel with the PUT entry.
             registry.AddOperation(new ApiOperation(
-                name: "UpdatePolicyLabelForInfra",
-                apiName: "PolicyLabelApi",
-                resource: "/infra/labels/{label-id}",
-                method: "PATCH",
-                apiType: typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
-                apiAccessorFunc: new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
-                tags: new string[] { "Policy", "Infra", "Labels" },
-                eventings: new string[] { "nsx_policy_api.yaml" },
-                apiInvocationCmdletInfo:  new CmdletInfo("Invoke-UpdatePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeUpdatePolicyLabelForInfra)),
-                commandInfos:  new CommandInfo[] { new CmdletInfo("Initialize-PolicyLabel", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyLabel)) }
+                "UpdatePolicyLabelForInfra",
+                "PolicyLabelApi",
+                "/infra/labels/{label-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyLabelApi),
+                new Func<HttpClient, string, IApiAccessor>(GetPolicyLabelApiAccessor),
+                new string[] { "Policy", "Infra", "Labels" },
+                new string[] { "nsx_policy_api.yaml" },
+                new CmdletInfo("Invoke-UpdatePolicyLabelForInfra", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyLabelApi.InvokeUpdatePolicyLabelForInfra)),
+                new CommandInfo[] { new CmdletInfo("Initialize-PolicyLabel", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializePolicyLabel)) }
             ));
 
             #endregion

@@ -14,7 +14,6 @@ namespace EvteTo.Sdk.Nsx.Policy
       /// Not touched by InitializePolicyLatencyApiOperations, whose parameter of the same name
       /// hides this field.
       /// </summary>
-      private List<ApiOperation> registry;
 
       /// <summary>
       /// Registers ten latency-profile operations on the registry passed in. Inside this method the

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Client;
 using Newtonsoft.Json.Linq;
-using Ins = EvteTo.Binding.OpenApi.Client.Inspection;
 
 namespace EvteTo.Sdk.Nsx.Policy {
    public partial class OperationRegistry : IOperationRegistry, IDisposable {

@@ -39,30 +39,30 @@ namespace EvteTo.Sdk.Nsx.Policy
             // "/group-monitoring-profile-binding-maps/", so that slash sits at the start of the
             // second piece. Delete entries pass an empty array of related cmdlets.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteGroupMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/domains/{domain-id}/groups/{group-id}" +
+                "DeleteGroupMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/domains/{domain-id}/groups/{group-id}" +
                     "/group-monitoring-profile-binding-maps/" +
                     "{group-monitoring-profile-binding-map-id}",
-                method: "DELETE",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "DELETE",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Security",
                     "Security Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteGroupMonitoringBinding",
+                new CmdletInfo("Invoke-DeleteGroupMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeDeleteGroupMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // The infra port path names its ids {infra-segment-id} and {infra-port-id}. The tier-1
@@ -70,16 +70,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // binding map is reached by two path shapes, each needing its own placeholder names.
             // Tags are the six-item set shared by all segment and port entries.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteInfraPortMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/segments/{infra-segment-id}/ports/" +
+                "DeleteInfraPortMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/ports/" +
                     "{infra-port-id}/port-monitoring-profile-binding-maps/" +
                     "{port-monitoring-profile-binding-map-id}",
-                method: "DELETE",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "DELETE",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -87,31 +87,31 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteInfraPortMonitoringBinding",
+                new CmdletInfo("Invoke-DeleteInfraPortMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeDeleteInfraPortMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // This segment-level binding lives under /infra/segments. It needs only
             // {infra-segment-id} and the map id, which is one value fewer than
             // DeleteInfraPortMonitoringBinding.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteInfraSegmentMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/segments/{infra-segment-id}/" +
+                "DeleteInfraSegmentMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/" +
                     "segment-monitoring-profile-binding-maps/" +
                     "{segment-monitoring-profile-binding-map-id}",
-                method: "DELETE",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "DELETE",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -119,15 +119,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteInfraSegmentMonitoringBinding",
+                new CmdletInfo("Invoke-DeleteInfraSegmentMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeDeleteInfraSegmentMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // The tier-1 port path takes four values in this order: tier-1 id, segment id, port
@@ -135,16 +135,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // it to the end of the first literal must also remove it from the second, or the
             // joined path gets a double slash.
             registry.AddOperation(new ApiOperation(
-                name: "DeletePortMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/tier-1s/{tier-1-id}/segments/{segment-id}" +
+                "DeletePortMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}" +
                     "/ports/{port-id}/port-monitoring-profile-binding-maps/" +
                     "{port-monitoring-profile-binding-map-id}",
-                method: "DELETE",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "DELETE",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -152,15 +152,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-DeletePortMonitoringBinding",
+                new CmdletInfo("Invoke-DeletePortMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeDeletePortMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // When joined, the path reads
@@ -168,17 +168,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // It ends at the segment, whereas DeletePortMonitoringBinding continues down to a
             // port.
             registry.AddOperation(new ApiOperation(
-                name: "DeleteSegmentMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath:
-                    "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
+                "DeleteSegmentMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
                     "segment-monitoring-profile-binding-maps/" +
                     "{segment-monitoring-profile-binding-map-id}",
-                method: "DELETE",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "DELETE",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -186,45 +185,45 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteSegmentMonitoringBinding",
+                new CmdletInfo("Invoke-DeleteSegmentMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeDeleteSegmentMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Same path as DeleteGroupMonitoringBinding. Here the three literals split with the
             // slash at the start of the second piece, while PatchGroupMonitoringBinding puts it at
             // the end of the first piece. Both join to the same text.
             registry.AddOperation(new ApiOperation(
-                name: "GetGroupMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/domains/{domain-id}/groups/{group-id}" +
+                "GetGroupMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/domains/{domain-id}/groups/{group-id}" +
                     "/group-monitoring-profile-binding-maps/" +
                     "{group-monitoring-profile-binding-map-id}",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Security",
                     "Security Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-GetGroupMonitoringBinding",
+                new CmdletInfo("Invoke-GetGroupMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeGetGroupMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Each mirror-stack-status entry is its scope's single-map path with
@@ -234,17 +233,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // six-item Networking and Segments set rather than the Security set. The array of
             // related cmdlets is empty, as for every GET.
             registry.AddOperation(new ApiOperation(
-                name: "GetGroupMonitoringBindingMirrorStackStatus",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/domains/{domain-id}/groups/{group-id}" +
+                "GetGroupMonitoringBindingMirrorStackStatus",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/domains/{domain-id}/groups/{group-id}" +
                     "/group-monitoring-profile-binding-maps/" +
                     "{group-monitoring-profile-binding-map-id}/mirror-stack-" +
                     "status",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -252,30 +251,30 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-GetGroupMonitoringBindingMirrorStackStatus",
+                new CmdletInfo("Invoke-GetGroupMonitoringBindingMirrorStackStatus",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeGetGroupMonitoringBindingMirrorStackStatus)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Read counterpart of DeleteInfraPortMonitoringBinding, with an identical joined path
             // and identical tags.
             registry.AddOperation(new ApiOperation(
-                name: "GetInfraPortMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/segments/{infra-segment-id}/ports/" +
+                "GetInfraPortMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/ports/" +
                     "{infra-port-id}/port-monitoring-profile-binding-maps/" +
                     "{port-monitoring-profile-binding-map-id}",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -283,32 +282,32 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-GetInfraPortMonitoringBinding",
+                new CmdletInfo("Invoke-GetInfraPortMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeGetInfraPortMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Takes the GetInfraPortMonitoringBinding path and appends "/mirror-stack-status". The
             // word is split as "mirror-stack-" + "status", so the two pieces must stay adjacent
             // with nothing between them.
             registry.AddOperation(new ApiOperation(
-                name: "GetInfraPortMonitoringBindingMirrorStackStatus",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/segments/{infra-segment-id}/ports/" +
+                "GetInfraPortMonitoringBindingMirrorStackStatus",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/ports/" +
                     "{infra-port-id}/port-monitoring-profile-binding-maps/" +
                     "{port-monitoring-profile-binding-map-id}/mirror-stack-" +
                     "status",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -316,30 +315,30 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-GetInfraPortMonitoringBindingMirrorStackStatus",
+                new CmdletInfo("Invoke-GetInfraPortMonitoringBindingMirrorStackStatus",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeGetInfraPortMonitoringBindingMirrorStackStatus)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Same joined path as DeleteInfraSegmentMonitoringBinding. It needs {infra-segment-id}
             // and {segment-monitoring-profile-binding-map-id}.
             registry.AddOperation(new ApiOperation(
-                name: "GetInfraSegmentMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/segments/{infra-segment-id}/" +
+                "GetInfraSegmentMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/" +
                     "segment-monitoring-profile-binding-maps/" +
                     "{segment-monitoring-profile-binding-map-id}",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -347,31 +346,31 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-GetInfraSegmentMonitoringBinding",
+                new CmdletInfo("Invoke-GetInfraSegmentMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeGetInfraSegmentMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Takes the GetInfraSegmentMonitoringBinding path and appends "/mirror-stack-status",
             // again split inside the word.
             registry.AddOperation(new ApiOperation(
-                name: "GetInfraSegmentMonitoringBindingMirrorStackStatus",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/segments/{infra-segment-id}/" +
+                "GetInfraSegmentMonitoringBindingMirrorStackStatus",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/" +
                     "segment-monitoring-profile-binding-maps/" +
                     "{segment-monitoring-profile-binding-map-id}/mirror-stack-" +
                     "status",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -379,32 +378,31 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-GetInfraSegmentMonitoringBindingMirrorStackStatus",
+                new CmdletInfo("Invoke-GetInfraSegmentMonitoringBindingMirrorStackStatus",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeGetInfraSegmentMonitoringBindingMirrorStackStatus)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Tier-1 port read, with the same four path values as DeletePortMonitoringBinding. The
             // path starts on its own line after "restPath:". The slash now ends the first literal
             // instead of opening the second, and the joined text is unchanged.
             registry.AddOperation(new ApiOperation(
-                name: "GetPortMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath:
-                    "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
+                "GetPortMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
                     "ports/{port-id}/port-monitoring-profile-binding-maps/" +
                     "{port-monitoring-profile-binding-map-id}",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -412,31 +410,31 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-GetPortMonitoringBinding",
+                new CmdletInfo("Invoke-GetPortMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeGetPortMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Takes the GetPortMonitoringBinding path and appends "/mirror-stack-status". When
             // joined, this path takes five literals to build, more than any other entry.
             registry.AddOperation(new ApiOperation(
-                name: "GetPortMonitoringBindingMirrorStackStatus",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/tier-1s/{tier-1-id}/segments/{segment-id}" +
+                "GetPortMonitoringBindingMirrorStackStatus",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}" +
                     "/ports/{port-id}/port-monitoring-profile-binding-maps/" +
                     "{port-monitoring-profile-binding-map-id}/mirror-stack-" +
                     "status",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -444,30 +442,29 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-GetPortMonitoringBindingMirrorStackStatus",
+                new CmdletInfo("Invoke-GetPortMonitoringBindingMirrorStackStatus",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeGetPortMonitoringBindingMirrorStackStatus)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Tier-1 segment read, with the same joined path as DeleteSegmentMonitoringBinding.
             registry.AddOperation(new ApiOperation(
-                name: "GetSegmentMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath:
-                    "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
+                "GetSegmentMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
                     "segment-monitoring-profile-binding-maps/" +
                     "{segment-monitoring-profile-binding-map-id}",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -475,15 +472,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-GetSegmentMonitoringBinding",
+                new CmdletInfo("Invoke-GetSegmentMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeGetSegmentMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // In this mirror-stack-status entry, the suffix is a single literal
@@ -491,18 +488,17 @@ namespace EvteTo.Sdk.Nsx.Policy
             // the five not split inside the word, and the joined path follows the same pattern as
             // the others.
             registry.AddOperation(new ApiOperation(
-                name: "GetSegmentMonitoringBindingMirrorStackStatus",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath:
-                    "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
+                "GetSegmentMonitoringBindingMirrorStackStatus",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
                     "segment-monitoring-profile-binding-maps/" +
                     "{segment-monitoring-profile-binding-map-id}/" +
                     "mirror-stack-status",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -510,15 +506,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-GetSegmentMonitoringBindingMirrorStackStatus",
+                new CmdletInfo("Invoke-GetSegmentMonitoringBindingMirrorStackStatus",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeGetSegmentMonitoringBindingMirrorStackStatus)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Each List path is its scope's single-map path with the trailing "/{...-map-id}"
@@ -527,43 +523,43 @@ namespace EvteTo.Sdk.Nsx.Policy
             // "group-monitoring-profile-binding-maps" with no trailing slash. It carries the group
             // Security tags.
             registry.AddOperation(new ApiOperation(
-                name: "ListGroupMonitoringBindings",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/domains/{domain-id}/groups/{group-id}" +
+                "ListGroupMonitoringBindings",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/domains/{domain-id}/groups/{group-id}" +
                     "/group-monitoring-profile-binding-maps",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Security",
                     "Security Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-ListGroupMonitoringBindings",
+                new CmdletInfo("Invoke-ListGroupMonitoringBindings",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeListGroupMonitoringBindings)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Infra port list. It needs {infra-segment-id} and {infra-port-id}, and its path ends
             // at "port-monitoring-profile-binding-maps".
             registry.AddOperation(new ApiOperation(
-                name: "ListInfraPortMonitoringBindings",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/segments/{infra-segment-id}/ports/" +
+                "ListInfraPortMonitoringBindings",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/ports/" +
                     "{infra-port-id}/port-monitoring-profile-binding-maps",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -571,29 +567,29 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-ListInfraPortMonitoringBindings",
+                new CmdletInfo("Invoke-ListInfraPortMonitoringBindings",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeListInfraPortMonitoringBindings)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Infra segment list. It needs only {infra-segment-id}, so it takes the fewest path
             // values of any entry here.
             registry.AddOperation(new ApiOperation(
-                name: "ListInfraSegmentMonitoringBindings",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/segments/{infra-segment-id}/" +
+                "ListInfraSegmentMonitoringBindings",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/" +
                     "segment-monitoring-profile-binding-maps",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -601,29 +597,28 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-ListInfraSegmentMonitoringBindings",
+                new CmdletInfo("Invoke-ListInfraSegmentMonitoringBindings",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeListInfraSegmentMonitoringBindings)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Tier-1 port list. It needs {tier-1-id}, {segment-id} and {port-id}, in that order.
             registry.AddOperation(new ApiOperation(
-                name: "ListPortMonitoringBindings",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath:
-                    "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/" +
+                "ListPortMonitoringBindings",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/ports/" +
                     "{port-id}/port-monitoring-profile-binding-maps",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -631,28 +626,28 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-ListPortMonitoringBindings",
+                new CmdletInfo("Invoke-ListPortMonitoringBindings",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeListPortMonitoringBindings)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Tier-1 segment list. It needs {tier-1-id} and {segment-id}.
             registry.AddOperation(new ApiOperation(
-                name: "ListSegmentMonitoringBindings",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
+                "ListSegmentMonitoringBindings",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
                     "segment-monitoring-profile-binding-maps",
-                method: "GET",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "GET",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -660,15 +655,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-ListSegmentMonitoringBindings",
+                new CmdletInfo("Invoke-ListSegmentMonitoringBindings",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeListSegmentMonitoringBindings)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                 }));
 
             // Only the Patch and Update entries name a related cmdlet. It is the Model
@@ -680,30 +675,30 @@ namespace EvteTo.Sdk.Nsx.Policy
             // path as DeleteGroupMonitoringBinding and GetGroupMonitoringBinding and is told apart
             // from them only by PATCH.
             registry.AddOperation(new ApiOperation(
-                name: "PatchGroupMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/domains/{domain-id}/groups/{group-id}/" +
+                "PatchGroupMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/domains/{domain-id}/groups/{group-id}/" +
                     "group-monitoring-profile-binding-maps/" +
                     "{group-monitoring-profile-binding-map-id}",
-                method: "PATCH",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "PATCH",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Security",
                     "Security Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-PatchGroupMonitoringBinding",
+                new CmdletInfo("Invoke-PatchGroupMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokePatchGroupMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-GroupMonitoringProfileBindingMap",
                                    typeof(Model
                                        .InitializeGroupMonitoringProfileBindingMap))
@@ -713,16 +708,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PatchPortMonitoringBinding, UpdateInfraPortMonitoringBinding and
             // UpdatePortMonitoringBinding.
             registry.AddOperation(new ApiOperation(
-                name: "PatchInfraPortMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/segments/{infra-segment-id}/ports/" +
+                "PatchInfraPortMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/ports/" +
                     "{infra-port-id}/port-monitoring-profile-binding-maps/" +
                     "{port-monitoring-profile-binding-map-id}",
-                method: "PATCH",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "PATCH",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -730,15 +725,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-PatchInfraPortMonitoringBinding",
+                new CmdletInfo("Invoke-PatchInfraPortMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokePatchInfraPortMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-PortMonitoringProfileBindingMap",
                                    typeof(Model
                                        .InitializePortMonitoringProfileBindingMap))
@@ -747,16 +742,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Infra segment PATCH. Its related cmdlet is the segment map one, which it shares with
             // PatchSegmentMonitoringBinding and both segment Update entries.
             registry.AddOperation(new ApiOperation(
-                name: "PatchInfraSegmentMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/segments/{infra-segment-id}/" +
+                "PatchInfraSegmentMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/" +
                     "segment-monitoring-profile-binding-maps/" +
                     "{segment-monitoring-profile-binding-map-id}",
-                method: "PATCH",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "PATCH",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -764,15 +759,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-PatchInfraSegmentMonitoringBinding",
+                new CmdletInfo("Invoke-PatchInfraSegmentMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokePatchInfraSegmentMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-SegmentMonitoringProfileBindingMap",
                                    typeof(Model
                                        .InitializeSegmentMonitoringProfileBindingMap))
@@ -782,16 +777,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // GetPortMonitoringBinding, and the same related cmdlet as
             // PatchInfraPortMonitoringBinding.
             registry.AddOperation(new ApiOperation(
-                name: "PatchPortMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/tier-1s/{tier-1-id}/segments/{segment-id}" +
+                "PatchPortMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}" +
                     "/ports/{port-id}/port-monitoring-profile-binding-maps/" +
                     "{port-monitoring-profile-binding-map-id}",
-                method: "PATCH",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "PATCH",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -799,15 +794,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-PatchPortMonitoringBinding",
+                new CmdletInfo("Invoke-PatchPortMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokePatchPortMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-PortMonitoringProfileBindingMap",
                                    typeof(Model
                                        .InitializePortMonitoringProfileBindingMap))
@@ -816,16 +811,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Tier-1 segment PATCH. It has the same path as DeleteSegmentMonitoringBinding and
             // GetSegmentMonitoringBinding, and uses the segment map cmdlet.
             registry.AddOperation(new ApiOperation(
-                name: "PatchSegmentMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
+                "PatchSegmentMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
                     "segment-monitoring-profile-binding-maps/" +
                     "{segment-monitoring-profile-binding-map-id}",
-                method: "PATCH",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "PATCH",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -833,15 +828,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-PatchSegmentMonitoringBinding",
+                new CmdletInfo("Invoke-PatchSegmentMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokePatchSegmentMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-SegmentMonitoringProfileBindingMap",
                                    typeof(Model
                                        .InitializeSegmentMonitoringProfileBindingMap))
@@ -852,30 +847,30 @@ namespace EvteTo.Sdk.Nsx.Policy
             // its path with the other group single-map entries and uses the same group map cmdlet
             // as PatchGroupMonitoringBinding. Its tags are the four-item Security set.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateGroupMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/domains/{domain-id}/groups/{group-id}/" +
+                "UpdateGroupMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/domains/{domain-id}/groups/{group-id}/" +
                     "group-monitoring-profile-binding-maps/" +
                     "{group-monitoring-profile-binding-map-id}",
-                method: "PUT",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "PUT",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Security",
                     "Security Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-UpdateGroupMonitoringBinding",
+                new CmdletInfo("Invoke-UpdateGroupMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeUpdateGroupMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-GroupMonitoringProfileBindingMap",
                                    typeof(Model
                                        .InitializeGroupMonitoringProfileBindingMap))
@@ -884,17 +879,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Infra port PUT. It shares its path with the infra port Delete, Get and Patch entries
             // and uses the port map cmdlet.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateInfraPortMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath:
-                    "/infra/segments/{infra-segment-id}/ports/" +
+                "UpdateInfraPortMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/ports/" +
                     "{infra-port-id}/port-monitoring-profile-binding-maps/" +
                     "{port-monitoring-profile-binding-map-id}",
-                method: "PUT",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "PUT",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -902,15 +896,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-UpdateInfraPortMonitoringBinding",
+                new CmdletInfo("Invoke-UpdateInfraPortMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeUpdateInfraPortMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-PortMonitoringProfileBindingMap",
                                    typeof(Model
                                        .InitializePortMonitoringProfileBindingMap))
@@ -919,17 +913,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Infra segment PUT. It shares its path with the infra segment Delete, Get and Patch
             // entries and uses the segment map cmdlet.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateInfraSegmentMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath:
-                    "/infra/segments/{infra-segment-id}/" +
+                "UpdateInfraSegmentMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/segments/{infra-segment-id}/" +
                     "segment-monitoring-profile-binding-maps/" +
                     "{segment-monitoring-profile-binding-map-id}",
-                method: "PUT",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "PUT",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -937,15 +930,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-UpdateInfraSegmentMonitoringBinding",
+                new CmdletInfo("Invoke-UpdateInfraSegmentMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeUpdateInfraSegmentMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-SegmentMonitoringProfileBindingMap",
                                    typeof(Model
                                        .InitializeSegmentMonitoringProfileBindingMap))
@@ -954,16 +947,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Tier-1 port PUT. It shares its path with the tier-1 port Delete, Get and Patch
             // entries and uses the port map cmdlet.
             registry.AddOperation(new ApiOperation(
-                name: "UpdatePortMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/tier-1s/{tier-1-id}/segments/{segment-id}" +
+                "UpdatePortMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}" +
                     "/ports/{port-id}/port-monitoring-profile-binding-maps/" +
                     "{port-monitoring-profile-binding-map-id}",
-                method: "PUT",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "PUT",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -971,15 +964,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-UpdatePortMonitoringBinding",
+                new CmdletInfo("Invoke-UpdatePortMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeUpdatePortMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-PortMonitoringProfileBindingMap",
                                    typeof(Model
                                        .InitializePortMonitoringProfileBindingMap))
@@ -988,16 +981,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Tier-1 segment PUT, the last entry in name order. It shares its path with the tier-1
             // segment Delete, Get and Patch entries and uses the segment map cmdlet.
             registry.AddOperation(new ApiOperation(
-                name: "UpdateSegmentMonitoringBinding",
-                bindingTag: "PolicyMonitoringProfileBindingApi",
-                restPath: "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
+                "UpdateSegmentMonitoringBinding",
+                "PolicyMonitoringProfileBindingApi",
+                "/infra/tier-1s/{tier-1-id}/segments/{segment-id}/" +
                     "segment-monitoring-profile-binding-maps/" +
                     "{segment-monitoring-profile-binding-map-id}",
-                method: "PUT",
-                bindingApi: typeof(VMBindingsNsxPolicy.Api
+                "PUT",
+                typeof(VMBindingsNsxPolicy.Api
                     .PolicyMonitoringProfileBindingApi),
-                accessorFactory: GetPolicyMonitoringProfileBindingApiAccessor,
-                tags: new string[] {
+                GetPolicyMonitoringProfileBindingApiAccessor,
+                new string[] {
                     "Policy",
                     "Networking",
                     "Connectivity",
@@ -1005,15 +998,15 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Segment Profiles",
                     "Monitoring Profile Binding"
                 },
-                specFormats: new string[] {
+                new string[] {
                     "nsx_policy_api.yaml",
                     "nsx_qualalia_policy_api.yaml"
                 },
-                cmdletInfo: new CmdletInfo("Invoke-UpdateSegmentMonitoringBinding",
+                new CmdletInfo("Invoke-UpdateSegmentMonitoringBinding",
                                            typeof(Api
                                                .PolicyMonitoringProfileBindingApi
                                                .InvokeUpdateSegmentMonitoringBinding)),
-                relatedLatestCmdletInfos: new CommandInfo[] {
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-SegmentMonitoringProfileBindingMap",
                                    typeof(Model
                                        .InitializeSegmentMonitoringProfileBindingMap))

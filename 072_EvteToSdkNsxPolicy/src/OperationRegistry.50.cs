@@ -15,7 +15,6 @@ namespace EvteTo.Sdk.Nsx.Policy
         /// hides this field. Code inside those methods that means this list has to write
         /// this.registry.
         /// </summary>
-        private List<ApiOperation> registry;
 
         #region PolicyMulticastApi
 

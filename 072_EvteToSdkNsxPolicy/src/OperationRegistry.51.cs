@@ -6,8 +6,7 @@ using System.Net.Http;
 using EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy {
-    public partial class OperationRegistry : System.IDisposable, EvteTo.Sdk.IOperationRegistry {
-        private List<ApiOperation> registry;
+    public partial class OperationRegistry : System.IDisposable, EvteTo.Sdk.Nsx.Policy.IOperationRegistry {
 
         /// <summary>
         /// The registry parameter shadows the field of the same name, so these operations are added
@@ -19,46 +18,46 @@ namespace EvteTo.Sdk.Nsx.Policy {
                         // template filled per call.
                         registry.AddOperation(
                             new ApiOperation(
-                            operationName: "GetNappRegistration",
-                            operationTag: "PolicyNappRegistrationApi",
-                            invokeMethod:  "/infra/sites/napp/registration/{cluster-id}",
-                            verb: "GET",
-                            apiAccessorType: typeof(LorvaRio.Nsx.Policy.Api.PolicyNappRegistrationApi),
-                            apiAccessorCreator: GetPolicyNappRegistrationApiAccessor,
-                            requestTags: new string[]{
+                            "GetNappRegistration",
+                            "PolicyNappRegistrationApi",
+                            "/infra/sites/napp/registration/{cluster-id}",
+                            "GET",
+                            typeof(LorvaRio.Nsx.Policy.Api.PolicyNappRegistrationApi),
+                            GetPolicyNappRegistrationApiAccessor,
+                            new string[]{
                                 "NSX Application Platform",
                                 "Registration",
                             },
-                            apiDocFiles: new string[]{
+                            new string[]{
                                 "nsx_policy_api.yaml",
                             },
-                            cmdletInfo : new CmdletInfo(
+                            new CmdletInfo(
                                 "Invoke-GetNappRegistration",
                                 typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyNappRegistrationApi.InvokeGetNappRegistration)),
-                            cmdlets : new CommandInfo[]{}
+                            new CommandInfo[]{}
                             )
                         );
                         // Unlike the get operation, this path has no placeholder, so it takes no
                         // cluster id.
                         registry.AddOperation(
                             new ApiOperation(
-                            operationName: "ListNappRegistrations",
-                            operationTag: "PolicyNappRegistrationApi",
-                            invokeMethod:  "/infra/sites/napp/registration",
-                            verb: "GET",
-                            apiAccessorType: typeof(LorvaRio.Nsx.Policy.Api.PolicyNappRegistrationApi),
-                            apiAccessorCreator: GetPolicyNappRegistrationApiAccessor,
-                            requestTags: new string[]{
+                            "ListNappRegistrations",
+                            "PolicyNappRegistrationApi",
+                            "/infra/sites/napp/registration",
+                            "GET",
+                            typeof(LorvaRio.Nsx.Policy.Api.PolicyNappRegistrationApi),
+                            GetPolicyNappRegistrationApiAccessor,
+                            new string[]{
                                 "NSX Application Platform",
                                 "Registration",
                             },
-                            apiDocFiles: new string[]{
+                            new string[]{
                                 "nsx_policy_api.yaml",
                             },
-                            cmdletInfo : new CmdletInfo(
+                            new CmdletInfo(
                                 "Invoke-ListNappRegistrations",
                                 typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyNappRegistrationApi.InvokeListNappRegistrations)),
-                            cmdlets : new CommandInfo[]{}
+                            new CommandInfo[]{}
                             )
                         );
         }

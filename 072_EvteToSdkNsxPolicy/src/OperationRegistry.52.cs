@@ -3,13 +3,10 @@ using Newtonsoft.Json;
 using System;
 using System.Net.Http;
 
-using A = EvteTo.VimAutomation.Sdk.Util10.Attributes;
 using I = System.IO;
-using IO = EvteTo.VimAutomation.Sdk.Util10.IO;
 using OpenApi = EvteTo.Binding.OpenApi;
 using PSAM = System.Management.Automation;
 using S = System;
-using VT = EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy
 {

@@ -4,8 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy
     using System;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Cmdlets;
     
     public partial class OperationRegistry : IDisposable, IOperationRegistry
     {

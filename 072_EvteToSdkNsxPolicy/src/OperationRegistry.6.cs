@@ -15,7 +15,6 @@ namespace EvteTo.Sdk.Nsx.Policy
       /// registry shadows this field, so their AddOperation calls go to the IOperationRegistry
       /// passed in, not to this list.
       /// </summary>
-      private List<ApiOperation> registry;
 
       /// <summary>
       /// Registers four MetricsAgent operations: two paths (the site-level one and its

@@ -13,7 +13,6 @@ namespace EvteTo.Sdk.Nsx.Policy
         /// The list field shares its name with the parameter of each Initialize method. Those
         /// methods add to the parameter and never touch this field.
         /// </summary>
-        private List<ApiOperation> registry;
 
         /// <summary>
         /// Inside this method "registry" is the parameter, which hides the field of the same name,

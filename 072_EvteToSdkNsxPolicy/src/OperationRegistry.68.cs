@@ -22,16 +22,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // listed way to build one. GET, DELETE and the list send no body, so they get an empty
             // array.
             registry.AddOperation(new ApiOperation(
-                operationName: "CreateOrUpdateTlsProfile",
-                apiAccessorName : "PolicyTlsActionProfileApi",
-                commandUri : "/infra/tls-inspection-action-profiles/{action-profile-id}",
-                operationVerb : "PUT",
-                apiAccessorType : typeof(PolicyTlsActionProfileApi),
-                apiAccessor : GetPolicyTlsActionProfileApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Profiles"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-CreateOrUpdateTlsProfile", typeof(Api.PolicyTlsActionProfileApi.InvokeCreateOrUpdateTlsProfile)),
-                optionalParameterSets : new CommandInfo[] {
+                "CreateOrUpdateTlsProfile",
+                "PolicyTlsActionProfileApi",
+                "/infra/tls-inspection-action-profiles/{action-profile-id}",
+                "PUT",
+                typeof(PolicyTlsActionProfileApi),
+                GetPolicyTlsActionProfileApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Profiles"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-CreateOrUpdateTlsProfile", typeof(Api.PolicyTlsActionProfileApi.InvokeCreateOrUpdateTlsProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-TlsProfile", typeof(InitializeTlsProfile))
 }                ));
 
@@ -39,63 +39,63 @@ namespace EvteTo.Sdk.Nsx.Policy
             // these entries apart, so if one template is edited, the other three must be edited
             // with it.
             registry.AddOperation(new ApiOperation(
-                operationName: "DeleteTlsProfile",
-                apiAccessorName : "PolicyTlsActionProfileApi",
-                commandUri : "/infra/tls-inspection-action-profiles/{action-profile-id}",
-                operationVerb : "DELETE",
-                apiAccessorType : typeof(PolicyTlsActionProfileApi),
-                apiAccessor : GetPolicyTlsActionProfileApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Profiles"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-DeleteTlsProfile", typeof(Api.PolicyTlsActionProfileApi.InvokeDeleteTlsProfile)),
-                optionalParameterSets : new CommandInfo[] {
+                "DeleteTlsProfile",
+                "PolicyTlsActionProfileApi",
+                "/infra/tls-inspection-action-profiles/{action-profile-id}",
+                "DELETE",
+                typeof(PolicyTlsActionProfileApi),
+                GetPolicyTlsActionProfileApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Profiles"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-DeleteTlsProfile", typeof(Api.PolicyTlsActionProfileApi.InvokeDeleteTlsProfile)),
+                new CommandInfo[] {
 }                ));
 
             // Even when a request has no body parameters, the optional parameter set is an empty
             // array rather than null. This keeps every entry the same shape for code that walks
             // the sets.
             registry.AddOperation(new ApiOperation(
-                operationName: "GetTlsProfile",
-                apiAccessorName : "PolicyTlsActionProfileApi",
-                commandUri : "/infra/tls-inspection-action-profiles/{action-profile-id}",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTlsActionProfileApi),
-                apiAccessor : GetPolicyTlsActionProfileApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Profiles"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-GetTlsProfile", typeof(Api.PolicyTlsActionProfileApi.InvokeGetTlsProfile)),
-                optionalParameterSets : new CommandInfo[] {
+                "GetTlsProfile",
+                "PolicyTlsActionProfileApi",
+                "/infra/tls-inspection-action-profiles/{action-profile-id}",
+                "GET",
+                typeof(PolicyTlsActionProfileApi),
+                GetPolicyTlsActionProfileApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Profiles"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetTlsProfile", typeof(Api.PolicyTlsActionProfileApi.InvokeGetTlsProfile)),
+                new CommandInfo[] {
 }                ));
 
             // This is the collection address, with no {action-profile-id} segment. Adding that
             // segment would turn it into a single-item read.
             registry.AddOperation(new ApiOperation(
-                operationName: "ListTlsProfiles",
-                apiAccessorName : "PolicyTlsActionProfileApi",
-                commandUri : "/infra/tls-inspection-action-profiles",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTlsActionProfileApi),
-                apiAccessor : GetPolicyTlsActionProfileApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Profiles"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-ListTlsProfiles", typeof(Api.PolicyTlsActionProfileApi.InvokeListTlsProfiles)),
-                optionalParameterSets : new CommandInfo[] {
+                "ListTlsProfiles",
+                "PolicyTlsActionProfileApi",
+                "/infra/tls-inspection-action-profiles",
+                "GET",
+                typeof(PolicyTlsActionProfileApi),
+                GetPolicyTlsActionProfileApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Profiles"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-ListTlsProfiles", typeof(Api.PolicyTlsActionProfileApi.InvokeListTlsProfiles)),
+                new CommandInfo[] {
 }                ));
 
             // PATCH reuses Initialize-TlsProfile, the same builder as PUT. A change to that
             // builder's output therefore affects both the full-replace and the partial-update
             // paths.
             registry.AddOperation(new ApiOperation(
-                operationName: "PatchTlsProfile",
-                apiAccessorName : "PolicyTlsActionProfileApi",
-                commandUri : "/infra/tls-inspection-action-profiles/{action-profile-id}",
-                operationVerb : "PATCH",
-                apiAccessorType : typeof(PolicyTlsActionProfileApi),
-                apiAccessor : GetPolicyTlsActionProfileApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Profiles"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-PatchTlsProfile", typeof(Api.PolicyTlsActionProfileApi.InvokePatchTlsProfile)),
-                optionalParameterSets : new CommandInfo[] {
+                "PatchTlsProfile",
+                "PolicyTlsActionProfileApi",
+                "/infra/tls-inspection-action-profiles/{action-profile-id}",
+                "PATCH",
+                typeof(PolicyTlsActionProfileApi),
+                GetPolicyTlsActionProfileApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Profiles"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-PatchTlsProfile", typeof(Api.PolicyTlsActionProfileApi.InvokePatchTlsProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-TlsProfile", typeof(InitializeTlsProfile))
 }                ));
         }
@@ -122,149 +122,149 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Initialize-TlsRule instead, so the two builders must not be swapped between the
             // policy and rule templates.
             registry.AddOperation(new ApiOperation(
-                operationName: "CreateOrReplaceTlsPolicy",
-                apiAccessorName : "PolicyTlsPolicyApi",
-                commandUri : "/infra/tls-inspection-policies/{policy-id}",
-                operationVerb : "PUT",
-                apiAccessorType : typeof(PolicyTlsPolicyApi),
-                apiAccessor : GetPolicyTlsPolicyApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-CreateOrReplaceTlsPolicy", typeof(Api.PolicyTlsPolicyApi.InvokeCreateOrReplaceTlsPolicy)),
-                optionalParameterSets : new CommandInfo[] {
+                "CreateOrReplaceTlsPolicy",
+                "PolicyTlsPolicyApi",
+                "/infra/tls-inspection-policies/{policy-id}",
+                "PUT",
+                typeof(PolicyTlsPolicyApi),
+                GetPolicyTlsPolicyApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-CreateOrReplaceTlsPolicy", typeof(Api.PolicyTlsPolicyApi.InvokeCreateOrReplaceTlsPolicy)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-TlsPolicy", typeof(InitializeTlsPolicy))
 }                ));
 
             // {rule-id} sits under {policy-id}/rules. The placeholder names in braces must match
             // the parameter names the invoke cmdlet expects.
             registry.AddOperation(new ApiOperation(
-                operationName: "CreateOrReplaceTlsRule",
-                apiAccessorName : "PolicyTlsPolicyApi",
-                commandUri : "/infra/tls-inspection-policies/{policy-id}/rules/{rule-id}",
-                operationVerb : "PUT",
-                apiAccessorType : typeof(PolicyTlsPolicyApi),
-                apiAccessor : GetPolicyTlsPolicyApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-CreateOrReplaceTlsRule", typeof(Api.PolicyTlsPolicyApi.InvokeCreateOrReplaceTlsRule)),
-                optionalParameterSets : new CommandInfo[] {
+                "CreateOrReplaceTlsRule",
+                "PolicyTlsPolicyApi",
+                "/infra/tls-inspection-policies/{policy-id}/rules/{rule-id}",
+                "PUT",
+                typeof(PolicyTlsPolicyApi),
+                GetPolicyTlsPolicyApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-CreateOrReplaceTlsRule", typeof(Api.PolicyTlsPolicyApi.InvokeCreateOrReplaceTlsRule)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-TlsRule", typeof(InitializeTlsRule))
 }                ));
 
             // Deleting a policy uses the policy-level template, not the rule-level one, so no rule
             // id is involved in this entry.
             registry.AddOperation(new ApiOperation(
-                operationName: "DeleteTlsPolicy",
-                apiAccessorName : "PolicyTlsPolicyApi",
-                commandUri : "/infra/tls-inspection-policies/{policy-id}",
-                operationVerb : "DELETE",
-                apiAccessorType : typeof(PolicyTlsPolicyApi),
-                apiAccessor : GetPolicyTlsPolicyApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-DeleteTlsPolicy", typeof(Api.PolicyTlsPolicyApi.InvokeDeleteTlsPolicy)),
-                optionalParameterSets : new CommandInfo[] {
+                "DeleteTlsPolicy",
+                "PolicyTlsPolicyApi",
+                "/infra/tls-inspection-policies/{policy-id}",
+                "DELETE",
+                typeof(PolicyTlsPolicyApi),
+                GetPolicyTlsPolicyApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-DeleteTlsPolicy", typeof(Api.PolicyTlsPolicyApi.InvokeDeleteTlsPolicy)),
+                new CommandInfo[] {
 }                ));
 
             registry.AddOperation(new ApiOperation(
-                operationName: "DeleteTlsRule",
-                apiAccessorName : "PolicyTlsPolicyApi",
-                commandUri : "/infra/tls-inspection-policies/{policy-id}/rules/{rule-id}",
-                operationVerb : "DELETE",
-                apiAccessorType : typeof(PolicyTlsPolicyApi),
-                apiAccessor : GetPolicyTlsPolicyApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-DeleteTlsRule", typeof(Api.PolicyTlsPolicyApi.InvokeDeleteTlsRule)),
-                optionalParameterSets : new CommandInfo[] {
+                "DeleteTlsRule",
+                "PolicyTlsPolicyApi",
+                "/infra/tls-inspection-policies/{policy-id}/rules/{rule-id}",
+                "DELETE",
+                typeof(PolicyTlsPolicyApi),
+                GetPolicyTlsPolicyApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-DeleteTlsRule", typeof(Api.PolicyTlsPolicyApi.InvokeDeleteTlsRule)),
+                new CommandInfo[] {
 }                ));
 
             // Listing policies uses the bare collection address, which has no placeholder.
             registry.AddOperation(new ApiOperation(
-                operationName: "ListTlsPolicies",
-                apiAccessorName : "PolicyTlsPolicyApi",
-                commandUri : "/infra/tls-inspection-policies",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTlsPolicyApi),
-                apiAccessor : GetPolicyTlsPolicyApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-ListTlsPolicies", typeof(Api.PolicyTlsPolicyApi.InvokeListTlsPolicies)),
-                optionalParameterSets : new CommandInfo[] {
+                "ListTlsPolicies",
+                "PolicyTlsPolicyApi",
+                "/infra/tls-inspection-policies",
+                "GET",
+                typeof(PolicyTlsPolicyApi),
+                GetPolicyTlsPolicyApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-ListTlsPolicies", typeof(Api.PolicyTlsPolicyApi.InvokeListTlsPolicies)),
+                new CommandInfo[] {
 }                ));
 
             // Listing rules is scoped to one policy through {policy-id}. There is no template here
             // for listing rules across all policies.
             registry.AddOperation(new ApiOperation(
-                operationName: "ListTlsRules",
-                apiAccessorName : "PolicyTlsPolicyApi",
-                commandUri : "/infra/tls-inspection-policies/{policy-id}/rules",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTlsPolicyApi),
-                apiAccessor : GetPolicyTlsPolicyApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-ListTlsRules", typeof(Api.PolicyTlsPolicyApi.InvokeListTlsRules)),
-                optionalParameterSets : new CommandInfo[] {
+                "ListTlsRules",
+                "PolicyTlsPolicyApi",
+                "/infra/tls-inspection-policies/{policy-id}/rules",
+                "GET",
+                typeof(PolicyTlsPolicyApi),
+                GetPolicyTlsPolicyApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-ListTlsRules", typeof(Api.PolicyTlsPolicyApi.InvokeListTlsRules)),
+                new CommandInfo[] {
 }                ));
 
             // PATCH for a policy shares its template with PUT, DELETE and ReadTlsPolicy. The verb
             // is the only difference between these entries.
             registry.AddOperation(new ApiOperation(
-                operationName: "PatchTlsPolicy",
-                apiAccessorName : "PolicyTlsPolicyApi",
-                commandUri : "/infra/tls-inspection-policies/{policy-id}",
-                operationVerb : "PATCH",
-                apiAccessorType : typeof(PolicyTlsPolicyApi),
-                apiAccessor : GetPolicyTlsPolicyApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-PatchTlsPolicy", typeof(Api.PolicyTlsPolicyApi.InvokePatchTlsPolicy)),
-                optionalParameterSets : new CommandInfo[] {
+                "PatchTlsPolicy",
+                "PolicyTlsPolicyApi",
+                "/infra/tls-inspection-policies/{policy-id}",
+                "PATCH",
+                typeof(PolicyTlsPolicyApi),
+                GetPolicyTlsPolicyApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-PatchTlsPolicy", typeof(Api.PolicyTlsPolicyApi.InvokePatchTlsPolicy)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-TlsPolicy", typeof(InitializeTlsPolicy))
 }                ));
 
             // PATCH for a rule reuses Initialize-TlsRule, the same builder as the rule PUT.
             registry.AddOperation(new ApiOperation(
-                operationName: "PatchTlsRule",
-                apiAccessorName : "PolicyTlsPolicyApi",
-                commandUri : "/infra/tls-inspection-policies/{policy-id}/rules/{rule-id}",
-                operationVerb : "PATCH",
-                apiAccessorType : typeof(PolicyTlsPolicyApi),
-                apiAccessor : GetPolicyTlsPolicyApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-PatchTlsRule", typeof(Api.PolicyTlsPolicyApi.InvokePatchTlsRule)),
-                optionalParameterSets : new CommandInfo[] {
+                "PatchTlsRule",
+                "PolicyTlsPolicyApi",
+                "/infra/tls-inspection-policies/{policy-id}/rules/{rule-id}",
+                "PATCH",
+                typeof(PolicyTlsPolicyApi),
+                GetPolicyTlsPolicyApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-PatchTlsRule", typeof(Api.PolicyTlsPolicyApi.InvokePatchTlsRule)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-TlsRule", typeof(InitializeTlsRule))
 }                ));
 
             // Read and PATCH for a policy have the same template and differ only by verb. Read
             // carries no builder because a GET sends no body.
             registry.AddOperation(new ApiOperation(
-                operationName: "ReadTlsPolicy",
-                apiAccessorName : "PolicyTlsPolicyApi",
-                commandUri : "/infra/tls-inspection-policies/{policy-id}",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTlsPolicyApi),
-                apiAccessor : GetPolicyTlsPolicyApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-ReadTlsPolicy", typeof(Api.PolicyTlsPolicyApi.InvokeReadTlsPolicy)),
-                optionalParameterSets : new CommandInfo[] {
+                "ReadTlsPolicy",
+                "PolicyTlsPolicyApi",
+                "/infra/tls-inspection-policies/{policy-id}",
+                "GET",
+                typeof(PolicyTlsPolicyApi),
+                GetPolicyTlsPolicyApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-ReadTlsPolicy", typeof(Api.PolicyTlsPolicyApi.InvokeReadTlsPolicy)),
+                new CommandInfo[] {
 }                ));
 
             registry.AddOperation(new ApiOperation(
-                operationName: "ReadTlsRule",
-                apiAccessorName : "PolicyTlsPolicyApi",
-                commandUri : "/infra/tls-inspection-policies/{policy-id}/rules/{rule-id}",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTlsPolicyApi),
-                apiAccessor : GetPolicyTlsPolicyApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-ReadTlsRule", typeof(Api.PolicyTlsPolicyApi.InvokeReadTlsRule)),
-                optionalParameterSets : new CommandInfo[] {
+                "ReadTlsRule",
+                "PolicyTlsPolicyApi",
+                "/infra/tls-inspection-policies/{policy-id}/rules/{rule-id}",
+                "GET",
+                typeof(PolicyTlsPolicyApi),
+                GetPolicyTlsPolicyApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls Rules"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-ReadTlsRule", typeof(Api.PolicyTlsPolicyApi.InvokeReadTlsRule)),
+                new CommandInfo[] {
 }                ));
         }
 
@@ -288,44 +288,44 @@ namespace EvteTo.Sdk.Nsx.Policy
             // A single FQDN entry needs both {tier-1-id} and {fqdn-id}. It is the item form of
             // ListTlsStateFqdns.
             registry.AddOperation(new ApiOperation(
-                operationName: "GetTlsStateFqdn",
-                apiAccessorName : "PolicyTlsStateApi",
-                commandUri : "/infra/tier-1s/{tier-1-id}/tls-inspection-state/fqdns/{fqdn-id}",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTlsStateApi),
-                apiAccessor : GetPolicyTlsStateApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls State"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-GetTlsStateFqdn", typeof(Api.PolicyTlsStateApi.InvokeGetTlsStateFqdn)),
-                optionalParameterSets : new CommandInfo[] {
+                "GetTlsStateFqdn",
+                "PolicyTlsStateApi",
+                "/infra/tier-1s/{tier-1-id}/tls-inspection-state/fqdns/{fqdn-id}",
+                "GET",
+                typeof(PolicyTlsStateApi),
+                GetPolicyTlsStateApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls State"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-GetTlsStateFqdn", typeof(Api.PolicyTlsStateApi.InvokeGetTlsStateFqdn)),
+                new CommandInfo[] {
 }                ));
 
             // This is the state root for one tier-1. The FQDN list and single-FQDN templates
             // extend this path.
             registry.AddOperation(new ApiOperation(
-                operationName: "ListTlsState",
-                apiAccessorName : "PolicyTlsStateApi",
-                commandUri : "/infra/tier-1s/{tier-1-id}/tls-inspection-state",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTlsStateApi),
-                apiAccessor : GetPolicyTlsStateApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls State"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-ListTlsState", typeof(Api.PolicyTlsStateApi.InvokeListTlsState)),
-                optionalParameterSets : new CommandInfo[] {
+                "ListTlsState",
+                "PolicyTlsStateApi",
+                "/infra/tier-1s/{tier-1-id}/tls-inspection-state",
+                "GET",
+                typeof(PolicyTlsStateApi),
+                GetPolicyTlsStateApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls State"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-ListTlsState", typeof(Api.PolicyTlsStateApi.InvokeListTlsState)),
+                new CommandInfo[] {
 }                ));
 
             registry.AddOperation(new ApiOperation(
-                operationName: "ListTlsStateFqdns",
-                apiAccessorName : "PolicyTlsStateApi",
-                commandUri : "/infra/tier-1s/{tier-1-id}/tls-inspection-state/fqdns",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTlsStateApi),
-                apiAccessor : GetPolicyTlsStateApiAccessor,
-                apiTags : new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls State"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-ListTlsStateFqdns", typeof(Api.PolicyTlsStateApi.InvokeListTlsStateFqdns)),
-                optionalParameterSets : new CommandInfo[] {
+                "ListTlsStateFqdns",
+                "PolicyTlsStateApi",
+                "/infra/tier-1s/{tier-1-id}/tls-inspection-state/fqdns",
+                "GET",
+                typeof(PolicyTlsStateApi),
+                GetPolicyTlsStateApiAccessor,
+                new string[] { "Policy", "Security", "North South Security", "Gateway Firewall", "Tls Inspection", "Tls State"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-ListTlsStateFqdns", typeof(Api.PolicyTlsStateApi.InvokeListTlsStateFqdns)),
+                new CommandInfo[] {
 }                ));
         }
 
@@ -349,106 +349,106 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PUT and PATCH take Initialize-PolicyTransportZone as their body builder. DELETE and
             // the reads take none.
             registry.AddOperation(new ApiOperation(
-                operationName: "CreateOrUpdateTransportZoneForEnforcementPoint",
-                apiAccessorName : "PolicyTransportZoneApi",
-                commandUri : "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones/{transport-zone-id}",
-                operationVerb : "PUT",
-                apiAccessorType : typeof(PolicyTransportZoneApi),
-                apiAccessor : GetPolicyTransportZoneApiAccessor,
-                apiTags : new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-CreateOrUpdateTransportZoneForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeCreateOrUpdateTransportZoneForEnforcementPoint)),
-                optionalParameterSets : new CommandInfo[] {
+                "CreateOrUpdateTransportZoneForEnforcementPoint",
+                "PolicyTransportZoneApi",
+                "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones/{transport-zone-id}",
+                "PUT",
+                typeof(PolicyTransportZoneApi),
+                GetPolicyTransportZoneApiAccessor,
+                new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-CreateOrUpdateTransportZoneForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeCreateOrUpdateTransportZoneForEnforcementPoint)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-PolicyTransportZone", typeof(InitializePolicyTransportZone))
 }                ));
 
             registry.AddOperation(new ApiOperation(
-                operationName: "DeleteTransportZoneForEnforcementPoint",
-                apiAccessorName : "PolicyTransportZoneApi",
-                commandUri : "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones/{transport-zone-id}",
-                operationVerb : "DELETE",
-                apiAccessorType : typeof(PolicyTransportZoneApi),
-                apiAccessor : GetPolicyTransportZoneApiAccessor,
-                apiTags : new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-DeleteTransportZoneForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeDeleteTransportZoneForEnforcementPoint)),
-                optionalParameterSets : new CommandInfo[] {
+                "DeleteTransportZoneForEnforcementPoint",
+                "PolicyTransportZoneApi",
+                "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones/{transport-zone-id}",
+                "DELETE",
+                typeof(PolicyTransportZoneApi),
+                GetPolicyTransportZoneApiAccessor,
+                new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-DeleteTransportZoneForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeDeleteTransportZoneForEnforcementPoint)),
+                new CommandInfo[] {
 }                ));
 
             // The two /global-infra entries list both nsx_policy_api.yaml and
             // nsx_global_policy_api.yaml. Every /infra entry lists only the first file, so
             // filtering by definition file finds these under either one.
             registry.AddOperation(new ApiOperation(
-                operationName: "GlobalInfraListTransportZonesForEnforcementPoint",
-                apiAccessorName : "PolicyTransportZoneApi",
-                commandUri : "/global-infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTransportZoneApi),
-                apiAccessor : GetPolicyTransportZoneApiAccessor,
-                apiTags : new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-GlobalInfraListTransportZonesForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeGlobalInfraListTransportZonesForEnforcementPoint)),
-                optionalParameterSets : new CommandInfo[] {
+                "GlobalInfraListTransportZonesForEnforcementPoint",
+                "PolicyTransportZoneApi",
+                "/global-infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones",
+                "GET",
+                typeof(PolicyTransportZoneApi),
+                GetPolicyTransportZoneApiAccessor,
+                new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+                new CmdletInfo("Invoke-GlobalInfraListTransportZonesForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeGlobalInfraListTransportZonesForEnforcementPoint)),
+                new CommandInfo[] {
 }                ));
 
             // This is the global-infra item read. It has the same placeholders as the /infra read,
             // but its root and definition list differ.
             registry.AddOperation(new ApiOperation(
-                operationName: "GlobalInfraReadTransportZoneForEnforcementPoint",
-                apiAccessorName : "PolicyTransportZoneApi",
-                commandUri : "/global-infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones/{transport-zone-id}",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTransportZoneApi),
-                apiAccessor : GetPolicyTransportZoneApiAccessor,
-                apiTags : new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-GlobalInfraReadTransportZoneForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeGlobalInfraReadTransportZoneForEnforcementPoint)),
-                optionalParameterSets : new CommandInfo[] {
+                "GlobalInfraReadTransportZoneForEnforcementPoint",
+                "PolicyTransportZoneApi",
+                "/global-infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones/{transport-zone-id}",
+                "GET",
+                typeof(PolicyTransportZoneApi),
+                GetPolicyTransportZoneApiAccessor,
+                new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
+                new string[] { "nsx_policy_api.yaml", "nsx_global_policy_api.yaml"},
+                new CmdletInfo("Invoke-GlobalInfraReadTransportZoneForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeGlobalInfraReadTransportZoneForEnforcementPoint)),
+                new CommandInfo[] {
 }                ));
 
             // This is the /infra collection form, with no {transport-zone-id}. It lists only
             // nsx_policy_api.yaml, unlike its /global-infra counterpart.
             registry.AddOperation(new ApiOperation(
-                operationName: "ListTransportZonesForEnforcementPoint",
-                apiAccessorName : "PolicyTransportZoneApi",
-                commandUri : "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTransportZoneApi),
-                apiAccessor : GetPolicyTransportZoneApiAccessor,
-                apiTags : new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-ListTransportZonesForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeListTransportZonesForEnforcementPoint)),
-                optionalParameterSets : new CommandInfo[] {
+                "ListTransportZonesForEnforcementPoint",
+                "PolicyTransportZoneApi",
+                "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones",
+                "GET",
+                typeof(PolicyTransportZoneApi),
+                GetPolicyTransportZoneApiAccessor,
+                new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-ListTransportZonesForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeListTransportZonesForEnforcementPoint)),
+                new CommandInfo[] {
 }                ));
 
             // PATCH shares the builder and template with the PUT entry and differs only by verb.
             registry.AddOperation(new ApiOperation(
-                operationName: "PatchTransportZoneForEnforcementPoint",
-                apiAccessorName : "PolicyTransportZoneApi",
-                commandUri : "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones/{transport-zone-id}",
-                operationVerb : "PATCH",
-                apiAccessorType : typeof(PolicyTransportZoneApi),
-                apiAccessor : GetPolicyTransportZoneApiAccessor,
-                apiTags : new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-PatchTransportZoneForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokePatchTransportZoneForEnforcementPoint)),
-                optionalParameterSets : new CommandInfo[] {
+                "PatchTransportZoneForEnforcementPoint",
+                "PolicyTransportZoneApi",
+                "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones/{transport-zone-id}",
+                "PATCH",
+                typeof(PolicyTransportZoneApi),
+                GetPolicyTransportZoneApiAccessor,
+                new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-PatchTransportZoneForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokePatchTransportZoneForEnforcementPoint)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-PolicyTransportZone", typeof(InitializePolicyTransportZone))
 }                ));
 
             // The /infra item read has no optional parameter set, just like the global-infra item
             // read.
             registry.AddOperation(new ApiOperation(
-                operationName: "ReadTransportZoneForEnforcementPoint",
-                apiAccessorName : "PolicyTransportZoneApi",
-                commandUri : "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones/{transport-zone-id}",
-                operationVerb : "GET",
-                apiAccessorType : typeof(PolicyTransportZoneApi),
-                apiAccessor : GetPolicyTransportZoneApiAccessor,
-                apiTags : new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
-                apiDefinitions : new string[] { "nsx_policy_api.yaml"},
-                cmdlet : new CmdletInfo("Invoke-ReadTransportZoneForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeReadTransportZoneForEnforcementPoint)),
-                optionalParameterSets : new CommandInfo[] {
+                "ReadTransportZoneForEnforcementPoint",
+                "PolicyTransportZoneApi",
+                "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/transport-zones/{transport-zone-id}",
+                "GET",
+                typeof(PolicyTransportZoneApi),
+                GetPolicyTransportZoneApiAccessor,
+                new string[] { "Policy", "Networking", "Connectivity", "Transport Zones"},
+                new string[] { "nsx_policy_api.yaml"},
+                new CmdletInfo("Invoke-ReadTransportZoneForEnforcementPoint", typeof(Api.PolicyTransportZoneApi.InvokeReadTransportZoneForEnforcementPoint)),
+                new CommandInfo[] {
 }                ));
         }
 

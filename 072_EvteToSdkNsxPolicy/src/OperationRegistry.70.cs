@@ -18,16 +18,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // follow this pattern.
       registry.AddOperation(
         new ApiOperation(
-          name: "DeleteVpcGatewayPolicy",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}",
-          method: "DELETE",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-DeleteVpcGatewayPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeDeleteVpcGatewayPolicy)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "DeleteVpcGatewayPolicy",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}",
+          "DELETE",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-DeleteVpcGatewayPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeDeleteVpcGatewayPolicy)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -35,31 +35,31 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // A rule cannot be addressed without its parent policy's id.
       registry.AddOperation(
         new ApiOperation(
-          name: "DeleteVpcGatewayRule",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}",
-          method: "DELETE",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-DeleteVpcGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeDeleteVpcGatewayRule)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "DeleteVpcGatewayRule",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}",
+          "DELETE",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-DeleteVpcGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeDeleteVpcGatewayRule)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGatewayPolicy",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGatewayPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeGetVpcGatewayPolicy)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGatewayPolicy",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGatewayPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeGetVpcGatewayPolicy)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -67,31 +67,31 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // object, so its dependent list is empty.
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGatewayPolicyStatistics",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/statistics",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGatewayPolicyStatistics", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeGetVpcGatewayPolicyStatistics)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGatewayPolicyStatistics",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/statistics",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGatewayPolicyStatistics", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeGetVpcGatewayPolicyStatistics)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGatewayRule",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeGetVpcGatewayRule)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGatewayRule",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeGetVpcGatewayRule)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -99,16 +99,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // then the statistics segment.
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGatewayRuleStatistics",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}/statistics",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGatewayRuleStatistics", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeGetVpcGatewayRuleStatistics)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGatewayRuleStatistics",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}/statistics",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGatewayRuleStatistics", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeGetVpcGatewayRuleStatistics)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -116,32 +116,32 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // the same base path.
       registry.AddOperation(
         new ApiOperation(
-          name: "ListVpcGatewayPolicies",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-ListVpcGatewayPolicies", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeListVpcGatewayPolicies)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "ListVpcGatewayPolicies",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-ListVpcGatewayPolicies", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeListVpcGatewayPolicies)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
       // Listing rules needs the parent policy id but no rule-id.
       registry.AddOperation(
         new ApiOperation(
-          name: "ListVpcGatewayRules",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-ListVpcGatewayRules", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeListVpcGatewayRules)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "ListVpcGatewayRules",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-ListVpcGatewayRules", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeListVpcGatewayRules)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -150,16 +150,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // constructs it.
       registry.AddOperation(
         new ApiOperation(
-          name: "PatchVpcGatewayPolicy",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}",
-          method: "PATCH",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-PatchVpcGatewayPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokePatchVpcGatewayPolicy)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[]{
+          "PatchVpcGatewayPolicy",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}",
+          "PATCH",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-PatchVpcGatewayPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokePatchVpcGatewayPolicy)),
+          new System.Management.Automation.CommandInfo[]{
             new System.Management.Automation.CmdletInfo("Initialize-GatewayPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeGatewayPolicy)),
           }
         )
@@ -169,16 +169,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // Initialize-GatewayPolicy instead.
       registry.AddOperation(
         new ApiOperation(
-          name: "PatchVpcGatewayRule",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}",
-          method: "PATCH",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-PatchVpcGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokePatchVpcGatewayRule)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[]{
+          "PatchVpcGatewayRule",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}",
+          "PATCH",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-PatchVpcGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokePatchVpcGatewayRule)),
+          new System.Management.Automation.CommandInfo[]{
             new System.Management.Automation.CmdletInfo("Initialize-Rule", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeRule)),
           }
         )
@@ -192,16 +192,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // request carries a policy body built by that cmdlet.
       registry.AddOperation(
         new ApiOperation(
-          name: "ReviseVpcGatewayPolicies",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}?action=revise",
-          method: "POST",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-ReviseVpcGatewayPolicies", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeReviseVpcGatewayPolicies)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[]{
+          "ReviseVpcGatewayPolicies",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}?action=revise",
+          "POST",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-ReviseVpcGatewayPolicies", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeReviseVpcGatewayPolicies)),
+          new System.Management.Automation.CommandInfo[]{
             new System.Management.Automation.CmdletInfo("Initialize-GatewayPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeGatewayPolicy)),
           }
         )
@@ -214,16 +214,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // the wrong shape.
       registry.AddOperation(
         new ApiOperation(
-          name: "ReviseVpcGatewayRule",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}?action=revise",
-          method: "POST",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-ReviseVpcGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeReviseVpcGatewayRule)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[]{
+          "ReviseVpcGatewayRule",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}?action=revise",
+          "POST",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-ReviseVpcGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeReviseVpcGatewayRule)),
+          new System.Management.Automation.CommandInfo[]{
             new System.Management.Automation.CmdletInfo("Initialize-Rule", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeRule)),
           }
         )
@@ -233,16 +233,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // Changing the method here would make this entry duplicate the patch entry's route.
       registry.AddOperation(
         new ApiOperation(
-          name: "UpdateVpcGatewayPolicy",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}",
-          method: "PUT",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-UpdateVpcGatewayPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeUpdateVpcGatewayPolicy)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[]{
+          "UpdateVpcGatewayPolicy",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}",
+          "PUT",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-UpdateVpcGatewayPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeUpdateVpcGatewayPolicy)),
+          new System.Management.Automation.CommandInfo[]{
             new System.Management.Automation.CmdletInfo("Initialize-GatewayPolicy", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeGatewayPolicy)),
           }
         )
@@ -252,16 +252,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // sent with PUT, and built with Initialize-Rule.
       registry.AddOperation(
         new ApiOperation(
-          name: "UpdateVpcGatewayRule",
-          apiName: "PolicyVpcGatewayPolicyApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}",
-          method: "PUT",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
-          apiAccessorCreator: GetPolicyVpcGatewayPolicyApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-UpdateVpcGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeUpdateVpcGatewayRule)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[]{
+          "UpdateVpcGatewayRule",
+          "PolicyVpcGatewayPolicyApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}",
+          "PUT",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi),
+          GetPolicyVpcGatewayPolicyApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "N-S Firewall"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-UpdateVpcGatewayRule", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi.InvokeUpdateVpcGatewayRule)),
+          new System.Management.Automation.CommandInfo[]{
             new System.Management.Automation.CmdletInfo("Initialize-Rule", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeRule)),
           }
         )
@@ -286,31 +286,31 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // Deleting a group needs no body, so it declares no dependent cmdlets.
       registry.AddOperation(
         new ApiOperation(
-          name: "DeleteVpcGroup",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}",
-          method: "DELETE",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-DeleteVpcGroup", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeDeleteVpcGroup)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "DeleteVpcGroup",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}",
+          "DELETE",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-DeleteVpcGroup", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeDeleteVpcGroup)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGroup",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroup", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroup)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGroup",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroup", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroup)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -319,80 +319,80 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // lists.
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGroupIPMembers",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}/members/ip-addresses",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupIPMembers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupIPMembers)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGroupIPMembers",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}/members/ip-addresses",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupIPMembers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupIPMembers)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
       // This member query returns subnet members, under the "members/subnets" segment.
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGroupSubnetMembers",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}/members/subnets",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupSubnetMembers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupSubnetMembers)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGroupSubnetMembers",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}/members/subnets",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupSubnetMembers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupSubnetMembers)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
       // This member query returns subnet ports, under "members/subnet-ports".
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGroupSubnetPortMembers",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}/members/subnet-ports",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupSubnetPortMembers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupSubnetPortMembers)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGroupSubnetPortMembers",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}/members/subnet-ports",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupSubnetPortMembers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupSubnetPortMembers)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
       // This member query returns virtual network interfaces, under "members/vifs".
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGroupVIFMembers",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}/members/vifs",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupVIFMembers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupVIFMembers)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGroupVIFMembers",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}/members/vifs",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupVIFMembers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupVIFMembers)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
       // This member query returns virtual machines, under "members/virtual-machines".
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGroupVMMembers",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}/members/virtual-machines",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupVMMembers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupVMMembers)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGroupVMMembers",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}/members/virtual-machines",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupVMMembers", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupVMMembers)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -402,16 +402,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // returns both directions of the membership query.
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGroupsForIPAddress",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/ip-address-group-associations",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupsForIPAddress", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupsForIPAddress)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGroupsForIPAddress",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/ip-address-group-associations",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupsForIPAddress", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupsForIPAddress)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -419,16 +419,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // VPC with no group-id in the path.
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGroupsForObject",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/group-associations",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupsForObject", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupsForObject)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGroupsForObject",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/group-associations",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupsForObject", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupsForObject)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -437,16 +437,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // short "vifs".
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGroupsForVIF",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/virtual-network-interface-group-associations",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupsForVIF", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupsForVIF)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGroupsForVIF",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/virtual-network-interface-group-associations",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupsForVIF", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupsForVIF)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -454,16 +454,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // "virtual-machine-group-associations", and it has no group-id.
       registry.AddOperation(
         new ApiOperation(
-          name: "GetVpcGroupsForVM",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/virtual-machine-group-associations",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupsForVM", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupsForVM)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "GetVpcGroupsForVM",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/virtual-machine-group-associations",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups", "Group Members"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-GetVpcGroupsForVM", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeGetVpcGroupsForVM)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -471,16 +471,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // Members".
       registry.AddOperation(
         new ApiOperation(
-          name: "ListVpcGroups",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups",
-          method: "GET",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-ListVpcGroups", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeListVpcGroups)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[0]
+          "ListVpcGroups",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups",
+          "GET",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-ListVpcGroups", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeListVpcGroups)),
+          new System.Management.Automation.CommandInfo[0]
         )
       );
 
@@ -488,16 +488,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // path, and the method alone tells them apart.
       registry.AddOperation(
         new ApiOperation(
-          name: "PatchVpcGroup",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}",
-          method: "PATCH",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-PatchVpcGroup", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokePatchVpcGroup)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[]{
+          "PatchVpcGroup",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}",
+          "PATCH",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-PatchVpcGroup", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokePatchVpcGroup)),
+          new System.Management.Automation.CommandInfo[]{
             new System.Management.Automation.CmdletInfo("Initialize-Group", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeGroup)),
           }
         )
@@ -507,16 +507,16 @@ namespace EvteTo.Sdk.Nsx.Policy {
       // Initialize-Group builder.
       registry.AddOperation(
         new ApiOperation(
-          name: "UpdateVpcGroup",
-          apiName: "PolicyVpcGroupApi",
-          path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}",
-          method: "PUT",
-          bindingClass: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
-          apiAccessorCreator: GetPolicyVpcGroupApiAccessor,
-          tags: new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups"},
-          schemas: new[]{"nsx_policy_api.yaml"},
-          cmdletInfo: new System.Management.Automation.CmdletInfo("Invoke-UpdateVpcGroup", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeUpdateVpcGroup)),
-          dependentCmdlets: new System.Management.Automation.CommandInfo[]{
+          "UpdateVpcGroup",
+          "PolicyVpcGroupApi",
+          "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/groups/{group-id}",
+          "PUT",
+          typeof(LorvaRio.Nsx.Policy.Api.PolicyVpcGroupApi),
+          GetPolicyVpcGroupApiAccessor,
+          new[]{"Policy", "Multi Tenancy", "NSX VPC", "Security", "Groups"},
+          new[]{"nsx_policy_api.yaml"},
+          new System.Management.Automation.CmdletInfo("Invoke-UpdateVpcGroup", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGroupApi.InvokeUpdateVpcGroup)),
+          new System.Management.Automation.CommandInfo[]{
             new System.Management.Automation.CmdletInfo("Initialize-Group", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeGroup)),
           }
         )

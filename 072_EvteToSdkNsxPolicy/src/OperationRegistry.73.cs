@@ -22,13 +22,13 @@ namespace EvteTo.Sdk.Nsx.Policy
             // the cmdlet type rather than the client class of the same short name given as
             // apiType.
             registry.AddOperation(new ApiOperation(
-                productName: "GetSubnetStatistics",
-                apiName: "PolicyVpcSubnetStatisticsApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/statistics",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcSubnetStatisticsApi),
-                apiAccessorCreator: GetPolicyVpcSubnetStatisticsApiAccessor,
-                operationTags: new string[]
+                "GetSubnetStatistics",
+                "PolicyVpcSubnetStatisticsApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/statistics",
+                "GET",
+                typeof(PolicyVpcSubnetStatisticsApi),
+                GetPolicyVpcSubnetStatisticsApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
@@ -37,27 +37,27 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Subnet",
                     "Statistics"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-GetSubnetStatistics",
                     typeof(Api.PolicyVpcSubnetStatisticsApi.InvokeGetSubnetStatistics)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
             // All seven subnet entries begin with the same five tags and end with "Statistics", so
             // a filter on "Subnet" or "Statistics" matches every one. The DHCP entries add "DHCP"
             // just before "Statistics".
             registry.AddOperation(new ApiOperation(
-                productName: "GetVpcSubnetDhcpServerStats",
-                apiName: "PolicyVpcSubnetStatisticsApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/dhcp-server-config/stats",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcSubnetStatisticsApi),
-                apiAccessorCreator: GetPolicyVpcSubnetStatisticsApiAccessor,
-                operationTags: new string[]
+                "GetVpcSubnetDhcpServerStats",
+                "PolicyVpcSubnetStatisticsApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/dhcp-server-config/stats",
+                "GET",
+                typeof(PolicyVpcSubnetStatisticsApi),
+                GetPolicyVpcSubnetStatisticsApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
@@ -67,26 +67,26 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "DHCP",
                     "Statistics"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-GetVpcSubnetDhcpServerStats",
                     typeof(Api.PolicyVpcSubnetStatisticsApi.InvokeGetVpcSubnetDhcpServerStats)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
             // Shares its route up to dhcp-server-config with the entry above; only the final
             // segment, status versus stats, tells the two apart.
             registry.AddOperation(new ApiOperation(
-                productName: "GetVpcSubnetDhcpServerStatus",
-                apiName: "PolicyVpcSubnetStatisticsApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/dhcp-server-config/status",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcSubnetStatisticsApi),
-                apiAccessorCreator: GetPolicyVpcSubnetStatisticsApiAccessor,
-                operationTags: new string[]
+                "GetVpcSubnetDhcpServerStatus",
+                "PolicyVpcSubnetStatisticsApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/dhcp-server-config/status",
+                "GET",
+                typeof(PolicyVpcSubnetStatisticsApi),
+                GetPolicyVpcSubnetStatisticsApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
@@ -96,26 +96,26 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "DHCP",
                     "Statistics"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-GetVpcSubnetDhcpServerStatus",
                     typeof(Api.PolicyVpcSubnetStatisticsApi.InvokeGetVpcSubnetDhcpServerStatus)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
             // The only subnet entry tagged "Interfaces"; its route ends in /summary under
             // gateway-interface-statistics.
             registry.AddOperation(new ApiOperation(
-                productName: "GetVpcSubnetGatewayInterfaceStatisticsSummary",
-                apiName: "PolicyVpcSubnetStatisticsApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/gateway-interface-statistics/summary",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcSubnetStatisticsApi),
-                apiAccessorCreator: GetPolicyVpcSubnetStatisticsApiAccessor,
-                operationTags: new string[]
+                "GetVpcSubnetGatewayInterfaceStatisticsSummary",
+                "PolicyVpcSubnetStatisticsApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/gateway-interface-statistics/summary",
+                "GET",
+                typeof(PolicyVpcSubnetStatisticsApi),
+                GetPolicyVpcSubnetStatisticsApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
@@ -125,26 +125,26 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Interfaces",
                     "Statistics"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-GetVpcSubnetGatewayInterfaceStatisticsSummary",
                     typeof(Api.PolicyVpcSubnetStatisticsApi.InvokeGetVpcSubnetGatewayInterfaceStatisticsSummary)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
             // The three port entries add {port-id}, so they need five path values rather than
             // four.
             registry.AddOperation(new ApiOperation(
-                productName: "GetVpcSubnetPortMacTable",
-                apiName: "PolicyVpcSubnetStatisticsApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/ports/{port-id}/mac-table",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcSubnetStatisticsApi),
-                apiAccessorCreator: GetPolicyVpcSubnetStatisticsApiAccessor,
-                operationTags: new string[]
+                "GetVpcSubnetPortMacTable",
+                "PolicyVpcSubnetStatisticsApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/ports/{port-id}/mac-table",
+                "GET",
+                typeof(PolicyVpcSubnetStatisticsApi),
+                GetPolicyVpcSubnetStatisticsApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
@@ -154,26 +154,26 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Port",
                     "Statistics"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-GetVpcSubnetPortMacTable",
                     typeof(Api.PolicyVpcSubnetStatisticsApi.InvokeGetVpcSubnetPortMacTable)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
             // Same route as the MAC table entry with /csv appended. The two stay registered as
             // separate operations, each with its own cmdlet.
             registry.AddOperation(new ApiOperation(
-                productName: "GetVpcSubnetPortMacTableInCsv",
-                apiName: "PolicyVpcSubnetStatisticsApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/ports/{port-id}/mac-table/csv",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcSubnetStatisticsApi),
-                apiAccessorCreator: GetPolicyVpcSubnetStatisticsApiAccessor,
-                operationTags: new string[]
+                "GetVpcSubnetPortMacTableInCsv",
+                "PolicyVpcSubnetStatisticsApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/ports/{port-id}/mac-table/csv",
+                "GET",
+                typeof(PolicyVpcSubnetStatisticsApi),
+                GetPolicyVpcSubnetStatisticsApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
@@ -183,24 +183,24 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Port",
                     "Statistics"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-GetVpcSubnetPortMacTableInCsv",
                     typeof(Api.PolicyVpcSubnetStatisticsApi.InvokeGetVpcSubnetPortMacTableInCsv)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
             registry.AddOperation(new ApiOperation(
-                productName: "GetVpcSubnetPortState",
-                apiName: "PolicyVpcSubnetStatisticsApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/ports/{port-id}/state",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcSubnetStatisticsApi),
-                apiAccessorCreator: GetPolicyVpcSubnetStatisticsApiAccessor,
-                operationTags: new string[]
+                "GetVpcSubnetPortState",
+                "PolicyVpcSubnetStatisticsApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/subnets/{subnet-id}/ports/{port-id}/state",
+                "GET",
+                typeof(PolicyVpcSubnetStatisticsApi),
+                GetPolicyVpcSubnetStatisticsApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
@@ -210,14 +210,14 @@ namespace EvteTo.Sdk.Nsx.Policy
                     "Port",
                     "Statistics"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-GetVpcSubnetPortState",
                     typeof(Api.PolicyVpcSubnetStatisticsApi.InvokeGetVpcSubnetPortState)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
         }
@@ -241,27 +241,27 @@ namespace EvteTo.Sdk.Nsx.Policy
             // and not "Tags", so a filter on "Tags" does not find it. The
             // Initialize-VirtualMachineTagsUpdate entry pairs it with a Model cmdlet.
             registry.AddOperation(new ApiOperation(
-                productName: "ApplyTagOnVirtualMachineVpc",
-                apiName: "PolicyVpcTagApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/virtual-machines/{virtual-machine-id}/tags",
-                httpMethod: "POST",
-                apiType: typeof(PolicyVpcTagApi),
-                apiAccessorCreator: GetPolicyVpcTagApiAccessor,
-                operationTags: new string[]
+                "ApplyTagOnVirtualMachineVpc",
+                "PolicyVpcTagApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/virtual-machines/{virtual-machine-id}/tags",
+                "POST",
+                typeof(PolicyVpcTagApi),
+                GetPolicyVpcTagApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
                     "NSX VPC",
                     "Virtual Machines"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-ApplyTagOnVirtualMachineVpc",
                     typeof(Api.PolicyVpcTagApi.InvokeApplyTagOnVirtualMachineVpc)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo(
                         "Initialize-VirtualMachineTagsUpdate",
@@ -270,131 +270,131 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Same path as VpcTagBulkUpdate below; only the HTTP verb separates them, GET here and
             // PUT there. A lookup by route alone would find both entries.
             registry.AddOperation(new ApiOperation(
-                productName: "GetVpcTagBulkOperation",
-                apiName: "PolicyVpcTagApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/tags/vpc-tag-operations/{operation-id}",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcTagApi),
-                apiAccessorCreator: GetPolicyVpcTagApiAccessor,
-                operationTags: new string[]
+                "GetVpcTagBulkOperation",
+                "PolicyVpcTagApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/tags/vpc-tag-operations/{operation-id}",
+                "GET",
+                typeof(PolicyVpcTagApi),
+                GetPolicyVpcTagApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
                     "NSX VPC",
                     "Tags"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-GetVpcTagBulkOperation",
                     typeof(Api.PolicyVpcTagApi.InvokeGetVpcTagBulkOperation)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
             // Extends the bulk-operation route with /status, so the route of the entry above is a
             // prefix of this one.
             registry.AddOperation(new ApiOperation(
-                productName: "GetVpcTagBulkOperationStatus",
-                apiName: "PolicyVpcTagApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/tags/vpc-tag-operations/{operation-id}/status",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcTagApi),
-                apiAccessorCreator: GetPolicyVpcTagApiAccessor,
-                operationTags: new string[]
+                "GetVpcTagBulkOperationStatus",
+                "PolicyVpcTagApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/tags/vpc-tag-operations/{operation-id}/status",
+                "GET",
+                typeof(PolicyVpcTagApi),
+                GetPolicyVpcTagApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
                     "NSX VPC",
                     "Tags"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-GetVpcTagBulkOperationStatus",
                     typeof(Api.PolicyVpcTagApi.InvokeGetVpcTagBulkOperationStatus)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
             // Lists tags on the VPC itself. The POST entry above uses a tags route under a single
             // virtual machine instead.
             registry.AddOperation(new ApiOperation(
-                productName: "ListAllVpcTags",
-                apiName: "PolicyVpcTagApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/tags",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcTagApi),
-                apiAccessorCreator: GetPolicyVpcTagApiAccessor,
-                operationTags: new string[]
+                "ListAllVpcTags",
+                "PolicyVpcTagApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/tags",
+                "GET",
+                typeof(PolicyVpcTagApi),
+                GetPolicyVpcTagApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
                     "NSX VPC",
                     "Tags"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-ListAllVpcTags",
                     typeof(Api.PolicyVpcTagApi.InvokeListAllVpcTags)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
             // Shares the tags prefix with the list entry above; effective-resources returns the
             // objects that carry tags, not the tags themselves.
             registry.AddOperation(new ApiOperation(
-                productName: "ListTaggedObjectsForVpc",
-                apiName: "PolicyVpcTagApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/tags/effective-resources",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcTagApi),
-                apiAccessorCreator: GetPolicyVpcTagApiAccessor,
-                operationTags: new string[]
+                "ListTaggedObjectsForVpc",
+                "PolicyVpcTagApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/tags/effective-resources",
+                "GET",
+                typeof(PolicyVpcTagApi),
+                GetPolicyVpcTagApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
                     "NSX VPC",
                     "Tags"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-ListTaggedObjectsForVpc",
                     typeof(Api.PolicyVpcTagApi.InvokeListTaggedObjectsForVpc)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
             // The PUT counterpart of GetVpcTagBulkOperation. The Initialize-TagBulkOperation entry
             // names the Model cmdlet paired with it.
             registry.AddOperation(new ApiOperation(
-                productName: "VpcTagBulkUpdate",
-                apiName: "PolicyVpcTagApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/tags/vpc-tag-operations/{operation-id}",
-                httpMethod: "PUT",
-                apiType: typeof(PolicyVpcTagApi),
-                apiAccessorCreator: GetPolicyVpcTagApiAccessor,
-                operationTags: new string[]
+                "VpcTagBulkUpdate",
+                "PolicyVpcTagApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/tags/vpc-tag-operations/{operation-id}",
+                "PUT",
+                typeof(PolicyVpcTagApi),
+                GetPolicyVpcTagApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
                     "NSX VPC",
                     "Tags"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-VpcTagBulkUpdate",
                     typeof(Api.PolicyVpcTagApi.InvokeVpcTagBulkUpdate)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                     new CmdletInfo(
                         "Initialize-TagBulkOperation",
@@ -418,27 +418,27 @@ namespace EvteTo.Sdk.Nsx.Policy
         private void InitializePolicyVpcVMsApiOperations(IOperationRegistry registry)
         {
             registry.AddOperation(new ApiOperation(
-                productName: "ListAllVpcVirtualMachines",
-                apiName: "PolicyVpcVMsApi",
-                path: "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/virtual-machines",
-                httpMethod: "GET",
-                apiType: typeof(PolicyVpcVMsApi),
-                apiAccessorCreator: GetPolicyVpcVMsApiAccessor,
-                operationTags: new string[]
+                "ListAllVpcVirtualMachines",
+                "PolicyVpcVMsApi",
+                "/orgs/{org-id}/projects/{project-id}/vpcs/{vpc-id}/virtual-machines",
+                "GET",
+                typeof(PolicyVpcVMsApi),
+                GetPolicyVpcVMsApiAccessor,
+                new string[]
                 {
                     "Policy",
                     "Multi Tenancy",
                     "NSX VPC",
                     "Virtual Machines"
                 },
-                openApiDefinitions: new string[]
+                new string[]
                 {
                     "nsx_policy_api.yaml"
                 },
-                cmdletInfoConfiguration: new CmdletInfo(
+                new CmdletInfo(
                     "Invoke-ListAllVpcVirtualMachines",
                     typeof(Api.PolicyVpcVMsApi.InvokeListAllVpcVirtualMachines)),
-                outputTypesConfiguration: new CommandInfo[]
+                new CommandInfo[]
                 {
                 }));
         }

@@ -24,16 +24,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // the PUT and to both project-scoped DPD profile writes, so a change to that model
             // type reaches all four commands.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrPatchIPSecVpnDpdProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrPatchIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchIPSecVpnDpdProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrPatchIPSecVpnDpdProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrPatchIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchIPSecVpnDpdProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnDpdProfile)),
                 }
             ));
@@ -41,16 +41,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // IKE profile write. Initialize-IPSecVpnIkeProfile is shared in the same way by four
             // entries: PATCH and PUT, each both global and project-scoped.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrPatchIPSecVpnIkeProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrPatchIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchIPSecVpnIkeProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrPatchIPSecVpnIkeProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrPatchIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchIPSecVpnIkeProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnIkeProfile)),
                 }
             ));
@@ -59,16 +59,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // after tunnels. Every tunnel-profile entry, global or project-scoped, uses that same
             // tag, so keep them matching when one is added or edited.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrPatchIPSecVpnTunnelProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrPatchIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchIPSecVpnTunnelProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrPatchIPSecVpnTunnelProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrPatchIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchIPSecVpnTunnelProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnTunnelProfile)),
                 }
             ));
@@ -77,16 +77,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // gateway, service and endpoint ids in that nesting. Initialize-IPSecVpnLocalEndpoint
             // is shared with the tier-1 and project-scoped endpoint writes.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrPatchTier0VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrPatchTier0VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier0VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrPatchTier0VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrPatchTier0VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier0VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)),
                 }
             ));
@@ -95,16 +95,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // around it. Its builder, Initialize-IPSecVpnService, is the same for tier-0, tier-1
             // and project-scoped services.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrPatchTier0VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrPatchTier0VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier0VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrPatchTier0VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrPatchTier0VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier0VpnIPSecVpnService)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)),
                 }
             ));
@@ -112,16 +112,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Tier-0 session write. Initialize-IPSecVpnSession is the builder for every session
             // write, whatever the gateway tier or project scope.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrPatchTier0VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrPatchTier0VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier0VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrPatchTier0VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrPatchTier0VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier0VpnIPSecVpnSession)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)),
                 }
             ));
@@ -130,16 +130,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // the {tier-1-id} placeholder. "Tier1" in the operation id and command name keeps the
             // two registrations distinct.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrPatchTier1VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrPatchTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier1VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrPatchTier1VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrPatchTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier1VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)),
                 }
             ));
@@ -147,16 +147,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Tier-1 service write. The route differs from the tier-0 service route only in its
             // gateway segment and placeholder.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrPatchTier1VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrPatchTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier1VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrPatchTier1VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrPatchTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier1VpnIPSecVpnService)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)),
                 }
             ));
@@ -164,16 +164,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Tier-1 session write, nested gateway, then service, then session, with the shared
             // session builder.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrPatchTier1VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrPatchTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier1VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrPatchTier1VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrPatchTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrPatchTier1VpnIPSecVpnSession)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)),
                 }
             ));
@@ -183,16 +183,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // For that reason the two stay separate operations with separate commands, even though
             // their inputs are built the same way.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrUpdateIPSecVpnDpdProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrUpdateIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateIPSecVpnDpdProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrUpdateIPSecVpnDpdProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrUpdateIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateIPSecVpnDpdProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnDpdProfile)),
                 }
             ));
@@ -200,16 +200,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PUT form of the IKE profile write, on the same route and with the same builder as
             // its PATCH entry.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrUpdateIPSecVpnIkeProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrUpdateIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateIPSecVpnIkeProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrUpdateIPSecVpnIkeProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrUpdateIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateIPSecVpnIkeProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnIkeProfile)),
                 }
             ));
@@ -217,16 +217,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PUT form of the tunnel-profile write. It keeps the "IPSEC Profiles" tag used by all
             // tunnel-profile entries.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrUpdateIPSecVpnTunnelProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrUpdateIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateIPSecVpnTunnelProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrUpdateIPSecVpnTunnelProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrUpdateIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateIPSecVpnTunnelProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnTunnelProfile)),
                 }
             ));
@@ -234,80 +234,80 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PUT form of the tier-0 endpoint write, on the same three-level route as the PATCH
             // entry.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrUpdateTier0VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrUpdateTier0VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier0VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrUpdateTier0VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrUpdateTier0VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier0VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)),
                 }
             ));
 
             // PUT form of the tier-0 service write.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrUpdateTier0VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrUpdateTier0VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier0VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrUpdateTier0VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrUpdateTier0VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier0VpnIPSecVpnService)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)),
                 }
             ));
 
             // PUT form of the tier-0 session write, with the shared session builder.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrUpdateTier0VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrUpdateTier0VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier0VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrUpdateTier0VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrUpdateTier0VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier0VpnIPSecVpnSession)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)),
                 }
             ));
 
             // PUT form of the tier-1 endpoint write.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrUpdateTier1VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrUpdateTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier1VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrUpdateTier1VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrUpdateTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier1VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)),
                 }
             ));
 
             // PUT form of the tier-1 service write.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrUpdateTier1VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrUpdateTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier1VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrUpdateTier1VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrUpdateTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier1VpnIPSecVpnService)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)),
                 }
             ));
@@ -315,16 +315,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PUT form of the tier-1 session write. It is the last global write entry; the deletes
             // follow.
             registry.AddOperation(new ApiOperation(
-                operationId: "CreateOrUpdateTier1VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-CreateOrUpdateTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier1VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "CreateOrUpdateTier1VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-CreateOrUpdateTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeCreateOrUpdateTier1VpnIPSecVpnSession)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)),
                 }
             ));
@@ -333,200 +333,200 @@ namespace EvteTo.Sdk.Nsx.Policy
             // up the whole request and there is no body object to build. The same holds for every
             // DELETE and GET entry in this method.
             registry.AddOperation(new ApiOperation(
-                operationId: "DeleteIPSecVpnDpdProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteIPSecVpnDpdProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "DeleteIPSecVpnDpdProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeleteIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteIPSecVpnDpdProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Delete for an IKE profile. The route alone identifies the profile, so no builder is
             // listed.
             registry.AddOperation(new ApiOperation(
-                operationId: "DeleteIPSecVpnIkeProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteIPSecVpnIkeProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "DeleteIPSecVpnIkeProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeleteIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteIPSecVpnIkeProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Delete for a tunnel profile. Its tag matches the other tunnel-profile entries.
             registry.AddOperation(new ApiOperation(
-                operationId: "DeleteIPSecVpnTunnelProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteIPSecVpnTunnelProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "DeleteIPSecVpnTunnelProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeleteIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteIPSecVpnTunnelProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Delete for a tier-0 endpoint. It needs the gateway and service ids as well as the
             // endpoint id, since endpoints are addressed only through their service.
             registry.AddOperation(new ApiOperation(
-                operationId: "DeleteTier0VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteTier0VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier0VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "DeleteTier0VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeleteTier0VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier0VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                 }
             ));
 
             // Delete for a tier-0 service. Its route is the prefix of the endpoint and session
             // routes, but this entry names only the service.
             registry.AddOperation(new ApiOperation(
-                operationId: "DeleteTier0VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteTier0VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier0VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "DeleteTier0VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeleteTier0VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier0VpnIPSecVpnService)),
+                new CommandInfo[] {
                 }
             ));
 
             // Delete for a tier-0 session, on the same route as its writes and reads.
             registry.AddOperation(new ApiOperation(
-                operationId: "DeleteTier0VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteTier0VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier0VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "DeleteTier0VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeleteTier0VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier0VpnIPSecVpnSession)),
+                new CommandInfo[] {
                 }
             ));
 
             // Delete for a tier-1 endpoint, on the tier-1 form of the three-level route.
             registry.AddOperation(new ApiOperation(
-                operationId: "DeleteTier1VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier1VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "DeleteTier1VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeleteTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier1VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                 }
             ));
 
             // Delete for a tier-1 service.
             registry.AddOperation(new ApiOperation(
-                operationId: "DeleteTier1VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier1VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "DeleteTier1VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeleteTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier1VpnIPSecVpnService)),
+                new CommandInfo[] {
                 }
             ));
 
             // Delete for a tier-1 session. It is the last global delete; single reads follow.
             registry.AddOperation(new ApiOperation(
-                operationId: "DeleteTier1VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-DeleteTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier1VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "DeleteTier1VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-DeleteTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeDeleteTier1VpnIPSecVpnSession)),
+                new CommandInfo[] {
                 }
             ));
 
             // Single read of a DPD profile, on the same route as its writes and delete but with
             // GET and no builder.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetIPSecVpnDpdProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetIPSecVpnDpdProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetIPSecVpnDpdProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetIPSecVpnDpdProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Single read of an IKE profile.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetIPSecVpnIkeProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetIPSecVpnIkeProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetIPSecVpnIkeProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetIPSecVpnIkeProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Single read of a tunnel profile.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetIPSecVpnTunnelProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetIPSecVpnTunnelProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetIPSecVpnTunnelProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetIPSecVpnTunnelProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Single read of a tier-0 endpoint, on the full three-level route.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetTier0VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetTier0VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier0VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetTier0VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetTier0VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier0VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                 }
             ));
 
@@ -534,47 +534,47 @@ namespace EvteTo.Sdk.Nsx.Policy
             // three identifiers (tier-0, service, session) in that nesting. It is tagged Sessions
             // rather than getting its own tag, and as a GET it has no body builder.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetTier0VpnIPSecVpnPeerConfig",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/peer-config",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetTier0VpnIPSecVpnPeerConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier0VpnIPSecVpnPeerConfig)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetTier0VpnIPSecVpnPeerConfig",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/peer-config",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetTier0VpnIPSecVpnPeerConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier0VpnIPSecVpnPeerConfig)),
+                new CommandInfo[] {
                 }
             ));
 
             // Single read of a tier-0 service.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetTier0VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetTier0VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier0VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetTier0VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetTier0VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier0VpnIPSecVpnService)),
+                new CommandInfo[] {
                 }
             ));
 
             // Plain tier-0 session read. The sensitive-data read two entries below uses this same
             // route plus an inline action query.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetTier0VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetTier0VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier0VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetTier0VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetTier0VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier0VpnIPSecVpnSession)),
+                new CommandInfo[] {
                 }
             ));
 
@@ -585,31 +585,31 @@ namespace EvteTo.Sdk.Nsx.Policy
             // would carry one identical path. No body builder is attached because a read sends no
             // request object.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetTier0VpnIPSecVpnSessionWithSensitiveData",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}?action=show_sensitive_data",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetTier0VpnIPSecVpnSessionWithSensitiveData", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier0VpnIPSecVpnSessionWithSensitiveData)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetTier0VpnIPSecVpnSessionWithSensitiveData",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}?action=show_sensitive_data",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetTier0VpnIPSecVpnSessionWithSensitiveData", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier0VpnIPSecVpnSessionWithSensitiveData)),
+                new CommandInfo[] {
                 }
             ));
 
             // Single read of a tier-1 endpoint.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetTier1VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier1VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetTier1VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier1VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                 }
             ));
 
@@ -617,47 +617,47 @@ namespace EvteTo.Sdk.Nsx.Policy
             // tier-1s segment and {tier-1-id} in place of the tier-0 ones. It is also grouped
             // under the Sessions tag.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetTier1VpnIPSecVpnPeerConfig",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/peer-config",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetTier1VpnIPSecVpnPeerConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier1VpnIPSecVpnPeerConfig)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetTier1VpnIPSecVpnPeerConfig",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/peer-config",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetTier1VpnIPSecVpnPeerConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier1VpnIPSecVpnPeerConfig)),
+                new CommandInfo[] {
                 }
             ));
 
             // Single read of a tier-1 service.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetTier1VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier1VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetTier1VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier1VpnIPSecVpnService)),
+                new CommandInfo[] {
                 }
             ));
 
             // Plain tier-1 session read. The sensitive-data read registered next shares this route
             // up to the question mark.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetTier1VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier1VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetTier1VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier1VpnIPSecVpnSession)),
+                new CommandInfo[] {
                 }
             ));
 
@@ -666,16 +666,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // the only thing that separates the two registrations. Keep the suffix exactly as
             // written whenever the session route changes, so both entries move together.
             registry.AddOperation(new ApiOperation(
-                operationId: "GetTier1VpnIPSecVpnSessionWithSensitiveData",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}?action=show_sensitive_data",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-GetTier1VpnIPSecVpnSessionWithSensitiveData", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier1VpnIPSecVpnSessionWithSensitiveData)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "GetTier1VpnIPSecVpnSessionWithSensitiveData",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}?action=show_sensitive_data",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-GetTier1VpnIPSecVpnSessionWithSensitiveData", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeGetTier1VpnIPSecVpnSessionWithSensitiveData)),
+                new CommandInfo[] {
                 }
             ));
 
@@ -683,139 +683,139 @@ namespace EvteTo.Sdk.Nsx.Policy
             // which ends at {dpd-profile-id}. Profile collections sit directly under /infra and
             // not under a gateway, so no gateway id is needed.
             registry.AddOperation(new ApiOperation(
-                operationId: "ListIPSecVpnDpdProfiles",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-dpd-profiles",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-ListIPSecVpnDpdProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListIPSecVpnDpdProfiles)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "ListIPSecVpnDpdProfiles",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-dpd-profiles",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListIPSecVpnDpdProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListIPSecVpnDpdProfiles)),
+                new CommandInfo[] {
                 }
             ));
 
             // List of IKE profiles, directly under /infra with no id placeholder.
             registry.AddOperation(new ApiOperation(
-                operationId: "ListIPSecVpnIkeProfiles",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-ike-profiles",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-ListIPSecVpnIkeProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListIPSecVpnIkeProfiles)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "ListIPSecVpnIkeProfiles",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-ike-profiles",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListIPSecVpnIkeProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListIPSecVpnIkeProfiles)),
+                new CommandInfo[] {
                 }
             ));
 
             // List of tunnel profiles, tagged "IPSEC Profiles" like the other tunnel-profile
             // entries.
             registry.AddOperation(new ApiOperation(
-                operationId: "ListIPSecVpnTunnelProfiles",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/ipsec-vpn-tunnel-profiles",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-ListIPSecVpnTunnelProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListIPSecVpnTunnelProfiles)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "ListIPSecVpnTunnelProfiles",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/ipsec-vpn-tunnel-profiles",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListIPSecVpnTunnelProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListIPSecVpnTunnelProfiles)),
+                new CommandInfo[] {
                 }
             ));
 
             // List of tier-0 endpoints. The route stops at the local-endpoints collection and
             // still needs the gateway and service ids.
             registry.AddOperation(new ApiOperation(
-                operationId: "ListTier0VpnIPSecVpnLocalEndpoints",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/local-endpoints",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-ListTier0VpnIPSecVpnLocalEndpoints", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier0VpnIPSecVpnLocalEndpoints)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "ListTier0VpnIPSecVpnLocalEndpoints",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/local-endpoints",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListTier0VpnIPSecVpnLocalEndpoints", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier0VpnIPSecVpnLocalEndpoints)),
+                new CommandInfo[] {
                 }
             ));
 
             // List of services on one tier-0 gateway. Only the gateway id is needed.
             registry.AddOperation(new ApiOperation(
-                operationId: "ListTier0VpnIPSecVpnServices",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-ListTier0VpnIPSecVpnServices", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier0VpnIPSecVpnServices)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "ListTier0VpnIPSecVpnServices",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListTier0VpnIPSecVpnServices", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier0VpnIPSecVpnServices)),
+                new CommandInfo[] {
                 }
             ));
 
             // List of sessions under one tier-0 service.
             registry.AddOperation(new ApiOperation(
-                operationId: "ListTier0VpnIPSecVpnSessions",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-ListTier0VpnIPSecVpnSessions", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier0VpnIPSecVpnSessions)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "ListTier0VpnIPSecVpnSessions",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-0s/{tier-0-id}/ipsec-vpn-services/{service-id}/sessions",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListTier0VpnIPSecVpnSessions", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier0VpnIPSecVpnSessions)),
+                new CommandInfo[] {
                 }
             ));
 
             // List of tier-1 endpoints under one service.
             registry.AddOperation(new ApiOperation(
-                operationId: "ListTier1VpnIPSecVpnLocalEndpoints",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-ListTier1VpnIPSecVpnLocalEndpoints", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier1VpnIPSecVpnLocalEndpoints)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "ListTier1VpnIPSecVpnLocalEndpoints",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListTier1VpnIPSecVpnLocalEndpoints", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier1VpnIPSecVpnLocalEndpoints)),
+                new CommandInfo[] {
                 }
             ));
 
             // List of services on one tier-1 gateway.
             registry.AddOperation(new ApiOperation(
-                operationId: "ListTier1VpnIPSecVpnServices",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-ListTier1VpnIPSecVpnServices", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier1VpnIPSecVpnServices)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "ListTier1VpnIPSecVpnServices",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListTier1VpnIPSecVpnServices", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier1VpnIPSecVpnServices)),
+                new CommandInfo[] {
                 }
             ));
 
             // List of sessions under one tier-1 service. It is the last global entry;
             // project-scoped entries follow.
             registry.AddOperation(new ApiOperation(
-                operationId: "ListTier1VpnIPSecVpnSessions",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-ListTier1VpnIPSecVpnSessions", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier1VpnIPSecVpnSessions)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "ListTier1VpnIPSecVpnSessions",
+                "PolicyVpnIPSecVpnApi",
+                "/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-ListTier1VpnIPSecVpnSessions", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeListTier1VpnIPSecVpnSessions)),
+                new CommandInfo[] {
                 }
             ));
 
@@ -826,16 +826,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // project-scoped registrations in this method; no tier-0 route is added under an org
             // or project.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnDpdProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnDpdProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnDpdProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnDpdProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnDpdProfile)),
                 }
             ));
@@ -843,32 +843,32 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Project-scoped IKE profile write. It uses the same builder as the global IKE profile
             // writes.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnIkeProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnIkeProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnIkeProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnIkeProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnIkeProfile)),
                 }
             ));
 
             // Project-scoped tunnel-profile write, tagged "IPSEC Profiles" like the global ones.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnTunnelProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnTunnelProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnTunnelProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchIPSecVpnTunnelProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnTunnelProfile)),
                 }
             ));
@@ -877,16 +877,16 @@ namespace EvteTo.Sdk.Nsx.Policy
             // project, tier-1, service and local endpoint. All of them must be supplied for the
             // route to resolve.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)),
                 }
             ));
@@ -894,112 +894,112 @@ namespace EvteTo.Sdk.Nsx.Policy
             // Project-scoped tier-1 service write. It uses the same service builder as the global
             // service writes.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnService)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)),
                 }
             ));
 
             // Project-scoped tier-1 session write, with the shared session builder.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "PATCH",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "PATCH",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrPatchTier1VpnIPSecVpnSession)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)),
                 }
             ));
 
             // PUT form of the project-scoped DPD profile write.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnDpdProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnDpdProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnDpdProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnDpdProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnDpdProfile)),
                 }
             ));
 
             // PUT form of the project-scoped IKE profile write.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnIkeProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnIkeProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnIkeProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnIkeProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnIkeProfile)),
                 }
             ));
 
             // PUT form of the project-scoped tunnel-profile write.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnTunnelProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnTunnelProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnTunnelProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateIPSecVpnTunnelProfile)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnTunnelProfile)),
                 }
             ));
 
             // PUT form of the project-scoped tier-1 endpoint write.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnLocalEndpoint)),
                 }
             ));
 
             // PUT form of the project-scoped tier-1 service write.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnService)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnService)),
                 }
             ));
@@ -1007,214 +1007,214 @@ namespace EvteTo.Sdk.Nsx.Policy
             // PUT form of the project-scoped tier-1 session write. It is the last project-scoped
             // write entry.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "PUT",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "PUT",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1VpnIPSecVpnSession)),
+                new CommandInfo[] {
                     new CmdletInfo("Initialize-IPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeIPSecVpnSession)),
                 }
             ));
 
             // Project-scoped DPD profile delete, with no builder.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnDpdProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnDpdProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnDpdProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnDpdProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped IKE profile delete.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnIkeProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnIkeProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnIkeProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnIkeProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped tunnel-profile delete.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnTunnelProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnTunnelProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnTunnelProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIPSecVpnTunnelProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped tier-1 endpoint delete, on the five-placeholder route.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped tier-1 service delete.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnService)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped tier-1 session delete.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "DELETE",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "DELETE",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1VpnIPSecVpnSession)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped DPD profile read.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-dpd-profiles/{dpd-profile-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetIPSecVpnDpdProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped IKE profile read.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnIkeProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetIPSecVpnIkeProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnIkeProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-ike-profiles/{ike-profile-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnIkeProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetIPSecVpnIkeProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped tunnel-profile read.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-tunnel-profiles/{tunnel-profile-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetIPSecVpnTunnelProfile)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped tier-1 endpoint read.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnLocalEndpoint",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnLocalEndpoint)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnLocalEndpoint",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints/{local-endpoint-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnLocalEndpoint", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnLocalEndpoint)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped peer-config read, with six placeholders in order: org, project,
             // tier-1, service, session and then the fixed peer-config segment.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnPeerConfig",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/peer-config",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnPeerConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnPeerConfig)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnPeerConfig",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}/peer-config",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnPeerConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnPeerConfig)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped tier-1 service read.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnService",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnService)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnService",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnService", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnService)),
+                new CommandInfo[] {
                 }
             ));
 
             // Plain project-scoped session read. The sensitive-data read registered next shares
             // this route up to the question mark.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSession",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSession)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSession",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSession", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSession)),
+                new CommandInfo[] {
                 }
             ));
 
@@ -1223,107 +1223,107 @@ namespace EvteTo.Sdk.Nsx.Policy
             // this entry would repeat the route and method of the project-scoped session read
             // registered just above it.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSessionWithSensitiveData",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}?action=show_sensitive_data",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSessionWithSensitiveData", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSessionWithSensitiveData)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSessionWithSensitiveData",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions/{session-id}?action=show_sensitive_data",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSessionWithSensitiveData", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1VpnIPSecVpnSessionWithSensitiveData)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped list of DPD profiles, directly under the project's /infra segment.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraListIPSecVpnDpdProfiles",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-dpd-profiles",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListIPSecVpnDpdProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListIPSecVpnDpdProfiles)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraListIPSecVpnDpdProfiles",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-dpd-profiles",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "DPD Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListIPSecVpnDpdProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListIPSecVpnDpdProfiles)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped list of IKE profiles.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraListIPSecVpnIkeProfiles",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-ike-profiles",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListIPSecVpnIkeProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListIPSecVpnIkeProfiles)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraListIPSecVpnIkeProfiles",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-ike-profiles",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IKE Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListIPSecVpnIkeProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListIPSecVpnIkeProfiles)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped list of tunnel profiles.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraListIPSecVpnTunnelProfiles",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-tunnel-profiles",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListIPSecVpnTunnelProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListIPSecVpnTunnelProfiles)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraListIPSecVpnTunnelProfiles",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/ipsec-vpn-tunnel-profiles",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "IPSEC Profiles" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListIPSecVpnTunnelProfiles", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListIPSecVpnTunnelProfiles)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped list of tier-1 endpoints under one service.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnLocalEndpoints",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnLocalEndpoints", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnLocalEndpoints)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnLocalEndpoints",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/local-endpoints",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Local Endpoints" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnLocalEndpoints", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnLocalEndpoints)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped list of services on one tier-1 gateway.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnServices",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnServices", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnServices)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnServices",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Services" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnServices", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnServices)),
+                new CommandInfo[] {
                 }
             ));
 
             // Project-scoped list of sessions under one tier-1 service. It is the final
             // registration in this method.
             registry.AddOperation(new ApiOperation(
-                operationId: "OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnSessions",
-                serviceId: "PolicyVpnIPSecVpnApi",
-                path: "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions",
-                method: "GET",
-                apiRef: typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
-                accessorFactory: GetPolicyVpnIPSecVpnApiAccessor,
-                tags: new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
-                sourceRefs: new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
-                cmdletInfo: new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnSessions", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnSessions)),
-                cmdletParameterSetInfos: new CommandInfo[] {
+                "OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnSessions",
+                "PolicyVpnIPSecVpnApi",
+                "/orgs/{org-id}/projects/{project-id}/infra/tier-1s/{tier-1-id}/ipsec-vpn-services/{service-id}/sessions",
+                "GET",
+                typeof(LorvaRio.Nsx.Policy.Api.PolicyVpnIPSecVpnApi),
+                GetPolicyVpnIPSecVpnApiAccessor,
+                new [] { "Policy", "Networking", "Network Services", "VPN", "IPSEC", "Sessions" },
+                new [] { "nsx_policy_api.yaml", "nsx_qualalia_policy_api.yaml" },
+                new CmdletInfo("Invoke-OrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnSessions", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnIPSecVpnApi.InvokeOrgsOrgIdProjectsProjectIdInfraListTier1VpnIPSecVpnSessions)),
+                new CommandInfo[] {
                 }
             ));
         }

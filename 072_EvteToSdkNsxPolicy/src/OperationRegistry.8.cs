@@ -20,88 +20,88 @@ namespace EvteTo.Sdk.Nsx.Policy
             // operations further down add cluster-control-plane-id.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "ListAntreaHeartbeatConfig",
-                    policyName: "PolicyAntreaMonitoringApi",
-                    path: "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes-heartbeat-config",
-                    method: "GET",
-                    type: typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
-                    accessorFactory: GetPolicyAntreaMonitoringApiAccessor,
-                    tags: new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
-                    configurationFiles: new string[] { "nsx_policy_api.yaml" },
-                    operationCmdlet: new System.Management.Automation.CmdletInfo("Invoke-ListAntreaHeartbeatConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokeListAntreaHeartbeatConfig)),
-                    relatedBodyCmdlets: new System.Management.Automation.CommandInfo[] {}));
+                    "ListAntreaHeartbeatConfig",
+                    "PolicyAntreaMonitoringApi",
+                    "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes-heartbeat-config",
+                    "GET",
+                    typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
+                    GetPolicyAntreaMonitoringApiAccessor,
+                    new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
+                    new string[] { "nsx_policy_api.yaml" },
+                    new System.Management.Automation.CmdletInfo("Invoke-ListAntreaHeartbeatConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokeListAntreaHeartbeatConfig)),
+                    new System.Management.Automation.CommandInfo[] {}));
 
             registry.AddOperation(
                 new ApiOperation(
-                    name: "ListAntreaStatus",
-                    policyName: "PolicyAntreaMonitoringApi",
-                    path: "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes-status",
-                    method: "GET",
-                    type: typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
-                    accessorFactory: GetPolicyAntreaMonitoringApiAccessor,
-                    tags: new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
-                    configurationFiles: new string[] { "nsx_policy_api.yaml" },
-                    operationCmdlet: new System.Management.Automation.CmdletInfo("Invoke-ListAntreaStatus", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokeListAntreaStatus)),
-                    relatedBodyCmdlets: new System.Management.Automation.CommandInfo[] {}));
+                    "ListAntreaStatus",
+                    "PolicyAntreaMonitoringApi",
+                    "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes-status",
+                    "GET",
+                    typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
+                    GetPolicyAntreaMonitoringApiAccessor,
+                    new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
+                    new string[] { "nsx_policy_api.yaml" },
+                    new System.Management.Automation.CmdletInfo("Invoke-ListAntreaStatus", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokeListAntreaStatus)),
+                    new System.Management.Automation.CommandInfo[] {}));
 
             // PATCH, GET and PUT below share one path and differ only by method, so a registry
             // entry is told apart by its name and method rather than by its path alone.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "PatchAntreaHeartbeatConfig",
-                    policyName: "PolicyAntreaMonitoringApi",
-                    path: "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes/{cluster-control-plane-id}/heartbeat-config",
-                    method: "PATCH",
-                    type: typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
-                    accessorFactory: GetPolicyAntreaMonitoringApiAccessor,
-                    tags: new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
-                    configurationFiles: new string[] { "nsx_policy_api.yaml" },
-                    operationCmdlet: new System.Management.Automation.CmdletInfo("Invoke-PatchAntreaHeartbeatConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokePatchAntreaHeartbeatConfig)),
-                    relatedBodyCmdlets: new System.Management.Automation.CommandInfo[]
+                    "PatchAntreaHeartbeatConfig",
+                    "PolicyAntreaMonitoringApi",
+                    "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes/{cluster-control-plane-id}/heartbeat-config",
+                    "PATCH",
+                    typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
+                    GetPolicyAntreaMonitoringApiAccessor,
+                    new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
+                    new string[] { "nsx_policy_api.yaml" },
+                    new System.Management.Automation.CmdletInfo("Invoke-PatchAntreaHeartbeatConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokePatchAntreaHeartbeatConfig)),
+                    new System.Management.Automation.CommandInfo[]
                     {
                         new System.Management.Automation.CmdletInfo("Initialize-AntreaHeartbeatConfig", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeAntreaHeartbeatConfig))
                     }));
 
             registry.AddOperation(
                 new ApiOperation(
-                    name: "ReadAntreaHeartbeatConfig",
-                    policyName: "PolicyAntreaMonitoringApi",
-                    path: "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes/{cluster-control-plane-id}/heartbeat-config",
-                    method: "GET",
-                    type: typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
-                    accessorFactory: GetPolicyAntreaMonitoringApiAccessor,
-                    tags: new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
-                    configurationFiles: new string[] { "nsx_policy_api.yaml" },
-                    operationCmdlet: new System.Management.Automation.CmdletInfo("Invoke-ReadAntreaHeartbeatConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokeReadAntreaHeartbeatConfig)),
-                    relatedBodyCmdlets: new System.Management.Automation.CommandInfo[] {}));
+                    "ReadAntreaHeartbeatConfig",
+                    "PolicyAntreaMonitoringApi",
+                    "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes/{cluster-control-plane-id}/heartbeat-config",
+                    "GET",
+                    typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
+                    GetPolicyAntreaMonitoringApiAccessor,
+                    new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
+                    new string[] { "nsx_policy_api.yaml" },
+                    new System.Management.Automation.CmdletInfo("Invoke-ReadAntreaHeartbeatConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokeReadAntreaHeartbeatConfig)),
+                    new System.Management.Automation.CommandInfo[] {}));
 
             registry.AddOperation(
                 new ApiOperation(
-                    name: "ReadAntreaStatus",
-                    policyName: "PolicyAntreaMonitoringApi",
-                    path: "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes/{cluster-control-plane-id}/status",
-                    method: "GET",
-                    type: typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
-                    accessorFactory: GetPolicyAntreaMonitoringApiAccessor,
-                    tags: new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
-                    configurationFiles: new string[] { "nsx_policy_api.yaml" },
-                    operationCmdlet: new System.Management.Automation.CmdletInfo("Invoke-ReadAntreaStatus", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokeReadAntreaStatus)),
-                    relatedBodyCmdlets: new System.Management.Automation.CommandInfo[] {}));
+                    "ReadAntreaStatus",
+                    "PolicyAntreaMonitoringApi",
+                    "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes/{cluster-control-plane-id}/status",
+                    "GET",
+                    typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
+                    GetPolicyAntreaMonitoringApiAccessor,
+                    new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
+                    new string[] { "nsx_policy_api.yaml" },
+                    new System.Management.Automation.CmdletInfo("Invoke-ReadAntreaStatus", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokeReadAntreaStatus)),
+                    new System.Management.Automation.CommandInfo[] {}));
 
             // PUT uses the same heartbeat-config path and the same body cmdlet as PATCH above. If
             // the body model is renamed, both entries must be updated together.
             registry.AddOperation(
                 new ApiOperation(
-                    name: "UpdateAntreaHeartbeatConfig",
-                    policyName: "PolicyAntreaMonitoringApi",
-                    path: "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes/{cluster-control-plane-id}/heartbeat-config",
-                    method: "PUT",
-                    type: typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
-                    accessorFactory: GetPolicyAntreaMonitoringApiAccessor,
-                    tags: new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
-                    configurationFiles: new string[] { "nsx_policy_api.yaml" },
-                    operationCmdlet: new System.Management.Automation.CmdletInfo("Invoke-UpdateAntreaHeartbeatConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokeUpdateAntreaHeartbeatConfig)),
-                    relatedBodyCmdlets: new System.Management.Automation.CommandInfo[]
+                    "UpdateAntreaHeartbeatConfig",
+                    "PolicyAntreaMonitoringApi",
+                    "/infra/sites/{site-id}/enforcement-points/{enforcementpoint-id}/cluster-control-planes/{cluster-control-plane-id}/heartbeat-config",
+                    "PUT",
+                    typeof(LorvaRio.Nsx.Policy.Api.PolicyAntreaMonitoringApi),
+                    GetPolicyAntreaMonitoringApiAccessor,
+                    new string[] { "System Administration", "Monitoring", "System Health", "Container", "Antrea" },
+                    new string[] { "nsx_policy_api.yaml" },
+                    new System.Management.Automation.CmdletInfo("Invoke-UpdateAntreaHeartbeatConfig", typeof(EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi.InvokeUpdateAntreaHeartbeatConfig)),
+                    new System.Management.Automation.CommandInfo[]
                     {
                         new System.Management.Automation.CmdletInfo("Initialize-AntreaHeartbeatConfig", typeof(EvteTo.Sdk.Nsx.Policy.Model.InitializeAntreaHeartbeatConfig))
                     }));
@@ -114,7 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy
         /// </summary>
         private EvteTo.Binding.OpenApi.Client.IApiAccessor GetPolicyApiAccessor(System.Net.Http.HttpClient client, string basePath)
         {
-            return new LorvaRio.Nsx.Policy.Api.PolicyApi(httpClient: client, basePath: basePath);
+            return new LorvaRio.Nsx.Policy.Api.PolicyApi(client: client, basePath: basePath);
         }
     }
 }

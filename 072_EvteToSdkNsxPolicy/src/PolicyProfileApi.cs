@@ -1,5 +1,4 @@
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Exceptions;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Nsx.Policy.Model;

@@ -43,17 +43,17 @@ namespace attestation {
             // Going through TypeReferenceImpl and Lazy puts off reading StructDefinitions until
             // this field is used. That avoids depending on the order in which the two classes'
             // static fields are set up.
-            fields.Add("address", new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.attestation.StructDefinitions.networkAddress.Value; })));
+            fields.Add("address", new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.StructDefinitions.networkAddress.Value; })));
             fields.Add("group", new StringType());
             var validators = (System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>)null;
             return new StructType("com.evteto.esx.trusted_infrastructure.attestation.services.summary", fields, typeof(ServicesTypes.Summary), validators, false, new System.Collections.Generic.List<string>());
         });
         info = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
-            fields.Add("address", new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.attestation.StructDefinitions.networkAddress.Value; })));
+            fields.Add("address", new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.StructDefinitions.networkAddress.Value; })));
             // The wire key keeps the mixed case "trusted_CA". Renaming it would break matching
             // with the server.
-            fields.Add("trusted_CA", new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.attestation.StructDefinitions.x509CertChain.Value; })));
+            fields.Add("trusted_CA", new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.StructDefinitions.x509CertChain.Value; })));
             fields.Add("group", new StringType());
             var validators = (System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>)null;
             return new StructType("com.evteto.esx.trusted_infrastructure.attestation.services.info", fields, typeof(ServicesTypes.Info), validators, false, new System.Collections.Generic.List<string>());
@@ -61,8 +61,8 @@ namespace attestation {
         // Has the same three fields as info, so the two definitions need to change together.
         createSpec = new System.Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
-            fields.Add("address", new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.attestation.StructDefinitions.networkAddress.Value; })));
-            fields.Add("trusted_CA", new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.attestation.StructDefinitions.x509CertChain.Value; })));
+            fields.Add("address", new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.StructDefinitions.networkAddress.Value; })));
+            fields.Add("trusted_CA", new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.StructDefinitions.x509CertChain.Value; })));
             fields.Add("group", new StringType());
             var validators = (System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>)null;
             return new StructType("com.evteto.esx.trusted_infrastructure.attestation.services.create_spec", fields, typeof(ServicesTypes.CreateSpec), validators, false, new System.Collections.Generic.List<string>());
@@ -72,7 +72,7 @@ namespace attestation {
             // Every filter field is optional. Services and group are sets, while address is a list
             // of network addresses.
             fields.Add("services", new OptionalType(new SetType(new IdType("com.evteto.esx.trusted_infrastructure.attestation.service"))));
-            fields.Add("address", new OptionalType(new ListType(new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.attestation.StructDefinitions.networkAddress.Value; })))));
+            fields.Add("address", new OptionalType(new ListType(new TypeReferenceImpl(new System.Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.StructDefinitions.networkAddress.Value; })))));
             fields.Add("group", new OptionalType(new SetType(new StringType())));
             var validators = (System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>)null;
             return new StructType("com.evteto.esx.trusted_infrastructure.attestation.services.filter_spec", fields, typeof(ServicesTypes.FilterSpec), validators, false, new System.Collections.Generic.List<string>());

@@ -12,7 +12,7 @@ namespace evteto . vcenter . @namespaces {
       * Definition of the structures used for all the methods in the
       * com.evteto.vcenter.namespaces package
       */
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 
 
         /*

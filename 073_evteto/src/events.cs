@@ -29,7 +29,7 @@ public class EventsDefinitions {
         var structFieldNames = new Dictionary<string, evteto.vapi.bindings.type.IType>();
         // The involved object is optional and points to the standard object reference type. That
         // type is resolved lazily, so it is not built until this field is first inspected.
-        structFieldNames.Add("involved_object", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.objectReference.Value))));
+        structFieldNames.Add("involved_object", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.esx.infravisor.StructDefinitions.objectReference.Value))));
         structFieldNames.Add("reason", new evteto.vapi.bindings.type.StringType());
         structFieldNames.Add("message", new evteto.vapi.bindings.type.StringType());
         structFieldNames.Add("first_timestamp", new evteto.vapi.bindings.type.DateTimeType());

@@ -31,7 +31,7 @@ public class HardwareSupportDefinitions {
     /// definition in another class is not loaded before this call runs.
     /// </summary>
     public static Lazy<IType> get_Output = new Lazy<IType>(() => {
-        return new TypeReferenceImpl(new Lazy<IType>(()=> evteto.esx.settings.clusters.software.StructDefinitions.hardwareSupportInfo.Value));
+        return new TypeReferenceImpl(new Lazy<IType>(()=> evteto.esx.settings.StructDefinitions.hardwareSupportInfo.Value));
     });
 }
 public class HardwareSupportStub : Stub, HardwareSupport {
@@ -50,7 +50,7 @@ public class HardwareSupportStub : Stub, HardwareSupport {
     _argBuilderGet.AddStructField("cluster", cluster);
     // Only the four standard error structures listed here are declared for this call. The async
     // overload repeats the list and must be kept identical.
-    return InvokeMethod<evteto.esx.settings.clusters.software.HardwareSupportInfo>(new MethodIdentifier(interfaceId, "get"), _argBuilderGet, _progress, _invocationConfig, HardwareSupportDefinitions.get_Input.Value, HardwareSupportDefinitions.get_Output.Value, new List<IType>() {
+    return InvokeMethod<evteto.esx.settings.HardwareSupportInfo>(new MethodIdentifier(interfaceId, "get"), _argBuilderGet, _progress, _invocationConfig, HardwareSupportDefinitions.get_Input.Value, HardwareSupportDefinitions.get_Output.Value, new List<IType>() {
       new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value)),
       new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
       new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
@@ -64,7 +64,7 @@ public class HardwareSupportStub : Stub, HardwareSupport {
     var _argBuilderGet = new StructValueBuilder(HardwareSupportDefinitions.get_Input.Value, converter);
     _argBuilderGet.AddStructField("cluster", cluster);
     // Mirrors the synchronous Get: the same input type, argument name, output type and error list.
-    return InvokeMethodAsync<evteto.esx.settings.clusters.software.HardwareSupportInfo>(new MethodIdentifier(interfaceId, "get"), _argBuilderGet, _progress, _invocationConfig, HardwareSupportDefinitions.get_Input.Value, HardwareSupportDefinitions.get_Output.Value, new List<IType>() {
+    return InvokeMethodAsync<evteto.esx.settings.HardwareSupportInfo>(new MethodIdentifier(interfaceId, "get"), _argBuilderGet, _progress, _invocationConfig, HardwareSupportDefinitions.get_Input.Value, HardwareSupportDefinitions.get_Output.Value, new List<IType>() {
       new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.error.Value)),
       new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
       new TypeReferenceImpl(new Lazy<IType>(()=> evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),

@@ -6,6 +6,7 @@ using Ixdavan.ConfigurationService.App.Flows;
 using Ixdavan.ConfigurationService.Driving.Ports.Tasks;
 using TaskMetadata = Ixdavan.ConfigurationService.Driving.Ports.Tasks.TaskMetadata;
 using Ixdavan.ConfigurationService.Driving.Ports.Tasks.Exceptions;
+using Ixdavan.ConfigurationService.Driving.Ports.Settings.Exceptions;
 using Ixdavan.Infra.Extensions;
 using Ixdavan.Infrastructure.Tasks.Abstractions;
 using Ixdavan.Zvm.Common;

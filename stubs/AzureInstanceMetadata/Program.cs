@@ -4,11 +4,17 @@
 // (default 9690); the VM's name is IMDS_STANDIN_VM_NAME (default promotion-worker-0). The platform's
 // side is the stand-in-only route POST /standin/scheduledevents {"eventType", "resources"}, which
 // schedules an event and answers its id.
+// The VM's place in Azure is IMDS_STANDIN_SUBSCRIPTION_ID, IMDS_STANDIN_RESOURCE_GROUP and IMDS_STANDIN_LOCATION
+// (defaults below); GET /metadata/identity/oauth2/token issues a bearer token of the VM's managed identity for the
+// resource asked for.
 using System.Text.Json.Nodes;
 
 var builder = WebApplication.CreateBuilder(args);
 var port = int.Parse(Environment.GetEnvironmentVariable("IMDS_STANDIN_PORT") ?? "9690");
 var vmName = Environment.GetEnvironmentVariable("IMDS_STANDIN_VM_NAME") ?? "promotion-worker-0";
+var subscriptionId = Environment.GetEnvironmentVariable("IMDS_STANDIN_SUBSCRIPTION_ID") ?? "11111111-2222-3333-4444-555555555555";
+var resourceGroupName = Environment.GetEnvironmentVariable("IMDS_STANDIN_RESOURCE_GROUP") ?? "ixdavan-rg";
+var location = Environment.GetEnvironmentVariable("IMDS_STANDIN_LOCATION") ?? "westeurope";
 builder.WebHost.ConfigureKestrel(options => options.Listen(System.Net.IPAddress.Loopback, port));
 var app = builder.Build();
 
@@ -30,7 +36,35 @@ app.Use(async (context, next) =>
 });
 
 app.MapGet("/metadata/instance", () =>
-    Results.Json(new { compute = new { name = vmName, resourceId = $"/virtualMachines/{vmName}" } }));
+    Results.Json(new
+    {
+        compute = new
+        {
+            name = vmName,
+            location,
+            subscriptionId,
+            resourceGroupName,
+            resourceId = $"/subscriptions/{subscriptionId}/resourceGroups/{resourceGroupName}/providers/Microsoft.Compute/virtualMachines/{vmName}"
+        }
+    }));
+
+app.MapGet("/metadata/identity/oauth2/token", (string resource) =>
+{
+    if (string.IsNullOrEmpty(resource))
+    {
+        return Results.BadRequest(new { error = "invalid_request", error_description = "Required query variable 'resource' is missing" });
+    }
+
+    var expiresOn = DateTimeOffset.UtcNow.AddHours(1);
+    return Results.Json(new
+    {
+        access_token = Convert.ToBase64String(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32)),
+        expires_in = "3600",
+        expires_on = expiresOn.ToUnixTimeSeconds().ToString(),
+        resource,
+        token_type = "Bearer"
+    });
+});
 
 app.MapGet("/metadata/scheduledevents", () =>
 {

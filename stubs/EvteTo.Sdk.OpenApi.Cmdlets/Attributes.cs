@@ -88,10 +88,10 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets.Attributes
     /// </summary>
     public class JsonWrapperTransformationAttribute : ArgumentTransformationAttribute
     {
-        public JsonWrapperTransformationAttribute(Type modelType, Type jsonWrapperType)
+        public JsonWrapperTransformationAttribute(Type type, Type wrapper)
         {
-            ModelType = modelType;
-            JsonWrapperType = jsonWrapperType;
+            ModelType = type;
+            JsonWrapperType = wrapper;
         }
 
         public Type ModelType { get; }

@@ -15,6 +15,11 @@ namespace EvteTo.Sdk.OpenApi.Cmdlets
     /// </summary>
     public abstract class OpenApiInvokeCmdlet<TApi, TConn> : BaseCmdlet where TConn : IServerConnection
     {
+        /// <summary>
+        /// The parameter set the generated cmdlets name as their default.
+        /// </summary>
+        protected const string DEFAULT_PARAMETER_SET = "Default";
+
         public const string NotConnectedErrorMessage = "You are not currently connected to any servers. Please connect first using a Connect cmdlet.";
 
         private TConn[] m_resolvedServers;

@@ -22,6 +22,18 @@ namespace EvteTo.VimAutomation.Common.Util10
             }
             return client;
         }
+
+        /// <summary>
+        /// As CreateHttpClient, with the handler keeping the cookies the server sets (a session cookie) in the
+        /// given container and sending them back.
+        /// </summary>
+        public static HttpClient CreateHttpClientWithCookieContainer(IServerCertificateValidationHandler handler, System.Net.CookieContainer cookieContainer, TimeSpan? timeout = null)
+        {
+            var httpHandler = (HttpClientHandler)handler;
+            httpHandler.UseCookies = true;
+            httpHandler.CookieContainer = cookieContainer;
+            return CreateHttpClient(handler, timeout);
+        }
     }
 }
 

@@ -151,6 +151,8 @@ namespace SqlServerStandIn
             m_connection?.Dispose();
         }
 
+        public bool InTransaction => m_transaction != null;
+
         public void Begin()
         {
             if (m_transaction == null)
@@ -333,6 +335,33 @@ namespace SqlServerStandIn
                     ExecuteStatement(inner, parameters, results);
                 }
                 return;
+            }
+            // EXEC(<string expression>): literals, @parameters and QUOTENAME(@parameter) joined with +, as dynamic DDL is written.
+            if ((m = Regex.Match(text, @"^EXEC(UTE)?\s*\((.*)\)$", RegexOptions.IgnoreCase | RegexOptions.Singleline)).Success)
+            {
+                var terms = Regex.Matches(m.Groups[2].Value, @"\G\s*(?:N?'((?:[^']|'')*)'|QUOTENAME\s*\(\s*(@\w+)\s*\)|(@\w+))\s*(\+|$)", RegexOptions.IgnoreCase);
+                if (terms.Count > 0 && terms[terms.Count - 1].Groups[4].Value.Length == 0)
+                {
+                    var dynamicSql = new StringBuilder();
+                    foreach (Match term in terms)
+                    {
+                        if (term.Groups[1].Success)
+                        {
+                            dynamicSql.Append(term.Groups[1].Value.Replace("''", "'"));
+                        }
+                        else
+                        {
+                            string name = term.Groups[2].Success ? term.Groups[2].Value : term.Groups[3].Value;
+                            string value = Convert.ToString(parameters.TryGetValue(name, out var v) || parameters.TryGetValue(name.Substring(1), out v) ? v : null);
+                            dynamicSql.Append(term.Groups[2].Success ? "[" + value.Replace("]", "]]") + "]" : value);
+                        }
+                    }
+                    foreach (var inner in SplitStatements(dynamicSql.ToString()))
+                    {
+                        ExecuteStatement(inner, parameters, results);
+                    }
+                    return;
+                }
             }
             if (Regex.IsMatch(text, @"^IF\s", RegexOptions.IgnoreCase))
             {

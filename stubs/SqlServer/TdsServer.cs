@@ -2,6 +2,7 @@
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace SqlServerStandIn
 {
@@ -77,7 +78,7 @@ namespace SqlServerStandIn
     internal class TdsSession
     {
         private const byte c_sqlBatch = 0x01, c_rpc = 0x03, c_attention = 0x06, c_tabularResult = 0x04,
-            c_transactionManager = 0x0E, c_login7 = 0x10, c_preLogin = 0x12;
+            c_transactionManager = 0x0E, c_login7 = 0x10, c_preLogin = 0x12, c_bulkLoad = 0x07;
 
         private readonly TdsServer m_server;
         private readonly TcpClient m_client;
@@ -86,6 +87,7 @@ namespace SqlServerStandIn
         private int m_packetSize = 4096;
         private SqlEngine m_engine;
         private long m_transactionId;
+        private string m_bulkTable;
 
         public TdsSession(TdsServer server, TcpClient client, int spid)
         {
@@ -119,6 +121,7 @@ namespace SqlServerStandIn
                         case c_sqlBatch: HandleBatch(payload); break;
                         case c_rpc: HandleRpc(payload); break;
                         case c_transactionManager: HandleTransaction(payload); break;
+                        case c_bulkLoad: HandleBulkLoad(payload); break;
                         case c_attention:
                             var w = new TdsWriter();
                             w.Done(0x20, 0, 0);
@@ -307,7 +310,111 @@ namespace SqlServerStandIn
             var start = SkipAllHeaders(p);
             var sql = Encoding.Unicode.GetString(p, start, p.Length - start);
             var w = new TdsWriter();
-            WriteResults(w, m_engine.Execute(sql, new Dictionary<string, object>()), inProc: false);
+            Match bulk;
+            if ((bulk = Regex.Match(sql, @"SET\s+FMTONLY\s+ON\s+select\s+\*\s+from\s+(.+?)\s+SET\s+FMTONLY\s+OFF", RegexOptions.IgnoreCase | RegexOptions.Singleline)).Success)
+            {
+                WriteResults(w, BulkCopyTargetResults(bulk.Groups[1].Value), inProc: false);
+            }
+            else if ((bulk = Regex.Match(sql, @"^\s*insert\s+bulk\s+(\S+)", RegexOptions.IgnoreCase)).Success)
+            {
+                // The rows follow in a bulk load message.
+                m_bulkTable = bulk.Groups[1].Value;
+                w.Done(0x00, 0, 0);
+            }
+            else
+            {
+                WriteResults(w, m_engine.Execute(sql, new Dictionary<string, object>()), inProc: false);
+            }
+            Send(w);
+        }
+
+        /// <summary>
+        /// What a bulk copy asks of its target table first: the open transactions, the table's columns (no rows) and
+        /// each column's collation.
+        /// </summary>
+        private List<StatementResult> BulkCopyTargetResults(string table)
+        {
+            var results = new List<StatementResult>
+            {
+                new StatementResult
+                {
+                    Columns = new List<ResultColumn> { new ResultColumn { Name = "", Kind = ColumnKind.Int } },
+                    Rows = new List<object[]> { new object[] { m_transactionId > 0 && m_engine.InTransaction ? 1L : 0L } },
+                    Count = 1,
+                },
+            };
+            StatementResult columns = m_engine.Execute($"SELECT * FROM {table} WHERE 1 = 0", new Dictionary<string, object>()).Last();
+            results.Add(columns);
+            if (columns.Error == null)
+            {
+                results.Add(new StatementResult
+                {
+                    Columns = new List<ResultColumn>
+                    {
+                        new ResultColumn { Name = "colid", Kind = ColumnKind.Int }, new ResultColumn { Name = "name", Kind = ColumnKind.String },
+                        new ResultColumn { Name = "tds_collation_100", Kind = ColumnKind.Binary }, new ResultColumn { Name = "collation_name", Kind = ColumnKind.String },
+                    },
+                    Rows = columns.Columns.Select((column, i) => new object[]
+                    {
+                        (long)(i + 1), column.Name, null, column.Kind == ColumnKind.String ? "SQL_Latin1_General_CP1_CI_AS" : null,
+                    }).ToList(),
+                    Count = columns.Columns.Count,
+                });
+            }
+            return results;
+        }
+
+        /// <summary>The rows of a bulk copy (after its insert bulk statement): column metadata, then the rows, inserted one by one.</summary>
+        private void HandleBulkLoad(byte[] p)
+        {
+            var r = new TdsReader(p, 0);
+            var names = new List<string>();
+            var typeInfos = new List<byte[]>();
+            var inserted = 0;
+            var w = new TdsWriter();
+            try
+            {
+                while (r.Remaining > 0)
+                {
+                    var token = r.Byte();
+                    if (token == 0x81)
+                    {
+                        var count = r.UInt16();
+                        for (var i = 0; i < count; i++)
+                        {
+                            r.Int32();
+                            r.UInt16();
+                            typeInfos.Add(r.TypeInfo());
+                            names.Add(r.Unicode(r.Byte()));
+                        }
+                    }
+                    else if (token == 0xD1)
+                    {
+                        var values = new Dictionary<string, object>();
+                        for (var i = 0; i < names.Count; i++)
+                        {
+                            values["@p" + i] = r.Value(typeInfos[i]);
+                        }
+                        var insert = $"INSERT INTO {m_bulkTable} ({string.Join(", ", names.Select(n => "[" + n + "]"))}) VALUES ({string.Join(", ", names.Select((_, i) => "@p" + i))})";
+                        var error = m_engine.Execute(insert, values).FirstOrDefault(result => result.Error != null)?.Error;
+                        if (error != null)
+                        {
+                            throw error;
+                        }
+                        inserted++;
+                    }
+                    else
+                    {
+                        break;
+                    }
+                }
+                w.Done(0x10, 0xC3, inserted);
+            }
+            catch (SqlStandInException e)
+            {
+                w.Error(e.Number, 1, 16, e.Message);
+                w.Done(0x02, 0, 0);
+            }
             Send(w);
         }
 

@@ -260,6 +260,34 @@ namespace SqlServerStandIn
 
         public string Unicode(int chars) => Encoding.Unicode.GetString(Take(chars * 2));
 
+        /// <summary>The bytes of a TYPE_INFO of column metadata (the types the stand-in describes its columns with).</summary>
+        public byte[] TypeInfo()
+        {
+            var type = Peek();
+            int length = type switch
+            {
+                0x26 or 0x68 or 0x6D or 0x6E or 0x6F or 0x24 or 0x29 or 0x2A or 0x2B => 1,
+                0x6A or 0x6C => 3,
+                0xE7 or 0xEF or 0xA7 or 0xAF => 7,
+                0xA5 or 0xAD => 2,
+                0x28 or 0x1F or 0x30 or 0x32 or 0x34 or 0x38 or 0x7F or 0x3B or 0x3E or 0x3D or 0x3A or 0x3C or 0x7A => 0,
+                _ => throw new SqlStandInException(4816, $"The column type 0x{type:X2} of a bulk load is not supported by the SQL Server stand-in."),
+            };
+            return Take(length + 1);
+        }
+
+        /// <summary>A value of a row whose column has the given TYPE_INFO.</summary>
+        public object Value(byte[] typeInfo)
+        {
+            var combined = new byte[typeInfo.Length + Remaining];
+            Buffer.BlockCopy(typeInfo, 0, combined, 0, typeInfo.Length);
+            Buffer.BlockCopy(m_data, m_position, combined, typeInfo.Length, Remaining);
+            var reader = new TdsReader(combined, 0);
+            var value = reader.TypedValue();
+            m_position += reader.m_position - typeInfo.Length;
+            return value;
+        }
+
         /// <summary>Reads a TYPE_INFO and the value that follows it, as an RPC parameter carries them.</summary>
         public object TypedValue()
         {

@@ -21,6 +21,10 @@ namespace evteto.vapi.bindings {
     }
 
     public interface IStructure {
+        /// <summary>The struct type of the binding class (null for a structure of no fixed type).</summary>
+        StructType _GetType() {
+            return BindingsUtil.StructTypeOf(GetType());
+        }
         StructValue _GetDataValue();
         void _Validate();
         bool _HasTypeNameOf<T>() where T : IStructure;
@@ -200,8 +204,16 @@ namespace evteto.vapi.bindings {
     }
 
     public static class BindingsUtil {
-        public static DataValue ToDataValue(object value, IType type) {
-            return TypeConverter.Default.ToDataValue(value, type);
+        public static DataValue ToDataValue(object data, IType type) {
+            return TypeConverter.Default.ToDataValue(data, type);
+        }
+
+        public static DataValue ToDataValue(object data, IDataType type) {
+            return TypeConverter.Default.ToDataValue(data, type as IType);
+        }
+
+        public static DataValue ToDataValue<T>(T data, IType emptyType) {
+            return TypeConverter.Default.ToDataValue(data, emptyType);
         }
 
         public static T ToBindingsObject<T>(DataValue value, IType type) {
@@ -246,27 +258,37 @@ namespace evteto.vapi.bindings {
             throw new ConversionException("not a structure: " + structure?.GetType().FullName);
         }
 
-        public static bool AreEqual(object a, object b) {
-            if (ReferenceEquals(a, b)) {
+        public static bool AreEqual(object s, object o) {
+            if (ReferenceEquals(s, o)) {
                 return true;
             }
-            if (a == null || b == null || a.GetType() != b.GetType()) {
+            if (s == null || o == null || s.GetType() != o.GetType()) {
                 return false;
             }
-            return DataOf(a).Equals(DataOf(b));
+            return DataOf(s).Equals(DataOf(o));
         }
 
-        public static int ComputeHashCode(object structure) {
-            return DataOf(structure).GetHashCode();
+        public static int ComputeHashCode(object s) {
+            return DataOf(s).GetHashCode();
         }
 
-        public static string ConvertToString(object structure, StructValue value) {
-            return DataOf(structure).ToText();
+        public static string ConvertToString(object val, StructValue structValue) {
+            return DataOf(val).ToText();
         }
     }
 
+    /// <summary>The BindingsUtil helpers in the extension form some bindings call them in (value.ToDataValue(type), this.AreEqual(obj), ...).</summary>
+    public static class BindingsUtilExtensions {
+        public static DataValue ToDataValue(this object data, IType type) { return BindingsUtil.ToDataValue(data, type); }
+        public static bool HasTypeNameOf<T>(this StructValue value) where T : IStructure { return BindingsUtil.HasTypeNameOf<T>(value); }
+        public static T ConvertTo<T>(this IStructure structure) where T : IStructure { return BindingsUtil.ConvertTo<T>(structure); }
+        public static bool AreEqual(this object s, object o) { return BindingsUtil.AreEqual(s, o); }
+        public static int ComputeHashCode(this object s) { return BindingsUtil.ComputeHashCode(s); }
+        public static string ConvertToString(this object val, StructValue structValue) { return BindingsUtil.ConvertToString(val, structValue); }
+    }
+
     /// <summary>Builds the input struct of an operation from binding objects, field by field.</summary>
-    public class StructValueBuilder {
+    public class StructValueBuilder : IDisposable {
         private readonly StructType m_type;
         private readonly TypeConverter m_converter;
         private readonly StructValue m_value;
@@ -284,7 +306,13 @@ namespace evteto.vapi.bindings {
             return this;
         }
 
+        public StructValueBuilder AddField(string name, object value) { return AddStructField(name, value); }
+
         public StructValue GetStructValue() { return m_value; }
+        public StructValue getStructValue() { return m_value; }
+        public StructValue Build() { return m_value; }
+        public static explicit operator StructValue(StructValueBuilder builder) { return builder.m_value; }
+        public void Dispose() { }
     }
 
     public interface IStubConfiguration {
@@ -324,18 +352,54 @@ namespace evteto.vapi.bindings {
         }
 
         protected T InvokeMethod<T>(MethodIdentifier identifier, StructValueBuilder operationInput, StructType inputStructure, IType outputStructure,
-                                    List<IType> errors, InvocationConfig invocationConfig, Action<Progress> progress) {
-            var result = apiProvider.Invoke(identifier.GetInterfaceIdentifier().GetName(), identifier.GetName(), operationInput.GetStructValue(), Context(invocationConfig));
-            return Result<T>(result, outputStructure, errors);
+                                    IEnumerable<IType> errorDefinitions, InvocationConfig invocationConfig, Action<Progress> progress) {
+            return InvokeMethod<T>(identifier, operationInput.GetStructValue(), inputStructure, outputStructure, errorDefinitions, invocationConfig, progress);
         }
 
-        protected async Task<T> InvokeMethodAsync<T>(MethodIdentifier identifier, StructValueBuilder operationInput, StructType inputStructure, IType outputStructure,
-                                                    List<IType> errors, InvocationConfig invocationConfig, Action<Progress> progress) {
-            var result = await apiProvider.InvokeAsync(identifier.GetInterfaceIdentifier().GetName(), identifier.GetName(), operationInput.GetStructValue(), Context(invocationConfig)).ConfigureAwait(false);
-            return Result<T>(result, outputStructure, errors);
+        protected T InvokeMethod<T>(MethodIdentifier identifier, StructValueBuilder input, Action<Progress> progressCallback, InvocationConfig config,
+                                    StructType inputType, IType outputType, IEnumerable<IType> errorTypes) {
+            return InvokeMethod<T>(identifier, input.GetStructValue(), inputType, outputType, errorTypes, config, progressCallback);
         }
 
-        private T Result<T>(MethodResult result, IType outputType, List<IType> errorTypes) {
+        protected T InvokeMethod<T>(MethodIdentifier identifier, StructValue operationInput, StructType inputStructure, IType outputStructure,
+                                    IEnumerable<IType> errorDefinitions, InvocationConfig invocationConfig, Action<Progress> progress) {
+            var result = apiProvider.Invoke(identifier.GetInterfaceIdentifier().GetName(), identifier.GetName(), operationInput, Context(invocationConfig));
+            return Result<T>(result, outputStructure, errorDefinitions);
+        }
+
+        protected Task<T> InvokeMethodAsync<T>(MethodIdentifier identifier, StructValueBuilder operationInput, StructType inputStructure, IType outputStructure,
+                                              IEnumerable<IType> errorDefinitions, InvocationConfig invocationConfig, Action<Progress> progress) {
+            return InvokeMethodAsync<T>(identifier, operationInput.GetStructValue(), inputStructure, outputStructure, errorDefinitions, invocationConfig, progress);
+        }
+
+        protected Task<T> InvokeMethodAsync<T>(MethodIdentifier identifier, StructValueBuilder input, Action<Progress> progressCallback, InvocationConfig config,
+                                              StructType inputType, IType outputType, IEnumerable<IType> errorTypes) {
+            return InvokeMethodAsync<T>(identifier, input.GetStructValue(), inputType, outputType, errorTypes, config, progressCallback);
+        }
+
+        protected async Task<T> InvokeMethodAsync<T>(MethodIdentifier identifier, StructValue operationInput, StructType inputStructure, IType outputStructure,
+                                                    IEnumerable<IType> errorDefinitions, InvocationConfig invocationConfig, Action<Progress> progress) {
+            var result = await apiProvider.InvokeAsync(identifier.GetInterfaceIdentifier().GetName(), identifier.GetName(), operationInput, Context(invocationConfig)).ConfigureAwait(false);
+            return Result<T>(result, outputStructure, errorDefinitions);
+        }
+
+        protected T InvokeMethod<T>(MethodIdentifier identifier, evteto.vapi.bindings.client.ExecutionContext context) {
+            return InvokeMethod<T>(identifier, context.Input, null, context.OutputType, context.ErrorTypes, context.InvocationConfig, context.Progress);
+        }
+
+        protected Task<T> InvokeMethodAsync<T>(MethodIdentifier identifier, evteto.vapi.bindings.client.ExecutionContext context) {
+            return InvokeMethodAsync<T>(identifier, context.Input, null, context.OutputType, context.ErrorTypes, context.InvocationConfig, context.Progress);
+        }
+
+        protected T InvokeMethod<T>(MethodDefinition definition, StructValueBuilder operationInput, InvocationConfig invocationConfig, Action<Progress> progress) {
+            return InvokeMethod<T>(definition.Identifier, operationInput.GetStructValue(), definition.InputType, definition.OutputType, definition.ErrorTypes, invocationConfig, progress);
+        }
+
+        protected Task<T> InvokeMethodAsync<T>(MethodDefinition definition, StructValueBuilder operationInput, InvocationConfig invocationConfig, Action<Progress> progress) {
+            return InvokeMethodAsync<T>(definition.Identifier, operationInput.GetStructValue(), definition.InputType, definition.OutputType, definition.ErrorTypes, invocationConfig, progress);
+        }
+
+        private T Result<T>(MethodResult result, IType outputType, IEnumerable<IType> errorTypes) {
             if (result.Success) {
                 if (outputType is VoidType || typeof(T) == typeof(object)) {
                     return default(T);
@@ -346,7 +410,7 @@ namespace evteto.vapi.bindings {
         }
 
         /// <summary>The declared error of that name, else the standard error of that name, else a plain Error.</summary>
-        private Exception ToException(ErrorValue error, List<IType> errorTypes) {
+        private Exception ToException(ErrorValue error, IEnumerable<IType> errorTypes) {
             ErrorType match = null;
             foreach (var t in errorTypes ?? new List<IType>()) {
                 var resolved = t is TypeReferenceImpl r ? r.Resolve() : t;
@@ -397,11 +461,33 @@ namespace evteto.vapi.bindings {
 }
 
 namespace evteto.vapi.bindings.client {
+    using System;
+    using System.Collections.Generic;
+    using evteto.vapi.bindings.type;
+    using evteto.vapi.data;
+    using evteto.vapi.std;
+
     /// <summary>Per-call settings: the execution context to send instead of the stub's.</summary>
     public class InvocationConfig {
         private readonly evteto.vapi.core.ExecutionContext m_executionContext;
         public InvocationConfig() { }
         public InvocationConfig(evteto.vapi.core.ExecutionContext executionContext) { m_executionContext = executionContext; }
         public evteto.vapi.core.ExecutionContext GetExecutionContext() { return m_executionContext; }
+    }
+
+    /// <summary>One call's input value, output type, error types and settings, in the form some stubs hand to InvokeMethod.</summary>
+    public class ExecutionContext {
+        public ExecutionContext(StructValue input, IType outputType, List<IType> errorTypes, InvocationConfig invocationConfig, Action<Progress> progress) {
+            Input = input;
+            OutputType = outputType;
+            ErrorTypes = errorTypes;
+            InvocationConfig = invocationConfig;
+            Progress = progress;
+        }
+        public StructValue Input { get; }
+        public IType OutputType { get; }
+        public List<IType> ErrorTypes { get; }
+        public InvocationConfig InvocationConfig { get; }
+        public Action<Progress> Progress { get; }
     }
 }

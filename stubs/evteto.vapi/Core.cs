@@ -18,6 +18,21 @@ namespace evteto.vapi.core {
         public override int GetHashCode() { return m_name == null ? 0 : m_name.GetHashCode(); }
     }
 
+    /// <summary>An operation with its input, output and error types, in the form some stubs hand to InvokeMethod.</summary>
+    public class MethodDefinition {
+        public MethodDefinition(MethodIdentifier identifier, evteto.vapi.bindings.type.StructType inputType, evteto.vapi.bindings.type.IType outputType,
+                                List<evteto.vapi.bindings.type.IType> errorTypes) {
+            Identifier = identifier;
+            InputType = inputType;
+            OutputType = outputType;
+            ErrorTypes = errorTypes;
+        }
+        public MethodIdentifier Identifier { get; }
+        public evteto.vapi.bindings.type.StructType InputType { get; }
+        public evteto.vapi.bindings.type.IType OutputType { get; }
+        public List<evteto.vapi.bindings.type.IType> ErrorTypes { get; }
+    }
+
     public class MethodIdentifier {
         private readonly InterfaceIdentifier m_interface;
         private readonly string m_name;

@@ -108,12 +108,13 @@ namespace evteto.vapi.data {
     public class StructValue : DataValue {
         private readonly Dictionary<string, DataValue> m_fields = new Dictionary<string, DataValue>();
 
-        public StructValue(string name) { Name = name; }
+        public StructValue(string structTypeName) { Name = structTypeName; }
 
         public string Name { get; }
         public string GetName() { return Name; }
 
         public void SetField(string field, DataValue value) { m_fields[field] = value; }
+        public void SetField(string fieldName, object value) { m_fields[fieldName] = (DataValue)value; }
         public DataValue GetField(string field) {
             DataValue value;
             if (!m_fields.TryGetValue(field, out value)) {
@@ -123,6 +124,8 @@ namespace evteto.vapi.data {
         }
         public bool HasField(string field) { return m_fields.ContainsKey(field); }
         public ICollection<string> GetFieldNames() { return m_fields.Keys; }
+        public ICollection<string> FieldNames => m_fields.Keys;
+        public DataValue GetFieldValue(string field) { return GetField(field); }
         public IDictionary<string, DataValue> GetFields() { return m_fields; }
 
         public string GetString(string field) {

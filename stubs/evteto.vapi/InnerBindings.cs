@@ -9,11 +9,15 @@ namespace evteto.vapi.inner.bindings {
     public class OperationDef {
         private readonly Dictionary<string, string> m_pathVariables = new Dictionary<string, string>();
 
-        public OperationDef(string name, string urlTemplate, string httpMethod, string requestBody, object errors) {
+        public OperationDef(string name, string path, string httpMethod, string dataContentType = null, object produces = null) {
             Name = name;
-            UrlTemplate = urlTemplate;
+            UrlTemplate = path;
             HttpMethod = httpMethod;
-            RequestBody = requestBody;
+            RequestBody = dataContentType;
+        }
+
+        public OperationDef(string name, string path, string httpMethod, string headerParamName, string headerParamType)
+            : this(name, path, httpMethod, null, (object)null) {
         }
 
         public string Name { get; }

@@ -302,7 +302,9 @@ namespace evteto.vapi.std.errors {
         public override StructType _GetType() { return StructDefinitions.unverifiedPeer.Value; }
     }
 
-    public class StructDefinitions {
+    // Derives from the std definitions so that a binding reaching the error definitions through a StructDefinitions
+    // of its own namespace also reaches localizable_message and dynamic_id.
+    public class StructDefinitions : evteto.vapi.std.StructDefinitions {
         private static ErrorType Define(string name, System.Type bindingClass) {
             return new ErrorType("com.evteto.vapi.std.errors." + name, new Dictionary<string, IType> {
                 { "messages", new ListType(new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value))) },

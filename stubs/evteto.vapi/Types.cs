@@ -14,7 +14,11 @@ using evteto.vapi.data;
 
 namespace evteto.vapi.bindings.type {
 
-    public interface IType {
+    /// <summary>What every binding type is; some bindings name it instead of IType.</summary>
+    public interface IDataType {
+    }
+
+    public interface IType : IDataType {
         DataValue ToDataValue(object value, TypeConverter converter);
         object FromDataValue(DataValue value, System.Type target, TypeConverter converter);
     }
@@ -64,7 +68,7 @@ namespace evteto.vapi.bindings.type {
     /// <summary>An identifier of a resource of the given resource type(s); carried as a string.</summary>
     public class IdType : StringType {
         public IdType() { }
-        public IdType(string resourceType) { ResourceTypes = new[] { resourceType }; }
+        public IdType(string resourceTypes) { ResourceTypes = new[] { resourceTypes }; }
         public IdType(string[] resourceTypes) { ResourceTypes = resourceTypes; }
         public IdType(string[] resourceTypes, string resourceTypeFieldName) {
             ResourceTypes = resourceTypes;
@@ -320,7 +324,13 @@ namespace evteto.vapi.bindings.type {
     /// <summary>A reference resolved on first use, so definitions may point at each other.</summary>
     public class TypeReferenceImpl : IType {
         private readonly Lazy<IType> m_target;
-        public TypeReferenceImpl(Lazy<IType> target) { m_target = target; }
+        public TypeReferenceImpl(Lazy<IType> referencedType) { m_target = referencedType; }
+        /// <summary>With <paramref name="resolveNow"/> the referenced type is resolved at once rather than on first use.</summary>
+        public TypeReferenceImpl(Lazy<IType> referencedType, bool resolveNow) : this(referencedType) {
+            if (resolveNow) {
+                Resolve();
+            }
+        }
         public IType Resolve() { return m_target.Value; }
         public IType GetTargetType() { return m_target.Value; }
         public DataValue ToDataValue(object value, TypeConverter converter) {
@@ -333,25 +343,25 @@ namespace evteto.vapi.bindings.type {
 
     /// <summary>A named structure: its fields' types and the binding class it converts to.</summary>
     public class StructType : IType {
-        private readonly Dictionary<string, IType> m_fields;
+        private readonly IDictionary<string, IType> m_fields;
         private readonly List<ConstraintValidator> m_validators;
         private static readonly ConcurrentDictionary<(System.Type, string), MemberInfo> s_members =
             new ConcurrentDictionary<(System.Type, string), MemberInfo>();
 
-        public StructType(string name, Dictionary<string, IType> fields, System.Type bindingClass,
-                          List<ConstraintValidator> validators, bool isModel, List<string> modelKeyFields) {
+        public StructType(string name, IDictionary<string, IType> fields, System.Type bindingClass,
+                          List<ConstraintValidator> validators, bool canValidate, List<string> discriminantFieldNames = null) {
             Name = name;
             m_fields = fields ?? new Dictionary<string, IType>();
             BindingClass = bindingClass;
             m_validators = validators ?? new List<ConstraintValidator>();
-            IsModel = isModel;
-            ModelKeyFields = modelKeyFields ?? new List<string>();
+            IsModel = canValidate;
+            ModelKeyFields = discriminantFieldNames ?? new List<string>();
         }
-        public StructType(string name, Dictionary<string, IType> fields, System.Type bindingClass, List<ConstraintValidator> validators)
+        public StructType(string name, IDictionary<string, IType> fields, System.Type bindingClass, List<ConstraintValidator> validators)
             : this(name, fields, bindingClass, validators, false, null) { }
-        public StructType(string name, Dictionary<string, IType> fields, System.Type bindingClass)
+        public StructType(string name, IDictionary<string, IType> fields, System.Type bindingClass)
             : this(name, fields, bindingClass, null, false, null) { }
-        public StructType(string name, Dictionary<string, IType> fields)
+        public StructType(string name, IDictionary<string, IType> fields)
             : this(name, fields, typeof(StructValue), null, false, null) { }
 
         public string Name { get; }
@@ -360,9 +370,9 @@ namespace evteto.vapi.bindings.type {
         public System.Type GetBindingClass() { return BindingClass; }
         public bool IsModel { get; }
         public List<string> ModelKeyFields { get; }
-        public IType GetField(string field) {
+        public IType GetField(string name) {
             IType t;
-            return m_fields.TryGetValue(field, out t) ? t : null;
+            return m_fields.TryGetValue(name, out t) ? t : null;
         }
         public ICollection<string> GetFieldNames() { return m_fields.Keys; }
         public IDictionary<string, IType> GetFields() { return m_fields; }
@@ -466,9 +476,9 @@ namespace evteto.vapi.bindings.type {
 
     /// <summary>The description of an error a service reports; its binding class is an ApiError.</summary>
     public class ErrorType : StructType {
-        public ErrorType(string name, Dictionary<string, IType> fields, System.Type bindingClass)
+        public ErrorType(string name, IDictionary<string, IType> fields, System.Type bindingClass)
             : base(name, fields, bindingClass, null, false, null) { }
-        public ErrorType(string name, Dictionary<string, IType> fields, System.Type bindingClass, List<ConstraintValidator> validators)
+        public ErrorType(string name, IDictionary<string, IType> fields, System.Type bindingClass, List<ConstraintValidator> validators)
             : base(name, fields, bindingClass, validators, false, null) { }
         protected override StructValue NewValue() { return new ErrorValue(Name); }
     }

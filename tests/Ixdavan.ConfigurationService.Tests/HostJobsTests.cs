@@ -55,13 +55,15 @@ public sealed class HostCommandsServer : IAsyncLifetime, ILocationsProvider
         Path.GetFullPath(Path.Combine(Path.GetDirectoryName(path), "..", ".."));
 }
 
-public class HostJobsTests : IClassFixture<HostCommandsServer>
+[Collection("configuration service")]
+public class HostJobsTests
 {
     private readonly HostCommandsServer m_server;
     private readonly HostCommandsAccessor m_hostCommands;
 
-    public HostJobsTests(HostCommandsServer server)
+    public HostJobsTests(ConfigurationServiceEnvironment environment)
     {
+        var server = environment.Host;
         m_server = server;
         m_hostCommands = new HostCommandsAccessor(new HostCommandsClientProvider(server));
     }

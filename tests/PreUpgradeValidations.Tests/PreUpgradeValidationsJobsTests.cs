@@ -79,6 +79,32 @@ public class PreUpgradeValidationsJobsTests : IClassFixture<StandInsFixture>
     }
 
     [Fact]
+    public void AzureSiteSucceedsWhileTheApplianceMayManageItsResources()
+    {
+        var settings = m_standIns.Settings(m_standIns.CreateDatabase(
+            "INSERT INTO [AzureSettingsStorageObject] ([SubscriptionId], [ResourceGroupName], [Location]) "
+            + "VALUES (N'11111111-2222-3333-4444-555555555555', N'ixdavan-rg', N'westeurope');"));
+        settings["Platform"] = "AZURE";
+        foreach (var (key, value) in m_standIns.AzureSettings())
+        {
+            settings[key] = value;
+        }
+
+        var (exitCode, output, error) = m_standIns.RunProgram(settings);
+
+        Assert.True(exitCode == 0, output + error);
+        Assert.Contains("SUCCESS: PreUpgradeValidations", output);
+
+        // Without its role on the resource group the appliance's identity may not manage what the upgrade needs.
+        m_standIns.DeleteAzureResource(StandInsFixture.ApplianceRoleAssignment);
+        (exitCode, output, error) = m_standIns.RunProgram(settings);
+
+        Assert.Equal(255, exitCode);
+        Assert.Contains("FAILURE: PreUpgradeValidations", error);
+        Assert.Contains("Reason: The managed identity of VM zvm-appliance lacks the Contributor role on resource group ixdavan-rg", output);
+    }
+
+    [Fact]
     public void DownloadValidationsInProcessFailOnTheRefusedLicense()
     {
         using var container = BuildContainer(m_standIns.Settings(m_standIns.CreateDatabase()));

@@ -61,9 +61,10 @@ public class ScriptExecutionsJobsTests : IClassFixture<ScriptsServiceFixture>
     }
 
     [Fact]
-    public async Task Delete_accepts_the_cancellation_of_a_running_task_and_refuses_an_unknown_one()
+    public async Task Delete_stops_a_running_task_and_refuses_an_unknown_one()
     {
-        WriteScript("wait.ps1", "Start-Sleep -Seconds 3");
+        WriteScript("wait.ps1", "Start-Sleep -Seconds 60");
+        var started = DateTime.UtcNow;
         var id = await StartTask(new { command = "wait.ps1", timeoutInMilliseconds = 60000 });
         await Task.Delay(500);
 
@@ -73,6 +74,8 @@ public class ScriptExecutionsJobsTests : IClassFixture<ScriptsServiceFixture>
         Assert.Equal(HttpStatusCode.Accepted, cancel.StatusCode);
         Assert.Equal(id, JsonDocument.Parse(await cancel.Content.ReadAsStringAsync()).RootElement.GetProperty("id").GetString());
         Assert.Equal(HttpStatusCode.NotFound, unknown.StatusCode);
+        Assert.Equal("Failed", (await WaitForEnd(id)).GetProperty("status").GetString());
+        Assert.True(DateTime.UtcNow - started < TimeSpan.FromSeconds(40));
     }
 
     [Fact]

@@ -32,7 +32,7 @@ public class ExecuteScriptTask : IxdavanTask<ExecutionTaskMetadata>
         var scriptCommandAbsolutePath = AbsolutePathGenerator.GetAbsolutePath(m_scriptsServiceWorkDirectories.ScriptsFiles, m_scriptParams.Command);
         AddEnvironmentVariables(m_scriptParams.ParamsToInject, scriptCommandAbsolutePath);
 
-        var executionResult =  await m_executionAccessor.ExecuteScriptAsync(scriptCommandAbsolutePath, m_scriptParams.UserParams, m_scriptParams.ParamsToInject, m_scriptParams.TimeoutInMilliseconds);
+        var executionResult =  await m_executionAccessor.ExecuteScriptAsync(scriptCommandAbsolutePath, m_scriptParams.UserParams, m_scriptParams.ParamsToInject, m_scriptParams.TimeoutInMilliseconds, taskContext.CancellationToken);
         if (executionResult)
         {
             return TaskCompletionResult.Success();

@@ -12,7 +12,7 @@ namespace LorvaRio.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyALBControllerDeploymentApi : IDisposable, IPolicyALBControllerDeploymentApi, IPolicyALBControllerDeploymentApiSync, IApiAccessor, IPolicyALBControllerDeploymentApiAsync
+    public partial class PolicyALBControllerDeploymentApi : IDisposable, IPolicyALBControllerDeploymentApi, IPolicyALBControllerDeploymentApiSync, IApiAccessor, IPolicyALBControllerDeploymentApiAsync
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyALBControllerDeploymentApi"/> class

@@ -9,7 +9,7 @@ namespace LorvaRio.Nsx.Policy.Api
     /// <summary>
     /// Represents a collection of functions to interact with the API endpoints
     /// </summary>
-    public class PolicyCapacityDashboardApi : IDisposable, IPolicyCapacityDashboardApi, IPolicyCapacityDashboardApiSync, IApiAccessor, IPolicyCapacityDashboardApiAsync
+    public partial class PolicyCapacityDashboardApi : IDisposable, IPolicyCapacityDashboardApi, IPolicyCapacityDashboardApiSync, IApiAccessor, IPolicyCapacityDashboardApiAsync
     {
         /// <summary>
         /// Starts as a factory that returns null, which means "no exception" at every call site.

@@ -24,6 +24,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "AbstractSpace")]
     public class AbstractSpace : PolicyConfigResource, IEquatable<AbstractSpace>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Serialized as the EnumMember text, so WHITELISTENABLELOGGING goes on the wire as
         /// "WHITELIST_ENABLE_LOGGING". Numbering starts at 1, so default(ConnectivityStrategyEnum),

@@ -20,6 +20,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ActiveDirectoryIdentitySource : LdapIdentitySource, IEquatable<ActiveDirectoryIdentitySource>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Default constructor
         /// </summary>

@@ -15,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [System.Runtime.Serialization.DataContract(Name = "ChildAntreaTraceflowConfig")]
     public class ChildAntreaTraceflowConfig : ChildPolicyConfigResource, IEquatable<ChildAntreaTraceflowConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ChildAntreaTraceflowConfig" /> class.
         /// Initializes a new instance of the <see cref="ChildAntreaTraceflowConfig" />class.

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "ApiServiceConfig")]
     public class ApiServiceConfig : ManagedResource, IEquatable<ApiServiceConfig>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Each value field is paired with a flag that its setter raises, so the model can tell
         /// "never set" apart from "set to null, false or 0".

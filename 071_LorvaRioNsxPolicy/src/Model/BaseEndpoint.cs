@@ -20,6 +20,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(LorvaRio.Nsx.Policy.Model.VirtualEndpoint), "VirtualEndpoint")]
     public class BaseEndpoint :  PolicyConfigResource, IEquatable<BaseEndpoint>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Defines ResourceType
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class BaseInterfaceGroup :  PolicyConfigResource, IEquatable<BaseInterfaceGroup>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Field Name: Members
         /// </summary>

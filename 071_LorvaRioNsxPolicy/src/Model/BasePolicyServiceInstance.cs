@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "BasePolicyServiceInstance")]
     public class BasePolicyServiceInstance :  PolicyConfigResource, IEquatable<BasePolicyServiceInstance>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines DeploymentMode
         /// </summary>

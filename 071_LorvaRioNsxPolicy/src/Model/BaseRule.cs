@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "BaseRule")]
     public class BaseRule : PolicyConfigResource, IEquatable<BaseRule>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Rule traffic direction
         /// </summary>

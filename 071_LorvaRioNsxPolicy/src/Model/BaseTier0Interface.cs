@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "BaseTier0Interface")]
     public class BaseTier0Interface : PolicyConfigResource, IEquatable<BaseTier0Interface>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="BaseTier0Interface" /> class.
         /// </summary>

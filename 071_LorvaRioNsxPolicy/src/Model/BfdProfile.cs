@@ -19,6 +19,12 @@ using LorvaRio.Nsx.Policy.Model;
     [DataContract(Name = "BfdProfile")]
     public class BfdProfile : PolicyConfigResource, System.IEquatable<BfdProfile>, IValidatableObject
 {
+
+
+
+
+
+
         /// <summary>
         /// Each field has a paired flag that records whether its setter ever ran, so a default 0
         /// can be told apart from an explicit 0.

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "BgpNeighborConfig")]
     public class BgpNeighborConfig : PolicyConfigResource, IEquatable<BgpNeighborConfig>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// BGP Graceful Restart supported Modes.
         /// </summary>

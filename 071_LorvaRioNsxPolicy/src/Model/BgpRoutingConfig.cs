@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "BgpRoutingConfig")]
     public class BgpRoutingConfig : PolicyConfigResource, IEquatable<BgpRoutingConfig>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="BgpRoutingConfig" /> class.
         /// </summary>

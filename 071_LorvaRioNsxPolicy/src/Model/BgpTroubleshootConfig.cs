@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "BgpTroubleshootConfig")]
     public class BgpTroubleshootConfig : PolicyConfigResource, IEquatable<BgpTroubleshootConfig>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines BfdControlPktDiagnostics
         /// </summary>

@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ByodPolicyServiceInstance")]
     public class ByodPolicyServiceInstance : BasePolicyServiceInstance, IEquatable<ByodPolicyServiceInstance>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ByodPolicyServiceInstance" /> class.
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class CaBundle : PolicyConfigResource, IEquatable<CaBundle>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Returns false as Certificates should not be serialized given that it&#39;s read-only.
         /// </summary>

@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildBfdProfile : ChildPolicyConfigResource, IEquatable<ChildBfdProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Json.NET builds instances through this parameterless constructor. The wrapped BfdProfile
         /// starts null and unflagged.

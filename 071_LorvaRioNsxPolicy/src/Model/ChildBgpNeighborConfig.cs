@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildBgpNeighborConfig : ChildPolicyConfigResource, IEquatable<ChildBgpNeighborConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Json.NET builds instances through this parameterless constructor. The wrapped
         /// BgpNeighborConfig starts null and unflagged.

@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildBgpRoutingConfig : ChildPolicyConfigResource, IEquatable<ChildBgpRoutingConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Json.NET builds instances through this parameterless constructor. The wrapped
         /// BgpRoutingConfig starts null and unflagged.

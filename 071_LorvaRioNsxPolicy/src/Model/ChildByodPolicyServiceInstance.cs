@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildByodPolicyServiceInstance : ChildPolicyConfigResource, IEquatable<ChildByodPolicyServiceInstance>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Json.NET builds instances through this parameterless constructor. The wrapped
         /// ByodPolicyServiceInstance starts null and unflagged.

@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildCaBundle : ChildPolicyConfigResource, IEquatable<ChildCaBundle>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Json.NET builds instances through this parameterless constructor. The wrapped CaBundle
         /// starts null and unflagged.

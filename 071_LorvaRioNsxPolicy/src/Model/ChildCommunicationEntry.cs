@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildCommunicationEntry : ChildPolicyConfigResource, IEquatable<ChildCommunicationEntry>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Json.NET builds instances through this parameterless constructor. The wrapped
         /// CommunicationEntry starts null and unflagged.

@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildCommunicationMap : ChildPolicyConfigResource, IEquatable<ChildCommunicationMap>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Json.NET builds instances through this parameterless constructor. The wrapped
         /// CommunicationMap starts null and unflagged.

@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildCommunityList : ChildPolicyConfigResource, IEquatable<ChildCommunityList>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Json.NET builds instances through this parameterless constructor. The wrapped
         /// CommunityList starts null and unflagged.

@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildComputeClusterIdfwConfiguration : ChildPolicyConfigResource, IEquatable<ChildComputeClusterIdfwConfiguration>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Json.NET builds instances through this parameterless constructor. The wrapped
         /// ComputeClusterIdfwConfiguration starts null and unflagged.

@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 using System.Linq;
 using System.Collections;
@@ -14,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model {
   [System.Runtime.Serialization.DataContract(Name = "ChildConstraintGlobalConfig")]
   [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
   public class ChildConstraintGlobalConfig: ChildPolicyConfigResource, System.IEquatable<ChildConstraintGlobalConfig>, IValidatableObject {
+
+
+
+
+
+
+
+
+
     private ConstraintGlobalConfig _GlobalConfig;
     /// <summary>
     /// Records whether the setter has run, so that a value never assigned is told apart from one

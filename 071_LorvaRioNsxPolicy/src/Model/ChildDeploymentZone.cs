@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 using System.Linq;
 using System.Collections;
@@ -14,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model {
   [System.Runtime.Serialization.DataContract(Name = "ChildDeploymentZone")]
   [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
   public class ChildDeploymentZone: ChildPolicyConfigResource, System.IEquatable<ChildDeploymentZone>, IValidatableObject {
+
+
+
+
+
+
+
+
+
     private DeploymentZone _DeploymentZone;
     /// <summary>
     /// Tells a never-assigned DeploymentZone apart from one explicitly set, including to null.

@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 using System.Linq;
 using System.Collections;
@@ -14,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model {
   [System.Runtime.Serialization.DataContract(Name = "ChildDfwFirewallConfiguration")]
   [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
   public class ChildDfwFirewallConfiguration: ChildPolicyConfigResource, System.IEquatable<ChildDfwFirewallConfiguration>, IValidatableObject {
+
+
+
+
+
+
+
+
+
     private DfwFirewallConfiguration _DfwFirewallConfiguration;
     /// <summary>
     /// Separates a never-assigned value from one explicitly set, null included.

@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 using System.Linq;
 using System.Collections;
@@ -14,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model {
   [System.Runtime.Serialization.DataContract(Name = "ChildDhcpRelayConfig")]
   [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
   public class ChildDhcpRelayConfig: ChildPolicyConfigResource, System.IEquatable<ChildDhcpRelayConfig>, IValidatableObject {
+
+
+
+
+
+
+
+
+
     private DhcpRelayConfig _DhcpRelayConfig;
     /// <summary>
     /// Distinguishes never-assigned from explicitly set, including an explicit null.

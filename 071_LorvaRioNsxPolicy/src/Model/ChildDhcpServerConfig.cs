@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 using System.Linq;
 using System.Collections;
@@ -14,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model {
   [System.Runtime.Serialization.DataContract(Name = "ChildDhcpServerConfig")]
   [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
   public class ChildDhcpServerConfig: ChildPolicyConfigResource, System.IEquatable<ChildDhcpServerConfig>, IValidatableObject {
+
+
+
+
+
+
+
+
+
     private DhcpServerConfig _DhcpServerConfig;
     /// <summary>
     /// Tells a never-assigned value apart from an explicit one, null included.

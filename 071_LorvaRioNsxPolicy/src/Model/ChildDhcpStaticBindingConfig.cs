@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 using System.Linq;
 using System.Collections;
@@ -14,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model {
   [System.Runtime.Serialization.DataContract(Name = "ChildDhcpStaticBindingConfig")]
   [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
   public class ChildDhcpStaticBindingConfig: ChildPolicyConfigResource, System.IEquatable<ChildDhcpStaticBindingConfig>, IValidatableObject {
+
+
+
+
+
+
+
+
+
     private DhcpStaticBindingConfig _DhcpStaticBindingConfig;
     /// <summary>
     /// Separates a never-assigned binding from one explicitly set, including to null.

@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 using System.Linq;
 using System.Collections;
@@ -14,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model {
   [System.Runtime.Serialization.DataContract(Name = "ChildDnsSecurityProfile")]
   [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
   public class ChildDnsSecurityProfile: ChildPolicyConfigResource, System.IEquatable<ChildDnsSecurityProfile>, IValidatableObject {
+
+
+
+
+
+
+
+
+
     private DnsSecurityProfile _DnsSecurityProfile;
     /// <summary>
     /// Distinguishes a never-assigned profile from an explicitly set one, null included.

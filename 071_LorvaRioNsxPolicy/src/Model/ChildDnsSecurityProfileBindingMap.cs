@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 using System.Linq;
 using System.Collections;
@@ -14,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model {
   [System.Runtime.Serialization.DataContract(Name = "ChildDnsSecurityProfileBindingMap")]
   [Newtonsoft.Json.JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
   public class ChildDnsSecurityProfileBindingMap: ChildPolicyConfigResource, System.IEquatable<ChildDnsSecurityProfileBindingMap>, IValidatableObject {
+
+
+
+
+
+
+
+
+
     private DnsSecurityProfileBindingMap _DnsSecurityProfileBindingMap;
     /// <summary>
     /// Separates a never-assigned binding map from one explicitly set, including to null.

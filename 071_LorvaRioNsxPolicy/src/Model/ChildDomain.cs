@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildDomain : ChildPolicyConfigResource, IEquatable<ChildDomain>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// The child object is kept in a field rather than an auto-property so the setter can also
         /// record that it was assigned.

@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildDomainDeploymentMap : ChildPolicyConfigResource, IEquatable<ChildDomainDeploymentMap>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// The child map is kept in a field so the setter can also note that it was assigned.
         /// </summary>

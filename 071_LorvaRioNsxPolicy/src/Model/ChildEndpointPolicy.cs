@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildEndpointPolicy : ChildPolicyConfigResource, IEquatable<ChildEndpointPolicy>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// A backing field lets the setter also record that EndpointPolicy was assigned.
         /// </summary>

@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildEndpointRule : ChildPolicyConfigResource, IEquatable<ChildEndpointRule>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// The field backs a property whose setter also records that it was assigned.
         /// </summary>

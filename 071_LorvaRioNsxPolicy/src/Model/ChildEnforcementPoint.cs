@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildEnforcementPoint : ChildPolicyConfigResource, IEquatable<ChildEnforcementPoint>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// A backing field lets the setter also track whether EnforcementPoint was assigned.
         /// </summary>

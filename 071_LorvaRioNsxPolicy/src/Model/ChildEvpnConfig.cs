@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildEvpnConfig : ChildPolicyConfigResource, IEquatable<ChildEvpnConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// The field backs a setter that also records assignment of the EVPN config.
         /// </summary>

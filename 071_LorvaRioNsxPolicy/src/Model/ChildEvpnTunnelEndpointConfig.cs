@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildEvpnTunnelEndpointConfig : ChildPolicyConfigResource, IEquatable<ChildEvpnTunnelEndpointConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// A backing field lets the setter also note that the tunnel endpoint config was assigned.
         /// </summary>

@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildFloodProtectionProfile : ChildPolicyConfigResource, IEquatable<ChildFloodProtectionProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// The field backs a setter that also records whether the profile was assigned.
         /// </summary>

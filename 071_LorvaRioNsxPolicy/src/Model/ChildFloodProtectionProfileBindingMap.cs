@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildFloodProtectionProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildFloodProtectionProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// A backing field lets the setter also record whether the binding map was assigned.
         /// </summary>

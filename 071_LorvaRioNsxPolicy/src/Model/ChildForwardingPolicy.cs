@@ -15,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "ChildForwardingPolicy")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildForwardingPolicy : ChildPolicyConfigResource, IValidatableObject, IEquatable<ChildForwardingPolicy> {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Default constructor, required by Json deserializer. 
         /// </summary>

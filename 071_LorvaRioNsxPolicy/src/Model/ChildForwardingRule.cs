@@ -15,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "ChildForwardingRule")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildForwardingRule : ChildPolicyConfigResource, IValidatableObject, IEquatable<ChildForwardingRule> {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Default constructor, required by Json deserializer. 
         /// </summary>

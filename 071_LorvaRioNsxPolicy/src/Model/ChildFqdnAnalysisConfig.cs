@@ -21,6 +21,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildFqdnAnalysisConfig : ChildPolicyConfigResource, IEquatable<ChildFqdnAnalysisConfig>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the &lt;see cref=&quot;ChildFqdnAnalysisConfig&quot; /&gt; class.
         /// </summary>

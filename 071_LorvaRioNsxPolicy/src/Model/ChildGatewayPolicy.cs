@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildGatewayPolicy : ChildPolicyConfigResource, IEquatable<ChildGatewayPolicy>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the &lt;see cref=&quot;ChildGatewayPolicy&quot; /&gt; class.
         /// </summary>

@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildGatewayQosProfile : ChildPolicyConfigResource, IEquatable<ChildGatewayQosProfile>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the &lt;see cref=&quot;ChildGatewayQosProfile&quot; /&gt; class.
         /// </summary>

@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildGeneralSecurityProfile : ChildPolicyConfigResource, IEquatable<ChildGeneralSecurityProfile>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the &lt;see cref=&quot;ChildGeneralSecurityProfile&quot; /&gt; class.
         /// </summary>

@@ -21,6 +21,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildGeneralSecurityProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildGeneralSecurityProfileBindingMap>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the &lt;see cref=&quot;ChildGeneralSecurityProfileBindingMap&quot; /&gt; class.
         /// </summary>

@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildGlobalConfig : ChildPolicyConfigResource, IEquatable<ChildGlobalConfig>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the &lt;see cref=&quot;ChildGlobalConfig&quot; /&gt; class.
         /// </summary>

@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildGlobalDfwConfiguration : ChildPolicyConfigResource, IEquatable<ChildGlobalDfwConfiguration>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the &lt;see cref=&quot;ChildGlobalDfwConfiguration&quot; /&gt; class.
         /// </summary>

@@ -24,6 +24,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildGlobalIdsSettings :  ChildPolicyConfigResource , IEquatable<ChildGlobalIdsSettings>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json builds instances through this constructor, so it must stay
         /// parameterless; the flag starts false and the property is omitted until assigned.

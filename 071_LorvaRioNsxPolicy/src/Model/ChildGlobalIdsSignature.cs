@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildGlobalIdsSignature :  ChildPolicyConfigResource , IEquatable<ChildGlobalIdsSignature>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json builds instances through this constructor, so it must stay
         /// parameterless; the flag starts false.

@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildGlobalManager :  ChildPolicyConfigResource , IEquatable<ChildGlobalManager>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this parameterless constructor; the flag starts false.
         /// </summary>

@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildIPDiscoveryProfile : ChildPolicyConfigResource, IEquatable<ChildIPDiscoveryProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Default constructor
         /// </summary>

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildIPSecVpnDpdProfile : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnDpdProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped IPSecVpnDpdProfile, which is null until assigned.
         /// </summary>

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildIPSecVpnIkeProfile : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnIkeProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Child IKE profile storage, null until the setter runs.
         /// </summary>

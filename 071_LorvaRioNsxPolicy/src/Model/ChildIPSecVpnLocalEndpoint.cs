@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildIPSecVpnLocalEndpoint : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnLocalEndpoint>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Storage for the local endpoint child, null until assigned.
         /// </summary>

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildIPSecVpnService : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnService>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Child service storage, null until assigned.
         /// </summary>

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildIPSecVpnSession : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnSession>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped session, null until the setter runs.
         /// </summary>

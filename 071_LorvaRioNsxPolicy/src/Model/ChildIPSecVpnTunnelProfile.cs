@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildIPSecVpnTunnelProfile : ChildPolicyConfigResource, IEquatable<ChildIPSecVpnTunnelProfile>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// This is null until it is assigned.
         /// </summary>

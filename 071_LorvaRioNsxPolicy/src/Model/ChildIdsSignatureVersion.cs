@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildIdsSignatureVersion : ChildPolicyConfigResource, IEquatable<ChildIdsSignatureVersion>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Default constructor
         /// </summary>

@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildIpAddressAllocation : ChildPolicyConfigResource, IEquatable<ChildIpAddressAllocation>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Default constructor
         /// </summary>

@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildIpAddressBlock : ChildPolicyConfigResource, IEquatable<ChildIpAddressBlock>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Default constructor
         /// </summary>

@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildIpAddressPoolSubnet : ChildPolicyConfigResource, IEquatable<ChildIpAddressPoolSubnet>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Default constructor
         /// </summary>

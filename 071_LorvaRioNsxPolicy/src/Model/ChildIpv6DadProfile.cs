@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildIpv6DadProfile : ChildPolicyConfigResource, IEquatable<ChildIpv6DadProfile>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// This is null until it is assigned.
         /// </summary>

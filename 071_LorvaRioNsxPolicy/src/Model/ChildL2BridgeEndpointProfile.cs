@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildL2BridgeEndpointProfile : ChildPolicyConfigResource, IEquatable<ChildL2BridgeEndpointProfile>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// This is null until it is assigned.
         /// </summary>

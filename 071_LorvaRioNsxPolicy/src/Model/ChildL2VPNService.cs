@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildL2VPNService : ChildPolicyConfigResource, IEquatable<ChildL2VPNService>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// This is null until it is assigned.
         /// </summary>

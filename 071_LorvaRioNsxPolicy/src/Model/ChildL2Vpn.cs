@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
     public class ChildL2Vpn : ChildPolicyConfigResource, IEquatable<ChildL2Vpn>, IValidatableObject
     {
 
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// This is null until it is assigned.
         /// </summary>

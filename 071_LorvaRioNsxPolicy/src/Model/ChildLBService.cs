@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildLBService : ChildPolicyConfigResource, IEquatable<ChildLBService>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         [JsonConstructor]
         public ChildLBService() {}
             [DataMember(Name="LBService", IsRequired = true, EmitDefaultValue = true)]

@@ -13,8 +13,24 @@ namespace LorvaRio.Nsx.Policy.Model
     /// ChildOdsRunbookInvocation
     /// </summary>
     [DataContract(Name = "ChildOdsRunbookInvocation")]
-    public class ChildOdsRunbookInvocation : IEquatable<ChildOdsRunbookInvocation>, IValidatableObject
+    public class ChildOdsRunbookInvocation : ChildPolicyConfigResource, IEquatable<ChildOdsRunbookInvocation>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
+
+        /// <summary>
+        /// Gets or Sets OdsRunbookInvocation
+        /// </summary>
+        [DataMember(Name = "ods_runbook_invocation", EmitDefaultValue = false)]
+        public virtual OdsRunbookInvocation OdsRunbookInvocation { get; set; }
+
         [JsonConstructorAttribute]
         public ChildOdsRunbookInvocation()
         {

@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "ChildOdsRunbookInvocationArtifactBatchRequest")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildOdsRunbookInvocationArtifactBatchRequest : ChildPolicyConfigResource, IEquatable<ChildOdsRunbookInvocationArtifactBatchRequest>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         
         /// <summary>
         /// An invocation of an Observability runbook will trigger the generation of an action. The action will be further processed by the notification service and eventually handed over to the configured destination.

@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "ChildOpsGlobalConfig")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildOpsGlobalConfig : ChildPolicyConfigResource, IEquatable<ChildOpsGlobalConfig>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         
         /// <summary>
         /// Describes general settings for operations and monitoring subsystem.

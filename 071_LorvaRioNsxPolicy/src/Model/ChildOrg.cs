@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "ChildOrg")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildOrg : ChildPolicyConfigResource, IEquatable<ChildOrg>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         
         /// <summary>
         /// Organization holds multiple Projects and Services. Every tenant will have its own organization(s). This is the root entity for enforcing tenancy in policy paths.

@@ -15,6 +15,25 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ChildPolicyConfigResource")]
     public class ChildPolicyConfigResource : ManagedResource, IEquatable<ChildPolicyConfigResource>, IValidatableObject
     {
+
+        /// <summary>
+        /// Gets or Sets MarkForOverride
+        /// </summary>
+        [DataMember(Name = "mark_for_override", EmitDefaultValue = false)]
+        public virtual bool MarkForOverride { get; set; }
+
+        /// <summary>
+        /// Gets or Sets MarkedForDelete
+        /// </summary>
+        [DataMember(Name = "marked_for_delete", EmitDefaultValue = false)]
+        public virtual bool MarkedForDelete { get; set; }
+
+        /// <summary>
+        /// Gets or Sets RequestParameter
+        /// </summary>
+        [DataMember(Name = "request_parameter", EmitDefaultValue = false)]
+        public virtual PolicyRequestParameter RequestParameter { get; set; }
+
         [JsonConstructorAttribute]
         public ChildPolicyConfigResource()
         {

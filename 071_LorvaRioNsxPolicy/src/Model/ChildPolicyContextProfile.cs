@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "ChildPolicyContextProfile")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildPolicyContextProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyContextProfile>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         
         /// <summary>
         /// Policy Context Profile

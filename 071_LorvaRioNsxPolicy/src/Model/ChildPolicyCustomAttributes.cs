@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "ChildPolicyCustomAttributes")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildPolicyCustomAttributes : ChildPolicyConfigResource, IEquatable<ChildPolicyCustomAttributes>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         
         /// <summary>
         /// Policy Custom Attributes

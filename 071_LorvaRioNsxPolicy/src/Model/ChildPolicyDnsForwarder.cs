@@ -13,6 +13,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyDnsForwarder : ChildPolicyConfigResource, IEquatable<ChildPolicyDnsForwarder>, IValidatableObject {
 
+
+
+
+
+
+
+
+
+
         private PolicyDnsForwarder _PolicyDnsForwarder;
 
         /// <summary>

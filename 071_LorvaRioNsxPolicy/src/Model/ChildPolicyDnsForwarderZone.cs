@@ -13,6 +13,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyDnsForwarderZone : ChildPolicyConfigResource, IEquatable<ChildPolicyDnsForwarderZone>, IValidatableObject {
 
+
+
+
+
+
+
+
+
+
         private PolicyDnsForwarderZone _PolicyDnsForwarderZone;
 
         /// <summary>

@@ -13,6 +13,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyFirewallCPUMemThresholdsProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallCPUMemThresholdsProfileBindingMap>, IValidatableObject {
 
+
+
+
+
+
+
+
+
+
         private PolicyFirewallCPUMemThresholdsProfileBindingMap _PolicyFirewallCPUMemThresholdsProfileBindingMap;
 
         /// <summary>

@@ -13,6 +13,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyFirewallFloodProtectionProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallFloodProtectionProfileBindingMap>, IValidatableObject {
 
+
+
+
+
+
+
+
+
+
         private PolicyFirewallFloodProtectionProfileBindingMap _PolicyFirewallFloodProtectionProfileBindingMap;
 
         /// <summary>

@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildPolicyFirewallIpReputationConfig : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallIpReputationConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
     private PolicyFirewallIpReputationConfig _PolicyFirewallIpReputationConfig;
     /// <summary>
     /// Records whether the setter was ever called, even with null, so an untouched property stays

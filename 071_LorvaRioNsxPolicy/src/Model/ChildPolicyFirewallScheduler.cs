@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildPolicyFirewallScheduler : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallScheduler>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
     private PolicyFirewallScheduler _PolicyFirewallScheduler;
     /// <summary>
     /// Set once the setter runs, even for null, so an unassigned property is never written.

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildPolicyFirewallSessionTimerProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallSessionTimerProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
     private PolicyFirewallSessionTimerProfile _PolicyFirewallSessionTimerProfile;
     /// <summary>
     /// Marks that the property was assigned, even to null, so output holds only what the caller

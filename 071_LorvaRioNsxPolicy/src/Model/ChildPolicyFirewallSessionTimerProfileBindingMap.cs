@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildPolicyFirewallSessionTimerProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPolicyFirewallSessionTimerProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
     private PolicyFirewallSessionTimerProfileBindingMap _PolicyFirewallSessionTimerProfileBindingMap;
     /// <summary>
     /// True once the setter has run, whatever the value, including null. It gates whether the

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildPolicyIgmpProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyIgmpProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
     private PolicyIgmpProfile _PolicyIgmpProfile;
     /// <summary>
     /// Tracks assignment, null included, so only properties that were set are written.

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildPolicyInterVrfRoutingConfig : ChildPolicyConfigResource, IEquatable<ChildPolicyInterVrfRoutingConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
     private PolicyInterVrfRoutingConfig _PolicyInterVrfRoutingConfig;
     /// <summary>
     /// Set by the setter even for null, so the JSON holds only assigned properties.

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildPolicyLabel : ChildPolicyConfigResource, IEquatable<ChildPolicyLabel>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
     private PolicyLabel _PolicyLabel;
     /// <summary>
     /// Records assignment, null included, to decide serialization.

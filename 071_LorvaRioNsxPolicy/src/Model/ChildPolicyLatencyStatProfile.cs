@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildPolicyLatencyStatProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyLatencyStatProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
     private PolicyLatencyStatProfile _PolicyLatencyStatProfile;
     /// <summary>
     /// True once assigned, even to null, so only set properties are written.

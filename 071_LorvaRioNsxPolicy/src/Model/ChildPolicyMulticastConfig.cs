@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyMulticastConfig : ChildPolicyConfigResource, IEquatable<ChildPolicyMulticastConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private PolicyMulticastConfig _PolicyMulticastConfig;
         /// <summary>
         /// Records whether the setter has ever run, so an unset value can be told apart from one

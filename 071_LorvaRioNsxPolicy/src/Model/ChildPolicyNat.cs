@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyNat : ChildPolicyConfigResource, IEquatable<ChildPolicyNat>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private PolicyNat _PolicyNat;
         /// <summary>
         /// Set by the setter only, so it separates "never assigned" from "assigned null".

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyNatRule : ChildPolicyConfigResource, IEquatable<ChildPolicyNatRule>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private PolicyNatRule _PolicyNatRule;
         /// <summary>
         /// Becomes true on the first assignment and is never reset.

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyPimProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyPimProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private PolicyPimProfile _PolicyPimProfile;
         /// <summary>
         /// Tracks explicit assignment separately from the value, so that null can be deliberate.

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicySIExcludeList : ChildPolicyConfigResource, IEquatable<ChildPolicySIExcludeList>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private PolicySIExcludeList _PolicySIExcludeList;
         /// <summary>
         /// Set by any assignment and never cleared, so "unset" stays distinct from "set to null".

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyServiceChain : ChildPolicyConfigResource, IEquatable<ChildPolicyServiceChain>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private PolicyServiceChain _PolicyServiceChain;
         /// <summary>
         /// Stays false until the setter runs. This is what lets "unset" be distinguished from an

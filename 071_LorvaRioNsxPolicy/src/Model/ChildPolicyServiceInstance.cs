@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyServiceInstance : ChildPolicyConfigResource, IEquatable<ChildPolicyServiceInstance>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private PolicyServiceInstance _PolicyServiceInstance;
         /// <summary>
         /// Marks explicit assignment, so that a null value can still be intentional.

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyServiceProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyServiceProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private PolicyServiceProfile _PolicyServiceProfile;
         /// <summary>
         /// Records that the setter ran, independently of the value it was given.

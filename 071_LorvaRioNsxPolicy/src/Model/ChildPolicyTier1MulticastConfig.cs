@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildPolicyTier1MulticastConfig : ChildPolicyConfigResource, IEquatable<ChildPolicyTier1MulticastConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private PolicyTier1MulticastConfig _PolicyTier1MulticastConfig;
         /// <summary>
         /// Distinguishes "never assigned" from "assigned null". It is flipped only by the setter.

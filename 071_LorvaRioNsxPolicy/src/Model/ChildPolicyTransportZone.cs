@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
  
     public class ChildPolicyTransportZone : ChildPolicyConfigResource, IEquatable<ChildPolicyTransportZone>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped transport zone; it stays null until the setter runs.
         /// </summary>

@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
  
     public class ChildPolicyTransportZoneProfile : ChildPolicyConfigResource, IEquatable<ChildPolicyTransportZoneProfile>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped profile; it stays null until the setter runs.
         /// </summary>

@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
  
     public class ChildPolicyUrlCategorizationConfig : ChildPolicyConfigResource, IEquatable<ChildPolicyUrlCategorizationConfig>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped URL categorisation config; it stays null until assigned.
         /// </summary>

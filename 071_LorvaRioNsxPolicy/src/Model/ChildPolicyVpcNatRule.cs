@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
  
     public class ChildPolicyVpcNatRule : ChildPolicyConfigResource, IEquatable<ChildPolicyVpcNatRule>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped NAT rule; it stays null until the setter runs.
         /// </summary>

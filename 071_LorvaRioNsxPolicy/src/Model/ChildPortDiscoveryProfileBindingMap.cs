@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
  
     public class ChildPortDiscoveryProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPortDiscoveryProfileBindingMap>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped discovery binding map; it stays null until assigned.
         /// </summary>

@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
  
     public class ChildPortMirroringProfile : ChildPolicyConfigResource, IEquatable<ChildPortMirroringProfile>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped mirroring profile; it stays null until the setter runs.
         /// </summary>

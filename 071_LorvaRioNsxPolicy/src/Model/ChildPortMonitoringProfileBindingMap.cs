@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
  
     public class ChildPortMonitoringProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPortMonitoringProfileBindingMap>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped monitoring binding map; it stays null until assigned.
         /// </summary>

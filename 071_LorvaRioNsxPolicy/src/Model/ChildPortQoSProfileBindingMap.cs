@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
  
     public class ChildPortQoSProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPortQoSProfileBindingMap>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped QoS binding map; it stays null until the setter runs.
         /// </summary>

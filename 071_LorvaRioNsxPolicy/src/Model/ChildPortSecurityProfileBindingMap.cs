@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
  
     public class ChildPortSecurityProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildPortSecurityProfileBindingMap>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped security binding map; it stays null until assigned.
         /// </summary>

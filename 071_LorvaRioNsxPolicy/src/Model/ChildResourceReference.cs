@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ChildResourceReference : ChildPolicyConfigResource, IEquatable<ChildResourceReference>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Default constructor, required by json deserializer
         /// </summary>

@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildSIStatusConfiguration : ChildPolicyConfigResource, IEquatable<ChildSIStatusConfiguration>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         #region Properties
         
         /// <summary>

@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildSegment : ChildPolicyConfigResource, IEquatable<ChildSegment>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Required if  resource_type  is Segment
         /// </summary>

@@ -14,6 +14,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ChildSegmentMonitoringProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildSegmentMonitoringProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Required if  resource_type  is SegmentMonitoringProfileBindingMap
         /// </summary>

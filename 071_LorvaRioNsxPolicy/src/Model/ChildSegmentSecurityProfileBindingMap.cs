@@ -21,6 +21,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildSegmentSecurityProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildSegmentSecurityProfileBindingMap>, VerifyEvteTo.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private SegmentSecurityProfileBindingMap _SegmentSecurityProfileBindingMap;
         /// <summary>
         /// Set by the property setter, including when null is assigned, so an explicit null is

@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildService : ChildPolicyConfigResource, IEquatable<ChildService>, VerifyEvteTo.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Null until it is assigned.
         /// </summary>

@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildServiceEntry : ChildPolicyConfigResource, IEquatable<ChildServiceEntry>, VerifyEvteTo.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds a ServiceEntry under the name Service; this is separate from _ServiceEntry.
         /// </summary>

@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildServiceInstanceEndpoint : ChildPolicyConfigResource, IEquatable<ChildServiceInstanceEndpoint>, VerifyEvteTo.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Null until it is assigned.
         /// </summary>

@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildServiceInterface : ChildPolicyConfigResource, IEquatable<ChildServiceInterface>, VerifyEvteTo.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Null until it is assigned.
         /// </summary>

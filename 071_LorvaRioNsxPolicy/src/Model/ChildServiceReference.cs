@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildServiceReference : ChildPolicyConfigResource, IEquatable<ChildServiceReference>, VerifyEvteTo.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Null until it is assigned.
         /// </summary>

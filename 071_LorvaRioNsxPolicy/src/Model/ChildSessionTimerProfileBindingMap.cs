@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildSessionTimerProfileBindingMap : ChildPolicyConfigResource, IEquatable<ChildSessionTimerProfileBindingMap>, VerifyEvteTo.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Null until it is assigned.
         /// </summary>

@@ -17,6 +17,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildShaDynamicPlugin : ChildPolicyConfigResource, IEquatable<ChildShaDynamicPlugin>, VerifyEvteTo.IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// The type is ShaDynamicPlugin, but the JSON member name is ShaPluginProfile;
         /// serialization depends on that name.

@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildShaPredefinedPlugin : ChildPolicyConfigResource, IEquatable<ChildShaPredefinedPlugin>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         #region Properties
         
         /// <summary>

@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildShare : ChildPolicyConfigResource, IEquatable<ChildShare>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         #region Properties
         
         /// <summary>

@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name="ChildStaticMimeContent")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildStaticMimeContent :  ChildPolicyConfigResource, System.IEquatable<ChildStaticMimeContent>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this constructor when reading. It leaves the child unset, so its
         /// flag stays false until the setter runs.

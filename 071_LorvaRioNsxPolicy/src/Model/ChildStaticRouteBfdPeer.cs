@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name="ChildStaticRouteBfdPeer")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildStaticRouteBfdPeer :  ChildPolicyConfigResource, System.IEquatable<ChildStaticRouteBfdPeer>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this when reading. The child starts unset with its flag false.
         /// </summary>

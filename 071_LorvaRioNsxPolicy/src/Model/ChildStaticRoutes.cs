@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name="ChildStaticRoutes")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildStaticRoutes :  ChildPolicyConfigResource, System.IEquatable<ChildStaticRoutes>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this when reading. The child starts unset with its flag false.
         /// </summary>

@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name="ChildTagBulkOperation")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTagBulkOperation :  ChildPolicyConfigResource, System.IEquatable<ChildTagBulkOperation>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this when reading. The child starts unset and its flag false.
         /// </summary>

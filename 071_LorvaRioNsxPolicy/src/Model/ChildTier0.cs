@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name="ChildTier0")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTier0 :  ChildPolicyConfigResource, System.IEquatable<ChildTier0>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this when reading. The child starts unset with its flag false.
         /// </summary>

@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name="ChildTier0DeploymentMap")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTier0DeploymentMap :  ChildPolicyConfigResource, System.IEquatable<ChildTier0DeploymentMap>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this constructor when reading. The child stays unset and its flag
         /// false until the setter runs.

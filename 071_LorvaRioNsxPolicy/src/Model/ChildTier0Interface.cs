@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name="ChildTier0Interface")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTier0Interface :  ChildPolicyConfigResource, System.IEquatable<ChildTier0Interface>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this when reading. The child starts unset with its flag false.
         /// </summary>

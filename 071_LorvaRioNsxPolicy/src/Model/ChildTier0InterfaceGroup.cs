@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name="ChildTier0InterfaceGroup")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTier0InterfaceGroup :  ChildPolicyConfigResource, System.IEquatable<ChildTier0InterfaceGroup>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this constructor when reading. The child stays unset and its flag
         /// false until the setter runs.

@@ -18,6 +18,15 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name="ChildTier0RouteMap")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTier0RouteMap :  ChildPolicyConfigResource, System.IEquatable<ChildTier0RouteMap>, IValidatableObject {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this when reading. The child starts unset with its flag false.
         /// </summary>

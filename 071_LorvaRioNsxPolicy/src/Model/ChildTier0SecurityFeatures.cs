@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTier0SecurityFeatures : ChildPolicyConfigResource, IEquatable<ChildTier0SecurityFeatures>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Backing field for the child resource; it is serialized only after the property setter
         /// has run.

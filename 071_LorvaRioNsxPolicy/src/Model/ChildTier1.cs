@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTier1 : ChildPolicyConfigResource, IEquatable<ChildTier1>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Backing field for the Tier1 child; it is emitted only once the setter has run.
         /// </summary>

@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTier1DeploymentMap : ChildPolicyConfigResource, IEquatable<ChildTier1DeploymentMap>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Backing field; serialized only after the setter has been used.
         /// </summary>

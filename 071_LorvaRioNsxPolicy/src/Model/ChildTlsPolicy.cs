@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTlsPolicy : ChildPolicyConfigResource, IEquatable<ChildTlsPolicy>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Backing field; it is written out only once the setter has run.
         /// </summary>

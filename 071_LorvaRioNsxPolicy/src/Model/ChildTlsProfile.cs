@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTlsProfile : ChildPolicyConfigResource, IEquatable<ChildTlsProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Backing field for the profile child; it is emitted only after assignment.
         /// </summary>

@@ -19,6 +19,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTlsRule : ChildPolicyConfigResource, IEquatable<ChildTlsRule>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Backing field for the rule child; it is serialized only once assigned.
         /// </summary>

@@ -15,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTlsTrustData : ChildPolicyConfigResource, System.IEquatable<ChildTlsTrustData>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private TlsTrustData _TlsTrustData;
 
         /// <summary>

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTraceflowConfig : ChildPolicyConfigResource, System.IEquatable<ChildTraceflowConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private TraceflowConfig _TraceflowConfig;
 
         /// <summary>

@@ -15,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildTunnel : ChildPolicyConfigResource, System.IEquatable<ChildTunnel>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private Tunnel _Tunnel;
 
         /// <summary>

@@ -15,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildVMTagReplicationPolicy : ChildPolicyConfigResource, System.IEquatable<ChildVMTagReplicationPolicy>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private VMTagReplicationPolicy _VMTagReplicationPolicy;
 
         /// <summary>

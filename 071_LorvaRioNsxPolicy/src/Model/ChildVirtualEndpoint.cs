@@ -15,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildVirtualEndpoint : ChildPolicyConfigResource, System.IEquatable<ChildVirtualEndpoint>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private VirtualEndpoint _VirtualEndpoint;
 
         /// <summary>

@@ -15,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildVniPoolConfig : ChildPolicyConfigResource, System.IEquatable<ChildVniPoolConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private VniPoolConfig _VniPoolConfig;
 
         /// <summary>

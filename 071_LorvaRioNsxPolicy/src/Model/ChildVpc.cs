@@ -15,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildVpc : ChildPolicyConfigResource, System.IEquatable<ChildVpc>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private Vpc _Vpc;
 
         /// <summary>

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildVpcIpAddressAllocation : ChildPolicyConfigResource, System.IEquatable<ChildVpcIpAddressAllocation>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private VpcIpAddressAllocation _VpcIpAddressAllocation;
 
         /// <summary>

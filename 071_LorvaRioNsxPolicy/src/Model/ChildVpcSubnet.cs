@@ -15,6 +15,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildVpcSubnet : ChildPolicyConfigResource, System.IEquatable<ChildVpcSubnet>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         private VpcSubnet _VpcSubnet;
 
         /// <summary>

@@ -16,6 +16,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildVpcSubnetPort : ChildPolicyConfigResource, IEquatable<ChildVpcSubnetPort>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the child resource. Whether it appears in the JSON depends on the flag below, not
         /// on its value.

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name="CloudNativeDeploymentConfig")]
     public class CloudNativeDeploymentConfig : PolicyConfigResource, IEquatable<CloudNativeDeploymentConfig>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// None of these properties is required by the contract. Each is written only after its
         /// setter runs.

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name="ClusterControlPlane")]
     public class ClusterControlPlane: PolicyConfigResource, IEquatable<ClusterControlPlane>, IValidatableObject
     {
+
+
+
+
+
+
         private string _Certificate;
         private bool _flagCertificate;
 

@@ -24,6 +24,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "CommonAgentHostConfigurationInfo")]
     public class CommonAgentHostConfigurationInfo : ManagedResource, IEquatable<CommonAgentHostConfigurationInfo>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Each value field is paired with a flag that its setter raises. Only flagged fields are
         /// written, and an explicit null counts as set.

@@ -18,6 +18,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "CommunicationEntry")]
     public class CommunicationEntry : PolicyConfigResource, IEquatable<CommunicationEntry>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// expansion of 'actionEnumType'
         /// </summary>

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "CommunicationMap")]
     public  class CommunicationMap : PolicyConfigResource, IEquatable<CommunicationMap>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Each backing field has a flag that records whether its setter ran. The flag, not the
         /// value, decides whether the field is written to JSON.

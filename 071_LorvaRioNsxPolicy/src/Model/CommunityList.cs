@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "CommunityList")]
     public  class CommunityList : PolicyConfigResource, IEquatable<CommunityList>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Each entry is a community string in AA:NN or AA:NN:MM form. Nothing here checks that
         /// format.

@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ComputeClusterIdfwConfiguration")]
     public class ComputeClusterIdfwConfiguration : PolicyConfigResource, IEquatable<ComputeClusterIdfwConfiguration>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ComputeClusterIdfwConfiguration" /> class.
         /// </summary>

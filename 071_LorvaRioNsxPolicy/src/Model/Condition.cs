@@ -16,6 +16,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Condition")]
     public class Condition : Expression, IEquatable<Condition>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Defines Key
         /// </summary>

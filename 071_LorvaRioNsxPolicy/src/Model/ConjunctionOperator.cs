@@ -14,6 +14,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public partial class ConjunctionOperator : Expression, IValidatableObject, IEquatable<ConjunctionOperator>
     {
+
+
+
+
+
         /// <summary>
         /// The parameterless constructor tagged JsonConstructor is what Newtonsoft uses to build
         /// the object before filling properties from JSON.

@@ -10,6 +10,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Constraint")]
     public partial class Constraint : PolicyConfigResource, System.IEquatable<Constraint>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// The names are sent as the strings "GM", "LM" and "ALL"; the numbers start at 1, so the
         /// default of 0 has no name.

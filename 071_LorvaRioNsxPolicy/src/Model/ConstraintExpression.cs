@@ -15,6 +15,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(ValueConstraintExpression), "ValueConstraintExpression")]
     public partial class ConstraintExpression : ManagedResource, System.IEquatable<ConstraintExpression>, IValidatableObject
     {
+
+
+
+
+
         [JsonConverter(typeof(StringEnumConverter))]
         public enum ResourceTypeEnum
         {

@@ -9,6 +9,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public partial class ConstraintGlobalConfig : PolicyConfigResource, System.IEquatable<ConstraintGlobalConfig>, IValidatableObject
     {
 
+
+
+
+
+
+
         [JsonConstructorAttribute]
         public ConstraintGlobalConfig() : base()
         {

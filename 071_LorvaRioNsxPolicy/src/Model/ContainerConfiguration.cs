@@ -17,6 +17,10 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public  class ContainerConfiguration : WidgetConfiguration, IEquatable<ContainerConfiguration>, IValidatableObject
     {
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ContainerConfiguration" /> class.
         /// </summary>

@@ -19,6 +19,10 @@ namespace LorvaRio.Nsx.Policy.Model
     public class CustomFilterWidgetConfiguration : FilterWidgetConfiguration, IEquatable<CustomFilterWidgetConfiguration>, IValidatableObject
     {
 
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="CustomFilterWidgetConfiguration" /> class.
         /// For serialization.

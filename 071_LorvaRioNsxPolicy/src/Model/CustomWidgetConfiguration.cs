@@ -19,6 +19,10 @@ namespace LorvaRio.Nsx.Policy.Model
     public class CustomWidgetConfiguration : WidgetConfiguration, IEquatable<CustomWidgetConfiguration>, IValidatableObject
     {
 
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="CustomWidgetConfiguration" /> class.
         /// For serialization.

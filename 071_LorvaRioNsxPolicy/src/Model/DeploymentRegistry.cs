@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public  class DeploymentRegistry : PolicyConfigResource, IEquatable<DeploymentRegistry>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// The datacenter Id for to-be deployed deployment registry
         /// </summary>

@@ -21,6 +21,11 @@ namespace LorvaRio.Nsx.Policy.Model
     public  class DfwFirewallConfiguration : FirewallConfiguration, IEquatable<DfwFirewallConfiguration>, IValidatableObject
     {
 
+
+
+
+
+
         /// <summary>
         /// Indicate whether identity firewall for DFW is enabled
         /// </summary>

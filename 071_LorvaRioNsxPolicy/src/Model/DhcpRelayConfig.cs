@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "DhcpRelayConfig")]
     public partial class DhcpRelayConfig :  PolicyConfigResource,  IEquatable<DhcpRelayConfig>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// server_addresses is required by contract, but a list that was never assigned is left out
         /// of the output and is not flagged by Validate.

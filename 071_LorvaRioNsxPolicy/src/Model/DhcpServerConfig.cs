@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "DhcpServerConfig")]
     public partial class DhcpServerConfig :  PolicyConfigResource,  IEquatable<DhcpServerConfig>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Every field has a set flag, so a false or zero that was assigned is written to JSON,
         /// while one left unset is omitted.

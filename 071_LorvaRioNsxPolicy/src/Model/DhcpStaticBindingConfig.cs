@@ -21,6 +21,11 @@ namespace LorvaRio.Nsx.Policy.Model
     public class DhcpStaticBindingConfig :  PolicyConfigResource, IEquatable<DhcpStaticBindingConfig>, IValidatableObject
     {
 
+
+
+
+
+
         /// <summary>
         /// Defines ResourceType
         /// </summary>

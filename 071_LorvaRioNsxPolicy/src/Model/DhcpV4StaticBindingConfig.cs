@@ -17,6 +17,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class DhcpV4StaticBindingConfig : DhcpStaticBindingConfig, IEquatable<DhcpV4StaticBindingConfig>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Every field has a set flag; only flagged fields are written, and the range checks in
         /// Validate apply only to flagged fields.

@@ -17,6 +17,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class DhcpV6StaticBindingConfig : DhcpStaticBindingConfig, IEquatable<DhcpV6StaticBindingConfig>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Every field has a companion flag that its setter raises; the ShouldSerialize methods
         /// read that flag, so a field is written to JSON only after it has been assigned, even if

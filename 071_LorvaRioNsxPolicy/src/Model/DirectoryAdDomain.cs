@@ -17,6 +17,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class DirectoryAdDomain : DirectoryDomain, IEquatable<DirectoryAdDomain>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// As in the other models, each flag records an explicit assignment, and ShouldSerialize
         /// uses it to leave unset fields out of JSON.

@@ -16,6 +16,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class DirectoryAdGroup : DirectoryGroup, IEquatable<DirectoryAdGroup>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// The flags make ShouldSerialize leave out any field that was never assigned.
         /// </summary>

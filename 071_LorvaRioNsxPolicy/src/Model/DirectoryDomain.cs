@@ -19,6 +19,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(DirectoryAdDomain), "DirectoryAdDomain")]
     public class DirectoryDomain : ManagedResource, IEquatable<DirectoryDomain>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// type of AD domain directory connection. Setting to DirectoryAdDomain will create a pure AD domain auth connection, where each domain controller will be configured to generic FQDN. This is required for multi-domain tenant environments where static VPM entries is required. Setting to DirectoryLdapDomain will setup simple LDAP domain directory connection support, where basic BIND and/or SIMPLE auth modes to be used if specific features( DIAL_BACK, SIDLookup ) are required.
         /// </summary>

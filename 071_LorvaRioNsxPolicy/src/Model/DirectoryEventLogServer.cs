@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     
     public class DirectoryEventLogServer : ManagedResource, IEquatable<DirectoryEventLogServer>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Each field has a flag so that only assigned values are serialized; the server side can
         /// then tell an omitted field from an explicit null.

@@ -14,7 +14,13 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "DirectoryLdapServer")]
     public class DirectoryLdapServer :  ManagedResource, IEquatable<DirectoryLdapServer>, IValidatableObject
-    { 
+    {
+
+
+
+
+
+ 
         /// <summary>
         /// Defines Protocol
         /// </summary>

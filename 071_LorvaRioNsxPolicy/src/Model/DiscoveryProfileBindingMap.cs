@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 using System.Collections.Generic;
 
@@ -9,6 +10,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [System.Runtime.Serialization.DataContract(Name = "DiscoveryProfileBindingMap")]
     public class DiscoveryProfileBindingMap : LorvaRio.Nsx.Policy.Model.PolicyConfigResource, System.IEquatable<DiscoveryProfileBindingMap>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Empty Constructor, used by serializers and factories.
         /// </summary>

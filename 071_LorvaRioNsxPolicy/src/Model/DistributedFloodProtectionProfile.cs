@@ -18,6 +18,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class DistributedFloodProtectionProfile : FloodProtectionProfile, IEquatable<DistributedFloodProtectionProfile>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="DistributedFloodProtectionProfile" /> class.
         /// </summary>

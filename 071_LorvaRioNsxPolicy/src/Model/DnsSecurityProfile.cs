@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public partial class DnsSecurityProfile : PolicyConfigResource, System.IEquatable<DnsSecurityProfile>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="DnsSecurityProfile" /> class.
         /// </summary>

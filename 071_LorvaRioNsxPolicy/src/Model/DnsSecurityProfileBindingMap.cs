@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public partial class DnsSecurityProfileBindingMap : ProfileBindingMap, System.IEquatable<DnsSecurityProfileBindingMap>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="DnsSecurityProfileBindingMap" /> class.
         /// </summary>

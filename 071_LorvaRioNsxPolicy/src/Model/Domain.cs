@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public partial class Domain : PolicyConfigResource, System.IEquatable<Domain>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="Domain" /> class.
         /// </summary>

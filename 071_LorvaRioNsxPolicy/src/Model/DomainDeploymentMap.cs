@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public partial class DomainDeploymentMap : PolicyConfigResource, System.IEquatable<DomainDeploymentMap>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="DomainDeploymentMap" /> class.
         /// </summary>

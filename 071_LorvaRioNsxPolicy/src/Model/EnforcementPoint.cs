@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "EnforcementPoint")]
     public class EnforcementPoint : PolicyConfigResource,  IEquatable<EnforcementPoint>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Gets or Sets AutoEnforce
         /// </summary>

@@ -19,6 +19,11 @@ namespace LorvaRio.Nsx.Policy.Model
     public class EntityInstanceCountConstraintExpression : ConstraintExpression, IEquatable<EntityInstanceCountConstraintExpression>, IValidatableObject
     {
 
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="EntityInstanceCountConstraintExpression" /> class.
         /// </summary>

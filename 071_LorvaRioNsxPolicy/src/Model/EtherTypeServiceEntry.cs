@@ -16,6 +16,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class EtherTypeServiceEntry : ServiceEntry, IEquatable<EtherTypeServiceEntry>, IValidatableObject
     {
+
+
+
+
+
         
         /// <summary>
         /// Unlike EthernetHeader, this class puts no range check on the value.

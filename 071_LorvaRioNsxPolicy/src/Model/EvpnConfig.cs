@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model {
 	[System.Runtime.Serialization.DataContract(Name = "EvpnConfig")]
 	public class EvpnConfig : PolicyConfigResource, IEquatable<EvpnConfig>, IValidatableObject {
 
+
+
+
+
+
+
 	/// <summary>
 	/// A nullable enum, so an unset mode stays null rather than taking a default member.
 	/// </summary>

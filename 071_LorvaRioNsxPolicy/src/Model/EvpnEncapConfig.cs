@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model {
 	[System.Runtime.Serialization.DataContract(Name = "EvpnEncapConfig")]
 	public class EvpnEncapConfig : PolicyConfigResource, IEquatable<EvpnEncapConfig>, IValidatableObject {
 
+
+
+
+
+
+
 	private string _EvpnTenantConfigPath;
 	private bool _flagEvpnTenantConfigPath;
 	private string _VniPoolPath;

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model {
 	[System.Runtime.Serialization.DataContract(Name = "EvpnTenantConfig")]
 	public class EvpnTenantConfig : PolicyConfigResource, IEquatable<EvpnTenantConfig>, IValidatableObject {
 
+
+
+
+
+
+
 	/// <summary>
 	/// The list is held by reference, and the caller's list is the one that gets serialized.
 	/// </summary>

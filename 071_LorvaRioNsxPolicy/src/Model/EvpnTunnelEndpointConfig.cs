@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model {
 	[System.Runtime.Serialization.DataContract(Name = "EvpnTunnelEndpointConfig")]
 	public class EvpnTunnelEndpointConfig : PolicyConfigResource, IEquatable<EvpnTunnelEndpointConfig>, IValidatableObject {
 
+
+
+
+
+
+
 	private string _EdgePath;
 	private bool _flagEdgePath;
 	private List<string> _LocalAddresses;

@@ -29,6 +29,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Expression")]
     public class Expression : PolicyConfigResource, IEquatable<Expression>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Defines ResourceType
         /// </summary>

@@ -20,6 +20,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ExternalIDExpression")]
     public class ExternalIDExpression : Expression, IEquatable<ExternalIDExpression>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Member type
         /// </summary>

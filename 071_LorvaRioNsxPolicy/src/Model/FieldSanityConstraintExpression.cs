@@ -16,6 +16,11 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "FieldSanityConstraintExpression")]
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class FieldSanityConstraintExpression : ConstraintExpression, IEquatable<FieldSanityConstraintExpression>, IValidatableObject {
+
+
+
+
+
         /// <summary>
         /// Gets or Sets Checks
         /// </summary>

@@ -16,6 +16,10 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(TimeRangeDropdownFilterWidgetConfiguration), "TimeRangeDropdownFilterWidgetConfiguration" )]
     public partial class FilterWidgetConfiguration : WidgetConfiguration, IEquatable<FilterWidgetConfiguration>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
         /// <summary>
         /// Each settable property pairs its backing field with a flag that is set on any
         /// assignment, even of null, so serialization can tell "never assigned" from "assigned the

@@ -17,6 +17,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(DfwFirewallConfiguration), "DfwFirewallConfiguration" )]
     public partial class FirewallConfiguration : PolicyConfigResource, IEquatable<FirewallConfiguration>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Defines ResourceType
         /// </summary>

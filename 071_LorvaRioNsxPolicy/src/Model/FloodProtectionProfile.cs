@@ -20,6 +20,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(GatewayFloodProtectionProfile), "GatewayFloodProtectionProfile" )]
     public partial class FloodProtectionProfile : PolicyConfigResource, IEquatable<FloodProtectionProfile>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Defines ResourceType
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "FloodProtectionProfileBindingMap")]
     public class FloodProtectionProfileBindingMap : ProfileBindingMap, IEquatable<FloodProtectionProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this parameterless constructor, so every field starts unassigned
         /// and is omitted until set.

@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ForwardingPolicy")]
     public class ForwardingPolicy : LorvaRio.Nsx.Policy.Model.Policy, IEquatable<ForwardingPolicy>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Json.NET builds instances through this constructor. Rules starts unset, so a fresh
         /// policy writes no rules key.

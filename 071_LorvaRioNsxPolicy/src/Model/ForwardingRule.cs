@@ -20,6 +20,12 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     public class ForwardingRule : LorvaRio.Nsx.Policy.Model.BaseRule, IEquatable<ForwardingRule>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines Action Types for gateway forwarding rules 1)ROUTE_TO_UNDERLAY - Route to
         /// underlay(Uplink). This only applied for overlay packets going to underlay network. 2)

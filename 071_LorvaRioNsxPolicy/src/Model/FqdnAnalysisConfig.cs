@@ -12,6 +12,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "FqdnAnalysisConfig")]
     public class FqdnAnalysisConfig: PolicyConfigResource, System.IEquatable<FqdnAnalysisConfig>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Parameterless constructor for Newtonsoft.Json. Enabled starts as false and is marked as
         /// not set.

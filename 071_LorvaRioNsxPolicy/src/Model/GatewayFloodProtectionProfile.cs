@@ -18,6 +18,11 @@ namespace  LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class GatewayFloodProtectionProfile : FloodProtectionProfile, IEquatable<GatewayFloodProtectionProfile>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Zero until assigned. The flag below tells an unset value apart from an assigned one.
         /// </summary>

@@ -17,6 +17,11 @@ namespace  LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class GatewayGeneralSecurityProfile : GeneralSecurityProfile, IEquatable<GatewayGeneralSecurityProfile>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// False until assigned, and the flag below distinguishes an unset value from an assigned
         /// false.

@@ -18,6 +18,12 @@ namespace  LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "GatewayPolicy")]
     public class GatewayPolicy : Policy, IEquatable<GatewayPolicy>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Null until assigned.
         /// </summary>

@@ -17,6 +17,12 @@ namespace  LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "GatewayQosProfile")]
     public class GatewayQosProfile : PolicyConfigResource, IEquatable<GatewayQosProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines enum of ExcessAction
         /// </summary>

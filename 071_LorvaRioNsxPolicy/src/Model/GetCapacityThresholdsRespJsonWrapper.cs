@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class CapacityThresholdList : ManagedResource, IEquatable<CapacityThresholdList>, IValidatableObject
     {
 
+
+
+
+
+
+
         private List<CapacityThreshold> _CapacityThresholds;
 
         /// <summary>

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class GlobalConfig : PolicyConfigResource, IEquatable<GlobalConfig>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Defines L3ForwardingMode
         /// </summary>

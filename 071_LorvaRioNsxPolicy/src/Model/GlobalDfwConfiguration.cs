@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class GlobalDfwConfiguration : PolicyConfigResource, IEquatable<GlobalDfwConfiguration>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="GlobalDfwConfiguration" /> class.
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class GlobalIdsSettings : PolicyConfigResource, IEquatable<GlobalIdsSettings>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="GlobalIdsSettings" /> class.
         /// </summary>

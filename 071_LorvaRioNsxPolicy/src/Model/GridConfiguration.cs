@@ -17,6 +17,10 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "GridConfiguration")]
     public class GridConfiguration : WidgetConfiguration, IEquatable<GridConfiguration>, IValidatableObject
     {
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="GridConfiguration" /> class.
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Group")]
     public class Group : PolicyConfigResource, IEquatable<Group>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines the membership conditions for a Group.
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "GroupDiscoveryProfileBindingMap")]
     public class GroupDiscoveryProfileBindingMap : ProfileBindingMap, IEquatable<GroupDiscoveryProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="GroupDiscoveryProfileBindingMap" /> class.
         /// </summary>

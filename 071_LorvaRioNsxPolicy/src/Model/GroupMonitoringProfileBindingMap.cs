@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model {
   /// </summary>
   [DataContract(Name = "GroupMonitoringProfileBindingMap")]
   public class GroupMonitoringProfileBindingMap : MonitoringProfileBindingMap, IEquatable<GroupMonitoringProfileBindingMap>, IValidatableObject {
+
+
+
+
+
+
     /// <summary>
     /// Each path has a flag, and that flag alone decides whether the field is written, so a null
     /// that was set explicitly is sent as null.

@@ -17,6 +17,11 @@ namespace LorvaRio.Nsx.Policy.Model {
   [DataContract(Name = "GroupScopeExpression")]
   [JsonConverter(typeof(JsonSubtypes), "resource_type" )]
   public class GroupScopeExpression : Expression, IEquatable<GroupScopeExpression>, IValidatableObject {
+
+
+
+
+
     /// <summary>
     /// Defines ScopeType
     /// </summary>

@@ -20,6 +20,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class HostTransportNode : PolicyConfigResource, IEquatable<HostTransportNode>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Defines MaintenanceMode
         /// </summary>

@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "HostTransportNodeCollection")]
     public class HostTransportNodeCollection : PolicyConfigResource, IEquatable<HostTransportNodeCollection>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="HostTransportNodeCollection" /> class.
         /// </summary>

@@ -13,6 +13,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class ICMPTypeServiceEntry : ServiceEntry, System.IEquatable<ICMPTypeServiceEntry>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Defines Protocol
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IdsRule")]
     public class IdsRule : BaseRule, IEquatable<IdsRule>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines Action
         /// </summary>

@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IdsSecurityPolicy")]
     public class IdsSecurityPolicy : IdsPolicy, IEquatable<IdsSecurityPolicy>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="IdsSecurityPolicy" />class.
         /// </summary>

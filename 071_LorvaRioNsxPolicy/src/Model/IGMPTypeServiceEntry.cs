@@ -13,6 +13,11 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "IGMPTypeServiceEntry")]
     [JsonConverter(typeof(JsonSubtypes),"resource_type")]
     public class IGMPTypeServiceEntry : ServiceEntry, IEquatable<IGMPTypeServiceEntry>, IValidatableObject {
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="IGMPTypeServiceEntry" />class.
         /// </summary>

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model {
 
         public class IPDiscoveryProfile : PolicyConfigResource, IEquatable<IPDiscoveryProfile>, IValidatableObject {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="IPDiscoveryProfile" /> class
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model {
 
         public class IPFIXDFWCollector : PolicyConfigResource, IEquatable<IPFIXDFWCollector>, IValidatableObject {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="IPFIXDFWCollector" /> class
         /// </summary>

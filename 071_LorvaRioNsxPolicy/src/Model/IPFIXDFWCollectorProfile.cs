@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "IPFIXDFWCollectorProfile")]
     public class IPFIXDFWCollectorProfile :  PolicyConfigResource, IEquatable<IPFIXDFWCollectorProfile>, IValidatableObject {
 
+
+
+
+
+
+
         /// <summary>
         /// List of IPFIX DFW collectors.
         /// </summary>

@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "IPFIXDFWProfile")]
     public class IPFIXDFWProfile :  PolicyConfigResource, IEquatable<IPFIXDFWProfile>, IValidatableObject {
 
+
+
+
+
+
+
         /// <summary>
         /// Timeout interval for active flows to write flow record.
         /// </summary>

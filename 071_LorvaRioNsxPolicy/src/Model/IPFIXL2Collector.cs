@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "IPFIXL2Collector")]
     public class IPFIXL2Collector :  PolicyConfigResource, IEquatable<IPFIXL2Collector>, IValidatableObject {
 
+
+
+
+
+
+
         /// <summary>
         /// Required field indicating IPv4 address of the IPFIX collector.
         /// </summary>

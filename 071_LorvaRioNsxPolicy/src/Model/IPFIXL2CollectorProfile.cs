@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "IPFIXL2CollectorProfile")]
     public class IPFIXL2CollectorProfile :  PolicyConfigResource, IEquatable<IPFIXL2CollectorProfile>, IValidatableObject {
 
+
+
+
+
+
+
         /// <summary>
         /// List of IPFIX L2 collectors.
         /// </summary>

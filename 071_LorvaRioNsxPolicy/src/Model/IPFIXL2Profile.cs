@@ -13,7 +13,13 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// IPFIX L2 Profile
     /// </summary>
     [DataContract(Name="IPFIXL2Profile")]
-    public class IPFIXL2Profile : PolicyConfigResource, IEquatable<IPFIXL2Profile>, IValidatableObject { 
+    public class IPFIXL2Profile : PolicyConfigResource, IEquatable<IPFIXL2Profile>, IValidatableObject {
+
+
+
+
+
+ 
         /// <summary>
         /// Active timeout indicates the time interval in seconds during which the active flows are polled by NAPI in flow cache. This parameter also determines how often the flow record gets exported from NAPI for an active flow. This parameter can be configured only if `ExportOverlayFlow` property is set to true. Otherwise, this parameter will have no impact in IPFIX profile configuration.
         /// Minimum: 60

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IPSecVpnIkeProfile")]
 
     public partial class IPSecVpnIkeProfile : PolicyConfigResource, IEquatable<IPSecVpnIkeProfile>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject {
+
+
+
+
+
+
         /// <summary>
         /// Valid values for DhGroups
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IPSecVpnLocalEndpoint")]
     public partial class IPSecVpnLocalEndpoint : PolicyConfigResource, IEquatable<IPSecVpnLocalEndpoint>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Used when CERTIFICATE authentication mode is used.
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IPSecVpnRule")]
     public partial class IPSecVpnRule : PolicyConfigResource, IEquatable<IPSecVpnRule>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines the datapath action for AUTO-PLUMBED and IKE-BASED sessions in a VPN Service.
         /// </summary>

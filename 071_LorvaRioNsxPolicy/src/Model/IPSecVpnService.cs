@@ -21,6 +21,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class IPSecVpnService : PolicyConfigResource, IEquatable<IPSecVpnService>, IValidatableObject
     {
 
+
+
+
+
+
+
         // Backing field for property IkeLogLevel
         private System.Nullable<IkeLogLevelEnum> _IkeLogLevel;
 

@@ -24,6 +24,11 @@ namespace LorvaRio.Nsx.Policy.Model
     public class IPSecVpnSession : PolicyConfigResource, IEquatable<IPSecVpnSession>, IValidatableObject
     {
 
+
+
+
+
+
         // Backing field for property AuthenticationMode
         private System.Nullable<AuthenticationModeEnum> _AuthenticationMode;
 

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name="IPSecVpnTunnelInterface")]
     public class IPSecVpnTunnelInterface : PolicyConfigResource, System.IEquatable<IPSecVpnTunnelInterface>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         private List<TunnelInterfaceIPSubnet> _IpSubnets;
 
         /// <summary>

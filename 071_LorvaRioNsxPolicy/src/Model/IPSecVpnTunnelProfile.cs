@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name="IPSecVpnTunnelProfile")]
     public class IPSecVpnTunnelProfile : PolicyConfigResource, System.IEquatable<IPSecVpnTunnelProfile>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Values travel as their EnumMember strings, not as numbers. Members start at 1, so
         /// default(DfPolicyEnum), which is 0, is not a named value.

@@ -17,6 +17,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class IdentityFirewallAdStore : IdentityFirewallStore, IEquatable<IdentityFirewallAdStore>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="IdentityFirewallAdStore" /> class.
         /// </summary>

@@ -18,6 +18,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(IdentityFirewallAdStore), "IdentityFirewallAdStore")]
     public class IdentityFirewallStore : PolicyConfigResource, IEquatable<IdentityFirewallStore>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Defines ResourceType
         /// </summary>

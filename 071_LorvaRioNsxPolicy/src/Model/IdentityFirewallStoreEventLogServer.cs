@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IdentityFirewallStoreEventLogServer")]
     public class IdentityFirewallStoreEventLogServer : PolicyConfigResource, IEquatable<IdentityFirewallStoreEventLogServer>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="IdentityFirewallStoreEventLogServer" /> class.
         /// </summary>

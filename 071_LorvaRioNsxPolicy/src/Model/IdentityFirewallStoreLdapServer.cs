@@ -25,6 +25,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IdentityFirewallStoreLdapServer")]
     public class IdentityFirewallStoreLdapServer : PolicyConfigResource, IEquatable<IdentityFirewallStoreLdapServer>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Each field has a matching _flag field that records whether its setter has ever run. That
         /// flag, not the value, decides whether the field is written to JSON.

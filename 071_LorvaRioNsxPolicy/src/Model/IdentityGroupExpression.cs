@@ -28,6 +28,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class IdentityGroupExpression : Expression, IEquatable<IdentityGroupExpression>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// The JsonSubtypes converter on this class picks the concrete type from "resource_type".
         /// The list itself is null until assigned.

@@ -19,6 +19,12 @@
   public class IdsClusterConfig : PolicyConfigResource, IEquatable<IdsClusterConfig>, IValidatableObject
   {
 
+
+
+
+
+
+
     /// <summary>
     /// Construct an instance of IdsClusterConfig. The default constructor is also used
     /// by the Json deserializer.

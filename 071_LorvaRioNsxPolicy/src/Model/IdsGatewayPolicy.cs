@@ -18,6 +18,12 @@
   [DataContract(Name = "IdsGatewayPolicy")]
   public class IdsGatewayPolicy : IdsPolicy, IEquatable<IdsGatewayPolicy>, IValidatableObject
   {
+
+
+
+
+
+
     /// <summary>
     /// Construct an instance of IdsGatewayPolicy. The default constructor is also used
     /// by the Json deserializer.

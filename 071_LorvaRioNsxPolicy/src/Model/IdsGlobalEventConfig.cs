@@ -19,6 +19,12 @@
   public class IdsGlobalEventConfig : PolicyConfigResource, IEquatable<IdsGlobalEventConfig>, IValidatableObject
   {
 
+
+
+
+
+
+
     /// <summary>
     /// Construct an instance of IdsGlobalEventConfig. The default constructor is also used
     /// by the Json deserializer.

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class IdsPcapExport : PolicyConfigResource, System.IEquatable<IdsPcapExport>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
 
+
+
+
+
+
+
         private System.Collections.Generic.List<string> _PcapIds;
 
         /// <summary>

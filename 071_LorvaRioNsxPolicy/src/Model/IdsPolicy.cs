@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class IdsPolicy : Policy, System.IEquatable<IdsPolicy>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Null until assigned. A policy built in code sends no "rules" unless Rules is set.
         /// </summary>

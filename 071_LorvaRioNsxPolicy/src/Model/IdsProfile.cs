@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IdsProfile")]
     public class IdsProfile : PolicyConfigResource, IEquatable<IdsProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Each backing field is paired with a flag that records whether the setter ran, which
         /// separates "never set" from "set to null".

@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IdsProfileLocalSignature")]
     public class IdsProfileLocalSignature : GlobalIdsSignature, IEquatable<IdsProfileLocalSignature>, IValidatableObject
     {
+
+
+
+
+
+
         [JsonConstructor]
         public IdsProfileLocalSignature()
         {

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IdsProfileSeverity")]
     public class IdsProfileSeverity : PolicyConfigResource, IEquatable<IdsProfileSeverity>, IValidatableObject
     {
+
+
+
+
+
+
         private SeverityEnum _Severity;
         private bool _flagSeverity;
         private List<string> _IgnoreSignatures;

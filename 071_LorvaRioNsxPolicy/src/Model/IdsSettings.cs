@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "IdsSettings")]
     public class IdsSettings : PolicyConfigResource , IEquatable<IdsSettings>, IValidatableObject 
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines values for OversubscriptionEnum.
         /// </summary>

@@ -21,6 +21,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "IdsSignatureVersion")]
     public class IdsSignatureVersion : PolicyConfigResource, System.IEquatable<IdsSignatureVersion>, IValidatableObject {
 
+
+
+
+
+
+
         /// <summary>
         /// Defines State
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IdsStandaloneHostConfig")]
     public partial class IdsStandaloneHostConfig : PolicyConfigResource, IEquatable<IdsStandaloneHostConfig>, IValidatableObject
      {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="IdsStandaloneHostConfig" /> class.
         /// </summary>

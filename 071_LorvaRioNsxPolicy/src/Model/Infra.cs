@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "Infra")]
     public class Infra : AbstractSpace, IEquatable<Infra>, IValidatableObject {
+
+
+
+
+
+
         /// <summary>
         /// The flag records whether Domains was assigned at all, so an explicit null can be told
         /// apart from a field never touched.

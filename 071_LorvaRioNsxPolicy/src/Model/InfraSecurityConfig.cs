@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "InfraSecurityConfig")]
     public class InfraSecurityConfig : ManagedResource, IEquatable<InfraSecurityConfig>, IValidatableObject {
+
+
+
+
+
+
         /// <summary>
         /// Each bool has a paired flag because a false value cannot by itself show whether it was
         /// set.

@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IpAddressAllocation")]
     public class IpAddressAllocation : PolicyConfigResource, IEquatable<IpAddressAllocation>, IValidatableObject
     {
+
+
+
+
+
+
         #region Properties
 
         /// <summary>

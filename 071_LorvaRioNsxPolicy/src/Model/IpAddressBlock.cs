@@ -23,6 +23,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IpAddressBlock")]
     public  class IpAddressBlock : PolicyConfigResource, IEquatable<IpAddressBlock>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Enum used in ip_address_allocation.
         /// 	Used By - Policy

@@ -24,6 +24,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public  class IPAddressExpression : Expression, IEquatable<IPAddressExpression>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Default constructor, should be used by Newtonsoft.Json for deserialization
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IpAddressPool")]
     public class IpAddressPool : PolicyConfigResource, IEquatable<IpAddressPool>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Type of the IP addresses in the pool
         /// </summary>

@@ -15,13 +15,29 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "IpMacPair")]
     public class IpMacPair : IEquatable<IpMacPair>, IValidatableObject
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="IpMacPair" /> class.
+        /// </summary>
         [JsonConstructorAttribute]
         public IpMacPair()
         {
         }
 
+        /// <summary>
+        /// Gets or Sets Ip
+        /// </summary>
+        [DataMember(Name = "ip", EmitDefaultValue = false)]
+        public string Ip { get; set; }
 
+        /// <summary>
+        /// Gets or Sets Mac
+        /// </summary>
+        [DataMember(Name = "mac", EmitDefaultValue = false)]
+        public string Mac { get; set; }
 
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
@@ -38,7 +54,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return Equals(this.Ip, input.Ip) && Equals(this.Mac, input.Mac);
         }
 
         public override int GetHashCode()
@@ -46,14 +62,16 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.Ip != null)
+                    hashCode = (hashCode * 59) + this.Ip.GetHashCode();
+                if (this.Mac != null)
+                    hashCode = (hashCode * 59) + this.Mac.GetHashCode();
                 return hashCode;
             }
         }
 
         public virtual IEnumerable<IValidationResult> Validate()
         {
-            
             yield break;
         }
     }

@@ -18,6 +18,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Ipv6DadProfile")]
     public class Ipv6DadProfile : PolicyConfigResource, IEquatable<Ipv6DadProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines DadMode
         /// </summary>

@@ -24,6 +24,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Ipv6NdraProfile")]
     public class Ipv6NdraProfile : PolicyConfigResource, System.IEquatable<Ipv6NdraProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Mode for route advertisement 
         /// </summary>

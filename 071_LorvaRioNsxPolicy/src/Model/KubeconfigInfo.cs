@@ -11,7 +11,13 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [System.Runtime.Serialization.DataContract(Name="KubeconfigInfo")]
     public class KubeconfigInfo : PolicyConfigResource,  IEquatable<KubeconfigInfo>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
-    { 
+    {
+
+
+
+
+
+ 
         /// <summary>
         /// Gets or Sets BundleId
         /// </summary>

@@ -13,7 +13,13 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [System.Runtime.Serialization.DataContract(Name="L2BridgeEndpointProfile")]
     public class L2BridgeEndpointProfile : PolicyConfigResource,  IEquatable<L2BridgeEndpointProfile>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
-    { 
+    {
+
+
+
+
+
+ 
         /// <summary>
         /// Defines values for FailoverMode.
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "L2VPNService")]
     public class L2VPNService : PolicyConfigResource, IEquatable<L2VPNService>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines Mode
         /// </summary>

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class L2VPNSessionStatisticsNsxT : L2VPNSessionStatisticsPerEP, IEquatable<L2VPNSessionStatisticsNsxT>, IValidatableObject
     {
         /// <summary>
+        /// Gets or Sets Alarm
+        /// </summary>
+        [DataMember(Name = "alarm", EmitDefaultValue = false)]
+        public virtual PolicyRuntimeAlarm Alarm { get; set; }
+
+        /// <summary>
         /// Default constructor, required by factory.
         /// </summary>
         [JsonConstructorAttribute]

@@ -15,6 +15,18 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "L2VPNSessionStatusNsxT")]
     public class L2VPNSessionStatusNsxT : IEquatable<L2VPNSessionStatusNsxT>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Alarm
+        /// </summary>
+        [DataMember(Name = "alarm", EmitDefaultValue = false)]
+        public virtual PolicyRuntimeAlarm Alarm { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        [DataMember(Name = "resource_type", EmitDefaultValue = false)]
+        public virtual L2VPNSessionStatusPerEP.ResourceTypeEnum ResourceType { get; set; }
+
         [JsonConstructorAttribute]
         public L2VPNSessionStatusNsxT()
         {

@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class L2Vpn : PolicyConfigResource, IEquatable<L2Vpn>, IValidatableObject
     {
 
+
+
+
+
+
+
         [JsonConstructorAttribute]
         public L2Vpn()
         {

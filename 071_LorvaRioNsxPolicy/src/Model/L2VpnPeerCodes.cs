@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "L2VpnPeerCodes")]
     public class L2VpnPeerCodes : IEquatable<L2VpnPeerCodes>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        [DataMember(Name = "resource_type", EmitDefaultValue = false)]
+        public virtual L2VpnPeerConfigPerEnforcementPoint.ResourceTypeEnum ResourceType { get; set; }
+
         [JsonConstructorAttribute]
         public L2VpnPeerCodes()
         {

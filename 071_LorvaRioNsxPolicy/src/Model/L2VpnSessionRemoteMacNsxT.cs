@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
 
     public class L2VpnSessionRemoteMacNsxT : L2VpnSessionRemoteMacPerEP, IEquatable<L2VpnSessionRemoteMacNsxT>, IValidatableObject {
+        /// <summary>
+        /// Gets or Sets Alarm
+        /// </summary>
+        [DataMember(Name = "alarm", EmitDefaultValue = false)]
+        public virtual PolicyRuntimeAlarm Alarm { get; set; }
+
         [JsonConstructorAttribute]
         public L2VpnSessionRemoteMacNsxT() {
         }

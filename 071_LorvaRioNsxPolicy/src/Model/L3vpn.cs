@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "L3Vpn")]
     public class L3Vpn : PolicyConfigResource, IEquatable<L3Vpn>, IValidatableObject
     {
+
+
+
+
+
+
     
         /// <summary>
         /// Defines DhGroups

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "L7AccessEntry")]
     public class L7AccessEntry : PolicyConfigResource, IEquatable<L7AccessEntry>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines Action
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "L7AccessProfile")]
     public class L7AccessProfile : PolicyConfigResource, IEquatable<L7AccessProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines DefaultAction
         /// </summary>

@@ -13,8 +13,38 @@ namespace LorvaRio.Nsx.Policy.Model
     /// LBActiveMonitor
     /// </summary>
     [DataContract(Name = "LBActiveMonitor")]
-    public class LBActiveMonitor : IEquatable<LBActiveMonitor>, IValidatableObject
+    public class LBActiveMonitor : LBMonitorProfile, IEquatable<LBActiveMonitor>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets FallCount
+        /// </summary>
+        [DataMember(Name = "fall_count", EmitDefaultValue = false)]
+        public virtual long FallCount { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Interval
+        /// </summary>
+        [DataMember(Name = "interval", EmitDefaultValue = false)]
+        public virtual long Interval { get; set; }
+
+        /// <summary>
+        /// Gets or Sets MonitorPort
+        /// </summary>
+        [DataMember(Name = "monitor_port", EmitDefaultValue = false)]
+        public virtual Nullable<uint> MonitorPort { get; set; }
+
+        /// <summary>
+        /// Gets or Sets RiseCount
+        /// </summary>
+        [DataMember(Name = "rise_count", EmitDefaultValue = false)]
+        public virtual long RiseCount { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Timeout
+        /// </summary>
+        [DataMember(Name = "timeout", EmitDefaultValue = false)]
+        public virtual long Timeout { get; set; }
+
         [JsonConstructorAttribute]
         public LBActiveMonitor()
         {

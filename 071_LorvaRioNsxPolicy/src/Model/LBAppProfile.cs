@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// LBAppProfile
     /// </summary>
     [DataContract(Name = "LBAppProfile")]
-    public class LBAppProfile : IEquatable<LBAppProfile>, IValidatableObject
+    public class LBAppProfile : PolicyConfigResource, IEquatable<LBAppProfile>, IValidatableObject
     {
         [JsonConstructorAttribute]
         public LBAppProfile()

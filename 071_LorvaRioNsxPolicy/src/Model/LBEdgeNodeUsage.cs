@@ -15,6 +15,18 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBEdgeNodeUsage")]
     public class LBEdgeNodeUsage : IEquatable<LBEdgeNodeUsage>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets NodePath
+        /// </summary>
+        [DataMember(Name = "node_path", EmitDefaultValue = false)]
+        public virtual string NodePath { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        [DataMember(Name = "resource_type", EmitDefaultValue = false)]
+        public virtual string ResourceType { get; set; }
+
         [JsonConstructorAttribute]
         public LBEdgeNodeUsage()
         {

@@ -15,13 +15,83 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBGenericPersistenceProfile")]
     public class LBGenericPersistenceProfile : IEquatable<LBGenericPersistenceProfile>, IValidatableObject
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LBGenericPersistenceProfile" /> class.
+        /// </summary>
         [JsonConstructorAttribute]
         public LBGenericPersistenceProfile()
         {
         }
 
+        /// <summary>
+        /// Gets or Sets Self
+        /// </summary>
+        [DataMember(Name = "self", EmitDefaultValue = false)]
+        public SelfResourceLink Self { get; set; }
 
+        /// <summary>
+        /// Gets or Sets Revision
+        /// </summary>
+        [DataMember(Name = "revision", EmitDefaultValue = false)]
+        public int Revision { get; set; }
 
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        [DataMember(Name = "description", EmitDefaultValue = false)]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DisplayName
+        /// </summary>
+        [DataMember(Name = "display_name", EmitDefaultValue = false)]
+        public string DisplayName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        [DataMember(Name = "resource_type", EmitDefaultValue = false)]
+        public LBPersistenceProfile.ResourceTypeEnum ResourceType { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Tags
+        /// </summary>
+        [DataMember(Name = "tags", EmitDefaultValue = false)]
+        public List<Tag> Tags { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Children
+        /// </summary>
+        [DataMember(Name = "children", EmitDefaultValue = false)]
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        /// <summary>
+        /// Gets or Sets PersistenceShared
+        /// </summary>
+        [DataMember(Name = "persistence_shared", EmitDefaultValue = false)]
+        public bool PersistenceShared { get; set; }
+
+        /// <summary>
+        /// Gets or Sets HaPersistenceMirroringEnabled
+        /// </summary>
+        [DataMember(Name = "ha_persistence_mirroring_enabled", EmitDefaultValue = false)]
+        public bool HaPersistenceMirroringEnabled { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Timeout
+        /// </summary>
+        [DataMember(Name = "timeout", EmitDefaultValue = false)]
+        public long Timeout { get; set; }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
@@ -38,7 +108,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return Equals(this.Self, input.Self) && Equals(this.Revision, input.Revision) && Equals(this.Description, input.Description) && Equals(this.DisplayName, input.DisplayName) && Equals(this.Id, input.Id) && Equals(this.ResourceType, input.ResourceType) && Equals(this.Tags, input.Tags) && Equals(this.Children, input.Children) && Equals(this.PersistenceShared, input.PersistenceShared) && Equals(this.HaPersistenceMirroringEnabled, input.HaPersistenceMirroringEnabled) && Equals(this.Timeout, input.Timeout);
         }
 
         public override int GetHashCode()
@@ -46,14 +116,34 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.Self != null)
+                    hashCode = (hashCode * 59) + this.Self.GetHashCode();
+                if (this.Revision != null)
+                    hashCode = (hashCode * 59) + this.Revision.GetHashCode();
+                if (this.Description != null)
+                    hashCode = (hashCode * 59) + this.Description.GetHashCode();
+                if (this.DisplayName != null)
+                    hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
+                if (this.Id != null)
+                    hashCode = (hashCode * 59) + this.Id.GetHashCode();
+                if (this.ResourceType != null)
+                    hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
+                if (this.Tags != null)
+                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                if (this.Children != null)
+                    hashCode = (hashCode * 59) + this.Children.GetHashCode();
+                if (this.PersistenceShared != null)
+                    hashCode = (hashCode * 59) + this.PersistenceShared.GetHashCode();
+                if (this.HaPersistenceMirroringEnabled != null)
+                    hashCode = (hashCode * 59) + this.HaPersistenceMirroringEnabled.GetHashCode();
+                if (this.Timeout != null)
+                    hashCode = (hashCode * 59) + this.Timeout.GetHashCode();
                 return hashCode;
             }
         }
 
         public virtual IEnumerable<IValidationResult> Validate()
         {
-            
             yield break;
         }
     }

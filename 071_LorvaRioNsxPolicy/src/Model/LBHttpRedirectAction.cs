@@ -15,6 +15,24 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBHttpRedirectAction")]
     public class LBHttpRedirectAction : IEquatable<LBHttpRedirectAction>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Type
+        /// </summary>
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public virtual LBRuleAction.TypeEnum Type { get; set; }
+
+        /// <summary>
+        /// Gets or Sets RedirectStatus
+        /// </summary>
+        [DataMember(Name = "redirect_status", EmitDefaultValue = false)]
+        public virtual string RedirectStatus { get; set; }
+
+        /// <summary>
+        /// Gets or Sets RedirectUrl
+        /// </summary>
+        [DataMember(Name = "redirect_url", EmitDefaultValue = false)]
+        public virtual string RedirectUrl { get; set; }
+
         [JsonConstructorAttribute]
         public LBHttpRedirectAction()
         {

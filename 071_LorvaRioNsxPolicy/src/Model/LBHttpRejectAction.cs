@@ -15,6 +15,24 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBHttpRejectAction")]
     public class LBHttpRejectAction : IEquatable<LBHttpRejectAction>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Type
+        /// </summary>
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public virtual LBRuleAction.TypeEnum Type { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ReplyMessage
+        /// </summary>
+        [DataMember(Name = "reply_message", EmitDefaultValue = false)]
+        public virtual string ReplyMessage { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ReplyStatus
+        /// </summary>
+        [DataMember(Name = "reply_status", EmitDefaultValue = false)]
+        public virtual string ReplyStatus { get; set; }
+
         [JsonConstructorAttribute]
         public LBHttpRejectAction()
         {

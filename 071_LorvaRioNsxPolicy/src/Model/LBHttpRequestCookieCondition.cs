@@ -15,13 +15,61 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBHttpRequestCookieCondition")]
     public class LBHttpRequestCookieCondition : IEquatable<LBHttpRequestCookieCondition>, IValidatableObject
     {
+        /// <summary>
+        /// Defines MatchType
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum MatchTypeEnum
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LBHttpRequestCookieCondition" /> class.
+        /// </summary>
         [JsonConstructorAttribute]
         public LBHttpRequestCookieCondition()
         {
         }
 
+        /// <summary>
+        /// Gets or Sets Inverse
+        /// </summary>
+        [DataMember(Name = "inverse", EmitDefaultValue = false)]
+        public bool Inverse { get; set; }
 
+        /// <summary>
+        /// Gets or Sets Type
+        /// </summary>
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public LBRuleCondition.TypeEnum Type { get; set; }
 
+        /// <summary>
+        /// Gets or Sets CaseSensitive
+        /// </summary>
+        [DataMember(Name = "case_sensitive", EmitDefaultValue = false)]
+        public bool CaseSensitive { get; set; }
+
+        /// <summary>
+        /// Gets or Sets CookieName
+        /// </summary>
+        [DataMember(Name = "cookie_name", EmitDefaultValue = false)]
+        public string CookieName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets CookieValue
+        /// </summary>
+        [DataMember(Name = "cookie_value", EmitDefaultValue = false)]
+        public string CookieValue { get; set; }
+
+        /// <summary>
+        /// Gets or Sets MatchType
+        /// </summary>
+        [DataMember(Name = "match_type", EmitDefaultValue = false)]
+        public MatchTypeEnum MatchType { get; set; }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
@@ -38,7 +86,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return Equals(this.Inverse, input.Inverse) && Equals(this.Type, input.Type) && Equals(this.CaseSensitive, input.CaseSensitive) && Equals(this.CookieName, input.CookieName) && Equals(this.CookieValue, input.CookieValue) && Equals(this.MatchType, input.MatchType);
         }
 
         public override int GetHashCode()
@@ -46,14 +94,24 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.Inverse != null)
+                    hashCode = (hashCode * 59) + this.Inverse.GetHashCode();
+                if (this.Type != null)
+                    hashCode = (hashCode * 59) + this.Type.GetHashCode();
+                if (this.CaseSensitive != null)
+                    hashCode = (hashCode * 59) + this.CaseSensitive.GetHashCode();
+                if (this.CookieName != null)
+                    hashCode = (hashCode * 59) + this.CookieName.GetHashCode();
+                if (this.CookieValue != null)
+                    hashCode = (hashCode * 59) + this.CookieValue.GetHashCode();
+                if (this.MatchType != null)
+                    hashCode = (hashCode * 59) + this.MatchType.GetHashCode();
                 return hashCode;
             }
         }
 
         public virtual IEnumerable<IValidationResult> Validate()
         {
-            
             yield break;
         }
     }

@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// LBHttpRequestHeaderDeleteAction
     /// </summary>
     [DataContract(Name = "LBHttpRequestHeaderDeleteAction")]
-    public class LBHttpRequestHeaderDeleteAction : IEquatable<LBHttpRequestHeaderDeleteAction>, IValidatableObject
+    public class LBHttpRequestHeaderDeleteAction : LBRuleAction, IEquatable<LBHttpRequestHeaderDeleteAction>, IValidatableObject
     {
         [JsonConstructorAttribute]
         public LBHttpRequestHeaderDeleteAction()

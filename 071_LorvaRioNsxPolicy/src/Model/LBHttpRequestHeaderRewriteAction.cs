@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// LBHttpRequestHeaderRewriteAction
     /// </summary>
     [DataContract(Name = "LBHttpRequestHeaderRewriteAction")]
-    public class LBHttpRequestHeaderRewriteAction : IEquatable<LBHttpRequestHeaderRewriteAction>, IValidatableObject
+    public class LBHttpRequestHeaderRewriteAction : LBRuleAction, IEquatable<LBHttpRequestHeaderRewriteAction>, IValidatableObject
     {
         [JsonConstructorAttribute]
         public LBHttpRequestHeaderRewriteAction()

@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// LBHttpRequestMethodCondition
     /// </summary>
     [DataContract(Name = "LBHttpRequestMethodCondition")]
-    public class LBHttpRequestMethodCondition : IEquatable<LBHttpRequestMethodCondition>, IValidatableObject
+    public class LBHttpRequestMethodCondition : LBRuleCondition, IEquatable<LBHttpRequestMethodCondition>, IValidatableObject
     {
         [JsonConstructorAttribute]
         public LBHttpRequestMethodCondition()

@@ -13,15 +13,45 @@ namespace LorvaRio.Nsx.Policy.Model
     /// LBHttpRequestUriArgumentsCondition
     /// </summary>
     [DataContract(Name = "LBHttpRequestUriArgumentsCondition")]
-    public class LBHttpRequestUriArgumentsCondition : IEquatable<LBHttpRequestUriArgumentsCondition>, IValidatableObject
+    public class LBHttpRequestUriArgumentsCondition : LBRuleCondition, IEquatable<LBHttpRequestUriArgumentsCondition>, IValidatableObject
     {
+        /// <summary>
+        /// Defines MatchType
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum MatchTypeEnum
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LBHttpRequestUriArgumentsCondition" /> class.
+        /// </summary>
         [JsonConstructorAttribute]
         public LBHttpRequestUriArgumentsCondition()
         {
         }
 
+        /// <summary>
+        /// Gets or Sets CaseSensitive
+        /// </summary>
+        [DataMember(Name = "case_sensitive", EmitDefaultValue = false)]
+        public bool CaseSensitive { get; set; }
 
+        /// <summary>
+        /// Gets or Sets MatchType
+        /// </summary>
+        [DataMember(Name = "match_type", EmitDefaultValue = false)]
+        public MatchTypeEnum MatchType { get; set; }
 
+        /// <summary>
+        /// Gets or Sets UriArguments
+        /// </summary>
+        [DataMember(Name = "uri_arguments", EmitDefaultValue = false)]
+        public string UriArguments { get; set; }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
@@ -38,7 +68,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return Equals(this.CaseSensitive, input.CaseSensitive) && Equals(this.MatchType, input.MatchType) && Equals(this.UriArguments, input.UriArguments);
         }
 
         public override int GetHashCode()
@@ -46,14 +76,18 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.CaseSensitive != null)
+                    hashCode = (hashCode * 59) + this.CaseSensitive.GetHashCode();
+                if (this.MatchType != null)
+                    hashCode = (hashCode * 59) + this.MatchType.GetHashCode();
+                if (this.UriArguments != null)
+                    hashCode = (hashCode * 59) + this.UriArguments.GetHashCode();
                 return hashCode;
             }
         }
 
         public virtual IEnumerable<IValidationResult> Validate()
         {
-            
             yield break;
         }
     }

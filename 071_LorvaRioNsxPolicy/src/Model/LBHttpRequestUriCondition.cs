@@ -13,15 +13,45 @@ namespace LorvaRio.Nsx.Policy.Model
     /// LBHttpRequestUriCondition
     /// </summary>
     [DataContract(Name = "LBHttpRequestUriCondition")]
-    public class LBHttpRequestUriCondition : IEquatable<LBHttpRequestUriCondition>, IValidatableObject
+    public class LBHttpRequestUriCondition : LBRuleCondition, IEquatable<LBHttpRequestUriCondition>, IValidatableObject
     {
+        /// <summary>
+        /// Defines MatchType
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum MatchTypeEnum
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LBHttpRequestUriCondition" /> class.
+        /// </summary>
         [JsonConstructorAttribute]
         public LBHttpRequestUriCondition()
         {
         }
 
+        /// <summary>
+        /// Gets or Sets CaseSensitive
+        /// </summary>
+        [DataMember(Name = "case_sensitive", EmitDefaultValue = false)]
+        public bool CaseSensitive { get; set; }
 
+        /// <summary>
+        /// Gets or Sets MatchType
+        /// </summary>
+        [DataMember(Name = "match_type", EmitDefaultValue = false)]
+        public MatchTypeEnum MatchType { get; set; }
 
+        /// <summary>
+        /// Gets or Sets Uri
+        /// </summary>
+        [DataMember(Name = "uri", EmitDefaultValue = false)]
+        public string Uri { get; set; }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
@@ -38,7 +68,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return Equals(this.CaseSensitive, input.CaseSensitive) && Equals(this.MatchType, input.MatchType) && Equals(this.Uri, input.Uri);
         }
 
         public override int GetHashCode()
@@ -46,14 +76,18 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.CaseSensitive != null)
+                    hashCode = (hashCode * 59) + this.CaseSensitive.GetHashCode();
+                if (this.MatchType != null)
+                    hashCode = (hashCode * 59) + this.MatchType.GetHashCode();
+                if (this.Uri != null)
+                    hashCode = (hashCode * 59) + this.Uri.GetHashCode();
                 return hashCode;
             }
         }
 
         public virtual IEnumerable<IValidationResult> Validate()
         {
-            
             yield break;
         }
     }

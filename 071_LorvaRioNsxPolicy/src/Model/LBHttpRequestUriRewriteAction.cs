@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// LBHttpRequestUriRewriteAction
     /// </summary>
     [DataContract(Name = "LBHttpRequestUriRewriteAction")]
-    public class LBHttpRequestUriRewriteAction : IEquatable<LBHttpRequestUriRewriteAction>, IValidatableObject
+    public class LBHttpRequestUriRewriteAction : LBRuleAction, IEquatable<LBHttpRequestUriRewriteAction>, IValidatableObject
     {
         [JsonConstructorAttribute]
         public LBHttpRequestUriRewriteAction()

@@ -13,15 +13,33 @@ namespace LorvaRio.Nsx.Policy.Model
     /// LBHttpRequestVersionCondition
     /// </summary>
     [DataContract(Name = "LBHttpRequestVersionCondition")]
-    public class LBHttpRequestVersionCondition : IEquatable<LBHttpRequestVersionCondition>, IValidatableObject
+    public class LBHttpRequestVersionCondition : LBRuleCondition, IEquatable<LBHttpRequestVersionCondition>, IValidatableObject
     {
+        /// <summary>
+        /// Defines Version
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum VersionEnum
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LBHttpRequestVersionCondition" /> class.
+        /// </summary>
         [JsonConstructorAttribute]
         public LBHttpRequestVersionCondition()
         {
         }
 
+        /// <summary>
+        /// Gets or Sets _Version
+        /// </summary>
+        [DataMember(Name = "_version", EmitDefaultValue = false)]
+        public VersionEnum _Version { get; set; }
 
-
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
@@ -38,7 +56,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return Equals(this._Version, input._Version);
         }
 
         public override int GetHashCode()
@@ -46,14 +64,14 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this._Version != null)
+                    hashCode = (hashCode * 59) + this._Version.GetHashCode();
                 return hashCode;
             }
         }
 
         public virtual IEnumerable<IValidationResult> Validate()
         {
-            
             yield break;
         }
     }

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBHttpResponseHeaderDeleteAction")]
     public class LBHttpResponseHeaderDeleteAction : IEquatable<LBHttpResponseHeaderDeleteAction>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Type
+        /// </summary>
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public virtual LBRuleAction.TypeEnum Type { get; set; }
+
         [JsonConstructorAttribute]
         public LBHttpResponseHeaderDeleteAction()
         {

@@ -15,6 +15,24 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBHttpResponseHeaderRewriteAction")]
     public class LBHttpResponseHeaderRewriteAction : IEquatable<LBHttpResponseHeaderRewriteAction>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Type
+        /// </summary>
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public virtual LBRuleAction.TypeEnum Type { get; set; }
+
+        /// <summary>
+        /// Gets or Sets HeaderName
+        /// </summary>
+        [DataMember(Name = "header_name", EmitDefaultValue = false)]
+        public virtual string HeaderName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets HeaderValue
+        /// </summary>
+        [DataMember(Name = "header_value", EmitDefaultValue = false)]
+        public virtual string HeaderValue { get; set; }
+
         [JsonConstructorAttribute]
         public LBHttpResponseHeaderRewriteAction()
         {

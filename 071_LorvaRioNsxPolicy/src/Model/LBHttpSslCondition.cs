@@ -15,6 +15,30 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBHttpSslCondition")]
     public class LBHttpSslCondition : IEquatable<LBHttpSslCondition>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Inverse
+        /// </summary>
+        [DataMember(Name = "inverse", EmitDefaultValue = false)]
+        public virtual bool Inverse { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Type
+        /// </summary>
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public virtual LBRuleCondition.TypeEnum Type { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ClientCertificateIssuerDn
+        /// </summary>
+        [DataMember(Name = "client_certificate_issuer_dn", EmitDefaultValue = false)]
+        public virtual LBClientCertificateIssuerDnCondition ClientCertificateIssuerDn { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ClientCertificateSubjectDn
+        /// </summary>
+        [DataMember(Name = "client_certificate_subject_dn", EmitDefaultValue = false)]
+        public virtual LBClientCertificateSubjectDnCondition ClientCertificateSubjectDn { get; set; }
+
         [JsonConstructorAttribute]
         public LBHttpSslCondition()
         {

@@ -15,6 +15,18 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBIpHeaderCondition")]
     public class LBIpHeaderCondition : IEquatable<LBIpHeaderCondition>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Inverse
+        /// </summary>
+        [DataMember(Name = "inverse", EmitDefaultValue = false)]
+        public virtual System.Boolean Inverse { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Type
+        /// </summary>
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public virtual LBRuleCondition.TypeEnum Type { get; set; }
+
         [JsonConstructorAttribute]
         public LBIpHeaderCondition()
         {

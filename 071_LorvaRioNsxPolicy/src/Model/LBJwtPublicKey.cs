@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBJwtPublicKey")]
     public class LBJwtPublicKey : IEquatable<LBJwtPublicKey>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Type
+        /// </summary>
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public virtual LBJwtKey.TypeEnum Type { get; set; }
+
         [JsonConstructorAttribute]
         public LBJwtPublicKey()
         {

@@ -22,6 +22,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(LBUdpMonitorProfile), "LBUdpMonitorProfile")]
     public class LBMonitorProfile : PolicyConfigResource, IEquatable<LBMonitorProfile>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Gets or Sets ResourceType
         /// </summary>

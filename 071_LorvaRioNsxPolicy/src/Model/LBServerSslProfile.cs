@@ -18,6 +18,12 @@ namespace LorvaRio.Nsx.Policy.Model
 	[System.Runtime.Serialization.DataContract(Name = "LBServerSslProfile")]
 	public class LBServerSslProfile : LBSslProfile, IEquatable<LBServerSslProfile>, IValidatableObject
 	{
+
+
+
+
+
+
         /// <summary>
         /// Defines CipherGroupLabel
         /// </summary>

@@ -1,3 +1,4 @@
+using System.Runtime.Serialization;
 using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
@@ -11,6 +12,7 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// Json string representation of class LBSnatAutoMap
     /// </summary>
     public class LBSnatAutoMapJsonWrapper : LBSnatAutoMap, EvteTo.Binding.OpenApi.Model.IJsonWrapper{
+
 
         /// <summary>
         /// Raw JSON text, returned unchanged by ToJson.

@@ -15,8 +15,22 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBSnatTranslation")]
     public class LBSnatTranslation : IEquatable<LBSnatTranslation>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Type
+        /// </summary>
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public virtual TypeEnum Type { get; set; }
+
         [JsonConstructorAttribute]
         public LBSnatTranslation()
+        {
+        }
+
+        /// <summary>
+        /// Defines Type
+        /// </summary>
+        [JsonConverter(typeof(StringEnumConverter))]
+        public enum TypeEnum
         {
         }
 

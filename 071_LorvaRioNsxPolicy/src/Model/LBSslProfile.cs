@@ -25,6 +25,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name="LBSslProfile")]
     public class LBSslProfile : PolicyConfigResource,  IEquatable<LBSslProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft builds the profile through this constructor. It declares no fields of its
         /// own, so all state comes from PolicyConfigResource.

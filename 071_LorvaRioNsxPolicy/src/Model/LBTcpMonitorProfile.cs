@@ -18,6 +18,24 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class LBTcpMonitorProfile : LBActiveMonitor, IEquatable<LBTcpMonitorProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+        /// <summary>
+        /// Gets or Sets Children
+        /// </summary>
+        [DataMember(Name = "children", EmitDefaultValue = false)]
+        public virtual List<ChildPolicyConfigResource> Children { get; set; }
+
+
+
+
+
+
         /// <summary>
         /// Each string is paired with a flag so an explicit null can be told apart from an unset
         /// field.

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBVirtualServer")]
     public class LBVirtualServer : PolicyConfigResource, IEquatable<LBVirtualServer>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="LBVirtualServer" /> class.
         /// </summary>

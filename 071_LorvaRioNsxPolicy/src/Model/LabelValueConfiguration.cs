@@ -17,6 +17,10 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LabelValueConfiguration : WidgetConfiguration, IEquatable<LabelValueConfiguration>, IValidatableObject
     {
+
+
+
+
         // Backing variable
         private SubTypeEnum? _SubType;
         // Flag to check whether property deserialized from response

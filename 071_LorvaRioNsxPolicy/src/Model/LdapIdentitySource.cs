@@ -20,6 +20,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(OpenLdapIdentitySource), "OpenLdapIdentitySource")]
     public class LdapIdentitySource : ManagedResource, IEquatable<LdapIdentitySource>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Type of this resource.
         /// </summary>

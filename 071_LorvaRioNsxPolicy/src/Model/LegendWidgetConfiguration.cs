@@ -22,6 +22,10 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class LegendWidgetConfiguration : WidgetConfiguration, IEquatable<LegendWidgetConfiguration>, IValidatableObject
     {
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="LegendWidgetConfiguration" /> class.
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LiveTraceConfig")]
     public class LiveTraceConfig : PolicyConfigResource, IEquatable<LiveTraceConfig>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Gets or Sets Actions
         /// </summary>

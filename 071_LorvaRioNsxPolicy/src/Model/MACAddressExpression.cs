@@ -19,6 +19,11 @@ namespace LorvaRio.Nsx.Policy.Model
     public class MACAddressExpression :  Expression , IEquatable<MACAddressExpression>, IValidatableObject
     {
 
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="MACAddressExpression" /> class.
         /// </summary>

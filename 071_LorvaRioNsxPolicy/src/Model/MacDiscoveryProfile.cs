@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "MacDiscoveryProfile")]
     public class MacDiscoveryProfile :  PolicyConfigResource , IEquatable<MacDiscoveryProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines MacLimitPolicy
         /// </summary>

@@ -13,8 +13,39 @@ namespace LorvaRio.Nsx.Policy.Model
     /// ManagedResource
     /// </summary>
     [DataContract(Name = "ManagedResource")]
-    public class ManagedResource : Resource, IEquatable<ManagedResource>, IValidatableObject
+    public class ManagedResource : RevisionedResource, IEquatable<ManagedResource>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        [DataMember(Name = "description", EmitDefaultValue = false)]
+        public virtual string Description { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DisplayName
+        /// </summary>
+        [DataMember(Name = "display_name", EmitDefaultValue = false)]
+        public virtual string DisplayName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public virtual string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        [DataMember(Name = "resource_type", EmitDefaultValue = false)]
+        public virtual string ResourceType { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Tags
+        /// </summary>
+        [DataMember(Name = "tags", EmitDefaultValue = false)]
+        public virtual List<Tag> Tags { get; set; }
+
+
         [JsonConstructorAttribute]
         public ManagedResource()
         {

@@ -15,13 +15,35 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ManagementConfig")]
     public class ManagementConfig : IEquatable<ManagementConfig>, IValidatableObject
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ManagementConfig" /> class.
+        /// </summary>
         [JsonConstructorAttribute]
         public ManagementConfig()
         {
         }
 
+        /// <summary>
+        /// Gets or Sets Self
+        /// </summary>
+        [DataMember(Name = "self", EmitDefaultValue = false)]
+        public SelfResourceLink Self { get; set; }
 
+        /// <summary>
+        /// Gets or Sets Revision
+        /// </summary>
+        [DataMember(Name = "revision", EmitDefaultValue = false)]
+        public int Revision { get; set; }
 
+        /// <summary>
+        /// Gets or Sets PublishFqdns
+        /// </summary>
+        [DataMember(Name = "publish_fqdns", EmitDefaultValue = false)]
+        public bool PublishFqdns { get; set; }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
@@ -38,7 +60,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return Equals(this.Self, input.Self) && Equals(this.Revision, input.Revision) && Equals(this.PublishFqdns, input.PublishFqdns);
         }
 
         public override int GetHashCode()
@@ -46,14 +68,18 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.Self != null)
+                    hashCode = (hashCode * 59) + this.Self.GetHashCode();
+                if (this.Revision != null)
+                    hashCode = (hashCode * 59) + this.Revision.GetHashCode();
+                if (this.PublishFqdns != null)
+                    hashCode = (hashCode * 59) + this.PublishFqdns.GetHashCode();
                 return hashCode;
             }
         }
 
         public virtual IEnumerable<IValidationResult> Validate()
         {
-            
             yield break;
         }
     }

@@ -15,6 +15,90 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "MetadataProxyConfig")]
     public class MetadataProxyConfig : IEquatable<MetadataProxyConfig>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Self
+        /// </summary>
+        [DataMember(Name = "self", EmitDefaultValue = false)]
+        public virtual SelfResourceLink Self { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Revision
+        /// </summary>
+        [DataMember(Name = "revision", EmitDefaultValue = false)]
+        public virtual int Revision { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        [DataMember(Name = "description", EmitDefaultValue = false)]
+        public virtual string Description { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DisplayName
+        /// </summary>
+        [DataMember(Name = "display_name", EmitDefaultValue = false)]
+        public virtual string DisplayName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public virtual string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        [DataMember(Name = "resource_type", EmitDefaultValue = false)]
+        public virtual string ResourceType { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Tags
+        /// </summary>
+        [DataMember(Name = "tags", EmitDefaultValue = false)]
+        public virtual List<Tag> Tags { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Children
+        /// </summary>
+        [DataMember(Name = "children", EmitDefaultValue = false)]
+        public virtual List<ChildPolicyConfigResource> Children { get; set; }
+
+        /// <summary>
+        /// Gets or Sets EdgeClusterPath
+        /// </summary>
+        [DataMember(Name = "edge_cluster_path", EmitDefaultValue = false)]
+        public virtual string EdgeClusterPath { get; set; }
+
+        /// <summary>
+        /// Gets or Sets EnableStandbyRelocation
+        /// </summary>
+        [DataMember(Name = "enable_standby_relocation", EmitDefaultValue = false)]
+        public virtual bool EnableStandbyRelocation { get; set; }
+
+        /// <summary>
+        /// Gets or Sets PreferredEdgePaths
+        /// </summary>
+        [DataMember(Name = "preferred_edge_paths", EmitDefaultValue = false)]
+        public virtual List<string> PreferredEdgePaths { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Secret
+        /// </summary>
+        [DataMember(Name = "secret", EmitDefaultValue = false)]
+        public virtual string Secret { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ServerAddress
+        /// </summary>
+        [DataMember(Name = "server_address", EmitDefaultValue = false)]
+        public virtual string ServerAddress { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ServerCertificates
+        /// </summary>
+        [DataMember(Name = "server_certificates", EmitDefaultValue = false)]
+        public virtual List<string> ServerCertificates { get; set; }
+
         [JsonConstructorAttribute]
         public MetadataProxyConfig()
         {

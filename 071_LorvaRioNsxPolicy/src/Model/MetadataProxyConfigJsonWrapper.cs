@@ -710,6 +710,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "MetricsAgent")]
     public class MetricsAgent : UAAgentCommonResource, System.IEquatable<MetricsAgent>, IValidatableObject
     {
+
+
+
+
+
+
         
         private bool _EnableTimeSeriesMetricsIngestion;
         private bool _flagEnableTimeSeriesMetricsIngestion;

@@ -21,6 +21,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(ShaSystemPluginProfile), "ShaSystemPluginProfile")]
     public class ShaPluginProfile : PolicyConfigResource, IEquatable<ShaPluginProfile>
     {
+
+
+
+
+
         /// <summary>
         /// Value type starting at 0, which is not a named member, so it is invalid until it is set.
         /// </summary>

@@ -21,6 +21,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "MonitoringProfileBindingMap")]
     public class MonitoringProfileBindingMap : PolicyConfigResource, IEquatable<MonitoringProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="MonitoringProfileBindingMap" /> class.
         /// </summary>

@@ -21,6 +21,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class MpsSvmDeploymentSpec : ManagedResource, IEquatable<MpsSvmDeploymentSpec>, IValidatableObject
     {
 
+
+
+
+
+
+
         private MpsSvmProperties _ClusterSvmProperty;
         private bool _flagClusterSvmProperty;
         private string _OvfSpecName;

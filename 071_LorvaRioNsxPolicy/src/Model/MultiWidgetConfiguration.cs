@@ -19,6 +19,10 @@ namespace LorvaRio.Nsx.Policy.Model
     [Newtonsoft.Json.JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class MultiWidgetConfiguration : WidgetConfiguration, IEquatable<MultiWidgetConfiguration>, IValidatableObject
     {
+
+
+
+
         [Newtonsoft.Json.JsonConstructor]
         public MultiWidgetConfiguration() { }
         /// <summary>

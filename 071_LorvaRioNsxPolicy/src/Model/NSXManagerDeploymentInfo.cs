@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "NSXManagerDeploymentInfo")]
     public class NSXManagerDeploymentInfo : ManagedResource, IEquatable<NSXManagerDeploymentInfo>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// This enum indicates how NSX was deployed. It is CLIENT by default. LCM sets it to LCM when it deploys NSX.
         /// </summary>

@@ -16,6 +16,11 @@ namespace LorvaRio.Nsx.Policy.Model {
   [DataContract(Name = "ShaPredefinedPluginProfile")]
   [JsonConverter(typeof(JsonSubtypes), "resource_type")]
   public partial class ShaPredefinedPluginProfile : ShaPluginProfile, IEquatable<ShaPredefinedPluginProfile>, IValidatableObject {
+
+
+
+
+
     /// <summary>
     /// A new instance leaves the flag clear, so config is not sent until it is assigned, even
     /// though the contract marks it required.

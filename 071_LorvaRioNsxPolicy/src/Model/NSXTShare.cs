@@ -13,6 +13,12 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace LorvaRio.Nsx.Policy.Model {
   [DataContract(Name = "Share")]
   public partial class Share : PolicyConfigResource, IEquatable<Share>, IValidatableObject {
+
+
+
+
+
+
     /// <summary>
     /// Provides different sharing strategy to enable sharing the given object.
     /// </summary>

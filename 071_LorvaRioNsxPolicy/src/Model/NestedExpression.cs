@@ -18,6 +18,11 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class NestedExpression : Expression, IEquatable<NestedExpression>, IValidatableObject
     {
+
+
+
+
+
         [JsonConstructorAttribute]
         public NestedExpression() : base() { }
         private System.Collections.Generic.List<Expression> _Expressions;

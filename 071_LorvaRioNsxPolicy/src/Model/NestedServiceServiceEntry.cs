@@ -17,6 +17,11 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class NestedServiceServiceEntry : ServiceEntry, IEquatable<NestedServiceServiceEntry>, IValidatableObject
     {
+
+
+
+
+
         [JsonConstructorAttribute]
         public NestedServiceServiceEntry() : base() { }
         private string _NestedServicePath;

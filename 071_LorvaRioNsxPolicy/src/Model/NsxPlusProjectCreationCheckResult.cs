@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "NsxPlusProjectCreationCheckResult")]
     public class NsxPlusProjectCreationCheckResult : PolicyConfigResource, IEquatable<NsxPlusProjectCreationCheckResult>, IValidatableObject {
+
+
+
+
+
+
     
         /// <summary>
         /// Project status, SUCCESS denotes that checks has passed. FAILURE denotes checks

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "NvdsUpgradeTopology")]
     public class NvdsUpgradeTopology : ManagedResource, IEquatable<NvdsUpgradeTopology>, IValidatableObject
     {
+
+
+
+
+
+
         #region Constructors
 
         /// <summary>

@@ -20,7 +20,13 @@ namespace LorvaRio.Nsx.Policy.Model {
    /// </summary>
    [DataContract(Name="ObjectRolePermissionGroup")]
    public class ObjectRolePermissionGroup : ManagedResource, IEquatable<ObjectRolePermissionGroup>, IValidatableObject
-   { 
+   {
+
+
+
+
+
+ 
          /// <summary>
          /// Operation values
          /// </summary>

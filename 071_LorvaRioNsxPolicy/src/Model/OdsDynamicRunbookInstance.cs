@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class OdsDynamicRunbookInstance : PolicyConfigResource, IEquatable<OdsDynamicRunbookInstance>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="OdsDynamicRunbookInstance" /> class.
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "OdsRunbookInvocation")]
     public class OdsRunbookInvocation : PolicyConfigResource, IEquatable<OdsRunbookInvocation>, Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="OdsRunbookInvocation" /> class.
         /// </summary>

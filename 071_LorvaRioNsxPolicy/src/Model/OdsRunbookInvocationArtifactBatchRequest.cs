@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "OdsRunbookInvocationArtifactBatchRequest")]
     public class OdsRunbookInvocationArtifactBatchRequest : PolicyConfigResource, IEquatable<OdsRunbookInvocationArtifactBatchRequest>, Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="OdsRunbookInvocationArtifactBatchRequest" /> class.
         /// </summary>

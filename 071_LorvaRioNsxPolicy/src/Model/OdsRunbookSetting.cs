@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "OdsRunbookSetting")]
     public class OdsRunbookSetting : PolicyConfigResource, IEquatable<OdsRunbookSetting>, IValidatableObject
     {
+
+
+
+
+
+
 #region Properties / attributes
 
         /// <summary>

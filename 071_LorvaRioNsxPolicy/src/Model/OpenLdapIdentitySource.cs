@@ -21,6 +21,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public  class OpenLdapIdentitySource : LdapIdentitySource, IEquatable<OpenLdapIdentitySource>, IValidatableObject 
     {
+
+
+
+
+
         [JsonConstructorAttribute]
         public OpenLdapIdentitySource() : base()
         {

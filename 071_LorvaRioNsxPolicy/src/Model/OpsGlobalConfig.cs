@@ -20,6 +20,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name="OpsGlobalConfig")]
     public  class OpsGlobalConfig : PolicyConfigResource, IEquatable<OpsGlobalConfig>, IValidatableObject 
     {
+
+
+
+
+
+
         /// <summary>
         /// Each value has a matching _flag field, which is set on the first assignment and never
         /// cleared.

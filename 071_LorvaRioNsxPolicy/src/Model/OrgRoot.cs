@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "OrgRoot")]
     public class OrgRoot : AbstractSpace, IEquatable<OrgRoot>, IValidatableObject {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="OrgRoot" /> class.
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "OspfAreaConfig")]
     public class OspfAreaConfig : PolicyConfigResource, IEquatable<OspfAreaConfig>, IValidatableObject {
+
+
+
+
+
+
         /// <summary>
         /// Defines different area types used in the profile. NORMAL way is to use area. NSSA - Not So Stubby Area.
         /// </summary>

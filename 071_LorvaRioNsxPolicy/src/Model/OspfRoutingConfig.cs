@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "OspfRoutingConfig")]
     public class OspfRoutingConfig : PolicyConfigResource, System.IEquatable<OspfRoutingConfig>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <sumary>
         /// Default constructor for serializer
         /// </summary>

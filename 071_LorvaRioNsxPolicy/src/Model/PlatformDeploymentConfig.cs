@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     public class PlatformDeploymentConfig : CloudNativeDeploymentConfig, IEquatable<PlatformDeploymentConfig>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Form factors
         /// </summary>

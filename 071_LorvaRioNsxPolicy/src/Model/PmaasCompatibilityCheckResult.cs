@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "PmaasCompatibilityCheckResult")]
     public class PmaasCompatibilityCheckResult : PolicyConfigResource, IEquatable<PmaasCompatibilityCheckResult>, IValidatableObject{
 
+
+
+
+
+
+
         /// <summary>
         /// PMaaS compatibility status of the site
         /// </summary>

@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "PmaasSiteOffBoardingStatus")]
     public class PmaasSiteOffBoardingStatus : PolicyConfigResource, IEquatable<PmaasSiteOffBoardingStatus>, IValidatableObject{
 
+
+
+
+
+
+
         /// <summary>
         /// Defines State
         /// </summary>

@@ -24,6 +24,11 @@ namespace LorvaRio.Nsx.Policy.Model
             [JsonSubtypes.KnownSubType(typeof(PolicyExtraConfigHostSwitchProfile), "PolicyExtraConfigHostSwitchProfile")]
     public class PolicyBaseHostSwitchProfile : PolicyConfigResource, IEquatable<PolicyBaseHostSwitchProfile>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Defines valid resource types for HostSwitchProfiles
         /// </summary>

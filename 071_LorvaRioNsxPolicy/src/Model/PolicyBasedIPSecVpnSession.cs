@@ -18,6 +18,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class PolicyBasedIPSecVpnSession : IPSecVpnSession, IEquatable<PolicyBasedIPSecVpnSession>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Rules is marked required, yet it stays null and unflagged until it is assigned.
         /// </summary>

@@ -21,6 +21,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PolicyDnsForwarderZone")]
     public class PolicyDnsForwarderZone : PolicyConfigResource, IEquatable<PolicyDnsForwarderZone>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Default constructor, use with Object Initializer
         /// </summary>

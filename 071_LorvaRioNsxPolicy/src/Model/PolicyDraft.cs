@@ -21,6 +21,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PolicyDraft")]
     public class PolicyDraft : PolicyConfigResource, IEquatable<PolicyDraft>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Default constructor, use with Object Initializer
         /// </summary>

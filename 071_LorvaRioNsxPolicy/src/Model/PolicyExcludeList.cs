@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PolicyExcludeList")]
     public class PolicyExcludeList : PolicyConfigResource, IEquatable<PolicyExcludeList>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyExcludeList" /> class.
         /// </summary>

@@ -17,6 +17,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class PolicyExtraConfigHostSwitchProfile : PolicyBaseHostSwitchProfile, IEquatable<PolicyExtraConfigHostSwitchProfile>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// The extra configs list and its flag are changed together in the setter.
         /// </summary>

@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PolicyFirewallCPUMemThresholdsProfileBindingMap")]
     public class PolicyFirewallCPUMemThresholdsProfileBindingMap : ProfileBindingMap, IEquatable<PolicyFirewallCPUMemThresholdsProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
         List<string> _AppliedTo;
         bool _flagAppliedTo;
         ulong? _SequenceNumber;

@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PolicyFirewallCpuMemThresholdsProfile")]
     public class PolicyFirewallCpuMemThresholdsProfile : PolicyConfigResource, IEquatable<PolicyFirewallCpuMemThresholdsProfile>, IValidatableObject
     {
+
+
+
+
+
+
         long _CpuThresholdPercentage;
         bool _flagCpuThresholdPercentage;
         long _MemThresholdPercentage;

@@ -18,6 +18,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PolicyFirewallFloodProtectionProfileBindingMap")]
     public class PolicyFirewallFloodProtectionProfileBindingMap : ProfileBindingMap, IEquatable<PolicyFirewallFloodProtectionProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
         long _SequenceNumber;
         bool _flagSequenceNumber;
         /// <summary>

@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "PolicyFirewallScheduler")]
     public class PolicyFirewallScheduler : PolicyConfigResource, IEquatable<PolicyFirewallScheduler>, IValidatableObject {
+
+
+
+
+
+
         /// <summary>
         /// Gets or Sets Days
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class PolicyFirewallSessionTimerProfile : PolicyConfigResource, IEquatable<PolicyFirewallSessionTimerProfile>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Each timeout has a backing field and a flag that records whether it was ever assigned,
         /// so an unset value can be told apart from an explicit 0.

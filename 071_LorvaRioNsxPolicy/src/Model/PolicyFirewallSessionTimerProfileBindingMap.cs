@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class PolicyFirewallSessionTimerProfileBindingMap : PolicyConfigResource, IEquatable<PolicyFirewallSessionTimerProfileBindingMap>, IValidatableObject
     {
 
+
+
+
+
+
+
         private string _FirewallSessionTimerProfilePath;
         /// <summary>
         /// This flag records whether the path was assigned, including an assignment of null. It

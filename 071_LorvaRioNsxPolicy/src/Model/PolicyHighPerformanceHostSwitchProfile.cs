@@ -16,6 +16,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class PolicyHighPerformanceHostSwitchProfile : PolicyBaseHostSwitchProfile, System.IEquatable<PolicyHighPerformanceHostSwitchProfile>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Each field pairs with a flag that records whether the property was ever assigned, so an
         /// explicit null can be told apart from an untouched field.

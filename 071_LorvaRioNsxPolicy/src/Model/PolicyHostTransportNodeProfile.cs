@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name="PolicyHostTransportNodeProfile")]
     public class PolicyHostTransportNodeProfile : PolicyConfigResource, System.IEquatable<PolicyHostTransportNodeProfile>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         private HostSwitchSpec _HostSwitchSpec;
         private bool _flagHostSwitchSpec;
         /// <summary>

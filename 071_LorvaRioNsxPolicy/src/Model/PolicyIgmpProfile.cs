@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "PolicyIgmpProfile")]
     public class PolicyIgmpProfile : PolicyConfigResource, IEquatable<PolicyIgmpProfile>, IValidatableObject {
+
+
+
+
+
+
         private int _LastMemberQueryInterval;
         private bool _flagLastMemberQueryInterval = false;
 

@@ -28,6 +28,12 @@ namespace LorvaRio.Nsx.Policy.Model
    public class PolicyInterVrfRoutingConfig : PolicyConfigResource, System.IEquatable<PolicyInterVrfRoutingConfig>, IValidatableObject
    {
 
+
+
+
+
+
+
       #region Backing Fields
       /// <summary>
       /// Null until assigned. The flag next to it records assignment so that serialization can tell

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
 	[DataContract(Name = "PolicyLabel")]
 	public class PolicyLabel : PolicyConfigResource, IEquatable<PolicyLabel>, IValidatableObject
 	{
+
+
+
+
+
+
 		/// <summary>
 		/// Initializes a new instance of the class.
 		/// </summary>

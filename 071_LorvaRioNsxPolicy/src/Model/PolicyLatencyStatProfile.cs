@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
 	[DataContract(Name = "PolicyLatencyStatProfile")]
 	public class PolicyLatencyStatProfile : PolicyConfigResource, IEquatable<PolicyLatencyStatProfile>, IValidatableObject
 	{
+
+
+
+
+
+
 		/// <summary>
 		/// Initializes a new instance of the class.
 		/// </summary>

@@ -14,6 +14,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class PolicyLldpHostSwitchProfile : PolicyBaseHostSwitchProfile, IEquatable<PolicyLldpHostSwitchProfile>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyLldpHostSwitchProfile" /> class.
         /// </summary>

@@ -464,6 +464,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildIdsGlobalEventConfig : ChildPolicyConfigResource, IEquatable<ChildIdsGlobalEventConfig>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped child object. It stays null until the property setter runs, and the
         /// flag below records whether that has happened.
@@ -673,6 +682,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildIdsPcapFileMetadata : ChildPolicyConfigResource, IEquatable<ChildIdsPcapFileMetadata>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped child object. It stays null until the property setter runs, and the
         /// flag below records whether that has happened.
@@ -882,6 +900,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildIdsProfile : ChildPolicyConfigResource, IEquatable<ChildIdsProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped child object. It stays null until the property setter runs, and the
         /// flag below records whether that has happened.
@@ -1091,6 +1118,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildIdsRule : ChildPolicyConfigResource, IEquatable<ChildIdsRule>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped child object. It stays null until the property setter runs, and the
         /// flag below records whether that has happened.
@@ -1299,6 +1335,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildIdsSecurityPolicy : ChildPolicyConfigResource, IEquatable<ChildIdsSecurityPolicy>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped child object. It stays null until the property setter runs, and the
         /// flag below records whether that has happened.
@@ -1507,6 +1552,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildIdsSettings : ChildPolicyConfigResource, IEquatable<ChildIdsSettings>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped child object. It stays null until the property setter runs, and the
         /// flag below records whether that has happened.
@@ -1713,6 +1767,15 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ChildIdsSignature : ChildPolicyConfigResource, IEquatable<ChildIdsSignature>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         /// <summary>
         /// Holds the wrapped child object. It stays null until the property setter runs, and the
         /// flag below records whether that has happened.

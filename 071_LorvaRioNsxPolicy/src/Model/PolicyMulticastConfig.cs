@@ -18,6 +18,12 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class PolicyMulticastConfig : PolicyConfigResource, IEquatable<PolicyMulticastConfig>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyMulticastConfig" /> class.
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class PolicyNatRule : PolicyConfigResource, IEquatable<PolicyNatRule>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Defines Action
         /// </summary>

@@ -18,6 +18,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class PolicyNiocProfile : PolicyBaseHostSwitchProfile, IEquatable<PolicyNiocProfile>,  IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicyNiocProfile" /> class.
         /// </summary>

@@ -26,6 +26,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [System.Runtime.Serialization.DataContract(Name = "PolicyPimProfile")]
     public partial class PolicyPimProfile : PolicyConfigResource, System.IEquatable<PolicyPimProfile>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Each value has a matching _flag field that the setter sets; the flag, not the value,
         /// decides whether the field is serialized.

@@ -18,6 +18,12 @@ namespace LorvaRio.Nsx.Policy.Model
     {
 
 
+
+
+
+
+
+
         /// <summary>
         /// Constructs a new instance of the <see cref="PolicyResource" /> class.
         /// </summary>

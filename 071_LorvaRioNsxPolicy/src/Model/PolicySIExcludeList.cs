@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PolicySIExcludeList")]
     public class PolicySIExcludeList : PolicyConfigResource, IEquatable<PolicySIExcludeList>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicySIExcludeList" /> class.
         /// </summary>

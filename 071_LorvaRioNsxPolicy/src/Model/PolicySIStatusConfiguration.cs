@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PolicySIStatusConfiguration")]
     public class PolicySIStatusConfiguration : PolicyConfigResource, IEquatable<PolicySIStatusConfiguration>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="PolicySIStatusConfiguration" /> class.
         /// </summary>

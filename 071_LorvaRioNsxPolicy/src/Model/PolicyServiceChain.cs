@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PolicyServiceChain")]
     public class PolicyServiceChain : PolicyConfigResource, IEquatable<PolicyServiceChain>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines the behavior when a service instance is not reachable or transitions to failed state.  ALLOW: The data-packets are transmitted without being redirected to the failed instance.  BLOCK: The data-packets are dropped  if the service instance becomes unreachable.  
         /// </summary>

@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public class PolicyServiceInstance : BasePolicyServiceInstance, IEquatable<PolicyServiceInstance>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Defines FailurePolicy
         /// </summary>

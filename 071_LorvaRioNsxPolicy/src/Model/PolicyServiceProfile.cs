@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PolicyServiceProfile")]
     public class PolicyServiceProfile : PolicyConfigResource, IEquatable<PolicyServiceProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Action for redirected traffic to Service.
         /// </summary>

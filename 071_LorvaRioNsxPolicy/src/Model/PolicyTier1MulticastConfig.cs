@@ -12,6 +12,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "PolicyTier1MulticastConfig")]
     public class PolicyTier1MulticastConfig : PolicyConfigResource, IEquatable<PolicyTier1MulticastConfig>, IValidatableObject {
 
+
+
+
+
+
+
         [JsonConstructorAttribute]
         public PolicyTier1MulticastConfig() {
         }

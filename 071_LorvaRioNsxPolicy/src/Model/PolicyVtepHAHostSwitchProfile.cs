@@ -19,6 +19,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public  class PolicyVtepHAHostSwitchProfile : PolicyBaseHostSwitchProfile, IEquatable<PolicyVtepHAHostSwitchProfile>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// An indicator to enable or disable autorecover feature for vtep_ha.
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
    [DataContract(Name = "PortDiscoveryProfileBindingMap")]
    public class PortDiscoveryProfileBindingMap: DiscoveryProfileBindingMap, IEquatable<PortDiscoveryProfileBindingMap>, IValidatableObject
    {
+
+
+
+
+
+
       /// <summary>
       /// As in the other models, each value has a flag, and only flagged properties are serialized.
       /// </summary>

@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PortMirroringInstance")]
     public class PortMirroringInstance : PolicyConfigResource, System.IEquatable<PortMirroringInstance>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines Direction
         /// </summary>

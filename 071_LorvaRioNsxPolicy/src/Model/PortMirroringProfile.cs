@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PortMirroringProfile")]
     public class PortMirroringProfile : PolicyConfigResource, System.IEquatable<PortMirroringProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Factors to Copy – for data blocks mirrored from sources to destination. 
         /// The possible values are INGRESS,EGRESS or BIDIRECTIONAL. INGRESS is the incoming factors(RX) 

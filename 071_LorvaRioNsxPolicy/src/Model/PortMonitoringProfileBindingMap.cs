@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PortMonitoringProfileBindingMap")]
     public class PortMonitoringProfileBindingMap : MonitoringProfileBindingMap, IEquatable<PortMonitoringProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this constructor, then applies only the properties present in the
         /// JSON.

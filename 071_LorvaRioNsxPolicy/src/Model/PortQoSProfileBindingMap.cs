@@ -17,6 +17,14 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PortQoSProfileBindingMap")]
     public class PortQoSProfileBindingMap : QoSProfileBindingMap, IEquatable<PortQoSProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json creates the object here, then sets only the fields that appear in the
         /// JSON.

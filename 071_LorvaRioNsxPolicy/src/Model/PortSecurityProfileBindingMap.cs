@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PortSecurityProfileBindingMap")]
     public class PortSecurityProfileBindingMap : SecurityProfileBindingMap, IEquatable<PortSecurityProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json builds the object here, then applies the fields present in the JSON.
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "PrefixList")]
     public class PrefixList : PolicyConfigResource, IEquatable<PrefixList>, OpenApiClient.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Gets or Sets Prefixes
         /// </summary>

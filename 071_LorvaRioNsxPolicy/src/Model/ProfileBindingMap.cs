@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ProfileBindingMap")]
     public class ProfileBindingMap : PolicyConfigResource,  IEquatable<ProfileBindingMap>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Backing field for ProfilePath; _flagProfilePath records whether it was ever assigned.
         /// </summary>

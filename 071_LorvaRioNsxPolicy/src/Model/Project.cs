@@ -20,6 +20,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Project")]
     public class Project : PolicyConfigResource,  IEquatable<Project>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// A bool's default of false cannot be told apart from an explicit false, so the flag is
         /// what decides whether the value is sent.

@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ProjectRouteFilter")]
     public class ProjectRouteFilter : PolicyConfigResource,  IEquatable<ProjectRouteFilter>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Route filter used in project distributed services for route advertisement
         /// </summary>

@@ -15,13 +15,83 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "QoSProfile")]
     public class QoSProfile : IEquatable<QoSProfile>, IValidatableObject
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="QoSProfile" /> class.
+        /// </summary>
         [JsonConstructorAttribute]
         public QoSProfile()
         {
         }
 
+        /// <summary>
+        /// Gets or Sets Self
+        /// </summary>
+        [DataMember(Name = "self", EmitDefaultValue = false)]
+        public SelfResourceLink Self { get; set; }
 
+        /// <summary>
+        /// Gets or Sets Revision
+        /// </summary>
+        [DataMember(Name = "revision", EmitDefaultValue = false)]
+        public int Revision { get; set; }
 
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        [DataMember(Name = "description", EmitDefaultValue = false)]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DisplayName
+        /// </summary>
+        [DataMember(Name = "display_name", EmitDefaultValue = false)]
+        public string DisplayName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        [DataMember(Name = "resource_type", EmitDefaultValue = false)]
+        public string ResourceType { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Tags
+        /// </summary>
+        [DataMember(Name = "tags", EmitDefaultValue = false)]
+        public List<Tag> Tags { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Children
+        /// </summary>
+        [DataMember(Name = "children", EmitDefaultValue = false)]
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ClassOfService
+        /// </summary>
+        [DataMember(Name = "class_of_service", EmitDefaultValue = false)]
+        public System.Nullable<uint> ClassOfService { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Dscp
+        /// </summary>
+        [DataMember(Name = "dscp", EmitDefaultValue = false)]
+        public QoSDscp Dscp { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ShaperConfigurations
+        /// </summary>
+        [DataMember(Name = "shaper_configurations", EmitDefaultValue = false)]
+        public List<QoSBaseRateLimiter> ShaperConfigurations { get; set; }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
@@ -38,7 +108,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return Equals(this.Self, input.Self) && Equals(this.Revision, input.Revision) && Equals(this.Description, input.Description) && Equals(this.DisplayName, input.DisplayName) && Equals(this.Id, input.Id) && Equals(this.ResourceType, input.ResourceType) && Equals(this.Tags, input.Tags) && Equals(this.Children, input.Children) && Equals(this.ClassOfService, input.ClassOfService) && Equals(this.Dscp, input.Dscp) && Equals(this.ShaperConfigurations, input.ShaperConfigurations);
         }
 
         public override int GetHashCode()
@@ -46,14 +116,34 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.Self != null)
+                    hashCode = (hashCode * 59) + this.Self.GetHashCode();
+                if (this.Revision != null)
+                    hashCode = (hashCode * 59) + this.Revision.GetHashCode();
+                if (this.Description != null)
+                    hashCode = (hashCode * 59) + this.Description.GetHashCode();
+                if (this.DisplayName != null)
+                    hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
+                if (this.Id != null)
+                    hashCode = (hashCode * 59) + this.Id.GetHashCode();
+                if (this.ResourceType != null)
+                    hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
+                if (this.Tags != null)
+                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                if (this.Children != null)
+                    hashCode = (hashCode * 59) + this.Children.GetHashCode();
+                if (this.ClassOfService != null)
+                    hashCode = (hashCode * 59) + this.ClassOfService.GetHashCode();
+                if (this.Dscp != null)
+                    hashCode = (hashCode * 59) + this.Dscp.GetHashCode();
+                if (this.ShaperConfigurations != null)
+                    hashCode = (hashCode * 59) + this.ShaperConfigurations.GetHashCode();
                 return hashCode;
             }
         }
 
         public virtual IEnumerable<IValidationResult> Validate()
         {
-            
             yield break;
         }
     }

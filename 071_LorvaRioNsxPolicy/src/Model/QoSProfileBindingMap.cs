@@ -15,6 +15,54 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "QoSProfileBindingMap")]
     public class QoSProfileBindingMap : IEquatable<QoSProfileBindingMap>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Self
+        /// </summary>
+        [DataMember(Name = "self", EmitDefaultValue = false)]
+        public virtual SelfResourceLink Self { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Revision
+        /// </summary>
+        [DataMember(Name = "revision", EmitDefaultValue = false)]
+        public virtual int Revision { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        [DataMember(Name = "description", EmitDefaultValue = false)]
+        public virtual string Description { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DisplayName
+        /// </summary>
+        [DataMember(Name = "display_name", EmitDefaultValue = false)]
+        public virtual string DisplayName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public virtual string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        [DataMember(Name = "resource_type", EmitDefaultValue = false)]
+        public virtual string ResourceType { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Tags
+        /// </summary>
+        [DataMember(Name = "tags", EmitDefaultValue = false)]
+        public virtual List<Tag> Tags { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Children
+        /// </summary>
+        [DataMember(Name = "children", EmitDefaultValue = false)]
+        public virtual List<ChildPolicyConfigResource> Children { get; set; }
+
         [JsonConstructorAttribute]
         public QoSProfileBindingMap()
         {

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Reaction")]
     public class Reaction : PolicyConfigResource, IEquatable<Reaction>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// If the reaction has been triggered, this field specifies the available actions.
         /// </summary>

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public partial class RealizedLogicalPort : PolicyRealizedResource, IEquatable<RealizedLogicalPort>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Status of the Logical Port.
         /// </summary>

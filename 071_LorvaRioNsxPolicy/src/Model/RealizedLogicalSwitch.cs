@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public partial class RealizedLogicalSwitch : PolicyRealizedResource, IEquatable<RealizedLogicalSwitch>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="RealizedLogicalSwitch" /> class.
         /// </summary>

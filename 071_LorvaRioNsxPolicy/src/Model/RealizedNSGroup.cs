@@ -18,6 +18,11 @@ namespace LorvaRio.Nsx.Policy.Model
     public partial class RealizedNSGroup : RealizedGroup, IEquatable<RealizedNSGroup>, IValidatableObject
     {
 
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="RealizedNSGroup" /> class.
         /// </summary>

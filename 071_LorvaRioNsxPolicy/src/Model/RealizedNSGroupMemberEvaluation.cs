@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public partial class RealizedNSGroupMemberEvaluation : PolicyRealizedResource, IEquatable<RealizedNSGroupMemberEvaluation>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="RealizedNSGroupMemberEvaluation" /> class.
         /// </summary>

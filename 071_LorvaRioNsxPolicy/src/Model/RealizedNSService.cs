@@ -15,6 +15,11 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "RealizedNSService")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class RealizedNSService : RealizedService, IEquatable<RealizedNSService>, IValidatableObject {
+
+
+
+
+
         /// <summary>
         /// Channel of  the service. Only NSServiceGroup resource has this field set.
         /// </summary>

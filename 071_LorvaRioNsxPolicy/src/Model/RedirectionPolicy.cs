@@ -26,6 +26,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "RedirectionPolicy")]
     public class RedirectionPolicy : Policy,  IEquatable<RedirectionPolicy>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="RedirectionPolicy" /> class.
         /// </summary>

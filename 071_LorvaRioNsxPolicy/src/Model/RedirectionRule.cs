@@ -26,6 +26,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "RedirectionRule")]
     public class RedirectionRule : BaseRule,  IEquatable<RedirectionRule>, IValidatableObject
     {
+
+
+
+
+
+
     /// <summary>
     /// Defines values for Action
     /// </summary>

@@ -14,6 +14,11 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     [DataContract(Name = "RelatedAttributeConditionalExpression")]
     public class RelatedAttributeConditionalExpression : ConstraintExpression, System.IEquatable<RelatedAttributeConditionalExpression>, IValidatableObject {
+
+
+
+
+
         /// <summary>
         /// Defines Condition
         /// </summary>

@@ -18,6 +18,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "RoleBinding")]
     public  class RoleBinding : ManagedResource, IEquatable<RoleBinding>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines IdentitySourceType
         /// </summary>

@@ -18,6 +18,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "RoleWithFeatures")]
     public  class RoleWithFeatures : ManagedResource, IEquatable<RoleWithFeatures>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Backing list for the required features member. It stays null until assigned.
         /// </summary>

@@ -16,6 +16,11 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class RouteBasedIPSecVpnSession : IPSecVpnSession, IEquatable<RouteBasedIPSecVpnSession>, IValidatableObject
     {
+
+
+
+
+
     
         /// <summary>
         /// Gets or Sets ForceWhitelisting

@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Rule")]
     public class Rule : BaseRule, IEquatable<Rule>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Action applied by firewall on the traffic
         /// </summary>

@@ -27,6 +27,12 @@ namespace LorvaRio.Nsx.Policy.Model
     public partial class SecurityFeatures : PolicyConfigResource, IEquatable<SecurityFeatures>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Newtonsoft.Json uses this constructor. Features stays null and is left out of the JSON
         /// until it is assigned.

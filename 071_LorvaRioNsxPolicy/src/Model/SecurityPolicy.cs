@@ -20,6 +20,12 @@ namespace LorvaRio.Nsx.Policy.Model
     
     public class SecurityPolicy : Policy, IEquatable<SecurityPolicy>, IValidatableObject
     {
+
+
+
+
+
+
         
         /// <summary>
         /// Defines ConnectivityPreference

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     
     public class SecurityPolicyContainerCluster : PolicyConfigResource, IEquatable<SecurityPolicyContainerCluster>, IValidatableObject
     {
+
+
+
+
+
+
         
         /// <summary>
         /// Defines ContainerClusterType

@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "SecurityProfileBindingMap")]
     public class SecurityProfileBindingMap : PolicyConfigResource, System.IEquatable<SecurityProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
         // Use default serialization
 
 

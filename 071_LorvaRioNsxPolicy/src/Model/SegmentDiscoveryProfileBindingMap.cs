@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "SegmentDiscoveryProfileBindingMap")]
     public class SegmentDiscoveryProfileBindingMap: DiscoveryProfileBindingMap, IEquatable<SegmentDiscoveryProfileBindingMap>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Each property pairs its value with a flag recording whether the setter ran, so an
         /// explicit null can be told apart from a value never assigned.

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "SegmentMonitoringProfileBindingMap")]
     public class SegmentMonitoringProfileBindingMap: MonitoringProfileBindingMap, IEquatable<SegmentMonitoringProfileBindingMap>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Each path has a flag so a null set on purpose can be sent, while a path never set is
         /// left out.

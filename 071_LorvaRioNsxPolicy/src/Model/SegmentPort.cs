@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "SegmentPort")]
     public class SegmentPort : PolicyConfigResource, IEquatable<SegmentPort>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// StringEnumConverter writes the EnumMember text, not the number. For example,
         /// UNBLOCKEDVLAN goes out as "UNBLOCKED_VLAN".

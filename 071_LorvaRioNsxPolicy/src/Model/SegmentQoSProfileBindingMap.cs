@@ -16,6 +16,14 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name= "SegmentQoSProfileBindingMap")]
     public class SegmentQoSProfileBindingMap : QoSProfileBindingMap,  IEquatable<SegmentQoSProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="SegmentQoSProfileBindingMap" /> class.
         /// </summary>

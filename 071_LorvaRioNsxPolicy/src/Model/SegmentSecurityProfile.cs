@@ -18,6 +18,12 @@ namespace LorvaRio.Nsx.Policy.Model
     
     public class SegmentSecurityProfile : PolicyConfigResource, IEquatable<SegmentSecurityProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// If BPDU filters allow list is specified, only BPDU packets with destination-mac specified in allow list are allowed and all other BPDU filtering setting will be ignored. This setting only applies when BPDU filter is enabled.
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     
     public class SegmentSecurityProfileBindingMap : SecurityProfileBindingMap, IEquatable<SegmentSecurityProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// If this property is defined, and then the segment that consumes this binding map fails to realize the specified segment security profile, and then the binding creation will fail. In addition, removing binding map, renders the segment reverting back to the default segment security profile.
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Service")]
     public class Service : PolicyConfigResource, IEquatable<Service>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// System owned predefined service
         /// </summary>

@@ -17,6 +17,11 @@ namespace LorvaRio.Nsx.Policy.Model
 	[JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
 	public class ServiceInstanceEndpoint : BaseEndpoint, IEquatable<ServiceInstanceEndpoint>, IValidatableObject
 	{
+
+
+
+
+
 		#region concat-properties
 #region service_interface_path
 		/// <summary>

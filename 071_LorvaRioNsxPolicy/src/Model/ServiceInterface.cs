@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
 	[DataContract(Name="ServiceInterface")]	
 	public class ServiceInterface : BaseTier0Interface, IEquatable<ServiceInterface>, IValidatableObject
 	{
+
+
+
+
+
+
 		#region concat-properties
 		#region DefaultConstructors
 		/// <summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name= "ServiceReference")]
     public class ServiceReference : PolicyConfigResource, System.IEquatable<ServiceReference>, IValidatableObject
     {
+
+
+
+
+
+
         private bool _Enabled;
         private bool _flagEnabled;
 

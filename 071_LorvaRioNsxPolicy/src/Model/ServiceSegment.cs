@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name= "ServiceSegment")]
     public class ServiceSegment : PolicyConfigResource, System.IEquatable<ServiceSegment>, IValidatableObject
     {
+
+
+
+
+
+
         private List<string> _LrPaths;
         private bool _flagLrPaths;
 

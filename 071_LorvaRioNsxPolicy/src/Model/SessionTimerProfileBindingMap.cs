@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "SessionTimerProfileBindingMap")]
     public class SessionTimerProfileBindingMap : ProfileBindingMap, IEquatable<SessionTimerProfileBindingMap>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="SessionTimerProfileBindingMap" /> class.
         /// </summary>

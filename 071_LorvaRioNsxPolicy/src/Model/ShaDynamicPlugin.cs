@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ShaDynamicPlugin")]
     public class ShaDynamicPlugin : PolicyConfigResource, IEquatable<ShaDynamicPlugin>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ShaDynamicPlugin" /> class.
         /// </summary>

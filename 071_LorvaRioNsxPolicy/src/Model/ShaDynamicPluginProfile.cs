@@ -15,6 +15,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ShaDynamicPluginProfile")]
     public class ShaDynamicPluginProfile : ShaPluginProfile, IEquatable<ShaDynamicPluginProfile>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ShaDynamicPluginProfile" /> class.
         /// </summary>

@@ -19,6 +19,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class ShaMetricExporterMonitor : ShaMonitor , IEquatable<ShaMetricExporterMonitor>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// The flag separates "never set" from an explicit null. An explicit null is serialized.
         /// </summary>

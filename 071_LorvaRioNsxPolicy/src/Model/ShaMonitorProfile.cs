@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ShaMonitorProfile")]
     public class ShaMonitorProfile : PolicyConfigResource, IEquatable<ShaMonitorProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Each flag records whether the caller assigned the matching field, so unassigned fields
         /// are left out of request bodies.

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
 
     [DataContract(Name = "SharedResource")]
     public class SharedResource : PolicyConfigResource, IEquatable<SharedResource> {
+
+
+
+
+
+
         /// <summary>
         /// Default constructor
         /// </summary>

@@ -18,6 +18,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     public class SiteOnboardingPreference: ManagedResource, IEquatable<SiteOnboardingPreference>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="SiteOnboardingPreference" /> class.
         /// </summary>

@@ -16,6 +16,10 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class SpacerWidgetConfiguration : WidgetConfiguration, IEquatable<SpacerWidgetConfiguration>, IValidatableObject
     {
+
+
+
+
         [JsonConstructorAttribute]
         public SpacerWidgetConfiguration() { }
 

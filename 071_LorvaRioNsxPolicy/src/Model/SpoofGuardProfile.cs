@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "SpoofGuardProfile")]
     public class SpoofGuardProfile : PolicyConfigResource, IEquatable<SpoofGuardProfile>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="SpoofGuardProfile" /> class.
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "StandaloneHostIdfwConfiguration")]
     public class StandaloneHostIdfwConfiguration : PolicyConfigResource, IEquatable<StandaloneHostIdfwConfiguration>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="StandaloneHostIdfwConfiguration" /> class.
         /// </summary>

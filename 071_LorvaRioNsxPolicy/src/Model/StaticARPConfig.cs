@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "StaticARPConfig")]
     public class StaticARPConfig : PolicyConfigResource, IEquatable<StaticARPConfig>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Used by Newtonsoft.Json; both required fields start unset and are omitted from output
         /// until assigned.

@@ -25,6 +25,12 @@ namespace LorvaRio.Nsx.Policy.Model{
     public class StaticMimeContent :  PolicyConfigResource , System.IEquatable<StaticMimeContent>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Parameterless constructor used by Json.NET; TextMessage is left out of output until set.
         /// </summary>

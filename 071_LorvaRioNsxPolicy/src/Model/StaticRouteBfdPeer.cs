@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
    [DataContract(Name = "StaticRouteBfdPeer")]
    public class StaticRouteBfdPeer : PolicyConfigResource, IEquatable<StaticRouteBfdPeer>, IValidatableObject
    {
+
+
+
+
+
+
       /// <summary>
       /// Initializes a new instance of the <see cref="StaticRouteBfdPeer" /> class.
       /// </summary>

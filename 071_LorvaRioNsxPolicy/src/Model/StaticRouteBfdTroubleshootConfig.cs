@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model
    [DataContract(Name = "StaticRouteBfdTroubleshootConfig")]
    public class StaticRouteBfdTroubleshootConfig : PolicyConfigResource, IEquatable<StaticRouteBfdTroubleshootConfig>, IValidatableObject
    {
+
+
+
+
+
+
       /// <summary>
       /// Initializes a new instance of the <see cref="StaticRouteBfdTroubleshootConfig" /> class.
       /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
    [DataContract(Name = "StaticRoutes")]
    public class StaticRoutes : PolicyConfigResource, IEquatable<StaticRoutes>, IValidatableObject
    {
+
+
+
+
+
+
       /// <summary>
       /// Initializes a new instance of the <see cref="StaticRoutes" /> class.
       /// </summary>

@@ -18,6 +18,10 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class StatsConfiguration : WidgetConfiguration, IEquatable<StatsConfiguration>, IValidatableObject
     {
+
+
+
+
         /// <summary>
         /// Gets or sets SubType
         /// </summary>

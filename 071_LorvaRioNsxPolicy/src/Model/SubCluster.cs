@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "SubCluster")]
     public class SubCluster : PolicyConfigResource, IEquatable<SubCluster>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="SubCluster" /> class.
         /// </summary>

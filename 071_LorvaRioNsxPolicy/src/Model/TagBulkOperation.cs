@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "TagBulkOperation")]
     public class TagBulkOperation : PolicyConfigResource, System.IEquatable<TagBulkOperation>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
     {
+
+
+
+
+
+
         private List<ResourceInfo> _ApplyTo;
         private bool _flagApplyTo;
         private List<ResourceInfo> _RemoveFrom;

@@ -15,13 +15,23 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "TepGroupConfig")]
     public class TepGroupConfig : IEquatable<TepGroupConfig>, IValidatableObject
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TepGroupConfig" /> class.
+        /// </summary>
         [JsonConstructorAttribute]
         public TepGroupConfig()
         {
         }
 
+        /// <summary>
+        /// Gets or Sets EnableTepGroupingOnEdge
+        /// </summary>
+        [DataMember(Name = "enable_tep_grouping_on_edge", EmitDefaultValue = false)]
+        public Boolean EnableTepGroupingOnEdge { get; set; }
 
-
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
@@ -38,7 +48,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return Equals(this.EnableTepGroupingOnEdge, input.EnableTepGroupingOnEdge);
         }
 
         public override int GetHashCode()
@@ -46,14 +56,14 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.EnableTepGroupingOnEdge != null)
+                    hashCode = (hashCode * 59) + this.EnableTepGroupingOnEdge.GetHashCode();
                 return hashCode;
             }
         }
 
         public virtual IEnumerable<IValidationResult> Validate()
         {
-            
             yield break;
         }
     }

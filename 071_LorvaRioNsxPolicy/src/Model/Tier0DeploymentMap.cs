@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "Tier0DeploymentMap")]
     public class Tier0DeploymentMap: PolicyConfigResource, IEquatable<Tier0DeploymentMap>, IValidatableObject {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="Tier0DeploymentMap" /> class.
         /// </summary>

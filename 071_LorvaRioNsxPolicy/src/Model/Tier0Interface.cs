@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Tier0Interface")]
     public class Tier0Interface : BaseTier0Interface, System.IEquatable<Tier0Interface>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines AdminState
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Tier0InterfaceGroup")]
     public class Tier0InterfaceGroup : BaseInterfaceGroup, System.IEquatable<Tier0InterfaceGroup>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="Tier0InterfaceGroup" /> class.
         /// </summary>

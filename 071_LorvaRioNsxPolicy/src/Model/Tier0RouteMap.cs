@@ -20,6 +20,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Tier0RouteMap")]
     public class Tier0RouteMap : PolicyConfigResource, IEquatable<Tier0RouteMap>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// The flag is set on assignment even when the assigned list is null, so "entries": null is
         /// then emitted.

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
   [DataContract(Name = "Tier0SecurityFeatures")]
   public class Tier0SecurityFeatures : PolicyConfigResource, IEquatable<Tier0SecurityFeatures>, IValidatableObject
   {
+
+
+
+
+
+
     /// <summary>
     /// Constructor for Tier0SecurityFeatures.
     /// </summary>

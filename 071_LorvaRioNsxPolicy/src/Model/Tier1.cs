@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Tier1")]
     public  class Tier1 : PolicyConfigResource, IEquatable<Tier1>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Failover mode for the active-standby Tier-1 gateway PREEMPTIVE is the default option. In this mode, After a failover occurs, the preferred node will take over, even if it causes another failover. NON_PREEMPTIVE option means after a failover occurs, there is no failback.
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Tier1DeploymentMap")]
     public  class Tier1DeploymentMap : PolicyConfigResource, IEquatable<Tier1DeploymentMap>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="Tier1DeploymentMap" /> class.
         /// </summary>

@@ -20,6 +20,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Tier1Interface")]
     public class Tier1Interface : BaseTier0Interface, IEquatable<Tier1Interface>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines AdminState
         /// </summary>

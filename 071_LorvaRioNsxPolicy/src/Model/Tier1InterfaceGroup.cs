@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Tier1InterfaceGroup")]
     public class Tier1InterfaceGroup : BaseInterfaceGroup, IEquatable<Tier1InterfaceGroup>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines Type
         /// </summary>

@@ -16,6 +16,10 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public class TimeRangeDropdownFilterWidgetConfiguration : DropdownFilterWidgetConfiguration, IEquatable<TimeRangeDropdownFilterWidgetConfiguration>, IValidatableObject
     {
+
+
+
+
         /// <summary>
         /// The widget configuration of a time range dropdown filter. Keywords \\\&quot;default\\\&quot; and \\*&#x27;custom\\&#x27;* can be used to describe pre-configured, and custom time range respectively.
         /// </summary>

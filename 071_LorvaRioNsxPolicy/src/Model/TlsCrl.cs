@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "TlsCrl")]
     public class TlsCrl : PolicyConfigResource, IEquatable<TlsCrl>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines CrlType
         /// </summary>

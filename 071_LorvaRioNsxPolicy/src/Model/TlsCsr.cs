@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     public partial class TlsCsr : PolicyConfigResource, IEquatable<TlsCsr>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Key generation algorithm for the certificate.  * &#x60;RSA&#x60;: RSA algorithm * &#x60;EC&#x60;: ECDSA algorithm
         /// </summary>

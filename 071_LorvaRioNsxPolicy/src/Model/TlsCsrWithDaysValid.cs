@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     public partial class TlsCsrWithDaysValid : TlsCsr, IEquatable<TlsCsrWithDaysValid>, IValidatableObject
     {
 
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="TlsCsrWithDaysValid" /> class.
         /// </summary>

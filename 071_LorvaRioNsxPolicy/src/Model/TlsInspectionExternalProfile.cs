@@ -20,6 +20,11 @@ namespace LorvaRio.Nsx.Policy.Model
     
     public class TlsInspectionExternalProfile : TlsProfile, IEquatable<TlsInspectionExternalProfile>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Defines Client CipherSuite
         /// </summary>

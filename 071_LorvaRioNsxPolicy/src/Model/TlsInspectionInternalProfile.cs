@@ -25,6 +25,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "TlsInspectionInternalProfile")]
     public class TlsInspectionInternalProfile : TlsProfile, IEquatable<TlsInspectionInternalProfile>, IValidatableObject
     {
+
+
+
+
+
     
         /// <summary>
         /// StringEnumConverter writes and reads the EnumMember text, not the integer. A JSON string

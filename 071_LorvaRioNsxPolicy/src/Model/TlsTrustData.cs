@@ -18,6 +18,12 @@ namespace LorvaRio.Nsx.Policy.Model
     {
 
 
+
+
+
+
+
+
         /// <summary>
         /// Gets or Sets Purpose
         /// </summary>

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "TlsPolicy")]
     public class TlsPolicy : Policy, IEquatable<TlsPolicy>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Construct the object from JSOn
         /// </summary>

@@ -21,6 +21,11 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonSubtypes.KnownSubType(typeof(TlsInspectionInternalProfile), "TlsInspectionInternalProfile")]
     public class TlsProfile : PolicyConfigResource, IEquatable<TlsProfile>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Defines Type
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "TlsRule")]
     public class TlsRule : BaseRule, IEquatable<TlsRule>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Construct the object from JSOn
         /// </summary>

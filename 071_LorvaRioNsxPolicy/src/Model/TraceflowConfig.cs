@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "TraceflowConfig")]
     public class TraceflowConfig : PolicyConfigResource, IEquatable<TraceflowConfig>, IValidatableObject
     {
+
+
+
+
+
+
         
         
         private string _ConnectedParentPathAsSource;

@@ -20,6 +20,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(GreTunnel), "GreTunnel")]
     public class Tunnel : PolicyConfigResource, IEquatable<Tunnel>, IValidatableObject
     {
+
+
+
+
+
         [JsonConverter(typeof(StringEnumConverter))]
 		public enum ResourceTypeEnum {
 			[EnumMember(Value = "GreTunnel")]

@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model {
   /// </summary>
   [DataContract(Name = "UAAgentCommonResource")]
   public class UAAgentCommonResource : PolicyConfigResource, IEquatable<UAAgentCommonResource>, IValidatableObject {
+
+
+
+
+
+
     /// <summary>
     /// Defines AdminAction
     /// </summary>

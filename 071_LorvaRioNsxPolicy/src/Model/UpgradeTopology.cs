@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "UpgradeTopology")]
     public class UpgradeTopology : IEquatable<UpgradeTopology>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Topology
+        /// </summary>
+        [DataMember(Name = "topology", EmitDefaultValue = false)]
+        public virtual List<NvdsUpgradeTopology> Topology { get; set; }
+
         [JsonConstructorAttribute]
         public UpgradeTopology()
         {

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "Uplink")]
     public class Uplink : IEquatable<Uplink>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets UplinkName
+        /// </summary>
+        [DataMember(Name = "uplink_name", EmitDefaultValue = false)]
+        public virtual string UplinkName { get; set; }
+
         [JsonConstructorAttribute]
         public Uplink()
         {

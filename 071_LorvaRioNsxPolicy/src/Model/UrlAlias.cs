@@ -15,6 +15,42 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "UrlAlias")]
     public class UrlAlias : IEquatable<UrlAlias>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Alias
+        /// </summary>
+        [DataMember(Name = "alias", EmitDefaultValue = false)]
+        public virtual string Alias { get; set; }
+
+        /// <summary>
+        /// Gets or Sets KeystoreInfo
+        /// </summary>
+        [DataMember(Name = "keystore_info", EmitDefaultValue = false)]
+        public virtual KeyStoreInfo KeystoreInfo { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Query
+        /// </summary>
+        [DataMember(Name = "query", EmitDefaultValue = false)]
+        public virtual string Query { get; set; }
+
+        /// <summary>
+        /// Gets or Sets RequestBody
+        /// </summary>
+        [DataMember(Name = "request_body", EmitDefaultValue = false)]
+        public virtual object RequestBody { get; set; }
+
+        /// <summary>
+        /// Gets or Sets RequestHeaders
+        /// </summary>
+        [DataMember(Name = "request_headers", EmitDefaultValue = false)]
+        public virtual object RequestHeaders { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Url
+        /// </summary>
+        [DataMember(Name = "url", EmitDefaultValue = false)]
+        public virtual string Url { get; set; }
+
         [JsonConstructorAttribute]
         public UrlAlias()
         {

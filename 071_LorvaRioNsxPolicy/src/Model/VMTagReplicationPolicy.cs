@@ -19,6 +19,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract]
     public class VMTagReplicationPolicy:  PolicyConfigResource, IEquatable<VMTagReplicationPolicy>, IValidatableObject
      {
+
+
+
+
+
+
         /// <summary>
         /// The type of replication performed as part of recovery virtual machine workflow. The types can be VSPHERE_REPLICATION, STORAGE_ARRAY_REPLICATION. VSPHERE_REPLICATION - Refers to vSphere based IaaS Replication. STORAGE_ARRAY_REPLICATION - Refers to storage array based replication. Array / Storage based replication is using underlying Storage arrays for replication between protected and recovery sites. This is the the default value for this parameter. 
         /// </summary>

@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [System.Runtime.Serialization.DataContract(Name = "Vpc")]
     public class Vpc : PolicyConfigResource, System.IEquatable<Vpc>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines IpAddressType
         /// </summary>

@@ -15,6 +15,60 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ValueConstraintExpression")]
     public class ValueConstraintExpression : IEquatable<ValueConstraintExpression>, IValidatableObject
     {
+        /// <summary>
+        /// Gets or Sets Self
+        /// </summary>
+        [DataMember(Name = "self", EmitDefaultValue = false)]
+        public virtual SelfResourceLink Self { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Revision
+        /// </summary>
+        [DataMember(Name = "revision", EmitDefaultValue = false)]
+        public virtual int Revision { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Description
+        /// </summary>
+        [DataMember(Name = "description", EmitDefaultValue = false)]
+        public virtual string Description { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DisplayName
+        /// </summary>
+        [DataMember(Name = "display_name", EmitDefaultValue = false)]
+        public virtual string DisplayName { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public virtual string Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ResourceType
+        /// </summary>
+        [DataMember(Name = "resource_type", EmitDefaultValue = false)]
+        public virtual string ResourceType { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Tags
+        /// </summary>
+        [DataMember(Name = "tags", EmitDefaultValue = false)]
+        public virtual List<Tag> Tags { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Values
+        /// </summary>
+        [DataMember(Name = "values", EmitDefaultValue = false)]
+        public virtual List<string> Values { get; set; }
+
+        /// <summary>
+        /// Gets or Sets ValuesWithType
+        /// </summary>
+        [DataMember(Name = "values_with_type", EmitDefaultValue = false)]
+        public virtual ConstraintValue ValuesWithType { get; set; }
+
         [JsonConstructorAttribute]
         public ValueConstraintExpression()
         {

@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "VdsTopology")]
     public class VdsTopology : ManagedResource, IEquatable<VdsTopology>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Vds status of this VDS. Vds is considered ready when all fabric nodes are in prepared state and all the fabric ports are in up state. Topology application involves pre and post checks. If pre check fails, APPLY_TOPOLOGY_FAILED is returned without modifying the existing topology. Post check failures will return the actual error.
         /// </summary>

@@ -17,7 +17,13 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "VersionList")]
     
     public  class VersionList : ManagedResource,  IEquatable<VersionList>, IValidatableObject
-    { 
+    {
+
+
+
+
+
+ 
     
   
         [JsonConstructorAttribute]

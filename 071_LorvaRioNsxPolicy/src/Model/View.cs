@@ -17,6 +17,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "View")]
     public partial class View : ManagedResource, IEquatable<View>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Each field has a companion flag that only its setter raises, so a value that was never
         /// assigned is told apart from one assigned its default, such as false or 0.

@@ -18,6 +18,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
     public partial class VirtualEndpoint : BaseEndpoint, IEquatable<VirtualEndpoint>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Json.NET's ShouldSerialize convention writes out only the values that were assigned.
         /// </summary>

@@ -17,6 +17,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract]
     public class VniPoolConfig:  PolicyConfigResource, IEquatable<VniPoolConfig>, IValidatableObject
      {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="VniPoolConfig" /> class.
         /// </summary>

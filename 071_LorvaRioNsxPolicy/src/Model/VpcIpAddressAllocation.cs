@@ -12,6 +12,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [System.Runtime.Serialization.DataContract(Name = "VpcIpAddressAllocation")]
     public class VpcIpAddressAllocation : PolicyConfigResource, System.IEquatable<VpcIpAddressAllocation>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines IpAddressBlockVisibility
         /// </summary>

@@ -15,6 +15,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "VpcSubnet")]
     public class VpcSubnet : PolicyConfigResource, IEquatable<VpcSubnet>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Set by the setter only, never cleared, so assigning null still marks the field as set
         /// and sends an explicit null.

@@ -13,6 +13,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [DataContract(Name = "VpcSubnetPort")]
     public class VpcSubnetPort : SegmentPort, IEquatable<VpcSubnetPort>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="VpcSubnetPort" /> class.
         /// </summary>

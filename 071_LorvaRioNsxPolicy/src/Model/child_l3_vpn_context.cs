@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildL3VpnContext : ChildPolicyConfigResource, IEquatable<ChildL3VpnContext>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         [JsonConstructor]
         public ChildL3VpnContext() {}
             /// <summary>

@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildL7AccessEntry : ChildPolicyConfigResource, IEquatable<ChildL7AccessEntry>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         [JsonConstructor]
         public ChildL7AccessEntry() {}
             /// <summary>

@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildL7AccessProfile : ChildPolicyConfigResource, IEquatable<ChildL7AccessProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         [JsonConstructor]
         public ChildL7AccessProfile() {}
             /// <summary>

@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildLBAppProfile : ChildPolicyConfigResource, IEquatable<ChildLBAppProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         [JsonConstructor]
         public ChildLBAppProfile() {}
             /// <summary>

@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildLBClientSslProfile : ChildPolicyConfigResource, IEquatable<ChildLBClientSslProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         [JsonConstructor]
         public ChildLBClientSslProfile() {}
             /// <summary>

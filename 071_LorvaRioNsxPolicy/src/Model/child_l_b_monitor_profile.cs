@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildLBMonitorProfile : ChildPolicyConfigResource, IEquatable<ChildLBMonitorProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         [JsonConstructor]
         public ChildLBMonitorProfile() {}
             /// <summary>

@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildLBPersistenceProfile : ChildPolicyConfigResource, IEquatable<ChildLBPersistenceProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         [JsonConstructor]
         public ChildLBPersistenceProfile() {}
             /// <summary>

@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildLBPool : ChildPolicyConfigResource, IEquatable<ChildLBPool>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         [JsonConstructor]
         public ChildLBPool() {}
             /// <summary>

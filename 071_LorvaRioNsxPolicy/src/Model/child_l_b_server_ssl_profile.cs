@@ -20,6 +20,15 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class ChildLBServerSslProfile : ChildPolicyConfigResource, IEquatable<ChildLBServerSslProfile>, IValidatableObject
     {
+
+
+
+
+
+
+
+
+
         [JsonConstructor]
         public ChildLBServerSslProfile() {}
             /// <summary>

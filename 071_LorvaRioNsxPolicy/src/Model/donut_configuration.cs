@@ -18,6 +18,10 @@ namespace LorvaRio.Nsx.Policy.Model
 
     public class DonutConfiguration : LorvaRio.Nsx.Policy.Model.WidgetConfiguration, IEquatable<DonutConfiguration>
     {
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="DonutConfiguration" /> class.
         /// </summary>

@@ -18,6 +18,10 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class GraphConfiguration : WidgetConfiguration, IEquatable<GraphConfiguration>, IValidatableObject
     {
+
+
+
+
         /// <summary>
         /// Type of the graph supported e.g. LINE_GRAPH.
         /// </summary>

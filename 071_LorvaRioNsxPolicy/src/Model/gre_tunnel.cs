@@ -17,6 +17,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
     public class GreTunnel : Tunnel, IEquatable<GreTunnel>, IValidatableObject
     {
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="GreTunnel" /> class.
         /// </summary>

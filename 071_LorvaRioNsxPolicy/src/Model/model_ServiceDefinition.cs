@@ -22,6 +22,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "ServiceDefinition")]
     public class ServiceDefinition :  ManagedResource, IEquatable<ServiceDefinition>, IValidatableObject
     {
+
+
+
+
+
+
     /// <summary>
     /// Defines AttachmentPoint
     /// </summary>

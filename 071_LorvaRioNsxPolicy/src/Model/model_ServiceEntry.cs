@@ -30,6 +30,11 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(NestedServiceServiceEntry), "NestedServiceServiceEntry")]
     public class ServiceEntry :  PolicyConfigResource, IEquatable<ServiceEntry>, IValidatableObject
     {
+
+
+
+
+
     /// <summary>
     /// Defines ResourceType
     /// </summary>

@@ -790,6 +790,12 @@ namespace LorvaRio.Nsx.Policy.Model
     [DataContract(Name = "LBService")]
     public class LBService : PolicyConfigResource, IEquatable<LBService>, IValidatableObject
     {
+
+
+
+
+
+
         /// <summary>
         /// Defines ErrorLogLevel
         /// </summary>

@@ -14,6 +14,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// </summary>
     [DataContract(Name = "L2VPNSession")]
     public class L2VPNSession : PolicyConfigResource, IEquatable<L2VPNSession>, IValidatableObject {
+
+
+
+
+
+
         /// <summary>
         /// A bool field cannot say whether it was set, so the paired flag decides serialization;
         /// false is written only when assigned.

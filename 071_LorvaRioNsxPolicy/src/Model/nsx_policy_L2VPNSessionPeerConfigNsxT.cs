@@ -16,6 +16,12 @@ namespace LorvaRio.Nsx.Policy.Model {
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
 
     public class L2VPNSessionPeerConfigNsxT : L2VPNSessionPeerConfigPerEP, IEquatable<L2VPNSessionPeerConfigNsxT>, IValidatableObject {
+        /// <summary>
+        /// Gets or Sets Alarm
+        /// </summary>
+        [DataMember(Name = "alarm", EmitDefaultValue = false)]
+        public virtual PolicyRuntimeAlarm Alarm { get; set; }
+
         [JsonConstructorAttribute]
         public L2VPNSessionPeerConfigNsxT() {
         }

@@ -19,6 +19,11 @@ namespace LorvaRio.Nsx.Policy.Model
     {
 
 
+
+
+
+
+
         /// <summary>
         /// Initializes a new instance of the <see cref="PathExpression" /> class.
         /// </summary>

@@ -13,7 +13,13 @@ namespace LorvaRio.Nsx.Policy.Model
 
     [DataContract(Name = "Policy")]
     public class Policy : PolicyConfigResource, System.IEquatable<Policy>, IValidatableObject
-    { 
+    {
+
+
+
+
+
+ 
           /// <summary>
           /// Default constructor, required by Json de-serializer
           /// </summary>

@@ -15,7 +15,13 @@ namespace LorvaRio.Nsx.Policy.Model
      /// </summary>
      [DataContract(Name = "PolicyTransportZone")]
      public class PolicyTransportZone : PolicyConfigResource, IEquatable<PolicyTransportZone>, IValidatableObject
-     { 
+     {
+
+
+
+
+
+ 
          /// <summary>
          /// Defines ForwardingMode
          /// </summary>

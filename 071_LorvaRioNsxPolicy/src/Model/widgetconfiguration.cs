@@ -32,6 +32,10 @@ namespace LorvaRio.Nsx.Policy.Model
     [JsonSubtypes.KnownSubType(typeof(TimeRangeDropdownFilterWidgetConfiguration), "TimeRangeDropdownFilterWidgetConfiguration")]
     public class WidgetConfiguration : ManagedResource, IEquatable<WidgetConfiguration>, IValidatableObject
     {
+
+
+
+
         /// <summary>
         /// Defines ResourceType
         /// </summary>

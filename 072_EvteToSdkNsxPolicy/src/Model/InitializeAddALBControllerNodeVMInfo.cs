@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.OpenApi.Types;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using EvteTo.Sdk;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Util10.CmdLets;
 using GC = System.GC;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model

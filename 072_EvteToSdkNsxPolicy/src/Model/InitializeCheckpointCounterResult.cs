@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
-using static EvteTo.Binding.OpenApi.Enum.HttpMethod;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>

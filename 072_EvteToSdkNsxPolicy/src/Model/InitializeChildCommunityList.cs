@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Binding;
     using LorvaRio.Nsx.Policy.Model;
 
     /// <summary>

@@ -4,10 +4,8 @@ using System.Linq;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using System.Management.Automation;
-using moduleHelper = EvteTo.VimAutomation.Sdk.Util10Ps.ModuleHelper;
 using Newtonsoft.Json.Linq;
 using EvteTo.VimAutomation.Sdk.Util10;
-using sdkHelper = EvteTo.VimAutomation.Sdk.Util10.ModuleHelperClasses;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>

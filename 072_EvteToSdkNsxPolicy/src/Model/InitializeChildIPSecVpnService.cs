@@ -4,7 +4,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using System.Management.Automation;
     using System.Net.Http;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
 
     /// <summary>Creates an instance of LorvaRio.Nsx.Policy.Model.ChildIPSecVpnService.</summary>
     [Cmdlet(VerbsData.Initialize, "ChildIPSecVpnService", ConfirmImpact = ConfirmImpact.None)]

@@ -7,11 +7,9 @@ using System.Web;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Health =LorvaRio.Nsx.Policy.Health;
-using Model =LorvaRio.Nsx.Policy.Model;
-using Search =LorvaRio.Nsx.Policy.Search;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
+    using Model =LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// PowerShell command that builds a ChildL2VPNSession in memory from the given parameters,
     /// checks it, and writes it to the pipeline. It sends nothing anywhere; ProcessRecord runs once

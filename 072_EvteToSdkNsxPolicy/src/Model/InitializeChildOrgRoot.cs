@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Net.Http;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Common.Support.Runtime.Validation.Attributes;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {

@@ -3,10 +3,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
 	using System.Linq;
 	using System.Collections.Generic;
 	using System.Management.Automation;
-	using EvteTo.VimAutomation.Sdk.Interop.V1;	
 	using EvteTo.VimAutomation.Sdk.Util10Ps;
-	using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;	
-	using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
 	using EvteTo.VimAutomation.Sdk.Util10;
 	using LorvaRio.Nsx.Policy.Model;	
 	using EvteTo.Binding.OpenApi.Model.Validation;

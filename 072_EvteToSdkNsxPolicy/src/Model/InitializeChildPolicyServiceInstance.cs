@@ -3,7 +3,6 @@ using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.VimAutomation.Sdk.Util10.ArgumentCompleter;
 using System;
 using System.Collections.Generic;
 

@@ -7,8 +7,6 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Util10.ProgressReporters;
-using EvteTo.VimAutomation.Sdk.Util10.Output;
 using EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model

@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.ComponentModel;
 
     using Binding.OpenApi.Model.Validation;
+    using LorvaRio.Nsx.Policy.Model;
 
 
     /// <summary>

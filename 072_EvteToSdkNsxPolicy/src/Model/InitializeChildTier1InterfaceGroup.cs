@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Model {
 
-    using Settings = LorvaRio.Nsx.Policy.Settings;
 
     using System;
     using System.Collections.Generic;

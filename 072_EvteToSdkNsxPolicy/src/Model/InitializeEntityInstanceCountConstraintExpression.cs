@@ -3,7 +3,6 @@ using System.Linq;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Management.Automation;
-using static EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets.Helpers;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
 

@@ -5,8 +5,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Interop;
-using EvteTo.VimAutomation.Sdk.Util10Ps.CmdletExtensions;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>

@@ -1,10 +1,10 @@
-using Model = LorvaRio.Nsx.Policy.Model;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Linq;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// Builds a FieldSettingValue from its parameters, validates it, and writes it to the pipeline
     /// only if validation reports no problems.
@@ -34,7 +34,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             }
             // Every validation problem is written as its own error record before the terminating
             // exception, so a caller sees all of them at once.
-            var results = ((EvteTo.Binding.OpenApi.Model.Validation.IValidatable)result).Validate();
+            var results = ((EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject)result).Validate();
             if(results is not null && results.Any())
             {
                 foreach (var vr in results)

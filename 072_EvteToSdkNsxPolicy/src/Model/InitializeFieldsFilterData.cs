@@ -1,10 +1,10 @@
-using Model = LorvaRio.Nsx.Policy.Model;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Linq;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// Builds a FieldsFilterData; ResourceType uses the LiveTraceFilterData enum because the
     /// property is set through that base type.
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             }
             // Validation runs on the fully assembled object, so checks that span several fields
             // see every value the caller supplied.
-            var results = ((EvteTo.Binding.OpenApi.Model.Validation.IValidatable)result).Validate();
+            var results = ((EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject)result).Validate();
             if(results is not null && results.Any())
             {
                 foreach (var vr in results)

@@ -1,10 +1,10 @@
-using Model = LorvaRio.Nsx.Policy.Model;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Linq;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// Builds a FieldsPacketData; FrameSize, ResourceType, Routed and TransportType are set through
     /// the PacketData base type, and the header and payload fields directly.
@@ -146,7 +146,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             }
             // Validation sees every field set above, so any rule tying headers to transport type
             // or resource type is checked against the complete packet.
-            var results = ((EvteTo.Binding.OpenApi.Model.Validation.IValidatable)result).Validate();
+            var results = ((EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject)result).Validate();
             if(results is not null && results.Any())
             {
                 foreach (var vr in results)

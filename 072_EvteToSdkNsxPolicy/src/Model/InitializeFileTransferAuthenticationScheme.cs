@@ -1,10 +1,10 @@
-using Model = LorvaRio.Nsx.Policy.Model;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Linq;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// Builds a FileTransferAuthenticationScheme; SchemeName and Username are mandatory, while
     /// IdentityFile and Password stay optional.
@@ -73,7 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             }
             // Validation failures reach the caller as InvalidArgument error records, with each
             // validation result attached as the target object.
-            var results = ((EvteTo.Binding.OpenApi.Model.Validation.IValidatable)result).Validate();
+            var results = ((EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject)result).Validate();
             if(results is not null && results.Any())
             {
                 foreach (var vr in results)

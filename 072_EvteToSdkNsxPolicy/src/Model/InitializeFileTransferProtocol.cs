@@ -1,10 +1,10 @@
-using Model = LorvaRio.Nsx.Policy.Model;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using System.Linq;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// Builds a FileTransferProtocol; AuthenticationScheme can come from the pipeline, so output
     /// from Initialize-FileTransferAuthenticationScheme can be piped straight in.
@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             }
             // An invalid piped scheme fails here for the current record only after all of its
             // problems have been written.
-            var results = ((EvteTo.Binding.OpenApi.Model.Validation.IValidatable)result).Validate();
+            var results = ((EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject)result).Validate();
             if(results is not null && results.Any())
             {
                 foreach (var vr in results)

@@ -5,7 +5,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
     using global::EvteTo.Binding.OpenApi.Model.Validation;
     using global::LorvaRio.Nsx.Policy.Model;
-    using global::EvteTo.VimAutomation.Sdk.Types.V1;
 
     #endregion
 

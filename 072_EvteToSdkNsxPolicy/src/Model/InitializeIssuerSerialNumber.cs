@@ -4,8 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Datatypes;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Services;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>

@@ -6,11 +6,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System;
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Sdk.Nsx.Policy;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Runtime;
 
     /// <summary>
     /// Cmdlet that builds a client-certificate subject DN condition, validates it and writes it

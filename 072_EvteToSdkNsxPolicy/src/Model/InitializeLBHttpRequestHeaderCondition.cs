@@ -37,10 +37,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         private bool _HeaderValueSpecified;
         [Parameter(Mandatory = true)]
         public string HeaderValue { get { return _HeaderValue; } set { _HeaderValue = value; _HeaderValueSpecified = true; } }
-        private MatchTypeEnum _MatchType;
+        private LBHttpRequestHeaderCondition.MatchTypeEnum _MatchType;
         private bool _MatchTypeSpecified;
         [Parameter(Mandatory = false)]
-        public MatchTypeEnum MatchType { get { return _MatchType; } set { _MatchType = value; _MatchTypeSpecified = true; } }
+        public LBHttpRequestHeaderCondition.MatchTypeEnum MatchType { get { return _MatchType; } set { _MatchType = value; _MatchTypeSpecified = true; } }
 
         // Copies only bound parameters onto a fresh condition, so unbound properties keep whatever
         // defaults the model type gives them.

@@ -28,10 +28,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         private bool _CaseSensitiveSpecified;
         [Parameter(Mandatory = false)]
         public bool CaseSensitive { get { return _CaseSensitive; } set { _CaseSensitive = value; _CaseSensitiveSpecified = true; } }
-        private MatchTypeEnum _MatchType;
+        private LBHttpRequestUriArgumentsCondition.MatchTypeEnum _MatchType;
         private bool _MatchTypeSpecified;
         [Parameter(Mandatory = false)]
-        public MatchTypeEnum MatchType { get { return _MatchType; } set { _MatchType = value; _MatchTypeSpecified = true; } }
+        public LBHttpRequestUriArgumentsCondition.MatchTypeEnum MatchType { get { return _MatchType; } set { _MatchType = value; _MatchTypeSpecified = true; } }
         private string _UriArguments;
         private bool _UriArgumentsSpecified;
         [Parameter(Mandatory = true)]

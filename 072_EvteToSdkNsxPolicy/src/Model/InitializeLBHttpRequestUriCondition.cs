@@ -28,10 +28,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         private bool _CaseSensitiveSpecified;
         [Parameter(Mandatory = false)]
         public bool CaseSensitive { get { return _CaseSensitive; } set { _CaseSensitive = value; _CaseSensitiveSpecified = true; } }
-        private MatchTypeEnum _MatchType;
+        private LBHttpRequestUriCondition.MatchTypeEnum _MatchType;
         private bool _MatchTypeSpecified;
         [Parameter(Mandatory = false)]
-        public MatchTypeEnum MatchType { get { return _MatchType; } set { _MatchType = value; _MatchTypeSpecified = true; } }
+        public LBHttpRequestUriCondition.MatchTypeEnum MatchType { get { return _MatchType; } set { _MatchType = value; _MatchTypeSpecified = true; } }
         private string _Uri;
         private bool _UriSpecified;
         [Parameter(Mandatory = true)]

@@ -24,10 +24,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         public TypeEnum Type { get { return _Type; } set { _Type = value; _TypeSpecified = true; } }
         // The property name starts with an underscore, so its backing field and flag carry a
         // double underscore to keep the same naming pattern.
-        private VersionEnum __Version;
+        private LBHttpRequestVersionCondition.VersionEnum __Version;
         private bool __VersionSpecified;
         [Parameter(Mandatory = true)]
-        public VersionEnum _Version { get { return __Version; } set { __Version = value; __VersionSpecified = true; } }
+        public LBHttpRequestVersionCondition.VersionEnum _Version { get { return __Version; } set { __Version = value; __VersionSpecified = true; } }
 
         // Sets Inverse and Type through the LBRuleCondition base, then the version, and validates
         // before output.

@@ -1,10 +1,6 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Util10.ArgumentCompleters;
-using EvteTo.VimAutomation.Sdk.Pwsh.Paging;
-using EvteTo.VimAutomation.Sdk.Util10.Validators;
-using VMW = EvteTo.VimAutomation.Sdk.Util10.PSHelpers;
 using LorvaRio.Nsx.Policy.Model;
 
 #pragma warning disable 1591

@@ -5,7 +5,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.OpenApi.Runtime.Core;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {

@@ -2,28 +2,19 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Cis.Core.Commands;
-using EvteTo.VimAutomation.Cis.Core.Util;
-using EvteTo.VimAutomation.Sdk.Reflection.Model;
-using EvteTo.VimAutomation.Sdk.Reflection.Operations;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using Json = Newtonsoft.Json;
 
-using Bindings = LorvaRio.Nsx.Policy;
 
-using EvteTo.VimAutomation.Cis.Core.Types.V1;
 
 //bindings
 using BindingsModel = LorvaRio.Nsx.Policy.Model;
-using Apis = LorvaRio.Nsx.Policy.Apis;
-using Shapes = LorvaRio.Nsx.Policy.Model.Shapes;
 using Generic = System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Interop.V1.Binding;
-using API= EvteTo.VimAutomation.Sdk.Interop.V1;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
+    using Bindings = LorvaRio.Nsx.Policy;
     using Model = LorvaRio.Nsx.Policy.Model;
 
     /// <summary>

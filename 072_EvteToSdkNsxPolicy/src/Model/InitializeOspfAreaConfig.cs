@@ -3,8 +3,6 @@ using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using EvteTo.VimAutomation.ExtensionService.Common;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -2,11 +2,11 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
-using LorvaRio = LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
+    using LorvaRio = LorvaRio.Nsx.Policy;
     /// <summary>
     /// <para type="synopsis">
     /// Create a new <see cref="PolicyContextProfile"/> instance.

@@ -5,14 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
     using System;
     using System.Collections.Generic;
-    using VimHelper = EvteTo.VimAutomation.ViCore.Common.VimHelper;
-    using ServiceClientLogger = EvteTo.VimAutomation.ViCore.Common.ServiceClientLogger;
-    using EvteTo.VimAutomation.ViCore.Interop.V1.Utility;
-    using HashtableConversion = EvteTo.VimAutomation.ViCore.Common.HashtableConversion;
-    using ArgumentCompleterAttribute = EvteTo.VimAutomation.Sdk.Interop.V1.ArgumentCompleterAttribute;
-    using EvteTo.VimAutomation.ViCore.Util10Ps;
     using EvteTo.VimAutomation.ViCore.Util10;
-    using EvteTo.VimAutomation.ViCore.Common.V1.Util;
     using EvteTo.Sdk.Nsx.Policy;
     using LorvaRio.Nsx.Policy.Model;
 

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         private List<ChildPolicyConfigResource> _Children;
         private bool _ChildrenSpecified;
 
-        private List<Attribute> _Attributes;
+        private List<LorvaRio.Nsx.Policy.Model.Attribute> _Attributes;
         private bool _AttributesSpecified;
 
         private PolicyServiceProfile.RedirectionActionEnum _RedirectionAction;
@@ -117,7 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
         }
 
         [Parameter(Mandatory=false)]
-        public List<Attribute> Attributes 
+        public List<LorvaRio.Nsx.Policy.Model.Attribute> Attributes 
         { 
             get { return _Attributes; }
             set { _Attributes = value; _AttributesSpecified = true; }

@@ -2,11 +2,8 @@ using System;
 using System.Linq;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Runtime.Cmdlets;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using LorvaRioNsxPolicyModel = LorvaRio.Nsx.Policy.Model;
-using LorvaRioNsxPolicyHelpers = LorvaRio.Nsx.Policy.Helpers;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.Nsx.Policy.Model {
     /// <summary>

@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Commands;
-    using EvteTo.VimAutomation.Sdk.Interop.V1;
 
     /// <summary>
     /// Builds a SegmentSecurityProfileBindingMap from the supplied parameters; nothing is sent

@@ -5,8 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Commands;
-    using EvteTo.VimAutomation.Sdk.Interop.V1;
 
     /// <summary>
     /// Builds a SelectableResourceReference; Selected must be given, so its flag is always set by

@@ -6,8 +6,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Linq;
     using System.Management.Automation;
     using LorvaRio.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Commands;
-    using EvteTo.VimAutomation.Sdk.Interop.V1;
 
     /// <summary>
     /// Builds SelectiveSyncSettings; Enabled is mandatory, while SelectedOrgUnits is copied only

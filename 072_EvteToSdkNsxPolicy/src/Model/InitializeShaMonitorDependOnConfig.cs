@@ -6,10 +6,10 @@ using Newtonsoft.Json;
 
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Bindings = LorvaRio.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {
+    using Bindings = LorvaRio.Nsx.Policy;
     /// <summary>
     /// Cmdlet class for building LorvaRio.Nsx.Policy.Model.ShaMonitorDependOnConfig instances.
     /// </summary>

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Sdk.Util10.PowerShell.Attributes;
 
 namespace EvteTo.Sdk.Nsx.Policy.Model
 {

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Commands;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using LorvaRio.Nsx.Policy.Model;
 

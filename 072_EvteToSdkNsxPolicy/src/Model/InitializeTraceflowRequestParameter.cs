@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a TraceflowRequestParameter; both strings are mandatory, but PowerShell binding alone
     /// does not check their contents beyond that.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "TraceflowRequestParameter")]
+    [Cmdlet(VerbsData.Initialize, "TraceflowRequestParameter")]
     [OutputType(typeof(bindingsmodel.TraceflowRequestParameter))]
     public class InitializeTraceflowRequestParameter : PSCmdlet {
     

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds TrafficRateLimits; all four limits are optional unsigned 32-bit values, so negative
     /// numbers are rejected at binding.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "TrafficRateLimits")]
+    [Cmdlet(VerbsData.Initialize, "TrafficRateLimits")]
     [OutputType(typeof(bindingsmodel.TrafficRateLimits))]
     public class InitializeTrafficRateLimits : PSCmdlet {
     

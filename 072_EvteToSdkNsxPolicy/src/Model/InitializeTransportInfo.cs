@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds TransportInfo; ports are nullable UInt64 and Spi is a plain long, so Spi cannot be
     /// passed as null.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "TransportInfo")]
+    [Cmdlet(VerbsData.Initialize, "TransportInfo")]
     [OutputType(typeof(bindingsmodel.TransportInfo))]
     public class InitializeTransportInfo : PSCmdlet {
     

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds TransportNodeProfileSubConfig; HostSwitchConfigOption can come from the pipeline,
     /// producing one object per piped item.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "TransportNodeProfileSubConfig")]
+    [Cmdlet(VerbsData.Initialize, "TransportNodeProfileSubConfig")]
     [OutputType(typeof(bindingsmodel.TransportNodeProfileSubConfig))]
     public class InitializeTransportNodeProfileSubConfig : PSCmdlet {
     

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Takes no parameters; emits a default TransportNodeSpanEnforcedStatus, which still has to
     /// pass Validate.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "TransportNodeSpanEnforcedStatus")]
+    [Cmdlet(VerbsData.Initialize, "TransportNodeSpanEnforcedStatus")]
     [OutputType(typeof(bindingsmodel.TransportNodeSpanEnforcedStatus))]
     public class InitializeTransportNodeSpanEnforcedStatus : PSCmdlet {
     

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds TransportNodeVtepAction from a mandatory, free-form ActionType string.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "TransportNodeVtepAction")]
+    [Cmdlet(VerbsData.Initialize, "TransportNodeVtepAction")]
     [OutputType(typeof(bindingsmodel.TransportNodeVtepAction))]
     public class InitializeTransportNodeVtepAction : PSCmdlet {
     

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// <summary>
     /// Builds a TransportNodeVtepAdminStateMgmtRequest; all three parameters are mandatory.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "TransportNodeVtepAdminStateMgmtRequest")]
+    [Cmdlet(VerbsData.Initialize, "TransportNodeVtepAdminStateMgmtRequest")]
     [OutputType(typeof(bindingsmodel.TransportNodeVtepAdminStateMgmtRequest))]
     public class InitializeTransportNodeVtepAdminStateMgmtRequest : PSCmdlet {
     

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Builds a TransportNodeVtepAdminStateMgmtStatus; the Status enum type comes from
     /// TransportNodeVtepActionStatus, not from this model.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "TransportNodeVtepAdminStateMgmtStatus")]
+    [Cmdlet(VerbsData.Initialize, "TransportNodeVtepAdminStateMgmtStatus")]
     [OutputType(typeof(bindingsmodel.TransportNodeVtepAdminStateMgmtStatus))]
     public class InitializeTransportNodeVtepAdminStateMgmtStatus : PSCmdlet {
     

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Net.Http;
 using System.Runtime;
-using EvteTo.VimAutomation.Runtime.Extensions;
 
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model;

@@ -10,7 +10,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model {
     using EvteTo.Binding.OpenApi.Attributes;
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Sdk.OpenApi.PS;
     using BindingsModel = LorvaRio.Nsx.Policy.Model;
 
     /// <summary>

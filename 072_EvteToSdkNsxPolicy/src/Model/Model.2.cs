@@ -11,8 +11,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
-    using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
 
     using LorvaRio.Nsx.Policy.Model;
 
@@ -84,8 +82,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
-    using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
 
     using LorvaRio.Nsx.Policy.Model;
 
@@ -170,8 +166,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
-    using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
 
     using LorvaRio.Nsx.Policy.Model;
 
@@ -581,8 +575,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
-    using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
 
     using LorvaRio.Nsx.Policy.Model;
 
@@ -653,8 +645,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
-    using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
 
     using LorvaRio.Nsx.Policy.Model;
 
@@ -727,8 +717,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
-    using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
 
     using LorvaRio.Nsx.Policy.Model;
 
@@ -785,8 +773,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.VimAutomation.Sdk.Runtime.Strategy;
-    using EvteTo.VimAutomation.Sdk.Runtime.ErrorHandling;
 
     using LorvaRio.Nsx.Policy.Model;
 

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
 	using Newtonsoft.Json;
 	using EvteTo.Binding.OpenApi.Model;
 	using EvteTo.Binding.OpenApi.Model.Validation;
-	using EvteTo.VimAutomation.Sdk.Interop.V1;
 	using LorvaRio.Nsx.Policy.Model;
 	/// <summary>
 	/// Builds a LocaleServices object from only the parameters the caller actually passed,

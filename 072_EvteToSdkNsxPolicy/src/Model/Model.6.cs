@@ -867,7 +867,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
             // kept so every field follows the same pattern.
             if (_ResourceTypeSpecified)
             {
-                output.ResourceType = ResourceType;
+                output.ResourceType = ResourceType.ToString();
             }
 
             if (_TagsSpecified)

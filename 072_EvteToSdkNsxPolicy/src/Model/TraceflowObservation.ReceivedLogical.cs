@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Emits a TraceflowObservationReceivedLogical built from the bound parameters, or writes one
     /// error per validation failure and then throws.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "TraceflowObservationReceivedLogical")]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationReceivedLogical")]
     [OutputType(typeof(bindingsmodel.TraceflowObservationReceivedLogical))]
     public class InitializeTraceflowObservationReceivedLogical : PSCmdlet {
     

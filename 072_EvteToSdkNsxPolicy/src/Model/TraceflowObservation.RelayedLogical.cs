@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Emits a TraceflowObservationRelayedLogical; ResourceType is the only settable property and
     /// is mandatory.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "TraceflowObservationRelayedLogical")]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationRelayedLogical")]
     [OutputType(typeof(bindingsmodel.TraceflowObservationRelayedLogical))]
     public class InitializeTraceflowObservationRelayedLogical : PSCmdlet {
     

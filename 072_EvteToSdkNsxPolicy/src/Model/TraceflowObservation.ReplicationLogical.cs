@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Model
     /// Emits a TraceflowObservationReplicationLogical, with the same build, validate and emit order
     /// as the other initializers.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "TraceflowObservationReplicationLogical")]
+    [Cmdlet(VerbsData.Initialize, "TraceflowObservationReplicationLogical")]
     [OutputType(typeof(bindingsmodel.TraceflowObservationReplicationLogical))]
     public class InitializeTraceflowObservationReplicationLogical : PSCmdlet {
     

@@ -2,8 +2,6 @@ using System.Management.Automation;
 using System;
 using System.Collections;
 using LorvaRio.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Commands;
 using System.Collections.Generic;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;

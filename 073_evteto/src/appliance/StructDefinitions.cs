@@ -9,7 +9,7 @@ namespace evteto.appliance {
 /// Holds the wire type descriptions used to convert and validate the binding classes. Each
 /// description is built on the first read of its Value, not when the class is loaded.
 /// </summary>
-public class StructDefinitions {
+public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 
     public StructDefinitions() { }
 

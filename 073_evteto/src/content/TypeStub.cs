@@ -57,7 +57,7 @@ namespace evteto.content {
                 operationInput: _argumentBuilder,
                 inputStructure: TypeDefinitions.listInput.Value,
                 outputStructure: (TypeDefinitions.listOutput.Value),
-                errors: null,
+                errorDefinitions: null,
                 invocationConfig: _invocationConfig,
                 progress: _progress
                 );
@@ -86,7 +86,7 @@ namespace evteto.content {
                 operationInput: _argumentBuilder,
                 inputStructure: TypeDefinitions.listInput.Value,
                 outputStructure: (TypeDefinitions.listOutput.Value),
-                errors: null,
+                errorDefinitions: null,
                 invocationConfig: _invocationConfig,
                 progress: _progress
                 );

@@ -13,7 +13,7 @@ using vapi.data;
 /// Wire type definitions for these structures. Each one is Lazy, so it is built on first use and
 /// cached.
 /// </summary>
-public class StructDefinitions {
+public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
     public StructDefinitions() {
     }
 

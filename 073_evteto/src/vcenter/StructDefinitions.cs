@@ -4,7 +4,7 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
 namespace evteto.vcenter {
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
     
         public StructDefinitions()  {
         }

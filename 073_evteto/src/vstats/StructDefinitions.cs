@@ -10,7 +10,7 @@ namespace evteto.vstats {
 	/// <summary>
 	/// Struct descriptors shared across the vstats bindings, each built on first use.
 	/// </summary>
-	public class StructDefinitions {
+	public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 		public static Lazy<StructType> cidMid = new Lazy<StructType>(() => {
 			Dictionary<string, IType> fields = new Dictionary<string, IType>();
 			fields.Add("cid", new IdType("com.evteto.vstats.model.Counter"));

@@ -38,10 +38,10 @@ namespace Ixdavan.ConfigurationService.App.Flows.Context
         /// Until this is called FlowProgress is null and ProgressValuePerStep is zero, so steps
         /// must not report progress before it.
         /// </summary>
-        public void InitFlowProgress(IZProgress flowProgress, int progressValuePerStep)
+        public void InitFlowProgress(IZProgress flowProgress, int flowProgressValuePerStep)
         {
             FlowProgress = flowProgress;
-            ProgressValuePerStep = progressValuePerStep;
+            ProgressValuePerStep = flowProgressValuePerStep;
         }
 
         /// <summary>

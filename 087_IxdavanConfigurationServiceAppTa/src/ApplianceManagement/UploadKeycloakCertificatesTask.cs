@@ -9,6 +9,7 @@ using TaskMetadata = Ixdavan.ConfigurationService.Driving.Ports.Tasks.TaskMetada
 using Ixdavan.ConfigurationService.Ports.Site.Analytics;
 using Ixdavan.HostCommandExecuter.DataModel.DataModels;
 using Ixdavan.Infrastructure.Tasks.Abstractions;
+using TaskIdentifier = Ixdavan.HostCommandExecuter.DataModel.DataModels.TaskIdentifier;
 
 namespace Ixdavan.ConfigurationService.App.Tasks.ApplianceManagement
 {

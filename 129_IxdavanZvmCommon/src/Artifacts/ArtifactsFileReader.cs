@@ -29,6 +29,10 @@ namespace Ixdavan.Zvm.Common.Artifacts
 
         public string Platform => (string)m_content.Value[c_platformFieldName];
 
+        public int BuildNumber => int.Parse(Version.Split('.')[^1]);
+
+        public string GetComponentVersion(string componentName) => (string)m_content.Value[componentName];
+
         public bool IsOfficial => (bool)(m_content.Value[c_isOfficialFieldName] ?? throw new InvalidOperationException($"No {c_isOfficialFieldName} field in the artifacts file"));
     }
 }

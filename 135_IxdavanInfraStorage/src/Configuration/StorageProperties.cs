@@ -22,10 +22,11 @@ namespace Ixdavan.Infra.Storage.Configuration
 
         public IStorageProperties GetNextAvailableStorage()
         {
+            // The name itself while no database has it, else the first of name_1, name_2, ... that is free.
             var settings = (Providers.SqlServer.SqlServerSettings)Provider.DatabaseSettings;
-            for (int suffix = 1; ; suffix++)
+            for (int suffix = 0; ; suffix++)
             {
-                IStorageProperties candidate = new Providers.SqlServer.SqlServerSettings(settings.ServerAddress, $"{Name}_{suffix}",
+                IStorageProperties candidate = new Providers.SqlServer.SqlServerSettings(settings.ServerAddress, suffix == 0 ? Name : $"{Name}_{suffix}",
                     settings.Username, settings.Password, settings.IsVaultInUse, settings.Timeout).ToStorageProperties();
                 if (!candidate.Provider.Exists())
                 {

@@ -16,6 +16,21 @@ namespace Ixdavan.Storage.Factory
             { typeof(IVCenterSettingsRepository), storageProperties => new VCenterSettingsRepository(storageProperties) },
             { typeof(IIdentifierMapperRepository), storageProperties => new IdentifierMapperRepository(storageProperties) },
             { typeof(IIdentifierMapperFixersRepository), storageProperties => new IdentifierMapperFixersRepository(storageProperties) },
+            { typeof(ISiteControllerRepository), storageProperties => new SiteControllerRepository(storageProperties) },
+            { typeof(IVraInfoRepository), storageProperties => new VraInfoRepository(storageProperties) },
+            { typeof(IAzureSettingsRepository), storageProperties => new AzureSettingsRepository(storageProperties) },
+            { typeof(ISshRsaKeyPairRepository), storageProperties => new SshRsaKeyPairRepository(storageProperties) },
+            { typeof(ISshEcdsaKeyPairRepository), storageProperties => new SshEcdsaKeyPairRepository(storageProperties) },
+            { typeof(ILicenseRepository), storageProperties => new LicenseRepository(storageProperties) },
+            { typeof(IPeerSiteControllerRepository), storageProperties => new PeerSiteControllerRepository(storageProperties) },
+            { typeof(IGlobalPrivilegesSettingsRepository), storageProperties => new GlobalPrivilegesSettingsRepository(storageProperties) },
+            { typeof(IRolesAndPermissionsSettingsRepository), storageProperties => new RolesAndPermissionsSettingsRepository(storageProperties) },
+            { typeof(IIdentifierGeneratorRepository), storageProperties => new IdentifierGeneratorRepository(storageProperties) },
+            { typeof(IVbaInstanceRepository), storageProperties => new VbaInstanceRepository(storageProperties) },
+            { typeof(IZvmCommunicationSettingsRepository), storageProperties => new ZvmCommunicationSettingsRepository(storageProperties) },
+            { typeof(ILogVolumeRepository), storageProperties => new LogVolumeRepository(storageProperties) },
+            { typeof(IRecoveryVolumeRepository), storageProperties => new RecoveryVolumeRepository(storageProperties) },
+            { typeof(IProtectionGroupRepository), storageProperties => new ProtectionGroupRepository(storageProperties) },
         };
 
         private readonly IStorageProperties m_storageProperties;

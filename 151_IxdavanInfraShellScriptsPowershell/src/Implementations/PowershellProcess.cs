@@ -79,6 +79,11 @@ namespace Ixdavan.Infra.ShellScripts.Powershell.Implementations
             return true;
         }
 
+        public void Kill()
+        {
+            m_process.Kill(true);
+        }
+
         private static void Append(StringBuilder builder, string line)
         {
             if (line == null)

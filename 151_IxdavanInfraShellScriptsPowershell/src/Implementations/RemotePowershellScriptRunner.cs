@@ -24,15 +24,22 @@ namespace Ixdavan.Infra.ShellScripts.Powershell.Implementations
 
         /// <summary>
         /// True when the script ended well, false when it is still running at the timeout; a script that
-        /// fails (exit code not 0) throws with the errors it wrote.
+        /// fails (exit code not 0) throws with the errors it wrote; a cancelled run kills the process and throws
+        /// OperationCanceledException.
         /// </summary>
-        public bool Run(string scriptFile, IReadOnlyCollection<ScriptParameter> parameters, out string output)
+        public bool Run(string scriptFile, IReadOnlyCollection<ScriptParameter> parameters, out string output, CancellationToken cancellationToken = default)
         {
             var process = m_processFactory();
             s_logger.Info($"Running powershell script '{scriptFile}' with parameters '{string.Join(" ", parameters)}'");
             process.Start(scriptFile, parameters);
 
-            if (!process.WaitForExit(m_timeoutInMs))
+            bool exited;
+            using (cancellationToken.Register(process.Kill))
+            {
+                exited = process.WaitForExit(m_timeoutInMs);
+            }
+            cancellationToken.ThrowIfCancellationRequested();
+            if (!exited)
             {
                 output = process.Output;
                 s_logger.Warn($"Powershell script '{scriptFile}' did not end within {m_timeoutInMs} ms. Output so far: {output}");

@@ -14,7 +14,7 @@ namespace Ixdavan.ConfigurationService.Driven.Ports.Platform
 
         IPlatformSettings GetOrDefaultPlatformSettings(IRepositoryFactory repositoryFactory);
 
-        void SetPlatformSettings(IRepositoryFactory repositoryFactory, IPlatformSettings settings, SiteIdentifier siteId, bool isVaultInUse);
+        void SetPlatformSettings(IRepositoryFactory repositoryFactory, IPlatformSettings settings, SiteIdentifier siteId, bool isVaultInUse = false);
 
         void ReconfigurePlatformSettings(IRepositoryFactory repositoryFactory, IPlatformSettings settings, SiteIdentifier siteId, bool isVaultInUse);
 

@@ -1,3 +1,7 @@
+using System.Collections.Generic;
+using Ixdavan.Zvm.Common.Protection;
+using Ixdavan.Zvm.Common.VirtualizationManager.VCenter;
+
 namespace Ixdavan.Zvm.Accessors.Vpg
 {
     /// <summary>
@@ -5,5 +9,14 @@ namespace Ixdavan.Zvm.Accessors.Vpg
     /// </summary>
     public interface IProtectionGroupStorage
     {
+        /// <summary>The protection groups this site owns whose recovery side is this site.</summary>
+        IEnumerable<ProtectionGroupIdentifier> GetRecoveryProtectionGroupsOfCurrentOwner();
+
+        /// <summary>The management settings of each group; with <paramref name="ignoreMissingGroups"/> a group not stored is left out.</summary>
+        IDictionary<ProtectionGroupIdentifier, ProtectionGroupManagementSettings> GetMultipleProtectionGroupsManagementSettings(
+            IEnumerable<ProtectionGroupIdentifier> protectionGroupIdentifiers, bool ignoreMissingGroups);
+
+        /// <summary>The VMs that a failover test, or a recovery not yet committed, of the groups created.</summary>
+        IEnumerable<VMIdentifier> GetTestOrRecoverBeforeCommitVMs(IEnumerable<ProtectionGroupIdentifier> protectionGroupIdentifiers);
     }
 }

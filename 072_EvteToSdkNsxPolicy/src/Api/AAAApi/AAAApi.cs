@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>NSX supports predefined roles and custom roles. NSX lets you clone a predefined role or custom role as a basis for creating new roles. The clone API creates a copy of the specified role and assigns the specified name to the newly created role. </para>
     /// </summary>
     [OutputType(typeof(NewRole))]
+    [System.Management.Automation.Cmdlet("Invoke", "CloneRole")]
     public class InvokeCloneRole : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -54,6 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Use this API to create an application session. User will be authenticate  using the credentials provided and authenticated user's session is  created in the application. To invoke any NSX operations REST client  need to send back the session key  "JSESSIONID" in the "Cookie" header   of the request. </para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateAuthenticatedSession")]
     public class InvokeCreateAuthenticatedSession : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -85,6 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>If role_id is not present in the system then a new role gets created.</para>
     /// </summary>
     [OutputType(typeof(RoleWithFeatures))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateRole")]
     public class InvokeCreateOrUpdateRole : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -115,6 +118,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Create new role binding. </para>
     /// </summary>
     [OutputType(typeof(RoleBinding))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateRoleBinding")]
     public class InvokeCreateRoleBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -138,6 +142,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Delete all stale Role Bindings. If there are no stale Role Bindings present in the system, no results will be returned. If some role bindings are modified or deleted from an LDAP directory server then the corresponding role bindings in NSX will be considered "stale". The role bindings with localized users will not be returned even if there is no corresponding user exist. </para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteAllStaleRoleBindings")]
     public class InvokeDeleteAllStaleRoleBindings : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -235,6 +240,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Predefined roles can not be deleted.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteRole")]
     public class InvokeDeleteRole : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -259,6 +265,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Delete a role binding </para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteRoleBinding")]
     public class InvokeDeleteRoleBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -358,6 +365,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Use this API to destroy an authenticated application session. After </para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DestroyAuthenticatedSession")]
     public class InvokeDestroyAuthenticatedSession : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -381,6 +389,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Get paginated list of role bindings. The results returned can be controlled with below query parameter fetch only the required record set (see Pagination for more info). When pagination is not used, a default page size will be chosen and potentially a smaller number of results will be returned along with a cursor which can be used to fetch the next page of results. </para>
     /// </summary>
     [OutputType(typeof(RoleBindingListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetAllRoleBindings")]
     public class InvokeGetAllRoleBindings : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -473,6 +482,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Get all roles along with a list of available features. There are two types of roles  1. Predefined  2. Custom. Predefined roles are created at the time of installation.  User can clone any of these predefined roles and can create new custom roles or  can create new roles without cloning any predefined roles. The roles can be filtered  with query parameter id. All the roles are retreived if the id is not available.There are two filters available:All the roles available on NSX MP.Only the roles assigned to the user.</para>
     /// </summary>
     [OutputType(typeof(RoleListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetAllRolesInfo")]
     public class InvokeGetAllRolesInfo : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -525,6 +535,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Returns ID, username, type, assigned roles of the authenticated user.</para>
     /// </summary>
     [OutputType(typeof(UserInfo))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetCurrentUserInfo")]
     public class InvokeGetCurrentUserInfo : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -553,6 +564,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Get all  user group details from the configured identity sources identified by search string. This API is supported when NSX is configured to use VIDM for user management. Standard search string format is supported. The response will only include results that match all specified attributes and their values entered.</para>
     /// </summary>
     [OutputType(typeof(VidmInfoListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupVidmSearchResult")]
     public class InvokeGetGroupVidmSearchResult : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -605,6 +617,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Read a particular role binding </para>
     /// </summary>
     [OutputType(typeof(RoleBinding))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetRoleBinding")]
     public class InvokeGetRoleBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -701,6 +714,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>If the role-id is not found then an exception 404 is raised with "REQUEST_ENTITY_NOT_FOUND". The list of available features are as follows.</para>
     /// </summary>
     [OutputType(typeof(RoleWithFeatures))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetRoleInfo")]
     public class InvokeGetRoleInfo : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -723,6 +737,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Get all user details from the configured identity sources identified by search string. This API is supported when NSX is configured to use VIDM for user management. Standard search string format is supported. The response will only include results that match all specified attributes and their values entered.</para>
     /// </summary>
     [OutputType(typeof(VidmInfoListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetUserVidmSearchResult")]
     public class InvokeGetUserVidmSearchResult : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>
@@ -775,6 +790,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
     /// <para>Get System users and groups details identified by the search string. This API is supported when NSX is configured to use VIDM for user management. Standard search string format is supported. The response will only include results that match one or more  specified attribute and its value. For example, if the query parameter is: 'first_name:foo', you would expect that the results include user info containing 'first_name:foo_x', but may also see user info with 'name:fookie_bar'</para>
     /// </summary>
     [OutputType(typeof(VidmInfoListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetVidmSearchResult")]
     public class InvokeGetVidmSearchResult : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.AAAApi, IServerConnection>
     {
         /// <summary>

@@ -5,15 +5,16 @@ using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi;
 
-using Bindings = LorvaRio.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
 {
+    using Bindings = LorvaRio.Nsx.Policy;
     /// <summary>
     /// Cmdlet that lists every feature with its permissions; it takes no parameters and writes one
     /// result object per connection the base class iterates.
     /// </summary>
     [OutputType(typeof(Bindings.Model.FeaturePermissionListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListFeatures")]
     public class InvokeListFeatures : OpenApiInvokeCmdlet<Bindings.Api.AAAApi, IServerConnection>
     {
 

@@ -6,15 +6,16 @@ using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi;
 
-using Bindings = LorvaRio.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
 {
+    using Bindings = LorvaRio.Nsx.Policy;
     /// <summary>
     /// Lists roles together with their feature permissions, passing optional paging and sorting
     /// straight to the server.
     /// </summary>
     [OutputType(typeof(Bindings.Model.RoleWithFeaturesListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListRolesInfo")]
     public class InvokeListRolesInfo : OpenApiInvokeCmdlet<Bindings.Api.AAAApi, IServerConnection>
     {
 

@@ -6,14 +6,15 @@ using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi;
 
-using Bindings = LorvaRio.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
 {
+    using Bindings = LorvaRio.Nsx.Policy;
     /// <summary>
     /// Replaces the permission assignments of one role; it writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateRoleAssignmentConfig")]
     public class InvokeUpdateRoleAssignmentConfig : OpenApiInvokeCmdlet<Bindings.Api.AAAApi, IServerConnection>
     {
 

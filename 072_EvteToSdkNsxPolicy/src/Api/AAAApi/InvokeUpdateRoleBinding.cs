@@ -6,14 +6,15 @@ using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi;
 
-using Bindings = LorvaRio.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
 {
+    using Bindings = LorvaRio.Nsx.Policy;
     /// <summary>
     /// Updates an existing role binding by identifier and writes the binding the server returns.
     /// </summary>
     [OutputType(typeof(Bindings.Model.RoleBinding))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateRoleBinding")]
     public class InvokeUpdateRoleBinding : OpenApiInvokeCmdlet<Bindings.Api.AAAApi, IServerConnection>
     {
 

@@ -5,15 +5,16 @@ using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Binding.OpenApi;
 
-using Bindings = LorvaRio.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.AAAApi
 {
+    using Bindings = LorvaRio.Nsx.Policy;
     /// <summary>
     /// Sends proposed feature permissions to the server and writes its validation result with
     /// recommendations.
     /// </summary>
     [OutputType(typeof(Bindings.Model.RecommendedFeaturePermissionListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ValidateAndRecommendPermissions")]
     public class InvokeValidateAndRecommendPermissions : OpenApiInvokeCmdlet<Bindings.Api.AAAApi, IServerConnection>
     {
 

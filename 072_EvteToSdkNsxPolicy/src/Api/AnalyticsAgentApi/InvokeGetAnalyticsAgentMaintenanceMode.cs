@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AnalyticsAgentApi
     /// scope.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.AnalyticsMaintenanceMode) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetAnalyticsAgentMaintenanceMode")]
     public class InvokeGetAnalyticsAgentMaintenanceMode : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.AnalyticsAgentApi, IServerConnection>
     {
         protected override LorvaRio.Nsx.Policy.Api.AnalyticsAgentApi CreateApiProxy(IServerConnection server) => new LorvaRio.Nsx.Policy.Api.AnalyticsAgentApi(server.GetClient(), server.GetConfiguration(), null);

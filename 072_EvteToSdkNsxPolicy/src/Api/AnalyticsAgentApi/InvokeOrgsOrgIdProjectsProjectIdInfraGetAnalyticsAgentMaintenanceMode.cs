@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AnalyticsAgentApi
     /// Same read as the default-scope cmdlet, but scoped to a given org and project.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.AnalyticsMaintenanceMode) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetAnalyticsAgentMaintenanceMode")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetAnalyticsAgentMaintenanceMode : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.AnalyticsAgentApi, IServerConnection>
     {
         // OrgId binds from the pipeline, while ProjectId must be passed by name or position.

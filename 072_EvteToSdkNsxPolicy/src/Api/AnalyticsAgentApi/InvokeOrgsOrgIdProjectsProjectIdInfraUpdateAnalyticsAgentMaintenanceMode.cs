@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AnalyticsAgentApi
     /// stored.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.AnalyticsMaintenanceMode) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateAnalyticsAgentMaintenanceMode")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateAnalyticsAgentMaintenanceMode : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.AnalyticsAgentApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.AnalyticsAgentApi
     /// Writes analytics agent maintenance mode at the default scope, with no org or project.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.AnalyticsMaintenanceMode) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateAnalyticsAgentMaintenanceMode")]
     public class InvokeUpdateAnalyticsAgentMaintenanceMode : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.AnalyticsAgentApi, IServerConnection>
     {
         // The piped value is the request body. A JSON form is accepted through the wrapper

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ApiServiceConfigApi
     using LorvaRio.Nsx.Policy.Model;
 
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ApiServiceConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetApiServiceConfig")]
     public class InvokeGetApiServiceConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ApiServiceConfigApi, IServerConnection>
     {
         // Each call builds a new proxy from the default connection's client and configuration.

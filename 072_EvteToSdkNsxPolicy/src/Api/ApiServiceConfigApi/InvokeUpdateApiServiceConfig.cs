@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ApiServiceConfigApi
     /// Cmdlet that replaces the API service configuration and returns the result from the server.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ApiServiceConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateApiServiceConfig")]
     public class InvokeUpdateApiServiceConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ApiServiceConfigApi, IServerConnection>
     {
         // The full object is sent, so fields left unset in it may overwrite server values; read it

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi
     /// server.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.BackupConfiguration) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ConfigureBackupConfig")]
     public class InvokeConfigureBackupConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.BackupConfigurationApi, IServerConnection>
     {
         // The whole configuration object is sent, so start from the current one to keep fields you

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi
     /// Cmdlet that writes the restore configuration and returns the stored result.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.RestoreConfiguration) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ConfigureRestoreConfig")]
     public class InvokeConfigureRestoreConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.BackupConfigurationApi, IServerConnection>
     {
         // The piped object is the entire request body. The JSON wrapper lets a JSON-shaped value

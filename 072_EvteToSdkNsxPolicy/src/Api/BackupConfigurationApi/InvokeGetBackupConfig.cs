@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi
     /// invocation.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.BackupConfiguration) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetBackupConfig")]
     public class InvokeGetBackupConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.BackupConfigurationApi, IServerConnection>
     {
         protected override LorvaRio.Nsx.Policy.Api.BackupConfigurationApi CreateApiProxy(IServerConnection server) => new LorvaRio.Nsx.Policy.Api.BackupConfigurationApi(server.GetClient(), server.GetConfiguration(), null);

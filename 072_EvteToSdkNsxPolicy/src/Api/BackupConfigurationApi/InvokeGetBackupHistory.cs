@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi
     /// Cmdlet without parameters that reads the backup operation history as one object.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.BackupOperationHistory) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetBackupHistory")]
     public class InvokeGetBackupHistory : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.BackupConfigurationApi, IServerConnection>
     {
         protected override LorvaRio.Nsx.Policy.Api.BackupConfigurationApi CreateApiProxy(IServerConnection server) => new LorvaRio.Nsx.Policy.Api.BackupConfigurationApi(server.GetClient(), server.GetConfiguration(), null);

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi
     /// arguments.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.BackupOverview) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetBackupOverview")]
     public class InvokeGetBackupOverview : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.BackupConfigurationApi, IServerConnection>
     {
         // Cursor is the piped parameter, so piped strings are taken as paging tokens.

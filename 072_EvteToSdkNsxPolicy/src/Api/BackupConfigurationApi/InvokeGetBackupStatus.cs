@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi
     /// Cmdlet without parameters that reports the status of the current backup operation.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.CurrentBackupOperationStatus) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetBackupStatus")]
     public class InvokeGetBackupStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.BackupConfigurationApi, IServerConnection>
     {
         protected override LorvaRio.Nsx.Policy.Api.BackupConfigurationApi CreateApiProxy(IServerConnection server) => new LorvaRio.Nsx.Policy.Api.BackupConfigurationApi(server.GetClient(), server.GetConfiguration(), null);

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi
     /// Cmdlet without parameters that reads the restore configuration.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.RestoreConfiguration) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetRestoreConfig")]
     public class InvokeGetRestoreConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.BackupConfigurationApi, IServerConnection>
     {
         protected override LorvaRio.Nsx.Policy.Api.BackupConfigurationApi CreateApiProxy(IServerConnection server) => new LorvaRio.Nsx.Policy.Api.BackupConfigurationApi(server.GetClient(), server.GetConfiguration(), null);

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi
     /// request.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.RemoteServerFingerprint) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetSshFingerprintOfServer")]
     public class InvokeGetSshFingerprintOfServer : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.BackupConfigurationApi, IServerConnection>
     {
         // The request is mandatory and can be piped in either as a model object or as JSON through

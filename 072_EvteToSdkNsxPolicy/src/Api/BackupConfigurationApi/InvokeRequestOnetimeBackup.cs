@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BackupConfigurationApi
     /// Cmdlet that starts a one-time backup. It declares no output.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "RequestOnetimeBackup")]
     public class InvokeRequestOnetimeBackup : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.BackupConfigurationApi, IServerConnection>
     {
         // Both parameters are optional, and FrameType is the one that binds from the pipeline.

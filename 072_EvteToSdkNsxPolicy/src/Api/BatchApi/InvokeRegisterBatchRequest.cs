@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.BatchApi
     /// Cmdlet that submits a batch of requests and returns the batch response.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.BatchResponse) })]
+    [System.Management.Automation.Cmdlet("Invoke", "RegisterBatchRequest")]
     public class InvokeRegisterBatchRequest : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.BatchApi, IServerConnection>
     {
         // The JSON wrapper transformation lets a JSON-shaped value bind to this parameter as a

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterControlPlaneApi
     /// writes the server's result.
     /// </summary>
     [OutputType(typeof(ClusterControlPlane))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateClusterControlPlane")]
     public class InvokeCreateOrUpdateClusterControlPlane : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterControlPlaneApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterControlPlaneApi
     /// control plane id. It writes one object per pipeline record.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ClusterControlPlane) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetClusterControlPlane")]
     public class InvokeGetClusterControlPlane : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterControlPlaneApi, IServerConnection>
     {
         // Only SiteId binds from the pipeline, so piped strings are taken as site ids. The other

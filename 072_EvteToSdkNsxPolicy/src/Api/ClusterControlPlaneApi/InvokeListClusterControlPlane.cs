@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterControlPlaneApi
     /// single list result per call rather than single items.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ClusterControlPlaneListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListClusterControlPlane")]
     public class InvokeListClusterControlPlane : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterControlPlaneApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

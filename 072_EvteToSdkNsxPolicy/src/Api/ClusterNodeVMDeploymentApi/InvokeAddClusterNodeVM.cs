@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi
     /// requests it returns.
     /// </summary>
     [OutputType(typeof(ClusterNodeVMDeploymentRequestList))]
+    [System.Management.Automation.Cmdlet("Invoke", "AddClusterNodeVM")]
     public class InvokeAddClusterNodeVM : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterNodeVMDeploymentApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi
     /// Cmdlet that removes an auto-deployed cluster node VM and writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteAutoDeployedClusterNodeVM")]
     public class InvokeDeleteAutoDeployedClusterNodeVM : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterNodeVMDeploymentApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true, ValueFromPipelineByPropertyName = false)]

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi
     /// Cmdlet that reads the repository sync status report for one node.
     /// </summary>
     [OutputType(typeof(RepoSyncStatusReport))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetRepoSyncStatus")]
     public class InvokeGetRepoSyncStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterNodeVMDeploymentApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi
     /// options.
     /// </summary>
     [OutputType(typeof(ClusterNodeVMDeploymentRequestList))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListClusterNodeVMDeploymentRequests")]
     public class InvokeListClusterNodeVMDeploymentRequests : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterNodeVMDeploymentApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi
     /// Cmdlet that reads the deployment request of one cluster node VM.
     /// </summary>
     [OutputType(typeof(ClusterNodeVMDeploymentRequest))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadClusterNodeVMDeploymentRequest")]
     public class InvokeReadClusterNodeVMDeploymentRequest : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterNodeVMDeploymentApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

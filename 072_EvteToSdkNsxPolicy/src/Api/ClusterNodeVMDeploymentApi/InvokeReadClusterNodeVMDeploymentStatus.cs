@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterNodeVMDeploymentApi
     /// Cmdlet that reads the deployment status report of one cluster node VM.
     /// </summary>
     [OutputType(typeof(ClusterNodeVMDeploymentStatusReport))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadClusterNodeVMDeploymentStatus")]
     public class InvokeReadClusterNodeVMDeploymentStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterNodeVMDeploymentApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// Cmdlet that moves a running cluster restore forward and writes the resulting restore status.
     /// </summary>
     [OutputType(typeof(ClusterRestoreStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "AdvanceClusterRestore")]
     public class InvokeAdvanceClusterRestore : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterRestoreApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

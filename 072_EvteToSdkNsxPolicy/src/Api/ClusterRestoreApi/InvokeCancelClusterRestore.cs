@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// returned status.
     /// </summary>
     [OutputType(typeof(ClusterRestoreStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "CancelClusterRestore")]
     public class InvokeCancelClusterRestore : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterRestoreApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

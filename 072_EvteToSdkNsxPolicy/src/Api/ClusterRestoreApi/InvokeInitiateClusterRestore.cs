@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// Cmdlet that starts a cluster restore from a backup and writes the status the server returns.
     /// </summary>
     [OutputType(typeof(ClusterRestoreStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "InitiateClusterRestore")]
     public class InvokeInitiateClusterRestore : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterRestoreApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

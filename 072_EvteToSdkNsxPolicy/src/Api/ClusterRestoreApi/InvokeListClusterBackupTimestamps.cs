@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// result.
     /// </summary>
     [OutputType(typeof(ClusterBackupInfoListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListClusterBackupTimestamps")]
     public class InvokeListClusterBackupTimestamps : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterRestoreApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

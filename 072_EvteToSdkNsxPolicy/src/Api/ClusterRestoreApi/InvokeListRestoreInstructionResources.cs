@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// results.
     /// </summary>
     [OutputType(typeof(ActionableResourceListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListRestoreInstructionResources")]
     public class InvokeListRestoreInstructionResources : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterRestoreApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// Cmdlet that retries the current cluster restore and writes the status the server returns.
     /// </summary>
     [OutputType(typeof(ClusterRestoreStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "RetryClusterRestore")]
     public class InvokeRetryClusterRestore : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterRestoreApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

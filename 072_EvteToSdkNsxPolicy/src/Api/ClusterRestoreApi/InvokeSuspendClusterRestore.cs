@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ClusterRestoreApi
     /// Cmdlet that suspends the cluster restore in progress and writes the returned status.
     /// </summary>
     [OutputType(typeof(ClusterRestoreStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "SuspendClusterRestore")]
     public class InvokeSuspendClusterRestore : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ClusterRestoreApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

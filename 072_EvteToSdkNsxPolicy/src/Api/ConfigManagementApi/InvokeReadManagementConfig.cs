@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ConfigManagementApi
     /// no parameters.
     /// </summary>
     [OutputType(typeof(ManagementConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadManagementConfig")]
     public class InvokeReadManagementConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ConfigManagementApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ConfigManagementApi
     /// server returns.
     /// </summary>
     [OutputType(typeof(ManagementConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateManagementConfig")]
     public class InvokeUpdateManagementConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ConfigManagementApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

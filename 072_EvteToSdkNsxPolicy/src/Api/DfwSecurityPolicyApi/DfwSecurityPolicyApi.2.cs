@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// result is the policy as returned by the server.
     /// </summary>
     [OutputType(new Type[] { typeof(SecurityPolicy) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReviseSecurityPolicies")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReviseSecurityPolicies : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -97,6 +98,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// both be given.
     /// </summary>
     [OutputType(new Type[] { typeof(Rule) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReviseSecurityRule")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReviseSecurityRule : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -175,6 +177,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// form, it takes no anchor or operation.
     /// </summary>
     [OutputType(new Type[] { typeof(SecurityPolicy) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateSecurityPolicyForDomain")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateSecurityPolicyForDomain : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -229,6 +232,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// Replaces a rule under an org and project and returns the server's copy.
     /// </summary>
     [OutputType(new Type[] { typeof(Rule) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateSecurityRule")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateSecurityRule : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -290,6 +294,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// written to the pipeline on success.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchContainerClusterSpan")]
     public class InvokePatchContainerClusterSpan : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -346,6 +351,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// Patches a policy in a domain. Nothing is returned to the pipeline.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchSecurityPolicyForDomain")]
     public class InvokePatchSecurityPolicyForDomain : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -389,6 +395,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// Patches a single rule in a policy. Nothing is returned to the pipeline.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchSecurityRule")]
     public class InvokePatchSecurityRule : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -437,6 +444,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// Reads the container cluster span of a policy for one cluster.
     /// </summary>
     [OutputType(new Type[] { typeof(SecurityPolicyContainerCluster) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadContainerClusterSpanForSecurityPolicy")]
     public class InvokeReadContainerClusterSpanForSecurityPolicy : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -478,6 +486,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// Reads one policy in a domain by its id.
     /// </summary>
     [OutputType(new Type[] { typeof(SecurityPolicy) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadSecurityPolicyForDomain")]
     public class InvokeReadSecurityPolicyForDomain : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -512,6 +521,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// Reads one rule by domain, policy and rule id.
     /// </summary>
     [OutputType(new Type[] { typeof(Rule) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadSecurityRule")]
     public class InvokeReadSecurityRule : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -553,6 +563,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// left out.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ResetRuleStats")]
     public class InvokeResetRuleStats : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -598,6 +609,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// are.
     /// </summary>
     [OutputType(new Type[] { typeof(SecurityPolicy) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReviseSecurityPolicies")]
     public class InvokeReviseSecurityPolicies : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -652,6 +664,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// Revises a rule in a domain and returns the server's copy.
     /// </summary>
     [OutputType(new Type[] { typeof(Rule) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReviseSecurityRule")]
     public class InvokeReviseSecurityRule : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters
@@ -715,6 +728,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// counterpart of the org and project cmdlet above.
     /// </summary>
     [OutputType(new Type[] { typeof(SecurityPolicy) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateSecurityPolicyForDomain")]
     public class InvokeUpdateSecurityPolicyForDomain : OpenApiInvokeCmdlet<DfwSecurityPolicyApi, IServerConnection> {
 
         #region Cmdlet parameters

@@ -4,10 +4,7 @@ using System.Management.Automation;
 
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
-using EvteTo.VimAutomation.Sdk.Util10.Processors;
-using EvteTo.VimAutomation.Sdk.Util10.ProcessorFactories;
 
-using PSObject = EvteTo.VimAutomation.Sdk.Util10Ps.PSObject;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
 {
@@ -15,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Deletes one security policy in a domain. The cmdlet writes no output.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteSecurityPolicyForDomain")]
     public class InvokeGlobalInfraDeleteSecurityPolicyForDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         // DomainId binds from the pipeline, so each piped string causes one call. The other
@@ -63,6 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Deletes one rule, addressed by domain, policy and rule id. It writes no output.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteSecurityRule")]
     public class InvokeGlobalInfraDeleteSecurityRule : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -108,6 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Fetches statistics for a single rule. Both path filters are optional.
     /// </summary>
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.RuleStatisticsListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetRuleStatistics")]
     public class InvokeGlobalInfraGetRuleStatistics : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -164,6 +164,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// given.
     /// </summary>
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.SecurityPolicyStatisticsListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetSecurityPolicyStatistics")]
     public class InvokeGlobalInfraGetSecurityPolicyStatistics : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -211,6 +212,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// selection.
     /// </summary>
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.SecurityPolicyListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListSecurityPoliciesForDomain")]
     public class InvokeGlobalInfraListSecurityPoliciesForDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -289,6 +291,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// rule-count option.
     /// </summary>
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.RuleListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListSecurityRules")]
     public class InvokeGlobalInfraListSecurityRules : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -361,6 +364,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Patches a policy. The result is not returned to the caller.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchSecurityPolicyForDomain")]
     public class InvokeGlobalInfraPatchSecurityPolicyForDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -406,6 +410,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Patches a rule. The result is not returned to the caller.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchSecurityRule")]
     public class InvokeGlobalInfraPatchSecurityRule : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -456,6 +461,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Reads one policy and yields it.
     /// </summary>
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.SecurityPolicy) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadSecurityPolicyForDomain")]
     public class InvokeGlobalInfraReadSecurityPolicyForDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -490,6 +496,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Reads one rule and yields it.
     /// </summary>
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.Rule) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadSecurityRule")]
     public class InvokeGlobalInfraReadSecurityRule : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -531,6 +538,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// path.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraResetRuleStats")]
     public class InvokeGlobalInfraResetRuleStats : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         // Category is the parameter that binds from the pipeline for this cmdlet, in place of
@@ -577,6 +585,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Revises a policy, with an optional anchor and operation, and yields the returned policy.
     /// </summary>
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.SecurityPolicy) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReviseSecurityPolicies")]
     public class InvokeGlobalInfraReviseSecurityPolicies : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -633,6 +642,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Revises a rule, with an optional anchor and operation, and yields the returned rule.
     /// </summary>
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.Rule) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReviseSecurityRule")]
     public class InvokeGlobalInfraReviseSecurityRule : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -694,6 +704,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Updates a policy and yields the object returned by the call.
     /// </summary>
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.SecurityPolicy) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateSecurityPolicyForDomain")]
     public class InvokeGlobalInfraUpdateSecurityPolicyForDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]
@@ -736,6 +747,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// Updates a rule and yields the object returned by the call.
     /// </summary>
     [OutputType(new Type[] { typeof(global::LorvaRio.Nsx.Policy.Model.Rule) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateSecurityRule")]
     public class InvokeGlobalInfraUpdateSecurityRule : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory=true, ValueFromPipeline=true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// target path, and the body accepts either a model object or JSON.
     /// </summary>
     [OutputType(typeof(SecurityPolicyContainerCluster))]
+    [System.Management.Automation.Cmdlet("Invoke", "AddContainerClusterSpan")]
     public class InvokeAddContainerClusterSpan : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, IServerConnection>  {
 
         /// <summary>

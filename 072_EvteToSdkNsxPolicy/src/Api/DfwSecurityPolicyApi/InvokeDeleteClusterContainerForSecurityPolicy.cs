@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// mandatory and it writes no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteClusterContainerForSecurityPolicy")]
     public class InvokeDeleteClusterContainerForSecurityPolicy : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, IServerConnection>  {
 
         /// <summary>

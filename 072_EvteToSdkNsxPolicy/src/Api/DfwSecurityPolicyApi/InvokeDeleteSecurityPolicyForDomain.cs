@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// Cmdlet that deletes a security policy within a domain. It writes no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteSecurityPolicyForDomain")]
     public class InvokeDeleteSecurityPolicyForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, IServerConnection>  {
 
         /// <summary>

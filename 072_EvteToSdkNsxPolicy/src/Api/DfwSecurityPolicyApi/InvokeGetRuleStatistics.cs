@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// container cluster and an enforcement point; when omitted they are passed as null.
     /// </summary>
     [OutputType(typeof(RuleStatisticsListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetRuleStatistics")]
     public class InvokeGetRuleStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, IServerConnection>  {
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// enforcement point paths are passed as null when not given.
     /// </summary>
     [OutputType(typeof(SecurityPolicyStatisticsListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetSecurityPolicyStatistics")]
     public class InvokeGetSecurityPolicyStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, IServerConnection>  {
 
         /// <summary>

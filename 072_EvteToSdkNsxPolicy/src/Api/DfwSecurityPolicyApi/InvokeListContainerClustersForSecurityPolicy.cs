@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     [OutputType(
          typeof(LorvaRio.Nsx.Policy.Model.SecurityPolicyContainerClusterListResult)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "ListContainerClustersForSecurityPolicy")]
     public class InvokeListContainerClustersForSecurityPolicy :
         EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, IServerConnection> {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     [OutputType(
          typeof(LorvaRio.Nsx.Policy.Model.SecurityPolicyListResult)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "ListSecurityPoliciesForDomain")]
     public class InvokeListSecurityPoliciesForDomain :
         EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, IServerConnection> {
 

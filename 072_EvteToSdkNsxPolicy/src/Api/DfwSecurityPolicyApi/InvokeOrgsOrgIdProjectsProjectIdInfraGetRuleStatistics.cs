@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     [OutputType(
          typeof(LorvaRio.Nsx.Policy.Model.RuleStatisticsListResult)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetRuleStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetRuleStatistics :
         EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, IServerConnection> {
 

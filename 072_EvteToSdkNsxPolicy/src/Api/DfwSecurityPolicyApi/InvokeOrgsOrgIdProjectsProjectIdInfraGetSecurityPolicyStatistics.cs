@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     [OutputType(
          typeof(LorvaRio.Nsx.Policy.Model.SecurityPolicyStatisticsListResult)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetSecurityPolicyStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetSecurityPolicyStatistics :
         EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, IServerConnection> {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     [OutputType(
          typeof(LorvaRio.Nsx.Policy.Model.RuleListResult)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListSecurityRules")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListSecurityRules :
         EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, IServerConnection> {
 

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi {
     /// It produces no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchSecurityRule")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchSecurityRule :
         EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, IServerConnection> {
 

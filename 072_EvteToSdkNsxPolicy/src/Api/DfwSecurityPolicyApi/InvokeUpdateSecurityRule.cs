@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.DfwSecurityPolicyApi
     /// copy of the rule to the pipeline.
     /// </summary>
     [OutputType(typeof(Rule))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateSecurityRule")]
     public class InvokeUpdateSecurityRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.DfwSecurityPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.EULAApi {
     /// Cmdlet that accepts the licence agreement. It writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "AcceptEULA")]
     public class InvokeAcceptEULA : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.EULAApi, IServerConnection>  {
 
         /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.EULAApi {
     /// Cmdlet that reads whether the licence agreement has been accepted. It takes no parameters.
     /// </summary>
     [OutputType(typeof(EULAAcceptance))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetEULAAcceptance")]
     public class InvokeGetEULAAcceptance : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.EULAApi, IServerConnection>  {
 
         /// <summary>

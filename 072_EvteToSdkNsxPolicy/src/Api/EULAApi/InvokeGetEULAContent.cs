@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.EULAApi {
     /// null value is passed straight through to the proxy.
     /// </summary>
     [OutputType(typeof(EULAContent))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetEULAContent")]
     public class InvokeGetEULAContent : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.EULAApi, IServerConnection>  {
 
         /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ErrorResolverApi {
     /// Cmdlet that reads resolver info for a single error id. A piped value binds to ErrorId.
     /// </summary>
     [OutputType(typeof(ErrorResolverInfo))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetErrorResolverInfo")]
     public class InvokeGetErrorResolverInfo : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ErrorResolverApi, IServerConnection>  {
 
         /// <summary>

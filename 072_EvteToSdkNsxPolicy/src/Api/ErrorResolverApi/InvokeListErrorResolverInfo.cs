@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ErrorResolverApi {
     /// object.
     /// </summary>
     [OutputType(typeof(ErrorResolverInfoList))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListErrorResolverInfo")]
     public class InvokeListErrorResolverInfo : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ErrorResolverApi, IServerConnection>  {
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.ErrorResolverApi {
     /// through the wrapper, bind to the metadata list.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "ResolveError")]
     public class InvokeResolveError : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.ErrorResolverApi, IServerConnection>  {
 
         /// <summary>

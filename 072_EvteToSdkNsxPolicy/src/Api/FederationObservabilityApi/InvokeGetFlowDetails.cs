@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.FederationObservabilityApi {
     /// omitted.
     /// </summary>
     [OutputType(typeof(MonitoringInfo))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetFlowDetails")]
     public class InvokeGetFlowDetails : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.FederationObservabilityApi, IServerConnection>  {
 
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.FederationUpgradeApi {
     /// the cursor from the current page back in as Cursor.
     /// </summary>
     [OutputType(typeof(FederationUpgradeSummaryListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetFederationUpgradeSummary")]
     public class InvokeGlobalInfraGetFederationUpgradeSummary : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.FederationUpgradeApi, IServerConnection>  {
 
         /// <summary>

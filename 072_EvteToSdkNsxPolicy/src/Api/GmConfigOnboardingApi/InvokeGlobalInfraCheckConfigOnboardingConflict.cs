@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi
     /// Check if any conflicts exist while onboarding configuration to Global Manager from specified Local Manager.
     /// </summary>
     [OutputType(typeof(ConfigOnboardingConflictStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCheckConfigOnboardingConflict")]
     public class InvokeGlobalInfraCheckConfigOnboardingConflict : OpenApiInvokeCmdlet<GmConfigOnboardingApi, IServerConnection>
     {
         /// <summary>

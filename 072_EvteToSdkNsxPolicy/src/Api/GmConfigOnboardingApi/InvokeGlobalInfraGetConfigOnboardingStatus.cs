@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi
     /// Get status of Global Manager Configuration Onboarding Workflow
     /// </summary>
     [OutputType(typeof(ConfigOnboardingStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetConfigOnboardingStatus")]
     public class InvokeGlobalInfraGetConfigOnboardingStatus : OpenApiInvokeCmdlet<GmConfigOnboardingApi, IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi {
     /// only declares the result type to PowerShell; it does not convert what the call returns.
     /// </summary>
     [OutputType(typeof(FederationInvalidConfigurationDetailsResponse))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetFederationFeatureSummaryDetails")]
     public class InvokeGlobalInfraGetFederationFeatureSummaryDetails : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.GmConfigOnboardingApi, IServerConnection>  {
 
         /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi {
     /// Cmdlet that reads the onboarding preference of a single site. A piped value binds to SiteId.
     /// </summary>
     [OutputType(typeof(SiteOnboardingPreference))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetSiteOnboardingPreference")]
     public class InvokeGlobalInfraGetSiteOnboardingPreference : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.GmConfigOnboardingApi, IServerConnection>  {
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi {
     /// returned as one object and is not split into items.
     /// </summary>
     [OutputType(typeof(ConflictingEntityListResponse))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListFederationFeatureSummary")]
     public class InvokeGlobalInfraListFederationFeatureSummary : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.GmConfigOnboardingApi, IServerConnection>  {
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi {
     /// object or, through the JSON wrapper transformation, as JSON.
     /// </summary>
     [OutputType(typeof(ConfigOnboardingStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraStartConfigOnboarding")]
     public class InvokeGlobalInfraStartConfigOnboarding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.GmConfigOnboardingApi, IServerConnection>  {
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmConfigOnboardingApi {
     /// body are mandatory, and the body also accepts JSON through the wrapper transformation.
     /// </summary>
     [OutputType(typeof(SiteOnboardingPreference))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateSiteOnboardingPreference")]
     public class InvokeGlobalInfraUpdateSiteOnboardingPreference : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.GmConfigOnboardingApi, IServerConnection>  {
 
         /// <summary>

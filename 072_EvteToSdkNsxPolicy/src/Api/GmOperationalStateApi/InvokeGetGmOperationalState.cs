@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmOperationalStateApi
     /// Get the support status of Manager mode
     /// </summary>
     [OutputType(typeof(GmOperationalState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGmOperationalState")]
     public class InvokeGetGmOperationalState : OpenApiInvokeCmdlet<GmOperationalStateApi, IServerConnection>
     {
         protected override GmOperationalStateApi CreateApiProxy(IServerConnection server)

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.GmSiteCleanupPendingApi
     /// Get list of site cleanup entities pending on global manager
     /// </summary>
     [OutputType(typeof(SiteCleanupPendingListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListSiteCleanupPending")]
     public class InvokeGlobalInfraListSiteCleanupPending : OpenApiInvokeCmdlet<GmSiteCleanupPendingApi, IServerConnection>
     {
         /// <summary>

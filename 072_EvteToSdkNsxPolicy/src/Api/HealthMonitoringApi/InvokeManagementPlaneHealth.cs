@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HealthMonitoringApi
     /// Returns the health of management plane.
     /// </summary>
     [OutputType(typeof(object))]
+    [System.Management.Automation.Cmdlet("Invoke", "ManagementPlaneHealth")]
     public class InvokeManagementPlaneHealth : OpenApiInvokeCmdlet<HealthMonitoringApi, IServerConnection>
     {
         protected override HealthMonitoringApi CreateApiProxy(IServerConnection server)

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi
     /// If [transport node collection realization]1 failed due to operation not completed on all hosts, this API can be used to configure again to trigger host configuration. If path parameter transport-node-collection-id is not specified, realization is retried for all host transport node collection in site and enforcementpoint. Transport types REMOTE_HOST and TransportNodeCollection are not supported by this API.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "ConfigureTransportNodeCollectionForSecurity")]
     public class InvokeConfigureTransportNodeCollectionForSecurity : OpenApiInvokeCmdlet<HostTransportNodeCollectionApi, IServerConnection>
     {
         /// <summary>

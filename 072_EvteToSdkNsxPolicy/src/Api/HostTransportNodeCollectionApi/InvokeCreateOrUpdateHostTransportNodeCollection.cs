@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi
     /// ApplyProfile defaults to true. Set true will apply host transport node profile and physical nics configuration from transport node collection.
     /// </summary>
     [OutputType(typeof(HostTransportNodeCollection))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateHostTransportNodeCollection")]
     public class InvokeCreateOrUpdateHostTransportNodeCollection : OpenApiInvokeCmdlet<HostTransportNodeCollectionApi, IServerConnection>
     {
         /// <summary>

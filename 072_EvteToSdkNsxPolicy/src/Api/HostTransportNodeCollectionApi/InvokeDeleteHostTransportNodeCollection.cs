@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi
     /// Host transport node collection can be deleted. If NSX capability is enabled, collection cannot be deleted until they have NSX removed. Delete fails if documents out of sync with NSX Manager
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteHostTransportNodeCollection")]
     public class InvokeDeleteHostTransportNodeCollection : OpenApiInvokeCmdlet<HostTransportNodeCollectionApi, IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi
     /// Returns Host Transport Node Collection.
     /// </summary>
     [OutputType(typeof(HostTransportNodeCollection))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetHostTransportNodeCollection")]
     public class InvokeGetHostTransportNodeCollection : OpenApiInvokeCmdlet<HostTransportNodeCollectionApi, IServerConnection>
     {
         /// <summary>

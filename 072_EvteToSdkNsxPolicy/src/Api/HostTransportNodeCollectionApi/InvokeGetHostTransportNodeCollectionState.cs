@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi
     /// Provides detailed state of host transport node collection realization: realization state (in progress, success or error) and reason of failure 1. If a host transport node in collection is deleted, API returns success even if there are failures because of deleted host transport node. 
     /// </summary>
     [OutputType(typeof(TransportNodeCollectionState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetHostTransportNodeCollectionState")]
     public class InvokeGetHostTransportNodeCollectionState : OpenApiInvokeCmdlet<HostTransportNodeCollectionApi, IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi
     /// Paginated list of unique Host Transport Node Collections across all sites. If cluster_moid or compute_collection_id is specified filter return all collection tagged with any hosts in that cluster
     /// </summary>
     [OutputType(typeof(HostTransportNodeCollectionListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListHostTransportNodeCollections")]
     public class InvokeListHostTransportNodeCollections : OpenApiInvokeCmdlet<HostTransportNodeCollectionApi, IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi
     /// Patch a host transport node collection. Valid attributes are 'realization_behavior', 'transport_node_profile_sub_configs'
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchHostTransportNodeCollection")]
     public class InvokePatchHostTransportNodeCollection : OpenApiInvokeCmdlet<HostTransportNodeCollectionApi, IServerConnection>
     {
         /// <summary>

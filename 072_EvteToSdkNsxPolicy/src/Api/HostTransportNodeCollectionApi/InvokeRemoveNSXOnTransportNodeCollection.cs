@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi
     /// Remove NSX switch if any on host transport nodes in collection. Failures if any host transport node and its transport node profile not in nsx_sync and owned by NSX
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "RemoveNSXOnTransportNodeCollection")]
     public class InvokeRemoveNSXOnTransportNodeCollection : OpenApiInvokeCmdlet<HostTransportNodeCollectionApi, IServerConnection>
     {
         /// <summary>

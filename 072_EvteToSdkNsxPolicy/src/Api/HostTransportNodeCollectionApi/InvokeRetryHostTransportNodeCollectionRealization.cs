@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.HostTransportNodeCollectionApi
     /// If PrepareCluster PATCH fails with error message: &quot;_IncorrectRevision: Invalid Revison ...&quot;, then this API can be used to clean-up PrepareCluster book-keeping, incidentally &quot;to-be-configured&quot; DFW rules.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "RetryHostTransportNodeCollectionRealization")]
     public class InvokeRetryHostTransportNodeCollectionRealization : OpenApiInvokeCmdlet<HostTransportNodeCollectionApi, IServerConnection>
     {
         /// <summary>

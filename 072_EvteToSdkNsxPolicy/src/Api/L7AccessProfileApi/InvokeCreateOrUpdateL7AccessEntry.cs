@@ -3,7 +3,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 {
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     /// server returns.
     /// </summary>
     [OutputType(new[] { typeof(L7AccessEntry) })]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateL7AccessEntry")]
     public class InvokeCreateOrUpdateL7AccessEntry : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, IServerConnection>
     {
         // The profile id binds from the pipeline, so each piped profile gets an entry with the

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 {
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     /// Cmdlet that creates or replaces a whole access profile, yielding the stored profile.
     /// </summary>
     [OutputType(new[] { typeof(L7AccessProfile) })]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateL7AccessProfile")]
     public class InvokeCreateOrUpdateL7AccessProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, IServerConnection>
     {
         [Parameter(

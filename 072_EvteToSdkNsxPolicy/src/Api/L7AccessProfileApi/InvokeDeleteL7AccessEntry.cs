@@ -4,7 +4,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 {
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     /// Cmdlet that removes one entry from an access profile; it writes nothing to the pipeline.
     /// </summary>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteL7AccessEntry")]
     public class InvokeDeleteL7AccessEntry : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, IServerConnection>
     {
         [Parameter(

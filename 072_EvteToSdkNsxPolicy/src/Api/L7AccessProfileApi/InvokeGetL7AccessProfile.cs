@@ -3,7 +3,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 {
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     /// Cmdlet that reads one access profile by id, yielding one object per piped id.
     /// </summary>
     [OutputType(new[] { typeof(L7AccessProfile) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetL7AccessProfile")]
     public class InvokeGetL7AccessProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, IServerConnection>
     {
         [Parameter(

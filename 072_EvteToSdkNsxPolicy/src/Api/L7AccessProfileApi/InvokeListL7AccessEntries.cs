@@ -4,7 +4,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
 {
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     /// rather than individual entries.
     /// </summary>
     [OutputType(new[] { typeof(L7AccessEntryListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListL7AccessEntries")]
     public class InvokeListL7AccessEntries : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, IServerConnection>
     {
         [Parameter(

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     /// Configure an L7 entry. Valid attribute to be updated are {display_name, description, notes, tags, priority, domain_name,  url_category, str_value, default_service, services and action}.
     /// </summary>
     [OutputType(typeof(L7AccessEntry))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchL7AccessEntry")]
     public class InvokePatchL7AccessEntry : OpenApiInvokeCmdlet<L7AccessProfileApi, IServerConnection>
     {
         /// <summary>

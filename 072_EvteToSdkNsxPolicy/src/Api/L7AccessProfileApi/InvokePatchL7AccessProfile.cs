@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     /// Configure a L7 profile. Valid attributes are {display_name, description, notes, tags }
     /// </summary>
     [OutputType(typeof(L7AccessProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchL7AccessProfile")]
     public class InvokePatchL7AccessProfile : OpenApiInvokeCmdlet<L7AccessProfileApi, IServerConnection>
     {
         /// <summary>

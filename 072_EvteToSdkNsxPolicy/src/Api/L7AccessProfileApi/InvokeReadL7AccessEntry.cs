@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     /// View a Layer 7 entry
     /// </summary>
     [OutputType(typeof(L7AccessEntry))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadL7AccessEntry")]
     public class InvokeReadL7AccessEntry : OpenApiInvokeCmdlet<L7AccessProfileApi, IServerConnection>
     {
         /// <summary>

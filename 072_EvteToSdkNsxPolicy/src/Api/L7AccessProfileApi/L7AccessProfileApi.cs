@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  Returns metadata about all 'searchable' attributes that are supported by DSL to create Service Config that can be used in API to list all groups matching attribute expressions against group members. 
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListL7AccessProfileProfileSupportedAttributes")]
     public partial class InvokeListL7AccessProfileProfileSupportedAttributes : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -123,6 +124,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  List all L7 Profiles
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListL7AccessProfiles")]
     public partial class InvokeListL7AccessProfiles : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -211,6 +213,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  Patch configuration of a L7 Access Entry under L7 AccessProfile. Missing attributes in L7AccessEntry will not cause any change in configuration of L7 Access Entry. Create or Update a L7 Access Entry expressed as \\\"ChildPolicyConfigResource\\\". Create or update action as specified by the path parameter - sub-resource, parent model object identifer and child HAS-A model object identifier. Pass your intent as a policy config child resource of type L7AccessEntry.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessEntry))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateL7AccessEntry")]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateL7AccessEntry : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -284,6 +287,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  Patch configuration of a L7 Access Profile. Missing attributes in L7AccessProfile will not cause any change in configuration of L7 Access Profile. Create or Update a L7 Access Profile expressed as ChildPolicyConfigResource. Pass your intent as a policy config child resource of type L7AccessProfile.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateL7AccessProfile")]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateL7AccessProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -354,6 +358,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  Delete the L7 Access Entry along with all the entities contained by this L7 Access Entry.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteL7AccessEntry")]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteL7AccessEntry : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -426,6 +431,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  Delete the L7 Access Profile along with all the entities contained by this L7 Access Profile.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteL7AccessProfile")]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteL7AccessProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -488,6 +494,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  Get L7 Profile
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetL7AccessProfile")]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraGetL7AccessProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -537,6 +544,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  List all L7 Entries under specified Policy L7 Profile
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessEntryListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListL7AccessEntries")]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraListL7AccessEntries : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -640,6 +648,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  Returns metadata about all &#x27;searchable&#x27; attributes that are supported by DSL to create Service Config that can be used in API to list all groups matching attribute expressions against group members. 
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListL7AccessProfileProfileSupportedAttributes")]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraListL7AccessProfileProfileSupportedAttributes : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -752,6 +761,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  List all L7 Profiles
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListL7AccessProfiles")]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraListL7AccessProfiles : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -854,6 +864,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  Patch configuration of a L7 Access Entry under L7 AccessProfile. Missing attributes in L7AccessEntry will not cause any change in configuration of L7 Access Entry. Create or Update a L7 Access Entry expressed as \\\"ChildPolicyConfigResource\\\". Create or update action as specified by the path parameter - sub-resource, parent model object identifer and child HAS-A model object identifier. Pass your intent as a policy config child resource of type L7AccessEntry.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessEntry))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchL7AccessEntry")]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraPatchL7AccessEntry : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -923,6 +934,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  Patch configuration of a L7 Access Profile. Missing attributes in L7AccessProfile will not cause any change in configuration of L7 Access Profile. Create or Update a L7 Access Profile expressed as ChildPolicyConfigResource. Pass your intent as a policy config child resource of type L7AccessProfile.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchL7AccessProfile")]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraPatchL7AccessProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -994,6 +1006,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.L7AccessProfileApi
     ///  Read L7 Access Entry
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L7AccessEntry))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadL7AccessEntry")]
     public partial class InvokeOrgsOrgIdProjectsProjectIdInfraReadL7AccessEntry : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.L7AccessProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

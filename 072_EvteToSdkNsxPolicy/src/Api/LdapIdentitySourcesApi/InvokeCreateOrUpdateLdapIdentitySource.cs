@@ -3,7 +3,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 {
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
     /// stored source.
     /// </summary>
     [OutputType(new[] { typeof(LdapIdentitySource) })]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateLdapIdentitySource")]
     public class InvokeCreateOrUpdateLdapIdentitySource : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.LdapIdentitySourcesApi, IServerConnection>
     {
         [Parameter(

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 {
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
     /// endpoint, yielding a PeerCertificateChain.
     /// </summary>
     [OutputType(new[] { typeof(PeerCertificateChain) })]
+    [System.Management.Automation.Cmdlet("Invoke", "FetchIdentitySourceLdapServerCertificate")]
     public class InvokeFetchIdentitySourceLdapServerCertificate : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.LdapIdentitySourcesApi, IServerConnection>
     {
         // The endpoint object itself binds from the pipeline, so several endpoints can be checked

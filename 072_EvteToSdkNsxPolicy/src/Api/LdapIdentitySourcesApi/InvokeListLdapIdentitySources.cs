@@ -4,7 +4,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 {
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
     /// Cmdlet that lists LDAP identity sources one page at a time.
     /// </summary>
     [OutputType(new[] { typeof(LdapIdentitySourceListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListLdapIdentitySources")]
     public class InvokeListLdapIdentitySources : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.LdapIdentitySourcesApi, IServerConnection>
     {
         // The cursor is the pipeline parameter and is optional, so piping a cursor fetches the

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 {
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
     /// result.
     /// </summary>
     [OutputType(new[] { typeof(IdentitySourceLdapServerProbeResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ProbeIdentitySourceLdapServer")]
     public class InvokeProbeIdentitySourceLdapServer : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.LdapIdentitySourcesApi, IServerConnection>
     {
         // The server definition binds from the pipeline and may be given as JSON through the

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 {
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
     /// results.
     /// </summary>
     [OutputType(new[] { typeof(LdapIdentitySourceProbeResults) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ProbeUnconfiguredLdapIdentitySource")]
     public class InvokeProbeUnconfiguredLdapIdentitySource : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.LdapIdentitySourcesApi, IServerConnection>
     {
         // Takes the complete source object rather than an id, since there is no stored copy to

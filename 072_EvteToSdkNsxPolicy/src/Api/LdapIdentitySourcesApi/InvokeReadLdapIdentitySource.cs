@@ -3,7 +3,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
 {
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.LdapIdentitySourcesApi
     /// Cmdlet that reads one LDAP identity source by id, yielding one object per piped id.
     /// </summary>
     [OutputType(new[] { typeof(LdapIdentitySource) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadLdapIdentitySource")]
     public class InvokeReadLdapIdentitySource : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.LdapIdentitySourcesApi, IServerConnection>
     {
         [Parameter(

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.MetricsAgentApi
 {
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.MetricsAgentApi
     /// of its own, so each run yields exactly one MetricsAgent object.
     /// </summary>
     [OutputType(new[] { typeof(MetricsAgent) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetMetricsAgent")]
     public class InvokeGetMetricsAgent : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.MetricsAgentApi, IServerConnection>
     {
         // A new proxy is built per server connection, reusing that connection's client and

@@ -3,7 +3,6 @@ using System.Management.Automation;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.MetricsAgentApi
 {
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.MetricsAgentApi
     /// MetricsAgent per piped org id.
     /// </summary>
     [OutputType(new[] { typeof(MetricsAgent) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetMetricsAgent")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetMetricsAgent : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.MetricsAgentApi, IServerConnection>
     {
         // Only the org id binds from the pipeline; ProjectId stays fixed across all piped values.

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi
     /// page, and paging further means passing back the cursor.
     /// </summary>
     [OutputType(new Type[] { typeof(AntreaHeartbeatConfigListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListAntreaHeartbeatConfig")]
     public class InvokeListAntreaHeartbeatConfig : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyAntreaMonitoringApi, OpenApi.Cmdlets.IServerConnection>
     {
         // Site and enforcement point together select the scope; only SiteId binds from the
@@ -68,6 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAntreaMonitoringApi
     /// listing; one page per call.
     /// </summary>
     [OutputType(new Type[] { typeof(AntreaClusterListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListAntreaStatus")]
     public class InvokeListAntreaStatus : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyAntreaMonitoringApi, OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

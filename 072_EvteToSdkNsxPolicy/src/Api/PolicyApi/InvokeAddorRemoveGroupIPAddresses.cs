@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Adds or removes IP addresses on one group expression, chosen by Action.
     /// </summary>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "AddorRemoveGroupIPAddresses")]
     public class InvokeAddorRemoveGroupIPAddresses : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

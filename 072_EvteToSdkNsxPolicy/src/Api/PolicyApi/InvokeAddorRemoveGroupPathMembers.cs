@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// external id cmdlet.
     /// </summary>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "AddorRemoveGroupPathMembers")]
     public class InvokeAddorRemoveGroupPathMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// API binding client for the PolicyApi class.
     /// </summary>
     [OutputType(new System.Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteGroupPathExpression")]
     public class InvokeDeleteGroupPathExpression : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         #region Cmdlet Parameters

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// result.
     /// </summary>
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.GroupMemberTypeListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetMemberTypesForGroup")]
     public class InvokeGlobalInfraGetMemberTypesForGroup :
         OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that lists domains, one page per call, returned as a single DomainListResult.
     /// </summary>
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.DomainListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListDomainForInfra")]
     public class InvokeGlobalInfraListDomainForInfra :
         OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {

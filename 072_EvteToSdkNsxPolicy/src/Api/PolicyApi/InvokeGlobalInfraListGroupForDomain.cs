@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that lists the groups of one domain, one page per call, as a single GroupListResult.
     /// </summary>
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.GroupListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListGroupForDomain")]
     public class InvokeGlobalInfraListGroupForDomain :
         OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// ServiceEntryListResult.
     /// </summary>
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.ServiceEntryListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListServiceEntries")]
     public class InvokeGlobalInfraListServiceEntries :
         OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {

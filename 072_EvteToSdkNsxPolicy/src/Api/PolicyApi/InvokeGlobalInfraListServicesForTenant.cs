@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that lists global services, one page per call, as a single ServiceListResult.
     /// </summary>
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.ServiceListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListServicesForTenant")]
     public class InvokeGlobalInfraListServicesForTenant :
         OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchGroupExternalIDExpressionForDomain")]
     public class InvokeGlobalInfraPatchGroupExternalIDExpressionForDomain :
         OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cmdlet that reads one domain by id and returns it as a single Domain object.
     /// </summary>
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.Domain))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadDomainForInfra")]
     public class InvokeGlobalInfraReadDomainForInfra :
         OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {

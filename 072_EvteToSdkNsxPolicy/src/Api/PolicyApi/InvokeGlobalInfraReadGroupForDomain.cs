@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// reads the same group ID in each domain.
     /// </summary>
     [OutputType(typeof(Group))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadGroupForDomain")]
     public class InvokeGlobalInfraReadGroupForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// for the whole tree without any restriction.
     /// </summary>
     [OutputType(typeof(Infra))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadInfra")]
     public class InvokeGlobalInfraReadInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Takes no parameters and returns the single global security config object.
     /// </summary>
     [OutputType(typeof(InfraSecurityConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadSecurityGlobalConfig")]
     public class InvokeGlobalInfraReadSecurityGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         protected override LorvaRio.Nsx.Policy.Api.PolicyApi CreateApiProxy(IServerConnection server)

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// be given by name, so piped service IDs all look up the same entry ID.
     /// </summary>
     [OutputType(typeof(ServiceEntry))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadServiceEntry")]
     public class InvokeGlobalInfraReadServiceEntry : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// object.
     /// </summary>
     [OutputType(typeof(Service))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadServiceForTenant")]
     public class InvokeGlobalInfraReadServiceForTenant : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Writes a Domain under DomainId and outputs the object the server returns.
     /// </summary>
     [OutputType(typeof(Domain))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateDomainForInfra")]
     public class InvokeGlobalInfraUpdateDomainForInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// fixed per invocation.
     /// </summary>
     [OutputType(typeof(Group))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateGroupForDomain")]
     public class InvokeGlobalInfraUpdateGroupForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// server.
     /// </summary>
     [OutputType(typeof(Infra))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateInfra")]
     public class InvokeGlobalInfraUpdateInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

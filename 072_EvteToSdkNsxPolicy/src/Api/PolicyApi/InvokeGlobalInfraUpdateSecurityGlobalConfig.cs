@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Writes the global security config and outputs the updated config.
     /// </summary>
     [OutputType(typeof(InfraSecurityConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateSecurityGlobalConfig")]
     public class InvokeGlobalInfraUpdateSecurityGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// body stay the same across piped inputs.
     /// </summary>
     [OutputType(typeof(ServiceEntry))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateServiceEntry")]
     public class InvokeGlobalInfraUpdateServiceEntry : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

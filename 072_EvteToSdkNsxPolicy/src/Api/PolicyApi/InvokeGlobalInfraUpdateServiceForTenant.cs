@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Writes a service under ServiceId and outputs the Service the server returns.
     /// </summary>
     [OutputType(typeof(Service))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateServiceForTenant")]
     public class InvokeGlobalInfraUpdateServiceForTenant : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Unlike the patch cmdlet, this one outputs the ConstraintGlobalConfig the server returns.
     /// </summary>
     [OutputType(typeof(ConstraintGlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraputConstraintGlobalConfig")]
     public class InvokeGlobalInfraputConstraintGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Takes no parameters and returns the single constraint global config.
     /// </summary>
     [OutputType(typeof(ConstraintGlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfrareadConstraintGlobalConfig")]
     public class InvokeGlobalInfrareadConstraintGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         protected override LorvaRio.Nsx.Policy.Api.PolicyApi CreateApiProxy(IServerConnection server)

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// than every domain.
     /// </summary>
     [OutputType(typeof(DomainListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListDomainForInfra")]
     public class InvokeListDomainForInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

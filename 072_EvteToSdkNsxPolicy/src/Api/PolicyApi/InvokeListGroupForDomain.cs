@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// so the cursor has to be passed by name for paging.
     /// </summary>
     [OutputType(typeof(GroupListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListGroupForDomain")]
     public class InvokeListGroupForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

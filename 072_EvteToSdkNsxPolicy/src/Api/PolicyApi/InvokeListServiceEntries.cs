@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Cursor, paging and sorting are given by name.
     /// </summary>
     [OutputType(typeof(ServiceEntryListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListServiceEntries")]
     public class InvokeListServiceEntries : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

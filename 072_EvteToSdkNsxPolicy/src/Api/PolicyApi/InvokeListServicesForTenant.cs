@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// previous page can be piped in to fetch the next one.
     /// </summary>
     [OutputType(typeof(ServiceListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListServicesForTenant")]
     public class InvokeListServicesForTenant : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// object the call returns.
     /// </summary>
     [OutputType(new Type[] { typeof(ServiceEntryListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListServiceEntries")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListServiceEntries : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
         // Only OrgId binds from the pipeline, so piping several org ids runs one list call per org
         // with the other parameters unchanged.

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// call returns.
     /// </summary>
     [OutputType(new Type[] { typeof(ServiceListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListServicesForTenant")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListServicesForTenant : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
         // Only OrgId binds from the pipeline, so each piped org id produces its own list call.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Updates the project's connectivity global config and writes nothing to the pipeline.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchConnectivityGlobalConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchConnectivityGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }

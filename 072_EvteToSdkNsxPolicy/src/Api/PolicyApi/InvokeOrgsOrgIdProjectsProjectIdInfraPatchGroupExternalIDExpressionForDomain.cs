@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// writes nothing back.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchGroupExternalIDExpressionForDomain")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchGroupExternalIDExpressionForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
         // All path ids are mandatory, and only OrgId can come from the pipeline.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

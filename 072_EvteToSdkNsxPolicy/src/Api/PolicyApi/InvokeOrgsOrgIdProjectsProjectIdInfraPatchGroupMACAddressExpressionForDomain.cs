@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// nothing back.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchGroupMACAddressExpressionForDomain")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchGroupMACAddressExpressionForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
         // Only OrgId binds from the pipeline, and the remaining path ids are mandatory.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// back.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchGroupPathExpressionForDomain")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchGroupPathExpressionForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
         // Only OrgId binds from the pipeline, and the remaining path ids are mandatory.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Sends an Infra body for the whole tenant project in one call and writes nothing back.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchInfra")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Creates or updates one entry of a service in a tenant project and writes nothing back.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchServiceEntry")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchServiceEntry : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
         // Only OrgId binds from the pipeline, and the service and entry ids must both be given.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

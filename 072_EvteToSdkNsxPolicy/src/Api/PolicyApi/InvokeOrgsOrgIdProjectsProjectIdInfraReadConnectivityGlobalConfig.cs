@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Reads the project's connectivity global config and writes it as one object.
     /// </summary>
     [OutputType(new Type[] { typeof(GlobalConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadConnectivityGlobalConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadConnectivityGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
         // Only OrgId binds from the pipeline, so each piped org id gives one read.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Reads one domain of a tenant project and writes it as one object.
     /// </summary>
     [OutputType(new Type[] { typeof(Domain) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadDomainForInfra")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadDomainForInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
         // Only OrgId binds from the pipeline, and all three ids are mandatory.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

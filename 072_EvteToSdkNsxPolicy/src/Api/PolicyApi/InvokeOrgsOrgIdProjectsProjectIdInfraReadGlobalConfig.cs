@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// returned GlobalConfig to the pipeline.
     /// </summary>
     [OutputType(typeof(GlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadGlobalConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

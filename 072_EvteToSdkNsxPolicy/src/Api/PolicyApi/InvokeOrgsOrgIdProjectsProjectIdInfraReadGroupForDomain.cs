@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Cmdlet that reads one group within a domain of a project and returns it as a Group.
     /// </summary>
     [OutputType(typeof(Group))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadGroupForDomain")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadGroupForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

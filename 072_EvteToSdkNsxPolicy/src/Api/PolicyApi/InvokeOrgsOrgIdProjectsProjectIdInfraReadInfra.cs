@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Cmdlet that reads the infra tree of a project and returns it as an Infra object.
     /// </summary>
     [OutputType(typeof(Infra))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadInfra")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// ServiceEntry.
     /// </summary>
     [OutputType(typeof(ServiceEntry))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadServiceEntry")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadServiceEntry : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

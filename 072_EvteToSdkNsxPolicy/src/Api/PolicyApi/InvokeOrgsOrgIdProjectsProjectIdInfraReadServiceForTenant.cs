@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Cmdlet that reads one service of a project and returns it as a Service.
     /// </summary>
     [OutputType(typeof(Service))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadServiceForTenant")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadServiceForTenant : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

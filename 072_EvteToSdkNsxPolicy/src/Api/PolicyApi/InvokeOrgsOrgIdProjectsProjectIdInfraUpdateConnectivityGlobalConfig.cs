@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// GlobalConfig the server answers with.
     /// </summary>
     [OutputType(typeof(GlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateConnectivityGlobalConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateConnectivityGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

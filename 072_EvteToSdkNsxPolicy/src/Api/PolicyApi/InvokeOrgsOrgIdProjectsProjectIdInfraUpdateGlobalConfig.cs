@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// GlobalConfig.
     /// </summary>
     [OutputType(typeof(GlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateGlobalConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

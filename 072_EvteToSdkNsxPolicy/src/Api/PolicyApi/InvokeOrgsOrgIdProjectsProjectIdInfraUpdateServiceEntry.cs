@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// ServiceEntry.
     /// </summary>
     [OutputType(typeof(ServiceEntry))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateServiceEntry")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateServiceEntry : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Cmdlet that updates one service of a project and returns the resulting Service.
     /// </summary>
     [OutputType(typeof(Service))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateServiceForTenant")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateServiceForTenant : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

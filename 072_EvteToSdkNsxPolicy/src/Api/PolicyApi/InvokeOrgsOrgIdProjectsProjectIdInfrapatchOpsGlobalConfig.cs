@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Cmdlet that patches the operations settings of a project; it writes no output on success.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfrapatchOpsGlobalConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfrapatchOpsGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// ConstraintGlobalConfig the server returns.
     /// </summary>
     [OutputType(typeof(ConstraintGlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraputConstraintGlobalConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraputConstraintGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

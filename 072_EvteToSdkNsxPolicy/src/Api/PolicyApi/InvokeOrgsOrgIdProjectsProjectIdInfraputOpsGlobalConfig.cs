@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// OpsGlobalConfig.
     /// </summary>
     [OutputType(typeof(OpsGlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraputOpsGlobalConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraputOpsGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

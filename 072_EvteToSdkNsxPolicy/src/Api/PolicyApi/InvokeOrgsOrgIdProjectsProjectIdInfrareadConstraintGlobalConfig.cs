@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi {
     /// Cmdlet that reads the constraint settings of a project and returns a ConstraintGlobalConfig.
     /// </summary>
     [OutputType(typeof(ConstraintGlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfrareadConstraintGlobalConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfrareadConstraintGlobalConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection> {
 
 

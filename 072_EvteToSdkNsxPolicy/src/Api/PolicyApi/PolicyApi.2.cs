@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// domain is written per call of CallApiProxy.
     /// </summary>
     [OutputType(new Type[] { typeof(Domain) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadDomainForInfra")]
     public class InvokeReadDomainForInfra : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         // Bound from the pipeline, so piping several ids runs one read per id against each
@@ -46,6 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// caller did not set it.
     /// </summary>
     [OutputType(new Type[] { typeof(GlobalConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadGlobalConfig")]
     public class InvokeReadGlobalConfig : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         // Nullable so that leaving the switch off can be told apart from an explicit false.
@@ -72,6 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Reads one group, addressed by the domain id and the group id together.
     /// </summary>
     [OutputType(new Type[] { typeof(Group) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadGroupForDomain")]
     public class InvokeReadGroupForDomain : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         // Only DomainId takes pipeline input; GroupId must be given by name, so a piped list of
@@ -103,6 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// set.
     /// </summary>
     [OutputType(new Type[] { typeof(Infra) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadInfra")]
     public class InvokeReadInfra : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         // BasePath is the pipeline-bound parameter, so piped strings are taken as base paths and
@@ -136,6 +140,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Same shape as the global config read, but calls the ops variant and writes OpsGlobalConfig.
     /// </summary>
     [OutputType(new Type[] { typeof(OpsGlobalConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadOpsGlobalConfig")]
     public class InvokeReadOpsGlobalConfig : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
@@ -161,6 +166,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Takes no parameters, so it issues exactly one read per selected connection.
     /// </summary>
     [OutputType(new Type[] { typeof(InfraSecurityConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadSecurityGlobalConfig")]
     public class InvokeReadSecurityGlobalConfig : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         protected override Bindings.Nsx.Policy.Api.PolicyApi CreateApiProxy(OpenApi.Cmdlets.IServerConnection server)
@@ -183,6 +189,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// A service entry is addressed by its parent service id plus its own id; both are required.
     /// </summary>
     [OutputType(new Type[] { typeof(ServiceEntry) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadServiceEntry")]
     public class InvokeReadServiceEntry : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -211,6 +218,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Reads one service by id.
     /// </summary>
     [OutputType(new Type[] { typeof(Service) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadServiceForTenant")]
     public class InvokeReadServiceForTenant : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -237,6 +245,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// server returns.
     /// </summary>
     [OutputType(new Type[] { typeof(GlobalConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateConnectivityGlobalConfig")]
     public class InvokeUpdateConnectivityGlobalConfig : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         // The transformation attribute lets the parameter accept a JSON wrapper form as well as
@@ -270,6 +279,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// inside the body are sent as given, unchecked here.
     /// </summary>
     [OutputType(new Type[] { typeof(Domain) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateDomainForInfra")]
     public class InvokeUpdateDomainForInfra : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         // Pipeline-bound id; the Domain body must still be passed by name.
@@ -301,6 +311,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// accept and return GlobalConfig.
     /// </summary>
     [OutputType(new Type[] { typeof(GlobalConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateGlobalConfig")]
     public class InvokeUpdateGlobalConfig : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -330,6 +341,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Updates one group under a domain; the whole Group object is sent as the request body.
     /// </summary>
     [OutputType(new Type[] { typeof(Group) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateGroupForDomain")]
     public class InvokeUpdateGroupForDomain : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -363,6 +375,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// pipeline.
     /// </summary>
     [OutputType(new Type[] { typeof(Infra) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateInfra")]
     public class InvokeUpdateInfra : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -390,6 +403,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// config updates.
     /// </summary>
     [OutputType(new Type[] { typeof(InfraSecurityConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateSecurityGlobalConfig")]
     public class InvokeUpdateSecurityGlobalConfig : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -417,6 +431,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// from the pipeline.
     /// </summary>
     [OutputType(new Type[] { typeof(ServiceEntry) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateServiceEntry")]
     public class InvokeUpdateServiceEntry : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -449,6 +464,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// Updates a service by id, sending the Service body as given.
     /// </summary>
     [OutputType(new Type[] { typeof(Service) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateServiceForTenant")]
     public class InvokeUpdateServiceForTenant : OpenApi.Cmdlets.OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyApi, OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

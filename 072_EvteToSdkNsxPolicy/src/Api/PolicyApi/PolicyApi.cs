@@ -38,6 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at and .\InvokeOrgsOrgIdProjectsProjectIdInfrareadOpsGlobalConfig-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(OpsGlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfrareadOpsGlobalConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfrareadOpsGlobalConfig : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -90,6 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at https://developer.minetia.com/xapis/evteto-nsx-policy-api/latest/0.0.c97e2145.cfc078eg.html and .\InvokePatchConnectivityGlobalConfig-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchConnectivityGlobalConfig")]
     public class InvokePatchConnectivityGlobalConfig : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -133,6 +135,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at https://developer.minetia.com/xapis/evteto-nsx-policy-api/latest/0.0.c97e2145.cfc078eg.html and .\InvokePatchConstraintGlobalConfig-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchConstraintGlobalConfig")]
     public class InvokePatchConstraintGlobalConfig : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -164,6 +167,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at and .\InvokePatchDomainForInfra-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchDomainForInfra")]
     public class InvokePatchDomainForInfra : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -202,6 +206,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at https://developer.minetia.com/xapis/evteto-nsx-policy-api/latest/0.0.c97e2145.cfc078eg.html and .\InvokePatchGlobalConfig-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchGlobalConfig")]
     public class InvokePatchGlobalConfig : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -239,6 +244,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at and .\InvokePatchGroupExternalIDExpressionForDomain-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchGroupExternalIDExpressionForDomain")]
     public class InvokePatchGroupExternalIDExpressionForDomain : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -290,6 +296,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at and .\InvokePatchGroupForDomain-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchGroupForDomain")]
     public class InvokePatchGroupForDomain : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <summary>
@@ -328,6 +335,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at and .\InvokePatchGroupIPAddressExpressionForDomain-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchGroupIPAddressExpressionForDomain")]
     public class InvokePatchGroupIPAddressExpressionForDomain : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -375,6 +383,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at and .\InvokePatchGroupMACAddressExpressionForDomain-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchGroupMACAddressExpressionForDomain")]
     public class InvokePatchGroupMACAddressExpressionForDomain : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -422,6 +431,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at and .\InvokePatchGroupPathExpressionForDomain-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchGroupPathExpressionForDomain")]
     public class InvokePatchGroupPathExpressionForDomain : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -469,6 +479,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at https://developer.minetia.com/xapis/evteto-nsx-policy-api/latest/0.0.c97e2145.cfc078eg.html and .\InvokePatchInfra-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchInfra")]
     public class InvokePatchInfra : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <summary>
@@ -510,6 +521,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at https://developer.minetia.com/xapis/evteto-nsx-policy-api/latest/0.0.c97e2145.cfc078eg.html and .\InvokePatchOpsGlobalConfig-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchOpsGlobalConfig")]
     public class InvokePatchOpsGlobalConfig : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -547,6 +559,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at and .\InvokePatchServiceEntry-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchServiceEntry")]
     public class InvokePatchServiceEntry : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <summary>
@@ -585,6 +598,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at and .\InvokePatchServiceForTenant-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchServiceForTenant")]
     public class InvokePatchServiceForTenant : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -618,6 +632,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at https://developer.minetia.com/xapis/evteto-nsx-policy-api/latest/0.0.c97e2145.cfc078eg.html and .\InvokePutConstraintGlobalConfig-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(ConstraintGlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "PutConstraintGlobalConfig")]
     public class InvokePutConstraintGlobalConfig : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -648,6 +663,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at https://developer.minetia.com/xapis/evteto-nsx-policy-api/latest/0.0.c97e2145.cfc078eg.html and .\InvokePutOpsGlobalConfig-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(OpsGlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "PutOpsGlobalConfig")]
     public class InvokePutOpsGlobalConfig : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -684,6 +700,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at https://developer.minetia.com/xapis/evteto-nsx-policy-api/latest/0.0.c97e2145.cfc078eg.html and .\InvokeReadConnectivityGlobalConfig-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(GlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadConnectivityGlobalConfig")]
     public class InvokeReadConnectivityGlobalConfig : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         /// <remarks>
@@ -714,6 +731,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
     /// <para>Refer online documentation at https://developer.minetia.com/xapis/evteto-nsx-policy-api/latest/0.0.c97e2145.cfc078eg.html and .\InvokeReadConstraintGlobalConfig-Help.ps1</para>
     /// </remarks>
     [OutputType(typeof(ConstraintGlobalConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadConstraintGlobalConfig")]
     public class InvokeReadConstraintGlobalConfig : OpenApiInvokeCmdlet<PolicyApiService, IServerConnection>
     {
         protected override PolicyApiService CreateApiProxy(IServerConnection server) =>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyApi
 /// accepts JSON through the wrapper transformation attribute.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupExternalIDMembers")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupExternalIDMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -97,6 +98,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupExternalIDMemb
 /// segment that is not checked locally.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupIPAddresses")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupIPAddresses : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -169,6 +171,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupIPAddresses : 
 /// as the IP variant.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupMACAddresses")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupMACAddresses : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -239,6 +242,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupMACAddresses :
 /// type that the external ID variant uses, so the same JSON shape is accepted by both.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupPathMembers")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupPathMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -310,6 +314,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraAddorRemoveGroupPathMembers : 
 /// and lets the server apply its own default instead of sending false.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteGroup")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGroup : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -372,6 +377,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGroup : OpenApiInvokeCmd
 /// Removes one external ID expression from a group, identified by ExpressionId.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteGroupExternalIDExpression")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGroupExternalIDExpression : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -427,6 +433,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGroupExternalIDExpressio
 /// Removes one IP address expression from a group.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteGroupIPAddressExpression")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGroupIPAddressExpression : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -481,6 +488,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGroupIPAddressExpression
 /// Removes one MAC address expression from a group.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteGroupMACAddressExpression")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGroupMACAddressExpression : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -535,6 +543,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGroupMACAddressExpressio
 /// Removes one path expression from a group.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteGroupPathExpression")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGroupPathExpression : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -590,6 +599,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGroupPathExpression : Op
 /// domain in the path.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteServiceEntry")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteServiceEntry : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -638,6 +648,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteServiceEntry : OpenApiIn
 /// Deletes a whole service in the project, including the path scope given by OrgId and ProjectId.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteServiceForTenant")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteServiceForTenant : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -680,6 +691,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteServiceForTenant : OpenA
 /// Returns the member types a group holds as one result object.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(LorvaRio.Nsx.Policy.Model.GroupMemberTypeListResult)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetMemberTypesForGroup")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraGetMemberTypesForGroup : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -730,6 +742,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraGetMemberTypesForGroup : OpenA
 /// and a null value means the parameter is not sent.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(LorvaRio.Nsx.Policy.Model.DomainListResult)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListDomainForInfra")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraListDomainForInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>
@@ -804,6 +817,7 @@ public class InvokeOrgsOrgIdProjectsProjectIdInfraListDomainForInfra : OpenApiIn
 /// or checked here.
 /// </summary>
 [System.Management.Automation.OutputType(new[] {typeof(LorvaRio.Nsx.Policy.Model.GroupListResult)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListGroupForDomain")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraListGroupForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyApi, IServerConnection>
 {
     /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAuthzApi
     /// Deletes object permissions chosen by the filter parameters; writes nothing back.
     /// </summary>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteObjectPermissions")]
     public class InvokeDeleteObjectPermissions : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyAuthzApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

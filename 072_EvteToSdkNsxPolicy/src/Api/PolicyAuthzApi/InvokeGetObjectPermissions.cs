@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAuthzApi
     /// Reads object permissions, filtered and paged by the same parameters the delete cmdlet takes.
     /// </summary>
     [OutputType(new[] { typeof(ObjectRolePermissionGroupListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetObjectPermissions")]
     public class InvokeGetObjectPermissions : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyAuthzApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

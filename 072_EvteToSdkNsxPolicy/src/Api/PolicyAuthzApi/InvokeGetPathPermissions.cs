@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAuthzApi
     /// Returns the permissions for one feature on one object path.
     /// </summary>
     [OutputType(new[] { typeof(PathPermissionGroup) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPathPermissions")]
     public class InvokeGetPathPermissions : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyAuthzApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

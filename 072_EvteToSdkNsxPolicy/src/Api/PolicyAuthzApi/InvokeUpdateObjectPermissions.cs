@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyAuthzApi
     /// Sends a permission group to update object permissions; writes no output.
     /// </summary>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateObjectPermissions")]
     public class InvokeUpdateObjectPermissions : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyAuthzApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

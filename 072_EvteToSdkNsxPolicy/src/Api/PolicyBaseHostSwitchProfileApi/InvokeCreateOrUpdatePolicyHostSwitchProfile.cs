@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi
     /// Creates the profile or replaces it under the given id, and returns the server's copy of it.
     /// </summary>
     [OutputType(new[] { typeof(PolicyBaseHostSwitchProfile) })]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdatePolicyHostSwitchProfile")]
     public class InvokeCreateOrUpdatePolicyHostSwitchProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

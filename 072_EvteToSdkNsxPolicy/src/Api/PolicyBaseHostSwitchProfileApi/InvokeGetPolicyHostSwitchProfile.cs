@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi
     /// Reads a single host switch profile by id.
     /// </summary>
     [OutputType(new[] { typeof(PolicyBaseHostSwitchProfile) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyHostSwitchProfile")]
     public class InvokeGetPolicyHostSwitchProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

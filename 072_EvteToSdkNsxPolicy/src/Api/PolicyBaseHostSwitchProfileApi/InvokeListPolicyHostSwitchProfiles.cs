@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi
     /// next page.
     /// </summary>
     [OutputType(new[] { typeof(PolicyHostSwitchProfilesListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListPolicyHostSwitchProfiles")]
     public class InvokeListPolicyHostSwitchProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

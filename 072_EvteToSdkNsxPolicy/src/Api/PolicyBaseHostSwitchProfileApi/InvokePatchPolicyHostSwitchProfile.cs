@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi
     /// Patches the profile with the given id and writes the server's result.
     /// </summary>
     [OutputType(new[] { typeof(PolicyBaseHostSwitchProfile) })]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchPolicyHostSwitchProfile")]
     public class InvokePatchPolicyHostSwitchProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyBaseHostSwitchProfileApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

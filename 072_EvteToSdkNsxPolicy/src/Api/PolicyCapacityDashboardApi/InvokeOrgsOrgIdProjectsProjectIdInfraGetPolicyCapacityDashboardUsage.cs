@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi {
     /// it has no Cmdlet attribute here.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.CapacityUsageResponse))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetPolicyCapacityDashboardUsage")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetPolicyCapacityDashboardUsage : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCapacityDashboardApi, IServerConnection> {
         /// <summary>
         /// Pipeline input binds to OrgId, one call per piped value.

@@ -7,6 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi {
     /// Cmdlet that reads the capacity alert thresholds of an organisation and project scope.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.CapacityThresholdList))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetPolicyCapacityThresholds")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetPolicyCapacityThresholds : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCapacityDashboardApi, IServerConnection> {
         [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId {

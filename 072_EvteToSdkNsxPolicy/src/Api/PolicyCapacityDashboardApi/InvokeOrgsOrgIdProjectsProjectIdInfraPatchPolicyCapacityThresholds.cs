@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi {
     /// writes nothing to the pipeline.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchPolicyCapacityThresholds")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchPolicyCapacityThresholds : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCapacityDashboardApi, IServerConnection> {
         [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId {

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi {
     /// the list the server sends back.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.CapacityThresholdList))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdatePolicyCapacityThresholds")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdatePolicyCapacityThresholds : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCapacityDashboardApi, IServerConnection> {
         [System.Management.Automation.Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId {

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
     /// server returns, as a single object.
     /// </summary>
     [OutputType(new[] { typeof(CapacityThresholdList) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdatePolicyCapacityThresholds")]
     public class InvokeUpdatePolicyCapacityThresholds : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCapacityDashboardApi, IServerConnection>
     {
         // Names the PowerShell global variable the base class reads when no server connection is

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
     /// pipeline-bound, so the command also runs with no input.
     /// </summary>
     [OutputType(typeof(CapacityUsageResponse))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyCapacityDashboardUsage")]
     public class InvokeGetPolicyCapacityDashboardUsage : OpenApiInvokeCmdlet<PolicyCapacityDashboardApi, IServerConnection>
     {
         // getPolicyCapacityDashboardUsageWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCapacityDashboardApi.cs
@@ -72,13 +73,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
         {
             yield return api
                 .GetPolicyCapacityDashboardUsage(
-                    Category: Category,
-                    Cursor: Cursor,
-                    Force: Force,
-                    IncludedFields: IncludedFields,
-                    PageSize: PageSize,
-                    SortAscending: SortAscending,
-                    SortBy: SortBy);
+                    category: Category,
+                    cursor: Cursor,
+                    force: Force,
+                    includedFields: IncludedFields,
+                    pageSize: PageSize,
+                    sortAscending: SortAscending,
+                    sortBy: SortBy);
         }
     }
 
@@ -87,6 +88,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
     /// servers.
     /// </summary>
     [OutputType(typeof(CapacityThresholdList))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyCapacityThresholds")]
     public class InvokeGetPolicyCapacityThresholds : OpenApiInvokeCmdlet<PolicyCapacityDashboardApi, IServerConnection>
     {
         // getPolicyCapacityThresholdsWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCapacityDashboardApi.cs
@@ -115,6 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
     /// Reads policy capacity usage; unlike the dashboard usage command it has no Force switch.
     /// </summary>
     [OutputType(typeof(PolicyCapacityUsageResponse))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyCapacityUsage")]
     public class InvokeGetPolicyCapacityUsage : OpenApiInvokeCmdlet<PolicyCapacityDashboardApi, IServerConnection>
     {
         // getPolicyCapacityUsageWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCapacityDashboardApi.cs
@@ -153,12 +156,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
         {
             yield return api
                 .GetPolicyCapacityUsage(
-                    Category: Category,
-                    Cursor: Cursor,
-                    IncludedFields: IncludedFields,
-                    PageSize: PageSize,
-                    SortAscending: SortAscending,
-                    SortBy: SortBy);
+                    category: Category,
+                    cursor: Cursor,
+                    includedFields: IncludedFields,
+                    pageSize: PageSize,
+                    sortAscending: SortAscending,
+                    sortBy: SortBy);
         }
     }
 
@@ -167,6 +170,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
     /// so each piped threshold sends its own request.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchPolicyCapacityThresholds")]
     public class InvokePatchPolicyCapacityThresholds : OpenApiInvokeCmdlet<PolicyCapacityDashboardApi, IServerConnection>
     {
         // patchPolicyCapacityThresholdsWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCapacityDashboardApi.cs
@@ -194,7 +198,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCapacityDashboardApi
         {
             api
                 .PatchPolicyCapacityThresholds(
-                    CapacityThreshold: CapacityThreshold);
+                    capacityThreshold: CapacityThreshold);
 
             yield break;
         }

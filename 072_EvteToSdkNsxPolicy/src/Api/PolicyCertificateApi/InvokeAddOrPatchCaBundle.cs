@@ -3,6 +3,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Output is the CA bundle returned after the patch is applied.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.CaBundle))]
+    [System.Management.Automation.Cmdlet("Invoke", "AddOrPatchCaBundle")]
     public class InvokeAddOrPatchCaBundle : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 
         /// <summary>

@@ -3,6 +3,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Declared void because this command yields nothing to the pipeline.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrPatchTlsCrl")]
     public class InvokeCreateOrPatchTlsCrl : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 
         /// <summary>

@@ -4,6 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// CreateTlsCrl.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.TlsCrlListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateTlsCrl")]
     public class InvokeCreateTlsCrl : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 
         /// <summary>

@@ -3,6 +3,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Void output: nothing goes to the pipeline once the delete is done.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteCaBundle")]
     public class InvokeDeleteCaBundle : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 
         [System.Management.Automation.Parameter(Mandatory=true, ValueFromPipeline=true)]

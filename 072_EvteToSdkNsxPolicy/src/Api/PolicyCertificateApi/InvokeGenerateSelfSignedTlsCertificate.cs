@@ -3,6 +3,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Output is the self-signed certificate produced from the CSR.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "GenerateSelfSignedTlsCertificate")]
     public class InvokeGenerateSelfSignedTlsCertificate : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 
         /// <summary>

@@ -3,6 +3,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Output is the bundle as a string of PEM text, not a model object.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetCaBundlePemFile")]
     public class InvokeGetCaBundlePemFile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 
         [System.Management.Automation.Parameter(Mandatory=true, ValueFromPipeline=true)]

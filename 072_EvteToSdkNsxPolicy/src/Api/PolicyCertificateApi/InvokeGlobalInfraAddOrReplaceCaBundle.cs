@@ -6,13 +6,9 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utilities;
-using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
-using static EvteTo.Sdk.Utility.Logging.LoggingUtility;
-using static EvteTo.Sdk.Utility.Logging.WriteExtensions;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 {
@@ -20,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Sends a full replacement: fields left out of CaBundle are not kept from the existing bundle.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.CaBundle))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraAddOrReplaceCaBundle")]
     public class InvokeGlobalInfraAddOrReplaceCaBundle : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
 
@@ -74,6 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// of a CaBundle model.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.CaBundle))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraAddOrReplaceCaBundleUpload")]
     public class InvokeGlobalInfraAddOrReplaceCaBundleUpload : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
 

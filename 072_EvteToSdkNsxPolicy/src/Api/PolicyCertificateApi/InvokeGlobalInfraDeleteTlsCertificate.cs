@@ -4,13 +4,9 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utilities;
-using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
-using static EvteTo.Sdk.Utility.Logging.LoggingUtility;
-using static EvteTo.Sdk.Utility.Logging.WriteExtensions;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 {
@@ -18,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Removing a certificate yields nothing, so success shows only as the absence of an error.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteTlsCertificate")]
     public class InvokeGlobalInfraDeleteTlsCertificate : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
 

@@ -5,13 +5,9 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utilities;
-using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
-using static EvteTo.Sdk.Utility.Logging.LoggingUtility;
-using static EvteTo.Sdk.Utility.Logging.WriteExtensions;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 {
@@ -19,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Returns the CA bundle as a model object.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.CaBundle))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetCaBundle")]
     public class InvokeGlobalInfraGetCaBundle : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
 
@@ -59,6 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// expects model properties will not find them.
     /// </summary>
     [OutputType(typeof(System.String))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetCaBundlePemFile")]
     public class InvokeGlobalInfraGetCaBundlePemFile : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
 

@@ -5,13 +5,9 @@ using System.Management.Automation;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Utilities;
-using EvteTo.Sdk.OpenApi.Cmdlets.Extensions;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using EvteTo.Binding.OpenApi.Client;
-using static EvteTo.Sdk.Utility.Logging.LoggingUtility;
-using static EvteTo.Sdk.Utility.Logging.WriteExtensions;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
 {
@@ -20,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// from InvokeGetTlsCertificate.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTlsCertificate")]
     public class InvokeGlobalInfraGetTlsCertificate : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
 

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// page by passing the returned cursor back in.
     /// </summary>
     [OutputType(typeof(TlsCsrListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTlsCsrs")]
     public class InvokeListTlsCsrs : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Emits the single certificate object returned after the add call.
     /// </summary>
     [OutputType(typeof(TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraAddTlsCertificate")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraAddTlsCertificate : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         /// <summary>

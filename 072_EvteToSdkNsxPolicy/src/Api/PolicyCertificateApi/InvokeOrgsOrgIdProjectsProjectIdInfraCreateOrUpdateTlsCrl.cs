@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Unlike the patch variant, this one emits the TlsCrl the server returns.
     /// </summary>
     [OutputType(typeof(TlsCrl))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTlsCrl")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTlsCrl : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

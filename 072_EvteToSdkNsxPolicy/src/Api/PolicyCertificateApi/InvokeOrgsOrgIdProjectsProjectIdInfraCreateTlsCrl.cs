@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Declared output is a list result, not a single TlsCrl, even though one CrlId is supplied.
     /// </summary>
     [OutputType(typeof(TlsCrlListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateTlsCrl")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateTlsCrl : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Emits nothing; deletion success shows only as no error being raised.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteTlsCertificate")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTlsCertificate : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Emits nothing; a successful delete produces no pipeline output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteTlsCrl")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTlsCrl : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Emits the certificate the server creates from the supplied CSR data.
     /// </summary>
     [OutputType(typeof(TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGenerateSelfSignedTlsCertificate")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGenerateSelfSignedTlsCertificate : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Emits the CSR record as the server returns it.
     /// </summary>
     [OutputType(typeof(TlsCsr))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGenerateTlsCsr")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGenerateTlsCsr : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Emits a single certificate object for the given id.
     /// </summary>
     [OutputType(typeof(TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTlsCertificate")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTlsCertificate : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

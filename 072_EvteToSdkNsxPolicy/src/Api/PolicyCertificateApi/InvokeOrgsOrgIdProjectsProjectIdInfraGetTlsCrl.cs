@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Emits a single CRL object for the given id.
     /// </summary>
     [OutputType(typeof(TlsCrl))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTlsCrl")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTlsCrl : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

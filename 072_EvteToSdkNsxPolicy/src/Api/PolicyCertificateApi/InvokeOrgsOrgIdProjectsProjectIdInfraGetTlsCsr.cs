@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Emits the CSR as a structured object; use the Pem cmdlet for the encoded text.
     /// </summary>
     [OutputType(typeof(TlsCsr))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTlsCsr")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTlsCsr : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Output is a plain string holding the CSR in PEM form, not a TlsCsr object.
     /// </summary>
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTlsCsrPem")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTlsCsrPem : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

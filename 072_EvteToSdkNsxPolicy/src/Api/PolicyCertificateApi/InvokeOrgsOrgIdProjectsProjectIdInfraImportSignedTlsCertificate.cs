@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Emits the certificate created from importing the signed data.
     /// </summary>
     [OutputType(typeof(TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraImportSignedTlsCertificate")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraImportSignedTlsCertificate : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -5,14 +5,15 @@ using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Nsx.Policy.Api;
-using Model = LorvaRio.Nsx.Policy.Model;
-using Binding = EvteTo.Binding.OpenApi.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
+    using Model = LorvaRio.Nsx.Policy.Model;
+    using Binding = EvteTo.Binding.OpenApi.Client;
     /// <summary>
     /// Gets one certificate revocation list from the global infrastructure, identified by its id.
     /// </summary>
     [OutputType(typeof(Model.TlsCrl))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTlsCrl")]
     public class InvokeGlobalInfraGetTlsCrl : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -47,6 +48,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Gets one certificate signing request from the global infrastructure.
     /// </summary>
     [OutputType(typeof(Model.TlsCsr))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTlsCsr")]
     public class InvokeGlobalInfraGetTlsCsr : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -68,6 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// object.
     /// </summary>
     [OutputType(typeof(string))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTlsCsrPem")]
     public class InvokeGlobalInfraGetTlsCsrPem : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -88,6 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Imports a certificate signed from the given request, using the supplied trust data.
     /// </summary>
     [OutputType(typeof(Model.TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraImportSignedTlsCertificate")]
     public class InvokeGlobalInfraImportSignedTlsCertificate : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -116,6 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Lists CA bundles from the global infrastructure, one page per call.
     /// </summary>
     [OutputType(typeof(Model.CaBundleListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListCaBundles")]
     public class InvokeGlobalInfraListCaBundles : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         /// <summary>
@@ -169,6 +174,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Lists TLS certificates from the global infrastructure, one page per call.
     /// </summary>
     [OutputType(typeof(Model.TlsCertificateList))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTlsCertificates")]
     public class InvokeGlobalInfraListTlsCertificates : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
@@ -210,6 +216,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Lists revocation lists from the global infrastructure, one page per call.
     /// </summary>
     [OutputType(typeof(Model.TlsCrlListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTlsCrls")]
     public class InvokeGlobalInfraListTlsCrls : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
@@ -251,6 +258,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Lists signing requests from the global infrastructure, one page per call.
     /// </summary>
     [OutputType(typeof(Model.TlsCsrListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTlsCsrs")]
     public class InvokeGlobalInfraListTlsCsrs : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
@@ -286,6 +294,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTlsCertificate")]
     public class InvokeGlobalInfraPatchTlsCertificate : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -316,6 +325,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// certificate.
     /// </summary>
     [OutputType(typeof(Model.TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraSelfSignTlsCertificate")]
     public class InvokeGlobalInfraSelfSignTlsCertificate : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -343,6 +353,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Uploads a PEM-signed certificate for a signing request as a file.
     /// </summary>
     [OutputType(typeof(Model.TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUploadPemSignedTlsCertificate")]
     public class InvokeGlobalInfraUploadPemSignedTlsCertificate : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -376,6 +387,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Uploads a revocation list file under the given id.
     /// </summary>
     [OutputType(typeof(Model.TlsCrl))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUploadTlsCrl")]
     public class InvokeGlobalInfraUploadTlsCrl : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -412,6 +424,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Local-scope counterpart of the global import cmdlet, taking the same inputs.
     /// </summary>
     [OutputType(typeof(Model.TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "ImportSignedTlsCertificate")]
     public class InvokeImportSignedTlsCertificate : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -436,6 +449,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Local-scope CA bundle listing, with the same filters as the global version.
     /// </summary>
     [OutputType(typeof(Model.CaBundleListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListCaBundles")]
     public class InvokeListCaBundles : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
@@ -477,6 +491,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Local-scope certificate listing.
     /// </summary>
     [OutputType(typeof(Model.TlsCertificateList))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTlsCertificates")]
     public class InvokeListTlsCertificates : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
@@ -518,6 +533,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi {
     /// Local-scope revocation list listing.
     /// </summary>
     [OutputType(typeof(Model.TlsCrlListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTlsCrls")]
     public class InvokeListTlsCrls : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyCertificateApi, IServerConnection> {
 
         [Parameter(Mandatory = false, ValueFromPipeline = true)]

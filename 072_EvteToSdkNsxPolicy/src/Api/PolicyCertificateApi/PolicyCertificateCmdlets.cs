@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// object per input, so paging is left to the caller through Cursor and PageSize.
     /// </summary>
     [OutputType(typeof(TlsCertificateList))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTlsCertificates")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTlsCertificates : OpenApiInvokeCmdlet<PolicyCertificateApi, IServerConnection>
     {
         // getOrgsOrgIdProjectsProjectIdInfraListTlsCertificatesWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCertificateApi.cs
@@ -99,16 +100,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
         {
             yield return api
                 .OrgsOrgIdProjectsProjectIdInfraListTlsCertificates(
-                    OrgId: OrgId,
-                    ProjectId: ProjectId,
-                    Cursor: Cursor,
-                    Details: Details,
-                    IncludedFields: IncludedFields,
-                    NodeId: NodeId,
-                    PageSize: PageSize,
-                    SortAscending: SortAscending,
-                    SortBy: SortBy,
-                    Type: Type);
+                    orgId: OrgId,
+                    projectId: ProjectId,
+                    cursor: Cursor,
+                    details: Details,
+                    includedFields: IncludedFields,
+                    nodeId: NodeId,
+                    pageSize: PageSize,
+                    sortAscending: SortAscending,
+                    sortBy: SortBy,
+                    type: Type);
         }
     }
 
@@ -117,6 +118,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// listing above.
     /// </summary>
     [OutputType(typeof(TlsCrlListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTlsCrls")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTlsCrls : OpenApiInvokeCmdlet<PolicyCertificateApi, IServerConnection>
     {
         // getOrgsOrgIdProjectsProjectIdInfraListTlsCrlsWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCertificateApi.cs
@@ -177,16 +179,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
         {
             yield return api
                 .OrgsOrgIdProjectsProjectIdInfraListTlsCrls(
-                    OrgId: OrgId,
-                    ProjectId: ProjectId,
-                    Cursor: Cursor,
-                    Details: Details,
-                    IncludedFields: IncludedFields,
-                    NodeId: NodeId,
-                    PageSize: PageSize,
-                    SortAscending: SortAscending,
-                    SortBy: SortBy,
-                    Type: Type);
+                    orgId: OrgId,
+                    projectId: ProjectId,
+                    cursor: Cursor,
+                    details: Details,
+                    includedFields: IncludedFields,
+                    nodeId: NodeId,
+                    pageSize: PageSize,
+                    sortAscending: SortAscending,
+                    sortBy: SortBy,
+                    type: Type);
         }
     }
 
@@ -195,6 +197,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// takes no Details, NodeId or Type filters.
     /// </summary>
     [OutputType(typeof(TlsCsrListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTlsCsrs")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTlsCsrs : OpenApiInvokeCmdlet<PolicyCertificateApi, IServerConnection>
     {
         // getOrgsOrgIdProjectsProjectIdInfraListTlsCsrsWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCertificateApi.cs
@@ -239,13 +242,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
         {
             yield return api
                 .OrgsOrgIdProjectsProjectIdInfraListTlsCsrs(
-                    OrgId: OrgId,
-                    ProjectId: ProjectId,
-                    Cursor: Cursor,
-                    IncludedFields: IncludedFields,
-                    PageSize: PageSize,
-                    SortAscending: SortAscending,
-                    SortBy: SortBy);
+                    orgId: OrgId,
+                    projectId: ProjectId,
+                    cursor: Cursor,
+                    includedFields: IncludedFields,
+                    pageSize: PageSize,
+                    sortAscending: SortAscending,
+                    sortBy: SortBy);
         }
     }
 
@@ -254,6 +257,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// type.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchTlsCertificate")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchTlsCertificate : OpenApiInvokeCmdlet<PolicyCertificateApi, IServerConnection>
     {
         // patchOrgsOrgIdProjectsProjectIdInfraPatchTlsCertificateWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCertificateApi.cs
@@ -295,10 +299,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
         {
             api
                 .OrgsOrgIdProjectsProjectIdInfraPatchTlsCertificate(
-                    OrgId: OrgId,
-                    ProjectId: ProjectId,
-                    CertificateId: CertificateId,
-                    TlsTrustData: TlsTrustData);
+                    orgId: OrgId,
+                    projectId: ProjectId,
+                    certificateId: CertificateId,
+                    tlsTrustData: TlsTrustData);
 
             yield break;
         }
@@ -309,6 +313,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// resulting certificate.
     /// </summary>
     [OutputType(typeof(TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraSelfSignTlsCertificate")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraSelfSignTlsCertificate : OpenApiInvokeCmdlet<PolicyCertificateApi, IServerConnection>
     {
         // postOrgsOrgIdProjectsProjectIdInfraSelfSignTlsCertificateWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCertificateApi.cs
@@ -345,10 +350,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
         {
             yield return api
                 .OrgsOrgIdProjectsProjectIdInfraSelfSignTlsCertificate(
-                    OrgId: OrgId,
-                    ProjectId: ProjectId,
-                    CsrId: CsrId,
-                    DaysValid: DaysValid);
+                    orgId: OrgId,
+                    projectId: ProjectId,
+                    csrId: CsrId,
+                    daysValid: DaysValid);
         }
     }
 
@@ -357,6 +362,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// is sent as a file part.
     /// </summary>
     [OutputType(typeof(TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUploadPemSignedTlsCertificate")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUploadPemSignedTlsCertificate : OpenApiInvokeCmdlet<PolicyCertificateApi, IServerConnection>
     {
         // postOrgsOrgIdProjectsProjectIdInfraUploadPemSignedTlsCertificateWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCertificateApi.cs
@@ -402,12 +408,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
         {
             yield return api
                 .OrgsOrgIdProjectsProjectIdInfraUploadPemSignedTlsCertificate(
-                    OrgId: OrgId,
-                    ProjectId: ProjectId,
-                    CsrId: CsrId,
-                    File: File,
-                    Description: Description,
-                    DisplayName: DisplayName);
+                    orgId: OrgId,
+                    projectId: ProjectId,
+                    csrId: CsrId,
+                    file: File,
+                    description: Description,
+                    displayName: DisplayName);
         }
     }
 
@@ -416,6 +422,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// metadata.
     /// </summary>
     [OutputType(typeof(TlsCrl))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUploadTlsCrl")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUploadTlsCrl : OpenApiInvokeCmdlet<PolicyCertificateApi, IServerConnection>
     {
         // postOrgsOrgIdProjectsProjectIdInfraUploadTlsCrlWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCertificateApi.cs
@@ -460,13 +467,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
         {
             yield return api
                 .OrgsOrgIdProjectsProjectIdInfraUploadTlsCrl(
-                    OrgId: OrgId,
-                    ProjectId: ProjectId,
-                    CrlId: CrlId,
-                    File: File,
-                    CrlType: CrlType,
-                    Description: Description,
-                    DisplayName: DisplayName);
+                    orgId: OrgId,
+                    projectId: ProjectId,
+                    crlId: CrlId,
+                    file: File,
+                    crlType: CrlType,
+                    description: Description,
+                    displayName: DisplayName);
         }
     }
 
@@ -475,6 +482,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// no org or project scope.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchTlsCertificate")]
     public class InvokePatchTlsCertificate : OpenApiInvokeCmdlet<PolicyCertificateApi, IServerConnection>
     {
         // patchPatchTlsCertificateWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCertificateApi.cs
@@ -505,8 +513,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
         {
             api
                 .PatchTlsCertificate(
-                    CertificateId: CertificateId,
-                    TlsTrustData: TlsTrustData);
+                    certificateId: CertificateId,
+                    tlsTrustData: TlsTrustData);
 
             yield break;
         }
@@ -517,6 +525,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// signs each one with the same DaysValid.
     /// </summary>
     [OutputType(typeof(TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "SelfSignTlsCertificate")]
     public class InvokeSelfSignTlsCertificate : OpenApiInvokeCmdlet<PolicyCertificateApi, IServerConnection>
     {
         // postSelfSignTlsCertificateWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCertificateApi.cs
@@ -543,8 +552,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
         {
             yield return api
                 .SelfSignTlsCertificate(
-                    CsrId: CsrId,
-                    DaysValid: DaysValid);
+                    csrId: CsrId,
+                    daysValid: DaysValid);
         }
     }
 
@@ -552,6 +561,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Global upload of an externally signed PEM for a CSR; each piped CsrId reuses the same File.
     /// </summary>
     [OutputType(typeof(TlsCertificate))]
+    [System.Management.Automation.Cmdlet("Invoke", "UploadPemSignedTlsCertificate")]
     public class InvokeUploadPemSignedTlsCertificate : OpenApiInvokeCmdlet<PolicyCertificateApi, IServerConnection>
     {
         // postUploadPemSignedTlsCertificateWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCertificateApi.cs
@@ -584,10 +594,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
         {
             yield return api
                 .UploadPemSignedTlsCertificate(
-                    CsrId: CsrId,
-                    File: File,
-                    Description: Description,
-                    DisplayName: DisplayName);
+                    csrId: CsrId,
+                    file: File,
+                    description: Description,
+                    displayName: DisplayName);
         }
     }
 
@@ -595,6 +605,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
     /// Global CRL upload; piping several CrlId values sends the same File under each ID.
     /// </summary>
     [OutputType(typeof(TlsCrl))]
+    [System.Management.Automation.Cmdlet("Invoke", "UploadTlsCrl")]
     public class InvokeUploadTlsCrl : OpenApiInvokeCmdlet<PolicyCertificateApi, IServerConnection>
     {
         // postUploadTlsCrlWithHttpInfoAsync from LorvaRio.Nsx.Policy/Api/PolicyCertificateApi.cs
@@ -630,11 +641,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCertificateApi
         {
             yield return api
                 .UploadTlsCrl(
-                    CrlId: CrlId,
-                    File: File,
-                    CrlType: CrlType,
-                    Description: Description,
-                    DisplayName: DisplayName);
+                    crlId: CrlId,
+                    file: File,
+                    crlType: CrlType,
+                    description: Description,
+                    displayName: DisplayName);
         }
     }
 

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi {
 	/// tooling, the object comes from the API call.
 	/// </summary>
 	[OutputType(typeof(DeploymentRegistry))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetDeploymentRegistry")]
 	public class InvokeGetDeploymentRegistry : OpenApiInvokeCmdlet<PolicyCloudNativeApi, IServerConnection> {
 
 		/// <summary>

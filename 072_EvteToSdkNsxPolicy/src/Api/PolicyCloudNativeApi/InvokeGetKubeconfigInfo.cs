@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi {
 	/// Returns cluster access info for the given site as a single KubeconfigInfo object.
 	/// </summary>
 	[OutputType(typeof(KubeconfigInfo))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetKubeconfigInfo")]
 	public class InvokeGetKubeconfigInfo : OpenApiInvokeCmdlet<PolicyCloudNativeApi, IServerConnection> {
 
 		/// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi {
 	/// Returns tools info for one site; shares the connection variable with the other cmdlets here.
 	/// </summary>
 	[OutputType(typeof(KubernetesToolsInfo))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetKubernetesToolsInfo")]
 	public class InvokeGetKubernetesToolsInfo : OpenApiInvokeCmdlet<PolicyCloudNativeApi, IServerConnection> {
 
 		/// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi {
 	/// Lists storage classes for one site as a StorageClasses object.
 	/// </summary>
 	[OutputType(typeof(StorageClasses))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetStorageClasses")]
 	public class InvokeGetStorageClasses : OpenApiInvokeCmdlet<PolicyCloudNativeApi, IServerConnection> {
 
 		/// <summary>

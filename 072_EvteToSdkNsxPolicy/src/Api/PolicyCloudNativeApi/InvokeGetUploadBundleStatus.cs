@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi {
 	/// Reports the status of one uploaded bundle at one site.
 	/// </summary>
 	[OutputType(typeof(UploadBundleStatus))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetUploadBundleStatus")]
 	public class InvokeGetUploadBundleStatus : OpenApiInvokeCmdlet<PolicyCloudNativeApi, IServerConnection> {
 
 		[Parameter(Mandatory = true, ValueFromPipeline = true)]

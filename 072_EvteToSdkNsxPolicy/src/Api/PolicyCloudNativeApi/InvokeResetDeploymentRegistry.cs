@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi {
 	/// Resets the deployment registry and emits the registry object the API returns.
 	/// </summary>
 	[OutputType(typeof(DeploymentRegistry))]
+	[System.Management.Automation.Cmdlet("Invoke", "ResetDeploymentRegistry")]
 	public class InvokeResetDeploymentRegistry : OpenApiInvokeCmdlet<PolicyCloudNativeApi, IServerConnection> {
 
 		/// <summary>

@@ -4,6 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi {
     /// UpdateDeploymentRegistry is what this command writes.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.DeploymentRegistry))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateDeploymentRegistry")]
     public class InvokeUpdateDeploymentRegistry : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCloudNativeApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 
         /// <summary>

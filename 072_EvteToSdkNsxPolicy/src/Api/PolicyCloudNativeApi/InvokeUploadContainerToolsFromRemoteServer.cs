@@ -4,6 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeApi {
     /// named in the body.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.UploadBundleId))]
+    [System.Management.Automation.Cmdlet("Invoke", "UploadContainerToolsFromRemoteServer")]
     public class InvokeUploadContainerToolsFromRemoteServer : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCloudNativeApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeCommonAgentApi {
 	/// Takes no site id, so the call targets the whole connected server rather than a site.
 	/// </summary>
 	[OutputType(typeof(CommonAgentHostConfigurationInfo))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetCommonAgentHostConfiguration")]
 	public class InvokeGetCommonAgentHostConfiguration : OpenApiInvokeCmdlet<PolicyCloudNativeCommonAgentApi, IServerConnection> {
 
 		/// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeCommonAgentApi {
 	/// configuration.
 	/// </summary>
 	[OutputType(typeof(CommonAgentHostConfigurationInfo))]
+	[System.Management.Automation.Cmdlet("Invoke", "PatchCommonAgentHostConfiguration")]
 	public class InvokePatchCommonAgentHostConfiguration : OpenApiInvokeCmdlet<PolicyCloudNativeCommonAgentApi, IServerConnection> {
 
 		/// <summary>

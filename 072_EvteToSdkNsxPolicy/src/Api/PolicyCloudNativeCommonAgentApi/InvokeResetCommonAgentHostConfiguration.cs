@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeCommonAgentApi {
 	/// Resets the common agent host configuration; no input beyond the connection is needed.
 	/// </summary>
 	[OutputType(typeof(CommonAgentHostConfigurationInfo))]
+	[System.Management.Automation.Cmdlet("Invoke", "ResetCommonAgentHostConfiguration")]
 	public class InvokeResetCommonAgentHostConfiguration : OpenApiInvokeCmdlet<PolicyCloudNativeCommonAgentApi, IServerConnection> {
 
 		/// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
 	/// Lists the platform form factors available for one site.
 	/// </summary>
 	[OutputType(typeof(PlatformFormFactors))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetAvailableFormFactors")]
 	public class InvokeGetAvailableFormFactors : OpenApiInvokeCmdlet<PolicyCloudNativePlatformApi, IServerConnection> {
 
 		/// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
 	/// Lists deployment versions available for one site as a DeploymentVersions object.
 	/// </summary>
 	[OutputType(typeof(DeploymentVersions))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetAvailableVersions")]
 	public class InvokeGetAvailableVersions : OpenApiInvokeCmdlet<PolicyCloudNativePlatformApi, IServerConnection> {
 
 		/// <summary>

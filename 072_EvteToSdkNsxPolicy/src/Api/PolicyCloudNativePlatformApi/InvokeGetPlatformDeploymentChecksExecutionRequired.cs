@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
 	/// Asks whether deployment checks must run for a site and form factor.
 	/// </summary>
 	[OutputType(typeof(DeploymentChecksExecutionRequiredResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetPlatformDeploymentChecksExecutionRequired")]
 	public class InvokeGetPlatformDeploymentChecksExecutionRequired : OpenApiInvokeCmdlet<PolicyCloudNativePlatformApi, IServerConnection> {
 
 		[Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
 	/// Returns the result of deployment checks for one site.
 	/// </summary>
 	[OutputType(typeof(DeploymentChecksStatusResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetPlatformDeploymentChecksStatus")]
 	public class InvokeGetPlatformDeploymentChecksStatus : OpenApiInvokeCmdlet<PolicyCloudNativePlatformApi, IServerConnection> {
 
 		/// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
 	/// Returns the platform deployment configuration for one site.
 	/// </summary>
 	[OutputType(typeof(PlatformDeploymentConfig))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetPlatformDeploymentConfig")]
 	public class InvokeGetPlatformDeploymentConfig : OpenApiInvokeCmdlet<PolicyCloudNativePlatformApi, IServerConnection> {
 
 		/// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
 	/// Reports platform deployment progress for one site as a DeploymentProgressStatus.
 	/// </summary>
 	[OutputType(typeof(DeploymentProgressStatus))]
+	[System.Management.Automation.Cmdlet("Invoke", "PlatformDeploymentProgress")]
 	public class InvokePlatformDeploymentProgress : OpenApiInvokeCmdlet<PolicyCloudNativePlatformApi, IServerConnection> {
 
 		/// <summary>

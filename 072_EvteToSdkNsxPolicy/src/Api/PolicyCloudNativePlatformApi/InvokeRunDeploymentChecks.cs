@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
 	/// Starts deployment checks and writes nothing to the pipeline; OutputType void reflects that.
 	/// </summary>
 	[OutputType(typeof(void))]
+	[System.Management.Automation.Cmdlet("Invoke", "RunDeploymentChecks")]
 	public class InvokeRunDeploymentChecks : OpenApiInvokeCmdlet<PolicyCloudNativePlatformApi, IServerConnection> {
 
 		[Parameter(Mandatory = true, ValueFromPipeline = true)]

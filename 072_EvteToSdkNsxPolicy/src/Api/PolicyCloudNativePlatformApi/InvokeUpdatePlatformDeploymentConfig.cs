@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativePlatformApi {
 	/// Replaces the platform deployment configuration for a site and emits the stored result.
 	/// </summary>
 	[OutputType(typeof(PlatformDeploymentConfig))]
+	[System.Management.Automation.Cmdlet("Invoke", "UpdatePlatformDeploymentConfig")]
 	public class InvokeUpdatePlatformDeploymentConfig : OpenApiInvokeCmdlet<PolicyCloudNativePlatformApi, IServerConnection> {
 
 		[Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DeploymentVersions))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "GetAvailableUCVersions")]
     public class InvokeGetAvailableUCVersions : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi, IServerConnection>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DeploymentChecksStatusResult))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "GetUCDeploymentChecksStatus")]
     public class InvokeGetUCDeploymentChecksStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi, IServerConnection>
     {
 

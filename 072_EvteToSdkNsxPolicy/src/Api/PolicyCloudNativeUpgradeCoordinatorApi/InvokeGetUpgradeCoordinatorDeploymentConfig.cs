@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.UpgradeCoordinatorDeploymentConfig))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "GetUpgradeCoordinatorDeploymentConfig")]
     public class InvokeGetUpgradeCoordinatorDeploymentConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi, IServerConnection>
     {
 

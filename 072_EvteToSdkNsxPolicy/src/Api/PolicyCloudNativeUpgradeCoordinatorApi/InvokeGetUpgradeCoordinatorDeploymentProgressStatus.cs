@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi {
 	/// Reports upgrade coordinator deployment progress for one site.
 	/// </summary>
 	[OutputType(typeof(DeploymentProgressStatus))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetUpgradeCoordinatorDeploymentProgressStatus")]
 	public class InvokeGetUpgradeCoordinatorDeploymentProgressStatus : OpenApiInvokeCmdlet<PolicyCloudNativeUpgradeCoordinatorApi, IServerConnection> {
 
 		/// <summary>

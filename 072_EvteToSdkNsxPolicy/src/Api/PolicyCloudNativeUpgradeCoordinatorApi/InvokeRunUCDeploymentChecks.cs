@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi {
 	/// pipeline output.
 	/// </summary>
 	[OutputType(typeof(void))]
+	[System.Management.Automation.Cmdlet("Invoke", "RunUCDeploymentChecks")]
 	public class InvokeRunUCDeploymentChecks : OpenApiInvokeCmdlet<PolicyCloudNativeUpgradeCoordinatorApi, IServerConnection> {
 
 		[Parameter(Mandatory = true, ValueFromPipeline = true)]

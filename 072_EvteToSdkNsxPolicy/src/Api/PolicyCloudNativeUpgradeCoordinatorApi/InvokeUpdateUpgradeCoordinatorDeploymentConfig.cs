@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyCloudNativeUpgradeCoordinatorApi {
 	/// configuration returned.
 	/// </summary>
 	[OutputType(typeof(UpgradeCoordinatorDeploymentConfig))]
+	[System.Management.Automation.Cmdlet("Invoke", "UpdateUpgradeCoordinatorDeploymentConfig")]
 	public class InvokeUpdateUpgradeCoordinatorDeploymentConfig : OpenApiInvokeCmdlet<PolicyCloudNativeUpgradeCoordinatorApi, IServerConnection> {
 
 		[Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyComplianceApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyComplianceStatus))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyComplianceStatus")]
     public class InvokeGetPolicyComplianceStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyComplianceApi, IServerConnection>
     {
         /// <summary>Name of default connections variable.</summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// pipeline see the model type that the call below yields.
     /// </summary>
     [OutputType(new Type[] { typeof(ServiceSegment) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadServiceSegment")]
     public class InvokeReadServiceSegment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         // Bound from the pipeline, so piping several identifiers runs one read per value, and each

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// The output is one StaticARPConfig read for a segment under a tier-1 router.
     /// </summary>
     [OutputType(new Type[] { typeof(StaticARPConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadStaticARPConfig")]
     public class InvokeReadStaticARPConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         // Only the tier-1 identifier comes from the pipeline. SegmentId stays fixed across piped

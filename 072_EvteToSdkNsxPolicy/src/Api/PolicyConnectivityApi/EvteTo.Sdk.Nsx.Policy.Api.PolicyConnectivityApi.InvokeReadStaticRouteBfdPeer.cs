@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Emits one StaticRouteBfdPeer for a peer under a tier-0 router.
     /// </summary>
     [OutputType(new Type[] { typeof(StaticRouteBfdPeer) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadStaticRouteBfdPeer")]
     public class InvokeReadStaticRouteBfdPeer : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         // The pipeline feeds the tier-0 identifier. BfdPeerId is bound once and reused for every

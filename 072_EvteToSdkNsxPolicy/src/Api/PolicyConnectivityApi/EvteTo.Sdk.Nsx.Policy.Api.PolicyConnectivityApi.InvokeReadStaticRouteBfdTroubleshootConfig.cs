@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// The output is the BFD troubleshoot configuration for static routes on one tier-0 router.
     /// </summary>
     [OutputType(new Type[] { typeof(StaticRouteBfdTroubleshootConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadStaticRouteBfdTroubleshootConfig")]
     public class InvokeReadStaticRouteBfdTroubleshootConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         // This is the only input. Each piped identifier produces one independent read.

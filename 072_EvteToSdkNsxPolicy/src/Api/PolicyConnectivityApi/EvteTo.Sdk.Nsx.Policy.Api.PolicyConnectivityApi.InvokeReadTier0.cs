@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Reads one tier-0 router by identifier and emits it as a Tier0 object.
     /// </summary>
     [OutputType(new Type[] { typeof(Tier0) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier0")]
     public class InvokeReadTier0 : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         // Accepts identifiers from the pipeline, so a list of routers can be read in one command.

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Emits one Tier0Interface, found by router, locale service and interface.
     /// </summary>
     [OutputType(new Type[] { typeof(Tier0Interface) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier0Interface")]
     public class InvokeReadTier0Interface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         // Only Tier0Id binds from the pipeline. The locale service and interface identifiers apply

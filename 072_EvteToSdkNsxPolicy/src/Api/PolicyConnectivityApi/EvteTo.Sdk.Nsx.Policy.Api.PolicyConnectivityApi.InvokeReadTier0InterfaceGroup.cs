@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Emits one Tier0InterfaceGroup, addressed by a label under a locale service.
     /// </summary>
     [OutputType(new Type[] { typeof(Tier0InterfaceGroup) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier0InterfaceGroup")]
     public class InvokeReadTier0InterfaceGroup : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// emits.
     /// </summary>
     [OutputType(new Type[] { typeof(LocaleServices) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier0LocaleServices")]
     public class InvokeReadTier0LocaleServices : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

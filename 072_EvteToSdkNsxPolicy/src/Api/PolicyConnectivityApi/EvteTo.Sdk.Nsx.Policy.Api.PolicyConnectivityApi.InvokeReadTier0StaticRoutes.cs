@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Emits a StaticRoutes object for one route under a tier-0 router.
     /// </summary>
     [OutputType(new Type[] { typeof(StaticRoutes) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier0StaticRoutes")]
     public class InvokeReadTier0StaticRoutes : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Reads one tier-1 router by identifier and emits it as a Tier1 object.
     /// </summary>
     [OutputType(new Type[] { typeof(Tier1) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier1")]
     public class InvokeReadTier1 : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         // Bound from the pipeline, and every piped value triggers its own request.

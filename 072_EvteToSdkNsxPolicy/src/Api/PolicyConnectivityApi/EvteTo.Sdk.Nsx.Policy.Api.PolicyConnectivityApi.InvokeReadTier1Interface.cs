@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Emits one Tier1Interface, addressed by router, locale services and interface.
     /// </summary>
     [OutputType(new Type[] { typeof(Tier1Interface) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier1Interface")]
     public class InvokeReadTier1Interface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Emits one Tier1InterfaceGroup for a group under a tier-1 locale service.
     /// </summary>
     [OutputType(new Type[] { typeof(Tier1InterfaceGroup) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier1InterfaceGroup")]
     public class InvokeReadTier1InterfaceGroup : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

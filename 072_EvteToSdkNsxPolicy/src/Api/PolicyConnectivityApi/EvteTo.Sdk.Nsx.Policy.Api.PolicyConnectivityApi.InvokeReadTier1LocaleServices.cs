@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// differs.
     /// </summary>
     [OutputType(new Type[] { typeof(LocaleServices) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier1LocaleServices")]
     public class InvokeReadTier1LocaleServices : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Emits one SegmentConnectionBindingMap under a segment of a tier-1 router.
     /// </summary>
     [OutputType(new Type[] { typeof(SegmentConnectionBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier1SegmentConnectionBindingMap")]
     public class InvokeReadTier1SegmentConnectionBindingMap : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// returned by the plain interface read.
     /// </summary>
     [OutputType(new Type[] { typeof(ServiceInterface) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier1ServiceInterface")]
     public class InvokeReadTier1ServiceInterface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Uses the same StaticRoutes output as the tier-0 route read, but under a tier-1 router.
     /// </summary>
     [OutputType(new Type[] { typeof(StaticRoutes) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier1StaticRoutes")]
     public class InvokeReadTier1StaticRoutes : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// the status.
     /// </summary>
     [OutputType(new Type[] { typeof(TraceflowConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTraceflowConfig")]
     public class InvokeReadTraceflowConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Emits a Traceflow object holding the status of one traceflow.
     /// </summary>
     [OutputType(new Type[] { typeof(Traceflow) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTraceflowStatus")]
     public class InvokeReadTraceflowStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

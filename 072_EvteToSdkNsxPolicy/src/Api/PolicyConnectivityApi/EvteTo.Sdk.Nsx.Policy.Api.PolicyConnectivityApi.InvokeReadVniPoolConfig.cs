@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Reads one VNI pool configuration by identifier.
     /// </summary>
     [OutputType(new Type[] { typeof(VniPoolConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadVniPoolConfig")]
     public class InvokeReadVniPoolConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         // Each piped pool identifier produces its own read.

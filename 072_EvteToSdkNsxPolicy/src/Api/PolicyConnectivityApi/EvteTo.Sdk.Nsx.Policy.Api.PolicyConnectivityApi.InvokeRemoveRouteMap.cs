@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declared as producing nothing, because the delete writes no object to the pipeline.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "RemoveRouteMap")]
     public class InvokeRemoveRouteMap : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         // Piping several routers removes the route map with the same RouteMapId from each.

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Emits the AntreaTraceflowConfig returned by the restart call.
     /// </summary>
     [OutputType(new Type[] { typeof(AntreaTraceflowConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "RestartAntreaTraceflow")]
     public class InvokeRestartAntreaTraceflow : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// returns the stored config.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.BgpNeighborConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceBgpNeighborConfig")]
     public class InvokeCreateOrReplaceBgpNeighborConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
         Bindings.Nsx.Policy.Api.PolicyConnectivityApi, 
         EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// returns the stored config.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.BgpRoutingConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceBgpRoutingConfig")]
     public class InvokeCreateOrReplaceBgpRoutingConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
         Bindings.Nsx.Policy.Api.PolicyConnectivityApi, 
         EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// list.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.CommunityList))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceCommunityList")]
     public class InvokeCreateOrReplaceCommunityList : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
         Bindings.Nsx.Policy.Api.PolicyConnectivityApi, 
         EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

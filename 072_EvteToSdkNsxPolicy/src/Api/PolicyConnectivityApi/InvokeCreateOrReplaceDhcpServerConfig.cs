@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Cmdlet that creates or replaces a DHCP server config by id and returns the stored config.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.DhcpServerConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceDhcpServerConfig")]
     public class InvokeCreateOrReplaceDhcpServerConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
         Bindings.Nsx.Policy.Api.PolicyConnectivityApi, 
         EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

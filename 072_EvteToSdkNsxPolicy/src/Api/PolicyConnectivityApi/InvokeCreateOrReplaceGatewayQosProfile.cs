@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// what CallApiProxy yields.
     /// </summary>
     [OutputType(typeof(GatewayQosProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceGatewayQosProfile")]
     public class InvokeCreateOrReplaceGatewayQosProfile : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

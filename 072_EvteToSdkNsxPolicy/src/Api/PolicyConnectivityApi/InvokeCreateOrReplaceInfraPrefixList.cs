@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the single PrefixList object this command emits.
     /// </summary>
     [OutputType(typeof(PrefixList))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceInfraPrefixList")]
     public class InvokeCreateOrReplaceInfraPrefixList : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

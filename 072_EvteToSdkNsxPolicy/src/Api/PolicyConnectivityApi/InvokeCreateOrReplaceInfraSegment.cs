@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the single Segment object this command emits.
     /// </summary>
     [OutputType(typeof(Segment))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceInfraSegment")]
     public class InvokeCreateOrReplaceInfraSegment : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the single DhcpStaticBindingConfig this command emits.
     /// </summary>
     [OutputType(typeof(DhcpStaticBindingConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceInfraSegmentDhcpStaticBinding")]
     public class InvokeCreateOrReplaceInfraSegmentDhcpStaticBinding : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the single SegmentPort this command emits.
     /// </summary>
     [OutputType(typeof(SegmentPort))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceInfraSegmentPort")]
     public class InvokeCreateOrReplaceInfraSegmentPort : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// InvokeCreateOrReplaceInfraSegment, only the API method differs.
     /// </summary>
     [OutputType(typeof(Segment))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceInfraSegmentWithForce")]
     public class InvokeCreateOrReplaceInfraSegmentWithForce : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the single Ipv6DadProfile this command emits.
     /// </summary>
     [OutputType(typeof(Ipv6DadProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceIpv6DadProfile")]
     public class InvokeCreateOrReplaceIpv6DadProfile : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

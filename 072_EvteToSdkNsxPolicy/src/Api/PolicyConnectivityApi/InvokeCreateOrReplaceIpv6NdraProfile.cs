@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the single Ipv6NdraProfile this command emits.
     /// </summary>
     [OutputType(typeof(Ipv6NdraProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceIpv6NdraProfile")]
     public class InvokeCreateOrReplaceIpv6NdraProfile : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

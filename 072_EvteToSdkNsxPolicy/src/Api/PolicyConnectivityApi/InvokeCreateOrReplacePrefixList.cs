@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// scoped under a tier-0 id.
     /// </summary>
     [OutputType(typeof(PrefixList))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplacePrefixList")]
     public class InvokeCreateOrReplacePrefixList : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

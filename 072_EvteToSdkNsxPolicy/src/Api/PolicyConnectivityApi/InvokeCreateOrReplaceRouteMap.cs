@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the single Tier0RouteMap this command emits.
     /// </summary>
     [OutputType(typeof(Tier0RouteMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceRouteMap")]
     public class InvokeCreateOrReplaceRouteMap : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

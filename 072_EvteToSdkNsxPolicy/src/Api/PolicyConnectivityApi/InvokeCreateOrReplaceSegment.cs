@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the single Segment this command emits; the segment is scoped under a tier-1 id.
     /// </summary>
     [OutputType(typeof(Segment))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceSegment")]
     public class InvokeCreateOrReplaceSegment : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

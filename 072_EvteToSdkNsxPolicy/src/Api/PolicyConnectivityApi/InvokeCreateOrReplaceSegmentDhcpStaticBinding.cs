@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// segment ids.
     /// </summary>
     [OutputType(typeof(DhcpStaticBindingConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceSegmentDhcpStaticBinding")]
     public class InvokeCreateOrReplaceSegmentDhcpStaticBinding : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the single StaticARPConfig this command emits.
     /// </summary>
     [OutputType(typeof(StaticARPConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceStaticARPConfig")]
     public class InvokeCreateOrReplaceStaticARPConfig : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

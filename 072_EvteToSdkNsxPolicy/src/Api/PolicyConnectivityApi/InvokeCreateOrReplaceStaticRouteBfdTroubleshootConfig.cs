@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the single StaticRouteBfdTroubleshootConfig this command emits.
     /// </summary>
     [OutputType(typeof(StaticRouteBfdTroubleshootConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceStaticRouteBfdTroubleshootConfig")]
     public class InvokeCreateOrReplaceStaticRouteBfdTroubleshootConfig : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the single Tier0 this command emits.
     /// </summary>
     [OutputType(typeof(Tier0))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceTier0")]
     public class InvokeCreateOrReplaceTier0 : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// only applicable for Loopback interfaces.
     /// </summary>
     [OutputType(typeof(Tier0Interface))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceTier0Interface")]
     public class InvokeCreateOrReplaceTier0Interface : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

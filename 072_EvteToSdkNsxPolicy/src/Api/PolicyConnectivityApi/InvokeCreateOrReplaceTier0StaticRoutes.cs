@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// unique static route.
     /// </summary>
     [OutputType(typeof(StaticRoutes))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceTier0StaticRoutes")]
     public class InvokeCreateOrReplaceTier0StaticRoutes : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// This command creates or replaces the Tier-1 logical router.
     /// </summary>
     [OutputType(typeof(Tier1))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceTier1")]
     public class InvokeCreateOrReplaceTier1 : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// for gateway type like multicast for default tier0 and tier1.
     /// </summary>
     [OutputType(typeof(Tier1Interface))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceTier1Interface")]
     public class InvokeCreateOrReplaceTier1Interface : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

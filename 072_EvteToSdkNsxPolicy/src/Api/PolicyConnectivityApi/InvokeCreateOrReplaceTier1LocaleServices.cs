@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Please remove those external interface and try to invoke this API.
     /// </summary>
     [OutputType(typeof(LocaleServices))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceTier1LocaleServices")]
     public class InvokeCreateOrReplaceTier1LocaleServices : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

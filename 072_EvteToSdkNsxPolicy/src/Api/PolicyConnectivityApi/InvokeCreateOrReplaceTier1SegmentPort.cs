@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// DHCP service type for Name Server handling for VPC vms.
     /// </summary>
     [OutputType(typeof(SegmentPort))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceTier1SegmentPort")]
     public class InvokeCreateOrReplaceTier1SegmentPort : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

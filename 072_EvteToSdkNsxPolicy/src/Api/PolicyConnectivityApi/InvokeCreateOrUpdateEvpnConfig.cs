@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// to overlay.
     /// </summary>
     [OutputType(typeof(EvpnConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateEvpnConfig")]
     public class InvokeCreateOrUpdateEvpnConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

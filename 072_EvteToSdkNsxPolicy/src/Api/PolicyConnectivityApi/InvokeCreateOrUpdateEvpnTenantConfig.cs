@@ -37,6 +37,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// UNLIMITED.
     /// </summary>
     [OutputType(typeof(EvpnTenantConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateEvpnTenantConfig")]
     public class InvokeCreateOrUpdateEvpnTenantConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// 2.
     /// </summary>
     [OutputType(typeof(EvpnTunnelEndpointConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateEvpnTunnelEndpointConfig")]
     public class InvokeCreateOrUpdateEvpnTunnelEndpointConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

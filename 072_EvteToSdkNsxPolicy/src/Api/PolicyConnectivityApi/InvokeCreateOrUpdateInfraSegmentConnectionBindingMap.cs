@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// infra level VPC attachments.
     /// </summary>
     [OutputType(typeof(SegmentConnectionBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateInfraSegmentConnectionBindingMap")]
     public class InvokeCreateOrUpdateInfraSegmentConnectionBindingMap : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

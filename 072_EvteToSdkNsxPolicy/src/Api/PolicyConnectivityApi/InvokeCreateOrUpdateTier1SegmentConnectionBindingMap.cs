@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Gateway, will be created if it does not already exist.
     /// </summary>
     [OutputType(typeof(SegmentConnectionBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateTier1SegmentConnectionBindingMap")]
     public class InvokeCreateOrUpdateTier1SegmentConnectionBindingMap : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// This command include configurations for edge level tunnelling.
     /// </summary>
     [OutputType(typeof(Tunnel))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateTunnel")]
     public class InvokeCreateOrUpdateTunnel : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// of a new VNI Pool configuration object. This is an idempotent API.
     /// </summary>
     [OutputType(typeof(VniPoolConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateVniPoolConfig")]
     public class InvokeCreateOrUpdateVniPoolConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

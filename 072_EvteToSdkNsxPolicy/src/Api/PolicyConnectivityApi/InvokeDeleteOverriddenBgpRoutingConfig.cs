@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Deletes the overridden BGP routing config under a Tier0 locale service; emits no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteOverriddenBgpRoutingConfig")]
     public class InvokeDeleteOverriddenBgpRoutingConfig
         : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

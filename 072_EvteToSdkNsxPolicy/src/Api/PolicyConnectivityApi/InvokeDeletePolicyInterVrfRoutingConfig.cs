@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Deletes an inter-VRF routing config of a Tier0 gateway; nothing is written to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeletePolicyInterVrfRoutingConfig")]
     public class InvokeDeletePolicyInterVrfRoutingConfig
         : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

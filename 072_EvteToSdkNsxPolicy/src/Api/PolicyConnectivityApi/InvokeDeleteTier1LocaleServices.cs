@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Delete Tier1 LocaleServices
     /// </remarks>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteTier1LocaleServices")]
     public class InvokeDeleteTier1LocaleServices : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Bound from the pipeline, so piping gateway IDs deletes the same locale-services ID under

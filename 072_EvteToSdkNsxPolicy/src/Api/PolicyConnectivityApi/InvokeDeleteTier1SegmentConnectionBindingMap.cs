@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Delete Tier1 segment connection binding map
     /// </remarks>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteTier1SegmentConnectionBindingMap")]
     public class InvokeDeleteTier1SegmentConnectionBindingMap : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Pipeline input fills only the gateway ID; the segment and map IDs stay fixed for every

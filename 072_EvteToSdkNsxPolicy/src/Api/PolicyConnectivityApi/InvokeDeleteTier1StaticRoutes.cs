@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Delete Tier-1 static route
     /// </remarks>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteTier1StaticRoutes")]
     public class InvokeDeleteTier1StaticRoutes : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Pipeline input binds to the gateway ID; the route ID is reused for every piped value.

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Delete a tunnel endpoint
     /// </remarks>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteTunnel")]
     public class InvokeDeleteTunnel : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Tier-0 gateway ID from the pipeline; locale-service and tunnel IDs stay fixed across

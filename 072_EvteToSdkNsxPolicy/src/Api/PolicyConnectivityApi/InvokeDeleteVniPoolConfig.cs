@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Deletes the virtual network identifier (VNI) pool configuration. If the VNI pool is to be deleted while there are VNIs allocated from the pool, the API will return an error. 
     /// </remarks>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteVniPoolConfig")]
     public class InvokeDeleteVniPoolConfig : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Pipeline target; per the remarks the server rejects the delete while IDs are still

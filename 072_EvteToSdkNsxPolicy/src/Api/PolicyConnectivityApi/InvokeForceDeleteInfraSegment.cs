@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Delete Segment (of type Disconnected) along with all of its child objects. Disconnected Segment is a Segment that is not connected to any Gateway. 
     /// </remarks>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ForceDeleteInfraSegment")]
     public class InvokeForceDeleteInfraSegment : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Only the segment ID is piped; the Cascade switch applies alike to every piped segment.

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Deletes the Segment along with all the entities contained by it. Note: To delete Segment recursively, its needed to pass &#x27;?cascade&#x3D;true&#x27;.
     /// </remarks>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ForceDeleteSegment")]
     public class InvokeForceDeleteSegment : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Pipeline input binds to the gateway ID, so one segment ID is deleted under each piped

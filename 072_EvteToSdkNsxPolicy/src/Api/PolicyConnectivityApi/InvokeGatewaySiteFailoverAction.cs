@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Failover Edge Cluster on site failure.
     /// </remarks>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GatewaySiteFailoverAction")]
     public class InvokeGatewaySiteFailoverAction : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // The whole request body is the pipeline input; the transformation lets a JSON wrapper

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Get a segment port
     /// </remarks>
     [OutputType(new[] { typeof(EvtetoBindingModel.SegmentPort) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentPort")]
     public class InvokeGetInfraSegmentPort : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Segment ID from the pipeline; the port ID stays fixed for each piped segment.

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Get tunnel endpoint policy info by Id
     /// </remarks>
     [OutputType(new[] { typeof(EvtetoBindingModel.Tunnel) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyTunnel")]
     public class InvokeGetPolicyTunnel : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Tier-0 ID from the pipeline; the other two IDs repeat for each piped value.

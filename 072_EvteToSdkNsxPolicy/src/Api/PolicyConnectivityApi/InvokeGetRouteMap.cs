@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Returns configuration of the target route map on Tier-0
     /// </remarks>
     [OutputType(new[] { typeof(EvtetoBindingModel.Tier0RouteMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetRouteMap")]
     public class InvokeGetRouteMap : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Pipeline input binds to the Tier-0 ID; the route-map ID is shared across piped values.

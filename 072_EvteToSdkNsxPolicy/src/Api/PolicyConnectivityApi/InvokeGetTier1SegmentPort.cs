@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Get segment port
     /// </remarks>
     [OutputType(new[] { typeof(EvtetoBindingModel.SegmentPort) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1SegmentPort")]
     public class InvokeGetTier1SegmentPort : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Gateway ID from the pipeline; the segment and port IDs repeat for each piped gateway.

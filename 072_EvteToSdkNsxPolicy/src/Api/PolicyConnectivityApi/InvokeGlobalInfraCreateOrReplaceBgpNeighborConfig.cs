@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// If a BGP neighbor config by this neighbor identifier does not exist, the API creates one. If a BGP neighbor config by this ID exists, the API replaces it with the passed body. This is a full replace as per the HTTP PUT method semantics. In either case, if the request completes successfully, a BGP neighbor config persistent resource is guaranteed to be present with the desired configuration. The BGP neighbor gets configured on gateway according to &#x27;source_addresses&#x27; property. If &#x27;source_addresses&#x27; property is not set, BGP neighbor will be configured on all the external interface addresses of the Gateway. 
     /// </remarks>
     [OutputType(new[] { typeof(EvtetoBindingModel.BgpNeighborConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceBgpNeighborConfig")]
     public class InvokeGlobalInfraCreateOrReplaceBgpNeighborConfig : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Only the Tier-0 ID is piped, so the same neighbor ID and body are written under every

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// If the BGP routing configuration with the specified Id doesnt exist, the API creates the corresponding configuration on Tier-0 or VRF LocaleService identified by the passed Tier-0 identifier and locale-service identifieror VRF identifiers and LocaleService identifier. If the BGP routing configuration exists, the API replaces the configuration with the passed configuration. In either case, if the request completes successfully, the BGP routing configuration object is guaranteed to be created or replaced.
     /// </remarks>
     [OutputType(new[] { typeof(EvtetoBindingModel.BgpRoutingConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceBgpRoutingConfig")]
     public class InvokeGlobalInfraCreateOrReplaceBgpRoutingConfig : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Tier-0 ID from the pipeline; locale service and body stay the same for each piped

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// If a BGP troubleshooting config with the specified tier-0 locale service id doesn’t exist, the API creates a new config for the specified tier-0 locale service. If a BGP troubleshooting config with the specified tier-0 locale service id exists, the API replaces the current config with the new config. If the request completes successfully, configuration is applied automatically. 
     /// </remarks>
     [OutputType(new[] { typeof(EvtetoBindingModel.BgpTroubleshootConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceBgpTroubleshootConfig")]
     public class InvokeGlobalInfraCreateOrReplaceBgpTroubleshootConfig : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Piped Tier-0 IDs each receive the same locale-service ID and body.

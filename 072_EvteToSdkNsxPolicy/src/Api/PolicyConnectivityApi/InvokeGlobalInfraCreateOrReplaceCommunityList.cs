@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// If a community list with the community-list-id in the URL doesnt exist, a Community-list object is created. If a community list with the community-list-id in the URL exists, it is updated with the passed configuration. Community-list rules are part of community-list object.
     /// </remarks>
     [OutputType(new[] { typeof(EvtetoBindingModel.CommunityList) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceCommunityList")]
     public class InvokeGlobalInfraCreateOrReplaceCommunityList : OpenApiInvokeCmdlet<LorvaRioApi.PolicyConnectivityApi, IServerConnection>
     {
         // Only the Tier-0 ID is piped, so the same list ID and body are written under each

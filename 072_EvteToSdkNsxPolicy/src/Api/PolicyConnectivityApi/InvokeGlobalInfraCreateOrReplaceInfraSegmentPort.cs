@@ -1,7 +1,5 @@
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.InputObject;
-using EvtetoBindingOpenApi = EvteTo.VimAutomation.Sdk.Interop.V1.Binding.OpenApi;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet for one port on a segment addressed by segment id alone; writes the stored port.
     /// </summary>
     [OutputType(typeof(SegmentPort))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceInfraSegmentPort")]
     public class InvokeGlobalInfraCreateOrReplaceInfraSegmentPort : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

@@ -1,7 +1,5 @@
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.InputObject;
-using EvtetoBindingOpenApi = EvteTo.VimAutomation.Sdk.Interop.V1.Binding.OpenApi;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -15,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// instead.
     /// </summary>
     [OutputType(typeof(Segment))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceInfraSegmentWithForce")]
     public class InvokeGlobalInfraCreateOrReplaceInfraSegmentWithForce : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

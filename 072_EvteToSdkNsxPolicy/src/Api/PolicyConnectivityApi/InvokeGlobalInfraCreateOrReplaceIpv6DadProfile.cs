@@ -1,7 +1,5 @@
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.InputObject;
-using EvtetoBindingOpenApi = EvteTo.VimAutomation.Sdk.Interop.V1.Binding.OpenApi;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -15,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// flag.
     /// </summary>
     [OutputType(typeof(Ipv6DadProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceIpv6DadProfile")]
     public class InvokeGlobalInfraCreateOrReplaceIpv6DadProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

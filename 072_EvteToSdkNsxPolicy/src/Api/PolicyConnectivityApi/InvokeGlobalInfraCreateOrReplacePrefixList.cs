@@ -1,7 +1,5 @@
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.InputObject;
-using EvtetoBindingOpenApi = EvteTo.VimAutomation.Sdk.Interop.V1.Binding.OpenApi;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet for a prefix list under a tier-0 id; writes the stored prefix list.
     /// </summary>
     [OutputType(typeof(PrefixList))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplacePrefixList")]
     public class InvokeGlobalInfraCreateOrReplacePrefixList : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

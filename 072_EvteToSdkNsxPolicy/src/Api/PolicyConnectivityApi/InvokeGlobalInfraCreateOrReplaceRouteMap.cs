@@ -1,7 +1,5 @@
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.InputObject;
-using EvtetoBindingOpenApi = EvteTo.VimAutomation.Sdk.Interop.V1.Binding.OpenApi;
 using EvteTo.Sdk.OpenApi;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
@@ -14,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet for a route map under a tier-0 id; writes the stored Tier0RouteMap.
     /// </summary>
     [OutputType(typeof(Tier0RouteMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceRouteMap")]
     public class InvokeGlobalInfraCreateOrReplaceRouteMap : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// given, and only the Tier-0 id binds from the pipeline.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteTier0InterfaceGroup")]
     public class InvokeGlobalInfraDeleteTier0InterfaceGroup : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Tier0Id {

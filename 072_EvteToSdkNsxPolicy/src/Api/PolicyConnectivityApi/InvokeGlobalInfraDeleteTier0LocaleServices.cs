@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// but the locale service id must be given by name.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteTier0LocaleServices")]
     public class InvokeGlobalInfraDeleteTier0LocaleServices : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Tier0Id {

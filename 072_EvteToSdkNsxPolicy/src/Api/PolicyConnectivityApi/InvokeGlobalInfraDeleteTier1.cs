@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Deletes a whole Tier-1 gateway by id. Each piped string deletes one gateway per record.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteTier1")]
     public class InvokeGlobalInfraDeleteTier1 : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Tier1Id {

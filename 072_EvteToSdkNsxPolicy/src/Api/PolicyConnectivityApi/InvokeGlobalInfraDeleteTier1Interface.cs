@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// same locale service and interface ids for each.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteTier1Interface")]
     public class InvokeGlobalInfraDeleteTier1Interface : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Tier1Id {

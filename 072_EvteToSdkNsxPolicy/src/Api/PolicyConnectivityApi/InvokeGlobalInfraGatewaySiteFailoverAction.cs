@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// transformation attribute turns into the configuration object before binding.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGatewaySiteFailoverAction")]
     public class InvokeGlobalInfraGatewaySiteFailoverAction : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
         // Only the configuration object is passed, so every target detail must be inside it.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Reads one port of a top-level segment and emits it as a single SegmentPort object.
     /// </summary>
     [OutputType(new Type[] { typeof(SegmentPort) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentPort")]
     public class InvokeGlobalInfraGetInfraSegmentPort : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SegmentId {

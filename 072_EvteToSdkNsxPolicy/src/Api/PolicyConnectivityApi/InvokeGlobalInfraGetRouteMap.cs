@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// RouteMapId is fixed.
     /// </summary>
     [OutputType(new Type[] { typeof(Tier0RouteMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetRouteMap")]
     public class InvokeGlobalInfraGetRouteMap : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Tier0Id {

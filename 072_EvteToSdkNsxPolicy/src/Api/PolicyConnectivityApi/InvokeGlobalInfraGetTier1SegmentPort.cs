@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Reads one port of a segment under a Tier-1 gateway. All three ids are required.
     /// </summary>
     [OutputType(new Type[] { typeof(SegmentPort) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1SegmentPort")]
     public class InvokeGlobalInfraGetTier1SegmentPort : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Tier1Id {

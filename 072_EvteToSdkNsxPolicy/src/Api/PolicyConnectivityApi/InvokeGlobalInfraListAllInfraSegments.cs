@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// omitted, so only the parameters given are sent to the server.
     /// </summary>
     [OutputType(new Type[] { typeof(SegmentListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListAllInfraSegments")]
     public class InvokeGlobalInfraListAllInfraSegments : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
         // A cursor from an earlier result can be piped in to fetch the next page.
         [Parameter(Mandatory = false, ValueFromPipeline = true)]

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// and pipeable, and the paging and sorting options are optional.
     /// </summary>
     [OutputType(new Type[] { typeof(Tier0RouteMapListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListAllRouteMaps")]
     public class InvokeGlobalInfraListAllRouteMaps : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string Tier0Id {

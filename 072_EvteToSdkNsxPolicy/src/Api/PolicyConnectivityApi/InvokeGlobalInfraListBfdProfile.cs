@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated list of all BFD profiles.</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.BfdProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListBfdProfile")]
     public class InvokeGlobalInfraListBfdProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Opaque cursor to be used for getting next page of records (supplied by current result page).</summary>

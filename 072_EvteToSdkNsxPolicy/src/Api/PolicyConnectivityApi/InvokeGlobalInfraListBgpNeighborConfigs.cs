@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated list of BGP neighbor configurations.</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.BgpNeighborConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListBgpNeighborConfigs")]
     public class InvokeGlobalInfraListBgpNeighborConfigs : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Tier0 ID</summary>

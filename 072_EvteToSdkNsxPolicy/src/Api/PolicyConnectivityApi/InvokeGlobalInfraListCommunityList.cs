@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated list of community lists of a Tier-0.</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.CommunityListListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListCommunityList")]
     public class InvokeGlobalInfraListCommunityList : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Tier0 ID</summary>

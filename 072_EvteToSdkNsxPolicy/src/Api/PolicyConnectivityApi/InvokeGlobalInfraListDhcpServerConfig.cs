@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated list of all DHCP server configs.</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpServerConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListDhcpServerConfig")]
     public class InvokeGlobalInfraListDhcpServerConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Opaque cursor to be used for getting next page of records (supplied by current result page).</summary>

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated list of all GatewayQos Profiles</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayQosProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListGatewayQosProfiles")]
     public class InvokeGlobalInfraListGatewayQosProfiles : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Opaque cursor to be used for getting next page of records (supplied by current result page).</summary>

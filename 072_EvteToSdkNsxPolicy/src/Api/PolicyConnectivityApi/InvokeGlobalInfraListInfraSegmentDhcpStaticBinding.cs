@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated list of static bindings configured for this infra segment</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpStaticBindingConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListInfraSegmentDhcpStaticBinding")]
     public class InvokeGlobalInfraListInfraSegmentDhcpStaticBinding : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Segment ID</summary>

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated list of ports of an infra segment</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentPortListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListInfraSegmentPorts")]
     public class InvokeGlobalInfraListInfraSegmentPorts : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Segment ID</summary>

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated list of all IPv6DadProfiles</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Ipv6DadProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListIpv6DadProfiles")]
     public class InvokeGlobalInfraListIpv6DadProfiles : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Opaque cursor to be used for getting next page of records (supplied by current result page).</summary>

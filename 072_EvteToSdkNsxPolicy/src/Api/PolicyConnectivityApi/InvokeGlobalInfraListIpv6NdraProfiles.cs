@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated Ipv6 ndra profiles list operation.</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Ipv6NdraProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListIpv6NdraProfiles")]
     public class InvokeGlobalInfraListIpv6NdraProfiles : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Opaque cursor to be used for getting next page of records (supplied by current result page).</summary>

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated list of all L2 bridge endpoint profiles.</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L2BridgeEndpointProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListL2BridgeProfiles")]
     public class InvokeGlobalInfraListL2BridgeProfiles : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Site ID.</summary>

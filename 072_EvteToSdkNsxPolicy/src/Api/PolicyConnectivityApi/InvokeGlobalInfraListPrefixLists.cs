@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated list of prefix lists of a Tier-0.</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PrefixListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListPrefixLists")]
     public class InvokeGlobalInfraListPrefixLists : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Tier-0 ID.</summary>

@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     /// <summary>Paginated list of static bindings configured for this segment</summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpStaticBindingConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListSegmentDhcpStaticBinding")]
     public class InvokeGlobalInfraListSegmentDhcpStaticBinding : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>Tier-1 ID</summary>

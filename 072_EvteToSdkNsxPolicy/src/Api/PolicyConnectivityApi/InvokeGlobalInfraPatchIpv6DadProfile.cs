@@ -10,6 +10,7 @@ using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
     [System.Management.Automation.OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchIpv6DadProfile")]
     public class InvokeGlobalInfraPatchIpv6DadProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

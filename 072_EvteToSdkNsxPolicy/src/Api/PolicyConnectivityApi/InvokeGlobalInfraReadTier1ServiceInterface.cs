@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
    /// <summary>
    /// Read a service interface under the locale service
    /// </summary>
-   [Cmdlet(EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets.VerbsLifecycle.Invoke, "GlobalInfraReadTier1ServiceInterface", DefaultParameterSetName = "Invoke")]
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTier1ServiceInterface", DefaultParameterSetName = "Invoke")]
    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ServiceInterface))]
    public class InvokeGlobalInfraReadTier1ServiceInterface : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
       /// <summary>

@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
    /// <summary>
    /// Returns a traceflow entity including its status.
    /// </summary>
-   [Cmdlet(EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets.VerbsLifecycle.Invoke, "GlobalInfraReadTraceflowStatus", DefaultParameterSetName = "Invoke")]
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraReadTraceflowStatus", DefaultParameterSetName = "Invoke")]
    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Traceflow))]
    public class InvokeGlobalInfraReadTraceflowStatus : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
       /// <summary>

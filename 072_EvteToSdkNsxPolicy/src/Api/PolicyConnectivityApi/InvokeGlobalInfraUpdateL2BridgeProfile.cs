@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
    /// <summary>
    /// Create or Update L2BridgeProfile
    /// </summary>
-   [Cmdlet(EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets.VerbsLifecycle.Invoke, "GlobalInfraUpdateL2BridgeProfile", DefaultParameterSetName = "Invoke")]
+   [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateL2BridgeProfile", DefaultParameterSetName = "Invoke")]
    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L2BridgeEndpointProfile))]
    public class InvokeGlobalInfraUpdateL2BridgeProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
       /// <summary>

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
    /// This API returns the list of Segments that are spread across various transport zones,
    /// sites and enforcement points.
    /// </summary>
-   [Cmdlet(EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets.VerbsLifecycle.Invoke, "ListAllInfraSegments", DefaultParameterSetName = "Invoke")]
+   [Cmdlet(VerbsLifecycle.Invoke, "ListAllInfraSegments", DefaultParameterSetName = "Invoke")]
    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentListResult))]
    public class InvokeListAllInfraSegments : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
       /// <summary>

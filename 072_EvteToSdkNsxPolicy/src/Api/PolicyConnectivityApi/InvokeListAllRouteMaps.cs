@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
    /// This API shows the list of route maps along with the rules associated with it for
    /// the specified tier0
    /// </summary>
-   [Cmdlet(EvteTo.Sdk.Nsx.Policy.Runtime.Cmdlets.VerbsLifecycle.Invoke, "ListAllRouteMaps", DefaultParameterSetName = "Invoke")]
+   [Cmdlet(VerbsLifecycle.Invoke, "ListAllRouteMaps", DefaultParameterSetName = "Invoke")]
    [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier0RouteMapListResult))]
    public class InvokeListAllRouteMaps : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
       /// <summary>

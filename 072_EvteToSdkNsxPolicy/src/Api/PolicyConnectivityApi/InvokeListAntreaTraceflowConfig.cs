@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Returns paginated list of Antrea Traceflow Configurations.</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.AntreaTraceflowConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListAntreaTraceflowConfig")]
     public class InvokeListAntreaTraceflowConfig :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Returns list of Antrea Traceflow Observations.</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.AntreaTraceflowObservationListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListAntreaTraceflowObservations")]
     public class InvokeListAntreaTraceflowObservations :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Returns paginated list of BFD Profile.</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.BfdProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListBfdProfile")]
     public class InvokeListBfdProfile :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Returns paginated list of BgpNeighborConfig objects</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.BgpNeighborConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListBgpNeighborConfigs")]
     public class InvokeListBgpNeighborConfigs :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

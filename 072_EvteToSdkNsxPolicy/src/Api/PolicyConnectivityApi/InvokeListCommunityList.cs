@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Returns paginated list of Community Lists</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.CommunityListListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListCommunityList")]
     public class InvokeListCommunityList :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

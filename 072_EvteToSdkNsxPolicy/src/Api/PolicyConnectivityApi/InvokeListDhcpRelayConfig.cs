@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Returns paginated list of Dhcp Relay Profiles</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpRelayConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListDhcpRelayConfig")]
     public class InvokeListDhcpRelayConfig :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

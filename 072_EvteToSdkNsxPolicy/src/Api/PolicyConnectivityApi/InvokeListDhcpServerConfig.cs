@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Returns paginated list of Dhcp Server Configs</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpServerConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListDhcpServerConfig")]
     public class InvokeListDhcpServerConfig :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

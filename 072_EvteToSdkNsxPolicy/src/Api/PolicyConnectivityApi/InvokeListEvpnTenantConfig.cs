@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Returns paginated list of EVPN Tenant objects</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EvpnTenantConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListEvpnTenantConfig")]
     public class InvokeListEvpnTenantConfig :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Returns paginated list of EVPN Tunnel Endpoint objects</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EvpnTunnelEndpointConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListEvpnTunnelEndpointConfig")]
     public class InvokeListEvpnTunnelEndpointConfig :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Returns paginated list of GatewayQosProfile</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayQosProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListGatewayQosProfiles")]
     public class InvokeListGatewayQosProfiles :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Returns paginated list of Prefix Lists</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PrefixListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListInfraPrefixLists")]
     public class InvokeListInfraPrefixLists :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Lists connection binding maps that are defined for a segment.</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentConnectionBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListInfraSegmentConnectionBindingMap")]
     public class InvokeListInfraSegmentConnectionBindingMap :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

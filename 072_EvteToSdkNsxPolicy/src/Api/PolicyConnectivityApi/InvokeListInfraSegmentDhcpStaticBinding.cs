@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Lists DhcpStaticBindingConfig that are defined for a segment.</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpStaticBindingConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListInfraSegmentDhcpStaticBinding")]
     public class InvokeListInfraSegmentDhcpStaticBinding :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">Lists FabricPort that are defined for a segment.</para>
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentPortListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListInfraSegmentPorts")]
     public class InvokeListInfraSegmentPorts :
         OpenApiInvokeCmdlet<OpenApiBinding, IServerConnection>
     {

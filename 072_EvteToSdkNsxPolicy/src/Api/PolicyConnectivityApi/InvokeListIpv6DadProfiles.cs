@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -21,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// invocation asks the server for its default page and ordering.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.Ipv6DadProfileListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListIpv6DadProfiles")]
     public class InvokeListIpv6DadProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // Only the cursor binds from the pipeline, so a cursor string piped in from a previous
         // result fetches the next page.

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -21,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// are required.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.L2BridgeEndpointProfileListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListL2BridgeProfiles")]
     public class InvokeListL2BridgeProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // The site ID, not the cursor, takes pipeline input here, so piping site IDs runs one
         // listing per site.

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -21,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// optional.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.LiveTraceConfigListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListLiveTraceConfig")]
     public class InvokeListLiveTraceConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // A cursor piped from a previous page selects the next page.
         [Parameter(Mandatory = false, ValueFromPipeline = true)]

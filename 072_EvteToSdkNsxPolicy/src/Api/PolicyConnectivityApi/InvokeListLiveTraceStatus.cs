@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -21,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// so it has no paging or sort options.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.LiveTraceListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListLiveTraceStatus")]
     public class InvokeListLiveTraceStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // This may be piped in; when left null, it is passed as null.
         [Parameter(Mandatory = false, ValueFromPipeline = true)]

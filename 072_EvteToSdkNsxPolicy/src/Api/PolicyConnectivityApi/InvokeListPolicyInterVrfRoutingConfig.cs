@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -20,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that lists inter-VRF routing configs for one Tier-0 gateway, whose ID is mandatory.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyInterVrfRoutingConfigListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListPolicyInterVrfRoutingConfig")]
     public class InvokeListPolicyInterVrfRoutingConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // The Tier-0 ID binds from the pipeline, so piping several IDs produces one listing for
         // each.

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -20,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that lists prefix lists under one Tier-0 gateway; its ID is required.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.PrefixListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListPrefixLists")]
     public class InvokeListPrefixLists : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // Piping Tier-0 IDs runs the listing once per ID.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

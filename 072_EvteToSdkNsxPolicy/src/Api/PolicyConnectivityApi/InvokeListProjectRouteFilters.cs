@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -20,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that lists project route filters with no parent ID; every option is optional.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ProjectRouteFilterListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListProjectRouteFilters")]
     public class InvokeListProjectRouteFilters : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // A cursor piped from a previous result fetches the next page.
         [Parameter(Mandatory = false, ValueFromPipeline = true)]

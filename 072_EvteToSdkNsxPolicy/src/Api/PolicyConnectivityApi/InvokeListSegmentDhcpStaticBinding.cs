@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -21,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// mandatory.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.DhcpStaticBindingConfigListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListSegmentDhcpStaticBinding")]
     public class InvokeListSegmentDhcpStaticBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // Only the Tier-1 ID is pipeline-bound, so the segment ID must be given on the command
         // line.

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -20,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that lists segments under one Tier-1 gateway, optionally filtered by segment type.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.SegmentListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListSegments")]
     public class InvokeListSegments : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // Piping Tier-1 IDs lists segments for each one in turn.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

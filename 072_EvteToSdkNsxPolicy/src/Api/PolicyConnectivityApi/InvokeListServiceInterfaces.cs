@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -21,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// are required.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ServiceInterfaceListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListServiceInterfaces")]
     public class InvokeListServiceInterfaces : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // Only the Tier-0 ID binds from the pipeline, so the locale service ID must be given
         // explicitly on each call.

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -20,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that lists service segments, with no parent ID and no mark-for-delete option.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ServiceSegmentListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListServiceSegments")]
     public class InvokeListServiceSegments : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // A cursor piped from a previous page continues the listing.
         [Parameter(Mandatory = false, ValueFromPipeline = true)]

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Management.Automation;
 
-using EvteTo.Sdk.OpenApi.Cmdlets.ModuleDecorator;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
@@ -20,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that lists static-route BFD peers for one Tier-0 gateway; its ID is required.
     /// </summary>
     [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.StaticRouteBfdPeerListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListStaticRouteBfdPeer")]
     public class InvokeListStaticRouteBfdPeer : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi,IServerConnection> { 
         // Piping Tier-0 IDs produces one peer listing for each.
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

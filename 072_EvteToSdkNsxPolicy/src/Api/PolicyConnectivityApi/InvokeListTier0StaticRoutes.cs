@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Common.Bindings;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">API that returns the list of all the configured static routes in TIER-0</para>
     /// </summary>
     [OutputType(typeof (StaticRoutesListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTier0StaticRoutes")]
     public class InvokeListTier0StaticRoutes
          : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

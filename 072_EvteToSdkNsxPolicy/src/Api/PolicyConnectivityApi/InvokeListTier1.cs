@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Common.Bindings;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">API returns list of all the configured TIER-1s. These are also <tt>known</tt> as T1<tt>Gateways</tt></para>
     /// </summary>
     [OutputType(typeof (Tier1ListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTier1")]
     public class InvokeListTier1
          : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

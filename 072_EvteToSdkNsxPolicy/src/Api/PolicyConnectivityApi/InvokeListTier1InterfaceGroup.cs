@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Common.Bindings;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">API to get the list of interface subnets configured on each tier-1 gateway (T1) associated for given service type.</para>
     /// </summary>
     [OutputType(typeof (Tier1InterfaceGroupListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTier1InterfaceGroup")]
     public class InvokeListTier1InterfaceGroup
          : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Common.Bindings;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">API that returns list of all the configured Tier1 interfaces.</para>
     /// </summary>
     [OutputType(typeof (Tier1InterfaceListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTier1Interfaces")]
     public class InvokeListTier1Interfaces
          : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Common.Bindings;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">API that returns the Locale Service for the given TIER1, if configured.</para>
     /// </summary>
     [OutputType(typeof (LocaleServicesListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTier1LocaleServices")]
     public class InvokeListTier1LocaleServices
          : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

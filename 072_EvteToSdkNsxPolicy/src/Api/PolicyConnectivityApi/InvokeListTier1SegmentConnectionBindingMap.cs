@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Common.Bindings;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">API that returns the configured connections per segment for the given TIER1.</para>
     /// </summary>
     [OutputType(typeof (SegmentConnectionBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTier1SegmentConnectionBindingMap")]
     public class InvokeListTier1SegmentConnectionBindingMap
          : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

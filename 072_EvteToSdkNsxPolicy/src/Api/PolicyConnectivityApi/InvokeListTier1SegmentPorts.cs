@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Common.Bindings;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">API that lists all the ports(/w attachment parent_path and parent_type) per segment</para>
     /// </summary>
     [OutputType(typeof (SegmentPortListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTier1SegmentPorts")]
     public class InvokeListTier1SegmentPorts
          : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

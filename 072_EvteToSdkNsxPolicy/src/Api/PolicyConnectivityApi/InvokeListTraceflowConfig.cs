@@ -1,7 +1,6 @@
 using System;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Common.Bindings;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">API to activate a traceflow session to be performed on Host HyperBus(eg. BareMetal systems- run port-to-port traceflow between directly connected interfaces)</para>
     /// </summary>
     [OutputType(typeof (TraceflowConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTraceflowConfig")]
     public class InvokeListTraceflowConfig
          : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

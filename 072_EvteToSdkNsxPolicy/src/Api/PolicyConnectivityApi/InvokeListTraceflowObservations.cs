@@ -1,6 +1,5 @@
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Common.Bindings;
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 
@@ -11,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// <para type="description">List the observations of a traceflow session.</para>
     /// </summary>
     [OutputType(typeof (TraceflowObservationListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTraceflowObservations")]
     public class InvokeListTraceflowObservations
          : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

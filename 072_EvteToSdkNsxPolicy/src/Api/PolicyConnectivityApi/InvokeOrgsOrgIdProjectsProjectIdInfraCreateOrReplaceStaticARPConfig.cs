@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// project. It writes back the StaticARPConfig that the API returns.
     /// </summary>
     [OutputType(typeof(StaticARPConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceStaticARPConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceStaticARPConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi,IServerConnection>
     {
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// project, Tier-1, locale service, then interface.
     /// </summary>
     [OutputType(typeof(Tier1Interface))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1Interface")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1Interface : OpenApiInvokeCmdlet<PolicyConnectivityApi,IServerConnection>
     {
         /// <summary>

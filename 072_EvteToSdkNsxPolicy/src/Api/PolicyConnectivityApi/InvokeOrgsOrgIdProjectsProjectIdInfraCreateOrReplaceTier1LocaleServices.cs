@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or replaces a locale services entry under a Tier-1 gateway.
     /// </summary>
     [OutputType(typeof(LocaleServices))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1LocaleServices")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1LocaleServices : OpenApiInvokeCmdlet<PolicyConnectivityApi,IServerConnection>
     {
         /// <summary>

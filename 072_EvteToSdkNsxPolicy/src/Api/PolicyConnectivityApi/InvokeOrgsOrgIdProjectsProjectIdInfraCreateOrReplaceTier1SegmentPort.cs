@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that creates or replaces a port on a segment attached to a Tier-1 gateway.
     /// </summary>
     [OutputType(typeof(SegmentPort))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1SegmentPort")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1SegmentPort : OpenApiInvokeCmdlet<PolicyConnectivityApi,IServerConnection>
     {
         /// <summary>

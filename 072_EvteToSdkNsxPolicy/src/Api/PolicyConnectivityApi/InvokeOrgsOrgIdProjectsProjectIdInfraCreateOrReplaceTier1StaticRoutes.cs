@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// identified by RouteId.
     /// </summary>
     [OutputType(typeof(StaticRoutes))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1StaticRoutes")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTier1StaticRoutes : OpenApiInvokeCmdlet<PolicyConnectivityApi,IServerConnection>
     {
         /// <summary>

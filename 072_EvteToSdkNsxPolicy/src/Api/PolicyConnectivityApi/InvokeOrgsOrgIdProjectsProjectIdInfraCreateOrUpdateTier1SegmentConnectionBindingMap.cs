@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// It shares its model type with the infra-level cmdlet.
     /// </summary>
     [OutputType(typeof(SegmentConnectionBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1SegmentConnectionBindingMap")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrUpdateTier1SegmentConnectionBindingMap : OpenApiInvokeCmdlet<PolicyConnectivityApi,IServerConnection>
     {
         /// <summary>

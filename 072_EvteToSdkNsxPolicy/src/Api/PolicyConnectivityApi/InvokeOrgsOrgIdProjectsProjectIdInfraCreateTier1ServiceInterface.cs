@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// named LocaleServiceId, in the singular.
     /// </summary>
     [OutputType(typeof(ServiceInterface))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateTier1ServiceInterface")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateTier1ServiceInterface : OpenApiInvokeCmdlet<PolicyConnectivityApi,IServerConnection>
     {
         /// <summary>

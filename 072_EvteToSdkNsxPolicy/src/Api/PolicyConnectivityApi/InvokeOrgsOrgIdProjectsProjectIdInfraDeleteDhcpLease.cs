@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// pipeline, as its void output type declares.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteDhcpLease")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteDhcpLease : OpenApiInvokeCmdlet<PolicyConnectivityApi,IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that deletes DHCP leases on a segment under a Tier-1 gateway. It produces no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteDhcpLeaseUnderTier1")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteDhcpLeaseUnderTier1 : OpenApiInvokeCmdlet<PolicyConnectivityApi,IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// and produces no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteDhcpRelayConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteDhcpRelayConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi,IServerConnection>
     {
         /// <summary>

@@ -8,6 +8,7 @@ using LorvaRio.Nsx.Policy.Api;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 {
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteInfraSegment")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteInfraSegment : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Deletes one IPv6 NDRA profile. It has the same parameter shape as the DAD profile cmdlet.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteIpv6NdraProfile")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteIpv6NdraProfile : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// InvokeOrgsOrgIdProjectsProjectIdInfraDeleteInfraSegment deletes one without a Tier1Id.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteSegment")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteSegment : 
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// object, not as separate segments.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListAllInfraSegments")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListAllInfraSegments :
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// object.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpRelayConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListDhcpRelayConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListDhcpRelayConfig :
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

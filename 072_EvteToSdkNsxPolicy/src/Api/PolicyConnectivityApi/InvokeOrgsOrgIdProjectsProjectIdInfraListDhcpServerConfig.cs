@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// object.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpServerConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListDhcpServerConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListDhcpServerConfig :
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// per profile.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayQosProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListGatewayQosProfiles")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListGatewayQosProfiles :
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// result.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentConnectionBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentConnectionBindingMap")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentConnectionBindingMap :
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Lists DHCP static bindings of one infra segment and writes a single list result per call.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpStaticBindingConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentDhcpStaticBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentDhcpStaticBinding :
         OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {

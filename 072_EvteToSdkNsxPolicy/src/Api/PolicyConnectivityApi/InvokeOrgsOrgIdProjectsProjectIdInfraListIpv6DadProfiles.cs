@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// new call with the returned Cursor.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Ipv6DadProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListIpv6DadProfiles")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListIpv6DadProfiles : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// call with the returned Cursor.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier1InterfaceListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTier1Interfaces")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTier1Interfaces : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// call with the returned Cursor.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LocaleServicesListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTier1LocaleServices")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTier1LocaleServices : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

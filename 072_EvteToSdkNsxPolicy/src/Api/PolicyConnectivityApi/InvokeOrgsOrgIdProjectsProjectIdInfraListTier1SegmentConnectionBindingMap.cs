@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// with the returned Cursor.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentConnectionBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTier1SegmentConnectionBindingMap")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTier1SegmentConnectionBindingMap : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

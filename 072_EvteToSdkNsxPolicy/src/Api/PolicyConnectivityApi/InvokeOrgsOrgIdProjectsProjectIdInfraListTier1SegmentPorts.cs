@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// with the returned Cursor.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentPortListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTier1SegmentPorts")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTier1SegmentPorts : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

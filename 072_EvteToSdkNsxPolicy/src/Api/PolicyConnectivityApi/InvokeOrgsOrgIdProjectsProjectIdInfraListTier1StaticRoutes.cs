@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// PageSize.
     /// </summary>
     [OutputType(typeof(StaticRoutesListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTier1StaticRoutes")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTier1StaticRoutes : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// need the Cursor value passed back in.
     /// </summary>
     [OutputType(typeof(TraceflowConfigListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTraceflowConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTraceflowConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

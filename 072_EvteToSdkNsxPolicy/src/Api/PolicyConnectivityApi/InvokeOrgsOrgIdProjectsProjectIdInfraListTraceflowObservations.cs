@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     using System.Net.Http;
 
     [OutputType(typeof(TraceflowObservationListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTraceflowObservations")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTraceflowObservations : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// No output is written. The patch call's return is not yielded.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchGatewayQosProfile")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchGatewayQosProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -17,6 +17,7 @@ using PolicyConnectivityApi = LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi;
 /// gateway in a project. It writes nothing to the pipeline.
 /// </summary>
 [OutputType(new Type[] { typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchSegment")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchSegment : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
    
 

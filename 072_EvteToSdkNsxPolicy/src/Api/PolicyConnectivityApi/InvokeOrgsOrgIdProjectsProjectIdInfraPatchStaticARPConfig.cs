@@ -17,6 +17,7 @@ using PolicyConnectivityApi = LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi;
 /// ID of its own because each segment holds one such configuration.
 /// </summary>
 [OutputType(new Type[] { typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchStaticARPConfig")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchStaticARPConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
    
 

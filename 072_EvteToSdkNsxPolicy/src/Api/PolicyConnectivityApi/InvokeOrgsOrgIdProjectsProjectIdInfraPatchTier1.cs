@@ -16,6 +16,7 @@ using PolicyConnectivityApi = LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi;
 /// Cmdlet that patches a whole Tier-1 gateway within a project. It writes nothing to the pipeline.
 /// </summary>
 [OutputType(new Type[] { typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchTier1")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchTier1 : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
    
 

@@ -17,6 +17,7 @@ using PolicyConnectivityApi = LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi;
 /// nothing.
 /// </summary>
 [OutputType(new Type[] { typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchTier1Interface")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchTier1Interface : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
    
 

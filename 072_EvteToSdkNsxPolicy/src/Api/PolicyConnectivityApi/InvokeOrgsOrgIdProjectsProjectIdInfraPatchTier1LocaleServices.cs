@@ -16,6 +16,7 @@ using PolicyConnectivityApi = LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi;
 /// Cmdlet that patches a locale-services entry of a Tier-1 gateway. It writes nothing.
 /// </summary>
 [OutputType(new Type[] { typeof(void)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchTier1LocaleServices")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchTier1LocaleServices : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
    
 

@@ -16,6 +16,7 @@ using PolicyConnectivityApi = LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi;
 /// The only read cmdlet in this set, which emits the DhcpRelayConfig returned for the given ID.
 /// </summary>
 [OutputType(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.DhcpRelayConfig)})]
+[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadDhcpRelayConfig")]
 public class InvokeOrgsOrgIdProjectsProjectIdInfraReadDhcpRelayConfig : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
    
 

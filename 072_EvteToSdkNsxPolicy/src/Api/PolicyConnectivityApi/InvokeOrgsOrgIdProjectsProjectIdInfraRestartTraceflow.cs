@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Cmdlet that restarts a trace-flow and emits the configuration the proxy returns.
     /// </summary>
     [OutputType(typeof(TraceflowConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraRestartTraceflow")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraRestartTraceflow : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<PolicyConnectivityApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Declares no output because the patch call returns nothing and CallApiProxy yields no items.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchPolicyInterVrfRoutingConfig")]
     public class InvokePatchPolicyInterVrfRoutingConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

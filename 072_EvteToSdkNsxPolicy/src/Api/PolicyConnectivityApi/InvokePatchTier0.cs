@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Create or update Tier0 with the tier-0-id. If the process of update Tier0 failed after 5 retries (within a pre-determined time), the Tier0 will be marked with &amp;apos;ERROR&amp;apos; status. The user should send the request again to re-drive the update Tier0 process..
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchTier0")]
     public class InvokePatchTier0 : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Update Tier0 LocaleServices for Tier0 with id locale-services-id.  PATCH request will be forwarded to the Manager. If the locale services doesn&amp;apos;t exists for the Tier0 then a new Tier0 locale-services will be created and RefID for new Tier0 LocaleServices will be auto-generated..
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchTier0LocaleServices")]
     public class InvokePatchTier0LocaleServices : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Create the static route for tier0, route-id.  The config must be called with or without the tag query param. However, if the second call requires a new tag, do not use enforce_revision_check param during the second POST call..
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchTier0StaticRoutes")]
     public class InvokePatchTier0StaticRoutes : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Create a Tier-1 if a Tier-1 with the tier-1-id is not already present, else update Tier-1. If the process of update Tier1 failed after 5 retries (within a pre-determined time), the Tier1 will be marked with &amp;apos;ERROR&amp;apos; status. The user should send the request again to re-drive the update Tier1 process..
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchTier1")]
     public class InvokePatchTier1 : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
         /// <summary>

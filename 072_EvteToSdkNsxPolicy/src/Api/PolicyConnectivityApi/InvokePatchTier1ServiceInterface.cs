@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// </summary>
     [OutputType(new Type[] {
         typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchTier1ServiceInterface")]
     public class InvokePatchTier1ServiceInterface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

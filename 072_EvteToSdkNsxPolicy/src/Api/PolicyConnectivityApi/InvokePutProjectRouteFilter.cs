@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// </summary>
     [OutputType(new Type[] {
         typeof(LorvaRio.Nsx.Policy.Model.ProjectRouteFilter)})]
+    [System.Management.Automation.Cmdlet("Invoke", "PutProjectRouteFilter")]
     public class InvokePutProjectRouteFilter : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// </summary>
     [OutputType(new Type[] {
         typeof(LorvaRio.Nsx.Policy.Model.AntreaTraceflowStatus)})]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadAntreaTraceflowStatus")]
     public class InvokeReadAntreaTraceflowStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

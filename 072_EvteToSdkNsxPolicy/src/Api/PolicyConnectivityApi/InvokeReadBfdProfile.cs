@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// </summary>
     [OutputType(new Type[] {
         typeof(LorvaRio.Nsx.Policy.Model.BfdProfile)})]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadBfdProfile")]
     public class InvokeReadBfdProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// </summary>
     [OutputType(new Type[] {
         typeof(LorvaRio.Nsx.Policy.Model.BgpRoutingConfig)})]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadBgpRoutingConfig")]
     public class InvokeReadBgpRoutingConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

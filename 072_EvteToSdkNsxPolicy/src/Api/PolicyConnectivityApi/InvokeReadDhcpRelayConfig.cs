@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// </summary>
     [OutputType(new Type[] {
         typeof(LorvaRio.Nsx.Policy.Model.DhcpRelayConfig)})]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadDhcpRelayConfig")]
     public class InvokeReadDhcpRelayConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Get-Command can describe the output.
     /// </summary>
     [OutputType(new Type[] { typeof(DhcpServerConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadDhcpServerConfig")]
     public class InvokeReadDhcpServerConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Name of the global PowerShell variable the base class reads for connections when none

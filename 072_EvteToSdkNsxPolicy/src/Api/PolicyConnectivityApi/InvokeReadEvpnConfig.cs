@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the EvpnConfig output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(EvpnConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadEvpnConfig")]
     public class InvokeReadEvpnConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets, or default

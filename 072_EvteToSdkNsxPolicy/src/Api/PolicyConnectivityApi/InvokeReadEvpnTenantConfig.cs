@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the EvpnTenantConfig output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(EvpnTenantConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadEvpnTenantConfig")]
     public class InvokeReadEvpnTenantConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets, or default

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the EvpnTunnelEndpointConfig output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(EvpnTunnelEndpointConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadEvpnTunnelEndpointConfig")]
     public class InvokeReadEvpnTunnelEndpointConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets.

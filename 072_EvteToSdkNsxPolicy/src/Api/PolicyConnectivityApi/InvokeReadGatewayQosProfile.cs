@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the GatewayQosProfile output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(GatewayQosProfile) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadGatewayQosProfile")]
     public class InvokeReadGatewayQosProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets, or default

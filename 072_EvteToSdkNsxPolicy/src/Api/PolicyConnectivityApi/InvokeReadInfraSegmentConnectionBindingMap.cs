@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the SegmentConnectionBindingMap output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(SegmentConnectionBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadInfraSegmentConnectionBindingMap")]
     public class InvokeReadInfraSegmentConnectionBindingMap : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets.

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the DhcpStaticBindingConfig output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(DhcpStaticBindingConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadInfraSegmentDhcpStaticBinding")]
     public class InvokeReadInfraSegmentDhcpStaticBinding : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets.

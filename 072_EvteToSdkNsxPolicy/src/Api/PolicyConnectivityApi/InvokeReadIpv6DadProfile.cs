@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the Ipv6DadProfile output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(Ipv6DadProfile) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadIpv6DadProfile")]
     public class InvokeReadIpv6DadProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets, or default

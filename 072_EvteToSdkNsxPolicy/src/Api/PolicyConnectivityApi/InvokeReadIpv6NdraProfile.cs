@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the Ipv6NdraProfile output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(Ipv6NdraProfile) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadIpv6NdraProfile")]
     public class InvokeReadIpv6NdraProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets, or default

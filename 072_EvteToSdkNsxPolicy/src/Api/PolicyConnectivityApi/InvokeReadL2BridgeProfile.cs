@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// profile.
     /// </summary>
     [OutputType(new Type[] { typeof(L2BridgeEndpointProfile) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadL2BridgeProfile")]
     public class InvokeReadL2BridgeProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets.

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the LiveTraceConfig output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(LiveTraceConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadLiveTraceConfig")]
     public class InvokeReadLiveTraceConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets, or default

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the LiveTraceResult output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(LiveTraceResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadLiveTraceResult")]
     public class InvokeReadLiveTraceResult : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets.

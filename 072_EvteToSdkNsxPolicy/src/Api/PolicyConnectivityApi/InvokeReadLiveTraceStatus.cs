@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the LiveTraceStatus output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(LiveTraceStatus) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadLiveTraceStatus")]
     public class InvokeReadLiveTraceStatus : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets.

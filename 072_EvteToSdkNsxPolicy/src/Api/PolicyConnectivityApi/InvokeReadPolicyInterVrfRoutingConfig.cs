@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the PolicyInterVrfRoutingConfig output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(PolicyInterVrfRoutingConfig) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadPolicyInterVrfRoutingConfig")]
     public class InvokeReadPolicyInterVrfRoutingConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets.

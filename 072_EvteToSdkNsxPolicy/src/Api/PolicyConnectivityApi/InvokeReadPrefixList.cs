@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the PrefixList output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(PrefixList) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadPrefixList")]
     public class InvokeReadPrefixList : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets.

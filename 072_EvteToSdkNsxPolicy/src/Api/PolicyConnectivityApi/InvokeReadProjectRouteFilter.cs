@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the ProjectRouteFilter output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(ProjectRouteFilter) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadProjectRouteFilter")]
     public class InvokeReadProjectRouteFilter : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets, or default

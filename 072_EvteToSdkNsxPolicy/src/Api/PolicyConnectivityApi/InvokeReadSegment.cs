@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the Segment output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(Segment) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadSegment")]
     public class InvokeReadSegment : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets.

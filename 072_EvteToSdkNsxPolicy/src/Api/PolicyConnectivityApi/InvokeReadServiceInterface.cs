@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Declares the ServiceInterface output type for PowerShell tooling.
     /// </summary>
     [OutputType(new Type[] { typeof(ServiceInterface) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadServiceInterface")]
     public class InvokeReadServiceInterface : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
         // Must match the global variable name shared by the other NSX cmdlets.

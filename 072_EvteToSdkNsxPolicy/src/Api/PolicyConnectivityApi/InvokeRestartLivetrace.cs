@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LiveTraceConfig))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "RestartLivetrace")]
     public class InvokeRestartLivetrace : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.TraceflowConfig))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "RestartTraceflow")]
     public class InvokeRestartTraceflow : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     [OutputType(typeof(void))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "Tier0GatewayReprocess")]
     public class InvokeTier0GatewayReprocess : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.AntreaTraceflowConfig))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateAntreaTraceflowConfig")]
     public class InvokeUpdateAntreaTraceflowConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.BfdProfile))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateBfdProfile")]
     public class InvokeUpdateBfdProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

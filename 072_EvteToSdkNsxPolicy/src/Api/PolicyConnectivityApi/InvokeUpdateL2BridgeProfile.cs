@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.L2BridgeEndpointProfile))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateL2BridgeProfile")]
     public class InvokeUpdateL2BridgeProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LiveTraceConfig))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateLiveTraceConfig")]
     public class InvokeUpdateLiveTraceConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterVrfRoutingConfig))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "UpdatePolicyInterVrfRoutingConfig")]
     public class InvokeUpdatePolicyInterVrfRoutingConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.StaticRouteBfdPeer))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateStaticRouteBfdPeer")]
     public class InvokeUpdateStaticRouteBfdPeer : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier0InterfaceGroup))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateTier0InterfaceGroup")]
     public class InvokeUpdateTier0InterfaceGroup : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

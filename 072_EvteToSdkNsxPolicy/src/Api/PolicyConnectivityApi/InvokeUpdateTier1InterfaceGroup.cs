@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier1InterfaceGroup))]
     
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateTier1InterfaceGroup")]
     public class InvokeUpdateTier1InterfaceGroup : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Deletes a segment under a Tier-1 gateway, unlike the infra-level segment delete.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteSegment")]
     public class InvokeGlobalInfraDeleteSegment : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Deletes a whole Tier-0 gateway by id; returns nothing.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteTier0")]
     public class InvokeGlobalInfraDeleteTier0 : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Same as the segment-level lease delete, but the segment is addressed under a Tier-1 gateway.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteDhcpLeaseUnderTier1")]
     public class InvokeGlobalInfraDeleteDhcpLeaseUnderTier1 : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
     {
 

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of Segments.
     /// </summary>
     [OutputType(typeof(SegmentListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListSegments")]
     public class InvokeGlobalInfraListSegments : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>
@@ -85,6 +86,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of Service Interfaces.
     /// </summary>
     [OutputType(typeof(ServiceInterfaceListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListServiceInterfaces")]
     public class InvokeGlobalInfraListServiceInterfaces : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>
@@ -131,6 +133,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of BFD Peers.
     /// </summary>
     [OutputType(typeof(StaticRouteBfdPeerListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListStaticRouteBfdPeer")]
     public class InvokeGlobalInfraListStaticRouteBfdPeer : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>
@@ -172,6 +175,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of Tier0InterfaceGroup
     /// </summary>
     [OutputType(typeof(Tier0InterfaceGroupListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier0InterfaceGroup")]
     public class InvokeGlobalInfraListTier0InterfaceGroup : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>
@@ -218,6 +222,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of Tier0Interfaces
     /// </summary>
     [OutputType(typeof(Tier0InterfaceListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier0Interfaces")]
     public class InvokeGlobalInfraListTier0Interfaces : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -260,6 +265,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of LocaleServices.
     /// </summary>
     [OutputType(typeof(LocaleServicesListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier0LocaleServices")]
     public class InvokeGlobalInfraListTier0LocaleServices : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>
@@ -300,6 +306,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of Static Routes.
     /// </summary>
     [OutputType(typeof(StaticRoutesListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier0StaticRoutes")]
     public class InvokeGlobalInfraListTier0StaticRoutes : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -338,6 +345,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of Tier0s.
     /// </summary>
     [OutputType(typeof(Tier0ListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier0s")]
     public class InvokeGlobalInfraListTier0s : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>
@@ -378,6 +386,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of Tier1s.
     /// </summary>
     [OutputType(typeof(Tier1ListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier1")]
     public class InvokeGlobalInfraListTier1 : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>
@@ -416,6 +425,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of Tier1InterfaceGroup
     /// </summary>
     [OutputType(typeof(Tier1InterfaceGroupListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier1InterfaceGroup")]
     public class InvokeGlobalInfraListTier1InterfaceGroup : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>
@@ -459,6 +469,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of Tier1Interfaces
     /// </summary>
     [OutputType(typeof(Tier1InterfaceListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier1Interfaces")]
     public class InvokeGlobalInfraListTier1Interfaces : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -505,6 +516,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of LocaleServices.
     /// </summary>
     [OutputType(typeof(LocaleServicesListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier1LocaleServices")]
     public class InvokeGlobalInfraListTier1LocaleServices : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>
@@ -545,6 +557,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// Get paginated list of Segment Ports.
     /// </summary>
     [OutputType(typeof(SegmentPortListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier1SegmentPorts")]
     public class InvokeGlobalInfraListTier1SegmentPorts : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>

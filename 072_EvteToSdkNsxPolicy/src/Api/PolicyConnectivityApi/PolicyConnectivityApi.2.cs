@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpServerConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadDhcpServerConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadDhcpServerConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         /// <summary>
@@ -54,6 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayQosProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadGatewayQosProfile")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadGatewayQosProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -82,6 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Segment))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadInfraSegment")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadInfraSegment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -110,6 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentConnectionBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadInfraSegmentConnectionBindingMap")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadInfraSegmentConnectionBindingMap : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -141,6 +145,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpStaticBindingConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadInfraSegmentDhcpStaticBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadInfraSegmentDhcpStaticBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -172,6 +177,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Ipv6DadProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadIpv6DadProfile")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadIpv6DadProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -199,6 +205,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Ipv6NdraProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadIpv6NdraProfile")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadIpv6NdraProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -226,6 +233,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Segment))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadSegment")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadSegment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -261,6 +269,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpStaticBindingConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadSegmentDhcpStaticBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadSegmentDhcpStaticBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -295,6 +304,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.StaticARPConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadStaticARPConfig")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadStaticARPConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -326,6 +336,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier1))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadTier1")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadTier1 : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -353,6 +364,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier1Interface))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadTier1Interface")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadTier1Interface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -392,6 +404,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier1InterfaceGroup))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadTier1InterfaceGroup")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadTier1InterfaceGroup : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -428,6 +441,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LocaleServices))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadTier1LocaleServices")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadTier1LocaleServices : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -458,6 +472,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentConnectionBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadTier1SegmentConnectionBindingMap")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadTier1SegmentConnectionBindingMap : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -492,6 +507,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// No description available.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ServiceInterface))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadTier1ServiceInterface")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadTier1ServiceInterface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

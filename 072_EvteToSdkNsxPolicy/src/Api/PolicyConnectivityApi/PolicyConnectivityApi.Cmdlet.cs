@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// request is built if one is missing.
     /// </summary>
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier0InterfaceGroup")]
     public class InvokeGlobalInfraPatchTier0InterfaceGroup : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         // Only this id binds from the pipeline. Each piped string becomes a separate record, and
@@ -70,6 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier0LocaleServices")]
     public class InvokeGlobalInfraPatchTier0LocaleServices : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -105,6 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier0StaticRoutes")]
     public class InvokeGlobalInfraPatchTier0StaticRoutes : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         // With several piped tier-0 ids, the same RouteId and StaticRoutes body are applied to
@@ -142,6 +145,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier1")]
     public class InvokeGlobalInfraPatchTier1 : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         // A piped tier-1 id is paired with the same Tier1 body on every record.
@@ -175,6 +179,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier1Interface")]
     public class InvokeGlobalInfraPatchTier1Interface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -214,6 +219,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier1InterfaceGroup")]
     public class InvokeGlobalInfraPatchTier1InterfaceGroup : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -252,6 +258,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier1LocaleServices")]
     public class InvokeGlobalInfraPatchTier1LocaleServices : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -289,6 +296,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// strings, with no format check on this side.
     /// </summary>
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier1SegmentPort")]
     public class InvokeGlobalInfraPatchTier1SegmentPort : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -327,6 +335,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier1ServiceInterface")]
     public class InvokeGlobalInfraPatchTier1ServiceInterface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -365,6 +374,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier1StaticRoutes")]
     public class InvokeGlobalInfraPatchTier1StaticRoutes : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -400,6 +410,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTraceflowConfig")]
     public class InvokeGlobalInfraPatchTraceflowConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -441,6 +452,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// record.
     /// </summary>
     [OutputType(new Type[] {typeof(LorvaRio.Nsx.Policy.Model.BfdProfile)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadBfdProfile")]
     public class InvokeGlobalInfraReadBfdProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -467,6 +479,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(LorvaRio.Nsx.Policy.Model.BgpNeighborConfig)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadBgpNeighborConfig")]
     public class InvokeGlobalInfraReadBgpNeighborConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -499,6 +512,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(LorvaRio.Nsx.Policy.Model.BgpRoutingConfig)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadBgpRoutingConfig")]
     public class InvokeGlobalInfraReadBgpRoutingConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -527,6 +541,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(LorvaRio.Nsx.Policy.Model.BgpTroubleshootConfig)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadBgpTroubleshootConfig")]
     public class InvokeGlobalInfraReadBgpTroubleshootConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -555,6 +570,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(LorvaRio.Nsx.Policy.Model.CommunityList)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadCommunityList")]
     public class InvokeGlobalInfraReadCommunityList : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -583,6 +599,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
 
 
     [OutputType(new Type[] {typeof(LorvaRio.Nsx.Policy.Model.DhcpRelayConfig)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadDhcpRelayConfig")]
     public class InvokeGlobalInfraReadDhcpRelayConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
 
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

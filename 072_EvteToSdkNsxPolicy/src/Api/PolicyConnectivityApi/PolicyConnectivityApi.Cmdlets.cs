@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// before any request is made.
     /// </summary>
     [OutputType(typeof(DhcpServerConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadDhcpServerConfig")]
     public class InvokeGlobalInfraReadDhcpServerConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -54,6 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// configuration command.
     /// </summary>
     [OutputType(typeof(GatewayQosProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadGatewayQosProfile")]
     public class InvokeGlobalInfraReadGatewayQosProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -81,6 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// type but addresses it under a tier-1 id.
     /// </summary>
     [OutputType(typeof(Segment))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadInfraSegment")]
     public class InvokeGlobalInfraReadInfraSegment : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -109,6 +112,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// id.
     /// </summary>
     [OutputType(typeof(DhcpStaticBindingConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadInfraSegmentDhcpStaticBinding")]
     public class InvokeGlobalInfraReadInfraSegmentDhcpStaticBinding : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -143,6 +147,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Reads one IPv6 DAD profile by its id.
     /// </summary>
     [OutputType(typeof(Ipv6DadProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadIpv6DadProfile")]
     public class InvokeGlobalInfraReadIpv6DadProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -169,6 +174,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Reads one IPv6 NDRA profile by its id.
     /// </summary>
     [OutputType(typeof(Ipv6NdraProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadIpv6NdraProfile")]
     public class InvokeGlobalInfraReadIpv6NdraProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -196,6 +202,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// stay the same for every piped site id.
     /// </summary>
     [OutputType(typeof(L2BridgeEndpointProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadL2BridgeProfile")]
     public class InvokeGlobalInfraReadL2BridgeProfile : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -237,6 +244,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// here would send them as tier-0 ids.
     /// </summary>
     [OutputType(typeof(PrefixList))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadPrefixList")]
     public class InvokeGlobalInfraReadPrefixList : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -270,6 +278,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// addressed by its own id only.
     /// </summary>
     [OutputType(typeof(Segment))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadSegment")]
     public class InvokeGlobalInfraReadSegment : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -304,6 +313,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// InvokeGlobalInfraReadInfraSegmentDhcpStaticBinding.
     /// </summary>
     [OutputType(typeof(DhcpStaticBindingConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadSegmentDhcpStaticBinding")]
     public class InvokeGlobalInfraReadSegmentDhcpStaticBinding : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -345,6 +355,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// and emits ServiceInterface. The two commands are not interchangeable.
     /// </summary>
     [OutputType(typeof(ServiceInterface))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadServiceInterface")]
     public class InvokeGlobalInfraReadServiceInterface : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -385,6 +396,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// to pass.
     /// </summary>
     [OutputType(typeof(StaticARPConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadStaticARPConfig")]
     public class InvokeGlobalInfraReadStaticARPConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -418,6 +430,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// peer id.
     /// </summary>
     [OutputType(typeof(StaticRouteBfdPeer))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadStaticRouteBfdPeer")]
     public class InvokeGlobalInfraReadStaticRouteBfdPeer : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -451,6 +464,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// tier-0 alone.
     /// </summary>
     [OutputType(typeof(StaticRouteBfdTroubleshootConfig))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadStaticRouteBfdTroubleshootConfig")]
     public class InvokeGlobalInfraReadStaticRouteBfdTroubleshootConfig : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -478,6 +492,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// first, pipeline-bound parameter.
     /// </summary>
     [OutputType(typeof(Tier0))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadTier0")]
     public class InvokeGlobalInfraReadTier0 : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -504,6 +519,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Reads one interface through its tier-0 and locale service.
     /// </summary>
     [OutputType(typeof(Tier0Interface))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadTier0Interface")]
     public class InvokeGlobalInfraReadTier0Interface : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -545,6 +561,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// interface commands.
     /// </summary>
     [OutputType(typeof(Tier0InterfaceGroup))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadTier0InterfaceGroup")]
     public class InvokeGlobalInfraReadTier0InterfaceGroup : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -585,6 +602,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// LocaleServiceId. Scripts that bind by name must use the exact spelling for each command.
     /// </summary>
     [OutputType(typeof(LocaleServices))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadTier0LocaleServices")]
     public class InvokeGlobalInfraReadTier0LocaleServices : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -617,6 +635,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// Emits StaticRoutes even though a single route id is requested.
     /// </summary>
     [OutputType(typeof(StaticRoutes))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadTier0StaticRoutes")]
     public class InvokeGlobalInfraReadTier0StaticRoutes : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 
@@ -651,6 +670,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
     /// pipeline-bound parameter.
     /// </summary>
     [OutputType(typeof(Tier1))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadTier1")]
     public class InvokeGlobalInfraReadTier1 : OpenApiInvokeCmdlet<PolicyConnectivityApi, IServerConnection>
     {
 

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Create Service Interface with the specified identifier.</para>
     /// </summary>
     [OutputType(typeof(ServiceInterface))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateServiceInterface")]
     public class InvokeCreateServiceInterface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Tier0 identifier (required)</para>
@@ -65,6 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Create VLAN Service Segment</para>
     /// </summary>
     [OutputType(typeof(ServiceSegment))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateServiceSegment")]
     public class InvokeCreateServiceSegment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Service Segment identifier (required)</para>
@@ -97,6 +99,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Create the service interface with the specified identifier.</para>
     /// </summary>
     [OutputType(typeof(ServiceInterface))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateTier1ServiceInterface")]
     public class InvokeCreateTier1ServiceInterface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Tier1 identifier (required)</para>
@@ -141,6 +144,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Deletes all Antrea Traceflow requests that were initiated using NSX APIs. Antrea Traceflow automatically generates a new ID every time it is called, so the cmdlet cannot be restricted to a specific Trace.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteAntreaTraceflowConfig")]
     public class InvokeDeleteAntreaTraceflowConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Traceflow request identifier (required)</para>
@@ -172,6 +176,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete the Bidirectional Forwarding Detection with the specified ID.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteBfdProfile")]
     public class InvokeDeleteBfdProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">BFD Profile Id (required)</para>
@@ -207,6 +212,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete the BGP neighbor for Tier-0 gateway with the specified identifier.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteBgpNeighborConfig")]
     public class InvokeDeleteBgpNeighborConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Tier-0 ID (required)</para>
@@ -255,6 +261,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete community list with the specified identifier.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteCommunityList")]
     public class InvokeDeleteCommunityList : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Tier0 identifier (required)</para>
@@ -287,6 +294,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete leased IP assignment in a subnet using segment name</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteDhcpLease")]
     public class InvokeDeleteDhcpLease : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Segment ID (required)</para>
@@ -326,6 +334,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete leased IP assignment in a subnet using segment name</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteDhcpLeaseUnderTier1")]
     public class InvokeDeleteDhcpLeaseUnderTier1 : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Tier1 ID (required)</para>
@@ -371,6 +380,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete the relay configuration. For this release only one relay configuration is supported and that is referenced to manage all segments with relay config.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteDhcpRelayConfig")]
     public class InvokeDeleteDhcpRelayConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">DHCP relay config ID (required)</para>
@@ -397,6 +407,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete the static DHCP server configuration with the specified id.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteDhcpServerConfig")]
     public class InvokeDeleteDhcpServerConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">DHCP server config ID (required)</para>
@@ -422,6 +433,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete EVPN Tenant configuration identified by config-id.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteEvpnTenantConfig")]
     public class InvokeDeleteEvpnTenantConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Config id (required)</para>
@@ -448,6 +460,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete TunnelEndpoint configuration under Tier0.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteEvpnTunnelEndpointConfig")]
     public class InvokeDeleteEvpnTunnelEndpointConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Tier0 ID (required)</para>
@@ -487,6 +500,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete the gateway QoS profile with the specified identifier.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteGatewayQosProfile")]
     public class InvokeDeleteGatewayQosProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Gateway QoS Profile Id (required)</para>
@@ -519,6 +533,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete Prefix List with the specified identifier.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteInfraPrefixList")]
     public class InvokeDeleteInfraPrefixList : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Prefix List ID (required)</para>
@@ -545,6 +560,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete Segment identified by segment-id</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteInfraSegment")]
     public class InvokeDeleteInfraSegment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Segment ID (required)</para>
@@ -571,6 +587,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete Segment connection binding map identified by map-id. Reapplying the same map order will not be allowed. In order to change the map order, a new map must be created.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteInfraSegmentConnectionBindingMap")]
     public class InvokeDeleteInfraSegmentConnectionBindingMap : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Segment ID (required)</para>
@@ -603,6 +620,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete DHCP Static binding identified by binding-id</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteInfraSegmentDhcpStaticBinding")]
     public class InvokeDeleteInfraSegmentDhcpStaticBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Segment ID (required)</para>
@@ -635,6 +653,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete Segment Port identified by segment-port-id</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteInfraSegmentPort")]
     public class InvokeDeleteInfraSegmentPort : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">Segment ID (required)</para>
@@ -667,6 +686,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi {
     /// <para type="description">Delete the DAD Profile with the specified identifier.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteIpv6DadProfile")]
     public class InvokeDeleteIpv6DadProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection> {
         /// <summary>
         /// <para type="description">IPv6 DAD Profile ID (required)</para>

@@ -9,7 +9,6 @@ using LorvaRio.Nsx.Policy.Model;
 using LorvaRio.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
 
 
     namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityApi
@@ -25,6 +24,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// 
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier0))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceTier0")]
         public class InvokeGlobalInfraCreateOrReplaceTier0 : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -94,6 +94,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// 
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier0Interface))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceTier0Interface")]
         public class InvokeGlobalInfraCreateOrReplaceTier0Interface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -160,6 +161,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// 
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LocaleServices))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceTier0LocaleServices")]
         public class InvokeGlobalInfraCreateOrReplaceTier0LocaleServices : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -212,6 +214,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// 
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.StaticRoutes))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceTier0StaticRoutes")]
         public class InvokeGlobalInfraCreateOrReplaceTier0StaticRoutes : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -270,6 +273,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// 
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier1))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceTier1")]
         public class InvokeGlobalInfraCreateOrReplaceTier1 : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -315,6 +319,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// attached to a tier-1 gateway.
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier1Interface))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceTier1Interface")]
         public class InvokeGlobalInfraCreateOrReplaceTier1Interface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -373,6 +378,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// 
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.LocaleServices))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceTier1LocaleServices")]
         public class InvokeGlobalInfraCreateOrReplaceTier1LocaleServices : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -424,6 +430,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// networking entity.
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentPort))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceTier1SegmentPort")]
         public class InvokeGlobalInfraCreateOrReplaceTier1SegmentPort : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -481,6 +488,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// 
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.StaticRoutes))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceTier1StaticRoutes")]
         public class InvokeGlobalInfraCreateOrReplaceTier1StaticRoutes : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -530,6 +538,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// Create or update the evpn tenant config.
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EvpnTenantConfig))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrUpdateEvpnTenantConfig")]
         public class InvokeGlobalInfraCreateOrUpdateEvpnTenantConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -574,6 +583,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// attached to a tier-0 gateway.
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ServiceInterface))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateServiceInterface")]
         public class InvokeGlobalInfraCreateServiceInterface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -632,6 +642,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// attached to a tier-1 gateway.
         /// </summary>
         [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ServiceInterface))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateTier1ServiceInterface")]
         public class InvokeGlobalInfraCreateTier1ServiceInterface : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -687,6 +698,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// This 'infra/bfd-profiles' API is used to delete bfd-profile of type 'BfdProfile'.
         /// </summary>
         [OutputType(typeof(void))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteBfdProfile")]
         public class InvokeGlobalInfraDeleteBfdProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -743,6 +755,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// Delete Border Gateway Protocol (BGP) neighbor configuration.
         /// </summary>
         [OutputType(typeof(void))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteBgpNeighborConfig")]
         public class InvokeGlobalInfraDeleteBgpNeighborConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>
@@ -807,6 +820,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Rest;
         /// Delete Policy Community List
         /// </summary>
         [OutputType(typeof(void))]
+        [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteCommunityList")]
         public class InvokeGlobalInfraDeleteCommunityList : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityApi, IServerConnection>
         {
             /// <summary>

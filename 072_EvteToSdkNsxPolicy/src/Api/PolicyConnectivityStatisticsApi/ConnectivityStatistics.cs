@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// what CallApiProxy yields, so it must be kept matching the API's return type by hand.
     /// </summary>
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1InterfaceArpProxiesInCsv")]
     public class InvokeGlobalInfraGetTier1InterfaceArpProxiesInCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>
@@ -73,6 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// optional filters and paging values, eleven arguments in all.
     /// </summary>
     [OutputType(typeof(InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1InterfaceArpTable")]
     public class InvokeGlobalInfraGetTier1InterfaceArpTable : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -134,6 +136,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// the result changes, to the CSV form.
     /// </summary>
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1InterfaceArpTableCsv")]
     public class InvokeGlobalInfraGetTier1InterfaceArpTableCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -187,6 +190,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// optional input, and there is no paging.
     /// </summary>
     [OutputType(typeof(InterfaceDADState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1InterfaceDADState")]
     public class InvokeGlobalInfraGetTier1InterfaceDADState : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -220,6 +224,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// one for one.
     /// </summary>
     [OutputType(typeof(PolicyInterfaceGroupStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1InterfaceGroupStatistics")]
     public class InvokeGlobalInfraGetTier1InterfaceGroupStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -293,6 +298,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// arguments: three mandatory ids, then twelve optional filters and paging values.
     /// </summary>
     [OutputType(typeof(PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1InterfaceStatistics")]
     public class InvokeGlobalInfraGetTier1InterfaceStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -358,6 +364,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// statistics-type filters, only the enforcement point and paging, nine arguments in all.
     /// </summary>
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1InterfaceStatisticsSummary")]
     public class InvokeGlobalInfraGetTier1InterfaceStatisticsSummary : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -409,6 +416,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// interface id. It declares the same InterfaceArpTable result type as the interface form.
     /// </summary>
     [OutputType(typeof(InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1RouterLinkArpTable")]
     public class InvokeGlobalInfraGetTier1RouterLinkArpTable : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -456,6 +464,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// as the cmdlet above.
     /// </summary>
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1RouterLinkArpTableCsv")]
     public class InvokeGlobalInfraGetTier1RouterLinkArpTableCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -503,6 +512,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// no locale service or interface id, so it passes thirteen arguments instead of fifteen.
     /// </summary>
     [OutputType(typeof(PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1RouterLinkStatistics")]
     public class InvokeGlobalInfraGetTier1RouterLinkStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -562,6 +572,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// paging, seven arguments in all. It declares the same summary type as the interface form.
     /// </summary>
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1RouterLinkSummaryStatistics")]
     public class InvokeGlobalInfraGetTier1RouterLinkSummaryStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

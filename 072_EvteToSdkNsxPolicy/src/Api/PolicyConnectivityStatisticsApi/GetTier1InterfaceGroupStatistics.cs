@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using LorvaRio.Nsx.Policy.Api;
@@ -15,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// single-interface statistics cmdlet except for the group id.
     /// </summary>
     [OutputType(typeof(PolicyInterfaceGroupStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1InterfaceGroupStatistics")]
     public class InvokeGetTier1InterfaceGroupStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// and a separate result object.
     /// </summary>
     [OutputType(typeof(VMWM.PolicyTepListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentTepTable")]
     public class InvokeGetInfraSegmentTepTable : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

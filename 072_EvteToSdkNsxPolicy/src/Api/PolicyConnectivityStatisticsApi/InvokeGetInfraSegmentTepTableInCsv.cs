@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// field selection, so the server decides which rows are returned and in what order.
     /// </summary>
     [OutputType(typeof(VMWM.PolicyTepCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentTepTableInCsv")]
     public class InvokeGetInfraSegmentTepTableInCsv : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// parameter is optional, so the cmdlet also runs when no state is supplied.
     /// </summary>
     [OutputType(typeof(VMWM.SegmentConfigurationStateListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentsByState")]
     public class InvokeGetInfraSegmentsByState : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// mandatory, and only Tier0Id binds from the pipeline.
     /// </summary>
     [OutputType(typeof(VMWM.PolicyOspfDatabaseListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetOspfDatabase")]
     public class InvokeGetOspfDatabase : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// page size, sorting and field selection parameters.
     /// </summary>
     [OutputType(typeof(VMWM.OspfDatabaseListResultInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetOspfDatabaseInCsvFormat")]
     public class InvokeGetOspfDatabaseInCsvFormat : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// neighbor address.
     /// </summary>
     [OutputType(typeof(VMWM.OspfNeighborsStatusListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetOspfNeighbors")]
     public class InvokeGetOspfNeighbors : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

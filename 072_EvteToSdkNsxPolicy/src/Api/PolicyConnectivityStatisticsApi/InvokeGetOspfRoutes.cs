@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// takes an enforcement point path, and it can be filtered by network prefix.
     /// </summary>
     [OutputType(typeof(VMWM.OspfRoutesListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetOspfRoutes")]
     public class InvokeGetOspfRoutes : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// cmdlet, including the enforcement point and prefix filters.
     /// </summary>
     [OutputType(typeof(VMWM.OspfRoutesListResultInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetOspfRoutesInCsvFormat")]
     public class InvokeGetOspfRoutesInCsvFormat : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

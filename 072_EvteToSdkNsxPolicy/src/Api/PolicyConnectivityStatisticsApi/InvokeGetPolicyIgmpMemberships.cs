@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// OSPF cmdlets, and it is still mandatory.
     /// </summary>
     [OutputType(typeof(VMWM.IgmpMemberships))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyIgmpMemberships")]
     public class InvokeGetPolicyIgmpMemberships : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// including paging and sorting.
     /// </summary>
     [OutputType(typeof(VMWM.IgmpMembershipsInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyIgmpMembershipsInCsvFormat")]
     public class InvokeGetPolicyIgmpMembershipsInCsvFormat : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// LocaleServicesId are required.
     /// </summary>
     [OutputType(typeof(VMWM.PolicyMulticastForwarding))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyMulticastForwarding")]
     public class InvokeGetPolicyMulticastForwarding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// cmdlet.
     /// </summary>
     [OutputType(typeof(VMWM.PolicyMulticastForwardingInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyMulticastForwardingInCsvFormat")]
     public class InvokeGetPolicyMulticastForwardingInCsvFormat : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// group.
     /// </summary>
     [OutputType(typeof(VMWM.PolicyMulticastRoutes))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyMulticastRoutes")]
     public class InvokeGetPolicyMulticastRoutes : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<VMW.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// the binding returns.
     /// </summary>
     [OutputType(typeof(PolicyMulticastRoutesInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyMulticastRoutesInCsvFormat")]
     public class InvokeGetPolicyMulticastRoutesInCsvFormat : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

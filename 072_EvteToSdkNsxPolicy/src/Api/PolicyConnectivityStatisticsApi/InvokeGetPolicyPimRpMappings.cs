@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// gateway, returned as one object per request.
     /// </summary>
     [OutputType(typeof(PimRpMappings))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyPimRpMappings")]
     public class InvokeGetPolicyPimRpMappings : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

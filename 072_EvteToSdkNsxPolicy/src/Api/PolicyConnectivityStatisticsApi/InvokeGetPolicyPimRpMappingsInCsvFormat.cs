@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Same query as the PIM mapping cmdlet, but the result comes back in CSV form.
     /// </summary>
     [OutputType(typeof(PimRpMappingsInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyPimRpMappingsInCsvFormat")]
     public class InvokeGetPolicyPimRpMappingsInCsvFormat : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

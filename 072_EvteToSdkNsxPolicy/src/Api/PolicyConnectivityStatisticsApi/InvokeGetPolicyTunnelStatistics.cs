@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// parameter list matches the tunnel status cmdlet.
     /// </summary>
     [OutputType(typeof(TunnelTrafficStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyTunnelStatistics")]
     public class InvokeGetPolicyTunnelStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

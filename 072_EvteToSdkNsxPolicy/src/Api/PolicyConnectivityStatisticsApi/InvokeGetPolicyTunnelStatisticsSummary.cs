@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// than the per-tunnel statistics cmdlet: no edge path, source or stats type.
     /// </summary>
     [OutputType(typeof(AggregateTunnelTrafficStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyTunnelStatisticsSummary")]
     public class InvokeGetPolicyTunnelStatisticsSummary : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

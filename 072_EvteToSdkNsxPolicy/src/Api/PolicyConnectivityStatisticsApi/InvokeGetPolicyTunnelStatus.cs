@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// order, as the tunnel statistics cmdlet.
     /// </summary>
     [OutputType(typeof(TunnelStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyTunnelStatus")]
     public class InvokeGetPolicyTunnelStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

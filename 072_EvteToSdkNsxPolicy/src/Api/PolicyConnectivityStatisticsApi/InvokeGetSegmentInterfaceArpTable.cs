@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Tier-1 rather than Tier-0.
     /// </summary>
     [OutputType(typeof(InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetSegmentInterfaceArpTable")]
     public class InvokeGetSegmentInterfaceArpTable : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

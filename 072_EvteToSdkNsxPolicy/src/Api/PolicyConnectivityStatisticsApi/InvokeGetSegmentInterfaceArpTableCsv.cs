@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Same ARP table query as the non-CSV cmdlet, but the binding returns it in CSV form.
     /// </summary>
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetSegmentInterfaceArpTableCsv")]
     public class InvokeGetSegmentInterfaceArpTableCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// SegmentsId, not SegmentId as in the ARP cmdlets.
     /// </summary>
     [OutputType(typeof(SegmentPortStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetSegmentPortStatistics")]
     public class InvokeGetSegmentPortStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// statistics cmdlet.
     /// </summary>
     [OutputType(typeof(SegmentPortStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetSegmentPortStatus")]
     public class InvokeGetSegmentPortStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

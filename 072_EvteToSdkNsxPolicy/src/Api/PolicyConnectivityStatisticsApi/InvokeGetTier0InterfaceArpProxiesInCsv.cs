@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	/// Return ARP proxy table for all interfaces in a tier0 gateway interface
 	/// </summary>
     [OutputType(typeof(VellatroNcpModel.PolicyArpProxyTableCsvListResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetTier0InterfaceArpProxiesInCsv")]
 	public class InvokeGetTier0InterfaceArpProxiesInCsv : VellatroOpenApiCmdlets.OpenApiInvokeCmdlet<VellatroNcpApi.PolicyConnectivityStatisticsApi, VellatroOpenApiCmdlets.IServerConnection>
 	{
 		// Add properties that will be bound by parameter binding

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	/// Return list of entries in ARP cache table.
 	/// </summary>
     [OutputType(typeof(VellatroNcpModel.InterfaceArpTable))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetTier0InterfaceArpTable")]
 	public class InvokeGetTier0InterfaceArpTable : VellatroOpenApiCmdlets.OpenApiInvokeCmdlet<VellatroNcpApi.PolicyConnectivityStatisticsApi, VellatroOpenApiCmdlets.IServerConnection>
 	{
 		// Add properties that will be bound by parameter binding

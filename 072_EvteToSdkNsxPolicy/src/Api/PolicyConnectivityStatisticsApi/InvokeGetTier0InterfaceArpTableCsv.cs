@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	/// Return list of entries in ARP cache table in csv format
 	/// </summary>
     [OutputType(typeof(VellatroNcpModel.InterfaceArpTableInCsvFormat))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetTier0InterfaceArpTableCsv")]
 	public class InvokeGetTier0InterfaceArpTableCsv : VellatroOpenApiCmdlets.OpenApiInvokeCmdlet<VellatroNcpApi.PolicyConnectivityStatisticsApi, VellatroOpenApiCmdlets.IServerConnection>
 	{
 		// Add properties that will be bound by parameter binding

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	/// Return Interface State
 	/// </summary>
     [OutputType(typeof(VellatroNcpModel.InterfaceDADState))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetTier0InterfaceDADState")]
 	public class InvokeGetTier0InterfaceDADState : VellatroOpenApiCmdlets.OpenApiInvokeCmdlet<VellatroNcpApi.PolicyConnectivityStatisticsApi, VellatroOpenApiCmdlets.IServerConnection>
 	{
 		// Add properties that will be bound by parameter binding

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	/// interface group under given tier0
 	/// </summary>
     [OutputType(typeof(VellatroNcpModel.PolicyInterfaceGroupStatistics))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetTier0InterfaceGroupStatistics")]
 	public class InvokeGetTier0InterfaceGroupStatistics : VellatroOpenApiCmdlets.OpenApiInvokeCmdlet<VellatroNcpApi.PolicyConnectivityStatisticsApi, VellatroOpenApiCmdlets.IServerConnection>
 	{
 		// Add properties that will be bound by parameter binding

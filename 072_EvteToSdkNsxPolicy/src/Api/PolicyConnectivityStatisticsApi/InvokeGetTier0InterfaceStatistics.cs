@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	/// Return per node interface traffic statistics, errors and status
 	/// </summary>
     [OutputType(typeof(VellatroNcpModel.PolicyInterfaceStatistics))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetTier0InterfaceStatistics")]
 	public class InvokeGetTier0InterfaceStatistics : VellatroOpenApiCmdlets.OpenApiInvokeCmdlet<VellatroNcpApi.PolicyConnectivityStatisticsApi, VellatroOpenApiCmdlets.IServerConnection>
 	{
 		// Add properties that will be bound by parameter binding

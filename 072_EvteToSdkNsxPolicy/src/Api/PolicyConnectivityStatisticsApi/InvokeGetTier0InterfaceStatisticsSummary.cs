@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	/// Return interface statistic summary across nodes
 	/// </summary>
     [OutputType(typeof(VellatroNcpModel.PolicyInterfaceStatisticsSummary))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetTier0InterfaceStatisticsSummary")]
 	public class InvokeGetTier0InterfaceStatisticsSummary : VellatroOpenApiCmdlets.OpenApiInvokeCmdlet<VellatroNcpApi.PolicyConnectivityStatisticsApi, VellatroOpenApiCmdlets.IServerConnection>
 	{
 		// Add properties that will be bound by parameter binding

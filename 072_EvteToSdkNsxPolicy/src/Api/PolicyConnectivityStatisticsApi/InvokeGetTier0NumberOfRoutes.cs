@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	/// Returns the number of routes per vrf for a given edge
 	/// </summary>
     [OutputType(typeof(VellatroNcpModel.Tier0NumberOfRoutesResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetTier0NumberOfRoutes")]
 	public class InvokeGetTier0NumberOfRoutes : VellatroOpenApiCmdlets.OpenApiInvokeCmdlet<VellatroNcpApi.PolicyConnectivityStatisticsApi, VellatroOpenApiCmdlets.IServerConnection>
 	{
 		// Add properties that will be bound by parameter binding

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	/// Gets Interface Arp Table
 	/// </summary>
     [OutputType(typeof(VellatroNcpModel.InterfaceArpTable))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetTier0RouterLinkArpTable")]
 	public class InvokeGetTier0RouterLinkArpTable : VellatroOpenApiCmdlets.OpenApiInvokeCmdlet<VellatroNcpApi.PolicyConnectivityStatisticsApi, VellatroOpenApiCmdlets.IServerConnection>
 	{
 		// Add properties that will be bound by parameter binding

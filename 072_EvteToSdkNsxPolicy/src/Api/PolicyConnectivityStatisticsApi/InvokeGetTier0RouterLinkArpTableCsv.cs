@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get tier-0 router link's neighbors' IP address to MAC address mapping table
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier0RouterLinkArpTableCsv")]
     public class InvokeGetTier0RouterLinkArpTableCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

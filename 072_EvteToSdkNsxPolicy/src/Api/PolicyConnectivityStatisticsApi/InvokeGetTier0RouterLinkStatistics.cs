@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get statistics of tier-0 router's router-link interface
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier0RouterLinkStatistics")]
     public class InvokeGetTier0RouterLinkStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get statistics summary of tier-0 router&apos;s router-link interface
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatisticsSummary))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier0RouterLinkSummaryStatistics")]
     public class InvokeGetTier0RouterLinkSummaryStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get tier-0 router&apos;s routes
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.RoutingTableListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier0Routes")]
     public class InvokeGetTier0Routes : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get tier-0 router&apos;s routes in CSV(Comma Separated Values) format
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayRouteTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier0RoutesCsv")]
     public class InvokeGetTier0RoutesCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

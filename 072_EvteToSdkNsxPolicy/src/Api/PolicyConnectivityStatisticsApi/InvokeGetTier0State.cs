@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get tier-0 router state information
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier0GatewayState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier0State")]
     public class InvokeGetTier0State : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

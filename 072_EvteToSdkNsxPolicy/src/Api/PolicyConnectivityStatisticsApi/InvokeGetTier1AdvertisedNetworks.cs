@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get tier-1 router&apos;s advertised networks
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyAdvertisedNetworksListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1AdvertisedNetworks")]
     public class InvokeGetTier1AdvertisedNetworks : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get tier-1 router&apos;s advertised networks
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyAdvertisedNetworkInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1AdvertisedNetworksInCsvFormat")]
     public class InvokeGetTier1AdvertisedNetworksInCsvFormat : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

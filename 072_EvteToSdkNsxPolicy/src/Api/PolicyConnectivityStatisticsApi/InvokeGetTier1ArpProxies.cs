@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get tier-1 router&apos;s ARP proxies
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyArpProxyTableListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1ArpProxies")]
     public class InvokeGetTier1ArpProxies : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get tier-1 router&apos;s forwarding table
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.RoutingTableListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1ForwardingTable")]
     public class InvokeGetTier1ForwardingTable : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

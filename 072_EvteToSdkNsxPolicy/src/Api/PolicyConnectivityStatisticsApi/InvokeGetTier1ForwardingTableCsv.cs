@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Get tier-1 router&apos;s forwarding table in CSV
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayRouteTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1ForwardingTableCsv")]
     public class InvokeGetTier1ForwardingTableCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

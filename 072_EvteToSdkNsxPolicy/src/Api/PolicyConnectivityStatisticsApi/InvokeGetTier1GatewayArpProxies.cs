@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using LorvaRio.Nsx.Policy.Api;
@@ -15,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// the single list result, not its entries.
     /// </summary>
     [OutputType(typeof(PolicyArpProxyTableListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1GatewayArpProxies")]
     public class InvokeGetTier1GatewayArpProxies : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         /// <summary>

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using LorvaRio.Nsx.Policy.Api;
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// CSV variant of the gateway ARP proxy query; it takes no cursor, paging or sort parameters.
     /// </summary>
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1GatewayArpProxiesInCsv")]
     public class InvokeGetTier1GatewayArpProxiesInCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         /// <summary>

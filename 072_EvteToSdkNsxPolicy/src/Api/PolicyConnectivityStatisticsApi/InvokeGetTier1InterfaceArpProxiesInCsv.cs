@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using LorvaRio.Nsx.Policy.Api;
@@ -12,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// CSV form of the interface ARP proxy query; it has no paging or sort options.
     /// </summary>
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1InterfaceArpProxiesInCsv")]
     public class InvokeGetTier1InterfaceArpProxiesInCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using LorvaRio.Nsx.Policy.Api;
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Same parameters as the plain ARP table cmdlet but returns the CSV-format model.
     /// </summary>
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1InterfaceArpTableCsv")]
     public class InvokeGetTier1InterfaceArpTableCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         /// <summary>

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using LorvaRio.Nsx.Policy.Api;
@@ -13,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// filter options beyond the enforcement point.
     /// </summary>
     [OutputType(typeof(InterfaceDADState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1InterfaceDADState")]
     public class InvokeGetTier1InterfaceDADState : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         /// <summary>

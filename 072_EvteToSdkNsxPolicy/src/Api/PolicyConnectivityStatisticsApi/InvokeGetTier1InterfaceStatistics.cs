@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using LorvaRio.Nsx.Policy.Api;
@@ -15,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// statistics-type filters.
     /// </summary>
     [OutputType(typeof(PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1InterfaceStatistics")]
     public class InvokeGetTier1InterfaceStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         /// <summary>

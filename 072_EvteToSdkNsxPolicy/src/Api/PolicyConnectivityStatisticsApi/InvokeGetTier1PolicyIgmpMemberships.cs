@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 using LorvaRio.Nsx.Policy.Api;
@@ -15,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// spelled LocaleServicesId here, unlike the other cmdlets.
     /// </summary>
     [OutputType(typeof(IgmpMemberships))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1PolicyIgmpMemberships")]
     public class InvokeGetTier1PolicyIgmpMemberships : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         /// <summary>

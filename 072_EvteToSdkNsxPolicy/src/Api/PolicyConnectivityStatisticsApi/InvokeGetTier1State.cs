@@ -6,12 +6,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.VimAutomation.Common.Cmdlets.Attributes;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     /// <summary>
     /// &lt;p&gt;Retrieve state information from a Tier1 Gateway&lt;/p&gt;&lt;p&gt;
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier1GatewayState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1State")]
     public class InvokeGetTier1State : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -5,12 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.VimAutomation.Common.Cmdlets.Attributes;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     /// <summary>
     /// &lt;p&gt;The advertised networks on the Tier-0 gateway.&lt;/p&gt;&lt;p&gt;
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyAdvertisedNetworksListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetAdvertisedNetworks")]
     public class InvokeGlobalInfraGetAdvertisedNetworks : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

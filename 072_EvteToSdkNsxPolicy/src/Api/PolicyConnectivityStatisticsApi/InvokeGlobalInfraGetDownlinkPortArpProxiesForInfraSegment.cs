@@ -5,12 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.VimAutomation.Common.Cmdlets.Attributes;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     /// <summary>
     /// &lt;p&gt;Retrieve downlink port ARP proxy entries for a segment on transport node.&lt;/p&gt;&lt;p&gt;
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyArpProxyTableListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDownlinkPortArpProxiesForInfraSegment")]
     public class InvokeGlobalInfraGetDownlinkPortArpProxiesForInfraSegment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

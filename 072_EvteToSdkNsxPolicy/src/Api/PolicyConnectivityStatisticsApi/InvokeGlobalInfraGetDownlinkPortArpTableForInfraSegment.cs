@@ -5,12 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.VimAutomation.Common.Cmdlets.Attributes;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     /// <summary>
     /// &lt;p&gt;Retrieve downlink port ARP table entries for an infra segment on transport node.&lt;/p&gt;&lt;p&gt;
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDownlinkPortArpTableForInfraSegment")]
     public class InvokeGlobalInfraGetDownlinkPortArpTableForInfraSegment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

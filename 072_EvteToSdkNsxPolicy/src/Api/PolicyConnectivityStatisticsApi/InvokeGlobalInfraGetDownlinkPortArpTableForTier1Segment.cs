@@ -5,13 +5,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.VimAutomation.Common.Cmdlets.Attributes;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     /// <summary>
     /// &lt;p&gt;Retrieve downlink port ARP table entries for a Tier1 segment on transport
     /// node.&lt;/p&gt;&lt;p&gt;
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDownlinkPortArpTableForTier1Segment")]
     public class InvokeGlobalInfraGetDownlinkPortArpTableForTier1Segment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

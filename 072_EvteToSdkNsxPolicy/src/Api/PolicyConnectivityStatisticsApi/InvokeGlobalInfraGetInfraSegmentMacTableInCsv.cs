@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Retrieves the aggregated MAC address list in CSV format from all Segment Ports.
     /// </summary>
     [OutputType(typeof(MacAddressCsvListResult)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentMacTableInCsv")]
     public class InvokeGlobalInfraGetInfraSegmentMacTableInCsv : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

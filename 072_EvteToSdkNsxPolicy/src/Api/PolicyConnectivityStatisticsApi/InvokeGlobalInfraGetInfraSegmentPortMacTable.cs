@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Gets list of MAC address associated with a segment port
     /// </summary>
     [OutputType(typeof(SegmentPortMacAddressListResult)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentPortMacTable")]
     public class InvokeGlobalInfraGetInfraSegmentPortMacTable : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

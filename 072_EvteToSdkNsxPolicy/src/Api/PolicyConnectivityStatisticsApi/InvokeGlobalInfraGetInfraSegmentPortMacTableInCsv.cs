@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Gets a list of MAC addresses associated with a segment port in CSV format
     /// </summary>
     [OutputType(typeof(SegmentPortMacAddressCsvListResult)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentPortMacTableInCsv")]
     public class InvokeGlobalInfraGetInfraSegmentPortMacTableInCsv : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

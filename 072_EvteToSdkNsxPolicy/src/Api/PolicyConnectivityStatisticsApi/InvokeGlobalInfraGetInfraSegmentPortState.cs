@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// should be reported to the administrator.
     /// </summary>
     [OutputType(typeof(SegmentPortState)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentPortState")]
     public class InvokeGlobalInfraGetInfraSegmentPortState : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

@@ -22,6 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// unless specified otherwise using source query param.
     /// </summary>
     [OutputType(typeof(SegmentPortStatistics)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentPortStatistics")]
     public class InvokeGlobalInfraGetInfraSegmentPortStatistics : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

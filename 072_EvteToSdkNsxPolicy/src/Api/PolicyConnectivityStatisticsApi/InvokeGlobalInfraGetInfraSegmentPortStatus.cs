@@ -22,6 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// unless specified otherwise using source query param.
     /// </summary>
     [OutputType(typeof(SegmentPortStatus)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentPortStatus")]
     public class InvokeGlobalInfraGetInfraSegmentPortStatus : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// the administrator.
     /// </summary>
     [OutputType(typeof(SegmentConfigurationState)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentState")]
     public class InvokeGlobalInfraGetInfraSegmentState : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

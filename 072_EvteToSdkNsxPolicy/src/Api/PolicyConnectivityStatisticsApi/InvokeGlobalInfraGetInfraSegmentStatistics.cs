@@ -22,6 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// unless specified otherwise using source query param.
     /// </summary>
     [OutputType(typeof(SegmentStatistics)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentStatistics")]
     public class InvokeGlobalInfraGetInfraSegmentStatistics : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

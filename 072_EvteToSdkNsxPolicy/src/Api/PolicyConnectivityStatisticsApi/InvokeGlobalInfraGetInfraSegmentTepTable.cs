@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Retrieves the aggregated transport node TEP IP list from all segment ports.
     /// </summary>
     [OutputType(typeof(PolicyTepListResult)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentTepTable")]
     public class InvokeGlobalInfraGetInfraSegmentTepTable : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

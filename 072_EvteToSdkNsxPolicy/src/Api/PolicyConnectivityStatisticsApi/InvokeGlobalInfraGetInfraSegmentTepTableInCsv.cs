@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// Gets list of TEPs associated with segment ports in CSV format
     /// </summary>
     [OutputType(typeof(PolicyTepCsvListResult)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentTepTableInCsv")]
     public class InvokeGlobalInfraGetInfraSegmentTepTableInCsv : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

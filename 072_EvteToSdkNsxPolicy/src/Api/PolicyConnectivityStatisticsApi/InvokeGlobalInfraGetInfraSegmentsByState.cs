@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// be reported to the administrator.
     /// </summary>
     [OutputType(typeof(SegmentConfigurationStateListResult)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentsByState")]
     public class InvokeGlobalInfraGetInfraSegmentsByState : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

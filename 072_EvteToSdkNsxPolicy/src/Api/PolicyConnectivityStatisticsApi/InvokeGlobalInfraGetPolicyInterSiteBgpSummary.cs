@@ -19,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// if the error persist, it should be reported to the administrator.
     /// </summary>
     [OutputType(typeof(PolicyEdgeClusterInterSiteBgpSummary)) ]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetPolicyInterSiteBgpSummary")]
     public class InvokeGlobalInfraGetPolicyInterSiteBgpSummary : OpenApiInvokeCmdlet<InvokeApi, IServerConnection>
     {
         /// <summary>

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Get inter-site status of port group
     /// </summary>
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetPolicyInterSiteStatus")]
     public class InvokeGlobalInfraGetPolicyInterSiteStatus : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Detail remote L2 forwarder locations on cross-site segment
     /// </summary>
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetSegmentCsSpanInfo")]
     public class InvokeGlobalInfraGetSegmentCsSpanInfo : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

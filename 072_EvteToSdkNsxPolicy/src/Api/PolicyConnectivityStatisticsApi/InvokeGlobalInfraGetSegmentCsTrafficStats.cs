@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Detail cross-site traffic statistics between segments
     /// </summary>
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetSegmentCsTrafficStats")]
     public class InvokeGlobalInfraGetSegmentCsTrafficStats : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

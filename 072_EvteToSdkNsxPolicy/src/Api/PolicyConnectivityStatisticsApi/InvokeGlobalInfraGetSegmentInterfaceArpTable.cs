@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Detail ARP table for interface on specified segment
     /// </summary>
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetSegmentInterfaceArpTable")]
     public class InvokeGlobalInfraGetSegmentInterfaceArpTable : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Detail ARP table for interface on specified segment in CSV format
     /// </summary>
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetSegmentInterfaceArpTableCsv")]
     public class InvokeGlobalInfraGetSegmentInterfaceArpTableCsv : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// Detail traffic statistics of segment port
     /// </summary>
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetSegmentPortStatistics")]
     public class InvokeGlobalInfraGetSegmentPortStatistics : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

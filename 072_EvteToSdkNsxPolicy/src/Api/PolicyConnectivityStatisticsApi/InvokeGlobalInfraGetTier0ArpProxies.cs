@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// <summary>
     /// List all ARP proxy entries
     /// </summary>
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0ArpProxies")]
     public class InvokeGlobalInfraGetTier0ArpProxies : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

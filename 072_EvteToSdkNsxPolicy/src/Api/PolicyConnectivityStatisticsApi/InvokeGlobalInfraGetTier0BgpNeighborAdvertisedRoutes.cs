@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// PolicyConnectivityStatisticsApi class.
     /// </summary>
     [OutputType(typeof(BgpNeighborRoutesListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0BgpNeighborAdvertisedRoutes")]
     public class InvokeGlobalInfraGetTier0BgpNeighborAdvertisedRoutes
         : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// PolicyConnectivityStatisticsApi class.
     /// </summary>
     [OutputType(typeof(BgpNeighborRouteDetailsInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0BgpNeighborAdvertisedRoutesInCsvFormat")]
     public class InvokeGlobalInfraGetTier0BgpNeighborAdvertisedRoutesInCsvFormat
         : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// PolicyConnectivityStatisticsApi class.
     /// </summary>
     [OutputType(typeof(BgpNeighborRoutesListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0BgpNeighborRoutes")]
     public class InvokeGlobalInfraGetTier0BgpNeighborRoutes
         : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {

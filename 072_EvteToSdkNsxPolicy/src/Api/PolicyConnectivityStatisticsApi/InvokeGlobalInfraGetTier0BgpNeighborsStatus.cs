@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// PolicyConnectivityStatisticsApi class.
     /// </summary>
     [OutputType(typeof(PolicyBgpNeighborsStatusListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0BgpNeighborsStatus")]
     public class InvokeGlobalInfraGetTier0BgpNeighborsStatus
         : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// PolicyConnectivityStatisticsApi class.
     /// </summary>
     [OutputType(typeof(RoutingTableListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0ForwardingTable")]
     public class InvokeGlobalInfraGetTier0ForwardingTable
         : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// PolicyConnectivityStatisticsApi class.
     /// </summary>
     [OutputType(typeof(GatewayRouteTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0ForwardingTableCsv")]
     public class InvokeGlobalInfraGetTier0ForwardingTableCsv
         : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// PolicyConnectivityStatisticsApi class.
     /// </summary>
     [OutputType(typeof(PolicyArpProxyTableListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0GatewayArpProxies")]
     public class InvokeGlobalInfraGetTier0GatewayArpProxies
         : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// PolicyConnectivityStatisticsApi class.
     /// </summary>
     [OutputType(typeof(PolicyArpProxyTableCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0GatewayArpProxiesInCsv")]
     public class InvokeGlobalInfraGetTier0GatewayArpProxiesInCsv
         : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// PolicyConnectivityStatisticsApi class.
     /// </summary>
     [OutputType(typeof(PolicyArpProxyTableListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0InterfaceArpProxies")]
     public class InvokeGlobalInfraGetTier0InterfaceArpProxies
         : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     using System.Net.Http;
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayRouteTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0RoutesCsv")]
     public partial class InvokeGlobalInfraGetTier0RoutesCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
         [Parameter(ValueFromPipeline = true, Mandatory = true)]
         public string Tier0Id { get; set; }

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     using System.Net.Http;
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier0GatewayState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0State")]
     public partial class InvokeGlobalInfraGetTier0State : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
         [Parameter(ValueFromPipeline = true, Mandatory = true)]
         public string Tier0Id { get; set; }

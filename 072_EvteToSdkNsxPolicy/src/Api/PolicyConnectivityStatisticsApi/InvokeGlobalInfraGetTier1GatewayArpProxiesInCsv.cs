@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     using System.Net.Http;
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyArpProxyTableCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1GatewayArpProxiesInCsv")]
     public partial class InvokeGlobalInfraGetTier1GatewayArpProxiesInCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
         [Parameter(ValueFromPipeline = true, Mandatory = true)]
         public string Tier1Id { get; set; }

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     using System.Net.Http;
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyArpProxyTableListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1InterfaceArpProxies")]
     public partial class InvokeGlobalInfraGetTier1InterfaceArpProxies : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
         [Parameter(ValueFromPipeline = true, Mandatory = true)]
         public string Tier1Id { get; set; }

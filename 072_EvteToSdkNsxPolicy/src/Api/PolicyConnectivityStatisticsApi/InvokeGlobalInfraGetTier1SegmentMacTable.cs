@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// one request per id. SegmentId must be given by name and stays the same for every piped id.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentMacAddressListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1SegmentMacTable")]
     public class InvokeGlobalInfraGetTier1SegmentMacTable : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Tier1 id</summary>

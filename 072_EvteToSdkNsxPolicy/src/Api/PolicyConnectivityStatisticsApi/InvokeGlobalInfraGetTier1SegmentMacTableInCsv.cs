@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// pipeline and SegmentId is required.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.MacAddressCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1SegmentMacTableInCsv")]
     public class InvokeGlobalInfraGetTier1SegmentMacTableInCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Tier1 id</summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// across piped input.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentPortMacAddressListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1SegmentPortMacTable")]
     public class InvokeGlobalInfraGetTier1SegmentPortMacTable : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Tier1 id</summary>

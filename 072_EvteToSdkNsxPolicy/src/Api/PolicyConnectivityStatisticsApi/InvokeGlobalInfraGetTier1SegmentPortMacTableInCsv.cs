@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// parameters. Tier1Id comes from the pipeline, and SegmentId and PortId are required.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentPortMacAddressCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1SegmentPortMacTableInCsv")]
     public class InvokeGlobalInfraGetTier1SegmentPortMacTableInCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Tier1 id</summary>

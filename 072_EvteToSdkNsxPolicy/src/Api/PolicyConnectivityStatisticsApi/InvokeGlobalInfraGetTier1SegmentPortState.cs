@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// it takes no TransportNodeId or paging parameters. Tier1Id binds from the pipeline.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentPortState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1SegmentPortState")]
     public class InvokeGlobalInfraGetTier1SegmentPortState : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Tier1 id</summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// taken from the pipeline, and SegmentId is required.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyTepListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1SegmentTepTable")]
     public class InvokeGlobalInfraGetTier1SegmentTepTable : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Tier1 id</summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// page size. Tier1Id binds from the pipeline.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyTepCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1SegmentTepTableInCsv")]
     public class InvokeGlobalInfraGetTier1SegmentTepTableInCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Tier1 id</summary>

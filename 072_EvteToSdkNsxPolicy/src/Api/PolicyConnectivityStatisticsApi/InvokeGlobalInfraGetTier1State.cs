@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// server interprets.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier1GatewayState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1State")]
     public class InvokeGlobalInfraGetTier1State : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Tier1 id</summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// and SegmentId is the value bound from the pipeline.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListInfraSegmentEffectiveProfiles")]
     public class InvokeGlobalInfraListInfraSegmentEffectiveProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Segment id</summary>

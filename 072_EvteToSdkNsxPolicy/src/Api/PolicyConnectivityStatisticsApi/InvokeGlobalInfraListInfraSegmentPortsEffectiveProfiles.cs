@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// segment.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListInfraSegmentPortsEffectiveProfiles")]
     public class InvokeGlobalInfraListInfraSegmentPortsEffectiveProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Segment id</summary>

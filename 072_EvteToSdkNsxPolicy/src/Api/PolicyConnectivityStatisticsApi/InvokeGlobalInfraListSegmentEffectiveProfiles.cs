@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// pipeline.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListSegmentEffectiveProfiles")]
     public class InvokeGlobalInfraListSegmentEffectiveProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Tier1 id</summary>

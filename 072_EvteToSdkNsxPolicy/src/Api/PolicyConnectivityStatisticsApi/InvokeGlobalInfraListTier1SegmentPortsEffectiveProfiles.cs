@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// the pipeline, and SegmentId and PortId are required.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier1SegmentPortsEffectiveProfiles")]
     public class InvokeGlobalInfraListTier1SegmentPortsEffectiveProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter Tier1 id</summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// filters the leases by an IP address or a prefix.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DhcpLeasesResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadDhcpServerLeases")]
     public class InvokeGlobalInfraReadDhcpServerLeases : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>Parameter ID of DHCP server config</summary>

@@ -1,17 +1,18 @@
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using Bindings = LorvaRio.Nsx.Policy.Api;
-using Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
+    using Bindings = LorvaRio.Nsx.Policy.Api;
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// Cmdlet that returns the ARP proxy table of a downlink port on a segment under the project's
     /// infra, in CSV form. It takes no paging or sorting parameters, unlike the non-CSV tier-1
     /// variant.
     /// </summary>
     [OutputType(typeof(Model.PolicyArpProxyTableCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForInfraSegmentInCsv : OpenApiInvokeCmdlet<Bindings.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -1,17 +1,18 @@
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using Bindings = LorvaRio.Nsx.Policy.Api;
-using Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
+    using Bindings = LorvaRio.Nsx.Policy.Api;
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// Cmdlet that returns the ARP table of a downlink port on an infra segment. EdgePath and
     /// HostTransportNodePath choose where the table is read from, and paging and sorting are
     /// optional.
     /// </summary>
     [OutputType(typeof(Model.InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpTableForInfraSegment")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpTableForInfraSegment : OpenApiInvokeCmdlet<Bindings.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -1,16 +1,17 @@
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using Bindings = LorvaRio.Nsx.Policy.Api;
-using Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
+    using Bindings = LorvaRio.Nsx.Policy.Api;
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// Cmdlet that returns the ARP table of a downlink port on a segment under a tier-1 gateway,
     /// with the same optional filters and paging as the infra variant plus Tier1Id.
     /// </summary>
     [OutputType(typeof(Model.InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpTableForTier1Segment")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpTableForTier1Segment : OpenApiInvokeCmdlet<Bindings.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

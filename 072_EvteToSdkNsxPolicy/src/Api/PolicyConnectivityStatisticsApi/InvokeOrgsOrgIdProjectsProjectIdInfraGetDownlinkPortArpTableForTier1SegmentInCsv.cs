@@ -1,15 +1,16 @@
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using Bindings = LorvaRio.Nsx.Policy.Api;
-using Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
+    using Bindings = LorvaRio.Nsx.Policy.Api;
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// CSV form of the tier-1 segment ARP table. It keeps Cursor, paging and sorting.
     /// </summary>
     [OutputType(typeof(Model.InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpTableForTier1SegmentInCsv")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpTableForTier1SegmentInCsv : OpenApiInvokeCmdlet<Bindings.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

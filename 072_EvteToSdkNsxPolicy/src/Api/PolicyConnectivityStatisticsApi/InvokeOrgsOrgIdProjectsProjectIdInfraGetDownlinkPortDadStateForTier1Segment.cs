@@ -1,16 +1,17 @@
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using Bindings = LorvaRio.Nsx.Policy.Api;
-using Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
+    using Bindings = LorvaRio.Nsx.Policy.Api;
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// Cmdlet that returns the duplicate address detection state of a downlink port on a tier-1
     /// gateway segment. It takes only identifiers, EnforcementPointPath and Source.
     /// </summary>
     [OutputType(typeof(Model.InterfaceDADState))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortDadStateForTier1Segment")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortDadStateForTier1Segment : OpenApiInvokeCmdlet<Bindings.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

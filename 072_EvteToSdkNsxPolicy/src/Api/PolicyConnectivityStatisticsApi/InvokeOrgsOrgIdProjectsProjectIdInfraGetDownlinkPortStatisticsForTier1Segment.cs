@@ -1,16 +1,17 @@
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using Bindings = LorvaRio.Nsx.Policy.Api;
-using Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 {
+    using Bindings = LorvaRio.Nsx.Policy.Api;
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// Cmdlet that returns interface statistics for a downlink port on a tier-1 gateway segment. It
     /// has the same filters and paging as the infra variant plus Tier1Id.
     /// </summary>
     [OutputType(typeof(Model.PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortStatisticsForTier1Segment")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortStatisticsForTier1Segment : OpenApiInvokeCmdlet<Bindings.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

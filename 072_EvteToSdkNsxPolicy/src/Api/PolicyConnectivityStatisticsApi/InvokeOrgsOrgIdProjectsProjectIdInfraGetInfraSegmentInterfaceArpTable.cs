@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// server's paging and sorting options.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentInterfaceArpTable")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentInterfaceArpTable : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]

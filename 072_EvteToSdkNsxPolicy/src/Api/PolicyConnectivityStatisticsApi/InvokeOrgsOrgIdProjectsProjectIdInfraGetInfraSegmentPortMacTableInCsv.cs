@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// form.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.SegmentPortMacAddressCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentPortMacTableInCsv")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentPortMacTableInCsv : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]

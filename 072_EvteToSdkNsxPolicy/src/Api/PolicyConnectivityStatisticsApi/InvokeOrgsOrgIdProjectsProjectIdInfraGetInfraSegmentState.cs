@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// SegmentConfigurationState object to the pipeline.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentConfigurationState))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentState")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentState : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// SegmentStatistics object.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// PolicyTepListResult.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyTepListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentTepTable")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentTepTable : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// paging or sorting parameters.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyTepCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentTepTableInCsv")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentTepTableInCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

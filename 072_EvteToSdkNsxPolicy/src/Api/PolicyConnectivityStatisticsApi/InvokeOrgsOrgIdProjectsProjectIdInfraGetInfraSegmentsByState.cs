@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// writes one SegmentConfigurationStateListResult.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentConfigurationStateListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetInfraSegmentsByState")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraSegmentsByState : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// InterfaceArpTable.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetSegmentInterfaceArpTable")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetSegmentInterfaceArpTable : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// SegmentPortStatus.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentPortStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetSegmentPortStatus")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetSegmentPortStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

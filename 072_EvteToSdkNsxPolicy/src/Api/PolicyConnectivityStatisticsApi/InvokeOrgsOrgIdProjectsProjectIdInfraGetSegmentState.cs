@@ -20,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     ///         .
     /// </summary>
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.SegmentConfigurationState))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetSegmentState")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetSegmentState : OpenApiInvokeCmdlet<
         global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi,
         global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection

@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     ///         .
     /// </summary>
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.SegmentStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetSegmentStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetSegmentStatistics : OpenApiInvokeCmdlet<
         global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi,
         global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection

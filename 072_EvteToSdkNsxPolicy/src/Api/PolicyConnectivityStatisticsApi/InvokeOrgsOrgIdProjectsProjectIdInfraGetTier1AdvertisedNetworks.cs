@@ -29,6 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     ///         .
     /// </summary>
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.PolicyAdvertisedNetworksListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1AdvertisedNetworks")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1AdvertisedNetworks : OpenApiInvokeCmdlet<
         global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi,
         global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection

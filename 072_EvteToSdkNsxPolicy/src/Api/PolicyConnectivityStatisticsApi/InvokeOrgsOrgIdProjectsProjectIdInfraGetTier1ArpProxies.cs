@@ -20,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     ///         .
     /// </summary>
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.PolicyArpProxyTableListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1ArpProxies")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1ArpProxies : OpenApiInvokeCmdlet<
         global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi,
         global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection

@@ -41,6 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     ///         .
     /// </summary>
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.RoutingTableListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1ForwardingTable")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1ForwardingTable : OpenApiInvokeCmdlet<
         global::LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi,
         global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// yields a single response object of the type declared here.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyArpProxyTableCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpProxiesInCsv")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceArpProxiesInCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         /// <summary>

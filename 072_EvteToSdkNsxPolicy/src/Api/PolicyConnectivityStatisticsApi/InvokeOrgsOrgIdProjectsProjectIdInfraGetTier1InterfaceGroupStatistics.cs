@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// interface id.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceGroupStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceGroupStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceGroupStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// interface.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     /// source and transport-node filters of the full statistics cmdlet do not apply.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatisticsSummary))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceStatisticsSummary")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1InterfaceStatisticsSummary : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

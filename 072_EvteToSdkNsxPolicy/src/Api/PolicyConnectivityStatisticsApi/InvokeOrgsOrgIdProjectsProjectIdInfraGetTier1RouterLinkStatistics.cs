@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// result object per pipeline input and does no paging of its own.
     /// </summary>
     [OutputType(typeof(PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1RouterLinkStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1RouterLinkStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>

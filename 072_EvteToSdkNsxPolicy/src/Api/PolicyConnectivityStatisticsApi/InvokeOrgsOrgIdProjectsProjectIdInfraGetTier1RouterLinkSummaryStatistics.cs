@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// the full statistics cmdlet and yields one object per call.
     /// </summary>
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1RouterLinkSummaryStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1RouterLinkSummaryStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>

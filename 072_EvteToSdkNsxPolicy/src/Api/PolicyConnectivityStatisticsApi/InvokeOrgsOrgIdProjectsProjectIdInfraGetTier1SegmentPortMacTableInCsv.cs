@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// CSV form of the port MAC table, without the paging or sorting parameters of the list form.
     /// </summary>
     [OutputType(typeof(SegmentPortMacAddressCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1SegmentPortMacTableInCsv")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1SegmentPortMacTableInCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// CSV form of the segment tunnel endpoint table, with no paging, sorting or field selection.
     /// </summary>
     [OutputType(typeof(PolicyTepCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1SegmentTepTableInCsv")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1SegmentTepTableInCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// ConfigurationState optionally narrows the result.
     /// </summary>
     [OutputType(typeof(SegmentConfigurationStateListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1SegmentsByState")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1SegmentsByState : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>

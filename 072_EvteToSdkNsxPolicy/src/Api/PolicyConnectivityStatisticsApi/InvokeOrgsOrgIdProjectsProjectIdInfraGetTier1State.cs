@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// filtered by the optional Type and InterfacePath.
     /// </summary>
     [OutputType(typeof(Tier1GatewayState))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1State")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1State : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
 
         /// <summary>

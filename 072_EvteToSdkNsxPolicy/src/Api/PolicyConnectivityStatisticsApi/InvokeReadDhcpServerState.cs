@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// the single result object to the pipeline.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.DhcpServerState))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadDhcpServerState")]
     public class InvokeReadDhcpServerState : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
         Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, 
         EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// one statistics object.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.DhcpServerStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadDhcpServerStats")]
     public class InvokeReadDhcpServerStats : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
         Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, 
         EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

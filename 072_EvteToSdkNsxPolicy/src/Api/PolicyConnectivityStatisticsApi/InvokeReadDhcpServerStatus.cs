@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// status object.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.DhcpServerStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadDhcpServerStatus")]
     public class InvokeReadDhcpServerStatus : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
         Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, 
         EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

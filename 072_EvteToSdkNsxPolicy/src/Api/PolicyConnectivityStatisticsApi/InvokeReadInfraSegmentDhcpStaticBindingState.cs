@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Tier-1 id.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.DhcpStaticBindingState))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadInfraSegmentDhcpStaticBindingState")]
     public class InvokeReadInfraSegmentDhcpStaticBindingState : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
         Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, 
         EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// Cmdlet that reads the state of one DHCP static binding on a segment under a Tier-1 gateway.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.DhcpStaticBindingState))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadSegmentDhcpStaticBindingState")]
     public class InvokeReadSegmentDhcpStaticBindingState : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
         Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, 
         EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

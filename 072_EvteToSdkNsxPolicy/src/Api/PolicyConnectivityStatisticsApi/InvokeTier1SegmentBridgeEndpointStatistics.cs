@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// bridge profile path.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.BridgeEndpointStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "Tier1SegmentBridgeEndpointStatistics")]
     public class InvokeTier1SegmentBridgeEndpointStatistics : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
         Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, 
         EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

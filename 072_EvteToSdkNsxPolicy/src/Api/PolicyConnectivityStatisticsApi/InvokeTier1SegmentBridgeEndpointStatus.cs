@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// profile path.
     /// </summary>
     [OutputType(typeof(Bindings.Nsx.Policy.Model.BridgeEndpointStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "Tier1SegmentBridgeEndpointStatus")]
     public class InvokeTier1SegmentBridgeEndpointStatus : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
         Bindings.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, 
         EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     /// <summary>Returns the list of ARP entries for a Tier-0 Gateway interface</summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0InterfaceArpTable")]
     public class InvokeGlobalInfraGetTier0InterfaceArpTable : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, EvtetoPowerCliOpenApiHelpers.IServerConnection> {
         /// <summary>
         /// The global: prefix makes PowerShell look the variable up in global scope. This is the
@@ -100,6 +101,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     /// <summary>Returns the list of ARP entries for a Tier-0 Gateway interface as a byte stream encoded in csv format.</summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0InterfaceArpTableCsv")]
     public class InvokeGlobalInfraGetTier0InterfaceArpTableCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, EvtetoPowerCliOpenApiHelpers.IServerConnection> {
         /// <summary>
         /// Same global connection variable as the other commands in this file.
@@ -172,6 +174,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     /// <summary>Returns the DAD state of a Tier-0 Gateway interface</summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.InterfaceDADState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0InterfaceDADState")]
     public class InvokeGlobalInfraGetTier0InterfaceDADState : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, EvtetoPowerCliOpenApiHelpers.IServerConnection> {
         /// <summary>
         /// Same global connection variable as the other commands in this file.
@@ -220,6 +223,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     /// <summary>Returns statistics for a Tier-0 interface group</summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceGroupStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0InterfaceGroupStatistics")]
     public class InvokeGlobalInfraGetTier0InterfaceGroupStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, EvtetoPowerCliOpenApiHelpers.IServerConnection> {
         /// <summary>
         /// Same global connection variable as the other commands in this file.
@@ -316,6 +320,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     /// <summary>Returns statistics for a Tier-0 Gateway interface</summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0InterfaceStatistics")]
     public class InvokeGlobalInfraGetTier0InterfaceStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, EvtetoPowerCliOpenApiHelpers.IServerConnection> {
         /// <summary>
         /// Same global connection variable as the other commands in this file.
@@ -406,6 +411,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     /// <summary>Returns statistics summary for a Tier-0 Gateway interface</summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatisticsSummary))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0InterfaceStatisticsSummary")]
     public class InvokeGlobalInfraGetTier0InterfaceStatisticsSummary : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, EvtetoPowerCliOpenApiHelpers.IServerConnection> {
         /// <summary>
         /// Same global connection variable as the other commands in this file.
@@ -466,6 +472,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     /// <summary>Indicates the number of routes for the Tier-0 instance</summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.Tier0NumberOfRoutesResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0NumberOfRoutes")]
     public class InvokeGlobalInfraGetTier0NumberOfRoutes : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, EvtetoPowerCliOpenApiHelpers.IServerConnection> {
         /// <summary>
         /// Same global connection variable as the other commands in this file.
@@ -512,6 +519,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     /// <summary>Returns the list of ARP entries for a Tier-0 Gateway interface</summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0RouterLinkArpTable")]
     public class InvokeGlobalInfraGetTier0RouterLinkArpTable : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, EvtetoPowerCliOpenApiHelpers.IServerConnection> {
         /// <summary>
         /// Same global connection variable as the other commands in this file.
@@ -580,6 +588,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     /// <summary>Returns the list of ARP entries for a Tier-0 Gateway interface as a byte stream encoded in csv format.</summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0RouterLinkArpTableCsv")]
     public class InvokeGlobalInfraGetTier0RouterLinkArpTableCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, EvtetoPowerCliOpenApiHelpers.IServerConnection> {
         /// <summary>
         /// Same global connection variable as the other commands in this file.
@@ -643,6 +652,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     /// <summary>Returns statistics for a Tier-0 router link</summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0RouterLinkStatistics")]
     public class InvokeGlobalInfraGetTier0RouterLinkStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, EvtetoPowerCliOpenApiHelpers.IServerConnection> {
         /// <summary>
         /// Same global connection variable as the other commands in this file.
@@ -706,6 +716,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
     /// <summary>Returns statistics summary for a Tier-0 router link</summary>
     [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatisticsSummary))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0RouterLinkSummaryStatistics")]
     public class InvokeGlobalInfraGetTier0RouterLinkSummaryStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, EvtetoPowerCliOpenApiHelpers.IServerConnection> {
         /// <summary>
         /// Same global connection variable as the other commands in this file.

@@ -1,4 +1,4 @@
-using LorvaRio.Nsx.Policy.Api;
+﻿using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using System.Management.Automation;
 using System.Net.Http;
@@ -58,15 +58,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
             // wants further pages must pass the cursor returned in that result back through
             // Cursor.
             yield return api.GetDownlinkPortArpProxiesForInfraSegment(
-                SegmentId: SegmentId,
-                Cursor: Cursor,
-                EnforcementPointPath: EnforcementPointPath,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy,
-                Source: Source,
-                TransportNodeId: TransportNodeId);
+                segmentId: SegmentId,
+                cursor: Cursor,
+                enforcementPointPath: EnforcementPointPath,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy,
+                source: Source,
+                transportNodeId: TransportNodeId);
         }
     }
 
@@ -92,10 +92,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             // Unset optional parameters are passed as null, leaving their defaults to the server.
             yield return api.GetDownlinkPortArpProxiesForInfraSegmentInCsv(
-                SegmentId: SegmentId,
-                EnforcementPointPath: EnforcementPointPath,
-                Source: Source,
-                TransportNodeId: TransportNodeId);
+                segmentId: SegmentId,
+                enforcementPointPath: EnforcementPointPath,
+                source: Source,
+                transportNodeId: TransportNodeId);
         }
     }
 
@@ -134,16 +134,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
         {
             yield return api.GetDownlinkPortArpProxiesForTier1Segment(
-                Tier1Id: Tier1Id,
-                SegmentId: SegmentId,
-                Cursor: Cursor,
-                EnforcementPointPath: EnforcementPointPath,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy,
-                Source: Source,
-                TransportNodeId: TransportNodeId);
+                tier1Id: Tier1Id,
+                segmentId: SegmentId,
+                cursor: Cursor,
+                enforcementPointPath: EnforcementPointPath,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy,
+                source: Source,
+                transportNodeId: TransportNodeId);
         }
     }
 
@@ -172,11 +172,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
         {
             yield return api.GetDownlinkPortArpProxiesForTier1SegmentInCsv(
-                Tier1Id: Tier1Id,
-                SegmentId: SegmentId,
-                EnforcementPointPath: EnforcementPointPath,
-                Source: Source,
-                TransportNodeId: TransportNodeId);
+                tier1Id: Tier1Id,
+                segmentId: SegmentId,
+                enforcementPointPath: EnforcementPointPath,
+                source: Source,
+                transportNodeId: TransportNodeId);
         }
     }
 
@@ -213,15 +213,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
             // Argument names match the binding's parameters, so reordering them here has no
             // effect. Renaming one, however, breaks the compile against the binding.
             yield return api.GetDownlinkPortArpTableForInfraSegment(
-                SegmentId: SegmentId,
-                Cursor: Cursor,
-                EdgePath: EdgePath,
-                EnforcementPointPath: EnforcementPointPath,
-                HostTransportNodePath: HostTransportNodePath,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy);
+                segmentId: SegmentId,
+                cursor: Cursor,
+                edgePath: EdgePath,
+                enforcementPointPath: EnforcementPointPath,
+                hostTransportNodePath: HostTransportNodePath,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy);
         }
     }
 
@@ -253,15 +253,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
             // One yielded result per invocation. A further page needs another call with the
             // returned cursor.
             yield return api.GetDownlinkPortArpTableForInfraSegmentInCsv(
-                SegmentId: SegmentId,
-                Cursor: Cursor,
-                EdgePath: EdgePath,
-                EnforcementPointPath: EnforcementPointPath,
-                HostTransportNodePath: HostTransportNodePath,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy);
+                segmentId: SegmentId,
+                cursor: Cursor,
+                edgePath: EdgePath,
+                enforcementPointPath: EnforcementPointPath,
+                hostTransportNodePath: HostTransportNodePath,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy);
         }
     }
 
@@ -293,16 +293,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
             // Deferred call: nothing is sent until the pipeline enumerates the single yielded
             // result.
             yield return api.GetDownlinkPortArpTableForTier1Segment(
-                Tier1Id: Tier1Id,
-                SegmentId: SegmentId,
-                Cursor: Cursor,
-                EdgePath: EdgePath,
-                EnforcementPointPath: EnforcementPointPath,
-                HostTransportNodePath: HostTransportNodePath,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy);
+                tier1Id: Tier1Id,
+                segmentId: SegmentId,
+                cursor: Cursor,
+                edgePath: EdgePath,
+                enforcementPointPath: EnforcementPointPath,
+                hostTransportNodePath: HostTransportNodePath,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy);
         }
     }
 
@@ -332,16 +332,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
         {
             yield return api.GetDownlinkPortArpTableForTier1SegmentInCsv(
-                Tier1Id: Tier1Id,
-                SegmentId: SegmentId,
-                Cursor: Cursor,
-                EdgePath: EdgePath,
-                EnforcementPointPath: EnforcementPointPath,
-                HostTransportNodePath: HostTransportNodePath,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy);
+                tier1Id: Tier1Id,
+                segmentId: SegmentId,
+                cursor: Cursor,
+                edgePath: EdgePath,
+                enforcementPointPath: EnforcementPointPath,
+                hostTransportNodePath: HostTransportNodePath,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy);
         }
     }
 
@@ -366,9 +366,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             // The whole state comes back as one object, so there is no cursor to follow.
             yield return api.GetDownlinkPortDadStateForInfraSegment(
-                SegmentId: SegmentId,
-                EnforcementPointPath: EnforcementPointPath,
-                Source: Source);
+                segmentId: SegmentId,
+                enforcementPointPath: EnforcementPointPath,
+                source: Source);
         }
     }
 
@@ -393,10 +393,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
         {
             yield return api.GetDownlinkPortDadStateForTier1Segment(
-                Tier1Id: Tier1Id,
-                SegmentId: SegmentId,
-                EnforcementPointPath: EnforcementPointPath,
-                Source: Source);
+                tier1Id: Tier1Id,
+                segmentId: SegmentId,
+                enforcementPointPath: EnforcementPointPath,
+                source: Source);
         }
     }
 
@@ -428,15 +428,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
             // Exactly one page is yielded per invocation, and the cursor is never followed
             // automatically.
             yield return api.GetDownlinkPortStatisticsForInfraSegment(
-                SegmentId: SegmentId,
-                Cursor: Cursor,
-                EdgePath: EdgePath,
-                EnforcementPointPath: EnforcementPointPath,
-                HostTransportNodePath: HostTransportNodePath,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy);
+                segmentId: SegmentId,
+                cursor: Cursor,
+                edgePath: EdgePath,
+                enforcementPointPath: EnforcementPointPath,
+                hostTransportNodePath: HostTransportNodePath,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy);
         }
     }
 
@@ -470,16 +470,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         protected override System.Collections.IEnumerable CallApiProxy(PolicyConnectivityStatisticsApi api)
         {
             yield return api.GetDownlinkPortStatisticsForTier1Segment(
-                Tier1Id: Tier1Id,
-                SegmentId: SegmentId,
-                Cursor: Cursor,
-                EdgePath: EdgePath,
-                EnforcementPointPath: EnforcementPointPath,
-                HostTransportNodePath: HostTransportNodePath,
-                IncludedFields: IncludedFields,
-                PageSize: PageSize,
-                SortAscending: SortAscending,
-                SortBy: SortBy);
+                tier1Id: Tier1Id,
+                segmentId: SegmentId,
+                cursor: Cursor,
+                edgePath: EdgePath,
+                enforcementPointPath: EnforcementPointPath,
+                hostTransportNodePath: HostTransportNodePath,
+                includedFields: IncludedFields,
+                pageSize: PageSize,
+                sortAscending: SortAscending,
+                sortBy: SortBy);
         }
     }
 
@@ -504,9 +504,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
         {
             // The request is deferred until enumeration, and the summary is yielded as one object.
             yield return api.GetDownlinkPortStatisticsSummaryForInfraSegment(
-                SegmentId: SegmentId,
-                EnforcementPointPath: EnforcementPointPath,
-                Source: Source);
+                segmentId: SegmentId,
+                enforcementPointPath: EnforcementPointPath,
+                source: Source);
         }
     }
 }

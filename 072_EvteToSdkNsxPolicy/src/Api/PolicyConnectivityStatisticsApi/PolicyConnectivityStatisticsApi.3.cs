@@ -11,11 +11,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     using LorvaRio.Nsx.Policy.Model;
     using EvteTo.Sdk.OpenApi;
     using EvteTo.Sdk.OpenApi.Cmdlets;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Formatters;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Validators;
 
 
     [OutputType(typeof(PolicyInterfaceStatisticsSummary))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetDownlinkPortStatisticsSummaryForTier1Segment")]
     public class InvokeGetDownlinkPortStatisticsSummaryForTier1Segment : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 
@@ -51,6 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
 
     [OutputType(typeof(InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentInterfaceArpTable")]
     public class InvokeGetInfraSegmentInterfaceArpTable : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 
@@ -106,6 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
 
     [OutputType(typeof(InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentInterfaceArpTableCsv")]
     public class InvokeGetInfraSegmentInterfaceArpTableCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 
@@ -161,6 +162,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
 
     [OutputType(typeof(SegmentMacAddressListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentMacTable")]
     public class InvokeGetInfraSegmentMacTable : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 
@@ -216,6 +218,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
 
     [OutputType(typeof(MacAddressCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentMacTableInCsv")]
     public class InvokeGetInfraSegmentMacTableInCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 
@@ -251,6 +254,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
 
     [OutputType(typeof(SegmentPortMacAddressListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentPortMacTable")]
     public class InvokeGetInfraSegmentPortMacTable : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 
@@ -310,6 +314,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
 
     [OutputType(typeof(SegmentPortMacAddressCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentPortMacTableInCsv")]
     public class InvokeGetInfraSegmentPortMacTableInCsv : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 
@@ -349,6 +354,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
 
     [OutputType(typeof(SegmentPortState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentPortState")]
     public class InvokeGetInfraSegmentPortState : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 
@@ -384,6 +390,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
 
     [OutputType(typeof(SegmentPortStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentPortStatistics")]
     public class InvokeGetInfraSegmentPortStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 
@@ -459,6 +466,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
 
     [OutputType(typeof(SegmentPortStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentPortStatus")]
     public class InvokeGetInfraSegmentPortStatus : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 
@@ -534,6 +542,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
 
     [OutputType(typeof(SegmentConfigurationState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentState")]
     public class InvokeGetInfraSegmentState : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 
@@ -605,6 +614,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
 
 
     [OutputType(typeof(SegmentStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentStatistics")]
     public class InvokeGetInfraSegmentStatistics : OpenApiInvokeCmdlet<PolicyConnectivityStatisticsApi, IServerConnection> {
 
 

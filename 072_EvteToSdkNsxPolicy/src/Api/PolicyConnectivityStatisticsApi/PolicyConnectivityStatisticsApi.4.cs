@@ -4,6 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1PolicyIgmpMembershipsInCsvFormat
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.IgmpMembershipsInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1PolicyIgmpMembershipsInCsvFormat")]
     public partial class InvokeGetTier1PolicyIgmpMembershipsInCsvFormat : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -74,6 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1PolicyMulticastForwarding
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.PolicyMulticastForwarding))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1PolicyMulticastForwarding")]
     public partial class InvokeGetTier1PolicyMulticastForwarding : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [global::System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
@@ -121,6 +123,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1PolicyMulticastForwardingInCsvFormat
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.PolicyMulticastForwardingInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1PolicyMulticastForwardingInCsvFormat")]
     public partial class InvokeGetTier1PolicyMulticastForwardingInCsvFormat : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [global::System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
@@ -168,6 +171,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1RouterLinkArpTable
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1RouterLinkArpTable")]
     public partial class InvokeGetTier1RouterLinkArpTable : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -219,6 +223,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1RouterLinkArpTableCsv
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1RouterLinkArpTableCsv")]
     public partial class InvokeGetTier1RouterLinkArpTableCsv : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [global::System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
@@ -266,6 +271,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1RouterLinkStatistics
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1RouterLinkStatistics")]
     public partial class InvokeGetTier1RouterLinkStatistics : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [global::System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
@@ -335,6 +341,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1RouterLinkSummaryStatistics
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatisticsSummary))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1RouterLinkSummaryStatistics")]
     public partial class InvokeGetTier1RouterLinkSummaryStatistics : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [global::System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
@@ -376,6 +383,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1SegmentMacTable
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.SegmentMacAddressListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1SegmentMacTable")]
     public partial class InvokeGetTier1SegmentMacTable : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [global::System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
@@ -432,6 +440,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1SegmentMacTableInCsv
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.MacAddressCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1SegmentMacTableInCsv")]
     public partial class InvokeGetTier1SegmentMacTableInCsv : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>
@@ -471,6 +480,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1SegmentPortMacTable
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.SegmentPortMacAddressListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1SegmentPortMacTable")]
     public partial class InvokeGetTier1SegmentPortMacTable : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [global::System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
@@ -530,6 +540,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1SegmentPortMacTableInCsv
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.SegmentPortMacAddressCsvListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1SegmentPortMacTableInCsv")]
     public partial class InvokeGetTier1SegmentPortMacTableInCsv : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         [global::System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
@@ -567,6 +578,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 
     #region InvokeGetTier1SegmentPortState
     [global::System.Management.Automation.OutputTypeAttribute(typeof(global::LorvaRio.Nsx.Policy.Model.SegmentPortState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1SegmentPortState")]
     public partial class InvokeGetTier1SegmentPortState : global::EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<Calc, global::EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	/// </summary>
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse) })]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentEffectiveProfiles")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentEffectiveProfiles : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,
@@ -60,6 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse) })]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentPortsEffectiveProfiles")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentPortsEffectiveProfiles : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,
@@ -104,6 +106,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse) })]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListSegmentEffectiveProfiles")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraListSegmentEffectiveProfiles : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,
@@ -148,6 +151,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse) })]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTier1SegmentPortsEffectiveProfiles")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraListTier1SegmentPortsEffectiveProfiles : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,
@@ -197,6 +201,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.DhcpLeasesResult) })]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadDhcpServerLeases")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraReadDhcpServerLeases : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,
@@ -292,6 +297,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.DhcpServerState) })]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadDhcpServerState")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraReadDhcpServerState : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,
@@ -367,6 +373,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.DhcpServerStatistics) })]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadDhcpServerStats")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraReadDhcpServerStats : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,
@@ -442,6 +449,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.DhcpServerStatus) })]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadDhcpServerStatus")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraReadDhcpServerStatus : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,
@@ -516,6 +524,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.DhcpStaticBindingState) })]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadInfraSegmentDhcpStaticBindingState")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraReadInfraSegmentDhcpStaticBindingState : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,
@@ -555,6 +564,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.DhcpStaticBindingState) })]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadSegmentDhcpStaticBindingState")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraReadSegmentDhcpStaticBindingState : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,
@@ -602,6 +612,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	/// </summary>
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(void) })]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraResetDhcpServerStats")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraResetDhcpServerStats : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,
@@ -684,6 +695,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
 	
 	[System.Management.Automation.OutputTypeAttribute(
 			new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.DhcpLeasesResult) })]
+	[System.Management.Automation.Cmdlet("Invoke", "ReadDhcpServerLeases")]
 	public class InvokeReadDhcpServerLeases : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{[System.Management.Automation.ParameterAttribute(
 			Mandatory=true,

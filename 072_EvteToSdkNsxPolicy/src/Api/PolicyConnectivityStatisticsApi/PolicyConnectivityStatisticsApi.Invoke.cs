@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.DhcpServerState)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadDhcpServerState")]
     public class InvokeGlobalInfraReadDhcpServerState : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true)]
@@ -74,6 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.DhcpServerStatistics)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadDhcpServerStats")]
     public class InvokeGlobalInfraReadDhcpServerStats : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true)]
@@ -111,6 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.DhcpServerStatus)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadDhcpServerStatus")]
     public class InvokeGlobalInfraReadDhcpServerStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true)]
@@ -148,6 +151,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.DhcpStaticBindingState)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadInfraSegmentDhcpStaticBindingState")]
     public class InvokeGlobalInfraReadInfraSegmentDhcpStaticBindingState : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true)]
@@ -174,6 +178,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.DhcpStaticBindingState)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadSegmentDhcpStaticBindingState")]
     public class InvokeGlobalInfraReadSegmentDhcpStaticBindingState : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true)]
@@ -205,6 +210,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(void)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraResetDhcpServerStats")]
     public class InvokeGlobalInfraResetDhcpServerStats : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true)]
@@ -247,6 +253,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.BridgeEndpointStatistics)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraTier1SegmentBridgeEndpointStatistics")]
     public class InvokeGlobalInfraTier1SegmentBridgeEndpointStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true)]
@@ -278,6 +285,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.BridgeEndpointStatus)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraTier1SegmentBridgeEndpointStatus")]
     public class InvokeGlobalInfraTier1SegmentBridgeEndpointStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true)]
@@ -303,6 +311,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.BridgeEndpointStatistics)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "InfraSegmentBridgeEndpointStatistics")]
     public class InvokeInfraSegmentBridgeEndpointStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true)]
@@ -327,6 +336,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.BridgeEndpointStatus)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "InfraSegmentBridgeEndpointStatus")]
     public class InvokeInfraSegmentBridgeEndpointStatus : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true)]
@@ -353,6 +363,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "ListInfraSegmentEffectiveProfiles")]
     public class InvokeListInfraSegmentEffectiveProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = false)]
@@ -377,6 +388,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "ListInfraSegmentPortsEffectiveProfiles")]
     public class InvokeListInfraSegmentPortsEffectiveProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = false)]
@@ -401,6 +413,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "ListSegmentEffectiveProfiles")]
     public class InvokeListSegmentEffectiveProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = false)]
@@ -425,6 +438,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.EffectiveProfilesResponse)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTier1SegmentPortsEffectiveProfiles")]
     public class InvokeListTier1SegmentPortsEffectiveProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = false)]
@@ -457,6 +471,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi
     [OutputType(
         typeof(LorvaRio.Nsx.Policy.Model.PolicyArpProxyTableListResult)
     )]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForInfraSegment")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDownlinkPortArpProxiesForInfraSegment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = false)]

@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// page per call.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyAdvertisedNetworksListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetAdvertisedNetworks")]
     public class InvokeGetAdvertisedNetworks : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         // The Tier-0 identifier binds from the pipeline; the inter-VRF routing identifier must be
         // named each time.
@@ -68,6 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// result object.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyAdvertisedNetworkInCsvFormat) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetAdvertisedNetworksInCsvFormat")]
     public class InvokeGetAdvertisedNetworksInCsvFormat : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
         public string Tier0Id {

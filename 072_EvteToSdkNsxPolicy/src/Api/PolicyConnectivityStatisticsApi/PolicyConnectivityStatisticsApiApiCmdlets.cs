@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     /// page is only fetched when the caller passes its cursor back in through Cursor.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDownlinkPortArpTableForTier1SegmentInCsv")]
     public class InvokeGlobalInfraGetDownlinkPortArpTableForTier1SegmentInCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         /// <summary>
@@ -106,6 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     }
     
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.InterfaceDADState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDownlinkPortDadStateForInfraSegment")]
     public class InvokeGlobalInfraGetDownlinkPortDadStateForInfraSegment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         /// <summary>
@@ -139,6 +141,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     }
     
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.InterfaceDADState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDownlinkPortDadStateForTier1Segment")]
     public class InvokeGlobalInfraGetDownlinkPortDadStateForTier1Segment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         /// <summary>
@@ -177,6 +180,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     }
     
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDownlinkPortStatisticsForInfraSegment")]
     public class InvokeGlobalInfraGetDownlinkPortStatisticsForInfraSegment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -236,6 +240,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     }
     
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatistics))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDownlinkPortStatisticsForTier1Segment")]
     public class InvokeGlobalInfraGetDownlinkPortStatisticsForTier1Segment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -300,6 +305,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     }
     
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatisticsSummary))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDownlinkPortStatisticsSummaryForInfraSegment")]
     public class InvokeGlobalInfraGetDownlinkPortStatisticsSummaryForInfraSegment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -327,6 +333,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     }
     
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyInterfaceStatisticsSummary))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDownlinkPortStatisticsSummaryForTier1Segment")]
     public class InvokeGlobalInfraGetDownlinkPortStatisticsSummaryForTier1Segment : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -361,6 +368,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     }
     
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentL2ForwarderSiteSpanInfo))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentCsSpanInfo")]
     public class InvokeGlobalInfraGetInfraSegmentCsSpanInfo : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -445,6 +453,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     }
     
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentCrossSiteTrafficStats))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentCsTrafficStats")]
     public class InvokeGlobalInfraGetInfraSegmentCsTrafficStats : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -524,6 +533,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     }
     
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTable))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentInterfaceArpTable")]
     public class InvokeGlobalInfraGetInfraSegmentInterfaceArpTable : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -581,6 +591,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     }
     
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.InterfaceArpTableInCsvFormat))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentInterfaceArpTableCsv")]
     public class InvokeGlobalInfraGetInfraSegmentInterfaceArpTableCsv : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -638,6 +649,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConnectivityStatisticsApi {
     }
     
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentMacAddressListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentMacTable")]
     public class InvokeGlobalInfraGetInfraSegmentMacTable : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConnectivityStatisticsApi, IServerConnection> {
         
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

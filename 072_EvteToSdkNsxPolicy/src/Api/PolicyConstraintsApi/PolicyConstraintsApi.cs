@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// identifier, emitting the stored constraint.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.Constraint) })]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceTenantConstraint")]
     public class InvokeCreateOrReplaceTenantConstraint : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         // Taking the identifier from the pipeline lets several identifiers be piped, one request
         // per record.
@@ -38,6 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// nothing to the pipeline.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteTenantConstraint")]
     public class InvokeDeleteTenantConstraint : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
         public string ConstraintId {
@@ -63,6 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// cursor itself.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ConstraintListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTenantConstraints")]
     public class InvokeGlobalInfraListTenantConstraints : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         // Pass the cursor from the previous result to fetch the next page; piping a cursor in
         // makes one request per value.
@@ -116,6 +119,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Cmdlet that reads one global tenant constraint by identifier, emitting it as a Constraint.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.Constraint) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadTenantConstraint")]
     public class InvokeGlobalInfraReadTenantConstraint : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
         public string ConstraintId {
@@ -140,6 +144,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// the global list.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ConstraintListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTenantConstraints")]
     public class InvokeListTenantConstraints : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         // Pipeline input binds to the cursor here, so piping values yields one page request each.
         [System.Management.Automation.ParameterAttribute(Mandatory = false, ValueFromPipeline = true)]
@@ -191,6 +196,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// project.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.Constraint) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTenantConstraint")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceTenantConstraint : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         // Only the organization comes from the pipeline; project and constraint identifiers must
         // be given as named values each time.
@@ -235,6 +241,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// output.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteTenantConstraint")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTenantConstraint : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId {
@@ -269,6 +276,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Cmdlet that lists one page of tenant constraints in an organization and project.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.ConstraintListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListTenantConstraints")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTenantConstraints : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId {
@@ -327,6 +335,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Cmdlet that patches a scoped tenant constraint; unlike create-or-replace it returns nothing.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchTenantConstraint")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchTenantConstraint : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId {
@@ -367,6 +376,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Cmdlet that reads a single tenant constraint within an organization and project.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.Constraint) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadTenantConstraint")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadTenantConstraint : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId {
@@ -399,6 +409,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// replacing create call.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchTenantConstraint")]
     public class InvokePatchTenantConstraint : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
         public string ConstraintId {
@@ -428,6 +439,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyConstraintsApi {
     /// Cmdlet that reads one tenant constraint by identifier through the unscoped read call.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.Constraint) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTenantConstraint")]
     public class InvokeReadTenantConstraint : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyConstraintsApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
         public string ConstraintId {

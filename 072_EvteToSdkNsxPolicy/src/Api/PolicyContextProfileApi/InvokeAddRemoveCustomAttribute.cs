@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// output.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "AddRemoveCustomAttribute")]
     public class InvokeAddRemoveCustomAttribute : OpenApiInvokeCmdlet<PolicyContextProfileApi, IServerConnection>
     {
         // The action is the pipeline-bound parameter, so piping several actions applies each to

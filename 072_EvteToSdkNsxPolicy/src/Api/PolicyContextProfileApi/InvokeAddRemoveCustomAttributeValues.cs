@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// writes no output.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "AddRemoveCustomAttributeValues")]
     public class InvokeAddRemoveCustomAttributeValues : OpenApiInvokeCmdlet<PolicyContextProfileApi, IServerConnection>
     {
         // The action is pipeline-bound, so each piped action is applied to the same attributes.

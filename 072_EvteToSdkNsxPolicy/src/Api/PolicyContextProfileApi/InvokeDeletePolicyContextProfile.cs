@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Cmdlet that deletes a context profile by id; it writes no output.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "DeletePolicyContextProfile")]
     public class InvokeDeletePolicyContextProfile : OpenApiInvokeCmdlet<PolicyContextProfileApi, IServerConnection>
     {
         // Piped values bind to the profile id, so piping ids deletes each profile with the same

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -22,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Add or Remove tags based on Action parameter on the given entity identified by the path provided in the request URI. This is an API supporting addition and removal of tags on VPCs, Subnets, Subnet Ports, Domains, Security Policies, Rules and Groups.<p class="Meta">Required privileges:</p><div>Permissions for all tags:</div><ul><li>enterprise.nsx.image.operation.data_collection.ips.custom_attributes</li></ul>  </description>
     /// </cmdlet>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttribute")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttribute: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>
@@ -84,7 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
             // The call runs before the iterator ends, so it happens only once the base class
             // enumerates the result. Nothing is written to the pipeline, which matches the void
             // output type.
-            api.OrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttribute(_orgId: OrgId, _projectId: ProjectId, _action: Action, _policyCustomAttributes: PolicyCustomAttributes);
+            api.OrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttribute(orgId: OrgId, projectId: ProjectId, action: Action, policyCustomAttributes: PolicyCustomAttributes);
             yield break;
         }
 

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -22,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Add or Remove tags based on Action parameter on the given entity identified by the path provided in the request URI. This is an API to support addition and removal of tags on VPCs, Subnets, Subnet Ports, Domains, Security Policies, Rules and Groups.<p class="Meta">Required privileges:</p><div>Permissions for all tags:</div><ul><li>enterprise.nsx.image.operation.data_collection.ips.custom_attributes</li></ul>  </description>
     /// </cmdlet>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttributeValues")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttributeValues: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>
@@ -81,7 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         {
             // The call runs lazily when the base class enumerates the result. The iterator then
             // ends empty, so the cmdlet writes no output.
-            api.OrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttributeValues(_orgId: OrgId, _projectId: ProjectId, _action: Action, _policyAttributes: PolicyAttributes);
+            api.OrgsOrgIdProjectsProjectIdInfraAddRemoveCustomAttributeValues(orgId: OrgId, projectId: ProjectId, action: Action, policyAttributes: PolicyAttributes);
             yield break;
         }
 

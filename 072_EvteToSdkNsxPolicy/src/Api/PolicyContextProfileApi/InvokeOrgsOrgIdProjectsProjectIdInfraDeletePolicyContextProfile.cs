@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -23,6 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Delete Context Profile<p class="Meta">Required privileges:</p><div>Permissions for all elements of the hierarchy:&nbsp;for example, org read-write-delete, project read-write-delete, project infra read-write-delete, and so on.</div><ul><li>org.predefined.MyOrgUsers-default.full</li><li>project.predefined.all.full</li></ul>  </description>
     /// </cmdlet>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeletePolicyContextProfile")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeletePolicyContextProfile: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>
@@ -93,7 +93,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         {
             // Both optional flags are forwarded even when they are null, so the API binding
             // decides whether each one goes into the query.
-            api.OrgsOrgIdProjectsProjectIdInfraDeletePolicyContextProfile(_orgId: OrgId, _projectId: ProjectId, _contextProfileId: ContextProfileId, _force: Force, _override: _override);
+            api.OrgsOrgIdProjectsProjectIdInfraDeletePolicyContextProfile(orgId: OrgId, projectId: ProjectId, contextProfileId: ContextProfileId, force: Force, _override: _override);
             // A delete produces no object, so the iterator yields nothing, which matches the void
             // output type.
             yield break;

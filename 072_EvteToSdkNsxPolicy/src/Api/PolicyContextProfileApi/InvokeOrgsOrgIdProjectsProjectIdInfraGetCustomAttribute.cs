@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 
 using System.Management.Automation;
@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -23,6 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// </description>
     /// </cmdlet>
     [OutputType(typeof(PolicyContextProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetCustomAttribute")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetCustomAttribute: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <cmdlet>
@@ -166,7 +166,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         {
             // Only one page is returned, as a single list-result object, and its items are not
             // unrolled onto the pipeline.
-            yield return api.OrgsOrgIdProjectsProjectIdInfraGetCustomAttribute(_orgId: OrgId, _projectId: ProjectId, _attributeKey: AttributeKey, _attributeSource: AttributeSource, _cursor: Cursor, _includeMarkForDeleteObjects: IncludeMarkForDeleteObjects, _includedFields: IncludedFields, _pageSize: PageSize, _sortAscending: SortAscending, _sortBy: SortBy);
+            yield return api.OrgsOrgIdProjectsProjectIdInfraGetCustomAttribute(orgId: OrgId, projectId: ProjectId, attributeKey: AttributeKey, attributeSource: AttributeSource, cursor: Cursor, includeMarkForDeleteObjects: IncludeMarkForDeleteObjects, includedFields: IncludedFields, pageSize: PageSize, sortAscending: SortAscending, sortBy: SortBy);
         }
 
         /// <summary>

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -22,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Read Context Profile<p class="Meta">Required privileges:</p><div>Permissions for all elements of the hierarchy:&nbsp;for example, org read, project read, project infra read, and so on.</div><ul><li>org.predefined.MyOrgUsers-default.read</li><li>project.predefined.all.read</li></ul>  </description>
     /// </cmdlet>
     [OutputType(typeof(PolicyContextProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetPolicyContextProfile")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetPolicyContextProfile: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>
@@ -64,7 +64,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         {
             // The single returned profile is yielded as one object, and it goes out only when the
             // base class enumerates the result.
-            yield return api.OrgsOrgIdProjectsProjectIdInfraGetPolicyContextProfile(_orgId: OrgId, _projectId: ProjectId, _contextProfileId: ContextProfileId);
+            yield return api.OrgsOrgIdProjectsProjectIdInfraGetPolicyContextProfile(orgId: OrgId, projectId: ProjectId, contextProfileId: ContextProfileId);
         }
 
         /// <summary>

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -22,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Returns all Context Profiles<p class="Meta">Required privileges:</p><div>Permissions for all elements of the hierarchy:&nbsp;for example, org read, project read, project infra read, and so on.</div><ul><li>org.predefined.MyOrgUsers-default.read</li><li>project.predefined.all.read</li></ul>  </description>
     /// </cmdlet>
     [OutputType(typeof(PolicyContextProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListPolicyContextProfiles")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListPolicyContextProfiles: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>
@@ -127,7 +127,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi api)
         {
             // This yields one list-result object per call, which holds a single page only.
-            yield return api.OrgsOrgIdProjectsProjectIdInfraListPolicyContextProfiles(_orgId: OrgId, _projectId: ProjectId, _cursor: Cursor, _includeMarkForDeleteObjects: IncludeMarkForDeleteObjects, _includedFields: IncludedFields, _pageSize: PageSize, _sortAscending: SortAscending, _sortBy: SortBy);
+            yield return api.OrgsOrgIdProjectsProjectIdInfraListPolicyContextProfiles(orgId: OrgId, projectId: ProjectId, cursor: Cursor, includeMarkForDeleteObjects: IncludeMarkForDeleteObjects, includedFields: IncludedFields, pageSize: PageSize, sortAscending: SortAscending, sortBy: SortBy);
         }
 
         /// <summary>

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -23,6 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// </description>
     /// </cmdlet>
     [OutputType(typeof(PolicyContextProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListProfileSupportedAttributes")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListProfileSupportedAttributes: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <cmdlet>
@@ -163,7 +163,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         {
             // One page is yielded as a single PolicyContextProfileListResult, which matches the
             // declared output type.
-            yield return api.OrgsOrgIdProjectsProjectIdInfraListProfileSupportedAttributes(_orgId: OrgId, _projectId: ProjectId, _attributeKey: AttributeKey, _attributeSource: AttributeSource, _cursor: Cursor, _includeMarkForDeleteObjects: IncludeMarkForDeleteObjects, _includedFields: IncludedFields, _pageSize: PageSize, _sortAscending: SortAscending, _sortBy: SortBy);
+            yield return api.OrgsOrgIdProjectsProjectIdInfraListProfileSupportedAttributes(orgId: OrgId, projectId: ProjectId, attributeKey: AttributeKey, attributeSource: AttributeSource, cursor: Cursor, includeMarkForDeleteObjects: IncludeMarkForDeleteObjects, includedFields: IncludedFields, pageSize: PageSize, sortAscending: SortAscending, sortBy: SortBy);
         }
 
         /// <summary>

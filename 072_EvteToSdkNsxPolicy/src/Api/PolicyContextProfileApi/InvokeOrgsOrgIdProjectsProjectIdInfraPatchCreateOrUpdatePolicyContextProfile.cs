@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -23,6 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// If a Context Profile with the Context Profile-id is not already present, create a new Context Profile. If it already exists, update the Context Profile.<p class="Meta">Required privileges:</p><div>Permissions for all elements of the hierarchy:&nbsp;for example, org read-write-delete, project read-write-delete, project infra read-write-delete, and so on.</div><ul><li>org.predefined.MyOrgUsers-default.full</li><li>project.predefined.all.full</li></ul>  </description>
     /// </cmdlet>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchCreateOrUpdatePolicyContextProfile")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchCreateOrUpdatePolicyContextProfile: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>
@@ -91,7 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         {
             // PATCH returns nothing, unlike the PUT cmdlet in this group, which yields the stored
             // profile.
-            api.OrgsOrgIdProjectsProjectIdInfraPatchCreateOrUpdatePolicyContextProfile(_orgId: OrgId, _projectId: ProjectId, _contextProfileId: ContextProfileId, _policyContextProfile: PolicyContextProfile, _override: _override);
+            api.OrgsOrgIdProjectsProjectIdInfraPatchCreateOrUpdatePolicyContextProfile(orgId: OrgId, projectId: ProjectId, contextProfileId: ContextProfileId, policyContextProfile: PolicyContextProfile, _override: _override);
             // The iterator ends empty so that nothing is written, which matches the void output
             // type.
             yield break;

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -22,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Add or Remove tags based on Action parameter on the given entity identified by the path provided in the request URI. This is an API supporting addition and removal of tags on VPCs, Subnets, Subnet Ports, Domains, Security Policies, Rules and Groups.<p class="Meta">Required privileges:</p><div>Permissions for all tags:</div><ul><li>enterprise.nsx.image.operation.data_collection.ips.custom_attributes</li></ul>  </description>
     /// </cmdlet>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchCustomAttribute")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchCustomAttribute: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>
@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi api)
         {
             // The request runs only when the base class enumerates the iterator.
-            api.OrgsOrgIdProjectsProjectIdInfraPatchCustomAttribute(_orgId: OrgId, _projectId: ProjectId, _policyCustomAttributes: PolicyCustomAttributes);
+            api.OrgsOrgIdProjectsProjectIdInfraPatchCustomAttribute(orgId: OrgId, projectId: ProjectId, policyCustomAttributes: PolicyCustomAttributes);
             // No result object is returned, so the cmdlet writes nothing.
             yield break;
         }

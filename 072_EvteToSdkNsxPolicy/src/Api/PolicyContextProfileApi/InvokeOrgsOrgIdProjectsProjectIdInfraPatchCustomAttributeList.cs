@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -22,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Add or Remove tags on the given entity identified by the path provided in the request URI. This is an API to support addition and removal of tags on VPCs, Subnets, Subnet Ports, Domains, Security Policies, Rules and Groups.<p class="Meta">Required privileges:</p><div>Permissions for all tags:</div><ul><li>enterprise.nsx.image.operation.data_collection.ips.custom_attributes</li></ul>  </description>
     /// </cmdlet>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchCustomAttributeList")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchCustomAttributeList: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>
@@ -66,7 +66,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         protected override IEnumerable CallApiProxy(LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi api)
         {
             // The call runs lazily and writes no output, which matches the void output type.
-            api.OrgsOrgIdProjectsProjectIdInfraPatchCustomAttributeList(_orgId: OrgId, _projectId: ProjectId, _policyAttributes: PolicyAttributes);
+            api.OrgsOrgIdProjectsProjectIdInfraPatchCustomAttributeList(orgId: OrgId, projectId: ProjectId, policyAttributes: PolicyAttributes);
             yield break;
         }
 

@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -23,6 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// If a Context Profile with the Context Profile-id is not already present, create a new Context Profile. If it already exists, update the Context Profile.<p class="Meta">Required privileges:</p><div>Permissions for all elements of the hierarchy:&nbsp;for example, org read-write-delete, project read-write-delete, project infra read-write-delete, and so on.</div><ul><li>org.predefined.MyOrgUsers-default.full</li><li>project.predefined.all.full</li></ul>  </description>
     /// </cmdlet>
     [OutputType(typeof(PolicyContextProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPutCreateOrUpdatePolicyContextProfile")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPutCreateOrUpdatePolicyContextProfile: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>
@@ -89,7 +89,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         {
             // Unlike the PATCH cmdlet, PUT yields the profile the server returns, so callers get
             // the stored state back.
-            yield return api.OrgsOrgIdProjectsProjectIdInfraPutCreateOrUpdatePolicyContextProfile(_orgId: OrgId, _projectId: ProjectId, _contextProfileId: ContextProfileId, _policyContextProfile: PolicyContextProfile, _override: _override);
+            yield return api.OrgsOrgIdProjectsProjectIdInfraPutCreateOrUpdatePolicyContextProfile(orgId: OrgId, projectId: ProjectId, contextProfileId: ContextProfileId, policyContextProfile: PolicyContextProfile, _override: _override);
         }
 
         /// <summary>

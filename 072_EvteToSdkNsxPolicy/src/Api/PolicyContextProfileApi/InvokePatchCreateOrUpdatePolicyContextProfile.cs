@@ -10,7 +10,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -23,6 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// If a Context Profile with the Context Profile-id is not already present, create a new Context Profile. If it already exists, update the Context Profile instead. This URI is deprecated, please use URI with org-id and project-id in path.<p class="Meta">Required privileges:</p><ul><li>enterprise.security_profile.manage</li></ul>  </description>
     /// </cmdlet>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchCreateOrUpdatePolicyContextProfile")]
     public class InvokePatchCreateOrUpdatePolicyContextProfile: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <cmdlet>
@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         {
             // This calls the path without org and project ids. The description marks that URI as
             // deprecated.
-            api.PatchCreateOrUpdatePolicyContextProfile(_contextProfileId: ContextProfileId, _policyContextProfile: PolicyContextProfile, _override: _override);
+            api.PatchCreateOrUpdatePolicyContextProfile(contextProfileId: ContextProfileId, policyContextProfile: PolicyContextProfile, _override: _override);
             // No output is written, which matches the void output type.
             yield break;
         }

@@ -9,7 +9,6 @@ using Newtonsoft.Json.Linq;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Converters;
 
 using LorvaRio.Nsx.Policy;
 using LorvaRio.Nsx.Policy.Model;
@@ -22,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// Add or Remove tags on the given entity identified by the path provided in the request URI. This is an API to support addition and removal of tags on VPCs, Subnets, Subnet Ports, Domains, Security Policies, Rules and Groups.This URI is deprecated, please use URI with org-id and project-id in path.<p class="Meta">Required privileges:</p><ul><li>enterprise.system.modify</li></ul>  </description>
     /// </cmdlet>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchCustomAttributeList")]
     public class InvokePatchCustomAttributeList: OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <cmdlet>
@@ -49,7 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
         {
             // This uses the path without org and project ids, which the description marks as
             // deprecated, and it produces no output.
-            api.PatchCustomAttributeList(_policyAttributes: PolicyAttributes);
+            api.PatchCustomAttributeList(policyAttributes: PolicyAttributes);
             yield break;
         }
 

@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi {
     /// emitting the profile the server returns.
     /// </summary>
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfile) })]
+    [System.Management.Automation.Cmdlet("Invoke", "PutCreateOrUpdatePolicyContextProfile")]
     public class InvokePutCreateOrUpdatePolicyContextProfile : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
         [System.Management.Automation.ParameterAttribute(Mandatory = true, ValueFromPipeline = true)]
         public string ContextProfileId {

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// through unchanged, so the server's own defaults apply.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetCustomAttribute")]
     public class InvokeGetCustomAttribute : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Attribute key that needs to be matched to filter the profiles</summary>
@@ -82,6 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// can come from the pipeline.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyContextProfile")]
     public class InvokeGetPolicyContextProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Context Profile Identifier</summary>
@@ -105,6 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// successful run writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraAddRemoveCustomAttribute")]
     public class InvokeGlobalInfraAddRemoveCustomAttribute : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Set/Remove, defaults to set if not supplied</summary>
@@ -136,6 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// PolicyAttributes are both mandatory, and a piped value binds to Action.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraAddRemoveCustomAttributeValues")]
     public class InvokeGlobalInfraAddRemoveCustomAttributeValues : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Set/Remove, defaults to set if not supplied</summary>
@@ -165,6 +169,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// sends no value rather than false.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeletePolicyContextProfile")]
     public class InvokeGlobalInfraDeletePolicyContextProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Context Profile Identifier</summary>
@@ -201,6 +206,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// in the same order.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetCustomAttribute")]
     public class InvokeGlobalInfraGetCustomAttribute : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Attribute key that needs to be matched to filter the profiles</summary>
@@ -252,6 +258,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     }
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetPolicyContextProfile")]
     public class InvokeGlobalInfraGetPolicyContextProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Context Profile Identifier</summary>
@@ -276,6 +283,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// feeding back the cursor from a previous page continues the listing.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListPolicyContextProfiles")]
     public class InvokeGlobalInfraListPolicyContextProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Opaque cursor to be used for getting next page of records (supplied by current result page)</summary>
@@ -319,6 +327,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// output type is the profile list result type.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListProfileSupportedAttributes")]
     public class InvokeGlobalInfraListProfileSupportedAttributes : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Attribute key that needs to be matched to filter the profiles</summary>
@@ -368,6 +377,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// below, which yields the stored profile.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchCreateOrUpdatePolicyContextProfile")]
     public class InvokeGlobalInfraPatchCreateOrUpdatePolicyContextProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Context Profile Identifier</summary>
@@ -405,6 +415,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// piped in.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchCustomAttribute")]
     public class InvokeGlobalInfraPatchCustomAttribute : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Custom attribute</summary>
@@ -429,6 +440,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// can be piped in.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchCustomAttributeList")]
     public class InvokeGlobalInfraPatchCustomAttributeList : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>List of custom attributes</summary>
@@ -454,6 +466,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// profile returned by the server.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPutCreateOrUpdatePolicyContextProfile")]
     public class InvokeGlobalInfraPutCreateOrUpdatePolicyContextProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Context Profile Identifier</summary>
@@ -486,6 +499,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// in the same order, with Cursor taken from the pipeline.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListPolicyContextProfiles")]
     public class InvokeListPolicyContextProfiles : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Opaque cursor to be used for getting next page of records (supplied by current result page)</summary>
@@ -529,6 +543,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyContextProfileApi
     /// output type match the global version.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContextProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListProfileSupportedAttributes")]
     public class InvokeListProfileSupportedAttributes : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyContextProfileApi, IServerConnection>
     {
         /// <summary>Attribute key that needs to be matched to filter the profiles</summary>

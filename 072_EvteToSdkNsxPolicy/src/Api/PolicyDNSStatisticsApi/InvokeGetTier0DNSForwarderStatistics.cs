@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// Cmdlet that fetches aggregated DNS forwarder statistics for one tier-0 gateway.
     /// </summary>
     [OutputType(new Type[] { typeof(AggregateDNSForwarderStatistics) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier0DNSForwarderStatistics")]
     public class InvokeGetTier0DNSForwarderStatistics : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi, IServerConnection>
     {
         protected override Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi CreateApiProxy(IServerConnection server) =>

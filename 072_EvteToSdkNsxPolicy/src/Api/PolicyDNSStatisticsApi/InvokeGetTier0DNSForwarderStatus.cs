@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// Cmdlet that fetches aggregated DNS forwarder status for one tier-0 gateway.
     /// </summary>
     [OutputType(new Type[] { typeof(AggregateDNSForwarderStatus) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier0DNSForwarderStatus")]
     public class InvokeGetTier0DNSForwarderStatus : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi, IServerConnection>
     {
         protected override Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi CreateApiProxy(IServerConnection server) =>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// Cmdlet that fetches aggregated DNS forwarder statistics for one tier-1 gateway.
     /// </summary>
     [OutputType(new Type[] { typeof(AggregateDNSForwarderStatistics) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier1DNSForwarderStatistics")]
     public class InvokeGetTier1DNSForwarderStatistics : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi, IServerConnection>
     {
         protected override Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi CreateApiProxy(IServerConnection server) =>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// call rather than the local one.
     /// </summary>
     [OutputType(new Type[] { typeof(AggregateDNSForwarderStatistics) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0DNSForwarderStatistics")]
     public class InvokeGlobalInfraGetTier0DNSForwarderStatistics : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi, IServerConnection>
     {
         protected override Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi CreateApiProxy(IServerConnection server) =>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// Cmdlet that fetches DNS forwarder status for a tier-0 gateway through the global-infra call.
     /// </summary>
     [OutputType(new Type[] { typeof(AggregateDNSForwarderStatus) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0DNSForwarderStatus")]
     public class InvokeGlobalInfraGetTier0DNSForwarderStatus : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi, IServerConnection>
     {
         protected override Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi CreateApiProxy(IServerConnection server) =>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// project.
     /// </summary>
     [OutputType(new Type[] { typeof(AggregateDNSForwarderStatistics) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1DNSForwarderStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1DNSForwarderStatistics : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi, IServerConnection>
     {
         protected override Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi CreateApiProxy(IServerConnection server) =>

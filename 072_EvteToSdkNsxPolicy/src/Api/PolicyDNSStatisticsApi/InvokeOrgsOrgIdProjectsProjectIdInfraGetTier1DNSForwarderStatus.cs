@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDNSStatisticsApi
     /// Cmdlet that fetches DNS forwarder status for a tier-1 gateway scoped to one org and project.
     /// </summary>
     [OutputType(new Type[] { typeof(AggregateDNSForwarderStatus) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1DNSForwarderStatus")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1DNSForwarderStatus : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi, IServerConnection>
     {
         protected override Bindings.Nsx.Policy.Api.PolicyDNSStatisticsApi CreateApiProxy(IServerConnection server) =>

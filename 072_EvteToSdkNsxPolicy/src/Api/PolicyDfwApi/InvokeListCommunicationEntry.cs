@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// Cmdlet that lists the entries of one communication map and writes a single list result page.
     /// </summary>
     [OutputType(new Type[] { typeof(CommunicationEntryListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListCommunicationEntry")]
     public class InvokeListCommunicationEntry : OpenApiInvokeCmdlet<PolicyDfwApi, IServerConnection>
     {
         // Piped values bind to the domain id; the map id stays fixed across piped domains.

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// Cmdlet that lists the communication maps of a domain and writes a single list result page.
     /// </summary>
     [OutputType(new Type[] { typeof(CommunicationMapListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListCommunicationMapsForDomain")]
     public class InvokeListCommunicationMapsForDomain : OpenApiInvokeCmdlet<PolicyDfwApi, IServerConnection>
     {
         // Piped values bind to the domain id, giving one list result per piped domain.

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// Cmdlet that sends a patch for a communication map in a domain and writes no output.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchCommunicationMapForDomain")]
     public class InvokePatchCommunicationMapForDomain : OpenApiInvokeCmdlet<PolicyDfwApi, IServerConnection>
     {
         // Piped values bind to the domain id, so one map patch can be applied across piped

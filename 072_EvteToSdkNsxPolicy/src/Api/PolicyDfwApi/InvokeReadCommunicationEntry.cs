@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// Cmdlet that reads one entry of a communication map and writes it.
     /// </summary>
     [OutputType(new Type[] { typeof(CommunicationEntry) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadCommunicationEntry")]
     public class InvokeReadCommunicationEntry : OpenApiInvokeCmdlet<PolicyDfwApi, IServerConnection>
     {
         // Piped values bind to the domain id, so piping domains reads the same map and entry from

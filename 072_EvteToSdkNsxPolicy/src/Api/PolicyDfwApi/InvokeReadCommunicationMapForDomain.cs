@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// Cmdlet that reads one communication map from a domain and writes it.
     /// </summary>
     [OutputType(new Type[] { typeof(CommunicationMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadCommunicationMapForDomain")]
     public class InvokeReadCommunicationMapForDomain : OpenApiInvokeCmdlet<PolicyDfwApi, IServerConnection>
     {
         // Piped values bind to the domain id, so one map id can be read from several domains.

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// entry the API returns.
     /// </summary>
     [OutputType(new Type[] { typeof(CommunicationEntry) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReviseCommunicationEntry")]
     public class InvokeReviseCommunicationEntry : OpenApiInvokeCmdlet<PolicyDfwApi, IServerConnection>
     {
         // Piped values bind to the domain id; the other ids and the entry body stay fixed.

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// writes the returned map.
     /// </summary>
     [OutputType(new Type[] { typeof(CommunicationMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReviseCommunicationMaps")]
     public class InvokeReviseCommunicationMaps : OpenApiInvokeCmdlet<PolicyDfwApi, IServerConnection>
     {
         // Piped values bind to the domain id; the map id and body stay fixed.

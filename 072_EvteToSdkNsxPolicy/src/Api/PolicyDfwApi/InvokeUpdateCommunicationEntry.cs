@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// the patch cmdlet, which writes nothing.
     /// </summary>
     [OutputType(new Type[] { typeof(CommunicationEntry) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateCommunicationEntry")]
     public class InvokeUpdateCommunicationEntry : OpenApiInvokeCmdlet<PolicyDfwApi, IServerConnection>
     {
         // Piped values bind to the domain id, so the same entry is written to each piped domain.

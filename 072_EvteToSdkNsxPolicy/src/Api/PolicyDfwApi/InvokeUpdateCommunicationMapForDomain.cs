@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDfwApi
     /// patch cmdlet, which writes nothing.
     /// </summary>
     [OutputType(new Type[] { typeof(CommunicationMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateCommunicationMapForDomain")]
     public class InvokeUpdateCommunicationMapForDomain : OpenApiInvokeCmdlet<PolicyDfwApi, IServerConnection>
     {
         // Piped values bind to the domain id, so the same map body is written to each piped

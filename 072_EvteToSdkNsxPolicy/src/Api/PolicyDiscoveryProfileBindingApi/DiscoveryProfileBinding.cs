@@ -14,7 +14,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 {
     /// <summary>Cmdlet for the operation <c>DeleteGroupDiscoveryProfileBinding</c></summary>
     [OutputType(typeof(void))]
-    public class InvokeDeleteGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteGroupDiscoveryProfileBinding")]
+    public class InvokeDeleteGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Domain ID</summary>
         /// <remarks>A parameter</remarks>
@@ -35,14 +36,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// Builds a per-call binding API proxy from the connection. The third argument is left
         /// null, as everywhere else.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// For deletes the API call comes before yield break. The call still runs only when the
         /// iterator is first advanced, but the sequence then ends empty. This matches
         /// OutputType(void), so a successful delete writes nothing to the pipeline.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // All three IDs are mandatory. DomainId is the only one taken from the pipeline, so
             // piping domains deletes the same GroupId and map ID under each.
@@ -60,7 +61,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 
     /// <summary>Cmdlet for the operation <c>DeleteInfraPortDiscoveryBinding</c></summary>
     [OutputType(typeof(void))]
-    public class InvokeDeleteInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteInfraPortDiscoveryBinding")]
+    public class InvokeDeleteInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Infra-Segment ID</summary>
         /// <remarks>A parameter</remarks>
@@ -80,12 +82,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// <summary>
         /// Infra port bindings use the same binding API class as group bindings.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// Call-then-yield-break: the delete runs on first enumeration and nothing is emitted.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // Only InfraSegmentId varies per pipeline item. InfraPortId and the map ID stay fixed
             // across the batch.
@@ -102,7 +104,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 
     /// <summary>Cmdlet for the operation <c>DeleteInfraSegmentDiscoveryBinding</c></summary>
     [OutputType(typeof(void))]
-    public class InvokeDeleteInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteInfraSegmentDiscoveryBinding")]
+    public class InvokeDeleteInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Infra-Segment ID</summary>
         /// <remarks>A parameter</remarks>
@@ -117,13 +120,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// <summary>
         /// Same proxy construction as the other binding cmdlets.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// A segment-level binding needs only the segment and map IDs, with no port ID. Runs
         /// deferred, emitting nothing.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // The delete runs once per piped InfraSegmentId, using the same map ID each time.
             api.DeleteInfraSegmentDiscoveryBinding(InfraSegmentId, SegmentDiscoveryProfileBindingMapId);
@@ -139,7 +142,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 
     /// <summary>Cmdlet for the operation <c>DeletePortDiscoveryBinding</c></summary>
     [OutputType(typeof(void))]
-    public class InvokeDeletePortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "DeletePortDiscoveryBinding")]
+    public class InvokeDeletePortDiscoveryBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Tier-1 ID</summary>
         /// <remarks>A parameter</remarks>
@@ -164,13 +168,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// <summary>
         /// Same proxy construction as the other binding cmdlets.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// Four mandatory IDs. Only Tier1Id comes from the pipeline, so SegmentId, PortId and the
         /// map ID repeat for every piped gateway.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // Argument order must follow the API signature: tier-1, segment, port, map. All are
             // strings, so swapping two compiles silently.
@@ -187,7 +191,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 
     /// <summary>Cmdlet for the operation <c>DeleteSegmentDiscoveryBinding</c></summary>
     [OutputType(typeof(void))]
-    public class InvokeDeleteSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteSegmentDiscoveryBinding")]
+    public class InvokeDeleteSegmentDiscoveryBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Tier-1 ID</summary>
         /// <remarks>A parameter</remarks>
@@ -207,12 +212,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// <summary>
         /// Same proxy construction as the other binding cmdlets.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// The tier-1 segment binding delete runs lazily, with no port level involved.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // Order is tier-1, segment, map. All are strings, so a swap would not be caught by the
             // compiler.
@@ -229,7 +234,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 
     /// <summary>Cmdlet for the operation <c>GetGroupDiscoveryProfileBinding</c></summary>
     [OutputType(typeof(GroupDiscoveryProfileBindingMap))]
-    public class InvokeGetGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupDiscoveryProfileBinding")]
+    public class InvokeGetGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Domain ID</summary>
         /// <remarks>A parameter</remarks>
@@ -249,13 +255,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// <summary>
         /// The read counterpart to the group delete uses the same proxy construction.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// Unlike the deletes, this yields the API result, so one map object is written per piped
         /// DomainId.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // The yielded object is declared as GroupDiscoveryProfileBindingMap.
             yield return
@@ -270,7 +276,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 
     /// <summary>Cmdlet for the operation <c>GetInfraPortDiscoveryBinding</c></summary>
     [OutputType(typeof(PortDiscoveryProfileBindingMap))]
-    public class InvokeGetInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraPortDiscoveryBinding")]
+    public class InvokeGetInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Infra-Segment ID</summary>
         /// <remarks>A parameter</remarks>
@@ -290,12 +297,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// <summary>
         /// Same proxy construction as the other binding cmdlets.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// Yields one PortDiscoveryProfileBindingMap per piped InfraSegmentId.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // Argument order is segment, port, map, matching the delete of the same binding.
             yield return
@@ -310,7 +317,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 
     /// <summary>Cmdlet for the operation <c>GetInfraSegmentDiscoveryBinding</c></summary>
     [OutputType(typeof(SegmentDiscoveryProfileBindingMap))]
-    public class InvokeGetInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetInfraSegmentDiscoveryBinding")]
+    public class InvokeGetInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Infra-Segment ID</summary>
         /// <remarks>A parameter</remarks>
@@ -325,12 +333,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// <summary>
         /// Same proxy construction as the other binding cmdlets.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// The result is typed as a segment map, not a port map, because no port ID is given.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // Yields the single map read from the server.
             yield return
@@ -345,7 +353,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 
     /// <summary>Cmdlet for the operation <c>GetPortDiscoveryBinding</c></summary>
     [OutputType(typeof(PortDiscoveryProfileBindingMap))]
-    public class InvokeGetPortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetPortDiscoveryBinding")]
+    public class InvokeGetPortDiscoveryBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Tier-1 ID</summary>
         /// <remarks>A parameter</remarks>
@@ -370,13 +379,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// <summary>
         /// Same proxy construction as the other binding cmdlets.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// The output is the same PortDiscoveryProfileBindingMap type as the infra port read, but
         /// it is addressed under a tier-1 gateway.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // Argument order is tier-1, segment, port, map.
             yield return
@@ -391,7 +400,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 
     /// <summary>Cmdlet for the operation <c>GetSegmentDiscoveryBinding</c></summary>
     [OutputType(typeof(SegmentDiscoveryProfileBindingMap))]
-    public class InvokeGetSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetSegmentDiscoveryBinding")]
+    public class InvokeGetSegmentDiscoveryBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Tier-1 ID</summary>
         /// <remarks>A parameter</remarks>
@@ -411,12 +421,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// <summary>
         /// Same proxy construction as the other binding cmdlets.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// Yields one segment map per piped Tier1Id.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // Argument order is tier-1, segment, map.
             yield return
@@ -431,7 +441,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 
     /// <summary>Cmdlet for the operation <c>GlobalInfraDeleteGroupDiscoveryProfileBinding</c></summary>
     [OutputType(typeof(void))]
-    public class InvokeGlobalInfraDeleteGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteGroupDiscoveryProfileBinding")]
+    public class InvokeGlobalInfraDeleteGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Domain ID</summary>
         /// <remarks>A parameter</remarks>
@@ -452,13 +463,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// The GlobalInfra variants use the same proxy and connection as the plain ones. Only the
         /// API method differs.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// Takes the same parameters as InvokeDeleteGroupDiscoveryProfileBinding but calls the
         /// GlobalInfra operation. It deletes on enumeration and emits nothing.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // DomainId is pipeline-bound, while GroupId and the map ID stay fixed across items.
             api.GlobalInfraDeleteGroupDiscoveryProfileBinding(DomainId, GroupId, DiscoveryProfileBindingMapId);
@@ -474,7 +485,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 
     /// <summary>Cmdlet for the operation <c>GlobalInfraDeleteInfraPortDiscoveryBinding</c></summary>
     [OutputType(typeof(void))]
-    public class InvokeGlobalInfraDeleteInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteInfraPortDiscoveryBinding")]
+    public class InvokeGlobalInfraDeleteInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>Infra-Segment ID</summary>
         /// <remarks>A parameter</remarks>
@@ -494,13 +506,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
         /// <summary>
         /// Same proxy construction as the other GlobalInfra cmdlet.
         /// </summary>
-        protected override PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// The GlobalInfra form of the infra port delete keeps the same argument order and empty
         /// output.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDiscoveryProfileBindingApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi api)
         {
             // One call runs per piped InfraSegmentId, using the fixed port and map IDs.
             api.GlobalInfraDeleteInfraPortDiscoveryBinding(InfraSegmentId, InfraPortId, PortDiscoveryProfileBindingMapId);

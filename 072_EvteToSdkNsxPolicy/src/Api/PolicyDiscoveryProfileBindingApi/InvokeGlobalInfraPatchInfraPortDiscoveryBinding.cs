@@ -7,12 +7,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Common.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Transformations;
     using EvteTo.Sdk.Nsx.Policy.Model;
     using LorvaRio.Nsx.Policy.Api;
     using LorvaRio.Nsx.Policy.Model;
@@ -22,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// the pipeline, so the declared output type is void.
     /// </summary>
     [OutputType(new [] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchInfraPortDiscoveryBinding")]
     public class InvokeGlobalInfraPatchInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         // Bound from the pipeline, so piping several segment ids runs one patch call per id with

@@ -7,12 +7,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Common.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Transformations;
     using EvteTo.Sdk.Nsx.Policy.Model;
     using LorvaRio.Nsx.Policy.Api;
     using LorvaRio.Nsx.Policy.Model;
@@ -21,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Runs the update call for one binding map on an infra segment and writes the returned map.
     /// </summary>
     [OutputType(new [] {typeof(SegmentDiscoveryProfileBindingMap)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateInfraSegmentDiscoveryBinding")]
     public class InvokeGlobalInfraUpdateInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         // Bound from the pipeline, so each piped id yields one returned map.

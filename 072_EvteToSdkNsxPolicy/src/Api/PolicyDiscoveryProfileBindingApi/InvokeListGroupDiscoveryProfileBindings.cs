@@ -7,12 +7,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Common.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Transformations;
     using EvteTo.Sdk.Nsx.Policy.Model;
     using LorvaRio.Nsx.Policy.Api;
     using LorvaRio.Nsx.Policy.Model;
@@ -22,6 +20,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// results.
     /// </summary>
     [OutputType(new [] {typeof(GroupDiscoveryProfileBindingMapListResult)})]
+    [System.Management.Automation.Cmdlet("Invoke", "ListGroupDiscoveryProfileBindings")]
     public class InvokeListGroupDiscoveryProfileBindings : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         // Bound from the pipeline, so each piped domain id produces its own list result.

@@ -7,12 +7,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     using System.Collections.Generic;
     using System.Management.Automation;
     using System.Net.Http;
-    using EvteTo.VimAutomation.Sdk.Common.Interop.V1;
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.Sdk.Util10Ps;
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Transformations;
     using EvteTo.Sdk.Nsx.Policy.Model;
     using LorvaRio.Nsx.Policy.Api;
     using LorvaRio.Nsx.Policy.Model;
@@ -21,6 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// Writes one list result object per call, holding the port binding maps for a single page.
     /// </summary>
     [OutputType(new [] {typeof(PortDiscoveryProfileBindingMapListResult)})]
+    [System.Management.Automation.Cmdlet("Invoke", "ListInfraPortDiscoveryBindings")]
     public class InvokeListInfraPortDiscoveryBindings : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         // Bound from the pipeline, so each piped segment id produces its own list result.

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// Returns paginated list of all Port level mappings of Discovery Profiles.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PortDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListPortDiscoveryBindings")]
     public class InvokeListPortDiscoveryBindings : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection> {
         /// <summary>
         /// Tier-1 identifier.

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// Profiles for a given Segment.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SegmentDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListSegmentDiscoveryBindings")]
     public class InvokeListSegmentDiscoveryBindings : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection> {
         /// <summary>
         /// Tier-1 identifier.

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// Delete the Discovery Profile binding from a Domain Group.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteGroupDiscoveryProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection> {
         /// <summary>
         /// The ID of the Organization

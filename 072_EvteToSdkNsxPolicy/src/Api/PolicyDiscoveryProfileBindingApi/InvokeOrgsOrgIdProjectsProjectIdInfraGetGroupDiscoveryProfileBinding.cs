@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// Returns Discovery Profile binding from a Domain Group.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GroupDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGroupDiscoveryProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection> {
         /// <summary>
         /// The ID of the Organization

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// Returns Discovery Profile binding from an Infra Port.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PortDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetInfraPortDiscoveryBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection> {
         /// <summary>
         /// The ID of the Organization

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// Returns Discovery Profile Binding from a Port.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PortDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetPortDiscoveryBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetPortDiscoveryBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection> {
         /// <summary>
         /// The ID of the Organization

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// Returns List of all Domain Group level Discovery Profile Binding
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GroupDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListGroupDiscoveryProfileBindings")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListGroupDiscoveryProfileBindings : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi, IServerConnection> {
         /// <summary>
         /// The ID of the Organization

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// and writes the map the API returns.
     /// </summary>
     [OutputType(new Type[] { typeof(SegmentDiscoveryProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateSegmentDiscoveryBinding")]
     public class InvokeUpdateSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         // Only the Tier-1 id binds from the pipeline, so piping a list of ids applies the same

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 
     [OutputType(typeof(PortDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListInfraPortDiscoveryBindings")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListInfraPortDiscoveryBindings : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection> {
         /// <summary>
         /// Because OrgId binds from the pipeline, each string piped in runs one separate request.
@@ -72,6 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// Tier1 variants below need Tier1Id as well.
     /// </summary>
     [OutputType(typeof(SegmentDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListInfraSegmentDiscoveryBindings")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListInfraSegmentDiscoveryBindings : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -108,6 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// SegmentId and PortId, in that order, as the proxy call expects.
     /// </summary>
     [OutputType(typeof(PortDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListPortDiscoveryBindings")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListPortDiscoveryBindings : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -146,6 +149,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     }
 
     [OutputType(typeof(SegmentDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListSegmentDiscoveryBindings")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListSegmentDiscoveryBindings : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -184,6 +188,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// the stored binding should be returned.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchGroupDiscoveryProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -222,6 +227,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchInfraPortDiscoveryBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -259,6 +265,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// This patches a binding on an infra segment. No port or Tier1 identifiers are involved.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchInfraSegmentDiscoveryBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -289,6 +296,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// PortId path plus the map id.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchPortDiscoveryBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchPortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -323,6 +331,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// segment patch, but on a different path.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchSegmentDiscoveryBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -355,6 +364,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// rather than the object it sent.
     /// </summary>
     [OutputType(typeof(GroupDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateGroupDiscoveryProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -387,6 +397,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi {
     /// This updates an infra port binding and emits the returned PortDiscoveryProfileBindingMap.
     /// </summary>
     [OutputType(typeof(PortDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateInfraPortDiscoveryBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// OutputType matches the single object that CallApiProxy yields.
     /// </summary>
     [OutputType(typeof(SegmentDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateInfraSegmentDiscoveryBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>
@@ -72,6 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// order, as the argument list of the API call shows.
     /// </summary>
     [OutputType(typeof(PortDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdatePortDiscoveryBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdatePortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -121,6 +123,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// which takes InfraSegmentId and no Tier1Id.
     /// </summary>
     [OutputType(typeof(SegmentDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateSegmentDiscoveryBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -163,6 +166,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// stored binding has to run the matching update cmdlet instead.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchGroupDiscoveryProfileBinding")]
     public class InvokePatchGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>
@@ -205,6 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// the path.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchInfraPortDiscoveryBinding")]
     public class InvokePatchInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -238,6 +243,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchInfraSegmentDiscoveryBinding")]
     public class InvokePatchInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -269,6 +275,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// method expects.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchPortDiscoveryBinding")]
     public class InvokePatchPortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -308,6 +315,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// yields the updated map.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchSegmentDiscoveryBinding")]
     public class InvokePatchSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -343,6 +351,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// for the same path returns nothing.
     /// </summary>
     [OutputType(typeof(GroupDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateGroupDiscoveryProfileBinding")]
     public class InvokeUpdateGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>
@@ -382,6 +391,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// The infra port update yields the map the service returns.
     /// </summary>
     [OutputType(typeof(PortDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateInfraPortDiscoveryBinding")]
     public class InvokeUpdateInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -416,6 +426,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// variant, it takes no org or project.
     /// </summary>
     [OutputType(typeof(SegmentDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateInfraSegmentDiscoveryBinding")]
     public class InvokeUpdateInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -445,6 +456,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// The tier-1 port update takes five values in the order the API method's parameters require.
     /// </summary>
     [OutputType(typeof(PortDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdatePortDiscoveryBinding")]
     public class InvokeUpdatePortDiscoveryBinding : OpenApiInvokeCmdlet<PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -4,11 +4,12 @@ using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using B = LorvaRio.Nsx.Policy.Api;
-using Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
 {
+    using Model = LorvaRio.Nsx.Policy.Model;
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteInfraSegmentDiscoveryBinding")]
     public class InvokeGlobalInfraDeleteInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>
@@ -52,6 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeletePortDiscoveryBinding")]
     public class InvokeGlobalInfraDeletePortDiscoveryBinding : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         /// <summary>
@@ -88,6 +90,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteSegmentDiscoveryBinding")]
     public class InvokeGlobalInfraDeleteSegmentDiscoveryBinding : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -120,6 +123,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// proxy's return type so pipeline tooling reports it correctly.
     /// </summary>
     [OutputType(typeof(Model.GroupDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupDiscoveryProfileBinding")]
     public class InvokeGlobalInfraGetGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -148,6 +152,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(Model.PortDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraPortDiscoveryBinding")]
     public class InvokeGlobalInfraGetInfraPortDiscoveryBinding : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -174,6 +179,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(Model.SegmentDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInfraSegmentDiscoveryBinding")]
     public class InvokeGlobalInfraGetInfraSegmentDiscoveryBinding : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -197,6 +203,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(Model.PortDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetPortDiscoveryBinding")]
     public class InvokeGlobalInfraGetPortDiscoveryBinding : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -226,6 +233,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(Model.SegmentDiscoveryProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetSegmentDiscoveryBinding")]
     public class InvokeGlobalInfraGetSegmentDiscoveryBinding : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -256,6 +264,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     /// its items themselves.
     /// </summary>
     [OutputType(typeof(Model.GroupDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListGroupDiscoveryProfileBindings")]
     public class InvokeGlobalInfraListGroupDiscoveryProfileBindings : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -316,6 +325,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(Model.PortDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListInfraPortDiscoveryBindings")]
     public class InvokeGlobalInfraListInfraPortDiscoveryBindings : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -357,6 +367,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(Model.SegmentDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListInfraSegmentDiscoveryBindings")]
     public class InvokeGlobalInfraListInfraSegmentDiscoveryBindings : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -395,6 +406,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(Model.PortDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListPortDiscoveryBindings")]
     public class InvokeGlobalInfraListPortDiscoveryBindings : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -441,6 +453,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(Model.SegmentDiscoveryProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListSegmentDiscoveryBindings")]
     public class InvokeGlobalInfraListSegmentDiscoveryBindings : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -482,6 +495,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDiscoveryProfileBindingApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchGroupDiscoveryProfileBinding")]
     public class InvokeGlobalInfraPatchGroupDiscoveryProfileBinding : OpenApiInvokeCmdlet<B.PolicyDiscoveryProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

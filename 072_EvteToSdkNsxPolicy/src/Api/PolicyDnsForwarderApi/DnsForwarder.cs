@@ -14,7 +14,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
 {
     /// <summary>Cmdlet for the operation <c>ReadPolicyDnsForwarderOnTier0</c></summary>
     [OutputType(typeof(PolicyDnsForwarder))]
-    public class InvokeReadPolicyDnsForwarderOnTier0 : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "ReadPolicyDnsForwarderOnTier0")]
+    public class InvokeReadPolicyDnsForwarderOnTier0 : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>Tier0 ID</summary>
         /// <remarks>A parameter</remarks>
@@ -26,14 +27,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         /// argument is passed as null, so nothing beyond the connection's own settings reaches the
         /// proxy.
         /// </summary>
-        protected override PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// This is an iterator, so the REST read runs only when the caller enumerates the result,
         /// not when the method is called. Each pipeline Tier0Id value gives one call and one
         /// written object.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi api)
         {
             // One yield gives exactly one output object per invocation. Any exception from the
             // read surfaces during enumeration rather than at this method's call site.
@@ -51,7 +52,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
 
     /// <summary>Cmdlet for the operation <c>ReadPolicyDnsForwarderOnTier1</c></summary>
     [OutputType(typeof(PolicyDnsForwarder))]
-    public class InvokeReadPolicyDnsForwarderOnTier1 : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "ReadPolicyDnsForwarderOnTier1")]
+    public class InvokeReadPolicyDnsForwarderOnTier1 : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>Tier1 ID</summary>
         /// <remarks>A parameter</remarks>
@@ -62,13 +64,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         /// Same proxy construction as the tier-0 read. Only the tier-1 route differs, inside the
         /// API call.
         /// </summary>
-        protected override PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// Lazy like every CallApiProxy here. Nothing is sent until the result is enumerated, and
         /// then once per piped Tier1Id.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi api)
         {
             // Returns the single forwarder the server reports for this tier-1 gateway.
             yield return
@@ -84,7 +86,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
 
     /// <summary>Cmdlet for the operation <c>ReadPolicyDnsForwarderZone</c></summary>
     [OutputType(typeof(PolicyDnsForwarderZone))]
-    public class InvokeReadPolicyDnsForwarderZone : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "ReadPolicyDnsForwarderZone")]
+    public class InvokeReadPolicyDnsForwarderZone : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>DnsForwarderZone ID</summary>
         /// <remarks>A parameter</remarks>
@@ -95,12 +98,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         /// The zone cmdlets use the same forwarder API class. Zones are addressed by their own ID,
         /// with no gateway ID.
         /// </summary>
-        protected override PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// Deferred until enumeration. Each DnsForwarderZoneId from the pipeline gives one read.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi api)
         {
             // Yields one zone object, matching the OutputType of PolicyDnsForwarderZone.
             yield return
@@ -115,7 +118,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
 
     /// <summary>Cmdlet for the operation <c>UpdatePolicyDnsForwarderOnTier0</c></summary>
     [OutputType(typeof(PolicyDnsForwarder))]
-    public class InvokeUpdatePolicyDnsForwarderOnTier0 : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "UpdatePolicyDnsForwarderOnTier0")]
+    public class InvokeUpdatePolicyDnsForwarderOnTier0 : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>Tier0 ID</summary>
         /// <remarks>A parameter</remarks>
@@ -132,13 +136,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         /// Proxy construction is identical for reads and updates. The difference lies only in which
         /// API method is called.
         /// </summary>
-        protected override PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// Only Tier0Id binds from the pipeline. The PolicyDnsForwarder body stays the same for
         /// every piped ID, so piping several gateway IDs writes the same configuration to each.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi api)
         {
             // Sends the whole PolicyDnsForwarder object. The yielded value is whatever the update
             // call returns, declared as a PolicyDnsForwarder. The update happens only when the
@@ -156,7 +160,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
 
     /// <summary>Cmdlet for the operation <c>UpdatePolicyDnsForwarderOnTier1</c></summary>
     [OutputType(typeof(PolicyDnsForwarder))]
-    public class InvokeUpdatePolicyDnsForwarderOnTier1 : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "UpdatePolicyDnsForwarderOnTier1")]
+    public class InvokeUpdatePolicyDnsForwarderOnTier1 : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>Tier1 ID</summary>
         /// <remarks>A parameter</remarks>
@@ -172,13 +177,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         /// <summary>
         /// Same construction as the tier-0 update.
         /// </summary>
-        protected override PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// The body parameter is fixed across pipeline input, so each piped Tier1Id receives the
         /// same forwarder object.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi api)
         {
             // The update runs lazily and yields the object the API call returns.
             yield return
@@ -193,7 +198,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
 
     /// <summary>Cmdlet for the operation <c>UpdatePolicyDnsForwarderZone</c></summary>
     [OutputType(typeof(PolicyDnsForwarderZone))]
-    public class InvokeUpdatePolicyDnsForwarderZone : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "UpdatePolicyDnsForwarderZone")]
+    public class InvokeUpdatePolicyDnsForwarderZone : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>DnsForwarderZone ID</summary>
         /// <remarks>A parameter</remarks>
@@ -209,13 +215,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
         /// <summary>
         /// Zone updates go through the same forwarder API proxy.
         /// </summary>
-        protected override PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
-            new PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>
+            new global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi(server.GetClient(), server.GetConfiguration(), null);
         /// <summary>
         /// PolicyDnsForwarderZone is mandatory and not pipeline-bound. Several piped zone IDs
         /// therefore each receive the same zone body.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyDnsForwarderApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi api)
         {
             // The update runs on enumeration and yields the zone object the API returns.
             yield return

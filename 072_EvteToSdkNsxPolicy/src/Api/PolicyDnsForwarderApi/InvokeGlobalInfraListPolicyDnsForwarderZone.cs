@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// list result object.
     /// </summary>
     [OutputType(new Type[] { typeof(PolicyDnsForwarderZoneListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListPolicyDnsForwarderZone")]
     public class InvokeGlobalInfraListPolicyDnsForwarderZone : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyDnsForwarderApi, IServerConnection>
     {
         protected override Bindings.Nsx.Policy.Api.PolicyDnsForwarderApi CreateApiProxy(IServerConnection server) =>

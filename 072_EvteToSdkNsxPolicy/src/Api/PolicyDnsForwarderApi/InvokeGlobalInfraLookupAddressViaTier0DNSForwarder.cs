@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// single AggregatePolicyDnsAnswer to the pipeline.
     /// </summary>
     [OutputType(typeof(AggregatePolicyDnsAnswer))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraLookupAddressViaTier0DNSForwarder")]
     public class InvokeGlobalInfraLookupAddressViaTier0DNSForwarder : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// single AggregatePolicyDnsAnswer to the pipeline.
     /// </summary>
     [OutputType(typeof(AggregatePolicyDnsAnswer))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraLookupAddressViaTier1DNSForwarder")]
     public class InvokeGlobalInfraLookupAddressViaTier1DNSForwarder : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>

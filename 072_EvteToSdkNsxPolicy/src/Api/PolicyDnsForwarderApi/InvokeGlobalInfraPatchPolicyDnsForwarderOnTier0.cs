@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// OutputType is void.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchPolicyDnsForwarderOnTier0")]
     public class InvokeGlobalInfraPatchPolicyDnsForwarderOnTier0 : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

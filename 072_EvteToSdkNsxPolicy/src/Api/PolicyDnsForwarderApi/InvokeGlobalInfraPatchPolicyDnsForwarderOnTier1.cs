@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// OutputType is void.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchPolicyDnsForwarderOnTier1")]
     public class InvokeGlobalInfraPatchPolicyDnsForwarderOnTier1 : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

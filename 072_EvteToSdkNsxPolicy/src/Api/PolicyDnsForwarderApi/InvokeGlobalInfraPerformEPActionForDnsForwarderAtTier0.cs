@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// Runs a named action on the DNS forwarder of a tier-0 gateway, with no pipeline output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPerformEPActionForDnsForwarderAtTier0")]
     public class InvokeGlobalInfraPerformEPActionForDnsForwarderAtTier0 : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

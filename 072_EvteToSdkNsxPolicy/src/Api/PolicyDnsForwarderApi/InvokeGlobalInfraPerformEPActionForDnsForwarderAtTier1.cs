@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// Runs a named action on the DNS forwarder of a tier-1 gateway, with no pipeline output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPerformEPActionForDnsForwarderAtTier1")]
     public class InvokeGlobalInfraPerformEPActionForDnsForwarderAtTier1 : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

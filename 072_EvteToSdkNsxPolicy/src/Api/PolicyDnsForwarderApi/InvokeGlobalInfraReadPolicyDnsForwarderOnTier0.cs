@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// Reads the DNS forwarder of one tier-0 gateway and writes it as a single PolicyDnsForwarder.
     /// </summary>
     [OutputType(typeof(PolicyDnsForwarder))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadPolicyDnsForwarderOnTier0")]
     public class InvokeGlobalInfraReadPolicyDnsForwarderOnTier0 : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>

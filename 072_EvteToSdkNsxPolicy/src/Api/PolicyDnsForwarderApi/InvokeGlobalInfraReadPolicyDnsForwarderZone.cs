@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// Reads one DNS forwarder zone by id and writes it as a single PolicyDnsForwarderZone.
     /// </summary>
     [OutputType(typeof(PolicyDnsForwarderZone))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadPolicyDnsForwarderZone")]
     public class InvokeGlobalInfraReadPolicyDnsForwarderZone : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// returned PolicyDnsForwarder.
     /// </summary>
     [OutputType(typeof(PolicyDnsForwarder))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdatePolicyDnsForwarderOnTier0")]
     public class InvokeGlobalInfraUpdatePolicyDnsForwarderOnTier0 : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// patch variant, which writes nothing.
     /// </summary>
     [OutputType(typeof(PolicyDnsForwarderZone))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdatePolicyDnsForwarderZone")]
     public class InvokeGlobalInfraUpdatePolicyDnsForwarderZone : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// individual zones.
     /// </summary>
     [OutputType(typeof(PolicyDnsForwarderZoneListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListPolicyDnsForwarderZone")]
     public class InvokeListPolicyDnsForwarderZone : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>

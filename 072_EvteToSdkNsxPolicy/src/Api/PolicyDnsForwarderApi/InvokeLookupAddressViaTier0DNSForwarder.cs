@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi
     /// AggregatePolicyDnsAnswer.
     /// </summary>
     [OutputType(typeof(AggregatePolicyDnsAnswer))]
+    [System.Management.Automation.Cmdlet("Invoke", "LookupAddressViaTier0DNSForwarder")]
     public class InvokeLookupAddressViaTier0DNSForwarder : OpenApiInvokeCmdlet<PolicyDnsForwarderApi, IServerConnection>
     {
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Runtime.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi {
 
@@ -17,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi {
     ///</remarks>
 
     [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.AggregatePolicyDnsAnswer) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraLookupAddressViaTier1DNSForwarder")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraLookupAddressViaTier1DNSForwarder : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi,EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 
         // Piping org IDs resolves the same address through the same tier-1 forwarder once per org.

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Runtime.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi {
 
@@ -17,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi {
     ///</remarks>
 
     [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyDnsForwarderZone) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadPolicyDnsForwarderZone")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadPolicyDnsForwarderZone : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi,EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 
         // Each piped org ID triggers one read of the same project and zone.

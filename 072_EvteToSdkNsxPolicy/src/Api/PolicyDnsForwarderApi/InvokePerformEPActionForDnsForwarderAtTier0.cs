@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Runtime.Client;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi {
 
@@ -17,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDnsForwarderApi {
     ///</remarks>
 
     [System.Management.Automation.OutputTypeAttribute(new System.Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "PerformEPActionForDnsForwarderAtTier0")]
     public class InvokePerformEPActionForDnsForwarderAtTier0 : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDnsForwarderApi,EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 
         // Piping tier-0 IDs runs the same action on each gateway's forwarder.

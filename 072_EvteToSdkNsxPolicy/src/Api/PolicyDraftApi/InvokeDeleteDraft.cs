@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// </summary>
     /// This cmdlet maps to the OpenAPI operation Delete on path /policy/api/v1/drafts/{draft-id}. 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteDraft")]
     public class InvokeDeleteDraft : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDraftApi, IServerConnection>
     {
         /// <summary>

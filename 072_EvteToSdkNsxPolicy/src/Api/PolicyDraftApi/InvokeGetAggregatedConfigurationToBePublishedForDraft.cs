@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// </summary>
     /// This cmdlet maps to the OpenAPI operation Get on path /policy/api/v1/drafts/{draft-id}/post-publish-configuration. 
     [OutputType(typeof(Infra))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetAggregatedConfigurationToBePublishedForDraft")]
     public class InvokeGetAggregatedConfigurationToBePublishedForDraft : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDraftApi, IServerConnection>
     {
         /// <summary>

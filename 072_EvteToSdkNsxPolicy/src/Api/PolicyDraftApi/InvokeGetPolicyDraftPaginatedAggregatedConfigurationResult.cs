@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// </summary>
     /// This cmdlet maps to the OpenAPI operation Get on path /policy/api/v1/drafts/{draft-id}/post-publish-configuration-paginated. 
     [OutputType(typeof(PolicyDraftPaginatedAggregatedConfigurationResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyDraftPaginatedAggregatedConfigurationResult")]
     public class InvokeGetPolicyDraftPaginatedAggregatedConfigurationResult : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDraftApi, IServerConnection>
     {
         /// <summary>

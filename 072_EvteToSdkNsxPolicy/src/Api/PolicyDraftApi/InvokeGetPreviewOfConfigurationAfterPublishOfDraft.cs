@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// </summary>
     /// This cmdlet maps to the OpenAPI operation Get on path /policy/api/v1/drafts/{draft-id}/preview. 
     [OutputType(typeof(Infra))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPreviewOfConfigurationAfterPublishOfDraft")]
     public class InvokeGetPreviewOfConfigurationAfterPublishOfDraft : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDraftApi, IServerConnection>
     {
         /// <summary>

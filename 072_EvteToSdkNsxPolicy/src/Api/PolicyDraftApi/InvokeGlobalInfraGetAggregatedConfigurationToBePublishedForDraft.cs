@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// </summary>
     /// This cmdlet maps to the OpenAPI operation Get on path /global-manager/api/v1/global-infra/drafts/{draft-id}/post-publish-configuration. 
     [OutputType(typeof(Infra))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetAggregatedConfigurationToBePublishedForDraft")]
     public class InvokeGlobalInfraGetAggregatedConfigurationToBePublishedForDraft : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDraftApi, IServerConnection>
     {
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// </summary>
     /// This cmdlet maps to the OpenAPI operation Get on path /global-manager/api/v1/global-infra/drafts/{draft-id}/preview. 
     [OutputType(typeof(Infra))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetPreviewOfConfigurationAfterPublishOfDraft")]
     public class InvokeGlobalInfraGetPreviewOfConfigurationAfterPublishOfDraft : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyDraftApi, IServerConnection>
     {
         /// <summary>

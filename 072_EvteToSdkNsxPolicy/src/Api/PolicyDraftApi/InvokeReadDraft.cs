@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyDraftApi
     /// PolicyDraft.
     /// </summary>
     [OutputType(new Type[] { typeof(PolicyDraft) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadDraft")]
     public class InvokeReadDraft : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyDraftApi, IServerConnection>
     {
         protected override Bindings.Nsx.Policy.Api.PolicyDraftApi CreateApiProxy(IServerConnection server) =>

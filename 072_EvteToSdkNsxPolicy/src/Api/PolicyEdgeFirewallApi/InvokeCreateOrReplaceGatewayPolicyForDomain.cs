@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
       /// VMODL2Meta://com.evteto.nsx_policy.infra.domains.gateway_policies.create_or_replace_gateway_policy_for_domain
       /// </summary>
       [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicy))]
+      [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceGatewayPolicyForDomain")]
       public class InvokeCreateOrReplaceGatewayPolicyForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
       {
          /// <summary>

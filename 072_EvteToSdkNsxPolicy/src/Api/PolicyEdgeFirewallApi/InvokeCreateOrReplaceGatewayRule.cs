@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
       /// VMODL2Meta://com.evteto.nsx_policy.infra.domains.gateway_policies.rules.create_or_replace_gateway_rule
       /// </summary>
       [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Rule))]
+      [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceGatewayRule")]
       public class InvokeCreateOrReplaceGatewayRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
       {
          /// <summary>

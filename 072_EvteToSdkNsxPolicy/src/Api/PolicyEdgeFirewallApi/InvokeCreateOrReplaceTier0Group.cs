@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
       /// VMODL2Meta://com.evteto.nsx_policy.infra.tier_0s.groups.create_or_replace_tier0_group
       /// </summary>
       [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Group))]
+      [System.Management.Automation.Cmdlet("Invoke", "CreateOrReplaceTier0Group")]
       public class InvokeCreateOrReplaceTier0Group : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
       {
          /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
       /// VMODL2Meta://com.evteto.nsx_policy.infra.domains.gateway_policies.delete_gateway_policy
       /// </summary>
       [OutputType(typeof(void))]
+      [System.Management.Automation.Cmdlet("Invoke", "DeleteGatewayPolicy")]
       public class InvokeDeleteGatewayPolicy : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
       {
          /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
       /// VMODL2Meta://com.evteto.nsx_policy.infra.domains.gateway_policies.rules.delete_gateway_rule
       /// </summary>
       [OutputType(typeof(void))]
+      [System.Management.Automation.Cmdlet("Invoke", "DeleteGatewayRule")]
       public class InvokeDeleteGatewayRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
       {
          /// <summary>

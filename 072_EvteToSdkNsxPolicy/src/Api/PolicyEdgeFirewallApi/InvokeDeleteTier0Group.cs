@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
       /// VMODL2Meta://com.evteto.nsx_policy.infra.tier_0s.groups.delete_tier0_group
       /// </summary>
       [OutputType(typeof(void))]
+      [System.Management.Automation.Cmdlet("Invoke", "DeleteTier0Group")]
       public class InvokeDeleteTier0Group : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
       {
          /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     using EvteToBindingNsxPolicy = LorvaRio.Nsx.Policy;
     
     [OutputType(typeof(EvteToBindingNsxPolicy.Model.RuleStatisticsListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGatewayRuleStatistics")]
     public class InvokeGetGatewayRuleStatistics : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>
@@ -51,6 +52,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(EvteToBindingNsxPolicy.Model.GatewayPolicy))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceGatewayPolicyForDomain")]
     public class InvokeGlobalInfraCreateOrReplaceGatewayPolicyForDomain : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -77,6 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(EvteToBindingNsxPolicy.Model.Rule))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraCreateOrReplaceGatewayRule")]
     public class InvokeGlobalInfraCreateOrReplaceGatewayRule : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -104,6 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteGatewayPolicy")]
     public class InvokeGlobalInfraDeleteGatewayPolicy : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -131,6 +135,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteGatewayRule")]
     public class InvokeGlobalInfraDeleteGatewayRule : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -157,6 +162,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(EvteToBindingNsxPolicy.Model.SecurityPolicyStatisticsListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGatewayPolicyStatistics")]
     public class InvokeGlobalInfraGetGatewayPolicyStatistics : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -187,6 +193,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(EvteToBindingNsxPolicy.Model.RuleStatisticsListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGatewayRuleStatistics")]
     public class InvokeGlobalInfraGetGatewayRuleStatistics : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -214,6 +221,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(EvteToBindingNsxPolicy.Model.GatewayPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListGatewayPoliciesForDomain")]
     public class InvokeGlobalInfraListGatewayPoliciesForDomain : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -257,6 +265,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(EvteToBindingNsxPolicy.Model.RuleListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListGatewayRules")]
     public class InvokeGlobalInfraListGatewayRules : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -292,6 +301,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(EvteToBindingNsxPolicy.Model.GroupListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListTier0Group")]
     public class InvokeGlobalInfraListTier0Group : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>
@@ -331,6 +341,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchGatewayPolicyForDomain")]
     public class InvokeGlobalInfraPatchGatewayPolicyForDomain : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -358,6 +369,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchGatewayRule")]
     public class InvokeGlobalInfraPatchGatewayRule : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -387,6 +399,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(EvteToBindingNsxPolicy.Model.GatewayPolicy))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadGatewayPolicyForDomain")]
     public class InvokeGlobalInfraReadGatewayPolicyForDomain : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -409,6 +422,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(EvteToBindingNsxPolicy.Model.Rule))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadGatewayRule")]
     public class InvokeGlobalInfraReadGatewayRule : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -433,6 +447,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     }
 
     [OutputType(typeof(EvteToBindingNsxPolicy.Model.Group))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadTier0Group")]
     public class InvokeGlobalInfraReadTier0Group : OpenApiInvokeCmdlet<EvteToBindingNsxPolicy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// </summary>
     /// This cmdlet maps to the OpenAPI operation Get on path /policy/api/v1/infra/domains/{domain-id}/gateway-policies/{gateway-policy-id}/rules/{rule-id}. 
     [OutputType(typeof(Rule))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadGatewayRule")]
     public class InvokeReadGatewayRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>

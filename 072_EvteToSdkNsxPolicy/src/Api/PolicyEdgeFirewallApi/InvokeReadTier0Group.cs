@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// </summary>
     /// This cmdlet maps to the OpenAPI operation Get on path /policy/api/v1/infra/tier-0s/{tier-0-id}/groups/{group-id}. 
     [OutputType(typeof(Group))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadTier0Group")]
     public class InvokeReadTier0Group : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>

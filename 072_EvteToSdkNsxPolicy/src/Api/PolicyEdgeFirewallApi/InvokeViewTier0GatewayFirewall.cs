@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// </summary>
     /// This cmdlet maps to the OpenAPI operation Get on path /policy/api/v1/infra/tier-0s/{tier-0-id}/gateway-firewall. 
     [OutputType(typeof(GatewayPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ViewTier0GatewayFirewall")]
     public class InvokeViewTier0GatewayFirewall : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// </summary>
     /// This cmdlet maps to the OpenAPI operation Get on path /policy/api/v1/infra/tier-1s/{tier-1-id}/locale-services/{locale-services-id}/gateway-firewall. 
     [OutputType(typeof(GatewayPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ViewTier1LocaleServicesGatewayFirewall")]
     public class InvokeViewTier1LocaleServicesGatewayFirewall : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>

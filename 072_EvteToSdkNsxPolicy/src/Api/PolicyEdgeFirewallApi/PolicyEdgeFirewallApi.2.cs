@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// Read statistics for specified Gateway firewall rule.
     /// </summary>
     [OutputType(typeof(RuleStatisticsListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGatewayRuleStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGatewayRuleStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         /// <summary>
@@ -79,6 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// List gateway policies under a domain
     /// </summary>
     [OutputType(typeof(GatewayPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListGatewayPoliciesForDomain")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListGatewayPoliciesForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -149,6 +151,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// Paginated list of all gateway rules under a gateway policy.
     /// </summary>
     [OutputType(typeof(RuleListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListGatewayRules")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListGatewayRules : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -218,6 +221,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// If the gateway policy exists already, then this method will update it.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchGatewayPolicyForDomain")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchGatewayPolicyForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -272,6 +276,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// If the rule exists already, then this method will update it.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchGatewayRule")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchGatewayRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -327,6 +332,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// Read a Gateway policy
     /// </summary>
     [OutputType(typeof(GatewayPolicy))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadGatewayPolicyForDomain")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadGatewayPolicyForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -365,6 +371,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// Read a gateway rule
     /// </summary>
     [OutputType(typeof(Rule))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReadGatewayRule")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReadGatewayRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -407,6 +414,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// If the gateway policy attributes are successfully revised, details of the policy are returned.
     /// </summary>
     [OutputType(typeof(GatewayPolicy))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReviseGatewayPolicy")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReviseGatewayPolicy : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -463,6 +471,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// If the gateway rule attributes are successfully revised, details of the rule are returned.
     /// </summary>
     [OutputType(typeof(Rule))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraReviseGatewayRule")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraReviseGatewayRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -524,6 +533,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// Provides list of all gateway policies for a t1 logical router
     /// </summary>
     [OutputType(typeof(GatewayPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraViewTier1GatewayFirewall")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraViewTier1GatewayFirewall : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -559,6 +569,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// Provides list of all gateway policies for a t1 logical router locale service
     /// </summary>
     [OutputType(typeof(GatewayPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraViewTier1LocaleServicesGatewayFirewall")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraViewTier1LocaleServicesGatewayFirewall : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -600,6 +611,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// parameter here.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchGatewayPolicyForDomain")]
     public class InvokePatchGatewayPolicyForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
@@ -640,6 +652,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// project ids, and DomainId is the value accepted from the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchGatewayRule")]
     public class InvokePatchGatewayRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection> 
     {
         protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.GlobalInfraReviseGatewayPolicy"/> API.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicy))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReviseGatewayPolicy")]
     public class InvokeGlobalInfraReviseGatewayPolicy : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Domain id</summary>
@@ -77,6 +78,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// be given by name.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Rule))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReviseGatewayRule")]
     public class InvokeGlobalInfraReviseGatewayRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Domain id</summary>
@@ -132,6 +134,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.GlobalInfraViewTier0GatewayFirewall"/> API.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraViewTier0GatewayFirewall")]
     public class InvokeGlobalInfraViewTier0GatewayFirewall : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Tier-0 ID</summary>
@@ -160,6 +163,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.GlobalInfraViewTier0LocaleServicesGatewayFirewall"/> API.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraViewTier0LocaleServicesGatewayFirewall")]
     public class InvokeGlobalInfraViewTier0LocaleServicesGatewayFirewall : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Tier-0 ID</summary>
@@ -193,6 +197,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.GlobalInfraViewTier1GatewayFirewall"/> API.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraViewTier1GatewayFirewall")]
     public class InvokeGlobalInfraViewTier1GatewayFirewall : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Tier-1 ID</summary>
@@ -221,6 +226,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.GlobalInfraViewTier1LocaleServicesGatewayFirewall"/> API.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraViewTier1LocaleServicesGatewayFirewall")]
     public class InvokeGlobalInfraViewTier1LocaleServicesGatewayFirewall : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Tier-1 ID</summary>
@@ -254,6 +260,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.ListGatewayPoliciesForDomain"/> API.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListGatewayPoliciesForDomain")]
     public class InvokeListGatewayPoliciesForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Domain id</summary>
@@ -324,6 +331,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.ListGatewayRules"/> API.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.RuleListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListGatewayRules")]
     public class InvokeListGatewayRules : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Domain id</summary>
@@ -391,6 +399,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.ListTier0Group"/> API.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GroupListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTier0Group")]
     public class InvokeListTier0Group : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Tier-0 ID</summary>
@@ -458,6 +467,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceGatewayPolicyForDomain"/> API.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicy))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceGatewayPolicyForDomain")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceGatewayPolicyForDomain : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Organization ID</summary>
@@ -513,6 +523,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceGatewayRule"/> API.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Rule))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraCreateOrReplaceGatewayRule")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraCreateOrReplaceGatewayRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Organization ID</summary>
@@ -568,6 +579,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.OrgsOrgIdProjectsProjectIdInfraDeleteGatewayPolicy"/> API.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteGatewayPolicy")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGatewayPolicy : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Organization ID</summary>
@@ -617,6 +629,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.OrgsOrgIdProjectsProjectIdInfraDeleteGatewayRule"/> API.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteGatewayRule")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteGatewayRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Organization ID</summary>
@@ -668,6 +681,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEdgeFirewallApi
     /// <see cref="LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi.OrgsOrgIdProjectsProjectIdInfraGetGatewayPolicyStatistics"/> API.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SecurityPolicyStatisticsListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGatewayPolicyStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGatewayPolicyStatistics : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEdgeFirewallApi, IServerConnection>
     {
         /// <summary>Operation Path Parameter. Organization ID</summary>

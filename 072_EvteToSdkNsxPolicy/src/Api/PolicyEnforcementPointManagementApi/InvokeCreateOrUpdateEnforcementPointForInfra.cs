@@ -12,6 +12,7 @@ using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 {
     [OutputType(typeof(EnforcementPoint))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateEnforcementPointForInfra")]
     public partial class InvokeCreateOrUpdateEnforcementPointForInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
     {
 #pragma warning disable IDE1006 // Naming Styles

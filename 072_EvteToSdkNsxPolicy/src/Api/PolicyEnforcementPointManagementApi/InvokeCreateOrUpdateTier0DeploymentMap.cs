@@ -12,6 +12,7 @@ using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 {
     [OutputType(typeof(Tier0DeploymentMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateTier0DeploymentMap")]
     public partial class InvokeCreateOrUpdateTier0DeploymentMap : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
     {
 #pragma warning disable IDE1006 // Naming Styles

@@ -12,6 +12,7 @@ using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
 {
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteEnforcementPoint")]
     public partial class InvokeDeleteEnforcementPoint : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
     {
 #pragma warning disable IDE1006 // Naming Styles

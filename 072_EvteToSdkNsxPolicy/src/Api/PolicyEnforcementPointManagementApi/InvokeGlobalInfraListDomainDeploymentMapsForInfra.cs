@@ -15,8 +15,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// <summary>Implementation of PowerShell cmdlet which invokes {@link
     /// LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi.GlobalInfraListDomainDeploymentMapsForInfraWithHttpInfo}</summary>
     [OutputType(typeof(DomainDeploymentMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListDomainDeploymentMapsForInfra")]
     public class InvokeGlobalInfraListDomainDeploymentMapsForInfra : OpenApiInvokeCmdlet<
-        PolicyEnforcementPointManagementApi,
+        global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi,
         IServerConnection>
     {
         /// <summary>The PowerShell cmdlet binding parameter for the {@code domain-id} parameter.</summary>
@@ -49,13 +50,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         public string SortBy { get; set; }
 
         /// <summary>Factory method for getting PolicyEnforcementPointManagementApi instances.</summary>
-        protected override PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
         }
 
         /// <summary>Invocation method that calls the actual API.</summary>
-        protected override IEnumerable CallApiProxy(PolicyEnforcementPointManagementApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi api)
         {
             yield return api.GlobalInfraListDomainDeploymentMapsForInfra(DomainId, Cursor,
                 IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);

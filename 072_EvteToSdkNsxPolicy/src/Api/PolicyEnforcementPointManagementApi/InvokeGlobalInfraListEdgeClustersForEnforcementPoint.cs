@@ -15,8 +15,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// <summary>Implementation of PowerShell cmdlet which invokes {@link
     /// LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi.GlobalInfraListEdgeClustersForEnforcementPointWithHttpInfo}</summary>
     [OutputType(typeof(PolicyEdgeClusterListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListEdgeClustersForEnforcementPoint")]
     public class InvokeGlobalInfraListEdgeClustersForEnforcementPoint : OpenApiInvokeCmdlet<
-        PolicyEnforcementPointManagementApi,
+        global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi,
         IServerConnection>
     {
         /// <summary>The PowerShell cmdlet binding parameter for the {@code site-id} parameter.</summary>
@@ -53,13 +54,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         public string SortBy { get; set; }
 
         /// <summary>Factory method for getting PolicyEnforcementPointManagementApi instances.</summary>
-        protected override PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
         }
 
         /// <summary>Invocation method that calls the actual API.</summary>
-        protected override IEnumerable CallApiProxy(PolicyEnforcementPointManagementApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi api)
         {
             yield return api.GlobalInfraListEdgeClustersForEnforcementPoint(SiteId, EnforcementpointId, Cursor,
                 IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);

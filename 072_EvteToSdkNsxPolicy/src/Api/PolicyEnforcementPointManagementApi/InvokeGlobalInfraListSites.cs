@@ -15,7 +15,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// <summary>Implementation of PowerShell cmdlet which invokes {@link
     /// LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi.GlobalInfraListSitesWithHttpInfo}</summary>
     [OutputType(typeof(SiteListResult))]
-    public class InvokeGlobalInfraListSites : OpenApiInvokeCmdlet<PolicyEnforcementPointManagementApi,
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListSites")]
+    public class InvokeGlobalInfraListSites : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi,
         IServerConnection>
     {
         /// <summary>The PowerShell cmdlet binding parameter for the {@code cursor} parameter.</summary>
@@ -44,13 +45,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         public string SortBy { get; set; }
 
         /// <summary>Factory method for getting PolicyEnforcementPointManagementApi instances.</summary>
-        protected override PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
         }
 
         /// <summary>Invocation method that calls the actual API.</summary>
-        protected override IEnumerable CallApiProxy(PolicyEnforcementPointManagementApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi api)
         {
             yield return api.GlobalInfraListSites(Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize,
                 SortAscending, SortBy);

@@ -15,8 +15,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// <summary>Implementation of PowerShell cmdlet which invokes {@link
     /// LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi.GlobalInfraPatchDomainDeploymentMapForInfraWithHttpInfo}</summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchDomainDeploymentMapForInfra")]
     public class InvokeGlobalInfraPatchDomainDeploymentMapForInfra : OpenApiInvokeCmdlet<
-        PolicyEnforcementPointManagementApi,
+        global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi,
         IServerConnection>
     {
         /// <summary>The PowerShell cmdlet binding parameter for the {@code domain-id} parameter.</summary>
@@ -33,13 +34,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         public DomainDeploymentMap DomainDeploymentMap { get; set; }
 
         /// <summary>Factory method for getting PolicyEnforcementPointManagementApi instances.</summary>
-        protected override PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
         }
 
         /// <summary>Invocation method that calls the actual API.</summary>
-        protected override IEnumerable CallApiProxy(PolicyEnforcementPointManagementApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi api)
         {
             api.GlobalInfraPatchDomainDeploymentMapForInfra(DomainId, DomainDeploymentMapId, DomainDeploymentMap);
             yield break;

@@ -15,8 +15,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// <summary>Implementation of PowerShell cmdlet which invokes {@link
     /// LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi.GlobalInfraPatchTier0DeploymentMapWithHttpInfo}</summary>
     [OutputType(typeof(Tier0DeploymentMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier0DeploymentMap")]
     public class InvokeGlobalInfraPatchTier0DeploymentMap : OpenApiInvokeCmdlet<
-        PolicyEnforcementPointManagementApi,
+        global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi,
         IServerConnection>
     {
         /// <summary>The PowerShell cmdlet binding parameter for the {@code tier-0-id} parameter.</summary>
@@ -37,13 +38,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         public Tier0DeploymentMap Tier0DeploymentMap { get; set; }
 
         /// <summary>Factory method for getting PolicyEnforcementPointManagementApi instances.</summary>
-        protected override PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
         }
 
         /// <summary>Invocation method that calls the actual API.</summary>
-        protected override IEnumerable CallApiProxy(PolicyEnforcementPointManagementApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi api)
         {
             yield return api.GlobalInfraPatchTier0DeploymentMap(Tier0Id, LocaleServiceId, Tier0DeploymentMapId,
                 Tier0DeploymentMap);

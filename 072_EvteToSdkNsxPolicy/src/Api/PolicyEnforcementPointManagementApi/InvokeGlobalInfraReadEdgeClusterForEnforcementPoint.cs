@@ -14,8 +14,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
     /// <summary>Implementation of PowerShell cmdlet which invokes {@link
     /// LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi.GlobalInfraReadEdgeClusterForEnforcementPointWithHttpInfo}</summary>
     [OutputType(typeof(PolicyEdgeCluster))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadEdgeClusterForEnforcementPoint")]
     public class InvokeGlobalInfraReadEdgeClusterForEnforcementPoint : OpenApiInvokeCmdlet<
-        PolicyEnforcementPointManagementApi,
+        global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi,
         IServerConnection>
     {
         /// <summary>The PowerShell cmdlet binding parameter for the {@code site-id} parameter.</summary>
@@ -31,13 +32,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
         public string EdgeClusterId { get; set; }
 
         /// <summary>Factory method for getting PolicyEnforcementPointManagementApi instances.</summary>
-        protected override PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi(server.GetClient(), server.GetConfiguration());
         }
 
         /// <summary>Invocation method that calls the actual API.</summary>
-        protected override IEnumerable CallApiProxy(PolicyEnforcementPointManagementApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi api)
         {
             yield return api.GlobalInfraReadEdgeClusterForEnforcementPoint(SiteId, EnforcementpointId, EdgeClusterId);
         }

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi {
 /// Cmdlet that fetches one edge node, addressed by site, enforcement point, edge cluster and node
 /// ids, and writes a single PolicyEdgeNode.
 /// </summary>
-[System.Management.Automation.Cmdlet(EvteTo.VimAutomation.Sdk.Common.VerbsLifecycle.Invoke, "GlobalInfraReadEdgeNodeUnderEdgeClusterForEnforcementPoint")]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "GlobalInfraReadEdgeNodeUnderEdgeClusterForEnforcementPoint")]
 [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.PolicyEdgeNode))]
 public class InvokeGlobalInfraReadEdgeNodeUnderEdgeClusterForEnforcementPoint : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi {
 /// <summary>
 /// Cmdlet that lists one page of deployment zones; it does not follow the cursor itself.
 /// </summary>
-[System.Management.Automation.Cmdlet(EvteTo.VimAutomation.Sdk.Common.VerbsLifecycle.Invoke, "ListDeploymentZonesForInfra")]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListDeploymentZonesForInfra")]
 [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.DeploymentZoneListResult))]
 public class InvokeListDeploymentZonesForInfra : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi {
 /// <summary>
 /// Cmdlet that lists one page of deployment maps for a domain.
 /// </summary>
-[System.Management.Automation.Cmdlet(EvteTo.VimAutomation.Sdk.Common.VerbsLifecycle.Invoke, "ListDomainDeploymentMapsForInfra")]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListDomainDeploymentMapsForInfra")]
 [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.DomainDeploymentMapListResult))]
 public class InvokeListDomainDeploymentMapsForInfra : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 

@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi {
 /// <summary>
 /// Cmdlet that lists one page of enforcement points under a site.
 /// </summary>
-[System.Management.Automation.Cmdlet(EvteTo.VimAutomation.Sdk.Common.VerbsLifecycle.Invoke, "ListEnforcementPointForSite")]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListEnforcementPointForSite")]
 [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.EnforcementPointListResult))]
 public class InvokeListEnforcementPointForSite : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 

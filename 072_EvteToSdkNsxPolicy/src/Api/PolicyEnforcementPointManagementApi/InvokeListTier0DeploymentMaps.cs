@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi {
 /// <summary>
 /// Cmdlet that lists one page of Tier0 deployment maps under a Tier0 locale service.
 /// </summary>
-[System.Management.Automation.Cmdlet(EvteTo.VimAutomation.Sdk.Common.VerbsLifecycle.Invoke, "ListTier0DeploymentMaps")]
+[System.Management.Automation.Cmdlet(System.Management.Automation.VerbsLifecycle.Invoke, "ListTier0DeploymentMaps")]
 [System.Management.Automation.OutputTypeAttribute(typeof(LorvaRio.Nsx.Policy.Model.Tier0DeploymentMapListResult))]
 public class InvokeListTier0DeploymentMaps : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection> {
 

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
       /// VMODL2Meta://com.evteto.nsx_policy.global.EnforcementPointManagement.patch_enforcement_point_for_site
       /// </summary>
       [OutputType(typeof(void))]
+      [System.Management.Automation.Cmdlet("Invoke", "PatchEnforcementPointForSite")]
       public class InvokePatchEnforcementPointForSite : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
       {
          /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
       /// VMODL2Meta://com.evteto.nsx_policy.infra.tier_0s.locale_services.DeploymentMap.patch_tier0_deployment_map
       /// </summary>
       [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Tier0DeploymentMap))]
+      [System.Management.Automation.Cmdlet("Invoke", "PatchTier0DeploymentMap")]
       public class InvokePatchTier0DeploymentMap : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
       {
          /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
       /// VMODL2Meta://com.evteto.nsx_policy.infra.DeploymentZones.read_deployment_zone_infra
       /// </summary>
       [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DeploymentZone))]
+      [System.Management.Automation.Cmdlet("Invoke", "ReadDeploymentZoneInfra")]
       public class InvokeReadDeploymentZoneInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
       {
          /// <summary>

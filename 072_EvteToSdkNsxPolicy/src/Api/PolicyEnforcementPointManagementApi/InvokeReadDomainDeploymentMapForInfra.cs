@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
       /// VMODL2Meta://com.evteto.nsx_policy.infra.domains.deployment_maps.read_domain_deployment_map_for_infra
       /// </summary>
       [OutputType(typeof(LorvaRio.Nsx.Policy.Model.DomainDeploymentMap))]
+      [System.Management.Automation.Cmdlet("Invoke", "ReadDomainDeploymentMapForInfra")]
       public class InvokeReadDomainDeploymentMapForInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
       {
          /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
       /// VMODL2Meta://com.evteto.nsx_policy.global.EnforcementPointManagement.read_edge_node_under_edge_cluster_for_enforcement_point
       /// </summary>
       [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyEdgeNode))]
+      [System.Management.Automation.Cmdlet("Invoke", "ReadEdgeNodeUnderEdgeClusterForEnforcementPoint")]
       public class InvokeReadEdgeNodeUnderEdgeClusterForEnforcementPoint : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
       {
          /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
       /// VMODL2Meta://com.evteto.nsx_policy.infra.deployment_zones.enforcement_points.read_enforcement_point_for_infra
       /// </summary>
       [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EnforcementPoint))]
+      [System.Management.Automation.Cmdlet("Invoke", "ReadEnforcementPointForInfra")]
       public class InvokeReadEnforcementPointForInfra : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
       {
          /// <summary>

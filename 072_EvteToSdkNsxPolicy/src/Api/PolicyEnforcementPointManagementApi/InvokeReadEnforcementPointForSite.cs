@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
       /// VMODL2Meta://com.evteto.nsx_policy.global.EnforcementPointManagement.read_enforcement_point_for_site
       /// </summary>
       [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EnforcementPoint))]
+      [System.Management.Automation.Cmdlet("Invoke", "ReadEnforcementPointForSite")]
       public class InvokeReadEnforcementPointForSite : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
       {
          /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
       /// VMODL2Meta://com.evteto.nsx_policy.global.EnforcementPointManagement.read_site
       /// </summary>
       [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Site))]
+      [System.Management.Automation.Cmdlet("Invoke", "ReadSite")]
       public class InvokeReadSite : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
       {
          /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyEnforcementPointManagementApi
       /// VMODL2Meta://com.evteto.nsx_policy.global.EnforcementPointManagement.reload_enforcement_point_for_site
       /// </summary>
       [OutputType(typeof(LorvaRio.Nsx.Policy.Model.EnforcementPoint))]
+      [System.Management.Automation.Cmdlet("Invoke", "ReloadEnforcementPointForSite")]
       public class InvokeReloadEnforcementPointForSite : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyEnforcementPointManagementApi, IServerConnection>
       {
          /// <summary>

@@ -12,6 +12,7 @@ using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFeatureFlagsApi
 {
     [OutputType(typeof(AggregatedFeatureListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListAggregatedFeatureState")]
     public partial class InvokeListAggregatedFeatureState : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFeatureFlagsApi, IServerConnection>
     {
 #pragma warning disable IDE1006 // Naming Styles

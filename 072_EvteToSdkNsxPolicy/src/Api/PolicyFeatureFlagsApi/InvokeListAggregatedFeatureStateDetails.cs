@@ -12,6 +12,7 @@ using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFeatureFlagsApi
 {
     [OutputType(typeof(AggregatedFeatureDetailListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListAggregatedFeatureStateDetails")]
     public partial class InvokeListAggregatedFeatureStateDetails : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFeatureFlagsApi, IServerConnection>
     {
 #pragma warning disable IDE1006 // Naming Styles

@@ -13,6 +13,7 @@ using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFineTuningApi
 {
     [OutputType(typeof(ResourceInfoListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListResourceInfo")]
     public partial class InvokeListResourceInfo : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFineTuningApi, IServerConnection>
     {
 #pragma warning disable IDE1006 // Naming Styles

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
 	/// invocation; paging is not followed, so the caller passes the returned cursor back in.
 	/// </summary>
 	[OutputType(typeof(PolicyFirewallCPUMemThresholdsProfileBindingMapListResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListPolicyFirewallCPUMemThresholdsProfileBindingMaps")]
 	public class InvokeGlobalInfraListPolicyFirewallCPUMemThresholdsProfileBindingMaps : OpenApiInvokeCmdlet<PolicyFirewallCPUMemThresholdsProfileBindingApi, IServerConnection>
 	{
 		/// <summary>

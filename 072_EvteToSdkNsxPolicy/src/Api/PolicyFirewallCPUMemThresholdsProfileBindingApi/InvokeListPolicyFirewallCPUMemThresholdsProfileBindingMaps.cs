@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
 	/// followed.
 	/// </summary>
 	[OutputType(typeof(PolicyFirewallCPUMemThresholdsProfileBindingMapListResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "ListPolicyFirewallCPUMemThresholdsProfileBindingMaps")]
 	public class InvokeListPolicyFirewallCPUMemThresholdsProfileBindingMaps : OpenApiInvokeCmdlet<PolicyFirewallCPUMemThresholdsProfileBindingApi, IServerConnection>
 	{
 		/// <summary>

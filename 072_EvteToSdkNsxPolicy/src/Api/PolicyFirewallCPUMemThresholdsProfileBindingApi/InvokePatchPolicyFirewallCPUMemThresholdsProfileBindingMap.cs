@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
 	/// object.
 	/// </summary>
 	[OutputType(typeof(void))]
+	[System.Management.Automation.Cmdlet("Invoke", "PatchPolicyFirewallCPUMemThresholdsProfileBindingMap")]
 	public class InvokePatchPolicyFirewallCPUMemThresholdsProfileBindingMap : OpenApiInvokeCmdlet<PolicyFirewallCPUMemThresholdsProfileBindingApi, IServerConnection>
 	{
 		/// <summary>

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
 	/// Replaces a binding map by id and writes back the object the server returns.
 	/// </summary>
 	[OutputType(typeof(PolicyFirewallCPUMemThresholdsProfileBindingMap))]
+	[System.Management.Automation.Cmdlet("Invoke", "UpdatePolicyFirewallCPUMemThresholdsProfileBindingMap")]
 	public class InvokeUpdatePolicyFirewallCPUMemThresholdsProfileBindingMap : OpenApiInvokeCmdlet<PolicyFirewallCPUMemThresholdsProfileBindingApi, IServerConnection>
 	{
 		/// <summary>

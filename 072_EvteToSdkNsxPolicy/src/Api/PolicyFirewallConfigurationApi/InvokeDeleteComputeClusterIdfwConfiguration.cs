@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// Deletes the identity firewall settings of one cluster and writes no output.
 	/// </summary>
 	[OutputType(typeof(void))]
+	[System.Management.Automation.Cmdlet("Invoke", "DeleteComputeClusterIdfwConfiguration")]
 	public class InvokeDeleteComputeClusterIdfwConfiguration : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		/// <summary>

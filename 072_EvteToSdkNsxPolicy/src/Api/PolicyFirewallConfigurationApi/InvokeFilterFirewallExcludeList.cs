@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// Checks one intent path against the exclude list and writes the single reference returned.
 	/// </summary>
 	[OutputType(typeof(PolicyResourceReference))]
+	[System.Management.Automation.Cmdlet("Invoke", "FilterFirewallExcludeList")]
 	public class InvokeFilterFirewallExcludeList : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		/// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// Reads the identity firewall settings of one cluster and writes the single object returned.
 	/// </summary>
 	[OutputType(typeof(ComputeClusterIdfwConfiguration))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetComputeClusterIdfwConfiguration")]
 	public class InvokeGetComputeClusterIdfwConfiguration : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		/// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// writes one object per run.
 	/// </summary>
 	[OutputType(typeof(DfwFirewallConfiguration))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetDfwFirewallConfiguration")]
 	public class InvokeGetDfwFirewallConfiguration : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(IServerConnection server)

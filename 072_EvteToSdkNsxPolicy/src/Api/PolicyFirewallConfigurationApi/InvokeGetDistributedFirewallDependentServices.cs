@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// object.
 	/// </summary>
 	[OutputType(typeof(DependentServices))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetDistributedFirewallDependentServices")]
 	public class InvokeGetDistributedFirewallDependentServices : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(IServerConnection server)

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// time.
 	/// </summary>
 	[OutputType(typeof(PolicyResourceReferenceForEPListResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetFilteredPolicies")]
 	public class InvokeGetFilteredPolicies : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		/// <summary>

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// Lists rules for a scope; the whole result comes back as one list object.
 	/// </summary>
 	[OutputType(typeof(PolicyResourceReferenceForEPListResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetFilteredRules")]
 	public class InvokeGetFilteredRules : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		/// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// Reads the exclude list for the local scope; it takes no input and writes one object.
 	/// </summary>
 	[OutputType(typeof(PolicyExcludeList))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetFirewallExcludeList")]
 	public class InvokeGetFirewallExcludeList : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(IServerConnection server)

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// Reads the services the gateway firewall depends on; it takes no input and writes one object.
 	/// </summary>
 	[OutputType(typeof(DependentServices))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetGatewayFirewallDependentServices")]
 	public class InvokeGetGatewayFirewallDependentServices : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(IServerConnection server)

@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// Reads the global distributed firewall settings for one site and writes one object.
 	/// </summary>
 	[OutputType(typeof(GlobalDfwConfiguration))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetGlobalDfwConfigurationForSite")]
 	public class InvokeGetGlobalDfwConfigurationForSite : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		/// <summary>

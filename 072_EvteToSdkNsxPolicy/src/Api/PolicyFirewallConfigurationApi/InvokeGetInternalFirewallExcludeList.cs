@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// exclude-list command; writes one object.
 	/// </summary>
 	[OutputType(typeof(PolicyExcludeList))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetInternalFirewallExcludeList")]
 	public class InvokeGetInternalFirewallExcludeList : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(IServerConnection server)

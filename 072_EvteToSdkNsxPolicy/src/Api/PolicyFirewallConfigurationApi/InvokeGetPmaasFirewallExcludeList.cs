@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// Reads the Pmaas exclude list, separate from the main and internal lists; writes one object.
 	/// </summary>
 	[OutputType(typeof(PolicyExcludeList))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetPmaasFirewallExcludeList")]
 	public class InvokeGetPmaasFirewallExcludeList : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(IServerConnection server)

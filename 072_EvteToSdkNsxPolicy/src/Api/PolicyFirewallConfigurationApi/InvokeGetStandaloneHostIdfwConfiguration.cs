@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// object.
 	/// </summary>
 	[OutputType(typeof(StandaloneHostIdfwConfiguration))]
+	[System.Management.Automation.Cmdlet("Invoke", "GetStandaloneHostIdfwConfiguration")]
 	public class InvokeGetStandaloneHostIdfwConfiguration : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(IServerConnection server)

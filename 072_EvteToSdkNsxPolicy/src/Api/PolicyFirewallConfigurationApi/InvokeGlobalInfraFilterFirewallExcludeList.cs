@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// reference.
 	/// </summary>
 	[OutputType(typeof(PolicyResourceReference))]
+	[System.Management.Automation.Cmdlet("Invoke", "GlobalInfraFilterFirewallExcludeList")]
 	public class InvokeGlobalInfraFilterFirewallExcludeList : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		/// <summary>

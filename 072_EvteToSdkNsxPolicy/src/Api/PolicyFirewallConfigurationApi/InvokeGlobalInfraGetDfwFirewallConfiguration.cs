@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 	/// one object.
 	/// </summary>
 	[OutputType(typeof(DfwFirewallConfiguration))]
+	[System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDfwFirewallConfiguration")]
 	public class InvokeGlobalInfraGetDfwFirewallConfiguration : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
 	{
 		protected override PolicyFirewallConfigurationApi CreateApiProxy(IServerConnection server)

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// </summary>
     ///
     [OutputType(typeof(DependentServices))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDistributedFirewallDependentServices")]
     public class InvokeGlobalInfraGetDistributedFirewallDependentServices : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

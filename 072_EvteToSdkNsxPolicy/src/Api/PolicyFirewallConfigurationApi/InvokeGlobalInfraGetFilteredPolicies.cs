@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// </summary>
     ///
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetFilteredPolicies")]
     public class InvokeGlobalInfraGetFilteredPolicies : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

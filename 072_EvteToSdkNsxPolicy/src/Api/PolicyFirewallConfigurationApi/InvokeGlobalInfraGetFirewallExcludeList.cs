@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// </summary>
     ///
     [OutputType(typeof(PolicyExcludeList))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetFirewallExcludeList")]
     public class InvokeGlobalInfraGetFirewallExcludeList : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

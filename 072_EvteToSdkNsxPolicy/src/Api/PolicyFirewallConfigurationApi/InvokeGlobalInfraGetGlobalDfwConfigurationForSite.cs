@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// The cmdlet outputs the global DFW configuration of the single site named by SiteId.
     /// </summary>
     [OutputType(typeof(GlobalDfwConfiguration))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGlobalDfwConfigurationForSite")]
     public class InvokeGlobalInfraGetGlobalDfwConfigurationForSite : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

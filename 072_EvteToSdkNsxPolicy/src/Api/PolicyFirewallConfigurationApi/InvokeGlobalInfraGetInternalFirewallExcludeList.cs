@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// </summary>
     ///
     [OutputType(typeof(PolicyExcludeList))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetInternalFirewallExcludeList")]
     public class InvokeGlobalInfraGetInternalFirewallExcludeList : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// </summary>
     ///
     [OutputType(typeof(NetworkPolicyImportResponse))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraImportK8sNPtoDFW")]
     public class InvokeGlobalInfraImportK8sNPtoDFW : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

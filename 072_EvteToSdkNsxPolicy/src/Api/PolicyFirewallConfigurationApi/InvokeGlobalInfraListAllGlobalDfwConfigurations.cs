@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// </summary>
     ///
     [OutputType(typeof(GlobalDfwConfigurationListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListAllGlobalDfwConfigurations")]
     public class InvokeGlobalInfraListAllGlobalDfwConfigurations : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

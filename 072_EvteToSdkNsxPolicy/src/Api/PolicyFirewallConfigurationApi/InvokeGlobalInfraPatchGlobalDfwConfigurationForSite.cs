@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// </summary>
     ///
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchGlobalDfwConfigurationForSite")]
     public class InvokeGlobalInfraPatchGlobalDfwConfigurationForSite : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

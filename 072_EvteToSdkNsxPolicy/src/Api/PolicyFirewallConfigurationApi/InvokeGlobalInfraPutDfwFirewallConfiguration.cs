@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// </summary>
     ///
     [OutputType(typeof(DfwFirewallConfiguration))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPutDfwFirewallConfiguration")]
     public class InvokeGlobalInfraPutDfwFirewallConfiguration : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// </summary>
     ///
     [OutputType(typeof(GlobalDfwConfiguration))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPutGlobalDfwConfigurationForSite")]
     public class InvokeGlobalInfraPutGlobalDfwConfigurationForSite : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

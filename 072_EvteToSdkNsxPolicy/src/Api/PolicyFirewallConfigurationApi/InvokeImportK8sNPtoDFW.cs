@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// global-infra variant.
     /// </summary>
     [OutputType(typeof(NetworkPolicyImportResponse))]
+    [System.Management.Automation.Cmdlet("Invoke", "ImportK8sNPtoDFW")]
     public class InvokeImportK8sNPtoDFW : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// ListAllGlobalDfwConfigurations.
     /// </summary>
     [OutputType(typeof(GlobalDfwConfigurationListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListAllGlobalDfwConfigurations")]
     public class InvokeListAllGlobalDfwConfigurations : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
         /// <summary>

@@ -6,8 +6,6 @@ using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using TraceMessage = EvteTo.VimAutomation.Sdk.Util10.TraceMessage;
-using TraceMessageSeverity = EvteTo.VimAutomation.Sdk.Util10.TraceMessageSeverity;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 {
@@ -18,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <para type="description">Use this cmdlet to invoke the ListComputeClusterIdfwConfiguration</para>
     /// </summary>
     [OutputType(typeof(ComputeClusterIdfwConfigurationListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListComputeClusterIdfwConfiguration")]
     public class InvokeListComputeClusterIdfwConfiguration : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
     {
         #region Properties

@@ -5,8 +5,6 @@ using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using TraceMessage = EvteTo.VimAutomation.Sdk.Util10.TraceMessage;
-using TraceMessageSeverity = EvteTo.VimAutomation.Sdk.Util10.TraceMessageSeverity;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 {
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
     /// <para type="description">Use this cmdlet to invoke the PutComputeClusterIdfwConfiguration</para>
     /// </summary>
     [OutputType(typeof(ComputeClusterIdfwConfiguration))]
+    [System.Management.Automation.Cmdlet("Invoke", "PutComputeClusterIdfwConfiguration")]
     public class InvokePutComputeClusterIdfwConfiguration : OpenApiInvokeCmdlet<PolicyFirewallConfigurationApi, IServerConnection>
     {
         #region Properties

@@ -12,6 +12,7 @@ using LorvaRio.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallConfigurationApi
 {
     [OutputType(typeof(StandaloneHostIdfwConfiguration))]
+    [System.Management.Automation.Cmdlet("Invoke", "PutStandaloneHostIdfwConfiguration")]
     public partial class InvokePutStandaloneHostIdfwConfiguration : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallConfigurationApi, IServerConnection>
     {
 #pragma warning disable IDE1006 // Naming Styles

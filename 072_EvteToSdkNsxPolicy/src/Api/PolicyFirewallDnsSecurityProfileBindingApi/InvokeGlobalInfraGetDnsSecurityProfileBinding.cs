@@ -6,7 +6,6 @@ using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
 {
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// Operation corresponding to PolicyFirewallDnsSecurityProfileBindingApi.GlobalInfraGetDnsSecurityProfileBinding
     /// </remarks>
     [OutputType(typeof(DnsSecurityProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetDnsSecurityProfileBinding")]
     public class InvokeGlobalInfraGetDnsSecurityProfileBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         /// <summary>

@@ -7,7 +7,6 @@ using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
 {
@@ -15,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// Operation corresponding to PolicyFirewallDnsSecurityProfileBindingApi.GlobalInfraListDnsSecurityProfileBindings
     /// </remarks>
     [OutputType(typeof(DnsSecurityProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListDnsSecurityProfileBindings")]
     public class InvokeGlobalInfraListDnsSecurityProfileBindings : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         /// <summary>

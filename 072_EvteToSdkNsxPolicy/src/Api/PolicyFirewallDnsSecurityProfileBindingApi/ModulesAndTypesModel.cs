@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     /// yields no items.
     /// </summary>
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchDnsSecurityProfileBinding")]
     public class InvokeGlobalInfraPatchDnsSecurityProfileBinding : OpenApiInvokeCmdlet<PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         // Only this first identifier binds from the pipeline, so piping a string fills DomainId.
@@ -57,6 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     }
 
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateDnsSecurityProfileBinding")]
     public class InvokeGlobalInfraUpdateDnsSecurityProfileBinding : OpenApiInvokeCmdlet<PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -89,6 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     }
 
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMapListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListDnsSecurityProfileBindings")]
     public class InvokeListDnsSecurityProfileBindings : OpenApiInvokeCmdlet<PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -136,6 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     }
 
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteDnsSecurityProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteDnsSecurityProfileBinding : OpenApiInvokeCmdlet<PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         // In the org and project variants, OrgId is the identifier taken from the pipeline, not
@@ -172,6 +176,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     }
 
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetDnsSecurityProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetDnsSecurityProfileBinding : OpenApiInvokeCmdlet<PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -204,6 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     }
 
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMapListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListDnsSecurityProfileBindings")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListDnsSecurityProfileBindings : OpenApiInvokeCmdlet<PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -253,6 +259,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     }
 
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchDnsSecurityProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchDnsSecurityProfileBinding : OpenApiInvokeCmdlet<PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -291,6 +298,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     }
 
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateDnsSecurityProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateDnsSecurityProfileBinding : OpenApiInvokeCmdlet<PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -328,6 +336,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     }
 
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchDnsSecurityProfileBinding")]
     public class InvokePatchDnsSecurityProfileBinding : OpenApiInvokeCmdlet<PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -360,6 +369,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallDnsSecurityProfileBindingApi
     }
 
     [OutputType(new Type[] { typeof(DnsSecurityProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateDnsSecurityProfileBinding")]
     public class InvokeUpdateDnsSecurityProfileBinding : OpenApiInvokeCmdlet<PolicyFirewallDnsSecurityProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -400,6 +410,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
     using EvteTo.Sdk.OpenApi.Cmdlets;
 
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "DeletePolicyFirewallCPUMemThresholdsProfileBindingMap")]
     public class InvokeDeletePolicyFirewallCPUMemThresholdsProfileBindingMap : OpenApiInvokeCmdlet<PolicyFirewallCPUMemThresholdsProfileBindingApi, IServerConnection>
     {
         // This id is the only parameter and it binds from the pipeline. Piping several ids deletes
@@ -424,6 +435,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
     }
 
     [OutputType(new Type[] { typeof(PolicyFirewallCPUMemThresholdsProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyFirewallCPUMemThresholdsProfileBindingMap")]
     public class InvokeGetPolicyFirewallCPUMemThresholdsProfileBindingMap : OpenApiInvokeCmdlet<PolicyFirewallCPUMemThresholdsProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -444,6 +456,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallCPUMemThresholdsProfileBinding
     }
 
     [OutputType(new Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeletePolicyFirewallCPUMemThresholdsProfileBindingMap")]
     public class InvokeGlobalInfraDeletePolicyFirewallCPUMemThresholdsProfileBindingMap : OpenApiInvokeCmdlet<PolicyFirewallCPUMemThresholdsProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

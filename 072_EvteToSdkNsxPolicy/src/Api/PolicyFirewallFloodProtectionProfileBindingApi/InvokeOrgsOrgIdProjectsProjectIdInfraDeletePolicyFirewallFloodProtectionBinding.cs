@@ -6,7 +6,6 @@ using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingApi
 {
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// Operation corresponding to PolicyFirewallFloodProtectionProfileBindingApi.OrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallFloodProtectionBinding
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallFloodProtectionBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallFloodProtectionBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         /// <summary>

@@ -6,7 +6,6 @@ using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Messages;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingApi
 {
@@ -15,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// PolicyFirewallFloodProtectionProfileBindingApi.UpdatePolicyFirewallFloodProtectionBinding
     /// </remarks>
     [OutputType(typeof(PolicyFirewallFloodProtectionProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdatePolicyFirewallFloodProtectionBinding")]
     public class InvokeUpdatePolicyFirewallFloodProtectionBinding : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         /// <summary>

@@ -8,17 +8,16 @@ using Newtonsoft.Json;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Client.Binding;
-using EvteTo.Sdk.OpenApi.Client.Attributes;
-using Bindings = LorvaRio.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingApi
 {
+    using Bindings = LorvaRio.Nsx.Policy;
     /// <summary>
     /// Cmdlet that deletes one binding map under a domain and group in the local scope; it writes
     /// nothing to the pipeline.
     /// </summary>
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "DeletePolicyFirewallFloodProtectionBinding")]
     public class InvokeDeletePolicyFirewallFloodProtectionBinding : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         // Only DomainId binds from the pipeline, so piping several domain ids reuses the same
@@ -52,6 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// Cmdlet that reads one local binding map, identified by domain, group and map id.
     /// </summary>
     [OutputType(new Type[] {typeof(Bindings.Model.PolicyFirewallFloodProtectionProfileBindingMap)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyFirewallFloodProtectionBinding")]
     public class InvokeGetPolicyFirewallFloodProtectionBinding : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -81,6 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// the GlobalInfra operation.
     /// </summary>
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeletePolicyFirewallFloodProtectionBinding")]
     public class InvokeGlobalInfraDeletePolicyFirewallFloodProtectionBinding : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -112,6 +113,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// Global-scope read of one binding map, with the same id triple as the local read.
     /// </summary>
     [OutputType(new Type[] {typeof(Bindings.Model.PolicyFirewallFloodProtectionProfileBindingMap)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetPolicyFirewallFloodProtectionBinding")]
     public class InvokeGlobalInfraGetPolicyFirewallFloodProtectionBinding : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -141,6 +143,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// call with no arguments returns the server's default first page.
     /// </summary>
     [OutputType(new Type[] {typeof(Bindings.Model.PolicyFirewallFloodProtectionProfileBindingMapListResult)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListFirewallFloodProtectionBindingsAcrossDomains")]
     public class InvokeGlobalInfraListFirewallFloodProtectionBindingsAcrossDomains : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         // Cursor is the pipeline-bound parameter, so piping a cursor from an earlier result
@@ -187,6 +190,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// the across-domains list.
     /// </summary>
     [OutputType(new Type[] {typeof(Bindings.Model.PolicyFirewallFloodProtectionProfileBindingMapListResult)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListPolicyFirewallFloodProtectionBindings")]
     public class InvokeGlobalInfraListPolicyFirewallFloodProtectionBindings : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -232,6 +236,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// Global-scope patch of one binding map; like the other patch cmdlets it produces no output.
     /// </summary>
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchPolicyFirewallFloodProtectionProfileBindingMap")]
     public class InvokeGlobalInfraPatchPolicyFirewallFloodProtectionProfileBindingMap : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -270,6 +275,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// returns.
     /// </summary>
     [OutputType(new Type[] {typeof(Bindings.Model.PolicyFirewallFloodProtectionProfileBindingMap)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdatePolicyFirewallFloodProtectionBinding")]
     public class InvokeGlobalInfraUpdatePolicyFirewallFloodProtectionBinding : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -303,6 +309,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// sorting as its global counterpart.
     /// </summary>
     [OutputType(new Type[] {typeof(Bindings.Model.PolicyFirewallFloodProtectionProfileBindingMapListResult)})]
+    [System.Management.Automation.Cmdlet("Invoke", "ListFirewallFloodProtectionBindingsAcrossDomains")]
     public class InvokeListFirewallFloodProtectionBindingsAcrossDomains : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         [Parameter(Mandatory = false, ValueFromPipeline = true)]
@@ -342,6 +349,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallFloodProtectionProfileBindingA
     /// Local-scope list of the binding maps for one domain and group.
     /// </summary>
     [OutputType(new Type[] {typeof(Bindings.Model.PolicyFirewallFloodProtectionProfileBindingMapListResult)})]
+    [System.Management.Automation.Cmdlet("Invoke", "ListPolicyFirewallFloodProtectionBindings")]
     public class InvokeListPolicyFirewallFloodProtectionBindings : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallFloodProtectionProfileBindingApi, IServerConnection>
     {
         // DomainId and GroupId are mandatory and placed ahead of the optional paging arguments in

@@ -8,17 +8,16 @@ using Newtonsoft.Json;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Client.Binding;
-using EvteTo.Sdk.OpenApi.Client.Attributes;
-using Bindings = LorvaRio.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallIpReputationApi
 {
+    using Bindings = LorvaRio.Nsx.Policy;
     /// <summary>
     /// Cmdlet that reads the IP reputation configuration; it takes no parameters, so one call
     /// always yields exactly one config object.
     /// </summary>
     [OutputType(new Type[] {typeof(Bindings.Model.PolicyFirewallIpReputationConfig)})]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyFirewallIpReputationConfig")]
     public class InvokeGetPolicyFirewallIpReputationConfig : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallIpReputationApi, IServerConnection>
     {
         protected override Bindings.Api.PolicyFirewallIpReputationApi CreateApiProxy(IServerConnection server)
@@ -39,6 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallIpReputationApi
     /// config.
     /// </summary>
     [OutputType(new Type[] {typeof(Bindings.Model.PolicyFirewallIpReputationConfig)})]
+    [System.Management.Automation.Cmdlet("Invoke", "PostPolicyFirewallIpReputationConfig")]
     public class InvokePostPolicyFirewallIpReputationConfig : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallIpReputationApi, IServerConnection>
     {
         // Operation is passed through as given; any check on its value happens after the call

@@ -6,6 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
 {
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "DeletePolicyFirewallScheduler")]
     public class InvokeDeletePolicyFirewallScheduler : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -6,6 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
 {
     [OutputType(new[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallScheduler) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyFirewallScheduler")]
     public class InvokeGetPolicyFirewallScheduler : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         // Piped strings bind to this ID.

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
     /// Same as the plain delete but calls the GlobalInfra API method. The arguments are identical.
     /// </summary>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeletePolicyFirewallScheduler")]
     public class InvokeGlobalInfraDeletePolicyFirewallScheduler : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
     /// the same scheduler model.
     /// </summary>
     [OutputType(new[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallScheduler) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetPolicyFirewallScheduler")]
     public class InvokeGlobalInfraGetPolicyFirewallScheduler : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -6,6 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
 {
     [OutputType(new[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSchedulerListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListPolicyFirewallSchedulers")]
     public class InvokeGlobalInfraListPolicyFirewallSchedulers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         // The cursor, not an ID, takes pipeline input here, so a piped string becomes the cursor.

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
     /// returned by the API.
     /// </summary>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchPolicyFirewallScheduler")]
     public class InvokeGlobalInfraPatchPolicyFirewallScheduler : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

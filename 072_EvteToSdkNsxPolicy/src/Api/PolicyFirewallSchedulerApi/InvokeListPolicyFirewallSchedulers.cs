@@ -6,6 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
 {
     [OutputType(new[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSchedulerListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "ListPolicyFirewallSchedulers")]
     public class InvokeListPolicyFirewallSchedulers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         // Only Cursor accepts pipeline input here, so a string piped in is taken as the cursor.

@@ -6,6 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
 {
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallScheduler")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallScheduler : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         // OrgId takes pipeline input. ProjectId and FirewallSchedulerId do not.

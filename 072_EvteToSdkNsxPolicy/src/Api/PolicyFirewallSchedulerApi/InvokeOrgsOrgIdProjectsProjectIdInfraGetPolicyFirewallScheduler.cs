@@ -6,6 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
 {
     [OutputType(new[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallScheduler) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallScheduler")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallScheduler : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         // Only OrgId is taken from the pipeline. The project and scheduler IDs are required

@@ -6,6 +6,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
 {
     [OutputType(new[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSchedulerListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListPolicyFirewallSchedulers")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListPolicyFirewallSchedulers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         // Unlike the global list, the pipeline binds to OrgId here, not to Cursor, and the project

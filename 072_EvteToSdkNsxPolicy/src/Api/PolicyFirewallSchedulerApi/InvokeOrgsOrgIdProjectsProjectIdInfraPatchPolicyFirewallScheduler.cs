@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
     /// Writes no output. The matching update cmdlet yields the scheduler returned by the API.
     /// </summary>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallScheduler")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallScheduler : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

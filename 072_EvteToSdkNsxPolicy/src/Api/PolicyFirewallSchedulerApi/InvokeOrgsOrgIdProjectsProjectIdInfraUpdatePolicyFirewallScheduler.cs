@@ -7,6 +7,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
 {
     [OutputType(new[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallScheduler) })]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdatePolicyFirewallScheduler")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdatePolicyFirewallScheduler : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         // Piped strings bind to OrgId. The other IDs and the scheduler body must be supplied as

@@ -8,17 +8,16 @@ using Newtonsoft.Json;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Client.Binding;
-using EvteTo.Sdk.OpenApi.Client.Attributes;
-using Bindings = LorvaRio.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
 {
+    using Bindings = LorvaRio.Nsx.Policy;
     /// <summary>
     /// Cmdlet that patches one firewall scheduler; it writes nothing to the pipeline, matching the
     /// void output type declared here.
     /// </summary>
     [OutputType(new Type[] {typeof(void)})]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchPolicyFirewallScheduler")]
     public class InvokePatchPolicyFirewallScheduler : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -56,6 +55,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSchedulerApi
     /// scheduler the server sends back.
     /// </summary>
     [OutputType(new Type[] {typeof(Bindings.Model.PolicyFirewallScheduler)})]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdatePolicyFirewallScheduler")]
     public class InvokeUpdatePolicyFirewallScheduler : OpenApiInvokeCmdlet<Bindings.Api.PolicyFirewallSchedulerApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

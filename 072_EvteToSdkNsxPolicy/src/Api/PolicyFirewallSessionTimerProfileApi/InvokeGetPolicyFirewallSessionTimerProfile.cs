@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi
     /// attributes should have been set with the defaults if they were missing.</para>
     /// </summary>
     [OutputType(typeof(BindingsModel.PolicyFirewallSessionTimerProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyFirewallSessionTimerProfile")]
     public class InvokeGetPolicyFirewallSessionTimerProfile : OpenApiInvokeCmdlet<PolicyFirewallSessionTimerProfileApi, IServerConnection>
     {
         #region Parameters

@@ -13,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi
     /// <para type="synopsis">Patch FirewallSessionTimerProfile This is a full replace.</para>
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchPolicyFirewallSessionTimerProfile")]
     public class InvokeGlobalInfraPatchPolicyFirewallSessionTimerProfile : OpenApiInvokeCmdlet<PolicyFirewallSessionTimerProfileApi, IServerConnection>
     {
         #region Parameters

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi
     /// modified by the user.</para>
     /// </summary>
     [OutputType(typeof(BindingsModel.PolicyFirewallSessionTimerProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdatePolicyFirewallSessionTimerProfile")]
     public class InvokeGlobalInfraUpdatePolicyFirewallSessionTimerProfile : OpenApiInvokeCmdlet<PolicyFirewallSessionTimerProfileApi, IServerConnection>
     {
         #region Parameters

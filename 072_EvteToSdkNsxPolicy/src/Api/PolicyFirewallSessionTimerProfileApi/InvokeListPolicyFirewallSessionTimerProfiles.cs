@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi
     /// running-config (MP only)</para>
     /// </summary>
     [OutputType(typeof(BindingsModel.PolicyFirewallSessionTimerProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListPolicyFirewallSessionTimerProfiles")]
     public class InvokeListPolicyFirewallSessionTimerProfiles : OpenApiInvokeCmdlet<PolicyFirewallSessionTimerProfileApi, IServerConnection>
     {
         #region Parameters

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi
     /// that yields the profile.
     /// </summary>
     [OutputType(new[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchPolicyFirewallSessionTimerProfile")]
     public class InvokePatchPolicyFirewallSessionTimerProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

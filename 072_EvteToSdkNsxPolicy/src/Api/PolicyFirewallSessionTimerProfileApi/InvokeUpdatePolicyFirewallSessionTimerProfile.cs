@@ -7,6 +7,7 @@ using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi
 {
     [OutputType(new[] { typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSessionTimerProfile) })]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdatePolicyFirewallSessionTimerProfile")]
     public class InvokeUpdatePolicyFirewallSessionTimerProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

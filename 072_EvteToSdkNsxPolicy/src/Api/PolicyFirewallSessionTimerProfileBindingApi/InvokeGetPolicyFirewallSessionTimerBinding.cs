@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     /// API to get a FirewallSessionTimerProfileBindingMap
     /// </summary>
     [System.Management.Automation.OutputType(typeof(PolicyFirewallSessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyFirewallSessionTimerBinding")]
     public class InvokeGetPolicyFirewallSessionTimerBinding : OpenApiInvokeCmdlet<PolicyFirewallSessionTimerProfileBindingApi, IServerConnection>
     {
         /// <summary>

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     /// This API is deprecated. Use the policy/api/v1/infra/domains/{domain-id}/groups/{group-id}/session-timer-profile-binding-maps/{firewall-session-timer-profile-binding-map-id} API instead.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeletePolicyFirewallSessionTimerBinding")]
     public class InvokeGlobalInfraDeletePolicyFirewallSessionTimerBinding : OpenApiInvokeCmdlet<PolicyFirewallSessionTimerProfileBindingApi, IServerConnection>
     {
         /// <summary>

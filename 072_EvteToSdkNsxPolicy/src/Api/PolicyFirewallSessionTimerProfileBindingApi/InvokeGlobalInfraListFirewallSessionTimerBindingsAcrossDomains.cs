@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     /// Returns all session timer profile bindings across all domains
     /// </summary>
     [System.Management.Automation.OutputType(typeof(PolicyFirewallSessionTimerProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListFirewallSessionTimerBindingsAcrossDomains")]
     public class InvokeGlobalInfraListFirewallSessionTimerBindingsAcrossDomains : OpenApiInvokeCmdlet<PolicyFirewallSessionTimerProfileBindingApi, IServerConnection>
     {
         /// <summary>

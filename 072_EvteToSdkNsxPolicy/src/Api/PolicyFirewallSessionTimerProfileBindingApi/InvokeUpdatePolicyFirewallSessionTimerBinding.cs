@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     /// the check for timer profile already in effect.</para>
     /// </summary>
     [OutputType(typeof(BindingsModel.PolicyFirewallSessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdatePolicyFirewallSessionTimerBinding")]
     public class InvokeUpdatePolicyFirewallSessionTimerBinding : OpenApiInvokeCmdlet<PolicyFirewallSessionTimerProfileBindingApi, IServerConnection>
     {
         #region Parameters

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     /// objects come from the proxy call in CallApiProxy.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListPolicyFirewallSessionTimerBindings")]
     public class InvokeGlobalInfraListPolicyFirewallSessionTimerBindings : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         /// <summary>
         /// DomainId binds from the pipeline, so piping several domain ids yields one list result
@@ -68,6 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchPolicyFirewallSessionTimerProfileBindingMap")]
     public class InvokeGlobalInfraPatchPolicyFirewallSessionTimerProfileBindingMap : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string DomainId { get; set; }
@@ -107,6 +109,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     /// inputs return nothing.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdatePolicyFirewallSessionTimerBinding")]
     public class InvokeGlobalInfraUpdatePolicyFirewallSessionTimerBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string DomainId { get; set; }
@@ -133,6 +136,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     }
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListFirewallSessionTimerBindingsAcrossDomains")]
     public class InvokeListFirewallSessionTimerBindingsAcrossDomains : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         /// <summary>
         /// Cursor is the pipeline-bound parameter because this cmdlet has no mandatory identifier;
@@ -169,6 +173,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     }
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListPolicyFirewallSessionTimerBindings")]
     public class InvokeListPolicyFirewallSessionTimerBindings : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string DomainId { get; set; }
@@ -204,6 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallSessionTimerBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeletePolicyFirewallSessionTimerBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         /// <summary>
         /// OrgId is the pipeline-bound value for project-scoped cmdlets; the other four identifiers
@@ -240,6 +246,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     }
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallSessionTimerBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetPolicyFirewallSessionTimerBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -269,6 +276,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     }
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListFirewallSessionTimerBindingsAcrossDomains")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListFirewallSessionTimerBindingsAcrossDomains : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -307,6 +315,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     }
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMapListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraListPolicyFirewallSessionTimerBindings")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListPolicyFirewallSessionTimerBindings : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -351,6 +360,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallSessionTimerProfileBindingMap")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraPatchPolicyFirewallSessionTimerProfileBindingMap : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -385,6 +395,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     }
 
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyFirewallSessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdatePolicyFirewallSessionTimerBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdatePolicyFirewallSessionTimerBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string OrgId { get; set; }
@@ -417,6 +428,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi
     }
 
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchPolicyFirewallSessionTimerProfileBindingMap")]
     public class InvokePatchPolicyFirewallSessionTimerProfileBindingMap : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFirewallSessionTimerProfileBindingApi, IServerConnection> {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string DomainId { get; set; }

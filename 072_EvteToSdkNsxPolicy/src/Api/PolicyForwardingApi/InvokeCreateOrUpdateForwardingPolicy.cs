@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
     /// server returns.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ForwardingPolicy))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateForwardingPolicy")]
     public class InvokeCreateOrUpdateForwardingPolicy : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyForwardingApi, IServerConnection>
     {
         /// <summary>

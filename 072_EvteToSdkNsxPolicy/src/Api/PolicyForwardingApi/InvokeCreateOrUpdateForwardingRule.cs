@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
     /// rule.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ForwardingRule))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateForwardingRule")]
     public class InvokeCreateOrUpdateForwardingRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyForwardingApi, IServerConnection>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
     /// Cmdlet that deletes a forwarding policy and writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteForwardingPolicy")]
     public class InvokeDeleteForwardingPolicy : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyForwardingApi, IServerConnection>
     {
         /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
     /// Returns paginated list of forwarding policies
     /// </summary>
     [System.Management.Automation.OutputType(typeof(ForwardingPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListForwardingPolicies")]
     public class InvokeGlobalInfraListForwardingPolicies : OpenApiInvokeCmdlet<PolicyForwardingApi, IServerConnection>
     {
         /// <summary>

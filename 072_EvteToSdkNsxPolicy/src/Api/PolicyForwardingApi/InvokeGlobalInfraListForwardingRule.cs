@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
     /// Returns paginated list of Forwarding Rule
     /// </summary>
     [System.Management.Automation.OutputType(typeof(ForwardingRuleListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraListForwardingRule")]
     public class InvokeGlobalInfraListForwardingRule : OpenApiInvokeCmdlet<PolicyForwardingApi, IServerConnection>
     {
         /// <summary>

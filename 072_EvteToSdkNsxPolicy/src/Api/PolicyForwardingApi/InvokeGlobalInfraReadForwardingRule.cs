@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
     /// Read Forwarding Rule
     /// </summary>
     [System.Management.Automation.OutputType(typeof(ForwardingRule))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraReadForwardingRule")]
     public class InvokeGlobalInfraReadForwardingRule : OpenApiInvokeCmdlet<PolicyForwardingApi, IServerConnection>
     {
         /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
     /// Returns Paginated list of all forwarding rules for a specified forwarding policy
     /// </summary>
     [System.Management.Automation.OutputType(typeof(ForwardingRuleListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListForwardingRule")]
     public class InvokeListForwardingRule : OpenApiInvokeCmdlet<PolicyForwardingApi, IServerConnection>
     {
         /// <summary>

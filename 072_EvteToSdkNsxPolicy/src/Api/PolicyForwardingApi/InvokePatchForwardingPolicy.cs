@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
     /// Patch Forwarding Policy
     /// </summary>
     [System.Management.Automation.OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchForwardingPolicy")]
     public class InvokePatchForwardingPolicy : OpenApiInvokeCmdlet<PolicyForwardingApi, IServerConnection>
     {
         /// <summary>

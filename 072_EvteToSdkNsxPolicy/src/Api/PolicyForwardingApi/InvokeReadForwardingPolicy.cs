@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
     /// Read forwarding policy
     /// </summary>
     [System.Management.Automation.OutputType(typeof(ForwardingPolicy))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadForwardingPolicy")]
     public class InvokeReadForwardingPolicy : OpenApiInvokeCmdlet<PolicyForwardingApi, IServerConnection>
     {
         /// <summary>

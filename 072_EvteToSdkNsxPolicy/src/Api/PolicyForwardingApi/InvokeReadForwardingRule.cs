@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingApi
     /// Read Forwarding Rule
     /// </summary>
     [System.Management.Automation.OutputType(typeof(ForwardingRule))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadForwardingRule")]
     public class InvokeReadForwardingRule : OpenApiInvokeCmdlet<PolicyForwardingApi, IServerConnection>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingStatsApi
     /// Cmdlet that reads statistics for one forwarding policy within a domain.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ForwardingPolicyStatisticsListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetForwardingPolicyStats")]
     public class InvokeGetForwardingPolicyStats : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyForwardingStatsApi, IServerConnection>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingStatsApi
     /// Cmdlet that reads statistics for one rule inside a forwarding policy.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.ForwardingRuleStatisticsListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetForwardingRuleStats")]
     public class InvokeGetForwardingRuleStats : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyForwardingStatsApi, IServerConnection>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyForwardingStatsApi
     /// Cmdlet that resets forwarding statistics for a domain and writes no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "ResetForwardingStats")]
     public class InvokeResetForwardingStats : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyForwardingStatsApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFullSyncApi
     /// Cmdlet that triggers a full sync action; it writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "FullSyncActions")]
     public class InvokeFullSyncActions : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFullSyncApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFullSyncApi
     /// Cmdlet that reads the state of one full sync run by its id.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FullSyncState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetFullSyncStates")]
     public class InvokeGetFullSyncStates : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFullSyncApi, IServerConnection>
     {
         /// <summary>

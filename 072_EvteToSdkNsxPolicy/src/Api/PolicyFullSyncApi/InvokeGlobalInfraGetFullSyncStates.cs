@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFullSyncApi
     /// Cmdlet that reads one full sync state by id through the global infra variant of the call.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FullSyncState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetFullSyncStates")]
     public class InvokeGlobalInfraGetFullSyncStates : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFullSyncApi, IServerConnection>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyFullSyncApi
     /// Cmdlet that lists full sync states, one page per invocation.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FullSyncStateListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListFullSyncStates")]
     public class InvokeListFullSyncStates : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyFullSyncApi, IServerConnection>
     {
         /// <summary>

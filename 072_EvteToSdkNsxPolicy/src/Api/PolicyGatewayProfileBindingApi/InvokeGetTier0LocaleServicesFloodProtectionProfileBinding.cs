@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Proxy cmdlet controller for get Tier0LocaleServicesFloodProtectionProfileBinding.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.FloodProtectionProfileBindingMap))] 
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier0LocaleServicesFloodProtectionProfileBinding")]
     public class InvokeGetTier0LocaleServicesFloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Proxy cmdlet controller for get Tier0SessionTimerProfileBinding.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.SessionTimerProfileBindingMap))] 
+    [System.Management.Automation.Cmdlet("Invoke", "GetTier0SessionTimerProfileBinding")]
     public class InvokeGetTier0SessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Proxy cmdlet controller for global infra delete Tier0LocaleServicesSessionTimerProfileBinding.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(void))] 
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteTier0LocaleServicesSessionTimerProfileBinding")]
     public class InvokeGlobalInfraDeleteTier0LocaleServicesSessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -5,6 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Proxy cmdlet controller for global infra delete Tier0SessionTimerProfileBinding.
     /// </summary>
     [System.Management.Automation.OutputType(typeof(void))] 
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteTier0SessionTimerProfileBinding")]
     public class InvokeGlobalInfraDeleteTier0SessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
         /// <summary>

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using System.Collections.Generic;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Binding;
     using LorvaRio.Nsx.Policy.Model;
     using LorvaRio.Nsx.Policy.Api;
 
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Nothing is written to the pipeline, hence the void output type.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchTier0LocaleServicesFloodProtectionProfileBindingMap")]
     public class InvokePatchTier0LocaleServicesFloodProtectionProfileBindingMap : OpenApiInvokeCmdlet<PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using System.Collections.Generic;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Binding;
     using LorvaRio.Nsx.Policy.Model;
     using LorvaRio.Nsx.Policy.Api;
 
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Declared void because no object is yielded.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchTier1FloodProtectionProfileBindingMap")]
     public class InvokePatchTier1FloodProtectionProfileBindingMap : OpenApiInvokeCmdlet<PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using System.Collections.Generic;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Binding;
     using LorvaRio.Nsx.Policy.Model;
     using LorvaRio.Nsx.Policy.Api;
 
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Void output, consistent with the yield break below.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchTier1LocaleServicesSessionTimerProfileBindingMap")]
     public class InvokePatchTier1LocaleServicesSessionTimerProfileBindingMap : OpenApiInvokeCmdlet<PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

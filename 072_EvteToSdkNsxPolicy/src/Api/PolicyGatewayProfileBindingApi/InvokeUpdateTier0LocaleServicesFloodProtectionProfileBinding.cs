@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using System.Collections.Generic;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Binding;
     using LorvaRio.Nsx.Policy.Model;
     using LorvaRio.Nsx.Policy.Api;
 
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Outputs the server's binding map for each update.
     /// </summary>
     [OutputType(typeof(FloodProtectionProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateTier0LocaleServicesFloodProtectionProfileBinding")]
     public class InvokeUpdateTier0LocaleServicesFloodProtectionProfileBinding : OpenApiInvokeCmdlet<PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

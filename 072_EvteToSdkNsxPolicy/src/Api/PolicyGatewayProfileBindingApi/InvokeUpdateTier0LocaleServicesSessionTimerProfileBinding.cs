@@ -8,7 +8,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     using EvteTo.Sdk.OpenApi.Cmdlets;
     using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
     using System.Collections.Generic;
-    using EvteTo.Sdk.OpenApi.Cmdlets.Binding;
     using LorvaRio.Nsx.Policy.Model;
     using LorvaRio.Nsx.Policy.Api;
 
@@ -16,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// The output type matches the map yielded from the update call.
     /// </summary>
     [OutputType(typeof(SessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateTier0LocaleServicesSessionTimerProfileBinding")]
     public class InvokeUpdateTier0LocaleServicesSessionTimerProfileBinding : OpenApiInvokeCmdlet<PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// PowerShell prompts or fails before any call is made.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateTier0SessionTimerProfileBinding")]
     public class InvokeUpdateTier0SessionTimerProfileBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

@@ -16,6 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// missing id or map.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FloodProtectionProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateTier1FloodProtectionProfileBinding")]
     public class InvokeUpdateTier1FloodProtectionProfileBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

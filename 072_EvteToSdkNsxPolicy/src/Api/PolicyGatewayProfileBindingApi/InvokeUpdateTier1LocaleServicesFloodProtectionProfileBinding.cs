@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// tier-1 gateway, one level deeper than the gateway-wide binding, and emits the returned map.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.FloodProtectionProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateTier1LocaleServicesFloodProtectionProfileBinding")]
     public class InvokeUpdateTier1LocaleServicesFloodProtectionProfileBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// gateway and emits the returned binding map.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateTier1LocaleServicesSessionTimerProfileBinding")]
     public class InvokeUpdateTier1LocaleServicesSessionTimerProfileBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// locale services level, and emits the returned binding map.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "UpdateTier1SessionTimerProfileBinding")]
     public class InvokeUpdateTier1SessionTimerProfileBinding : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

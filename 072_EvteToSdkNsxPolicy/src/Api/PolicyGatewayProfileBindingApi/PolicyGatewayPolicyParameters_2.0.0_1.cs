@@ -17,6 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Delete SessionTimerBinding for given tier-1
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteTier1SessionTimerProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1SessionTimerProfileBinding : OpenApiInvokeCmdlet<PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Create or update the Flood Protection Profile Binding
     /// </remarks>
     [OutputType(typeof(FloodProtectionProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraUpdateTier1FloodProtectionProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraUpdateTier1FloodProtectionProfileBinding : OpenApiInvokeCmdlet<PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

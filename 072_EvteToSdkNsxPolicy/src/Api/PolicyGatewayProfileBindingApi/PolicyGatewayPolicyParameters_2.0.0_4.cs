@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Read SessionTimerBinding for given tier-1 and locale-services
     /// </remarks>
     [OutputType(typeof(SessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1LocaleServicesSessionTimerProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1LocaleServicesSessionTimerProfileBinding : OpenApiInvokeCmdlet<PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

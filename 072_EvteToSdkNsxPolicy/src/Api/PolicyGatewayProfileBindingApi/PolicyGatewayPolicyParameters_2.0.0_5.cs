@@ -18,6 +18,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Read SessionTimerBinding for given tier-1
     /// </remarks>
     [OutputType(typeof(SessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetTier1SessionTimerProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTier1SessionTimerProfileBinding : OpenApiInvokeCmdlet<PolicyGatewayProfileBindingApi, IServerConnection>
     {
         /// <summary>

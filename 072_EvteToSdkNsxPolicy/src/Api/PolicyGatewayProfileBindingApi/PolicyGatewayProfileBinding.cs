@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// writes nothing to the pipeline, which matches the void output type.
     /// </summary>
     [OutputType(new System.Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding")]
     public class InvokeGlobalInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -67,6 +68,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// three ids and writes no output.
     /// </summary>
     [OutputType(new System.Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteTier1LocaleServicesSessionTimerProfileBinding")]
     public class InvokeGlobalInfraDeleteTier1LocaleServicesSessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -114,6 +116,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// locale services level. Only two ids are needed.
     /// </summary>
     [OutputType(new System.Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraDeleteTier1SessionTimerProfileBinding")]
     public class InvokeGlobalInfraDeleteTier1SessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -154,6 +157,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// FloodProtectionProfileBindingMap per invocation.
     /// </summary>
     [OutputType(new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.FloodProtectionProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0FloodProtectionProfileBinding")]
     public class InvokeGlobalInfraGetTier0FloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -195,6 +199,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// services id is required in addition to the gateway and binding ids.
     /// </summary>
     [OutputType(new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.FloodProtectionProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0LocaleServicesFloodProtectionProfileBinding")]
     public class InvokeGlobalInfraGetTier0LocaleServicesFloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -240,6 +245,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// SessionTimerProfileBindingMap per invocation.
     /// </summary>
     [OutputType(new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.SessionTimerProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0LocaleServicesSessionTimerProfileBinding")]
     public class InvokeGlobalInfraGetTier0LocaleServicesSessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -284,6 +290,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// services level.
     /// </summary>
     [OutputType(new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.SessionTimerProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier0SessionTimerProfileBinding")]
     public class InvokeGlobalInfraGetTier0SessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -321,6 +328,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// output type matches the single yielded value.
     /// </summary>
     [OutputType(new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.FloodProtectionProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1FloodProtectionProfileBinding")]
     public class InvokeGlobalInfraGetTier1FloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -358,6 +366,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// are passed in the order gateway, locale services, binding.
     /// </summary>
     [OutputType(new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.FloodProtectionProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1LocaleServicesFloodProtectionProfileBinding")]
     public class InvokeGlobalInfraGetTier1LocaleServicesFloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -402,6 +411,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// object per invocation.
     /// </summary>
     [OutputType(new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.SessionTimerProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1LocaleServicesSessionTimerProfileBinding")]
     public class InvokeGlobalInfraGetTier1LocaleServicesSessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -446,6 +456,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// and binding ids are required.
     /// </summary>
     [OutputType(new System.Type[] { typeof(LorvaRio.Nsx.Policy.Model.SessionTimerProfileBindingMap) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetTier1SessionTimerProfileBinding")]
     public class InvokeGlobalInfraGetTier1SessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -483,6 +494,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// bound map object and writes nothing to the pipeline.
     /// </summary>
     [OutputType(new System.Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier0FloodProtectionProfileBindingMap")]
     public class InvokeGlobalInfraPatchTier0FloodProtectionProfileBindingMap : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -533,6 +545,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// it calls is spelled the same way as this class name.
     /// </summary>
     [OutputType(new System.Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier0LocalServicesSessionTimerProfileBindingMap")]
     public class InvokeGlobalInfraPatchTier0LocalServicesSessionTimerProfileBindingMap : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -588,6 +601,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// three ids and a map body, and writes no output.
     /// </summary>
     [OutputType(new System.Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier0LocaleServicesFloodProtectionProfileBindingMap")]
     public class InvokeGlobalInfraPatchTier0LocaleServicesFloodProtectionProfileBindingMap : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -643,6 +657,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// gateway and binding ids plus the body.
     /// </summary>
     [OutputType(new System.Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier0SessionTimerProfileBindingMap")]
     public class InvokeGlobalInfraPatchTier0SessionTimerProfileBindingMap : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 
@@ -689,6 +704,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// parameter is mandatory and is sent unchanged.
     /// </summary>
     [OutputType(new System.Type[] { typeof(void) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier1FloodProtectionProfileBindingMap")]
     public class InvokeGlobalInfraPatchTier1FloodProtectionProfileBindingMap : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {
 

@@ -1,4 +1,3 @@
-using EvteTo.Sdk.OpenApi.Runtime.Protocol;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using System.Collections;
@@ -14,6 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// no objects from it.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap")]
     public class InvokeGlobalInfraPatchTier1LocaleServicesFloodProtectionProfileBindingMap : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         /// <summary>
         /// PowerShell creates cmdlet instances through a public parameterless constructor, so this
@@ -94,6 +94,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// patch, it sends a request and writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap")]
     public class InvokeGlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeGlobalInfraPatchTier1LocaleServicesSessionTimerProfileBindingMap () {}
 
@@ -149,6 +150,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// service id, so the API method takes one argument fewer.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraPatchTier1SessionTimerProfileBindingMap")]
     public class InvokeGlobalInfraPatchTier1SessionTimerProfileBindingMap : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeGlobalInfraPatchTier1SessionTimerProfileBindingMap () {}
 
@@ -190,6 +192,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// yields the map the API returns, so OutputType names the model type.
     /// </summary>
     [OutputType(typeof(FloodProtectionProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateTier0FloodProtectionProfileBinding")]
     public class InvokeGlobalInfraUpdateTier0FloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeGlobalInfraUpdateTier0FloodProtectionProfileBinding () {}
 
@@ -238,6 +241,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// map.
     /// </summary>
     [OutputType(typeof(FloodProtectionProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBinding")]
     public class InvokeGlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeGlobalInfraUpdateTier0LocaleServicesFloodProtectionProfileBinding () {}
 
@@ -285,6 +289,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// map.
     /// </summary>
     [OutputType(typeof(SessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateTier0LocaleServicesSessionTimerProfileBinding")]
     public class InvokeGlobalInfraUpdateTier0LocaleServicesSessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeGlobalInfraUpdateTier0LocaleServicesSessionTimerProfileBinding () {}
 
@@ -331,6 +336,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// map.
     /// </summary>
     [OutputType(typeof(SessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateTier0SessionTimerProfileBinding")]
     public class InvokeGlobalInfraUpdateTier0SessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeGlobalInfraUpdateTier0SessionTimerProfileBinding () {}
 
@@ -370,6 +376,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// Update of a flood-protection binding on a tier-1 gateway. It returns the resulting map.
     /// </summary>
     [OutputType(typeof(FloodProtectionProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateTier1FloodProtectionProfileBinding")]
     public class InvokeGlobalInfraUpdateTier1FloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeGlobalInfraUpdateTier1FloodProtectionProfileBinding () {}
 
@@ -410,6 +417,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// map.
     /// </summary>
     [OutputType(typeof(FloodProtectionProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateTier1LocaleServicesFloodProtectionProfileBinding")]
     public class InvokeGlobalInfraUpdateTier1LocaleServicesFloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeGlobalInfraUpdateTier1LocaleServicesFloodProtectionProfileBinding () {}
 
@@ -456,6 +464,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// map.
     /// </summary>
     [OutputType(typeof(SessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateTier1LocaleServicesSessionTimerProfileBinding")]
     public class InvokeGlobalInfraUpdateTier1LocaleServicesSessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeGlobalInfraUpdateTier1LocaleServicesSessionTimerProfileBinding () {}
 
@@ -502,6 +511,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// map.
     /// </summary>
     [OutputType(typeof(SessionTimerProfileBindingMap))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraUpdateTier1SessionTimerProfileBinding")]
     public class InvokeGlobalInfraUpdateTier1SessionTimerProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeGlobalInfraUpdateTier1SessionTimerProfileBinding () {}
 
@@ -542,6 +552,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// There is no body parameter, and nothing is written to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1FloodProtectionProfileBinding () {}
 
@@ -597,6 +608,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGatewayProfileBindingApi
     /// project. There is no body, and it produces no output.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyGatewayProfileBindingApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>{
         public InvokeOrgsOrgIdProjectsProjectIdInfraDeleteTier1LocaleServicesFloodProtectionProfileBinding () {}
 

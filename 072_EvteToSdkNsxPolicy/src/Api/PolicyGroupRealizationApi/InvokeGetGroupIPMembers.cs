@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// and is not enforced, so it must match what GetGroupIPMembers returns.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyGroupIPMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupIPMembers")]
     public class InvokeGetGroupIPMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary>

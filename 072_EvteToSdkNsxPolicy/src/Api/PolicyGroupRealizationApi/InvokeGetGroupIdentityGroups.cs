@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// PolicyGroupMembersListResult with the segment, LP, LS and physical-server cmdlets.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupIdentityGroups")]
     public class InvokeGetGroupIdentityGroups : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary>

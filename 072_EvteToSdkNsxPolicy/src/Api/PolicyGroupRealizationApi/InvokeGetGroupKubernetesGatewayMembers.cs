@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// EnforcementPointPath.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyGroupKubernetesGatewayListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupKubernetesGatewayMembers")]
     public class InvokeGetGroupKubernetesGatewayMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// gateway, node and service cmdlets.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyGroupKubernetesIngressListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupKubernetesIngressMembers")]
     public class InvokeGetGroupKubernetesIngressMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// enforcement point.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyGroupKubernetesNodeListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupKubernetesNodeMembers")]
     public class InvokeGetGroupKubernetesNodeMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary>

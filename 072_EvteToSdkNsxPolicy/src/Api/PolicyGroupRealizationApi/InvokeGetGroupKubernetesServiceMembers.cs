@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// PowerShell does not check the returned object against it.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyGroupKubernetesServiceListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupKubernetesServiceMembers")]
     public class InvokeGetGroupKubernetesServiceMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// matching GetGroupPhysicalServerMembers.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupPhysicalServerMembers")]
     public class InvokeGetGroupPhysicalServerMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary>

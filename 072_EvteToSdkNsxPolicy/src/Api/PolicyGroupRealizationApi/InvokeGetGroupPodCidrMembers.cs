@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// Lists the pod CIDR members of a group. It takes ClusterId and has no EnforcementPointPath.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyGroupPodCidrListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupPodCidrMembers")]
     public class InvokeGetGroupPodCidrMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// EnforcementPointPath, and its result type is PolicyContainerGroupMembersListResult.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContainerGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupPodMembers")]
     public class InvokeGetGroupPodMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary>

@@ -10,6 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// the LP, LS, identity-group and physical-server cmdlets.
     /// </summary>
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupSegmentMembers")]
     public class InvokeGetGroupSegmentMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary>

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
    /// the base class supplies the connection handling around the proxy calls below.
    /// </summary>
    [OutputType(typeof(Bindings.Nsx.Policy.Model.PolicyGroupMembersListResult))]
+   [System.Management.Automation.Cmdlet("Invoke", "GetGroupSegmentPortMembers")]
    public class InvokeGetGroupSegmentPortMembers : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
       /// <summary>

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
    /// no paging, sorting or field-selection parameters.
    /// </summary>
    [OutputType(typeof(Bindings.Nsx.Policy.Model.GroupTagsList))]
+   [System.Management.Automation.Cmdlet("Invoke", "GetGroupTags")]
    public class InvokeGetGroupTags : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
       /// <summary>

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
    /// domain.
    /// </summary>
    [OutputType(typeof(Bindings.Nsx.Policy.Model.PolicyGroupMembersListResult))]
+   [System.Management.Automation.Cmdlet("Invoke", "GetGroupTransportNodeMembers")]
    public class InvokeGetGroupTransportNodeMembers : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
       /// <summary>

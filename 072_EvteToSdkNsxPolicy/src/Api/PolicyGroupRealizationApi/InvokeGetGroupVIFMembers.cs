@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
    /// in a domain.
    /// </summary>
    [OutputType(typeof(Bindings.Nsx.Policy.Model.VirtualNetworkInterfaceListResult))]
+   [System.Management.Automation.Cmdlet("Invoke", "GetGroupVIFMembers")]
    public class InvokeGetGroupVIFMembers : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
       /// <summary>

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
    /// domain.
    /// </summary>
    [OutputType(typeof(Bindings.Nsx.Policy.Model.RealizedVirtualMachineListResult))]
+   [System.Management.Automation.Cmdlet("Invoke", "GetGroupVMMembers")]
    public class InvokeGetGroupVMMembers : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
       /// <summary>

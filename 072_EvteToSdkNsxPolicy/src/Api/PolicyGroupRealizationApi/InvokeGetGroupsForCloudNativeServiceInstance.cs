@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
    /// given cloud native service instance.
    /// </summary>
    [OutputType(typeof(Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult))]
+   [System.Management.Automation.Cmdlet("Invoke", "GetGroupsForCloudNativeServiceInstance")]
    public class InvokeGetGroupsForCloudNativeServiceInstance : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
       /// <summary>

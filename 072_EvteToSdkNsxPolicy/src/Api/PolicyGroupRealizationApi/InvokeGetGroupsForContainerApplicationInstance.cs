@@ -8,6 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
    /// Cmdlet that lists, one page at a time, the groups that contain the pod with the given id.
    /// </summary>
    [OutputType(typeof(Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult))]
+   [System.Management.Automation.Cmdlet("Invoke", "GetGroupsForContainerApplicationInstance")]
    public class InvokeGetGroupsForContainerApplicationInstance : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
       /// <summary>

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
    /// given external id.
    /// </summary>
    [OutputType(typeof(Bindings.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult))]
+   [System.Management.Automation.Cmdlet("Invoke", "GetGroupsForPhysicalServer")]
    public class InvokeGetGroupsForPhysicalServer : OpenApiInvokeCmdlet<Bindings.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
       /// <summary>

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// OutputType must match the result type the API call returns.
     /// </summary>
     [OutputType(typeof(PolicyResourceReferenceListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyGroupServiceAssociations")]
     public class InvokeGetPolicyGroupServiceAssociations :
             OpenApiInvokeCmdlet<
                 PolicyGroupRealizationApi,

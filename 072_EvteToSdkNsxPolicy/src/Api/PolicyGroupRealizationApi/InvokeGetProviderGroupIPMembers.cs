@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// must match the API result type.
     /// </summary>
     [OutputType(typeof(PolicyGroupIPMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetProviderGroupIPMembers")]
     public class InvokeGetProviderGroupIPMembers :
             OpenApiInvokeCmdlet<
                 PolicyGroupRealizationApi,

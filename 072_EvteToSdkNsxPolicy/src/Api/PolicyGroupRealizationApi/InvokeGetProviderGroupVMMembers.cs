@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// the API's list result.
     /// </summary>
     [OutputType(typeof(RealizedVirtualMachineListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetProviderGroupVMMembers")]
     public class InvokeGetProviderGroupVMMembers :
             OpenApiInvokeCmdlet<
                 PolicyGroupRealizationApi,

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// IncludeMarkForDeleteObjects but adds IpFilter and SiteId.
     /// </summary>
     [OutputType(typeof(ConsolidatedEffectiveIPAddressMemberListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetConsolidatedEffectiveIPMembers")]
     public class InvokeGlobalInfraGetConsolidatedEffectiveIPMembers :
             OpenApiInvokeCmdlet<
                 PolicyGroupRealizationApi,

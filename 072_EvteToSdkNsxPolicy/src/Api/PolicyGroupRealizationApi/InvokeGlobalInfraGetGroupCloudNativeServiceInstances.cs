@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// must match the members list result.
     /// </summary>
     [OutputType(typeof(PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupCloudNativeServiceInstances")]
     public class InvokeGlobalInfraGetGroupCloudNativeServiceInstances :
             OpenApiInvokeCmdlet<
                 PolicyGroupRealizationApi,

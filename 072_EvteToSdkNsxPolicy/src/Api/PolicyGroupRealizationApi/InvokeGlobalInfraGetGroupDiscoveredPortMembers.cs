@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// match the list result.
     /// </summary>
     [OutputType(typeof(PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupDiscoveredPortMembers")]
     public class InvokeGlobalInfraGetGroupDiscoveredPortMembers :
             OpenApiInvokeCmdlet<
                 PolicyGroupRealizationApi,

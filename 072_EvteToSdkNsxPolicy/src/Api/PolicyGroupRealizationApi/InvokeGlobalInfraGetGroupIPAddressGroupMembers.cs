@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// match the members list result.
     /// </summary>
     [OutputType(typeof(PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupIPAddressGroupMembers")]
     public class InvokeGlobalInfraGetGroupIPAddressGroupMembers :
             OpenApiInvokeCmdlet<
                 PolicyGroupRealizationApi,

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// sibling members cmdlets.
     /// </summary>
     [OutputType(typeof(PolicyGroupIPMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupIPMembers")]
     public class InvokeGlobalInfraGetGroupIPMembers :
             OpenApiInvokeCmdlet<
                 PolicyGroupRealizationApi,

@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// members list result.
     /// </summary>
     [OutputType(typeof(PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupIdentityGroups")]
     public class InvokeGlobalInfraGetGroupIdentityGroups :
             OpenApiInvokeCmdlet<
                 PolicyGroupRealizationApi,

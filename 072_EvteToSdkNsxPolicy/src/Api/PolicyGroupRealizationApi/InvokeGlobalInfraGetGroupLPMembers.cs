@@ -9,6 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// list result.
     /// </summary>
     [OutputType(typeof(PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupLPMembers")]
     public class InvokeGlobalInfraGetGroupLPMembers :
             OpenApiInvokeCmdlet<
                 PolicyGroupRealizationApi,

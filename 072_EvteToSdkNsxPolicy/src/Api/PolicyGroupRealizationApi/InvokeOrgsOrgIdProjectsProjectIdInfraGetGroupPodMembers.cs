@@ -3,8 +3,6 @@ using System.Net.Http;
 using System.Collections;
 using System.Collections.Generic;
 
-using EvteTo.VimAutomation.Sdk.Util.cmdlets;
-using EvteTo.VimAutomation.Sdk.Runtime.Authentication;
 
 using LorvaRio.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// Returns POD members of a group that are realized on enforcement points associated with a specified container cluster.
     /// </summary>
 	[System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyContainerGroupMembersListResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGroupPodMembers")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupPodMembers : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{
 		[System.Management.Automation.ParameterAttribute(Mandatory=true, ValueFromPipeline=true)]

@@ -3,8 +3,6 @@ using System.Net.Http;
 using System.Collections;
 using System.Collections.Generic;
 
-using EvteTo.VimAutomation.Sdk.Util.cmdlets;
-using EvteTo.VimAutomation.Sdk.Runtime.Authentication;
 
 using LorvaRio.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// Returns list of segments, which are strongly or weakly linked with NSGroup, for spoofguard, on given Enforcement Point. For eg: route-management
     /// </summary>
 	[System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyGroupMembersListResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGroupSegmentMembers")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupSegmentMembers : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{
 		/// <summary>

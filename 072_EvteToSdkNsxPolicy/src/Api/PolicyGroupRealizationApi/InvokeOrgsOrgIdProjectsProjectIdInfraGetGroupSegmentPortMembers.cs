@@ -3,8 +3,6 @@ using System.Net.Http;
 using System.Collections;
 using System.Collections.Generic;
 
-using EvteTo.VimAutomation.Sdk.Util.cmdlets;
-using EvteTo.VimAutomation.Sdk.Runtime.Authentication;
 
 using LorvaRio.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// Returns list of LogicalPort bound to NSGroup, for spoofguard, on given Enforcement Point. For eg: Firewall
     /// </summary>
 	[System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyGroupMembersListResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGroupSegmentPortMembers")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupSegmentPortMembers : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{
 		[System.Management.Automation.ParameterAttribute(Mandatory=true, ValueFromPipeline=true)]

@@ -3,8 +3,6 @@ using System.Net.Http;
 using System.Collections;
 using System.Collections.Generic;
 
-using EvteTo.VimAutomation.Sdk.Util.cmdlets;
-using EvteTo.VimAutomation.Sdk.Runtime.Authentication;
 
 using LorvaRio.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// Returns list of tags of specified group. Public cloud EIP tags will also be included in the response.
     /// </summary>
 	[System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.GroupTagsList))]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGroupTags")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupTags : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{
 		/// <summary>

@@ -3,8 +3,6 @@ using System.Net.Http;
 using System.Collections;
 using System.Collections.Generic;
 
-using EvteTo.VimAutomation.Sdk.Util.cmdlets;
-using EvteTo.VimAutomation.Sdk.Runtime.Authentication;
 
 using LorvaRio.Nsx.Policy.Api;
 using EvteTo.Sdk.OpenApi.Cmdlets;
@@ -17,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// Returns list of NSGroup, which VIF with given external_id belongs to, at the time of the realized members query.
     /// </summary>
 	[System.Management.Automation.OutputType(typeof(LorvaRio.Nsx.Policy.Model.PolicyResourceReferenceForEPListResult))]
+	[System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGroupsForVIF")]
 	public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupsForVIF : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
 	{
 		/// <summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// must match what the proxy call returns.
     /// </summary>
     [OutputType(new Type[] { typeof(PolicyGroupMembersListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupLSMembers")]
     public class InvokeGlobalInfraGetGroupLSMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------
@@ -76,6 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     }
 
     [OutputType(new Type[] { typeof(PolicyGroupMembersListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupPhysicalServerMembers")]
     public class InvokeGlobalInfraGetGroupPhysicalServerMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------
@@ -127,6 +129,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// ports, segments and servers.
     /// </summary>
     [OutputType(new Type[] { typeof(PolicyContainerGroupMembersListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupPodMembers")]
     public class InvokeGlobalInfraGetGroupPodMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------
@@ -179,6 +182,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     }
 
     [OutputType(new Type[] { typeof(PolicyGroupMembersListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupSegmentMembers")]
     public class InvokeGlobalInfraGetGroupSegmentMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------
@@ -224,6 +228,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     }
 
     [OutputType(new Type[] { typeof(PolicyGroupMembersListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupSegmentPortMembers")]
     public class InvokeGlobalInfraGetGroupSegmentPortMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------
@@ -273,6 +278,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// tag list comes back from a single call.
     /// </summary>
     [OutputType(new Type[] { typeof(GroupTagsList) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupTags")]
     public class InvokeGlobalInfraGetGroupTags : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------
@@ -302,6 +308,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// Same parameters and order as the other member lookups; only the proxy method differs.
     /// </summary>
     [OutputType(new Type[] { typeof(PolicyGroupMembersListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupTransportNodeMembers")]
     public class InvokeGlobalInfraGetGroupTransportNodeMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------
@@ -353,6 +360,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// handle both must not assume the same fields.
     /// </summary>
     [OutputType(new Type[] { typeof(VirtualNetworkInterfaceListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupVIFMembers")]
     public class InvokeGlobalInfraGetGroupVIFMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------
@@ -401,6 +409,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// Also returns its own list type, distinct from the shared group member result.
     /// </summary>
     [OutputType(new Type[] { typeof(RealizedVirtualMachineListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupVMMembers")]
     public class InvokeGlobalInfraGetGroupVMMembers : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------
@@ -450,6 +459,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     /// reference list type.
     /// </summary>
     [OutputType(new Type[] { typeof(PolicyResourceReferenceForEPListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupsForCloudNativeServiceInstance")]
     public class InvokeGlobalInfraGetGroupsForCloudNativeServiceInstance : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------
@@ -496,6 +506,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     }
 
     [OutputType(new Type[] { typeof(PolicyResourceReferenceForEPListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupsForContainerApplicationInstance")]
     public class InvokeGlobalInfraGetGroupsForContainerApplicationInstance : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------
@@ -540,6 +551,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi {
     }
 
     [OutputType(new Type[] { typeof(PolicyResourceReferenceForEPListResult) })]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupsForIPAddress")]
     public class InvokeGlobalInfraGetGroupsForIPAddress : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyGroupRealizationApi, IServerConnection> {
 
         #region ---------- Operation parameters ----------

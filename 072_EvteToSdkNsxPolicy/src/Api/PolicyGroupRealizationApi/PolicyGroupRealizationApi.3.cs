@@ -12,6 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
     /// <summary><para type="synopsis">Returns realization states of groups converted from the Identity Groups in the Intent with the specified external identity group ID.</para><para type="description">Returns realization states of groups converted from the Identity Groups in the Intent with the specified external identity group ID.</para><para type="link">GlobalInfraGetGroupsForIdentityGroup</para></summary>
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupsForIdentityGroup")]
     public class InvokeGlobalInfraGetGroupsForIdentityGroup : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary><para type="description">external id of identity_group</para></summary>
@@ -75,6 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
     /// <summary><para type="synopsis">Returns realization states of groups associated with the specified intent</para><para type="description">Returns realization states of groups associated with the specified intent</para><para type="link">GlobalInfraGetGroupsForObject</para></summary>
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupsForObject")]
     public class InvokeGlobalInfraGetGroupsForObject : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary><para type="description">Policy path to the object for which groups are being fetched</para></summary>
@@ -134,6 +136,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
     /// <summary><para type="synopsis">Returns realization states of groups converted from the Physical Server/BareMetal Intent with the specified external PhysicalServer ID.</para><para type="description">Returns realization states of groups converted from the Physical Server/BareMetal Intent with the specified external PhysicalServer ID.</para><para type="link">GlobalInfraGetGroupsForPhysicalServer</para></summary>
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupsForPhysicalServer")]
     public class InvokeGlobalInfraGetGroupsForPhysicalServer : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary><para type="description">external id of physical_server</para></summary>
@@ -192,6 +195,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
     /// <summary><para type="synopsis">Returns realization states of groups converted from the VIFs in the Intent with the specified VIF external instance ID.</para><para type="description">Returns realization states of groups converted from the VIFs in the Intent with the specified VIF external instance ID.</para><para type="link">GlobalInfraGetGroupsForVIF</para></summary>
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupsForVIF")]
     public class InvokeGlobalInfraGetGroupsForVIF : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary><para type="description">external id of instance VIF</para></summary>
@@ -248,6 +252,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
     /// <summary><para type="synopsis">Returns realization states of groups converted from the VMs in the Intent with the specified external VM ID.</para><para type="description">Returns realization states of groups converted from the VMs in the Intent with the specified external VM ID.</para><para type="link">GlobalInfraGetGroupsForVM</para></summary>
     [OutputType(typeof(PolicyResourceReferenceForEPListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetGroupsForVM")]
     public class InvokeGlobalInfraGetGroupsForVM : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary><para type="description">external id of virtual_machine</para></summary>
@@ -304,6 +309,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
     /// <summary><para type="synopsis">Returns Services associated with the Policy Group with provided intent path.</para><para type="description">Returns Services associated with the Policy Group with provided intent path.</para><para type="link">GlobalInfraGetPolicyGroupServiceAssociations</para></summary>
     [OutputType(typeof(PolicyResourceReferenceListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetPolicyGroupServiceAssociations")]
     public class InvokeGlobalInfraGetPolicyGroupServiceAssociations : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary><para type="description">Policy path to the object for which groups are being fetched</para></summary>
@@ -365,6 +371,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
     /// <summary><para type="synopsis">Returns IP Addresses belonging to the Provider group for the specified Tier0 and group id The response of this api will be paginated</para><para type="description">Returns IP Addresses belonging to the Provider group for the specified Tier0 and group id The response of this api will be paginated</para><para type="link">GlobalInfraGetProviderGroupIPMembers</para></summary>
     [OutputType(typeof(PolicyGroupIPMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetProviderGroupIPMembers")]
     public class InvokeGlobalInfraGetProviderGroupIPMembers : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary><para type="description">Tier0 Id</para></summary>
@@ -426,6 +433,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
     /// <summary><para type="synopsis">Returns virtual machines belonging to the Provider group for the specified Tier0 and group id The response of this api will be paginated</para><para type="description">Returns virtual machines belonging to the Provider group for the specified Tier0 and group id The response of this api will be paginated</para><para type="link">GlobalInfraGetProviderGroupVMMembers</para></summary>
     [OutputType(typeof(RealizedVirtualMachineListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GlobalInfraGetProviderGroupVMMembers")]
     public class InvokeGlobalInfraGetProviderGroupVMMembers : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary><para type="description">Tier0 Id</para></summary>
@@ -486,6 +494,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
     /// <summary><para type="synopsis">Returns IP addresses of the group belonging to a given project</para><para type="description">Returns IP addresses of the group belonging to a given project</para><para type="link">OrgsOrgIdProjectsProjectIdInfraGetGroupIPAddressGroupMembers</para></summary>
     [OutputType(typeof(PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGroupIPAddressGroupMembers")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupIPAddressGroupMembers : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary><para type="description">organization identifier</para></summary>
@@ -555,6 +564,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
     /// <summary><para type="synopsis">Returns IP address members of the group converted from the Identity Groups in the Intent with the specified external identity group ID belonging to a given project</para><para type="description">Returns IP address members of the group converted from the Identity Groups in the Intent with the specified external identity group ID belonging to a given project</para><para type="link">OrgsOrgIdProjectsProjectIdInfraGetGroupIPMembers</para></summary>
     [OutputType(typeof(PolicyGroupIPMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGroupIPMembers")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupIPMembers : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary><para type="description">organization identifier</para></summary>
@@ -623,6 +633,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
 
     /// <summary><para type="synopsis">Returns logical ports belonging to a given project&#x27;s group</para><para type="description">Returns logical ports belonging to a given project&#x27;s group</para><para type="link">OrgsOrgIdProjectsProjectIdInfraGetGroupLPMembers</para></summary>
     [OutputType(typeof(PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGroupLPMembers")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupLPMembers : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         /// <summary><para type="description">organization identifier</para></summary>

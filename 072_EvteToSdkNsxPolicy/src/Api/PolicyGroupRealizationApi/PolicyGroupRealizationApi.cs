@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// writes that page as a single list result.
     /// </summary>
     [OutputType(typeof(PolicyGroupAntreaEgressListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupAntreaEgressMembers")]
     public class InvokeGetGroupAntreaEgressMembers : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -69,6 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// binding method and result type.
     /// </summary>
     [OutputType(typeof(PolicyGroupAntreaIPPoolListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupAntreaIPPoolMembers")]
     public class InvokeGetGroupAntreaIPPoolMembers : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -116,6 +118,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// neighbours.
     /// </summary>
     [OutputType(typeof(PolicyGroupAssociatedKubernetesClusterListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupAssociatedKubernetesClusters")]
     public class InvokeGetGroupAssociatedKubernetesClusters : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -164,6 +167,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// tell which member kind a result holds.
     /// </summary>
     [OutputType(typeof(PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupCloudNativeServiceInstances")]
     public class InvokeGetGroupCloudNativeServiceInstances : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -218,6 +222,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// method differs.
     /// </summary>
     [OutputType(typeof(PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupDVPGMembers")]
     public class InvokeGetGroupDVPGMembers : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -268,6 +273,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// Same parameters and argument order as the other members-list cmdlets in this file.
     /// </summary>
     [OutputType(typeof(PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupDiscoveredPortMembers")]
     public class InvokeGetGroupDiscoveredPortMembers : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -314,6 +320,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupRealizationApi
     /// Same parameters and argument order as the other members-list cmdlets in this file.
     /// </summary>
     [OutputType(typeof(PolicyGroupMembersListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupIPAddressGroupMembers")]
     public class InvokeGetGroupIPAddressGroupMembers : OpenApiInvokeCmdlet<PolicyGroupRealizationApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupStatisticsApi
     /// result back as Cursor.
     /// </summary>
     [OutputType(typeof(RealizedVirtualMachineListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetGroupVMStatistics")]
     public class InvokeGetGroupVMStatistics : OpenApiInvokeCmdlet<PolicyGroupStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -74,6 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGroupStatisticsApi
     /// the piped value here, not DomainId.
     /// </summary>
     [OutputType(typeof(RealizedVirtualMachineListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "OrgsOrgIdProjectsProjectIdInfraGetGroupVMStatistics")]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetGroupVMStatistics : OpenApiInvokeCmdlet<PolicyGroupStatisticsApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGuestIntrospectionApi {
     /// 
     /// </summary>
     [OutputType(typeof(EndpointPolicy))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateEndpointPolicy")]
     public class InvokeCreateOrUpdateEndpointPolicy : OpenApiInvokeCmdlet<PolicyGuestIntrospectionApi, IServerConnection> {
 
         ///<summary>

@@ -15,6 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGuestIntrospectionApi {
     /// 
     /// </summary>
     [OutputType(typeof(EndpointRule))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateEndpointRule")]
     public class InvokeCreateOrUpdateEndpointRule : OpenApiInvokeCmdlet<PolicyGuestIntrospectionApi, IServerConnection> {
 
         ///<summary>

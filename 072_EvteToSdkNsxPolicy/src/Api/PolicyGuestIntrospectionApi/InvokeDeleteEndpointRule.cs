@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGuestIntrospectionApi {
     /// 
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteEndpointRule")]
     public class InvokeDeleteEndpointRule : OpenApiInvokeCmdlet<PolicyGuestIntrospectionApi, IServerConnection> {
 
         ///<summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGuestIntrospectionApi {
     /// 
     /// </summary>
     [OutputType(typeof(EndpointPolicyListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListEndpointPoliciesAcrossAllDomains")]
     public class InvokeListEndpointPoliciesAcrossAllDomains : OpenApiInvokeCmdlet<PolicyGuestIntrospectionApi, IServerConnection> {
 
         ///<summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGuestIntrospectionApi {
     /// 
     /// </summary>
     [OutputType(typeof(EndpointRuleListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListEndpointRule")]
     public class InvokeListEndpointRule : OpenApiInvokeCmdlet<PolicyGuestIntrospectionApi, IServerConnection> {
 
         ///<summary>

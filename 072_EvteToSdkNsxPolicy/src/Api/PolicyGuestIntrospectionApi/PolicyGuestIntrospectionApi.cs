@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGuestIntrospectionApi
     /// stored rule and must read it back to see the result.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "PatchEndpointRule")]
     public class InvokePatchEndpointRule : OpenApiInvokeCmdlet<PolicyGuestIntrospectionApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -56,6 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGuestIntrospectionApi
     }
 
     [OutputType(typeof(EndpointPolicy))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadEndpointPolicy")]
     public class InvokeReadEndpointPolicy : OpenApiInvokeCmdlet<PolicyGuestIntrospectionApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
@@ -82,6 +84,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyGuestIntrospectionApi
     }
 
     [OutputType(typeof(EndpointRule))]
+    [System.Management.Automation.Cmdlet("Invoke", "ReadEndpointRule")]
     public class InvokeReadEndpointRule : OpenApiInvokeCmdlet<PolicyGuestIntrospectionApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

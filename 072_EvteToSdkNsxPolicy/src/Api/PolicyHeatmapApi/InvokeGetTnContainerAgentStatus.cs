@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi {
     /// 
     /// </summary>
     [OutputType(typeof(TnNodeAgentStatusListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTnContainerAgentStatus")]
     public class InvokeGetTnContainerAgentStatus : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection> {
 
         ///<summary>

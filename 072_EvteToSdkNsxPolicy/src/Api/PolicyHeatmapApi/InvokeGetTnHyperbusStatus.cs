@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi {
     /// 
     /// </summary>
     [OutputType(typeof(TnHyperbusStatus))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTnHyperbusStatus")]
     public class InvokeGetTnHyperbusStatus : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection> {
 
         ///<summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi {
     /// 
     /// </summary>
     [OutputType(typeof(TunnelProperties))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTunnelByName")]
     public class InvokeGetTunnelByName : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection> {
 
         ///<summary>

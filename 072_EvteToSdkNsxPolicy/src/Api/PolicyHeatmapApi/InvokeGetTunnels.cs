@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi {
     /// 
     /// </summary>
     [OutputType(typeof(TunnelList))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetTunnels")]
     public class InvokeGetTunnels : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection> {
 
         ///<summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi {
     /// 
     /// </summary>
     [OutputType(typeof(TransportNodeStatusListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListRemoteTNStatus")]
     public class InvokeListRemoteTNStatus : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection> {
 
         ///<summary>

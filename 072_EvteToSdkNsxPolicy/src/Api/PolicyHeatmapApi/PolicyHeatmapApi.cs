@@ -15,7 +15,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// the stored status back.
     /// </summary>
     [OutputType(typeof(ContainerClusterStatus))]
-    public class InvokeAddContainerClusterStatus : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "AddContainerClusterStatus")]
+    public class InvokeAddContainerClusterStatus : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -28,11 +29,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         [Parameter(Mandatory = true)]
         [JsonWrapperTransformation(typeof(ContainerClusterStatus), typeof(ContainerClusterStatusJsonWrapper))]
         public ContainerClusterStatus ContainerClusterStatus { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             // One item is yielded; the request runs only when this iterator is enumerated.
             yield return api.AddContainerClusterStatus(SiteId, EnforcementPointId, ContainerClusterStatus);
@@ -46,7 +47,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// Cmdlet that removes the status of one container cluster. Nothing is written to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
-    public class InvokeDeleteContainerClusterStatus : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteContainerClusterStatus")]
+    public class InvokeDeleteContainerClusterStatus : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -54,11 +56,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         public string EnforcementPointId { get; set; }
         [Parameter(Mandatory = true)]
         public string ClusterId { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             // Errors from the delete surface when the base class enumerates this method, not when
             // it is first called.
@@ -75,7 +77,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// one result object.
     /// </summary>
     [OutputType(typeof(HeatMapTransportZoneStatus))]
-    public class InvokeGetAllTNsStatus : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetAllTNsStatus")]
+    public class InvokeGetAllTNsStatus : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -86,11 +89,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         /// </summary>
         [Parameter(Mandatory = false)]
         public string NodeType { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             yield return api.GetAllTNsStatus(SiteId, EnforcementPointId, NodeType);
         }
@@ -104,17 +107,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// parameters.
     /// </summary>
     [OutputType(typeof(HeatMapTransportNodesAggregateStatus))]
-    public class InvokeGetAllTZStatus : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetAllTZStatus")]
+    public class InvokeGetAllTZStatus : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
         [Parameter(Mandatory = true)]
         public string EnforcementPointId { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             yield return api.GetAllTZStatus(SiteId, EnforcementPointId);
         }
@@ -127,7 +131,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// Cmdlet that reads the summary for a single container cluster identified by ClusterId.
     /// </summary>
     [OutputType(typeof(ContainerClusterSummary))]
-    public class InvokeGetContainerClusterStatus : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetContainerClusterStatus")]
+    public class InvokeGetContainerClusterStatus : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -135,11 +140,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         public string EnforcementPointId { get; set; }
         [Parameter(Mandatory = true)]
         public string ClusterId { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             yield return api.GetContainerClusterStatus(SiteId, EnforcementPointId, ClusterId);
         }
@@ -153,7 +158,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// status filtering.
     /// </summary>
     [OutputType(typeof(ContainerClusterStatusList))]
-    public class InvokeGetContainerClusterStatusList : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetContainerClusterStatusList")]
+    public class InvokeGetContainerClusterStatusList : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -179,11 +185,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         public string SortBy { get; set; }
         [Parameter(Mandatory = false)]
         public string Status { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             // Arguments are passed in the proxy's positional order; reordering the parameters here
             // would shift their meaning.
@@ -198,7 +204,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// Cmdlet that reads status of one transport zone given by ZoneId, with an optional Source.
     /// </summary>
     [OutputType(typeof(HeatMapTransportZoneStatus))]
-    public class InvokeGetHeatmapTZStatus : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetHeatmapTZStatus")]
+    public class InvokeGetHeatmapTZStatus : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -211,11 +218,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         /// </summary>
         [Parameter(Mandatory = false)]
         public string Source { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             yield return api.GetHeatmapTZStatus(SiteId, EnforcementPointId, ZoneId, Source);
         }
@@ -228,7 +235,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// Cmdlet that reads status of one host transport node given by NodeId.
     /// </summary>
     [OutputType(typeof(TransportNodeStatus))]
-    public class InvokeGetHostTNStatus : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetHostTNStatus")]
+    public class InvokeGetHostTNStatus : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -238,11 +246,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         public string NodeId { get; set; }
         [Parameter(Mandatory = false)]
         public string Source { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             yield return api.GetHostTNStatus(SiteId, EnforcementPointId, NodeId, Source);
         }
@@ -256,7 +264,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// by Status.
     /// </summary>
     [OutputType(typeof(PnicBondStatusListResult))]
-    public class InvokeGetPnicStatusesForTN : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetPnicStatusesForTN")]
+    public class InvokeGetPnicStatusesForTN : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -266,11 +275,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         public string NodeId { get; set; }
         [Parameter(Mandatory = false)]
         public string Status { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             yield return api.GetPnicStatusesForTN(SiteId, EnforcementPointId, NodeId, Status);
         }
@@ -284,7 +293,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// enforcement point.
     /// </summary>
     [OutputType(typeof(TransportNodeStatusReportListResult))]
-    public class InvokeGetTNJsonReport : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetTNJsonReport")]
+    public class InvokeGetTNJsonReport : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -297,11 +307,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         public string Source { get; set; }
         [Parameter(Mandatory = false)]
         public string Status { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             yield return api.GetTNJsonReport(SiteId, EnforcementPointId, Source, Status);
         }
@@ -314,7 +324,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// Same report as the cmdlet above, restricted to the transport zone given by ZoneId.
     /// </summary>
     [OutputType(typeof(TransportNodeStatusReportListResult))]
-    public class InvokeGetTNJsonReportForATZ : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetTNJsonReportForATZ")]
+    public class InvokeGetTNJsonReportForATZ : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -326,11 +337,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         public string Source { get; set; }
         [Parameter(Mandatory = false)]
         public string Status { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             yield return api.GetTNJsonReportForATZ(SiteId, EnforcementPointId, ZoneId, Source, Status);
         }
@@ -344,7 +355,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// void.
     /// </summary>
     [OutputType(typeof(void))]
-    public class InvokeGetTNReport : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetTNReport")]
+    public class InvokeGetTNReport : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -354,11 +366,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         public string Source { get; set; }
         [Parameter(Mandatory = false)]
         public string Status { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             // Whatever this call returns is discarded; only its side effects and exceptions matter
             // here.
@@ -374,7 +386,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
     /// Zone-scoped form of the cmdlet above; it also writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
-    public class InvokeGetTNReportForATZ : OpenApiInvokeCmdlet<PolicyHeatmapApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "GetTNReportForATZ")]
+    public class InvokeGetTNReportForATZ : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -386,11 +399,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHeatmapApi
         public string Source { get; set; }
         [Parameter(Mandatory = false)]
         public string Status { get; set; }
-        protected override PolicyHeatmapApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHeatmapApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHeatmapApi api)
         {
             // The return value is not kept, and the request runs only once the iterator is
             // enumerated.

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// Using this method one can create a host transport node and install NSX components on the host - Requires manager role access. Using this method one can update a host transport node and add a new host switch spec to an existing host transportnode.
     /// </remarks>
     [OutputType(typeof(HostTransportNode))]
+    [System.Management.Automation.Cmdlet("Invoke", "CreateOrUpdateHostTransportNode")]
     public class InvokeCreateOrUpdateHostTransportNode : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
     {
         /// <summary>

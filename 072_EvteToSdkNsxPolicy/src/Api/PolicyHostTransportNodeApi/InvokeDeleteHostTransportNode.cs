@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// Using this method one can delete a host transport node - Requires manager role access.
     /// </remarks>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeleteHostTransportNode")]
     public class InvokeDeleteHostTransportNode : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// Writes one software module result for the given node.
     /// </summary>
     [OutputType(typeof(SoftwareModuleResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetFabricNodeModulesOfHostTransportNode")]
     public class InvokeGetFabricNodeModulesOfHostTransportNode : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
     {
         /// <summary>

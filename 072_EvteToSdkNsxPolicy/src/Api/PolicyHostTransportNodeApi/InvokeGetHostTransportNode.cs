@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// Writes one host transport node per invocation.
     /// </summary>
     [OutputType(typeof(HostTransportNode))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetHostTransportNode")]
     public class InvokeGetHostTransportNode : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// Writes the node's state object rather than its configuration.
     /// </summary>
     [OutputType(typeof(TransportNodeState))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetHostTransportNodeState")]
     public class InvokeGetHostTransportNodeState : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// Writes one page of nodes as a single list result, not the nodes one by one.
     /// </summary>
     [OutputType(typeof(HostTransportNodeListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListHostTransportNodes")]
     public class InvokeListHostTransportNodes : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
     {
         /// <summary>

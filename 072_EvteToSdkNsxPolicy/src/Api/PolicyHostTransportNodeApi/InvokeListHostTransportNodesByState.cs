@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// Returns one list result of node states for the site and enforcement point.
     /// </summary>
     [OutputType(typeof(TransportNodeStateListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListHostTransportNodesByState")]
     public class InvokeListHostTransportNodesByState : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

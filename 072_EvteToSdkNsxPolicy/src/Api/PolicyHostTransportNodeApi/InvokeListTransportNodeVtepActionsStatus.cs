@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// Writes the tunnel endpoint action status list for one node.
     /// </summary>
     [OutputType(typeof(TransportNodeVtepActionsStatusListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListTransportNodeVtepActionsStatus")]
     public class InvokeListTransportNodeVtepActionsStatus : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// Writes one page of virtual interfaces as a single list result.
     /// </summary>
     [OutputType(typeof(DiscoveredVifStateListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListVdsVifsOnTransportNode")]
     public class InvokeListVdsVifsOnTransportNode : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]

@@ -16,7 +16,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// transport node. It writes nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
-    public class InvokeRestoreParentClusterConfigurationOnHostTransportNode : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "RestoreParentClusterConfigurationOnHostTransportNode")]
+    public class InvokeRestoreParentClusterConfigurationOnHostTransportNode : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi, IServerConnection>
     {
         /// <summary>
         /// Only SiteId takes pipeline input, so piped site ids run the call once per site with the
@@ -28,13 +29,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
         public string EnforcementpointId { get; set; }
         [Parameter(Mandatory = true)]
         public string HostTransportNodeId { get; set; }
-        protected override PolicyHostTransportNodeApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi CreateApiProxy(IServerConnection server)
         {
             // A new proxy is built from the connection's client and configuration, so settings on
             // that connection apply to this call.
-            return new PolicyHostTransportNodeApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHostTransportNodeApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi api)
         {
             // Because this method contains yield, its body runs only when the result is
             // enumerated, and any exception from the call surfaces then.
@@ -56,7 +57,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// point. It returns nothing to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
-    public class InvokeResyncHostTransportNode : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "ResyncHostTransportNode")]
+    public class InvokeResyncHostTransportNode : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -64,11 +66,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
         public string EnforcementpointId { get; set; }
         [Parameter(Mandatory = true)]
         public string HostTransportNodeId { get; set; }
-        protected override PolicyHostTransportNodeApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHostTransportNodeApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHostTransportNodeApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi api)
         {
             // Deferred like every iterator body: the request is sent only when the base class
             // enumerates this sequence.
@@ -85,7 +87,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// returned action reference.
     /// </summary>
     [OutputType(typeof(TransportNodeVtepActionReference))]
-    public class InvokeSubmitTransportNodeVtepAction : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "SubmitTransportNodeVtepAction")]
+    public class InvokeSubmitTransportNodeVtepAction : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -100,11 +103,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
         [Parameter(Mandatory = true)]
         [JsonWrapperTransformation(typeof(TransportNodeVtepAction), typeof(TransportNodeVtepActionJsonWrapper))]
         public TransportNodeVtepAction TransportNodeVtepAction { get; set; }
-        protected override PolicyHostTransportNodeApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHostTransportNodeApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHostTransportNodeApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi api)
         {
             // Exactly one item is yielded, the server's reference for the submitted action.
             yield return api.SubmitTransportNodeVtepAction(SiteId, EnforcementpointId, HostTransportNodeId, TransportNodeVtepAction);
@@ -119,7 +122,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
     /// pipeline.
     /// </summary>
     [OutputType(typeof(void))]
-    public class InvokeUpdatePolicyHostTransportNodeMaintenanceMode : OpenApiInvokeCmdlet<PolicyHostTransportNodeApi, IServerConnection>
+    [System.Management.Automation.Cmdlet("Invoke", "UpdatePolicyHostTransportNodeMaintenanceMode")]
+    public class InvokeUpdatePolicyHostTransportNodeMaintenanceMode : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public string SiteId { get; set; }
@@ -133,11 +137,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeApi
         /// </summary>
         [Parameter(Mandatory = false)]
         public string Action { get; set; }
-        protected override PolicyHostTransportNodeApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyHostTransportNodeApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi(server.GetClient(), server.GetConfiguration());
         }
-        protected override IEnumerable CallApiProxy(PolicyHostTransportNodeApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeApi api)
         {
             // The node is identified by three ids; all of them are passed through unchanged.
             api.UpdatePolicyHostTransportNodeMaintenanceMode(SiteId, EnforcementpointId, HostTransportNodeId, Action);

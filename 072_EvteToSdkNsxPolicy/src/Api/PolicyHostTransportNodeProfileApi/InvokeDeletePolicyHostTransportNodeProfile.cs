@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi
     /// Declares void output: the delete call's result is not written to the pipeline.
     /// </summary>
     [OutputType(typeof(void))]
+    [System.Management.Automation.Cmdlet("Invoke", "DeletePolicyHostTransportNodeProfile")]
     public class InvokeDeletePolicyHostTransportNodeProfile : OpenApiInvokeCmdlet<PolicyHostTransportNodeProfileApi, IServerConnection>
     {
         /// <summary>

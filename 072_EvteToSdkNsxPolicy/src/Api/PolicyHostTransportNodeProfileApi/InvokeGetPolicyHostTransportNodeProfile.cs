@@ -14,6 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi
     /// Writes one profile object per id received.
     /// </summary>
     [OutputType(typeof(PolicyHostTransportNodeProfile))]
+    [System.Management.Automation.Cmdlet("Invoke", "GetPolicyHostTransportNodeProfile")]
     public class InvokeGetPolicyHostTransportNodeProfile : OpenApiInvokeCmdlet<PolicyHostTransportNodeProfileApi, IServerConnection>
     {
         /// <summary>

@@ -11,6 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi
     using PolicyHostTransportNodeProfileApi = LorvaRio.Nsx.Policy.Api.PolicyHostTransportNodeProfileApi;
 
     [OutputType(typeof(PolicyHostTransportNodeProfileListResult))]
+    [System.Management.Automation.Cmdlet("Invoke", "ListPolicyHostTransportNodeProfiles")]
     public class InvokeListPolicyHostTransportNodeProfiles : OpenApiInvokeCmdlet<PolicyHostTransportNodeProfileApi, IServerConnection>
     {
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// Cmdlet that creates or replaces a global signature under the given id. ConfirmImpact High
     /// means a prompt by default before it runs.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrUpdateGlobalIdsSignature", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateGlobalIdsSignature", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(GlobalIdsSignature))]
     public class InvokeCreateOrUpdateGlobalIdsSignature : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

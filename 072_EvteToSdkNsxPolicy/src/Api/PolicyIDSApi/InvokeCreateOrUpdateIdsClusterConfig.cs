@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// Cmdlet that creates or replaces the cluster configuration under ClusterConfigId. It prompts
     /// by default because ConfirmImpact is High.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrUpdateIdsClusterConfig", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateIdsClusterConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(IdsClusterConfig))]
     public class InvokeCreateOrUpdateIdsClusterConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// Cmdlet that creates or replaces a profile under ProfileId. ConfirmImpact is High, so it asks
     /// for confirmation by default.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrUpdateIdsProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateIdsProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(IdsProfile))]
     public class InvokeCreateOrUpdateIdsProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

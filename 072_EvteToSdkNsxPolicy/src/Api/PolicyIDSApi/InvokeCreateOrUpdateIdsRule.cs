@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// Cmdlet that creates or replaces a rule inside a policy of a domain. Domain, policy and rule
     /// ids all take part in the call.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrUpdateIdsRule", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateIdsRule", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(IdsRule))]
     public class InvokeCreateOrUpdateIdsRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

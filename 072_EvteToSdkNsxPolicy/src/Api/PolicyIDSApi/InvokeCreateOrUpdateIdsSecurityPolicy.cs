@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// Cmdlet that creates or replaces a security policy in a domain. Like the others here, High
     /// impact means a prompt by default.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrUpdateIdsSecurityPolicy", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateIdsSecurityPolicy", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(IdsSecurityPolicy))]
     public class InvokeCreateOrUpdateIdsSecurityPolicy : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

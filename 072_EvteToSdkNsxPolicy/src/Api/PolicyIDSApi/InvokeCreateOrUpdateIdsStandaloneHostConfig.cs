@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// Cmdlet that creates or updates the standalone host configuration. It takes no id; the body
     /// is the only input.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "CreateOrUpdateIdsStandaloneHostConfig", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdateIdsStandaloneHostConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(IdsStandaloneHostConfig))]
     public class InvokeCreateOrUpdateIdsStandaloneHostConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// <summary>
     /// Cmdlet that deletes a profile by id; it writes nothing on success.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "DeleteIdsProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteIdsProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(void))]
     public class InvokeDeleteIdsProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

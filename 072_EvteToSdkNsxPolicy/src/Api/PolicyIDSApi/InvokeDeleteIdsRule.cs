@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// <summary>
     /// Cmdlet that deletes a rule, identified by its domain, policy and rule ids together.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "DeleteIdsRule", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteIdsRule", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(void))]
     public class InvokeDeleteIdsRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

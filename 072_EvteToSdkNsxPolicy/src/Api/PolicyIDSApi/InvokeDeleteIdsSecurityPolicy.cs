@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// <summary>
     /// Cmdlet that deletes a security policy from a domain and writes no output.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "DeleteIdsSecurityPolicy", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteIdsSecurityPolicy", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(void))]
     public class InvokeDeleteIdsSecurityPolicy : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// Cmdlet that downloads an exported capture by file name. OutputType is void, and nothing is
     /// written to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "DownloadExportedPcapFile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "DownloadExportedPcapFile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(void))]
     public class InvokeDownloadExportedPcapFile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// <summary>
     /// Cmdlet that asks the server to export packet captures, as described by the export body.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "ExportIdsPcapFile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ExportIdsPcapFile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(void))]
     public class InvokeExportIdsPcapFile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

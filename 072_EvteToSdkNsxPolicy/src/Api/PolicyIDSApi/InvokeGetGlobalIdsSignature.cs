@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// Cmdlet that reads one global signature by id. ConfirmImpact is High even though it only
     /// reads.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GetGlobalIdsSignature", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetGlobalIdsSignature", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(GlobalIdsSignature))]
     public class InvokeGetGlobalIdsSignature : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// <summary>
     /// Cmdlet that reads one cluster configuration by id. A read, yet it is marked High impact.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GetIdsClusterConfig", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetIdsClusterConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(IdsClusterConfig))]
     public class InvokeGetIdsClusterConfig : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSApi
     /// <summary>
     /// Cmdlet that reads one profile by id, with ConfirmImpact set to High.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "GetIdsProfile", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetIdsProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(IdsProfile))]
     public class InvokeGetIdsProfile : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSApi, IServerConnection>
     {

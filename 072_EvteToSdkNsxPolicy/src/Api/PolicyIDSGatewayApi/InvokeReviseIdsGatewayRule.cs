@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIDSGatewayApi
     /// default confirmation preference PowerShell asks before each call unless -Confirm:$false is
     /// given.
     /// </summary>
-    [Cmdlet(VerbsData.Invoke, "ReviseIdsGatewayRule", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReviseIdsGatewayRule", ConfirmImpact = ConfirmImpact.High)]
     [OutputType( typeof(IdsRule))]
     public class InvokeReviseIdsGatewayRule : OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyIDSGatewayApi, IServerConnection>
     {

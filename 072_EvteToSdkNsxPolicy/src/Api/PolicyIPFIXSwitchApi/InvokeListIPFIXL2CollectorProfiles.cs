@@ -2,13 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Vim;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Attributes;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Reflection.Binding;
-using EvteTo.VimAutomation.Sdk.Reflection.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Reflection.Cmdlets.Commands;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPFIXSwitchApi

@@ -2,15 +2,8 @@ using System.Management.Automation;
 using System.Collections;
 using System.Collections.Generic;
 
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Reflection.Binding;
-using EvteTo.VimAutomation.Sdk.Reflection.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Reflection.Cmdlets.Commands;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10;
 
-using EvteTo.Vim;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Attributes;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyIPSecVpnApi

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.VimAutomation.Sdk.Util10;
 using BindingsNsxPolicy = LorvaRio.Nsx.Policy;
@@ -11,8 +10,6 @@ using Newtonsoft.Json;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using JsonWrapper = EvteTo.Sdk.OpenApi.Runtime.Binding.JsonWrapper;
-using Type = EvteTo.Sdk.OpenApi.Runtime.Binding.Types.Type;
 
 #pragma warning disable CS1998
 

@@ -7,8 +7,6 @@ using System.Management.Automation;
 using System.Collections;
 using System.Net.Http;
 
-using VmODataTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.ODataTransformationAttribute;
-using VmPropertyTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.PropertyTransformationAttribute;
 using VmJsonWrapperTransformationAttribute = EvteTo.Sdk.OpenApi.Cmdlets.Attributes.JsonWrapperTransformationAttribute;
 using System;
 

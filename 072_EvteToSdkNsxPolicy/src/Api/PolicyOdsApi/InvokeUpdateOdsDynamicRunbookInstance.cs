@@ -2,9 +2,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyOdsApi
 {
    using System.Collections;
    using System.Management.Automation;
-   using EvteTo.Sdk.OpenApi.Runtime;
    using EvteTo.Sdk.OpenApi.Cmdlets;
-   using EvteTo.Sdk.OpenApi.Cmdlets.Models;
    using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
    using LorvaRio.Nsx.Policy.Api;
    using LorvaRio.Nsx.Policy.Model;

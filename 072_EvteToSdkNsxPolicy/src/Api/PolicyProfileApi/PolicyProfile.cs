@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.Exceptions;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
 using LorvaRio.Nsx.Policy.Model;
 using LorvaRio.Nsx.Policy.Api;

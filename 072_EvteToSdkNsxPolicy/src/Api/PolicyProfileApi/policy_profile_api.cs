@@ -24,10 +24,8 @@ using LorvaRio.Nsx.Policy.Model;
 using EvteTo.Sdk;
 using EvteTo.Sdk.Nsx.Policy;
 
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Cmdlets.Transformations;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
 {
@@ -41,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </example>
     [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateDnsSecurityProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DnsSecurityProfile))]
-    public class InvokeGlobalInfraUpdateDnsSecurityProfile : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeGlobalInfraUpdateDnsSecurityProfile : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// A piped string binds to the profile id. The body must still be given by name because it
@@ -70,14 +68,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         /// A new proxy is built from the chosen connection's client and configuration. Requests
         /// therefore go to whichever server that connection points at.
         /// </summary>
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
             // The client and configuration come from the same server object, so they always refer
             // to one connection.
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // The call runs when the base class enumerates this iterator, not when CallApiProxy
             // returns. Exactly one result is yielded per invocation: the full-replace response
@@ -104,7 +102,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </example>
     [Cmdlet(VerbsLifecycle.Invoke, "GlobalInfraUpdateFloodProtectionProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FloodProtectionProfile))]
-    public class InvokeGlobalInfraUpdateFloodProtectionProfile : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeGlobalInfraUpdateFloodProtectionProfile : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         [Parameter(Mandatory = true, ValueFromPipeline = true)]
         public System.String FloodProtectionProfileId { get; set; }
@@ -124,12 +122,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.Nullable<System.Boolean> _override { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // Deferred like every iterator body. A single POST is sent per enumeration, and its
             // returned profile is the only element.
@@ -154,7 +152,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </example>
     [Cmdlet(VerbsLifecycle.Invoke, "ListCPUMemThresholdsProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(PolicyFirewallCpuMemThresholdsProfileListResult))]
-    public class InvokeListCPUMemThresholdsProfiles : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeListCPUMemThresholdsProfiles : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// Binds from the pipeline, so a piped string is taken as the cursor. This lets a cursor be
@@ -183,12 +181,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.String SortBy { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // Every optional argument is passed as-is, so a parameter the user left out arrives as
             // null and is handed on unchanged. One page is returned per call; following pages need
@@ -210,7 +208,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </example>
     [Cmdlet(VerbsLifecycle.Invoke, "ListDnsSecurityProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DnsSecurityProfileListResult))]
-    public class InvokeListDnsSecurityProfiles : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeListDnsSecurityProfiles : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// Piped strings bind here, as the paging cursor.
@@ -237,12 +235,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.String SortBy { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // One page per invocation. Unset Nullable and string parameters stay null and are
             // forwarded without defaults being applied here.
@@ -263,7 +261,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </example>
     [Cmdlet(VerbsLifecycle.Invoke, "ListFloodProtectionProfileBindings", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FloodProtectionProfileBindingListResult))]
-    public class InvokeListFloodProtectionProfileBindings : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeListFloodProtectionProfileBindings : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// Piped input fills the parent profile id, and the paging parameters are optional.
@@ -293,12 +291,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.String SortBy { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // The profile id comes first, matching the path segment order. The paging arguments
             // follow in the same order as the list cmdlets without a parent id.
@@ -319,7 +317,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </example>
     [Cmdlet(VerbsLifecycle.Invoke, "ListFloodProtectionProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FloodProtectionProfileListResult))]
-    public class InvokeListFloodProtectionProfiles : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeListFloodProtectionProfiles : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// Piped strings bind here, as the paging cursor.
@@ -343,12 +341,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.String SortBy { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // Same argument order as the other list calls: cursor, mark-for-delete flag, fields,
             // page size, sort direction, sort key. Reordering the properties would not change
@@ -370,7 +368,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </example>
     [Cmdlet(VerbsLifecycle.Invoke, "ListSessionTimerProfileBindings", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(SessionTimerProfileBindingListResult))]
-    public class InvokeListSessionTimerProfileBindings : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeListSessionTimerProfileBindings : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// Piped input fills the parent profile id.
@@ -400,12 +398,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.String SortBy { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // Returns one page of bindings for the given session timer profile. Unset filters
             // remain null.
@@ -422,7 +420,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteDnsSecurityProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
-    public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteDnsSecurityProfile : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteDnsSecurityProfile : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// Piping a string supplies the organization id. The project and profile ids are still
@@ -444,12 +442,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.Nullable<System.Boolean> _override { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // The delete call sits inside an iterator, so it runs only once the base class starts
             // enumerating this sequence. If the call were moved below the yield break, it would
@@ -473,7 +471,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraDeleteFloodProtectionProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
-    public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteFloodProtectionProfile : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraDeleteFloodProtectionProfile : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// Piped input binds as the organization id. All three path ids are mandatory, so
@@ -495,12 +493,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.Nullable<System.Boolean> _override { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // The delete runs lazily, on the first MoveNext of the returned sequence. It must stay
             // before the yield break or it is skipped.
@@ -523,7 +521,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetFloodProtectionProfile", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FloodProtectionProfile))]
-    public class InvokeOrgsOrgIdProjectsProjectIdInfraGetFloodProtectionProfile : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraGetFloodProtectionProfile : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// Piped input binds as the organization id.
@@ -538,12 +536,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.String FloodProtectionProfileId { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // Argument order follows the URL path: organization, then project, then profile.
             yield return api.OrgsOrgIdProjectsProjectIdInfraGetFloodProtectionProfile(OrgId, ProjectId, FloodProtectionProfileId);
@@ -563,7 +561,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </example>
     [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListDnsSecurityProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(DnsSecurityProfileListResult))]
-    public class InvokeOrgsOrgIdProjectsProjectIdInfraListDnsSecurityProfiles : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraListDnsSecurityProfiles : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// Piped input binds as the organization id.
@@ -596,12 +594,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.String SortBy { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // The org and project ids lead, in path order, ahead of the shared paging arguments.
             yield return api.OrgsOrgIdProjectsProjectIdInfraListDnsSecurityProfiles(OrgId, ProjectId, Cursor, IncludeMarkForDeleteObjects, IncludedFields, PageSize, SortAscending, SortBy);
@@ -621,7 +619,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </example>
     [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListFloodProtectionProfileBindings", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FloodProtectionProfileBindingListResult))]
-    public class InvokeOrgsOrgIdProjectsProjectIdInfraListFloodProtectionProfileBindings : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraListFloodProtectionProfileBindings : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// Piped input binds as the organization id.
@@ -657,12 +655,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.String SortBy { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // The three path ids come before the paging arguments. Swapping OrgId and ProjectId
             // would address a different scope without any type error, since both are strings.
@@ -683,7 +681,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
     /// </example>
     [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListFloodProtectionProfiles", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(FloodProtectionProfileListResult))]
-    public class InvokeOrgsOrgIdProjectsProjectIdInfraListFloodProtectionProfiles : OpenApiInvokeCmdlet<PolicyProfileApi, IServerConnection>
+    public class InvokeOrgsOrgIdProjectsProjectIdInfraListFloodProtectionProfiles : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi, IServerConnection>
     {
         /// <summary>
         /// Piped input binds as the organization id.
@@ -716,12 +714,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyProfileApi
         public System.String SortBy { get; set; }
 
 
-        protected override PolicyProfileApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyProfileApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi(server.GetClient(), server.GetConfiguration());
         }
 
-        protected override IEnumerable CallApiProxy(PolicyProfileApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyProfileApi api)
         {
             // One page of project-scoped profiles per invocation. A null cursor requests the first
             // page.

@@ -3,9 +3,6 @@ using System.Management.Automation;
 
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using EvteTo.Sdk.OpenApi.Runtime.Protocol;
-using EvteTo.Sdk.OpenApi.Runtime.Authentication;
-using EvteTo.Sdk.OpenApi.Runtime.Metadata;
 
 using LorvaRio.Nsx.Policy.Api;
 using LorvaRio.Nsx.Policy.Model;

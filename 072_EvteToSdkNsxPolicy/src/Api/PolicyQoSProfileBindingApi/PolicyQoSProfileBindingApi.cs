@@ -3,10 +3,10 @@ using System.Management.Automation;
 using Newtonsoft.Json;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using EvteTo.Sdk.OpenApi.Cmdlets.Attributes;
-using Model = LorvaRio.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyQoSProfileBindingApi
 {
+    using Model = LorvaRio.Nsx.Policy.Model;
     /// <summary>
     /// Lists segment bindings under a tier-1 gateway. It differs from the infra list below only by
     /// taking Tier1Id, which then becomes the pipeline-bound parameter.

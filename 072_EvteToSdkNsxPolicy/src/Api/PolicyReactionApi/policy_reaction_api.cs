@@ -2,10 +2,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Types;
 using LorvaRio.Nsx.Policy.Model;
 using LorvaRio.Nsx.Policy.Api;
-using EvteTo.Sdk.OpenApi.Cmdlets.Bound;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyReactionApi
 {

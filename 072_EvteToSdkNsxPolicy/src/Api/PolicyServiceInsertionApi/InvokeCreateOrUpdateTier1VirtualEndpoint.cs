@@ -1,5 +1,3 @@
-using vapi.@internal;
-using vapi.@internal.protocol.client.rest;
 using System.Collections.Generic;
 using System.Net.Http;
 using LorvaRio.Nsx.Policy.Api;

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
     /// </summary>
     [Cmdlet("Invoke", "DeletePolicyServiceInstance", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
-    public class InvokeDeletePolicyServiceInstance : OpenApiInvokeCmdlet<PolicyServiceInsertionApi, IServerConnection>
+    public class InvokeDeletePolicyServiceInstance : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi, IServerConnection>
     {
 
         /// <summary>
@@ -41,15 +41,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
         /// <summary>
         /// A proxy is bound to each connection's client and configuration.
         /// </summary>
-        protected override PolicyServiceInsertionApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyServiceInsertionApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi(server.GetClient(), server.GetConfiguration());
         }
 
         /// <summary>
         /// Nothing is yielded, and the delete runs during enumeration by the base class.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyServiceInsertionApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi api)
         {
             // This takes the tier-0 path. The manager rejects the delete while service references
             // still refer to the instance.

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
     /// </summary>
     [Cmdlet("Invoke", "DeleteRedirectionRule", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
-    public class InvokeDeleteRedirectionRule : OpenApiInvokeCmdlet<PolicyServiceInsertionApi, IServerConnection>
+    public class InvokeDeleteRedirectionRule : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi, IServerConnection>
     {
 
         /// <summary>
@@ -41,15 +41,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
         /// <summary>
         /// A proxy is bound to each connection's client and configuration.
         /// </summary>
-        protected override PolicyServiceInsertionApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyServiceInsertionApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi(server.GetClient(), server.GetConfiguration());
         }
 
         /// <summary>
         /// No output is produced, and the call runs when the iterator is enumerated.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyServiceInsertionApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi api)
         {
             // The rule is addressed under its domain and redirection policy. All three ids must be
             // right, or another rule or none is hit.

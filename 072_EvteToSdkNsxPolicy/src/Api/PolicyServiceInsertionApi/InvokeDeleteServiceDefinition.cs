@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
     /// </summary>
     [Cmdlet("Invoke", "DeleteServiceDefinition", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
-    public class InvokeDeleteServiceDefinition : OpenApiInvokeCmdlet<PolicyServiceInsertionApi, IServerConnection>
+    public class InvokeDeleteServiceDefinition : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi, IServerConnection>
     {
 
         /// <summary>
@@ -35,15 +35,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
         /// <summary>
         /// A proxy is created for each connection supplied.
         /// </summary>
-        protected override PolicyServiceInsertionApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyServiceInsertionApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi(server.GetClient(), server.GetConfiguration());
         }
 
         /// <summary>
         /// No items are yielded, and the delete runs when the base class iterates the result.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyServiceInsertionApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi api)
         {
             // The parameter named EnforcementPointId is passed as the first path segment. The
             // definition id is resolved under that segment.

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
     /// </summary>
     [Cmdlet("Invoke", "DeleteTier1ByodPolicyServiceInstance", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
-    public class InvokeDeleteTier1ByodPolicyServiceInstance : OpenApiInvokeCmdlet<PolicyServiceInsertionApi, IServerConnection>
+    public class InvokeDeleteTier1ByodPolicyServiceInstance : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi, IServerConnection>
     {
 
         /// <summary>
@@ -41,15 +41,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
         /// <summary>
         /// A proxy is created for each connection from its client and configuration.
         /// </summary>
-        protected override PolicyServiceInsertionApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyServiceInsertionApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi(server.GetClient(), server.GetConfiguration());
         }
 
         /// <summary>
         /// No items are yielded, and the delete happens when the iterator is enumerated.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyServiceInsertionApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi api)
         {
             // This is the tier-1 counterpart of the tier-0 BYOD delete. The manager refuses it
             // while service references still point to the instance.

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
     /// </summary>
     [Cmdlet("Invoke", "DeleteTier1PolicyServiceInstance", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
-    public class InvokeDeleteTier1PolicyServiceInstance : OpenApiInvokeCmdlet<PolicyServiceInsertionApi, IServerConnection>
+    public class InvokeDeleteTier1PolicyServiceInstance : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi, IServerConnection>
     {
 
         /// <summary>
@@ -41,15 +41,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi
         /// <summary>
         /// A proxy is built for each connection the base class provides.
         /// </summary>
-        protected override PolicyServiceInsertionApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi CreateApiProxy(IServerConnection server)
         {
-            return new PolicyServiceInsertionApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi(server.GetClient(), server.GetConfiguration());
         }
 
         /// <summary>
         /// The method yields nothing, and the call runs during enumeration.
         /// </summary>
-        protected override IEnumerable CallApiProxy(PolicyServiceInsertionApi api)
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi api)
         {
             // This targets the tier-1 path. The manager rejects the delete while any service
             // reference still refers to the instance.

@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi {
         /// <summary>
         /// This builds the proxy from the chosen server connection's client and configuration.
         /// </summary>
-        protected override PolicyServiceInsertionApi CreateApiProxy(
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi CreateApiProxy(
             EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection server
         ) {
             return new LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi(
@@ -39,7 +39,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi {
         /// DomainId takes pipeline input, each piped value runs this method once.
         /// </summary>
         protected override IEnumerable CallApiProxy(
-            PolicyServiceInsertionApi api
+            global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi api
         ) {
             yield return api.ListServiceDefinitions(
                 EnforcementPointId

@@ -71,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi {
         /// <summary>
         /// A new proxy is built for each run from the connection's client and configuration.
         /// </summary>
-        protected override PolicyServiceInsertionApi CreateApiProxy(
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi CreateApiProxy(
             EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection server
         ) {
             return new LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi(
@@ -85,7 +85,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi {
         /// call with the same LocaleServiceId and paging options.
         /// </summary>
         protected override IEnumerable CallApiProxy(
-            PolicyServiceInsertionApi api
+            global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi api
         ) {
             // The argument order must follow the proxy method: first the path ids, then cursor,
             // mark-for-delete flag, fields, page size and the two sort values. Swapping the two

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi {
         /// <summary>
         /// The proxy uses the selected connection's client and configuration.
         /// </summary>
-        protected override PolicyServiceInsertionApi CreateApiProxy(
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi CreateApiProxy(
             EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection server
         ) {
             return new LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi(
@@ -60,7 +60,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi {
         /// states.
         /// </summary>
         protected override IEnumerable CallApiProxy(
-            PolicyServiceInsertionApi api
+            global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi api
         ) {
             // The three string ids are positional, in the order tier0, locale service, then
             // instance. The body is the value after JsonWrapperTransformation.

@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi {
         /// <summary>
         /// The proxy is built from the connection's client and configuration.
         /// </summary>
-        protected override PolicyServiceInsertionApi CreateApiProxy(
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi CreateApiProxy(
             EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection server
         ) {
             return new LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi(
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi {
         /// This sends one patch for each pipeline ServiceReferenceId and yields nothing back.
         /// </summary>
         protected override IEnumerable CallApiProxy(
-            PolicyServiceInsertionApi api
+            global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi api
         ) {
             // ServiceReferenceId comes before ServiceProfileId. Both are strings, so swapping them
             // still compiles but points at another object.

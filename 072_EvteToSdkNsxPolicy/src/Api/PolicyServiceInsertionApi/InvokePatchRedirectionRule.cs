@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi {
         /// <summary>
         /// The proxy is built from this connection's client and configuration.
         /// </summary>
-        protected override PolicyServiceInsertionApi CreateApiProxy(
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi CreateApiProxy(
             EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection server
         ) {
             return new LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi(
@@ -59,7 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyServiceInsertionApi {
         /// This sends one patch for each pipeline DomainId and emits nothing.
         /// </summary>
         protected override IEnumerable CallApiProxy(
-            PolicyServiceInsertionApi api
+            global::LorvaRio.Nsx.Policy.Api.PolicyServiceInsertionApi api
         ) {
             // The string ids go in the order domain, policy, then rule. They share a type, so
             // their order is not checked by the compiler.

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyStaticMimeContentApi
     /// Creates or replaces a static content item by its ID. The ID comes from the pipeline and the
     /// body is required.
     /// </summary>
-    [Cmdlet(Cmdlets.Verb.Invoke, "CreateOrUpdatePolicyStaticMimeContent", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "CreateOrUpdatePolicyStaticMimeContent", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.StaticMimeContent))]
     public class InvokeCreateOrUpdatePolicyStaticMimeContent : 
         OpenApiInvokeCmdlet<TApi, IServerConnection>

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySystemConfigApi
     /// Reads the system partial-patch configuration. It has no parameters and yields the single
     /// config object.
     /// </summary>
-    [Cmdlet(Cmdlets.Verb.Invoke, "GetPartialPatchConfiguration", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetPartialPatchConfiguration", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.PartialPatchConfig))]
     public class InvokeGetPartialPatchConfiguration : 
         OpenApiInvokeCmdlet<TApi, IServerConnection>

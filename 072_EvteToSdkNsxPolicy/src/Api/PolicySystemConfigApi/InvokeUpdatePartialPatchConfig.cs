@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicySystemConfigApi
     /// Replaces the partial-patch configuration. The OutputType is void because the call yields
     /// nothing.
     /// </summary>
-    [Cmdlet(Cmdlets.Verb.Invoke, "UpdatePartialPatchConfig", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdatePartialPatchConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokeUpdatePartialPatchConfig : 
         OpenApiInvokeCmdlet<TApi, IServerConnection>

@@ -1,8 +1,6 @@
-using EvteTo.VimAutomation.Sdk.Util10Ps.Commands;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.Sdk.OpenApi.Cmdlets.Core;
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTagApi
 {

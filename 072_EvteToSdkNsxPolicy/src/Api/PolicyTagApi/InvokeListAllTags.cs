@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTagApi
     /// Wraps the global tag listing endpoint as a cmdlet; every parameter is optional, so a bare
     /// call lists all tags with server defaults. ConfirmImpact is High even though this only reads.
     /// </summary>
-    [Cmdlet(Cmdlets.Verb.Invoke, "ListAllTags", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListAllTags", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.TagInfoListResult))]
     public class InvokeListAllTags : 
         OpenApiInvokeCmdlet<TApi, IServerConnection>

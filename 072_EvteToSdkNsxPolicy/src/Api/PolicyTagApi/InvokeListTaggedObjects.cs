@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTagApi
     /// Lists objects that carry tags, across the whole system. It takes the same paging and sorting
     /// options as the tag listing plus FilterBy and FilterText, but has no Source filter.
     /// </summary>
-    [Cmdlet(Cmdlets.Verb.Invoke, "ListTaggedObjects", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListTaggedObjects", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.PolicyResourceReferenceListResult))]
     public class InvokeListTaggedObjects : 
         OpenApiInvokeCmdlet<TApi, IServerConnection>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTagApi
     /// Fetches one bulk tag operation inside an organization and project. OrgId, ProjectId and
     /// OperationId are all mandatory, so the server path is always fully specified.
     /// </summary>
-    [Cmdlet(Cmdlets.Verb.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTagBulkOperation", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTagBulkOperation", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.TagBulkOperation))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTagBulkOperation : 
         OpenApiInvokeCmdlet<TApi, IServerConnection>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTagApi
     /// Reads the status of a bulk tag operation scoped to an organization and project. It takes the
     /// same mandatory identifiers as the operation getter but returns a status object.
     /// </summary>
-    [Cmdlet(Cmdlets.Verb.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTagBulkOperationStatus", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraGetTagBulkOperationStatus", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.TagBulkOperationStatus))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraGetTagBulkOperationStatus : 
         OpenApiInvokeCmdlet<TApi, IServerConnection>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTagApi
     /// This is the project-scoped counterpart of the global tag listing. OrgId and ProjectId are
     /// required and prefix the call, and the filters are the same: Scope, Source and Tag.
     /// </summary>
-    [Cmdlet(Cmdlets.Verb.Invoke, "OrgsOrgIdProjectsProjectIdInfraListAllTags", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListAllTags", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.TagInfoListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListAllTags : 
         OpenApiInvokeCmdlet<TApi, IServerConnection>

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTagApi
     /// This is the project-scoped listing of tagged objects. It requires OrgId and ProjectId and
     /// supports name filtering through FilterBy and FilterText, plus the tag filters.
     /// </summary>
-    [Cmdlet(Cmdlets.Verb.Invoke, "OrgsOrgIdProjectsProjectIdInfraListTaggedObjects", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraListTaggedObjects", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.PolicyResourceReferenceListResult))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraListTaggedObjects : 
         OpenApiInvokeCmdlet<TApi, IServerConnection>

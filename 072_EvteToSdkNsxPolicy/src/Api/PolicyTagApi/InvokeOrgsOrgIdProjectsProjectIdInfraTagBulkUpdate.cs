@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTagApi
     /// the operation body are all mandatory. ConfirmImpact High makes PowerShell ask before running
     /// under the default preference.
     /// </summary>
-    [Cmdlet(Cmdlets.Verb.Invoke, "OrgsOrgIdProjectsProjectIdInfraTagBulkUpdate", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "OrgsOrgIdProjectsProjectIdInfraTagBulkUpdate", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.TagBulkOperation))]
     public class InvokeOrgsOrgIdProjectsProjectIdInfraTagBulkUpdate : 
         OpenApiInvokeCmdlet<TApi, IServerConnection>

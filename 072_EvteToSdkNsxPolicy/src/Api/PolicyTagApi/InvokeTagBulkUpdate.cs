@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyTagApi
     /// Starts or updates a bulk tag operation globally, with no org or project. The operation ID
     /// and body are both mandatory, and PowerShell confirms before running by default.
     /// </summary>
-    [Cmdlet(Cmdlets.Verb.Invoke, "TagBulkUpdate", ConfirmImpact = ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "TagBulkUpdate", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(typeof(global::LorvaRio.Nsx.Policy.Model.TagBulkOperation))]
     public class InvokeTagBulkUpdate : 
         OpenApiInvokeCmdlet<TApi, IServerConnection>

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "DeleteFqdnAnalysisConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(void) })]
-    public class InvokeDeleteFqdnAnalysisConfig : OpenApiInvokeCmdlet<PolicyUrlCategorizationApi, IServerConnection>
+    public class InvokeDeleteFqdnAnalysisConfig : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi, IServerConnection>
     {
         /// <summary>
         /// Site id
@@ -37,17 +37,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
         {
             // The proxy comes from the chosen connection, so the delete targets that server.
-            return new PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyUrlCategorizationApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi api)
         {
             // This is a void delete for one edge cluster's FQDN analysis config. Because the
             // method is an iterator, the request runs only when the base class enumerates it.
@@ -65,7 +65,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "DeletePolicyUrlCategorizationConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(void) })]
-    public class InvokeDeletePolicyUrlCategorizationConfig : OpenApiInvokeCmdlet<PolicyUrlCategorizationApi, IServerConnection>
+    public class InvokeDeletePolicyUrlCategorizationConfig : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi, IServerConnection>
     {
         /// <summary>
         /// Site id
@@ -92,17 +92,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
         {
             // The proxy is bound to the connection the base class resolved.
-            return new PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyUrlCategorizationApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi api)
         {
             // This deletes one URL categorization config, identified by site, enforcement point,
             // edge cluster and config id. Nothing is returned.
@@ -120,7 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "GetFqdnAnalysisConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(FqdnAnalysisConfig) })]
-    public class InvokeGetFqdnAnalysisConfig : OpenApiInvokeCmdlet<PolicyUrlCategorizationApi, IServerConnection>
+    public class InvokeGetFqdnAnalysisConfig : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi, IServerConnection>
     {
         /// <summary>
         /// Site id
@@ -142,17 +142,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
         {
             // A fresh proxy is built for each connection.
-            return new PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyUrlCategorizationApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi api)
         {
             // One FQDN analysis config object is yielded for the edge cluster.
             yield return api.GetFqdnAnalysisConfig(SiteId, EnforcementPointId, EdgeClusterId);
@@ -167,7 +167,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "GetPolicyUrlCategorizationConfig", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(PolicyUrlCategorizationConfig) })]
-    public class InvokeGetPolicyUrlCategorizationConfig : OpenApiInvokeCmdlet<PolicyUrlCategorizationApi, IServerConnection>
+    public class InvokeGetPolicyUrlCategorizationConfig : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi, IServerConnection>
     {
         /// <summary>
         /// Site id
@@ -194,17 +194,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
         {
             // The proxy is built from the connection's client and configuration.
-            return new PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyUrlCategorizationApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi api)
         {
             // One URL categorization config object is yielded for the given ids.
             yield return api.GetPolicyUrlCategorizationConfig(SiteId, EnforcementPointId, EdgeClusterId, UrlCategorizationConfigId);
@@ -219,7 +219,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyUrlCategories", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(PolicyUrlCategoryListResult) })]
-    public class InvokeListPolicyUrlCategories : OpenApiInvokeCmdlet<PolicyUrlCategorizationApi, IServerConnection>
+    public class InvokeListPolicyUrlCategories : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi, IServerConnection>
     {
         /// <summary>
         /// Opaque cursor to be used for getting next page of records (supplied by current result page)
@@ -256,17 +256,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
         {
             // The proxy is bound to the selected connection.
-            return new PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyUrlCategorizationApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi api)
         {
             // Every parameter here is optional, and Cursor is the one taken from the pipeline, so
             // piping in cursors pages through the results one request per value. Each call yields
@@ -283,7 +283,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "ListPolicyUrlReputationSeverities", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(PolicyUrlReputationSeverityListResult) })]
-    public class InvokeListPolicyUrlReputationSeverities : OpenApiInvokeCmdlet<PolicyUrlCategorizationApi, IServerConnection>
+    public class InvokeListPolicyUrlReputationSeverities : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi, IServerConnection>
     {
         /// <summary>
         /// Opaque cursor to be used for getting next page of records (supplied by current result page)
@@ -320,17 +320,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyUrlCategorizationApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi CreateApiProxy(IServerConnection server)
         {
             // The proxy is created from the selected connection.
-            return new PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyUrlCategorizationApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyUrlCategorizationApi api)
         {
             // Like the category list, this yields one page result per call. Piped cursor values
             // each produce their own request, and unset options go through as null.

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVdrSystemCountersApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "FetchVdrConnectionInfo", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(VdrConnectionInfo) })]
-    public class InvokeFetchVdrConnectionInfo : OpenApiInvokeCmdlet<PolicyVdrSystemCountersApi, IServerConnection>
+    public class InvokeFetchVdrConnectionInfo : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi, IServerConnection>
     {
         /// <summary>
         /// Site id
@@ -47,18 +47,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVdrSystemCountersApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyVdrSystemCountersApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi CreateApiProxy(IServerConnection server)
         {
             // The proxy is bound to the selected server connection, and all counter queries go
             // through that connection's client.
-            return new PolicyVdrSystemCountersApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyVdrSystemCountersApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi api)
         {
             // One connection info object is yielded. Source is passed through as a plain string
             // and is not checked here, so any value outside what the server accepts fails only at
@@ -75,7 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVdrSystemCountersApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "FetchVdrInstanceStats", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(VdrInstanceStats) })]
-    public class InvokeFetchVdrInstanceStats : OpenApiInvokeCmdlet<PolicyVdrSystemCountersApi, IServerConnection>
+    public class InvokeFetchVdrInstanceStats : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi, IServerConnection>
     {
         /// <summary>
         /// Site id
@@ -107,17 +107,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVdrSystemCountersApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyVdrSystemCountersApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi CreateApiProxy(IServerConnection server)
         {
             // The proxy is rebuilt per connection from its client and configuration.
-            return new PolicyVdrSystemCountersApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyVdrSystemCountersApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi api)
         {
             // Yields one stats object for the router instance on the host transport node. Source
             // is a free string and is passed through without checks.
@@ -133,7 +133,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVdrSystemCountersApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "FetchVdrLifStats", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(VdrLifStats) })]
-    public class InvokeFetchVdrLifStats : OpenApiInvokeCmdlet<PolicyVdrSystemCountersApi, IServerConnection>
+    public class InvokeFetchVdrLifStats : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi, IServerConnection>
     {
         /// <summary>
         /// Site id
@@ -175,17 +175,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVdrSystemCountersApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyVdrSystemCountersApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi CreateApiProxy(IServerConnection server)
         {
             // The proxy is created from the selected connection's client and configuration.
-            return new PolicyVdrSystemCountersApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyVdrSystemCountersApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyVdrSystemCountersApi api)
         {
             // ConnectedEntityPath and InterfaceId are optional. When they are not given, they go
             // through as null, and the proxy decides how to handle that. The result comes back as

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "DeleteVpc", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(void) })]
-    public class InvokeDeleteVpc : OpenApiInvokeCmdlet<PolicyVpcApi, IServerConnection>
+    public class InvokeDeleteVpc : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi, IServerConnection>
     {
         /// <summary>
         /// Organization id
@@ -37,20 +37,20 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyVpcApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(IServerConnection server)
         {
             // Each invocation builds a fresh proxy from the connection's own client and
             // configuration, so the request goes to whichever server connection the base class
             // resolved, either an explicit one or one from the global default connections
             // variable.
-            return new PolicyVpcApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyVpcApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi api)
         {
             // The delete returns nothing to the pipeline. Because the method is an iterator, the
             // call runs only when the base class enumerates the result, so the deletion depends on
@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "GetVpcStatisticsSummary", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(AggregatedLogicalRouterPortCounters) })]
-    public class InvokeGetVpcStatisticsSummary : OpenApiInvokeCmdlet<PolicyVpcApi, IServerConnection>
+    public class InvokeGetVpcStatisticsSummary : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi, IServerConnection>
     {
         /// <summary>
         /// Organization id
@@ -92,18 +92,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyVpcApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(IServerConnection server)
         {
             // The proxy is rebuilt for each connection from that connection's client and
             // configuration, which keeps requests from sharing settings across servers.
-            return new PolicyVpcApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyVpcApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi api)
         {
             // Exactly one object is yielded per call: the aggregated router port counters for the
             // given organization, project and VPC. OrgId comes from the pipeline, so each piped
@@ -120,7 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "GetVpc", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(Vpc) })]
-    public class InvokeGetVpc : OpenApiInvokeCmdlet<PolicyVpcApi, IServerConnection>
+    public class InvokeGetVpc : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi, IServerConnection>
     {
         /// <summary>
         /// Organization id
@@ -142,18 +142,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyVpcApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(IServerConnection server)
         {
             // The proxy comes from the selected server connection, so the read goes against that
             // server's policy service.
-            return new PolicyVpcApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyVpcApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi api)
         {
             // A single VPC object is yielded. Any error from the proxy surfaces while the base
             // class enumerates this iterator.
@@ -169,7 +169,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "ListVpc", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(VpcListResult) })]
-    public class InvokeListVpc : OpenApiInvokeCmdlet<PolicyVpcApi, IServerConnection>
+    public class InvokeListVpc : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi, IServerConnection>
     {
         /// <summary>
         /// Organization id
@@ -216,18 +216,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyVpcApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(IServerConnection server)
         {
             // Each invocation gets a fresh proxy bound to the chosen connection's client and
             // configuration.
-            return new PolicyVpcApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyVpcApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi api)
         {
             // This returns one page as a single result object, not one object per VPC. To fetch
             // more, pass the cursor from that result back in as Cursor. Unset nullable options go
@@ -245,7 +245,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "PatchVPC", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(void) })]
-    public class InvokePatchVPC : OpenApiInvokeCmdlet<PolicyVpcApi, IServerConnection>
+    public class InvokePatchVPC : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi, IServerConnection>
     {
         /// <summary>
         /// Organization id
@@ -273,17 +273,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyVpcApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(IServerConnection server)
         {
             // The proxy is bound to the connection the base class picked for this invocation.
-            return new PolicyVpcApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyVpcApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi api)
         {
             // The Vpc argument may arrive as JSON, which the wrapper transformation attribute
             // converts into a Vpc before this call. The patch returns nothing, and because the
@@ -302,7 +302,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
     /// </summary>
     [Cmdlet(VerbsLifecycle.Invoke, "UpdateVpc", ConfirmImpact = ConfirmImpact.High)]
     [OutputType(new[] { typeof(Vpc) })]
-    public class InvokeUpdateVpc : OpenApiInvokeCmdlet<PolicyVpcApi, IServerConnection>
+    public class InvokeUpdateVpc : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi, IServerConnection>
     {
         /// <summary>
         /// Organization id
@@ -330,18 +330,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcApi
         /// </summary>
         /// <param name="server">server connection reference.</param>
         /// <returns>Returns instance of the Api class.</returns>
-        protected override PolicyVpcApi CreateApiProxy(IServerConnection server)
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi CreateApiProxy(IServerConnection server)
         {
             // The proxy is created from the connection's client and configuration for each
             // invocation.
-            return new PolicyVpcApi(server.GetClient(), server.GetConfiguration());
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi(server.GetClient(), server.GetConfiguration());
         }
         /// <summary>
         /// Calls a particular Api (proxy) method.
         /// </summary>
         /// <param name="api">Api class instance.</param>
         /// <returns>Returns enumereble of one or more output objects to write to the pipeline.</returns>
-        protected override System.Collections.IEnumerable CallApiProxy(PolicyVpcApi api)
+        protected override System.Collections.IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyVpcApi api)
         {
             // Unlike the patch cmdlet, this one yields the Vpc object the server returns. The same
             // JSON-to-Vpc transformation applies to the input.

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi
     /// Cmdlet that fetches one gateway policy of a VPC. ConfirmImpact is High even though this only
     /// reads, so confirmation behaviour follows the base cmdlet rather than the verb.
     /// </summary>
-    [Cmdlet(VerbsCommunications.Invoke, "GetVpcGatewayPolicy", ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcGatewayPolicy", ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicy))]
     public class InvokeGetVpcGatewayPolicy : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

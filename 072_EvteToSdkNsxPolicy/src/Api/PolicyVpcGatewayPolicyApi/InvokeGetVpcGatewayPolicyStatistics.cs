@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi
     /// <summary>
     /// Cmdlet that fetches the statistics for one VPC gateway policy.
     /// </summary>
-    [Cmdlet(VerbsCommunications.Invoke, "GetVpcGatewayPolicyStatistics", ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcGatewayPolicyStatistics", ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.SecurityPolicyStatisticsListResult))]
     public class InvokeGetVpcGatewayPolicyStatistics : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi
     /// <summary>
     /// Cmdlet that fetches the statistics for one rule of a VPC gateway policy.
     /// </summary>
-    [Cmdlet(VerbsCommunications.Invoke, "GetVpcGatewayRuleStatistics", ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "GetVpcGatewayRuleStatistics", ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.RuleStatisticsListResult))]
     public class InvokeGetVpcGatewayRuleStatistics : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi
     /// Cmdlet that lists the gateway policies of a VPC. The whole list result is returned as one
     /// object, so a caller pages by passing its cursor back in.
     /// </summary>
-    [Cmdlet(VerbsCommunications.Invoke, "ListVpcGatewayPolicies", ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcGatewayPolicies", ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicyListResult))]
     public class InvokeListVpcGatewayPolicies : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

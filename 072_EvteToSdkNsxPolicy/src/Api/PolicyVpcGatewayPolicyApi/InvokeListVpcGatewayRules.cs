@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi
     /// Cmdlet that lists the rules of one VPC gateway policy. Paging works as in the policy
     /// listing, through Cursor and PageSize.
     /// </summary>
-    [Cmdlet(VerbsCommunications.Invoke, "ListVpcGatewayRules", ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ListVpcGatewayRules", ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.RuleListResult))]
     public class InvokeListVpcGatewayRules : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi
     /// Cmdlet that patches a gateway policy. It writes nothing to the pipeline, as OutputType void
     /// states.
     /// </summary>
-    [Cmdlet(VerbsCommunications.Invoke, "PatchVpcGatewayPolicy", ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "PatchVpcGatewayPolicy", ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(void))]
     public class InvokePatchVpcGatewayPolicy : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

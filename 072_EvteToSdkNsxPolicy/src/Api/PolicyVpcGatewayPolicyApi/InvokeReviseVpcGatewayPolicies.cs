@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi
     /// Cmdlet that revises a gateway policy, using the optional anchor and operation parameters,
     /// and returns the revised policy.
     /// </summary>
-    [Cmdlet(VerbsCommunications.Invoke, "ReviseVpcGatewayPolicies", ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "ReviseVpcGatewayPolicies", ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicy))]
     public class InvokeReviseVpcGatewayPolicies : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

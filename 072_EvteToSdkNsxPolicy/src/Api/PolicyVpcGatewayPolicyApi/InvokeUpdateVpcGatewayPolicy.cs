@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi
     /// Cmdlet that updates a gateway policy from a full object and returns the policy the server
     /// sends back, unlike the patch cmdlet, which returns nothing.
     /// </summary>
-    [Cmdlet(VerbsCommunications.Invoke, "UpdateVpcGatewayPolicy", ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateVpcGatewayPolicy", ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.GatewayPolicy))]
     public class InvokeUpdateVpcGatewayPolicy : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

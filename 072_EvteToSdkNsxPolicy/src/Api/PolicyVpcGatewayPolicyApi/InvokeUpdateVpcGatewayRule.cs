@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi
     /// <summary>
     /// Cmdlet that updates one rule of a VPC gateway policy and returns the rule from the server.
     /// </summary>
-    [Cmdlet(VerbsCommunications.Invoke, "UpdateVpcGatewayRule", ConfirmImpact=ConfirmImpact.High)]
+    [Cmdlet(VerbsLifecycle.Invoke, "UpdateVpcGatewayRule", ConfirmImpact=ConfirmImpact.High)]
     [OutputType(typeof(LorvaRio.Nsx.Policy.Model.Rule))]
     public class InvokeUpdateVpcGatewayRule : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<LorvaRio.Nsx.Policy.Api.PolicyVpcGatewayPolicyApi, EvteTo.Sdk.OpenApi.Cmdlets.IServerConnection>
     {

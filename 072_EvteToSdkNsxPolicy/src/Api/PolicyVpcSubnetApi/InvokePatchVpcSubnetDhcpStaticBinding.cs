@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
 using EvteTo.Sdk.OpenApi.Cmdlets;
 using Axon = LorvaRio.Nsx.Policy.Api.PolicyVpcSubnetApi;
 using _DhcpStaticBindingConfigJsonWrapper = LorvaRio.Nsx.Policy.Model.DhcpStaticBindingConfigJsonWrapper;

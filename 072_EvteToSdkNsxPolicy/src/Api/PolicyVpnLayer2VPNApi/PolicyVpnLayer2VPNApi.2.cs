@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Management.Automation;
 using EvteTo.Sdk.OpenApi.Cmdlets;
-using EvteTo.Sdk.OpenApi.Cmdlets.CmdletSupport;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi

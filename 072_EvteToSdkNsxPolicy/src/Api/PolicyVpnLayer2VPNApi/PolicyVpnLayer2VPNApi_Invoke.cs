@@ -3,13 +3,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyVpnLayer2VPNApi
     using System;
     using System.Collections;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
     using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Util10.Output;
-    using EvteTo.VimAutomation.Sdk.Util10.ProcessRecordPipeline.Commands;
-    using EvteTo.VimAutomation.Sdk.Util10.ProcessRecordPipeline.Exceptions;
-    using EvteTo.VimAutomation.Sdk.Util10.ProcessRecordPipeline.Exceptions.Pipeline;
-    using EvteTo.VimAutomation.Sdk.Util10.ProcessRecordPipeline.Pipeline;
     using COM = System.Runtime.InteropServices;
     using CM = EvteTo.Sdk.OpenApi.Cmdlets;
     using NS = LorvaRio.Nsx.Policy;

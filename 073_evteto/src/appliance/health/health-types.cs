@@ -108,7 +108,7 @@ namespace evteto.appliance.health {
                    // A null name is rejected up front, before the dictionary lookup, and surfaces
                    // to the caller as a NullReferenceException rather than an argument exception.
                    if (name == null) {
-                       throw new System.NullReferenceException();
+                       throw new global::System.NullReferenceException();
                    }
                    // Lookup is by exact key, so case or spacing differences in the name fall
                    // through to the unknown path rather than matching a known colour.
@@ -237,7 +237,7 @@ namespace evteto.appliance.health {
                 /// </returns>
                 public new static HealthLevel ValueOf(String name) {
                    if (name == null) {
-                       throw new System.NullReferenceException();
+                       throw new global::System.NullReferenceException();
                    }
                    if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
                       return NAME_TO_VALUE_MAP[name];
@@ -356,7 +356,7 @@ namespace evteto.appliance.health {
                 /// </returns>
                 public new static HealthLevel ValueOf(String name) {
                    if (name == null) {
-                       throw new System.NullReferenceException();
+                       throw new global::System.NullReferenceException();
                    }
                    if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
                       return NAME_TO_VALUE_MAP[name];
@@ -475,7 +475,7 @@ namespace evteto.appliance.health {
                 /// </returns>
                 public new static HealthLevel ValueOf(String name) {
                    if (name == null) {
-                       throw new System.NullReferenceException();
+                       throw new global::System.NullReferenceException();
                    }
                    if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
                       return NAME_TO_VALUE_MAP[name];

@@ -58,7 +58,7 @@ public class PolicyStub : Stub, Policy, IService {
                       new List<evteto.vapi.bindings.type.IType>{
                             new evteto.vapi.bindings.type.TypeReferenceImpl(
                                 new Lazy<IType>(() => {
-                                    return StructDefinitions.error.Value;
+                                    return evteto.vapi.std.errors.StructDefinitions.error.Value;
                                 })
                             )
                       },
@@ -81,7 +81,7 @@ public class PolicyStub : Stub, Policy, IService {
                       new List<evteto.vapi.bindings.type.IType>{
                         new evteto.vapi.bindings.type.TypeReferenceImpl(
                             new Lazy<IType>(() => {
-                                return StructDefinitions.error.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.error.Value;
                             })
                         )
                       },
@@ -106,12 +106,12 @@ public class PolicyStub : Stub, Policy, IService {
                       new List<evteto.vapi.bindings.type.IType>{
                         new evteto.vapi.bindings.type.TypeReferenceImpl(
                             new Lazy<IType>(() => {
-                                return StructDefinitions.invalidArgument.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                             })
                         ),
                         new evteto.vapi.bindings.type.TypeReferenceImpl(
                             new Lazy<IType>(() => {
-                                return StructDefinitions.error.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.error.Value;
                             })
                         )
                       },
@@ -134,12 +134,12 @@ public class PolicyStub : Stub, Policy, IService {
                       new List<evteto.vapi.bindings.type.IType>{
                         new evteto.vapi.bindings.type.TypeReferenceImpl(
                             new Lazy<IType>(() => {
-                                return StructDefinitions.invalidArgument.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
                             })
                         ),
                         new evteto.vapi.bindings.type.TypeReferenceImpl(
                             new Lazy<IType>(() => {
-                                return StructDefinitions.error.Value;
+                                return evteto.vapi.std.errors.StructDefinitions.error.Value;
                             })
                         )
                       },

@@ -7,7 +7,7 @@ using evteto.vapi.data;
 namespace evteto.cis.tagging {
 
 
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 
         public StructDefinitions() {
         }

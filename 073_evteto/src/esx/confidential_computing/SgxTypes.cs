@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
 namespace evteto.esx.confidential_computing {

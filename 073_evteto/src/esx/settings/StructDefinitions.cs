@@ -13,7 +13,7 @@ namespace evteto.esx.settings
   /// wire name, the snake_case field names and the bound C# type must stay in step with the peer
   /// that serializes the same structures.
   /// </summary>
-  public class StructDefinitions
+  public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions 
   {
     /// <summary>
     /// Each definition is a Lazy&lt;StructType&gt;, so its field table is built once, on the first

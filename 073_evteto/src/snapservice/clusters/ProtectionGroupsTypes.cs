@@ -126,7 +126,7 @@ namespace evteto.snapservice.clusters {
         }
         public sealed class ListItem : IStaticStructure {
             private string pg;
-            private evteto.ProtectionGroupInfo info;
+            private evteto.snapservice.ProtectionGroupInfo info;
             private readonly StructValue __origStructValue;
 
             public ListItem() : this(CreateEmptyStructValue()) {
@@ -143,10 +143,10 @@ namespace evteto.snapservice.clusters {
             public void SetPg(string pg) {
                 this.pg = pg;
             }
-            public evteto.ProtectionGroupInfo GetInfo() {
+            public evteto.snapservice.ProtectionGroupInfo GetInfo() {
                 return this.info;
             }
-            public void SetInfo(evteto.ProtectionGroupInfo info) {
+            public void SetInfo(evteto.snapservice.ProtectionGroupInfo info) {
                 this.info = info;
             }
             public StructType _GetType() {

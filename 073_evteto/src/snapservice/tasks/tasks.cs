@@ -500,7 +500,7 @@ namespace evteto.snapservice.tasks {
         /// Described as an opaque type in the definition, so its content is not checked against a
         /// fixed structure.
         /// </summary>
-        private CustomStructure result;
+        private evteto.vapi.data.IDataValue result;
         /// <summary>
         /// A plain optional string, unlike parent, which is an IdType.
         /// </summary>
@@ -546,14 +546,14 @@ namespace evteto.snapservice.tasks {
         ///<summary>
         /// Returns the value of field <c>result</c>.
         ///</summary>
-        public CustomStructure GetResult() {
+        public evteto.vapi.data.IDataValue GetResult() {
             return this.result;
         }
 
         ///<summary>
         /// Set the value of field <c>result</c>.
         ///</summary>
-        public void SetResult(CustomStructure result) {
+        public void SetResult(evteto.vapi.data.IDataValue result) {
             this.result = result;
         }
         ///<summary>

@@ -540,7 +540,7 @@ namespace evteto.stats.provider {
     /// Each definition is built once on first access through System.Lazy, whose default mode also
     /// guards against concurrent initialization.
     /// </summary>
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 
         public StructDefinitions() {
         }

@@ -10,7 +10,7 @@ namespace evteto.stats.v1 {
 /// Holds the wire shapes for the stats model types, each built lazily on first use. Field names are
 /// the wire names, so renaming one breaks conversion with the server.
 /// </summary>
-public class StructDefinitions {
+public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 
 
 public StructDefinitions() {

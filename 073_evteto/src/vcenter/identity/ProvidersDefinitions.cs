@@ -429,7 +429,7 @@ public class ProvidersDefinitions {
         fieldsReplaceSpec.Add("broker_create_spec", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => { return AuthBrokerIdpDefinitions.createSpec.Value; }  ))));
         // This tenant_type comes from broker.tenants.ProvidersTypes and not from
         // AuthBrokerIdpTypes. The two enums are different types.
-        fieldsReplaceSpec.Add("tenant_type", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.EnumType(typeof(evteto.vcenter.identity.broker.tenants.ProvidersTypes.TenantType))));
+        fieldsReplaceSpec.Add("tenant_type", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.EnumType(typeof(evteto.vcenter.identity.AuthBrokerIdpTypes.TenantType))));
         fieldsReplaceSpec.Add("broker_providers_create_spec", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vcenter.identity.broker.tenants.ProvidersDefinitions.createSpec.Value; }  ))));
         fieldsReplaceSpec.Add("external_vidb_spec", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => { return evteto.vcenter.identity.broker.tenants.ProvidersDefinitions.externalVidbSpec.Value; }  ))));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validatorsReplaceSpec = null;

@@ -6273,7 +6273,7 @@ public class ProvidersTypes {
         private PopProxyConfig popProxyConfig;
         private FederationType federationType;
         private AuthBrokerIdpTypes.CreateSpec brokerCreateSpec;
-        private evteto.vcenter.identity.broker.tenants.ProvidersTypes.TenantType tenantType;
+        private evteto.vcenter.identity.AuthBrokerIdpTypes.TenantType tenantType;
         private evteto.vcenter.identity.broker.tenants.ProvidersTypes.CreateSpec brokerProvidersCreateSpec;
         private evteto.vcenter.identity.broker.tenants.ProvidersTypes.ExternalVidbSpec externalVidbSpec;
         private readonly evteto.vapi.data.StructValue __origStructValue;
@@ -6374,10 +6374,10 @@ public class ProvidersTypes {
         /**
          * Return the field {@code tenantType}.
          *
-         * @return evteto.vapi.bindings.ApiEnumeration<<see cref="evteto.vcenter.identity.broker.tenants.ProvidersTypes.TenantType"/>>
+         * @return evteto.vapi.bindings.ApiEnumeration<<see cref="evteto.vcenter.identity.AuthBrokerIdpTypes.TenantType"/>>
          *     This attribute was added in vSphere API 8.0.3.0.  
          */
-        public evteto.vcenter.identity.broker.tenants.ProvidersTypes.TenantType GetTenantType() {
+        public evteto.vcenter.identity.AuthBrokerIdpTypes.TenantType GetTenantType() {
             return this.tenantType;
         }
 
@@ -6386,7 +6386,7 @@ public class ProvidersTypes {
          * @param tenantType
          *     the value for field {@code tenantType}.
          */
-        public void SetTenantType(evteto.vcenter.identity.broker.tenants.ProvidersTypes.TenantType tenantType) {
+        public void SetTenantType(evteto.vcenter.identity.AuthBrokerIdpTypes.TenantType tenantType) {
             this.tenantType = tenantType;
         }
 
@@ -6499,7 +6499,7 @@ public class ProvidersTypes {
             private PopProxyConfig popProxyConfig;
             private FederationType federationType;
             private AuthBrokerIdpTypes.CreateSpec brokerCreateSpec;
-            private evteto.vcenter.identity.broker.tenants.ProvidersTypes.TenantType tenantType;
+            private evteto.vcenter.identity.AuthBrokerIdpTypes.TenantType tenantType;
             private evteto.vcenter.identity.broker.tenants.ProvidersTypes.CreateSpec brokerProvidersCreateSpec;
             private evteto.vcenter.identity.broker.tenants.ProvidersTypes.ExternalVidbSpec externalVidbSpec;
 
@@ -6529,7 +6529,7 @@ public class ProvidersTypes {
                 return this;
             }
 
-            public Builder SetTenantType(evteto.vcenter.identity.broker.tenants.ProvidersTypes.TenantType tenantType) {
+            public Builder SetTenantType(evteto.vcenter.identity.AuthBrokerIdpTypes.TenantType tenantType) {
                 this.tenantType = tenantType;
                 return this;
             }

@@ -1,6 +1,6 @@
+using DatastoreDefinitions = evteto.vcenter.inventory.DatastoreDefinitions;
 namespace evteto.vcenter.inventory
 {
-    using DatastoreDefinitions = evteto.vcenter.inventory.DatastoreDefinitions;
     public class DatastoreTypes {
     
         public DatastoreTypes() {

@@ -1,6 +1,6 @@
+using NetworkDefinitions = evteto.vcenter.inventory.NetworkDefinitions;
 namespace evteto.vcenter.inventory
 {
-    using NetworkDefinitions = evteto.vcenter.inventory.NetworkDefinitions;
     public class NetworkTypes {
     
         public NetworkTypes() {

@@ -7,7 +7,7 @@ using evteto.vapi.protocol;
 using evteto.vapi.core;
 
 namespace evteto.vcenter.lcm {
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 
 
         public StructDefinitions() {

@@ -5,8 +5,8 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.client;
 using evteto.vapi.bindings.type;
 using evteto.vapi.core;
-using Summary = DistributedSwitchCompatibilityTypes.Summary;
-using FilterSpec = DistributedSwitchCompatibilityTypes.FilterSpec;
+using Summary = evteto.vcenter.namespace_management.DistributedSwitchCompatibilityTypes.Summary;
+using FilterSpec = evteto.vcenter.namespace_management.DistributedSwitchCompatibilityTypes.FilterSpec;
 using Progress = evteto.vapi.std.Progress;
 
 namespace evteto.vcenter.namespace_management {

@@ -52,7 +52,7 @@ namespace evteto.vcenter.namespace_management {
             this.tlsRootCaBundle = tlsRootCaBundle;
         }
         public StructType _GetType() {
-            return evteto.vcenter.namespace_management.StructDefinitions.None.Value;
+            return evteto.vcenter.namespace_management.StructDefinitions.proxyConfiguration.Value;
         }
         public StructValue _GetDataValue() {
             this.__origStructValue.SetField("proxy_settings_source", BindingsUtil.ToDataValue(this.proxySettingsSource, _GetType().GetField("proxy_settings_source")));
@@ -81,7 +81,7 @@ namespace evteto.vcenter.namespace_management {
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {
-            return new StructValue(evteto.vcenter.namespace_management.StructDefinitions.None.Value.Name);
+            return new StructValue(evteto.vcenter.namespace_management.StructDefinitions.proxyConfiguration.Value.Name);
         }
     }
 }

@@ -1,5 +1,5 @@
 namespace evteto.vcenter.namespace_management {
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
         public StructDefinitions() {
         }
         /// <summary>
@@ -29,7 +29,7 @@ namespace evteto.vcenter.namespace_management {
             global::System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType> a = new global::System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType>();
             // proxy_settings_source is the union tag. The validator added below decides which of
             // the optional fields belong to each of its values.
-            a.Add("proxy_settings_source", new evteto.vapi.bindings.type.EnumType(typeof(global::evteto.vcenter.namespace_management.ProxySettingsSource)));
+            a.Add("proxy_settings_source", new evteto.vapi.bindings.type.EnumType(typeof(global::evteto.vcenter.namespace_management.supervisors.networks.management.ProxySettingsSource)));
             a.Add("https_proxy_config", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.StringType()));
             a.Add("http_proxy_config", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.StringType()));
             a.Add("no_proxy_config", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.StringType())));

@@ -410,7 +410,7 @@ namespace evteto.vcenter.ovf {
             private bool acceptAllEULA;
             private Dictionary<string, string> networkMappings;
             private Dictionary<string, evteto.vcenter.ovf.LibraryItemTypes.StorageGroupMapping> storageMappings;
-            private evteto.vcenter.DiskProvisioningType storageProvisioning;
+            private evteto.vcenter.ovf.DiskProvisioningType storageProvisioning;
             private string storageProfileId;
             private string locale;
             private List<string> flags;
@@ -487,11 +487,11 @@ namespace evteto.vcenter.ovf {
                 this.storageMappings = storageMappings;
             }
 
-            public evteto.vcenter.DiskProvisioningType GetStorageProvisioning() {
+            public evteto.vcenter.ovf.DiskProvisioningType GetStorageProvisioning() {
                 return this.storageProvisioning;
             }
 
-            public void SetStorageProvisioning(evteto.vcenter.DiskProvisioningType storageProvisioning) {
+            public void SetStorageProvisioning(evteto.vcenter.ovf.DiskProvisioningType storageProvisioning) {
                 this.storageProvisioning = storageProvisioning;
             }
 
@@ -622,7 +622,7 @@ namespace evteto.vcenter.ovf {
                 private bool acceptAllEULA;
                 private Dictionary<string, string> networkMappings;
                 private Dictionary<string, evteto.vcenter.ovf.LibraryItemTypes.StorageGroupMapping> storageMappings;
-                private evteto.vcenter.DiskProvisioningType storageProvisioning;
+                private evteto.vcenter.ovf.DiskProvisioningType storageProvisioning;
                 private string storageProfileId;
                 private string locale;
                 private List<string> flags;
@@ -663,7 +663,7 @@ namespace evteto.vcenter.ovf {
                     return this;
                 }
 
-                public evteto.vcenter.ovf.LibraryItemTypes.ResourcePoolDeploymentSpec.Builder SetStorageProvisioning(evteto.vcenter.DiskProvisioningType storageProvisioning) {
+                public evteto.vcenter.ovf.LibraryItemTypes.ResourcePoolDeploymentSpec.Builder SetStorageProvisioning(evteto.vcenter.ovf.DiskProvisioningType storageProvisioning) {
                     this.storageProvisioning = storageProvisioning;
                     return this;
                 }
@@ -828,7 +828,7 @@ namespace evteto.vcenter.ovf {
             private Type type;
             private string datastoreId;
             private string storageProfileId;
-            private evteto.vcenter.DiskProvisioningType provisioning;
+            private evteto.vcenter.ovf.DiskProvisioningType provisioning;
             private readonly vapi.data.StructValue __origStructValue;
 
             /**
@@ -879,11 +879,11 @@ namespace evteto.vcenter.ovf {
                 this.storageProfileId = storageProfileId;
             }
 
-            public evteto.vcenter.DiskProvisioningType GetProvisioning() {
+            public evteto.vcenter.ovf.DiskProvisioningType GetProvisioning() {
                 return this.provisioning;
             }
 
-            public void SetProvisioning(evteto.vcenter.DiskProvisioningType provisioning) {
+            public void SetProvisioning(evteto.vcenter.ovf.DiskProvisioningType provisioning) {
                 this.provisioning = provisioning;
             }
 
@@ -950,7 +950,7 @@ namespace evteto.vcenter.ovf {
                 private LibraryItemTypes.StorageGroupMapping.Type type;
                 private string datastoreId;
                 private string storageProfileId;
-                private evteto.vcenter.DiskProvisioningType provisioning;
+                private evteto.vcenter.ovf.DiskProvisioningType provisioning;
 
                 /**
                  * Initialize Builder instance.
@@ -971,7 +971,7 @@ namespace evteto.vcenter.ovf {
                     return this;
                 }
 
-                public LibraryItemTypes.StorageGroupMapping.Builder SetProvisioning(evteto.vcenter.DiskProvisioningType provisioning) {
+                public LibraryItemTypes.StorageGroupMapping.Builder SetProvisioning(evteto.vcenter.ovf.DiskProvisioningType provisioning) {
                     this.provisioning = provisioning;
                     return this;
                 }

@@ -60,7 +60,7 @@ namespace evteto.vcenter.services {
                 this.healthMessages = healthMessages;
             }
             public StructType _GetType() {
-                return evteto.vcenter.services.ServiceDefinitions.None.Value;
+                return evteto.vcenter.services.ServiceDefinitions.info.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("name_key", BindingsUtil.ToDataValue(this.nameKey, _GetType().GetField("name_key")));
@@ -90,7 +90,7 @@ namespace evteto.vcenter.services {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.services.ServiceDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.services.ServiceDefinitions.info.Value.Name);
             }
         }
         public sealed class UpdateSpec : IStaticStructure {
@@ -112,7 +112,7 @@ namespace evteto.vcenter.services {
                 this.startupType = startupType;
             }
             public StructType _GetType() {
-                return evteto.vcenter.services.ServiceDefinitions.None.Value;
+                return evteto.vcenter.services.ServiceDefinitions.updateSpec.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("startup_type", BindingsUtil.ToDataValue(this.startupType, _GetType().GetField("startup_type")));
@@ -137,7 +137,7 @@ namespace evteto.vcenter.services {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.services.ServiceDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.services.ServiceDefinitions.updateSpec.Value.Name);
             }
         }
         public sealed class Health : ApiEnumeration<evteto.vcenter.services.ServiceTypes.Health> {

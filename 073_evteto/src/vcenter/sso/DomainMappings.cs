@@ -39,7 +39,7 @@ public class DomainMappingsStub : global::evteto.vapi.bindings.Stub, DomainMappi
     /**
     * The instance of <see cref="global::evteto.vapi.protocol.client.IApiClient"/> to invoke 
     * API methods.
-    * </summary>
+    */
     public DomainMappingsStub(
         global::evteto.vapi.core.IApiProvider iApiProvider,
         global::evteto.vapi.bindings.TypeConverter typeConverter,
@@ -52,7 +52,7 @@ public class DomainMappingsStub : global::evteto.vapi.bindings.Stub, DomainMappi
      * 
      * @param iApiProvider The instance of <see cref="global::evteto.vapi.core.IApiProvider"/> to
             invoke API methods.
-     * </summary>
+     */
     public DomainMappingsStub(
         global::evteto.vapi.core.IApiProvider iApiProvider,
         global::evteto.vapi.bindings.IStubConfiguration config)

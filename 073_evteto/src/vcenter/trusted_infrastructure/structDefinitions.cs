@@ -4,7 +4,7 @@ using evteto.vapi.bindings.type;
 
 
 namespace evteto.vcenter.trusted_infrastructure {
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
         public StructDefinitions() {
         }
         /// <summary>

@@ -18,6 +18,8 @@ namespace Ixdavan.Infra.Communication.Certificates
 
         public static void GenerateDefaultSelfSignedCertificate(IPAddress ipAddress, string certificatesFolder, CertificateType certificateType, RSA key)
         {
+            // Without a given key, the certificate gets a new 2048-bit key of its own.
+            key ??= RSA.Create(2048);
             string subjectName = ipAddress?.ToString() ?? Dns.GetHostName();
             var request = new CertificateRequest($"CN={subjectName}", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             var subjectAlternativeNames = new SubjectAlternativeNameBuilder();

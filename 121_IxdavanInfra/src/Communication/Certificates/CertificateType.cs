@@ -5,6 +5,8 @@ namespace Ixdavan.Infra.Communication.Certificates
     /// </summary>
     public enum CertificateType
     {
-        DataProtection
+        DataProtection,
+        LocalZvmClientServerAuth,
+        LocalClient
     }
 }

@@ -9,6 +9,8 @@ namespace Ixdavan.Infra.Concurrency.ZTimer
     /// </summary>
     public interface IZTimer : IDisposable
     {
+        string Name { get; }
+
         bool IsStarted { get; }
 
         void Start();

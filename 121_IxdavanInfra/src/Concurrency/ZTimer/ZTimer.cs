@@ -27,6 +27,8 @@ namespace Ixdavan.Infra.Concurrency.ZTimer
             m_logger = logger;
         }
 
+        public string Name => m_timerName;
+
         public bool IsStarted
         {
             get

@@ -11,7 +11,12 @@ CREATE TABLE [SiteConfigurationStorageObject] (
     [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionBranch] NVARCHAR(255) NULL,
     [CurrentSiteConfigurationSiteVersionInfoIxdavanVersionBuild] BIGINT NULL,
     [AdvancedSiteSettingsIsSaasTransmitterEnabled] BIT NULL,
-    [CurrentSiteConfigurationSiteVersionInfoZvmApiVersionInnerVersion] BIGINT NULL
+    [CurrentSiteConfigurationSiteVersionInfoZvmApiVersionInnerVersion] BIGINT NULL,
+    [CurrentSiteConfigurationSiteManagementDetailsIp] NVARCHAR(255) NULL,
+    [CurrentSiteConfigurationSiteTypeInfoVirtualizationProviderType] INT NULL,
+    [CurrentSiteConfigurationSiteTypeInfoIsVcd] BIT NULL,
+    [IsInitialized] BIT NULL,
+    [AdvancedSiteSettings] NVARCHAR(MAX) NULL
 );
 
 CREATE TABLE [BillingUsageSubmitterStorageObject] (
@@ -25,7 +30,8 @@ CREATE TABLE [PeerSiteStorageObject] (
     [SiteConfigurationSiteManagementDetailsLocation] NVARCHAR(255) NULL,
     [SiteConfigurationSiteVersionInfoZvmApiVersionInnerVersion] BIGINT NULL,
     [SiteConfigurationSiteVersionInfoMinimalVraVersionsVraBinVersion] BIGINT NULL,
-    [LicenseType] INT NULL
+    [LicenseType] INT NULL,
+    [SiteConfigurationSiteIdentifierSiteGuid] UNIQUEIDENTIFIER NULL
 );
 
 CREATE TABLE [LicenseStorageObject] (
@@ -35,7 +41,10 @@ CREATE TABLE [LicenseStorageObject] (
 
 CREATE TABLE [VraInfoStorageObject] (
     [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [TrackingInfoVraVersionsVraBinVersion] BIGINT NULL
+    [TrackingInfoVraVersionsVraBinVersion] BIGINT NULL,
+    [HostIdentifierServerIdentifierServerGuid] UNIQUEIDENTIFIER NULL,
+    [HostIdentifierInternalHostName] NVARCHAR(255) NULL,
+    [VraInfo] NVARCHAR(MAX) NULL
 );
 
 CREATE TABLE [UndoLogStorageObject] (
@@ -71,7 +80,13 @@ CREATE TABLE [IdentifierMapperFixersStorageObject] (
 );
 
 CREATE TABLE [AzureSettingsStorageObject] (
-    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [SubscriptionId] NVARCHAR(255) NULL,
+    [ResourceGroupName] NVARCHAR(255) NULL,
+    [DefaultSubnetId] NVARCHAR(MAX) NULL,
+    [StorageAccountId] NVARCHAR(MAX) NULL,
+    [Location] NVARCHAR(255) NULL,
+    [AzureLocationName] NVARCHAR(255) NULL
 );
 
 CREATE TABLE [AwsSettingsStorageObject] (
@@ -90,4 +105,63 @@ CREATE TABLE [settings].[SettingStorageObject] (
 CREATE TABLE [settings].[SettingsGenerationStorageObject] (
     [Id] UNIQUEIDENTIFIER NOT NULL PRIMARY KEY,
     [Generation] BIGINT NOT NULL
+);
+
+CREATE TABLE [SshRsaKeyPairStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [PrivateKey] NVARCHAR(MAX) NULL,
+    [PublicKey] NVARCHAR(MAX) NULL
+);
+
+CREATE TABLE [SshEcdsaKeyPairStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [PrivateKey] NVARCHAR(MAX) NULL,
+    [PublicKey] NVARCHAR(MAX) NULL
+);
+
+CREATE TABLE [GlobalPrivilegesSettingsStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [DefaultAccessibilityLevel] INT NULL
+);
+
+CREATE TABLE [RolesAndPermissionsSettingsStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [IsEnabled] BIT NULL
+);
+
+CREATE TABLE [IdentifierGeneratorStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [NextIdentifier] BIGINT NULL
+);
+
+CREATE TABLE [VbaInstanceStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [VbaIdentifierVbaGuid] UNIQUEIDENTIFIER NULL,
+    [TcpPort] INT NULL,
+    [IpAddress] NVARCHAR(255) NULL
+);
+
+CREATE TABLE [ZvmCommunicationSettingsStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [HttpPort] INT NULL,
+    [HttpsPort] INT NULL,
+    [TcpPort] INT NULL,
+    [ServicesPort] INT NULL
+);
+
+CREATE TABLE [LogVolumeStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [LogVolumeId] NVARCHAR(255) NULL,
+    [RecoveryVolumeIdentifierId] NVARCHAR(255) NULL
+);
+
+CREATE TABLE [RecoveryVolumeStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [RecoveryVolumeIdentifierId] NVARCHAR(255) NULL
+);
+
+CREATE TABLE [ProtectionGroupStorageObject] (
+    [Id] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ProtectionGroupIdentifierGroupGuid] UNIQUEIDENTIFIER NULL,
+    [ProtectionGroup] NVARCHAR(MAX) NULL
 );

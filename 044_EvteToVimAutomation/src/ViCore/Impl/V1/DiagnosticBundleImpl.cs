@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
     internal class DiagnosticBundleImpl : DiagnosticBundleInterop, DiagnosticBundle, EvteTo.VimAutomation.Client20.DiagnosticBundleImpl
     {
         private readonly FileInfo _data;
-        private readonly Host _host;
+        private readonly VMHost _host;
         private readonly string _url;
 
         public new string Url
@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
             get { return _url; }
         }
 
-        public new Host Host
+        public new VMHost Host
         {
             get { return _host; }
         }
@@ -28,7 +28,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
             get { return _data; }
         }
 
-        internal DiagnosticBundleImpl(FileInfo data, Host host, string url)
+        internal DiagnosticBundleImpl(FileInfo data, VMHost host, string url)
         {
             _data = data;
             _host = host;

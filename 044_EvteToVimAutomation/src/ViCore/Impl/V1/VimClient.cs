@@ -369,7 +369,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
          }
       }
 
-      TaskService VIAutomation.TaskService
+      Interop.V1.Service.TaskService VIAutomation.TaskService
       {
          [DebuggerStepThrough]
          get

@@ -13,10 +13,10 @@ namespace evteto.appliance.access.ssh
         /// <summary>
         /// Returns a list of entries. The entries carry the ids that Delete expects.
         /// </summary>
-        List<ConnectionTypes.Info> List();
-        List<ConnectionTypes.Info> List(Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
-        System.Threading.Tasks.Task<List<ConnectionTypes.Info>> ListAsync();
-        System.Threading.Tasks.Task<List<ConnectionTypes.Info>> ListAsync(Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        List<ConnectionInfo> List();
+        List<ConnectionInfo> List(Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
+        System.Threading.Tasks.Task<List<ConnectionInfo>> ListAsync();
+        System.Threading.Tasks.Task<List<ConnectionInfo>> ListAsync(Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig);
         /// <summary>
         /// Removes one connection, chosen by its string id.
         /// </summary>

@@ -401,7 +401,7 @@ namespace evteto.appliance.access.ssh {
         }
     }
 
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 
         public static System.Lazy<StructType> connectionInfo = new System.Lazy<StructType>(
                 () => {

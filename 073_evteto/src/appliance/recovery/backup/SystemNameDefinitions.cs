@@ -3,6 +3,7 @@ using generics = global::System.Collections.Generic;
 using dataCollections = global::System.Collections.Generic;
 using evteto.vapi.data;
 using evteto.vapi.core;
+using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 
 namespace evteto.appliance.recovery.backup {

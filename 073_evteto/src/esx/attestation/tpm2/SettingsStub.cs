@@ -46,9 +46,9 @@ public class SettingsStub : Stub, Settings {
                 new MethodIdentifier(interfaceId, "get"),
                 _argsBuilder, SettingsDefinitions.get_Input.Value, SettingsDefinitions.get_Output.Value, 
                 new List<IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
                 },
                 _invocationConfig, _progress);
         }
@@ -63,9 +63,9 @@ public class SettingsStub : Stub, Settings {
                 new MethodIdentifier(interfaceId, "get"),
                 _argsBuilder, SettingsDefinitions.get_Input.Value, SettingsDefinitions.get_Output.Value, 
                 new List<IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
                 },
                 _invocationConfig, _progress);
         }
@@ -83,10 +83,10 @@ public class SettingsStub : Stub, Settings {
                 new MethodIdentifier(interfaceId, "update"),
                 _argsBuilder, SettingsDefinitions.updateInput.Value, SettingsDefinitions.updateOutput.Value, 
                 new List<IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
                 },
                 _invocationConfig, _progress);
         }
@@ -104,10 +104,10 @@ public class SettingsStub : Stub, Settings {
                 new MethodIdentifier(interfaceId, "update"),
                 _argsBuilder, SettingsDefinitions.updateInput.Value, SettingsDefinitions.updateOutput.Value, 
                 new List<IType>() {
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.error.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.invalidArgument.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;})),
-                    new TypeReferenceImpl(new Lazy<IType>(() => {return StructDefinitions.unauthorized.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;})),
+                    new TypeReferenceImpl(new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;})),
                 },
                 _invocationConfig, _progress);
         }

@@ -12,9 +12,6 @@ namespace evteto.esx.health.clusters {
         private Dictionary<string, List<evteto.esx.health.UpgradeSpec>> upgradeActions;
         private HashSet<string> excludeChecks;
         private HashSet<string> hosts;
-        private object bEFOREENTERMAINTENANCE;
-        private object bEFORESTARTAPPLY;
-        private object bEFOREHOSTREMEDIATION;
         private readonly StructValue __origStructValue;
 
         public CheckSpec() : this(CreateEmptyStructValue()) {
@@ -61,24 +58,6 @@ namespace evteto.esx.health.clusters {
         public void SetHosts(HashSet<string> hosts) {
             this.hosts = hosts;
         }
-        public object GetBEFOREENTERMAINTENANCE() {
-            return this.bEFOREENTERMAINTENANCE;
-        }
-        public void SetBEFOREENTERMAINTENANCE(object bEFOREENTERMAINTENANCE) {
-            this.bEFOREENTERMAINTENANCE = bEFOREENTERMAINTENANCE;
-        }
-        public object GetBEFORESTARTAPPLY() {
-            return this.bEFORESTARTAPPLY;
-        }
-        public void SetBEFORESTARTAPPLY(object bEFORESTARTAPPLY) {
-            this.bEFORESTARTAPPLY = bEFORESTARTAPPLY;
-        }
-        public object GetBEFOREHOSTREMEDIATION() {
-            return this.bEFOREHOSTREMEDIATION;
-        }
-        public void SetBEFOREHOSTREMEDIATION(object bEFOREHOSTREMEDIATION) {
-            this.bEFOREHOSTREMEDIATION = bEFOREHOSTREMEDIATION;
-        }
         public StructType _GetType() {
             return evteto.esx.health.clusters.StructDefinitions.checkSpec.Value;
         }
@@ -89,9 +68,6 @@ namespace evteto.esx.health.clusters {
             this.__origStructValue.SetField("upgrade_actions", BindingsUtil.ToDataValue(this.upgradeActions, _GetType().GetField("upgrade_actions")));
             this.__origStructValue.SetField("exclude_checks", BindingsUtil.ToDataValue(this.excludeChecks, _GetType().GetField("exclude_checks")));
             this.__origStructValue.SetField("hosts", BindingsUtil.ToDataValue(this.hosts, _GetType().GetField("hosts")));
-            this.__origStructValue.SetField("BEFORE_ENTER_MAINTENANCE", BindingsUtil.ToDataValue(this.bEFOREENTERMAINTENANCE, _GetType().GetField("BEFORE_ENTER_MAINTENANCE")));
-            this.__origStructValue.SetField("BEFORE_START_APPLY", BindingsUtil.ToDataValue(this.bEFORESTARTAPPLY, _GetType().GetField("BEFORE_START_APPLY")));
-            this.__origStructValue.SetField("BEFORE_HOST_REMEDIATION", BindingsUtil.ToDataValue(this.bEFOREHOSTREMEDIATION, _GetType().GetField("BEFORE_HOST_REMEDIATION")));
             return this.__origStructValue;
         }
         public void _Validate() {

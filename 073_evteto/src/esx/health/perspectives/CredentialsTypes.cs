@@ -113,6 +113,10 @@ namespace evteto.esx.health.perspectives
                 /// into it and returns that same object, so every caller shares it and sees the
                 /// field values from the most recent call.
                 /// </summary>
+                private string hostname;
+                private string sslThumbprint;
+                private string username;
+                private char[] password;
                 private readonly StructValue __origStructValue;
                 public NsxConnectionSpec() : this(CreateEmptyStructValue()) {
             }
@@ -367,6 +371,10 @@ namespace evteto.esx.health.perspectives
             }
             };
 
+                private string hostname;
+                private string sslThumbprint;
+                private string sslCertificate;
+                private char[] token;
                 private readonly StructValue __origStructValue;
                 public PodConnectionSpec() : this(CreateEmptyStructValue()) {
             }

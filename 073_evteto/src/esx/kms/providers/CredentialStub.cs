@@ -49,15 +49,15 @@ public class CredentialStub : Stub, Credential
             CredentialDefinitions.set_Input.Value,
             CredentialDefinitions.set_Output.Value,
             new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unauthorized.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
             }))},
             _invocationConfig,
             _progress);
@@ -79,15 +79,15 @@ public class CredentialStub : Stub, Credential
             CredentialDefinitions.set_Input.Value,
             CredentialDefinitions.set_Output.Value,
             new List<IType> {new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.error.Value;
+                return evteto.vapi.std.errors.StructDefinitions.error.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.invalidArgument.Value;
+                return evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.notFound.Value;
+                return evteto.vapi.std.errors.StructDefinitions.notFound.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unauthenticated.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
             })), new TypeReferenceImpl(new Lazy<IType>(() => {
-                return StructDefinitions.unauthorized.Value;
+                return evteto.vapi.std.errors.StructDefinitions.unauthorized.Value;
             }))},
             _invocationConfig,
             _progress);

@@ -10,7 +10,7 @@ namespace evteto.esx.settings.depots {
 /// Holds one lazily built type definition per depot structure. Each definition is created on first
 /// use and then shared by every wrapper that asks for it.
 /// </summary>
-public class StructDefinitions {
+public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
     public StructDefinitions(){
     }
 

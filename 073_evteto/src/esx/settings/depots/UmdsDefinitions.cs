@@ -33,10 +33,10 @@ namespace evteto.esx.settings.depots {
         public static System.Lazy<evteto.vapi.bindings.type.StructType> precheckResult = new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
             var fieldNameToTypeDict = new System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType>();
             fieldNameToTypeDict.Add("affected_baselines", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
-                return evteto.esx.settings.StructDefinitions.affectedBaselineInfo.Value;
+                return evteto.esx.settings.depots.StructDefinitions.affectedBaselineInfo.Value;
             })))));
             fieldNameToTypeDict.Add("affected_desired_states", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
-                return evteto.esx.settings.StructDefinitions.affectedDesiredStateInfo.Value;
+                return evteto.esx.settings.depots.StructDefinitions.affectedDesiredStateInfo.Value;
             })))));
             System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
             return new evteto.vapi.bindings.type.StructType("com.evteto.esx.settings.depots.umds.precheck_result", fieldNameToTypeDict, typeof(evteto.esx.settings.depots.UmdsTypes.PrecheckResult), validators, false, new System.Collections.Generic.List<string>());

@@ -128,7 +128,7 @@ public class SoftwareDefinitions {
         // Unlike stageSpec, where "commit" is optional, the result always carries a commit id.
         fields.Add("commit", new IdType("com.evteto.esx.settings.commit"));
         fields.Add("host_info", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-            return evteto.esx.settings.hosts.StructDefinitions.hostInfo.Value;
+            return evteto.esx.settings.StructDefinitions.hostInfo.Value;
         })));
         // Notifications are required in the status records but optional here in the result.
         fields.Add("notifications", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => {
@@ -146,7 +146,7 @@ public class SoftwareDefinitions {
         }))));
         fields.Add("commit", new IdType("com.evteto.esx.settings.commit"));
         fields.Add("host_info", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-            return evteto.esx.settings.hosts.StructDefinitions.hostInfo.Value;
+            return evteto.esx.settings.StructDefinitions.hostInfo.Value;
         })));
         fields.Add("notifications", new OptionalType(new TypeReferenceImpl(new System.Lazy<IType>(() => {
             return evteto.esx.settings.StructDefinitions.notifications.Value;
@@ -231,7 +231,7 @@ public class SoftwareDefinitions {
         fields.Add("end_time", new DateTimeType());
         fields.Add("commit", new IdType("com.evteto.esx.settings.commit"));
         fields.Add("host_info", new TypeReferenceImpl(new System.Lazy<IType>(() => {
-            return evteto.esx.settings.hosts.StructDefinitions.hostInfo.Value;
+            return evteto.esx.settings.StructDefinitions.hostInfo.Value;
         })));
         fields.Add("entity_result", new TypeReferenceImpl(new System.Lazy<IType>(() => {
             return entityCheckResult.Value;
@@ -254,7 +254,7 @@ public class SoftwareDefinitions {
     /// </summary>
     public static System.Lazy<IType> scanOutput = new System.Lazy<IType>(() => {
         return new TypeReferenceImpl(new System.Lazy<IType>(() => {
-            return evteto.esx.settings.hosts.StructDefinitions.hostCompliance.Value;
+            return evteto.esx.settings.StructDefinitions.hostCompliance.Value;
         }));
     });
     /// <summary>
@@ -269,7 +269,7 @@ public class SoftwareDefinitions {
     });
     public static System.Lazy<IType> get_Output = new System.Lazy<IType>(() => {
         return new TypeReferenceImpl(new System.Lazy<IType>(() => {
-            return evteto.esx.settings.hosts.StructDefinitions.softwareInfo.Value;
+            return evteto.esx.settings.StructDefinitions.softwareInfo.Value;
         }));
     });
     public static System.Lazy<evteto.vapi.bindings.type.StructType> exportInput = new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {

@@ -32,11 +32,11 @@ namespace evteto.esx.settings.internal_
         public static Lazy<evteto.vapi.bindings.type.StructType> complianceResult = new Lazy<evteto.vapi.bindings.type.StructType>(() =>
         {
             Dictionary<string, IType> fields = new Dictionary<string, IType>();
-            fields.Add("status", new evteto.vapi.bindings.type.EnumType(typeof(esx.settings.internal_.ComplianceStatus)));
+            fields.Add("status", new evteto.vapi.bindings.type.EnumType(typeof(esx.settings.ComplianceStatus)));
             // stage_status is optional and may be absent, while scan_time and the four host sets
             // are required. Each set holds HostSystem identifiers, so a host id cannot appear
             // twice within one set.
-            fields.Add("stage_status", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.EnumType(typeof(esx.settings.internal_.StageStatus))));
+            fields.Add("stage_status", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.EnumType(typeof(esx.settings.StageStatus))));
             fields.Add("scan_time", new evteto.vapi.bindings.type.DateTimeType());
             fields.Add("compliant_hosts", new evteto.vapi.bindings.type.SetType(new evteto.vapi.bindings.type.IdType("HostSystem")));
             fields.Add("non_compliant_hosts", new evteto.vapi.bindings.type.SetType(new evteto.vapi.bindings.type.IdType("HostSystem")));
@@ -60,7 +60,7 @@ namespace evteto.esx.settings.internal_
             fields.Add("summary", new evteto.vapi.bindings.type.OptionalType(
                                       new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return complianceResult.Value; }))));
             fields.Add("software", new evteto.vapi.bindings.type.OptionalType(
-                                      new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return esx.settings.internal_.StructDefinitions.softwareInfo.Value; }))));
+                                      new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => { return esx.settings.StructDefinitions.softwareInfo.Value; }))));
             List<evteto.vapi.data.ConstraintValidator> validators = null;
             return new evteto.vapi.bindings.type.StructType("com.evteto.esx.settings.internal.summary.cluster_summary", fields,
             typeof(evteto.esx.settings.internal_.SummaryTypes.ClusterSummary),

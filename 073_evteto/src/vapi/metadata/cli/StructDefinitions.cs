@@ -5,7 +5,7 @@ using evteto.vapi.core;
 using evteto.vapi.data;
 namespace evteto.vapi.metadata.cli
 {    
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
         /// <summary>
         /// Built on first access. Each list's element type sits behind its own lazy reference, so
         /// the namespace and command definitions are read only when that element type is resolved.

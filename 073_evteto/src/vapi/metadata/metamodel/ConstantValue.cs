@@ -67,5 +67,38 @@ namespace evteto.vapi.metadata.metamodel {
         private static StructValue CreateEmptyStructValue() {
             return new StructValue(evteto.vapi.metadata.metamodel.StructDefinitions.constantValue.Value.Name);
         }
+        public sealed class Category : ApiEnumeration<evteto.vapi.metadata.metamodel.ConstantValue.Category> {
+            public enum Values {
+                _UNKNOWN,
+                PRIMITIVE,
+                LIST
+            };
+            private readonly Values enumValue;
+            private Category(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+            public static readonly evteto.vapi.metadata.metamodel.ConstantValue.Category PRIMITIVE = new evteto.vapi.metadata.metamodel.ConstantValue.Category("PRIMITIVE", Values.PRIMITIVE);
+            public static readonly evteto.vapi.metadata.metamodel.ConstantValue.Category LIST = new evteto.vapi.metadata.metamodel.ConstantValue.Category("LIST", Values.LIST);
+            private static readonly evteto.vapi.metadata.metamodel.ConstantValue.Category[] VALUES = new evteto.vapi.metadata.metamodel.ConstantValue.Category[] { PRIMITIVE, LIST };
+            private static readonly Dictionary<string, evteto.vapi.metadata.metamodel.ConstantValue.Category> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vapi.metadata.metamodel.ConstantValue.Category>(VALUES);
+            public static evteto.vapi.metadata.metamodel.ConstantValue.Category[] GetValues() {
+                return (evteto.vapi.metadata.metamodel.ConstantValue.Category[]) VALUES.Clone();
+            }
+            public static evteto.vapi.metadata.metamodel.ConstantValue.Category ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.vapi.metadata.metamodel.ConstantValue.Category(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
     }
 }

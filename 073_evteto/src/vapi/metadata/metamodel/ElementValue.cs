@@ -91,5 +91,38 @@ namespace evteto.vapi.metadata.metamodel {
         private static StructValue CreateEmptyStructValue() {
             return new StructValue(evteto.vapi.metadata.metamodel.StructDefinitions.elementValue.Value.Name);
         }
+        public sealed class Type : ApiEnumeration<evteto.vapi.metadata.metamodel.ElementValue.Type> {
+            public enum Values {
+                _UNKNOWN,
+                LONG,
+                STRING
+            };
+            private readonly Values enumValue;
+            private Type(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+            public static readonly evteto.vapi.metadata.metamodel.ElementValue.Type LONG = new evteto.vapi.metadata.metamodel.ElementValue.Type("LONG", Values.LONG);
+            public static readonly evteto.vapi.metadata.metamodel.ElementValue.Type STRING = new evteto.vapi.metadata.metamodel.ElementValue.Type("STRING", Values.STRING);
+            private static readonly evteto.vapi.metadata.metamodel.ElementValue.Type[] VALUES = new evteto.vapi.metadata.metamodel.ElementValue.Type[] { LONG, STRING };
+            private static readonly Dictionary<string, evteto.vapi.metadata.metamodel.ElementValue.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vapi.metadata.metamodel.ElementValue.Type>(VALUES);
+            public static evteto.vapi.metadata.metamodel.ElementValue.Type[] GetValues() {
+                return (evteto.vapi.metadata.metamodel.ElementValue.Type[]) VALUES.Clone();
+            }
+            public static evteto.vapi.metadata.metamodel.ElementValue.Type ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.vapi.metadata.metamodel.ElementValue.Type(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
     }
 }

@@ -83,5 +83,40 @@ namespace evteto.vapi.metadata.metamodel {
         private static StructValue CreateEmptyStructValue() {
             return new StructValue(evteto.vapi.metadata.metamodel.StructDefinitions.primitiveValue.Value.Name);
         }
+        public sealed class Type : ApiEnumeration<evteto.vapi.metadata.metamodel.PrimitiveValue.Type> {
+            public enum Values {
+                _UNKNOWN,
+                BOOLEAN,
+                DOUBLE,
+                LONG
+            };
+            private readonly Values enumValue;
+            private Type(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+            public static readonly evteto.vapi.metadata.metamodel.PrimitiveValue.Type BOOLEAN = new evteto.vapi.metadata.metamodel.PrimitiveValue.Type("BOOLEAN", Values.BOOLEAN);
+            public static readonly evteto.vapi.metadata.metamodel.PrimitiveValue.Type DOUBLE = new evteto.vapi.metadata.metamodel.PrimitiveValue.Type("DOUBLE", Values.DOUBLE);
+            public static readonly evteto.vapi.metadata.metamodel.PrimitiveValue.Type LONG = new evteto.vapi.metadata.metamodel.PrimitiveValue.Type("LONG", Values.LONG);
+            private static readonly evteto.vapi.metadata.metamodel.PrimitiveValue.Type[] VALUES = new evteto.vapi.metadata.metamodel.PrimitiveValue.Type[] { BOOLEAN, DOUBLE, LONG };
+            private static readonly Dictionary<string, evteto.vapi.metadata.metamodel.PrimitiveValue.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vapi.metadata.metamodel.PrimitiveValue.Type>(VALUES);
+            public static evteto.vapi.metadata.metamodel.PrimitiveValue.Type[] GetValues() {
+                return (evteto.vapi.metadata.metamodel.PrimitiveValue.Type[]) VALUES.Clone();
+            }
+            public static evteto.vapi.metadata.metamodel.PrimitiveValue.Type ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.vapi.metadata.metamodel.PrimitiveValue.Type(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
     }
 }

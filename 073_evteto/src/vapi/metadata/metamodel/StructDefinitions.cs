@@ -13,7 +13,7 @@ namespace evteto.vapi.metadata.metamodel
     /// concurrent first access a factory runs at most once. If a factory throws, that exception is
     /// cached and rethrown on every later read.
     /// </summary>
-    public class StructDefinitions
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions 
     {
         /// <summary>
         /// Nested records are never built eagerly here. Each one is wrapped in a TypeReferenceImpl

@@ -107,5 +107,36 @@ namespace evteto.vapi.metadata.metamodel {
         private static StructValue CreateEmptyStructValue() {
             return new StructValue(evteto.vapi.metadata.metamodel.StructDefinitions.structureInfo.Value.Name);
         }
+        public sealed class Type : ApiEnumeration<evteto.vapi.metadata.metamodel.StructureInfo.Type> {
+            public enum Values {
+                _UNKNOWN,
+
+            };
+            private readonly Values enumValue;
+            private Type(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+
+            private static readonly evteto.vapi.metadata.metamodel.StructureInfo.Type[] VALUES = new evteto.vapi.metadata.metamodel.StructureInfo.Type[] {  };
+            private static readonly Dictionary<string, evteto.vapi.metadata.metamodel.StructureInfo.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vapi.metadata.metamodel.StructureInfo.Type>(VALUES);
+            public static evteto.vapi.metadata.metamodel.StructureInfo.Type[] GetValues() {
+                return (evteto.vapi.metadata.metamodel.StructureInfo.Type[]) VALUES.Clone();
+            }
+            public static evteto.vapi.metadata.metamodel.StructureInfo.Type ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.vapi.metadata.metamodel.StructureInfo.Type(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
     }
 }

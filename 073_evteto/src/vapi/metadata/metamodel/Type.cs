@@ -75,5 +75,69 @@ namespace evteto.vapi.metadata.metamodel {
         private static StructValue CreateEmptyStructValue() {
             return new StructValue(evteto.vapi.metadata.metamodel.StructDefinitions.type.Value.Name);
         }
+        public sealed class Category : ApiEnumeration<evteto.vapi.metadata.metamodel.Type.Category> {
+            public enum Values {
+                _UNKNOWN,
+                BUILTIN,
+                USER_DEFINED
+            };
+            private readonly Values enumValue;
+            private Category(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+            public static readonly evteto.vapi.metadata.metamodel.Type.Category BUILTIN = new evteto.vapi.metadata.metamodel.Type.Category("BUILTIN", Values.BUILTIN);
+            public static readonly evteto.vapi.metadata.metamodel.Type.Category USER_DEFINED = new evteto.vapi.metadata.metamodel.Type.Category("USER_DEFINED", Values.USER_DEFINED);
+            private static readonly evteto.vapi.metadata.metamodel.Type.Category[] VALUES = new evteto.vapi.metadata.metamodel.Type.Category[] { BUILTIN, USER_DEFINED };
+            private static readonly Dictionary<string, evteto.vapi.metadata.metamodel.Type.Category> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vapi.metadata.metamodel.Type.Category>(VALUES);
+            public static evteto.vapi.metadata.metamodel.Type.Category[] GetValues() {
+                return (evteto.vapi.metadata.metamodel.Type.Category[]) VALUES.Clone();
+            }
+            public static evteto.vapi.metadata.metamodel.Type.Category ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.vapi.metadata.metamodel.Type.Category(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
+        public sealed class BuiltinType : ApiEnumeration<evteto.vapi.metadata.metamodel.Type.BuiltinType> {
+            public enum Values {
+                _UNKNOWN,
+
+            };
+            private readonly Values enumValue;
+            private BuiltinType(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+
+            private static readonly evteto.vapi.metadata.metamodel.Type.BuiltinType[] VALUES = new evteto.vapi.metadata.metamodel.Type.BuiltinType[] {  };
+            private static readonly Dictionary<string, evteto.vapi.metadata.metamodel.Type.BuiltinType> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vapi.metadata.metamodel.Type.BuiltinType>(VALUES);
+            public static evteto.vapi.metadata.metamodel.Type.BuiltinType[] GetValues() {
+                return (evteto.vapi.metadata.metamodel.Type.BuiltinType[]) VALUES.Clone();
+            }
+            public static evteto.vapi.metadata.metamodel.Type.BuiltinType ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.vapi.metadata.metamodel.Type.BuiltinType(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
     }
 }

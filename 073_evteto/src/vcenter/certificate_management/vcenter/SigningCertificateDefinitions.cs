@@ -15,16 +15,16 @@ public class SigningCertificateDefinitions {
             // The chain type is wrapped in a TypeReferenceImpl over a Lazy, so
             // StructDefinitions.x509CertChain is only resolved when this field is first inspected,
             // not while info itself is built.
-            fields.Add("active_cert_chain", new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vcenter.certificate_management.vcenter.StructDefinitions.x509CertChain.Value; })));
+            fields.Add("active_cert_chain", new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vcenter.certificate_management.StructDefinitions.x509CertChain.Value; })));
             // signing_cert_chains holds a list of chains, while active_cert_chain holds exactly
             // one.
-            fields.Add("signing_cert_chains", new evteto.vapi.bindings.type.ListType(new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vcenter.certificate_management.vcenter.StructDefinitions.x509CertChain.Value; }))));
+            fields.Add("signing_cert_chains", new evteto.vapi.bindings.type.ListType(new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vcenter.certificate_management.StructDefinitions.x509CertChain.Value; }))));
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.vcenter.certificate_management.vcenter.signing_certificate.info", fields, typeof(evteto.vcenter.certificate_management.vcenter.SigningCertificateTypes.Info), validators, false, new List<string>());
         });
         public static Lazy<evteto.vapi.bindings.type.StructType> setSpec = new Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
-            fields.Add("signing_cert_chain", new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vcenter.certificate_management.vcenter.StructDefinitions.x509CertChain.Value; })));
+            fields.Add("signing_cert_chain", new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vcenter.certificate_management.StructDefinitions.x509CertChain.Value; })));
             // private_key is a plain string with no validator, so this shape does not check its
             // format.
             fields.Add("private_key", new StringType());
@@ -64,7 +64,7 @@ public class SigningCertificateDefinitions {
         /// A refresh returns a single chain rather than the full info structure.
         /// </summary>
         public static Lazy<IType> refreshOutput = new Lazy<IType>(() => {
-            return new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vcenter.certificate_management.vcenter.StructDefinitions.x509CertChain.Value; }));
+            return new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vcenter.certificate_management.StructDefinitions.x509CertChain.Value; }));
         });
 }
 }

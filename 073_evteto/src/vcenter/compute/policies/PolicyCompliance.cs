@@ -3,9 +3,9 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 
-using system = evteto.vcenter.compute.policies;
 
 namespace evteto.vcenter.compute.policies {
+using system = evteto.vcenter.compute.policies;
 /// Enumeration denoting whether the entity is compliant with an associated
 /// policy.
 ///

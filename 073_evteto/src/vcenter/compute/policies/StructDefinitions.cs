@@ -9,7 +9,7 @@ namespace evteto.vcenter.compute.policies {
 /// Wire type definitions, each built once on the first Value access. Member keys must match the
 /// names the structures write in _GetDataValue.
 /// </summary>
-public class StructDefinitions {
+public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
     public static Lazy<StructType> createSpec = new Lazy<StructType>(() => {
                 var members = new Dictionary<string, IType>
                 {

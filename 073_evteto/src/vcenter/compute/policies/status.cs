@@ -5,9 +5,9 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.std;
 
-using system = evteto.vcenter.compute.policies;
 
 namespace evteto.vcenter.compute.policies {
+using system = evteto.vcenter.compute.policies;
 /// Structure to return compliance status.
 public sealed class Status : evteto.vapi.bindings.IStaticStructure, evteto.vapi.bindings.IStructure {
     /// <summary>

@@ -32,7 +32,7 @@ namespace evteto.vcenter.content.registries {
                 this.limit = limit;
             }
             public StructType _GetType() {
-                return evteto.vcenter.content.registries.HarborDefinitions.None.Value;
+                return evteto.vcenter.content.registries.HarborDefinitions.storageSpec.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("policy", BindingsUtil.ToDataValue(this.policy, _GetType().GetField("policy")));
@@ -58,7 +58,7 @@ namespace evteto.vcenter.content.registries {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.storageSpec.Value.Name);
             }
         }
         public sealed class StorageInfo : IStaticStructure {
@@ -94,7 +94,7 @@ namespace evteto.vcenter.content.registries {
                 this.used = used;
             }
             public StructType _GetType() {
-                return evteto.vcenter.content.registries.HarborDefinitions.None.Value;
+                return evteto.vcenter.content.registries.HarborDefinitions.storageInfo.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("policy", BindingsUtil.ToDataValue(this.policy, _GetType().GetField("policy")));
@@ -121,7 +121,7 @@ namespace evteto.vcenter.content.registries {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.storageInfo.Value.Name);
             }
         }
         public sealed class GarbageCollection : IStaticStructure {
@@ -164,7 +164,7 @@ namespace evteto.vcenter.content.registries {
                 this.minute = minute;
             }
             public StructType _GetType() {
-                return evteto.vcenter.content.registries.HarborDefinitions.None.Value;
+                return evteto.vcenter.content.registries.HarborDefinitions.garbageCollection.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("type", BindingsUtil.ToDataValue(this.type, _GetType().GetField("type")));
@@ -192,7 +192,7 @@ namespace evteto.vcenter.content.registries {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.garbageCollection.Value.Name);
             }
         }
         public sealed class CreateSpec : IStaticStructure {
@@ -228,7 +228,7 @@ namespace evteto.vcenter.content.registries {
                 this.storage = storage;
             }
             public StructType _GetType() {
-                return evteto.vcenter.content.registries.HarborDefinitions.None.Value;
+                return evteto.vcenter.content.registries.HarborDefinitions.createSpec.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("cluster", BindingsUtil.ToDataValue(this.cluster, _GetType().GetField("cluster")));
@@ -255,7 +255,7 @@ namespace evteto.vcenter.content.registries {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.createSpec.Value.Name);
             }
         }
         public sealed class Summary : IStaticStructure {
@@ -298,7 +298,7 @@ namespace evteto.vcenter.content.registries {
                 this.uiAccessUrl = uiAccessUrl;
             }
             public StructType _GetType() {
-                return evteto.vcenter.content.registries.HarborDefinitions.None.Value;
+                return evteto.vcenter.content.registries.HarborDefinitions.summary.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("cluster", BindingsUtil.ToDataValue(this.cluster, _GetType().GetField("cluster")));
@@ -326,7 +326,7 @@ namespace evteto.vcenter.content.registries {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.summary.Value.Name);
             }
         }
         public sealed class Info : IStaticStructure {
@@ -404,7 +404,7 @@ namespace evteto.vcenter.content.registries {
                 this.health = health;
             }
             public StructType _GetType() {
-                return evteto.vcenter.content.registries.HarborDefinitions.None.Value;
+                return evteto.vcenter.content.registries.HarborDefinitions.info.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("cluster", BindingsUtil.ToDataValue(this.cluster, _GetType().GetField("cluster")));
@@ -437,7 +437,7 @@ namespace evteto.vcenter.content.registries {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.content.registries.HarborDefinitions.info.Value.Name);
             }
         }
     }

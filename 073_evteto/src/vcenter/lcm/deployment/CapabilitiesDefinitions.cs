@@ -14,7 +14,7 @@ public class CapabilitiesDefinitions {
         members.Add("HA_resource_optimised_deployment_enabled", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.BooleanType()));
         members.Add("notifications", new evteto.vapi.bindings.type.OptionalType(
                     new evteto.vapi.bindings.type.TypeReferenceImpl(new global::System.Lazy<evteto.vapi.bindings.type.IType>( () => {
-                return evteto.vcenter.lcm.deployment.StructDefinitions.notifications.Value;}))));
+                return evteto.vcenter.lcm.StructDefinitions.notifications.Value;}))));
         global::System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.lcm.deployment.capabilities.info", members, typeof(global::evteto.vcenter.lcm.deployment.CapabilitiesTypes.Info), validators, false, new global::System.Collections.Generic.List<System.String>());
     });

@@ -80,7 +80,7 @@ namespace evteto.vcenter.lcm.deployment {
         public static System.Lazy<StructType> validationResult = new System.Lazy<StructType>(() => {
             Dictionary<string, evteto.vapi.bindings.type.IType> fields = new Dictionary<string, evteto.vapi.bindings.type.IType>();
             fields.Add("notifications", new OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => {
-                return evteto.vcenter.lcm.deployment.common.StructDefinitions.notifications.Value;
+                return evteto.vcenter.lcm.StructDefinitions.notifications.Value;
             }))));
             List<evteto.vapi.data.ConstraintValidator> validators = null;
             return new StructType("com.evteto.vcenter.lcm.deployment.migration_upgrade.validation_result", fields, typeof(MigrationUpgradeTypes.ValidationResult), validators, false, new List<string> {  });});

@@ -1325,7 +1325,7 @@ namespace evteto.vcenter.lcm.deployment
             /// <summary>
             /// Null until SetNotifications is called. The builder has no required arguments.
             /// </summary>
-            private vcenter.lcm.deployment.common.Notifications notifications;
+            private vcenter.lcm.Notifications notifications;
 
 
 
@@ -1394,7 +1394,7 @@ namespace evteto.vcenter.lcm.deployment
             public sealed class Builder
             {
 
-                private vcenter.lcm.deployment.common.Notifications notifications;
+                private vcenter.lcm.Notifications notifications;
 
                 public Builder()
                 {
@@ -1403,7 +1403,7 @@ namespace evteto.vcenter.lcm.deployment
                 /// <span class="hint">Optional parameter.</span>
                 /// </summary>
                 /// <param name="notifications">Provides notifications during a pre-migrate validation.</param>
-                public MigrationUpgradeTypes.ValidationResult.Builder SetNotifications(vcenter.lcm.deployment.common.Notifications notifications)
+                public MigrationUpgradeTypes.ValidationResult.Builder SetNotifications(vcenter.lcm.Notifications notifications)
                 {
                     this.notifications = notifications;
                     return this;
@@ -1424,12 +1424,12 @@ namespace evteto.vcenter.lcm.deployment
             }
 
 
-            public vcenter.lcm.deployment.common.Notifications GetNotifications()
+            public vcenter.lcm.Notifications GetNotifications()
             {
                 return this.notifications;
             }
 
-            public void SetNotifications(vcenter.lcm.deployment.common.Notifications notifications)
+            public void SetNotifications(vcenter.lcm.Notifications notifications)
             {
                 this.notifications = notifications;
             }

@@ -59,7 +59,7 @@ namespace evteto.vcenter.lcm.discovery {
             this.auto = auto;
         }
         public StructType _GetType() {
-            return evteto.vcenter.lcm.discovery.StructDefinitions.None.Value;
+            return evteto.vcenter.lcm.discovery.StructDefinitions.product.Value;
         }
         public StructValue _GetDataValue() {
             this.__origStructValue.SetField("installed_product", BindingsUtil.ToDataValue(this.installedProduct, _GetType().GetField("installed_product")));
@@ -89,7 +89,7 @@ namespace evteto.vcenter.lcm.discovery {
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {
-            return new StructValue(evteto.vcenter.lcm.discovery.StructDefinitions.None.Value.Name);
+            return new StructValue(evteto.vcenter.lcm.discovery.StructDefinitions.product.Value.Name);
         }
     }
 }

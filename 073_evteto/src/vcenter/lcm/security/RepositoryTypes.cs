@@ -46,7 +46,7 @@ namespace evteto.vcenter.lcm.security {
                 this.sslVerify = sslVerify;
             }
             public StructType _GetType() {
-                return evteto.vcenter.lcm.security.RepositoryDefinitions.None.Value;
+                return evteto.vcenter.lcm.security.RepositoryDefinitions.spec.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("address", BindingsUtil.ToDataValue(this.address, _GetType().GetField("address")));
@@ -74,7 +74,7 @@ namespace evteto.vcenter.lcm.security {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.lcm.security.RepositoryDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.lcm.security.RepositoryDefinitions.spec.Value.Name);
             }
         }
         public sealed class Info : IStaticStructure {
@@ -103,7 +103,7 @@ namespace evteto.vcenter.lcm.security {
                 this.username = username;
             }
             public StructType _GetType() {
-                return evteto.vcenter.lcm.security.RepositoryDefinitions.None.Value;
+                return evteto.vcenter.lcm.security.RepositoryDefinitions.info.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("address", BindingsUtil.ToDataValue(this.address, _GetType().GetField("address")));
@@ -129,7 +129,7 @@ namespace evteto.vcenter.lcm.security {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.lcm.security.RepositoryDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.lcm.security.RepositoryDefinitions.info.Value.Name);
             }
         }
     }

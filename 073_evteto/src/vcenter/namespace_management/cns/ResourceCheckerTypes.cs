@@ -198,7 +198,7 @@ namespace evteto.vcenter.namespace_management.cns {
                 this.result = result;
             }
             public StructType _GetType() {
-                return evteto.vcenter.namespace_management.cns.does.resourceCheckReport.Value;
+                return evteto.vcenter.namespace_management.cns.ResourceCheckerDefinitions.resourceCheckReport.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("query_spec", BindingsUtil.ToDataValue(this.querySpec, _GetType().GetField("query_spec")));
@@ -224,7 +224,7 @@ namespace evteto.vcenter.namespace_management.cns {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.namespace_management.cns.does.resourceCheckReport.Value.Name);
+                return new StructValue(evteto.vcenter.namespace_management.cns.ResourceCheckerDefinitions.resourceCheckReport.Value.Name);
             }
         }
         public sealed class ResourceCheckOperationType : ApiEnumeration<evteto.vcenter.namespace_management.cns.ResourceCheckerTypes.ResourceCheckOperationType> {

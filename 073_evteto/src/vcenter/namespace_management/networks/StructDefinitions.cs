@@ -11,7 +11,7 @@ namespace evteto.vcenter.namespace_management.networks {
     /// Wire type descriptions for the network structs. Each one is Lazy so that definitions
     /// referring to each other resolve on first use, whatever the order of initialization.
     /// </summary>
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 
         public StructDefinitions(){ }
 

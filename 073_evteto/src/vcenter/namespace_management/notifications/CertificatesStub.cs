@@ -75,7 +75,7 @@ namespace evteto.vcenter.namespace_management.notifications {
             // entry is wrapped in a Lazy, so its definition is read only when the runtime
             // evaluates it, not when the list is built. The result type is Object because notify
             // returns nothing.
-            InvokeMethod<Object>(new MethodIdentifier(interfaceId, "notify"), inputValue, CertificatesDefinitions.notifyInput.Value, CertificatesDefinitions.notifyOutput.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => CertificatesDefinitions.webHookError.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            InvokeMethod<Object>(new MethodIdentifier(interfaceId, "notify"), inputValue, CertificatesDefinitions.notifyInput.Value, CertificatesDefinitions.notifyOutput.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => CertificatesDefinitions.webHookError.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
             return;
         }
         /// <summary>
@@ -123,7 +123,7 @@ namespace evteto.vcenter.namespace_management.notifications {
             // Same method identifier, input and output definitions and error list as the blocking
             // Notify. Any change to one call must be made to the other as well, or the two paths
             // will declare different contracts.
-            await InvokeMethodAsync<Object>(new MethodIdentifier(interfaceId, "notify"), inputValue, CertificatesDefinitions.notifyInput.Value, CertificatesDefinitions.notifyOutput.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => CertificatesDefinitions.webHookError.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.error.Value))}, _invocationConfig, _progress);
+            await InvokeMethodAsync<Object>(new MethodIdentifier(interfaceId, "notify"), inputValue, CertificatesDefinitions.notifyInput.Value, CertificatesDefinitions.notifyOutput.Value, new List<IType>(){new TypeReferenceImpl(new Lazy<IType>(() => CertificatesDefinitions.webHookError.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)), new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value))}, _invocationConfig, _progress);
             return;
         }
     }

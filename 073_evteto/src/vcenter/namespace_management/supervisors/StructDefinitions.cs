@@ -11,7 +11,7 @@ namespace evteto.vcenter.namespace_management.supervisors{
 /// Lazy type descriptors for supervisor settings; each StructType binds a wire name and its fields
 /// to a .NET class used for serialization and checks.
 /// </summary>
-public class StructDefinitions{
+public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 
     public StructDefinitions() {
     }

@@ -39,7 +39,7 @@ public class ValidationDefinitions {
         new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
             var fieldNameToTypeMap = new System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType> {
                 { "cluster", new evteto.vapi.bindings.type.IdType("ClusterComputeResource") }, { "spec", new evteto.vapi.bindings.type.TypeReferenceImpl(
-                    new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vcenter.nsx.clusters.StructDefinitions.NSXEnableSpec.Value)) } } ;
+                    new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vcenter.nsx.StructDefinitions.NSXEnableSpec.Value)) } } ;
             var validators = (System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>)null;
             return new evteto.vapi.bindings.type.StructType(
                 "operation-input", fieldNameToTypeMap, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>)null);
@@ -60,7 +60,7 @@ public class ValidationDefinitions {
         new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
             var fieldNameToTypeMap = new System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType> {
                 { "cluster", new evteto.vapi.bindings.type.IdType("ClusterComputeResource") }, { "spec", new evteto.vapi.bindings.type.TypeReferenceImpl(
-                    new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vcenter.nsx.clusters.StructDefinitions.edgeClusterUpdateSpec.Value)) } } ;
+                    new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vcenter.nsx.StructDefinitions.edgeClusterUpdateSpec.Value)) } } ;
             var validators = (System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>)null;
             return new evteto.vapi.bindings.type.StructType(
                 "operation-input", fieldNameToTypeMap, typeof(evteto.vapi.data.StructValue), validators, false, (System.Collections.Generic.List<string>)null);

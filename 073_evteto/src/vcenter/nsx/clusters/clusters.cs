@@ -30,7 +30,7 @@ namespace evteto.vcenter.nsx.clusters {
                 // "ClusterComputeResource", not as free text.
                 builder.Add("cluster", new evteto.vapi.bindings.type.IdType("ClusterComputeResource"));
                 builder.Add("spec", new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                            return evteto.vcenter.nsx.clusters.StructDefinitions.clusterEnableSpec.Value;
+                            return evteto.vcenter.nsx.StructDefinitions.clusterEnableSpec.Value;
                         }
                     ))
                 );

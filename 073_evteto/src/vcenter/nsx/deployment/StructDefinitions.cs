@@ -14,7 +14,7 @@ namespace evteto.vcenter.nsx.deployment {
     /// Type definitions for the deployment structures. Each one is built on the first access to its
     /// Value and reused after that.
     /// </summary>
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
         public StructDefinitions() {
         }
 

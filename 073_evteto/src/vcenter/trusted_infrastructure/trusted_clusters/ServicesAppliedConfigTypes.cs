@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using evteto.vapi.bindings;
 using evteto.vapi.core;
+using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 using evteto.vapi.std;
 

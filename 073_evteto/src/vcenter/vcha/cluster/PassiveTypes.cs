@@ -32,7 +32,7 @@ namespace evteto.vcenter.vcha.cluster {
                 this.placement = placement;
             }
             public StructType _GetType() {
-                return evteto.vcenter.vcha.cluster.PassiveDefinitions.None.Value;
+                return evteto.vcenter.vcha.cluster.PassiveDefinitions.checkSpec.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("vc_spec", BindingsUtil.ToDataValue(this.vcSpec, _GetType().GetField("vc_spec")));
@@ -58,7 +58,7 @@ namespace evteto.vcenter.vcha.cluster {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.vcha.cluster.PassiveDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.vcha.cluster.PassiveDefinitions.checkSpec.Value.Name);
             }
         }
         public sealed class CheckResult : IStaticStructure {
@@ -87,7 +87,7 @@ namespace evteto.vcenter.vcha.cluster {
                 this.errors = errors;
             }
             public StructType _GetType() {
-                return evteto.vcenter.vcha.cluster.PassiveDefinitions.None.Value;
+                return evteto.vcenter.vcha.cluster.PassiveDefinitions.checkResult.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("warnings", BindingsUtil.ToDataValue(this.warnings, _GetType().GetField("warnings")));
@@ -113,7 +113,7 @@ namespace evteto.vcenter.vcha.cluster {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.vcha.cluster.PassiveDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.vcha.cluster.PassiveDefinitions.checkResult.Value.Name);
             }
         }
         public sealed class RedeploySpec : IStaticStructure {
@@ -156,7 +156,7 @@ namespace evteto.vcenter.vcha.cluster {
                 this.failoverIp = failoverIp;
             }
             public StructType _GetType() {
-                return evteto.vcenter.vcha.cluster.PassiveDefinitions.None.Value;
+                return evteto.vcenter.vcha.cluster.PassiveDefinitions.redeploySpec.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("vc_spec", BindingsUtil.ToDataValue(this.vcSpec, _GetType().GetField("vc_spec")));
@@ -184,7 +184,7 @@ namespace evteto.vcenter.vcha.cluster {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.vcha.cluster.PassiveDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.vcha.cluster.PassiveDefinitions.redeploySpec.Value.Name);
             }
         }
     }

@@ -31,7 +31,7 @@ namespace evteto.vcenter.vm.hardware {
             this.master = master;
         }
         public StructType _GetType() {
-            return evteto.vcenter.vm.hardware.StructDefinitions.None.Value;
+            return evteto.vcenter.vm.hardware.StructDefinitions.ideAddressInfo.Value;
         }
         public StructValue _GetDataValue() {
             this.__origStructValue.SetField("primary", BindingsUtil.ToDataValue(this.primary, _GetType().GetField("primary")));
@@ -57,7 +57,7 @@ namespace evteto.vcenter.vm.hardware {
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {
-            return new StructValue(evteto.vcenter.vm.hardware.StructDefinitions.None.Value.Name);
+            return new StructValue(evteto.vcenter.vm.hardware.StructDefinitions.ideAddressInfo.Value.Name);
         }
     }
 }

@@ -31,7 +31,7 @@ namespace evteto.vcenter.vm.hardware {
             this.unit = unit;
         }
         public StructType _GetType() {
-            return evteto.vcenter.vm.hardware.StructDefinitions.None.Value;
+            return evteto.vcenter.vm.hardware.StructDefinitions.scsiAddressSpec.Value;
         }
         public StructValue _GetDataValue() {
             this.__origStructValue.SetField("bus", BindingsUtil.ToDataValue(this.bus, _GetType().GetField("bus")));
@@ -57,7 +57,7 @@ namespace evteto.vcenter.vm.hardware {
             return BindingsUtil.ConvertToString(this, this.__origStructValue);
         }
         private static StructValue CreateEmptyStructValue() {
-            return new StructValue(evteto.vcenter.vm.hardware.StructDefinitions.None.Value.Name);
+            return new StructValue(evteto.vcenter.vm.hardware.StructDefinitions.scsiAddressSpec.Value.Name);
         }
     }
 }

@@ -50,9 +50,9 @@ public class MobStub : evteto.vapi.bindings.Stub, Mob {
         // The error types declared for this call are the standard error and unauthenticated
         // structures. All four operations list the same two.
         return InvokeMethod<evteto.vsan.internal_.settings.MobTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _inputValue, MobDefinitions.get_Input.Value, MobDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                            return StructDefinitions.error.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.error.Value;
                         })), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                            return StructDefinitions.unauthenticated.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                         }))}, _invocationConfig, _progress);
     }
 
@@ -65,9 +65,9 @@ public class MobStub : evteto.vapi.bindings.Stub, Mob {
     public System.Threading.Tasks.Task<evteto.vsan.internal_.settings.MobTypes.Info> GetAsync(System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
         evteto.vapi.bindings.StructValueBuilder _inputValue = new evteto.vapi.bindings.StructValueBuilder(MobDefinitions.get_Input.Value, converter);
         return InvokeMethodAsync<evteto.vsan.internal_.settings.MobTypes.Info>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _inputValue, MobDefinitions.get_Input.Value, MobDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                            return StructDefinitions.error.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.error.Value;
                         })), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                            return StructDefinitions.unauthenticated.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                         }))}, _invocationConfig, _progress);
     }
     
@@ -83,9 +83,9 @@ public class MobStub : evteto.vapi.bindings.Stub, Mob {
         // Object is used as the result type because updateOutput is void, and the returned value
         // is discarded.
         InvokeMethod<Object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "update"), _inputValue, MobDefinitions.updateInput.Value, MobDefinitions.updateOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                            return StructDefinitions.error.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.error.Value;
                         })), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                            return StructDefinitions.unauthenticated.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                         }))}, _invocationConfig, _progress);
     }
 
@@ -97,9 +97,9 @@ public class MobStub : evteto.vapi.bindings.Stub, Mob {
         _inputValue.AddStructField("spec", spec);
         // The returned Task carries no result, since update's output type is void.
         return InvokeMethodAsync<Object>(new evteto.vapi.core.MethodIdentifier(interfaceId, "update"), _inputValue, MobDefinitions.updateInput.Value, MobDefinitions.updateOutput.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                            return StructDefinitions.error.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.error.Value;
                         })), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
-                            return StructDefinitions.unauthenticated.Value;
+                            return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;
                         }))}, _invocationConfig, _progress);
     }
 }

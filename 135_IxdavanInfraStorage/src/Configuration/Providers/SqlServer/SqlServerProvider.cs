@@ -29,6 +29,8 @@ namespace Ixdavan.Infra.Storage.Configuration.Providers.SqlServer
         /// <summary>Connection timeout, in seconds.</summary>
         public int Timeout { get; }
 
+        // Itself: left out when the provider is written out (as a flow step's input), where it would loop.
+        [Newtonsoft.Json.JsonIgnore]
         public IPersistentStorageProvider Persistent => this;
 
         public string ConnectionString => new SqlConnectionStringBuilder
@@ -94,13 +96,23 @@ namespace Ixdavan.Infra.Storage.Configuration.Providers.SqlServer
             }
         }
 
+        /// <summary>
+        /// Free space of the volume of the database's data file; while the database does not exist yet, of the volume
+        /// of master's, where the server makes new databases by default.
+        /// </summary>
         public IDiskSpaceInfo GetDiskSpaceInfo()
         {
-            using (var connection = new SqlConnection(ConnectionString))
+            var builder = new SqlConnectionStringBuilder(ConnectionString) { InitialCatalog = "master" };
+            using (var connection = new SqlConnection(builder.ConnectionString))
             using (SqlCommand command = connection.CreateCommand())
             {
                 connection.Open();
-                command.CommandText = "SELECT [available_bytes] FROM sys.dm_os_volume_stats(DB_ID(), 1)";
+                command.CommandText = "SELECT DB_ID(@Database)";
+                command.Parameters.Add("@Database", SqlDbType.NVarChar, 128).Value = Database;
+                object databaseId = command.ExecuteScalar();
+                command.Parameters.Clear();
+                command.CommandText = "SELECT [available_bytes] FROM sys.dm_os_volume_stats(@DatabaseId, 1)";
+                command.Parameters.Add("@DatabaseId", SqlDbType.Int).Value = databaseId is DBNull ? 1 : Convert.ToInt32(databaseId);
                 return new DiskSpaceInfo(Convert.ToUInt64(command.ExecuteScalar()) / (1024 * 1024));
             }
         }

@@ -1,12 +1,14 @@
 namespace Ixdavan.Zvm.Accessors.ZvmServices.SettingsService.Model
 {
     /// <summary>
-    /// One tweak to write to the site: its name and value.
+    /// One tweak to write to the site: its name, value and the comment stored with it.
     /// </summary>
     public class TweakInfo
     {
-        public string Name { get; set; }
+        public string TweakName { get; set; }
 
-        public string Value { get; set; }
+        public object TweakValue { get; set; }
+
+        public string Comment { get; set; }
     }
 }

@@ -4,6 +4,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Lcm;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm
 {
+   using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
    /// <summary>
    /// Immutable snapshot of a cluster's compliance result. Hosts are grouped into compliant,
    /// non-compliant, incompatible and unavailable arrays. The arrays are stored as given, with no

@@ -4,6 +4,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Lcm;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm
 {
+   using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
    /// <summary>
    /// Immutable cluster health result. The Info array is stored as given and may be null.
    /// </summary>

@@ -8,7 +8,7 @@ using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Diagnostics;
 using ImplResource = EvteTo.VimAutomation.ViCore.Impl.Resources.Strings;
 using EvteTo.VimAutomation.Sdk.Types.V1;
-using ResourceService =  EvteTo.VimAutomation.ViCore.Impl.ResourceHelper.ResourceService;
+using static EvteTo.VimAutomation.ViCore.Impl.ResourceHelper;
 using CustomizationMetadataHelper =  EvteTo.VimAutomation.ViCore.Util10.CustomizationMetadataHelper;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Common.Types.V1.Authentication;

@@ -33,7 +33,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vsan;
-using ViCommon = EvteTo.VimAutomation.ViCore.Impl.V1.Common.ViCommon;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service.Parameters.Host;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service

@@ -16,7 +16,6 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Lcm;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Lcm.Adapters;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Types;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Lcm;

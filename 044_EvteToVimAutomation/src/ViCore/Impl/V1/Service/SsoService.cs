@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Util10;
 using Type = System.Type;
 using EvteTo.VimAutomation.Common.Util10;
+using IServerCertificateValidationHandler = EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -122,7 +122,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // interleave them.
             lock (_taskCache)
             {
-                newTaskSet = CommonUtil.DowncastList<global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInterop, TaskInterop>(CoreServiceFactory.CoreService.TaskService.GetTaskList(uids, new List<string> { _client.ConnectionId }));
+                newTaskSet = CommonUtil.DowncastList<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop, TaskInterop>(CoreServiceFactory.CoreService.TaskService.GetTaskList(uids, new List<string> { _client.ConnectionId }));
                 
                 // Cleanup runs only on a full listing; a lookup by id sees only some tasks and
                 // would wrongly evict the rest.

@@ -12,7 +12,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Profile;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCore;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;

@@ -16,7 +16,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using VimAutomation.ViCore.Interop.V1.DatastoreManagement;
    using VimAutomation.ViCore.Interop.V1.Inventory;
    using VimAutomation.ViCore.Interop.V1.Service;
-   using VimAutomation.ViCore.Interop.V1.Util;
    using VimAutomation.ViCore.Interop.V1.VirtualDevice;
    using VimAutomation.ViCore.Types.V1.VirtualDevice;
    using VimAutomation.ViCore.Util10Ps;

@@ -22,7 +22,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
       #region VMGuest OS Customization Helper Methods
       
-      private readonly VimClient _client;
 
       public List<OSCustomizationSpecInterop> GetCustomizationSpecList(string[] idList, string[] nameList)
       {

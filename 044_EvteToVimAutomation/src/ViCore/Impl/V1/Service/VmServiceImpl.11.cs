@@ -9,7 +9,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.Binding.WebService;
    using EvteTo.Vim;
    using EvteTo.VimAutomation.Common.Util10;
-   using EvteTo.VimAutomation.ViCore.Cmdlets.Commands;
    using EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement;
    using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
    using EvteTo.VimAutomation.ViCore.Interop.V1;
@@ -38,7 +37,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using HostUtil = EvteTo.VimAutomation.ViCore.Util10.HostUtil;
    using VisHelper = EvteTo.VimAutomation.ViCore.Util10.VisibilityHelper;
    using ResourceHelper = EvteTo.VimAutomation.ViCore.Impl.ResourceHelper;
-   using RelocateOrMigrateVmParametersValidator = ParametersValidators.RelocateOrMigrateVmParametersValidator;
    using CmdletTaskNameList = EvteTo.VimAutomation.ViCore.Interop.V1.Task.CmdletTaskNameListViCore;
    using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
    using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
@@ -50,7 +48,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using DrsAutomationLevel = EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsAutomationLevel;
    using CpuAffinity = EvteTo.VimAutomation.ViCore.Types.V1.VM.CpuAffinity;
    using EvteTo.Security.Authentication.StsBinding;
-   using Vmodl.VcIam.MoManager.Types;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Vds;
    using VmEncryption = EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm.VmEncryption;
 

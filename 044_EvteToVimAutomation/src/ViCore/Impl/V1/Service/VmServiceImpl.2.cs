@@ -28,14 +28,12 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm;
 using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Namespace;
-using EvteTo.VimAutomation.ViCore.Interop.V1.VApp;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM;
-using EvteTo.VimAutomation.ViCore.Types.V1.VM.Snapshot;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Security;
 using EvteTo.VimAutomation.ViCore.Util10.Storage;
@@ -73,10 +71,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
    public partial class VmServiceImpl : VmService
    {
-      private readonly VimClient _client;
-      private VmValidator _validator;
-      private VmUpdateHelper _updateHelper;
-      private VMComputeResourceHelper _vmComputeResourceHelper;
 
       internal TaskInterop NewVM(VMHostInterop vmHost, string name, VIContainerInterop resourceContainer, FolderInterop location,
                               StorageResourceInterop datastore, long[] diskSizes, string[] diskPaths,

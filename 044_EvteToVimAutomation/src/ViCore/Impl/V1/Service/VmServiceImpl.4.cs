@@ -25,7 +25,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Security;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
-using evteto.vcenter.vm_template.LibraryItemsTypes;
+using static evteto.vcenter.vm_template.LibraryItemsTypes;
 using moVI = EvteTo.Vim;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service

@@ -15,7 +15,6 @@ using EvteTo.VimAutomation.Sdk.Util10.Collections;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.Sdk.Util10Ps.Interactive.UserConsent;
-using EvteTo.VimAutomation.ViCore.Common;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Impl.V1.OSCustomization;

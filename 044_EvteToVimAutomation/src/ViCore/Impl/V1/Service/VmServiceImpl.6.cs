@@ -12,7 +12,6 @@ using EvteTo.VimAutomation.ViCore.Impl.ServiceInternal;
 using EvteTo.VimAutomation.ViCore.Impl.ServiceInterface;
 using EvteTo.VimAutomation.ViCore.Impl.V1;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.SagaInternalItems;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.ConfigSpecs.Networking;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.Networking;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest;
@@ -51,7 +50,6 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.CrossCloud;
 using EvteTo.VimAutomation.Sdk.Types.V1.VM.CrossCloud;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Interop;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VM.Cis.Converters;
@@ -66,8 +64,6 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.VM;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VM.CrossCloud;
 using EvteTo.VimAutomation.ViCore.Types.V1.Storage;
 using EvteTo.VimAutomation.ViCore.Util10;
-using Cis = EvteTo.VimAutomation.Cis.Core.Impl.V1.Services;
-using Vapi = EvteTo.VimAutomation.Cis.Core.Impl.V1.ExternalService;
 using VmInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VM;
 using VmTypes = EvteTo.VimAutomation.ViCore.Types.V1.VM;
 using System.Management.Automation;
@@ -78,13 +74,12 @@ using static EvteTo.VimAutomation.ViCore.Impl.Util.SigningProtocolLogUtility;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.OvfManagement;
 using EvteTo.VimAutomation.ViCore.Util10.Storage;
 using EvteTo.VimAutomation.ViCore.Sos.Util10;
-using EvteTo.VimAutomation.ViCore.Impl.V1.Interop.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Util10.Snapshots;
 using EvteTo.VimAutomation.ViCore.Impl.V1.HostComputeConnection;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
-   public partial class VmServiceImpl : VmService
+   public partial class VmServiceImpl : Interop.V1.Service.VmService
    {
       #region IVmService Members
 

@@ -29,7 +29,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
    /// </summary>
    public class CisTaskServiceProvider : EvteTo.VimAutomation.ViCore.Interop.V1.Task.CisTaskCoreServiceProvider, EvteTo.VimAutomation.ViCore.Interop.V1.Task.ViCoreTaskCoreServiceProvider, EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskCoreServiceProvider
    {
-      public void BeginTaskCompletionPoll(List<VITask.TaskInterop> tasks)
+      public void BeginTaskCompletionPoll(List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> tasks)
       {
          // empty implementation because there is no need for special initialization in this case
       }
@@ -38,7 +38,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
       /// Does nothing when the task is not a CIS task, its connection has no client, or the client
       /// has no CIS task service.
       /// </summary>
-      public void CancelTask(VITask.TaskInterop task)
+      public void CancelTask(EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop task)
       {
          var cisTask = task as VimCommon.CisTask;
 
@@ -60,17 +60,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
       /// Tasks in Success, Error or Canceled state are removed from remainingTaskList and returned
       /// in completedTaskList; every task the server returns also goes to progressCallback.
       /// </summary>
-      public void CheckTaskCompletion(List<VITask.TaskInterop> remainingTaskList,
-                                                    out List<VITask.TaskInterop> completedTaskList,
+      public void CheckTaskCompletion(List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> remainingTaskList,
+                                                    out List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> completedTaskList,
                                                     VITask.ProgressCallback progressCallback)
       {
          // Check for state changes.
-         var completedTasks = new List<VITask.TaskInterop>();
+         var completedTasks = new List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop>();
 
          // Only CIS tasks are polled, and the server is queried once per distinct connection of
          // those tasks.
          IEnumerable<VimCommon.CisTask> remainingCisTaskList = remainingTaskList != null ? remainingTaskList.OfType<VimCommon.CisTask>() : null;
-         foreach (VITask.TaskInterop cisTask in VimCoreService.CoreService.TaskService.GetTaskList(remainingCisTaskList.Select(t => t.Uid), remainingCisTaskList.Select(t => t.Uid.GetConnectionDn()).Distinct()))
+         foreach (EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop cisTask in VimCoreService.CoreService.TaskService.GetTaskList(remainingCisTaskList.Select(t => t.Uid), remainingCisTaskList.Select(t => t.Uid.GetConnectionDn()).Distinct()))
          {
             // Tasks returned by the server but not in the caller's list are skipped, so only
             // requested tasks are reported.
@@ -129,7 +129,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
       /// Converters are tried newest first, so one added later can take over from the built-in
       /// ResultConverter.Convert.
       /// </summary>
-      public object ConvertResult(VITask.TaskInterop task, object taskInfoAsObject)
+      public object ConvertResult(EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop task, object taskInfoAsObject)
       {
          object result = null;
          var converted = false;
@@ -198,9 +198,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
       /// VIServer are queried; a VimException on one connection is reported and the rest are still
       /// processed.
       /// </summary>
-      public IEnumerable<VITask.TaskInterop> GetTaskList(IEnumerable<string> uidList, IEnumerable<string> connectionUidList)
+      public IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> GetTaskList(IEnumerable<string> uidList, IEnumerable<string> connectionUidList)
       {
-         var result = new List<VITask.TaskInterop>();
+         var result = new List<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop>();
          foreach (var uid in connectionUidList)
          {
             try
@@ -291,7 +291,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
       /// Only uids whose RDN type is the CIS task key are sent to the server; results are then
       /// filtered to the requested uids, and a null or empty list returns everything.
       /// </summary>
-      private IEnumerable<VITask.TaskInterop> GetTasks(VimClient client, IEnumerable<string> uids)
+      private IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> GetTasks(VimClient client, IEnumerable<string> uids)
       {
          var taskService = VICoreService.ViCoreService.GetClientService<ServiceCisTask>(client);
 
@@ -320,25 +320,25 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
       /// An AggregateException holding an Unauthorized error yields an empty list, so tasks the
       /// user may not see are skipped quietly; other exceptions propagate.
       /// </summary>
-      private IEnumerable<VITask.TaskInterop> GetNotNullTasks(VimClient client, ServiceCisTask service, IEnumerable<string> ids)
+      private IEnumerable<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> GetNotNullTasks(VimClient client, ServiceCisTask service, IEnumerable<string> ids)
       {
          // GetTasks should not be called when:
          //  - The api version is before 6.7.1
          //  - Connected via ESX. ESX does not support task bindings.
          if (!client.ConnectivityService.IsApiVersionSupported(6, 7, 1) || client.ConnectivityService.IsEsxSession())
          {
-            return Enumerable.Empty<VITask.TaskInterop>();
+            return Enumerable.Empty<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop>();
          }
 
          try
          {
             // Task service returns result
-            var tasks = service?.GetTasks(ids).ToList<VITask.TaskInterop>();
-            return tasks ?? Enumerable.Empty<VITask.TaskInterop>();
+            var tasks = service?.GetTasks(ids).ToList<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop>();
+            return tasks ?? Enumerable.Empty<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop>();
          }
          catch (AggregateException ex) when (ex?.InnerExceptions?.Any(e => IsSilencingError(e)) == true)
          {
-            return Enumerable.Empty<VITask.TaskInterop>();
+            return Enumerable.Empty<EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop>();
          }
       }
 

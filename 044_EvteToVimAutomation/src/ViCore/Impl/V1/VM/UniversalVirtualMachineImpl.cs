@@ -27,7 +27,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM
    /// the object runs every property function once.
    /// </summary>
    [JsonObject(MemberSerialization.OptIn)]
-   public class UniversalVirtualMachineImpl : InventoryItemImpl, VirtualMachineInterop, RemoteConsoleVMInterop
+   public class UniversalVirtualMachineImpl : InventoryItemImpl, VirtualMachineInterop, RemoteConsoleVMInterop, Client20.VirtualMachineImpl, EvteTo.VimAutomation.Types.VirtualMachine
    {
       /// <summary>
       /// Each field is a delegate, so every read calls into the source again and nothing is cached

@@ -8,7 +8,7 @@ namespace evteto.appliance.vcenter.settings.v1
 	/// com.evteto.appliance.vcenter.settings.v1.
 	/// </summary>
 	///
-	public class StructDefinitions
+	public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions 
 	{
 		/// <summary>
 		/// Expected type for structure

@@ -248,7 +248,7 @@ namespace evteto.esx.configuration.components.groups {
         [Serializable]
 #endif
         public sealed class UpdateResult : IStructure {
-            private UpdateResultStatus status;
+            private Status status;
             private System.Collections.Generic.IList<KeysTypes.ValidationError> validationErrors;
             
             private readonly StructValue __origStructValue;
@@ -268,7 +268,7 @@ namespace evteto.esx.configuration.components.groups {
             /// <returns>
             /// Value of the <c>status</c> field.
             /// </returns>
-            public UpdateResultStatus GetStatus() {
+            public Status GetStatus() {
                 return this.status;
             }
             
@@ -278,7 +278,7 @@ namespace evteto.esx.configuration.components.groups {
             /// <param name="status">
             /// New value for the <c>status</c> field.
             /// </param>
-            public void SetStatus(UpdateResultStatus status) {
+            public void SetStatus(Status status) {
                 this.status = status;
             }
             

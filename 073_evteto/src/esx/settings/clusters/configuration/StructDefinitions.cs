@@ -11,7 +11,7 @@ namespace evteto.esx.settings.clusters.configuration {
 	/// Lazily built binding type descriptions of the cluster configuration
 	/// structures.
 	/// </remarks>
-	public class StructDefinitions {
+	public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 
 		/// <summary>
 		/// Each definition sits in a Lazy, so its struct type is built once, on the first read of

@@ -29,7 +29,7 @@ namespace evteto.esx.settings.clusters.software {
           /// order in which the definition classes are initialised does not matter.
           /// </summary>
           public static System.Lazy<evteto.vapi.bindings.type.IType> get_Output = new Lazy<IType>(() =>  {
-               return new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() =>  {return  evteto.esx.settings.clusters.software.StructDefinitions.solutionInfo.Value;}));
+               return new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() =>  {return  evteto.esx.settings.StructDefinitions.solutionInfo.Value;}));
           });
 
           /// <summary>
@@ -47,7 +47,7 @@ namespace evteto.esx.settings.clusters.software {
           /// solutions gives a map with two entries, one keyed by each id.
           /// </summary>
           public static System.Lazy<evteto.vapi.bindings.type.IType> listOutput = new Lazy<IType>(() =>  {
-               return new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.IdType("com.evteto.esx.settings.solution"),new TypeReferenceImpl(new Lazy<IType>(() =>  {return  evteto.esx.settings.clusters.software.StructDefinitions.solutionInfo.Value;})));
+               return new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.IdType("com.evteto.esx.settings.solution"),new TypeReferenceImpl(new Lazy<IType>(() =>  {return  evteto.esx.settings.StructDefinitions.solutionInfo.Value;})));
           });
 
           /// <summary>
@@ -59,7 +59,7 @@ namespace evteto.esx.settings.clusters.software {
                { 
                     {"cluster", new evteto.vapi.bindings.type.IdType("ClusterComputeResource")}, 
                     {"solution", new evteto.vapi.bindings.type.IdType("com.evteto.esx.settings.solution")}, 
-                    {"spec", new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() =>  {return  evteto.esx.settings.clusters.software.StructDefinitions.solutionSpec.Value;}))}
+                    {"spec", new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() =>  {return  evteto.esx.settings.StructDefinitions.solutionSpec.Value;}))}
                },typeof(evteto.vapi.data.StructValue), null, false, null);
           });
 

@@ -9,7 +9,7 @@ namespace evteto.esx.settings.clusters.vms {
     /// Binding metadata for the solution structures. Each type is built once, on first use, through
     /// Lazy.
     /// </summary>
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
 
         /// <summary>
         /// Timeout is optional, and there are no cross-field validators (null list).

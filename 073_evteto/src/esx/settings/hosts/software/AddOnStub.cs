@@ -168,7 +168,7 @@ namespace evteto.esx.settings.hosts.software {
             _invokeMethodBuilder.AddStructField("host",host);
             // The error list must match the synchronous Get. Otherwise the two forms would report
             // failures differently.
-            return this.InvokeMethodAsync<evteto.esx.settings.hosts.software.AddOnInfo>(
+            return this.InvokeMethodAsync<evteto.esx.settings.AddOnInfo>(
                     new MethodIdentifier(this.interfaceId, "get"),
                     _invokeMethodBuilder,
                     AddOnDefinitions.get_Input.Value,

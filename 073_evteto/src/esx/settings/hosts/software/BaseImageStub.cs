@@ -170,7 +170,7 @@ namespace evteto.esx.settings.hosts.software {
             _invokeMethodBuilder.AddStructField("host",host);
             // The error list must match the synchronous Get. Otherwise the two forms would report
             // failures differently.
-            return this.InvokeMethodAsync<evteto.esx.settings.hosts.software.BaseImageInfo>(
+            return this.InvokeMethodAsync<evteto.esx.settings.BaseImageInfo>(
                     new MethodIdentifier(this.interfaceId, "get"),
                     _invokeMethodBuilder,
                     BaseImageDefinitions.get_Input.Value,

@@ -47,12 +47,12 @@ namespace evteto.vcenter.cluster.modules.vm {
 
 					// The builder is typed from add_Input, so the field names added here must
 					// match its keys exactly.
-					var builder = new StructValueBuilder(com.evteto.vcenter.cluster.modules.vm.MembersDefinitions.add_Input.Value, converter);
+					var builder = new StructValueBuilder(evteto.vcenter.cluster.modules.vm.MembersDefinitions.add_Input.Value, converter);
 					builder.AddStructField("module", module);
 					builder.AddStructField("vms", vms);
 					// The error list names only notFound, matching the documented exception. The
 					// input and output types come from the same definitions used for the builder.
-					return base.InvokeMethod<com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "add"), builder, MembersDefinitions.add_Input.Value, MembersDefinitions.add_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+					return base.InvokeMethod<evteto.vcenter.cluster.modules.vm.MembersTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "add"), builder, MembersDefinitions.add_Input.Value, MembersDefinitions.add_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
 				}
 				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.Status> AddAsync(System.String module, HashSet<System.String> vms ) {
 					return AddAsync(module,vms, null, null);
@@ -60,10 +60,10 @@ namespace evteto.vcenter.cluster.modules.vm {
 				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.Status> AddAsync(System.String module, HashSet<System.String> vms, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
 					// Mirrors the synchronous Add step for step. A change to the fields, the
 					// operation name or the error list must be made in both.
-					var builder = new StructValueBuilder(com.evteto.vcenter.cluster.modules.vm.MembersDefinitions.add_Input.Value, converter);
+					var builder = new StructValueBuilder(evteto.vcenter.cluster.modules.vm.MembersDefinitions.add_Input.Value, converter);
 					builder.AddStructField("module", module);
 					builder.AddStructField("vms", vms);
-					 return base.InvokeMethodAsync<com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "add"), builder, MembersDefinitions.add_Input.Value, MembersDefinitions.add_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+					 return base.InvokeMethodAsync<evteto.vcenter.cluster.modules.vm.MembersTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "add"), builder, MembersDefinitions.add_Input.Value, MembersDefinitions.add_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
 				}
 				/**
 				* Remove a list of VMs from the specified platform module.
@@ -84,22 +84,22 @@ namespace evteto.vcenter.cluster.modules.vm {
 
 					// Sends the same fields as Add. Only the input type and the operation name
 					// differ, and both must stay in step with remove_Input and remove_Def.
-					var builder = new StructValueBuilder(com.evteto.vcenter.cluster.modules.vm.MembersDefinitions.remove_Input.Value, converter);
+					var builder = new StructValueBuilder(evteto.vcenter.cluster.modules.vm.MembersDefinitions.remove_Input.Value, converter);
 					builder.AddStructField("module", module);
 					builder.AddStructField("vms", vms);
 					// The name "remove" must match remove_Def. Using "add" here would send the
 					// call to the add operation.
-					return base.InvokeMethod<com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "remove"), builder, MembersDefinitions.remove_Input.Value, MembersDefinitions.remove_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+					return base.InvokeMethod<evteto.vcenter.cluster.modules.vm.MembersTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "remove"), builder, MembersDefinitions.remove_Input.Value, MembersDefinitions.remove_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
 				}
 				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.Status> RemoveAsync(System.String module, HashSet<System.String> vms ) {
 					return RemoveAsync(module,vms, null, null);
 				}
 				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.Status> RemoveAsync(System.String module, HashSet<System.String> vms, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
 					// Mirrors the synchronous Remove; keep the two in step.
-					var builder = new StructValueBuilder(com.evteto.vcenter.cluster.modules.vm.MembersDefinitions.remove_Input.Value, converter);
+					var builder = new StructValueBuilder(evteto.vcenter.cluster.modules.vm.MembersDefinitions.remove_Input.Value, converter);
 					builder.AddStructField("module", module);
 					builder.AddStructField("vms", vms);
-					 return base.InvokeMethodAsync<com.evteto.vcenter.cluster.modules.vm.MembersTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "remove"), builder, MembersDefinitions.remove_Input.Value, MembersDefinitions.remove_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+					 return base.InvokeMethodAsync<evteto.vcenter.cluster.modules.vm.MembersTypes.Status>(new evteto.vapi.core.MethodIdentifier(interfaceId, "remove"), builder, MembersDefinitions.remove_Input.Value, MembersDefinitions.remove_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
 				}
 				/**
 				* Get the VMs that belong to the specified platform module.
@@ -118,20 +118,20 @@ namespace evteto.vcenter.cluster.modules.vm {
 
 					// Only module is sent. get_Input has no vms field, so a field added here would
 					// not match the input type.
-					var builder = new StructValueBuilder(com.evteto.vcenter.cluster.modules.vm.MembersDefinitions.get_Input.Value, converter);
+					var builder = new StructValueBuilder(evteto.vcenter.cluster.modules.vm.MembersDefinitions.get_Input.Value, converter);
 					builder.AddStructField("module", module);
 					// The output type is getResult rather than status, so the call yields a
 					// GetResult.
-					return base.InvokeMethod<com.evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, MembersDefinitions.get_Input.Value, MembersDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+					return base.InvokeMethod<evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, MembersDefinitions.get_Input.Value, MembersDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
 				}
 				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult> GetAsync(System.String module ) {
 					return GetAsync(module, null, null);
 				}
 				public System.Threading.Tasks.Task<evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult> GetAsync(System.String module, System.Action<Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
 					// Mirrors the synchronous Get; keep the two in step.
-					var builder = new StructValueBuilder(com.evteto.vcenter.cluster.modules.vm.MembersDefinitions.get_Input.Value, converter);
+					var builder = new StructValueBuilder(evteto.vcenter.cluster.modules.vm.MembersDefinitions.get_Input.Value, converter);
 					builder.AddStructField("module", module);
-					 return base.InvokeMethodAsync<com.evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, MembersDefinitions.get_Input.Value, MembersDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
+					 return base.InvokeMethodAsync<evteto.vcenter.cluster.modules.vm.MembersTypes.GetResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), builder, MembersDefinitions.get_Input.Value, MembersDefinitions.get_Output.Value, new List<IType>() {new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notFound.Value))}, _invocationConfig, _progress);
 				}
 		}
 

@@ -194,6 +194,17 @@ namespace evteto.vcenter.lcm.deployment.common {
         public StructDefinitions() {
         }
 
+        // question (missing from the first commit), written from the Question binding class.
+        public static Lazy<StructType> question = new Lazy<StructType>(() => {
+            var fields = new Dictionary<string, IType>();
+            fields.Add("data_item", new StringType());
+            fields.Add("text", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
+            fields.Add("description", new TypeReferenceImpl(new Lazy<IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
+            fields.Add("type", new EnumType(typeof(evteto.vcenter.lcm.deployment.common.Question.InputType)));
+            fields.Add("allowed_values", new ListType(new StringType()));
+            fields.Add("default_answer", new StringType());
+            return new StructType("com.evteto.vcenter.lcm.deployment.common.question", fields, typeof(evteto.vcenter.lcm.deployment.common.Question), null, false, new List<string>());
+        });
     }
 
 

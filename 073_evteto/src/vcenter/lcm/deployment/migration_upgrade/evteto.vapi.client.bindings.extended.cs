@@ -15,7 +15,7 @@ namespace evteto.vcenter.lcm.deployment.migration_upgrade {
         // References to types in other namespaces go through TypeReferenceImpl with a Lazy, so the
         // target descriptor is only resolved when this field is first inspected.
         fieldNameMap.Add("progress", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.cis.task.StructDefinitions.progress.Value))));
-        fieldNameMap.Add("notifications", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vcenter.lcm.deployment.migration_upgrade.StructDefinitions.notifications.Value))));
+        fieldNameMap.Add("notifications", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vcenter.lcm.StructDefinitions.notifications.Value))));
         fieldNameMap.Add("description", new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.StructDefinitions.localizableMessage.Value)));
         fieldNameMap.Add("service", new evteto.vapi.bindings.type.IdType("com.evteto.vapi.service"));
         fieldNameMap.Add("operation", new evteto.vapi.bindings.type.IdType("com.evteto.vapi.operation"));
@@ -82,7 +82,7 @@ namespace evteto.vcenter.lcm.deployment.migration_upgrade {
         fieldNameMap.Add("current_state", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.EnumType(typeof(evteto.vcenter.lcm.deployment.migration_upgrade.StatusTypes.State))));
         fieldNameMap.Add("desired_state", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.EnumType(typeof(evteto.vcenter.lcm.deployment.migration_upgrade.StatusTypes.State))));
         fieldNameMap.Add("progress", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.cis.task.StructDefinitions.progress.Value))));
-        fieldNameMap.Add("notifications", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vcenter.lcm.deployment.migration_upgrade.StructDefinitions.notifications.Value))));
+        fieldNameMap.Add("notifications", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vcenter.lcm.StructDefinitions.notifications.Value))));
         // upgrade_info is required here, unlike most other fields in this struct, so every status
         // reply must include an upgrade_info value.
         fieldNameMap.Add("upgrade_info", new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => upgradeInfo.Value)));

@@ -55,7 +55,7 @@ namespace evteto.vcenter.namespace_management.software.supervisors {
                 // Conditions reuse the condition type from ClustersDefinitions rather than a local
                 // one.
                 fields.Add("conditions", new ListType(
-                        new TypeReferenceImpl(new Lazy<IType>(() => ClustersDefinitions.condition.Value))));
+                        new TypeReferenceImpl(new Lazy<IType>(() => evteto.vcenter.namespace_management.ClustersDefinitions.condition.Value))));
                 var validators = (List<ConstraintValidator>) null;
                 var _type = new StructType("com.evteto.vcenter.namespace_management.software.supervisors.prechecks.precheck_result", fields,
                         typeof(PrechecksTypes.PrecheckResult), validators, false, new List<String>());

@@ -85,7 +85,7 @@ public class NdcNotificationStub : global::evteto.vapi.bindings.Stub, NdcNotific
     /**
     * The instance of <see cref="global::evteto.vapi.protocol.client.IApiClient"/> to invoke 
     * API methods.
-    * </summary>
+    */
     public NdcNotificationStub(
         global::evteto.vapi.core.IApiProvider iApiProvider,
         global::evteto.vapi.bindings.TypeConverter typeConverter,
@@ -98,7 +98,7 @@ public class NdcNotificationStub : global::evteto.vapi.bindings.Stub, NdcNotific
      * 
      * @param iApiProvider The instance of <see cref="global::evteto.vapi.core.IApiProvider"/> to
             invoke API methods.
-     * </summary>
+     */
     public NdcNotificationStub(
         global::evteto.vapi.core.IApiProvider iApiProvider,
         global::evteto.vapi.bindings.IStubConfiguration config)

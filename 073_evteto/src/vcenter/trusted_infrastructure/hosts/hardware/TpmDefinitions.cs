@@ -43,7 +43,7 @@ namespace evteto.vcenter.trusted_infrastructure.hosts.hardware {
           
           // The bank type lives in another definitions class and is resolved only when first
           // needed, so building this definition does not force that class to initialise.
-          fieldsMap.Add("banks", new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.StructDefinitions.pcrBank.Value;}))));
+          fieldsMap.Add("banks", new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {return evteto.esx.trusted_infrastructure.hardware.tpm.StructDefinitions.pcrBank.Value;}))));
           List<ConstraintValidator> structValidators = null;
           return new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.info", fieldsMap, typeof(TpmTypes.Info), structValidators, false, new List<string>());
        

@@ -332,19 +332,19 @@ namespace evteto.vcenter.trusted_infrastructure.hosts.hardware {
             /// The list is kept by reference. Neither this setter nor the builder copies it, so
             /// later changes to the caller's list show up here and in the next _GetDataValue.
             /// </summary>
-            private List<tpm.PcrBank> banks;
+            private List<evteto.esx.trusted_infrastructure.hardware.tpm.PcrBank> banks;
             /// <summary>
             /// Getter for the field {@code banks}
             /// </summary>
             /// <returns> The field value of the structure </returns>
-            public List<tpm.PcrBank> GetBanks() {
+            public List<evteto.esx.trusted_infrastructure.hardware.tpm.PcrBank> GetBanks() {
                 return banks;
             }
 
             /// <summary>
             /// Setter for the field {@code banks}
             /// </summary>
-            public void SetBanks(List<tpm.PcrBank> banks) {
+            public void SetBanks(List<evteto.esx.trusted_infrastructure.hardware.tpm.PcrBank> banks) {
                 this.banks = banks;
             }
             public evteto.vapi.bindings.type.StructType _GetType() {
@@ -411,12 +411,12 @@ namespace evteto.vcenter.trusted_infrastructure.hosts.hardware {
                 private string manufacturer = null;
                 private string model = null;
                 private string firmwareVersion = null;
-                private List<tpm.PcrBank> banks;
+                private List<evteto.esx.trusted_infrastructure.hardware.tpm.PcrBank> banks;
 
                 /// <summary>
                 /// <see cref="Info"/>
                 /// </summary>
-                public Builder(long majorVersion, long minorVersion, bool active, List<tpm.PcrBank> banks) {
+                public Builder(long majorVersion, long minorVersion, bool active, List<evteto.esx.trusted_infrastructure.hardware.tpm.PcrBank> banks) {
                     // Major and minor version, the active flag and banks are required.
                     // Manufacturer, model and firmware version stay null unless set through the
                     // chained setters below.

@@ -10,7 +10,7 @@ namespace evteto.vcenter.vm.guest.filesystem {
     /// Holds the binding type description for the guest file-system error details, built on first
     /// use.
     /// </summary>
-    public class StructDefinitions {
+    public class StructDefinitions : evteto.vapi.std.errors.StructDefinitions {
         public StructDefinitions() {}
 
         /// <summary>

@@ -46,7 +46,7 @@ namespace evteto.vcenter.vm.guest.networking {
                 this.interfaceIndex = interfaceIndex;
             }
             public StructType _GetType() {
-                return evteto.vcenter.vm.guest.networking.RoutesDefinitions.None.Value;
+                return evteto.vcenter.vm.guest.networking.RoutesDefinitions.info.Value;
             }
             public StructValue _GetDataValue() {
                 this.__origStructValue.SetField("network", BindingsUtil.ToDataValue(this.network, _GetType().GetField("network")));
@@ -74,7 +74,7 @@ namespace evteto.vcenter.vm.guest.networking {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
             private static StructValue CreateEmptyStructValue() {
-                return new StructValue(evteto.vcenter.vm.guest.networking.RoutesDefinitions.None.Value.Name);
+                return new StructValue(evteto.vcenter.vm.guest.networking.RoutesDefinitions.info.Value.Name);
             }
         }
     }

@@ -69,7 +69,7 @@ public class NotificationsStub : evteto.vapi.bindings.Stub, evteto.vcenter_webho
 		};
 		// The output type is void, so the object result is dropped. Errors reach the caller
 		// through the mapping above.
-		InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "notify"), _inputValue, NotificationsDefinitions.notifyInput.Value, NotificationsDefinitions.notifyOutput.Value, _errors, _invocationConfig, _progress);
+		InvokeMethod<object>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "notify"), _inputValue, NotificationsDefinitions.notifyInput.Value, NotificationsDefinitions.notifyOutput.Value, _errors.Values, _invocationConfig, _progress);
 	}
 
 	///<summary>
@@ -113,7 +113,7 @@ public class NotificationsStub : evteto.vapi.bindings.Stub, evteto.vcenter_webho
 		};
 		// The task is returned without being awaited, so any failure surfaces only when the caller
 		// awaits it.
-		return InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "notify"), _inputValue, NotificationsDefinitions.notifyInput.Value, NotificationsDefinitions.notifyOutput.Value, _errors, _invocationConfig, _progress);
+		return InvokeMethodAsync<object>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "notify"), _inputValue, NotificationsDefinitions.notifyInput.Value, NotificationsDefinitions.notifyOutput.Value, _errors.Values, _invocationConfig, _progress);
 	}
 
 }

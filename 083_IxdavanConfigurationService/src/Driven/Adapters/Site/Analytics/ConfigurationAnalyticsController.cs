@@ -66,7 +66,7 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Site.Analytics
         {
             // The event name comes from the operation-category enum, so renaming an enum member
             // renames the event that analytics receives.
-            m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.SiteConfigurationAccessor.ToString(), c_clientName)
+            m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.Periodically.ToString(), c_clientName)
                  .SetCategory(c_eventCategory)
                  .AddParameter(c_licenseKeyHashedDimension, licenseKeyHashed)
                  .AddParameter(c_siteIdDimension, siteId)
@@ -89,7 +89,7 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Site.Analytics
         {
             // EventValue is 1 on success and 0 on failure, so a success rate can be read as the
             // average value.
-            var telemetryBuilder = m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.SiteConfigurationCreator.ToString(), c_clientName)
+            var telemetryBuilder = m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.Configuration.ToString(), c_clientName)
                 .SetCategory(c_eventCategory)
                 .AddParameter(c_eventValue, isOperationSuccessful ? 1 : 0)
                 .AddParameter(c_siteIdDimension, siteId)
@@ -120,7 +120,7 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Site.Analytics
         {
             // Reconfiguration reports both the old and the new database location, which lets a
             // move between locations be seen in one event.
-            var telemetryBuilder = m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.SiteConfigurationResolver.ToString(), c_clientName)
+            var telemetryBuilder = m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.Reconfiguration.ToString(), c_clientName)
                 .SetCategory(c_eventCategory)
                 .AddParameter(c_eventValue, isOperationSuccessful ? 1 : 0)
                 .AddParameter(c_licenseKeyHashedDimension, licenseKeyHashed)
@@ -148,7 +148,7 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Site.Analytics
         {
             // Cleanup records the location being removed under the old-location dimension, not the
             // new one.
-            var telemetryBuilder = m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.SiteConfigurationDestructor.ToString(), c_clientName)
+            var telemetryBuilder = m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.Cleanup.ToString(), c_clientName)
                 .SetCategory(c_eventCategory)
                 .AddParameter(c_eventValue, isOperationSuccessful ? 1 : 0)
                 .AddParameter(c_siteIdDimension, siteId)
@@ -172,7 +172,7 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Site.Analytics
           string exceptionMessage)
         {
             // Unlike the other operation events, the upgrade event carries no site identifier.
-            var telemetryBuilder = m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.SiteConfigurationUpgrader.ToString(), c_clientName)
+            var telemetryBuilder = m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.Upgrade.ToString(), c_clientName)
               .SetCategory(c_eventCategory)
               .AddParameter(c_eventValue, isOperationSuccessful ? 1 : 0)
               .AddParameter(c_licenseKeyHashedDimension, licenseKeyHashed)
@@ -194,7 +194,7 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Site.Analytics
             string operationName)
         {
             // The operation name is sent as given; a null name is passed straight to the builder.
-            m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.SiteApplianceTask.ToString(), c_clientName)
+            m_telemetryBuilderCreator.CreateEvent(AnalyticsConfigOperationCategory.ApplianceTask.ToString(), c_clientName)
                 .SetCategory(c_eventCategory)
                 .AddParameter(c_eventValue, isOperationSuccessful ? 1 : 0)
                 .AddParameter(c_licenseKeyHashedDimension, licenseKeyHashed)

@@ -6,6 +6,7 @@ using evteto.esx.settings;
 using evteto.esx.settings.clusters;
 using evteto.esx.settings.clusters.software;
 using RecommendationsTypes = evteto.esx.settings.clusters.software.RecommendationsTypes;
+using StatusInfo = evteto.esx.health.StatusInfo;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade
 {

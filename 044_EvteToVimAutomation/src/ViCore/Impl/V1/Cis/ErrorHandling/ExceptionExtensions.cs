@@ -4,6 +4,7 @@ using EvteTo.VimAutomation.Cis.Core.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using evteto.vapi.std.errors;
 using Strings = EvteTo.VimAutomation.ViCore.Impl.Resources.Strings;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ErrorHandling
 {

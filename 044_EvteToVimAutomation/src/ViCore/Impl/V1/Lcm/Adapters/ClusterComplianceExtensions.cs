@@ -15,6 +15,7 @@ using ComplianceStatus = EvteTo.VimAutomation.ViCore.Types.V1.Lcm.ComplianceStat
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm.Adapters
 {
+   using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
    internal static class ClusterComplianceExtensions
    {
       /// <summary>

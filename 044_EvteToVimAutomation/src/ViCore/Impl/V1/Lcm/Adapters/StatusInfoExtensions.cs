@@ -7,9 +7,10 @@ using Interop = EvteTo.VimAutomation.ViCore.Interop.V1;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm.Adapters
 {
+   using Cluster = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster;
    internal static class StatusInfoExtensions
    {
-      public static Interop.Lcm.ClusterHealthInterop ToClusterHealth(
+      public static Interop.V1.Lcm.ClusterHealthInterop ToClusterHealth(
          this evteto.esx.health.StatusInfo status, Cluster cluster)
       {
          if (status == null)

@@ -18,6 +18,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Util10;
+using IServerCertificateValidationHandler = EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler;
 
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import

@@ -28,6 +28,7 @@ using SdkExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.Excepti
 using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking;
 using EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement;
 using EvteTo.VimAutomation.Sdk.Util10;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
 {

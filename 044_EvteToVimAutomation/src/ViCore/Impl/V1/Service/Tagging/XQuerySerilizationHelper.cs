@@ -1,3 +1,4 @@
+using EvteTo.VimAutomation.ViCore.Types.V1;
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging {
    using System;
    using System.Collections.Generic;

@@ -470,7 +470,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
                 targetObject, null, "", _client.ConnectionId, null, null, null, privilegeId, null);
         }
 
-        public List<HardDiskInterop> GetVirtualDisksFromParent(EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectInterop obj)
+        public List<HardDiskInterop> GetVirtualDisksFromParent(EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop obj)
         {
             var disks = _client.VirtualDeviceService.GetVirtualHardDisk(new[] { obj.Uid }, null);
             return disks.ToList();

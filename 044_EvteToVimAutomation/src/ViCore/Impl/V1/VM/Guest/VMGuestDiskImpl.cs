@@ -1,4 +1,4 @@
-using EvteTo.VimAutomation.ViCore.Impl.V1.Service.VmGuestDiskHelper;
+using static EvteTo.VimAutomation.ViCore.Impl.V1.Service.VmGuestDiskHelper;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
 using EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest;
 using EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest;

@@ -28,7 +28,7 @@ namespace evteto.appliance.vcenter.settings.v1.config {
         public evteto.appliance.vcenter.settings.v1.CheckResult Get(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             // No fields are set because the input struct defines none.
             evteto.vapi.bindings.StructValueBuilder _argsBuilder = new evteto.vapi.bindings.StructValueBuilder(evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Input.Value, converter);
-            return InvokeMethod<evteto.appliance.vcenter.settings.v1.config.CheckResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _argsBuilder, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Input.Value, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
+            return InvokeMethod<evteto.appliance.vcenter.settings.v1.CheckResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _argsBuilder, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Input.Value, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
                 return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }
             )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
@@ -54,7 +54,7 @@ namespace evteto.appliance.vcenter.settings.v1.config {
         /// </summary>
         public Task<evteto.appliance.vcenter.settings.v1.CheckResult> GetAsync(System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
             evteto.vapi.bindings.StructValueBuilder _argsBuilder = new evteto.vapi.bindings.StructValueBuilder(evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Input.Value, converter);
-            return InvokeMethodAsync<evteto.appliance.vcenter.settings.v1.config.CheckResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _argsBuilder, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Input.Value, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
+            return InvokeMethodAsync<evteto.appliance.vcenter.settings.v1.CheckResult>(new evteto.vapi.core.MethodIdentifier(interfaceId, "get"), _argsBuilder, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Input.Value, evteto.appliance.vcenter.settings.v1.config.LastCheckResultDefinitions.get_Output.Value, new List<evteto.vapi.bindings.type.IType>(){new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {
                 return evteto.vapi.std.errors.StructDefinitions.error.Value;
             }
             )), new evteto.vapi.bindings.type.TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => {

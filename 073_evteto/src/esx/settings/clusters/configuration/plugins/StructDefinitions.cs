@@ -39,7 +39,7 @@ public class StructDefinitions {
     public static System.Lazy<evteto.vapi.bindings.type.StructType> pluginValidationError =
         new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
             var fields = new Dictionary<String, evteto.vapi.bindings.type.IType>();
-            fields.Add("type", new evteto.vapi.bindings.type.EnumType(typeof(evteto.esx.settings.EntityIdentifierType)));
+            fields.Add("type", new evteto.vapi.bindings.type.EnumType(typeof(evteto.esx.settings.clusters.configuration.plugins.EntityIdentifierType)));
             fields.Add("identifier", new evteto.vapi.bindings.type.StringType());
             // The element type lives in another definitions class and is reached through a lazy
             // reference, so neither class has to be initialized for the other to be built, and a

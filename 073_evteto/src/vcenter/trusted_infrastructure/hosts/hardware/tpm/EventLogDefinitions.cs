@@ -17,7 +17,7 @@ public class EventLogDefinitions {
         fields.Add("truncated", new BooleanType());
         // pcrBank is wrapped in a Lazy, so StructDefinitions is read only when banks is first
         // resolved, not while this schema is built.
-        fields.Add("banks", new ListType(elementType:new TypeReferenceImpl(referencedType:new Lazy<IType>(() => { return StructDefinitions.pcrBank.Value; }))));
+        fields.Add("banks", new ListType(elementType:new TypeReferenceImpl(referencedType:new Lazy<IType>(() => { return evteto.esx.trusted_infrastructure.hardware.tpm.StructDefinitions.pcrBank.Value; }))));
         List<ConstraintValidator> validators = null;
         return new StructType("com.evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.event_log.info", fields, typeof(evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogTypes.Info), validators, false, new List<string>());
     });

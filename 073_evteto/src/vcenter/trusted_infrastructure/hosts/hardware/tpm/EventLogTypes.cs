@@ -10,7 +10,7 @@ namespace evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm {
             private evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogTypes.Type type;
             private object data;
             private bool truncated;
-            private List<object> banks;
+            private List<evteto.esx.trusted_infrastructure.hardware.tpm.PcrBank> banks;
             private readonly StructValue __origStructValue;
 
             public Info() : this(CreateEmptyStructValue()) {
@@ -39,10 +39,10 @@ namespace evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm {
             public void SetTruncated(bool truncated) {
                 this.truncated = truncated;
             }
-            public List<object> GetBanks() {
+            public List<evteto.esx.trusted_infrastructure.hardware.tpm.PcrBank> GetBanks() {
                 return this.banks;
             }
-            public void SetBanks(List<object> banks) {
+            public void SetBanks(List<evteto.esx.trusted_infrastructure.hardware.tpm.PcrBank> banks) {
                 this.banks = banks;
             }
             public StructType _GetType() {
@@ -75,6 +75,37 @@ namespace evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm {
             }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogDefinitions.info.Value.Name);
+            }
+        }
+        public sealed class Type : ApiEnumeration<evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogTypes.Type> {
+            public enum Values {
+                _UNKNOWN,
+
+            };
+            private readonly Values enumValue;
+            private Type(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+
+            private static readonly evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogTypes.Type[] VALUES = new evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogTypes.Type[] {  };
+            private static readonly Dictionary<string, evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogTypes.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogTypes.Type>(VALUES);
+            public static evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogTypes.Type[] GetValues() {
+                return (evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogTypes.Type[]) VALUES.Clone();
+            }
+            public static evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogTypes.Type ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.vcenter.trusted_infrastructure.hosts.hardware.tpm.EventLogTypes.Type(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
             }
         }
     }

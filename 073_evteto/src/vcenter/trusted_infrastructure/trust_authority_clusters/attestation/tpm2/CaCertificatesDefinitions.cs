@@ -32,7 +32,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
             // The chain type lives in the tpm2 StructDefinitions and is resolved lazily, only when
             // this field is first used.
             fieldNameMap.Add("cert_chain", new evteto.vapi.bindings.type.TypeReferenceImpl( new Lazy<evteto.vapi.bindings.type.IType>( () => {
-                        return evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.StructDefinitions.x509CertChain.Value;
+                        return evteto.vcenter.trusted_infrastructure.StructDefinitions.x509CertChain.Value;
                     })));
             // Shares the Health enumeration with summary, so list and get report health the same
             // way.
@@ -51,7 +51,7 @@ namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attesta
             // Unlike in info, cert_chain is wrapped in OptionalType here, so a create spec may
             // omit it, while info always carries one.
             fieldNameMap.Add("cert_chain", new evteto.vapi.bindings.type.OptionalType( new evteto.vapi.bindings.type.TypeReferenceImpl( new Lazy<evteto.vapi.bindings.type.IType>( () => {
-                        return evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.tpm2.StructDefinitions.x509CertChain.Value;
+                        return evteto.vcenter.trusted_infrastructure.StructDefinitions.x509CertChain.Value;
                     }))));
          List<evteto.vapi.data.ConstraintValidator> validators = null; 
          return new evteto.vapi.bindings.type.StructType(

@@ -99,13 +99,11 @@ namespace Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Bootstrap
             NLog.LogManager.Configuration.Variables["min_level"] = Configuration.TryRead("CONFIGURATION_SERVICE_LOGS_MIN_LEVEL","Info");
         }
 
-        /// <summary>
-        /// Called by the Autofac service provider factory; core registrations go first, then the
-        /// subclass ones, so the subclass hook runs after every core module is registered.
-        /// </summary>
         public void ConfigureServices(IServiceCollection services)
         {
-            IMvcBuilder mvcBuilder = services.AddControllers()
+            // The request models are nullable-annotated; a member left out (the external server of an
+            // internal database) is checked by the settings validator, not refused by model binding.
+            IMvcBuilder mvcBuilder = services.AddControllers(options => options.SuppressImplicitRequiredAttributeForNonNullableReferenceTypes = true)
                 .AddJsonOptions(ConfigureJsonOptions)
                 .ConfigureApiBehaviorOptions(options =>
                     options.InvalidModelStateResponseFactory = actionContext =>
@@ -127,6 +125,10 @@ namespace Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Bootstrap
             services.AddSwaggerGen(ConfigureSwaggerGen);
         }
 
+        /// <summary>
+        /// Called by the Autofac service provider factory; core registrations go first, then the
+        /// subclass ones, so the subclass hook runs after every core module is registered.
+        /// </summary>
         public void ConfigureContainer(ContainerBuilder autofacBuilder)
         {
             IIxdavanContainerBuilder containerBuilder = new IxdavanContainerBuilder(autofacBuilder);

@@ -21,7 +21,7 @@ namespace Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Bootstrap
                         modelState[property].Errors.Select(e => e.ErrorMessage));
                     return $"{property}: {propError}";
                 }).ToList();
-            return new ErrorResponseModel(ErrorCodeModel.ValidationError, $"Request validation error: {string.Join("; ", errorList)}");
+            return new ErrorResponseModel(ErrorCodeModel.RequestValidationError, $"Request validation error: {string.Join("; ", errorList)}");
         }
     }
 }

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using evteto.appliance.recovery.backup.PartsTypes;
+using static evteto.appliance.recovery.backup.PartsTypes;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Backup
 {

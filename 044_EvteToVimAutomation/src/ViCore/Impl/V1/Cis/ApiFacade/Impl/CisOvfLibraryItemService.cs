@@ -3,7 +3,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
     using EvteTo.VimAutomation.Cis.Core.Interop.V1;
     using System;
     using evteto.vcenter.ovf;
-    using evteto.vcenter.ovf.LibraryItemTypes;
+    using static evteto.vcenter.ovf.LibraryItemTypes;
 
     /// <summary>
     /// Creates OVF templates in a content library from a deployable source object.

@@ -57,7 +57,7 @@ public class BaseImageStub : evteto.vapi.bindings.Stub, BaseImage, evteto.vapi.b
         // The remote operation is interfaceId plus the method name "get". The input and output
         // types given here govern how the arguments are sent and how the reply becomes
         // BaseImageInfo.
-        return InvokeMethod<evteto.esx.settings.clusters.software.alternative_images.software.BaseImageInfo>(
+        return InvokeMethod<evteto.esx.settings.BaseImageInfo>(
             new evteto.vapi.core.MethodIdentifier(
                 interfaceId,
                 "get"
@@ -89,7 +89,7 @@ public class BaseImageStub : evteto.vapi.bindings.Stub, BaseImage, evteto.vapi.b
             new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
             new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
         };
-        return InvokeMethodAsync<evteto.esx.settings.clusters.software.alternative_images.software.BaseImageInfo>(
+        return InvokeMethodAsync<evteto.esx.settings.BaseImageInfo>(
             new evteto.vapi.core.MethodIdentifier(
                 interfaceId,
                 "get"

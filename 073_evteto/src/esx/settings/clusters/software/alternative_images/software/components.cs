@@ -101,7 +101,7 @@ public class ComponentsStub : evteto.vapi.bindings.Stub, Components, evteto.vapi
             new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
         };
         // This call is interfaceId plus "get". List calls "list" on the same interface.
-        return InvokeMethod<evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo>(
+        return InvokeMethod<evteto.esx.settings.ComponentInfo>(
             new evteto.vapi.core.MethodIdentifier(
                 interfaceId,
                 "get"
@@ -134,7 +134,7 @@ public class ComponentsStub : evteto.vapi.bindings.Stub, Components, evteto.vapi
             new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
             new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
         };
-        return InvokeMethodAsync<evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo>(
+        return InvokeMethodAsync<evteto.esx.settings.ComponentInfo>(
             new evteto.vapi.core.MethodIdentifier(
                 interfaceId,
                 "get"
@@ -167,7 +167,7 @@ public class ComponentsStub : evteto.vapi.bindings.Stub, Components, evteto.vapi
             new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
             new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
         };
-        return InvokeMethod<Dictionary<System.String, evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo>>(
+        return InvokeMethod<Dictionary<System.String, evteto.esx.settings.ComponentInfo>>(
             new evteto.vapi.core.MethodIdentifier(
                 interfaceId,
                 "list"
@@ -198,7 +198,7 @@ public class ComponentsStub : evteto.vapi.bindings.Stub, Components, evteto.vapi
             new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
             new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
         };
-        return InvokeMethodAsync<Dictionary<System.String, evteto.esx.settings.clusters.software.alternative_images.software.ComponentInfo>>(
+        return InvokeMethodAsync<Dictionary<System.String, evteto.esx.settings.ComponentInfo>>(
             new evteto.vapi.core.MethodIdentifier(
                 interfaceId,
                 "list"

@@ -48,7 +48,7 @@ namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility {
             listOfErrors.Add(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)));
             // The operation is identified by this interface id plus the name "get". GetAsync sends
             // the same identifier.
-            return this.InvokeMethod<evteto.esx.settings.clusters.software.reports.hardware_compatibility.CheckResult>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"), inputValue, DetailsDefinitions.get_Input.Value, DetailsDefinitions.get_Output.Value, listOfErrors, _invocationConfig, _progress);
+            return this.InvokeMethod<evteto.esx.settings.clusters.software.reports.CheckResult>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"), inputValue, DetailsDefinitions.get_Input.Value, DetailsDefinitions.get_Output.Value, listOfErrors, _invocationConfig, _progress);
           }
 
           public Task<CheckResult> GetAsync(string cluster, HardwareComplianceFilterSpec filters) {
@@ -69,7 +69,7 @@ namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility {
             listOfErrors.Add(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)));
             listOfErrors.Add(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)));
             listOfErrors.Add(new evteto.vapi.bindings.type.TypeReferenceImpl(new System.Lazy<evteto.vapi.bindings.type.IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)));
-            return this.InvokeMethodAsync<evteto.esx.settings.clusters.software.reports.hardware_compatibility.CheckResult>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"), inputValue, DetailsDefinitions.get_Input.Value, DetailsDefinitions.get_Output.Value, listOfErrors, _invocationConfig, _progress);
+            return this.InvokeMethodAsync<evteto.esx.settings.clusters.software.reports.CheckResult>(new evteto.vapi.core.MethodIdentifier(this.interfaceId, "get"), inputValue, DetailsDefinitions.get_Input.Value, DetailsDefinitions.get_Output.Value, listOfErrors, _invocationConfig, _progress);
           }
     }
 }

@@ -226,9 +226,9 @@ namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility {
                     {
                         Dictionary<String, IType> fields = new Dictionary<String, IType>();
                         fields.Add("device_compliance", new OptionalType(new SetType(
-                                new EnumType(typeof(evteto.esx.settings.clusters.software.reports.hardware_compatibility.ComplianceStatus)))));
+                                new EnumType(typeof(evteto.esx.settings.clusters.software.reports.ComplianceStatus)))));
                         fields.Add("device_compliance_detail", new OptionalType(new SetType(
-                                new EnumType(typeof(evteto.esx.settings.clusters.software.reports.hardware_compatibility.ComplianceStatusDetail)))));
+                                new EnumType(typeof(evteto.esx.settings.clusters.software.reports.ComplianceStatusDetail)))));
                         fields.Add("hardware_category", new OptionalType(new SetType(
                                 new EnumType(typeof(evteto.esx.settings.clusters.software.reports.hardware_compatibility.HardwareCategory)))));
                         fields.Add("device_class", new OptionalType(new SetType(

@@ -123,11 +123,11 @@ namespace evteto.esx.settings.defaults.hosts.policies.apply {
                     ResetInfoDefinitions.get_Input.Value, ResetInfoDefinitions.get_Output.Value,
                 new List<IType>() {
                     new TypeReferenceImpl(
-                        new Lazy<IType>(() => {return StructDefinitions.error.Value;})),
+                        new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
                     new TypeReferenceImpl(
-                        new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})),
+                        new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
                     new TypeReferenceImpl(
-                        new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;}))
+                        new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;}))
                 }, _invocationConfig, _progress);
         }
         /// <summary>
@@ -144,11 +144,11 @@ namespace evteto.esx.settings.defaults.hosts.policies.apply {
                     ResetInfoDefinitions.get_Input.Value, ResetInfoDefinitions.get_Output.Value,
                 new List<IType>() {
                     new TypeReferenceImpl(
-                        new Lazy<IType>(() => {return StructDefinitions.error.Value;})),
+                        new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.error.Value;})),
                     new TypeReferenceImpl(
-                        new Lazy<IType>(() => {return StructDefinitions.serviceUnavailable.Value;})),
+                        new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value;})),
                     new TypeReferenceImpl(
-                        new Lazy<IType>(() => {return StructDefinitions.unauthenticated.Value;}))
+                        new Lazy<IType>(() => {return evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value;}))
                 }, _invocationConfig, _progress);
         }
     }

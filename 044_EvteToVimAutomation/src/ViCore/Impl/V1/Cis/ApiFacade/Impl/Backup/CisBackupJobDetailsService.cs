@@ -1,5 +1,5 @@
 using evteto.appliance.recovery.backup.job;
-using evteto.appliance.recovery.backup.job.DetailsTypes;
+using static evteto.appliance.recovery.backup.job.DetailsTypes;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Backup;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using evteto.appliance.recovery.backup;
-using evteto.appliance.recovery.backup.JobTypes;
+using static evteto.appliance.recovery.backup.JobTypes;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Backup;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl.Backup

@@ -1,5 +1,5 @@
 using evteto.appliance.recovery;
-using evteto.appliance.recovery.BackupTypes;
+using static evteto.appliance.recovery.BackupTypes;
 using System.Threading.Tasks;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Backup;
 

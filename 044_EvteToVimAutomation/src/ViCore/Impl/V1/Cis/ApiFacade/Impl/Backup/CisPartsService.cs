@@ -1,6 +1,6 @@
 using evteto.appliance.recovery.backup;
 using System.Collections.Generic;
-using evteto.appliance.recovery.backup.PartsTypes;
+using static evteto.appliance.recovery.backup.PartsTypes;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Backup;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl.Backup

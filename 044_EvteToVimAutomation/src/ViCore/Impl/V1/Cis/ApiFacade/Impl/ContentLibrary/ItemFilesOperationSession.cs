@@ -5,6 +5,7 @@ using EvteTo.VimAutomation.Cis.Core.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.ContentLibrary;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl.ContentLibrary {
+   using Task = System.Threading.Tasks.Task;
    /// <summary>
    /// Base for item file sessions: opens a server session, pings it on a background task every
    /// keep-alive period, and ends it by Close or Cancel.

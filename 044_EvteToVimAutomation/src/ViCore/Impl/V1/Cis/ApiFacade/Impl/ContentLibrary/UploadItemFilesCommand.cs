@@ -6,7 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using evteto.content.library.item.updatesession;
-using evteto.content.library.item.updatesession.FileTypes;
+using static evteto.content.library.item.updatesession.FileTypes;
 using EvteTo.Http.Handlers;
 using EvteTo.VimAutomation.Cis.Core.Interop.V1.Service;
 using EvteTo.VimAutomation.Common.Interop.V1.Certificate;

@@ -67,5 +67,36 @@ namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
         private static StructValue CreateEmptyStructValue() {
             return new StructValue(evteto.appliance.vcenter.settings.v1.config.components.applmgmt.StructDefinitions.logForwarding.Value.Name);
         }
+        public sealed class Protocol : ApiEnumeration<evteto.appliance.vcenter.settings.v1.config.components.applmgmt.LogForwarding.Protocol> {
+            public enum Values {
+                _UNKNOWN,
+
+            };
+            private readonly Values enumValue;
+            private Protocol(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+
+            private static readonly evteto.appliance.vcenter.settings.v1.config.components.applmgmt.LogForwarding.Protocol[] VALUES = new evteto.appliance.vcenter.settings.v1.config.components.applmgmt.LogForwarding.Protocol[] {  };
+            private static readonly Dictionary<string, evteto.appliance.vcenter.settings.v1.config.components.applmgmt.LogForwarding.Protocol> NAME_TO_VALUE_MAP = BuildNameMap<evteto.appliance.vcenter.settings.v1.config.components.applmgmt.LogForwarding.Protocol>(VALUES);
+            public static evteto.appliance.vcenter.settings.v1.config.components.applmgmt.LogForwarding.Protocol[] GetValues() {
+                return (evteto.appliance.vcenter.settings.v1.config.components.applmgmt.LogForwarding.Protocol[]) VALUES.Clone();
+            }
+            public static evteto.appliance.vcenter.settings.v1.config.components.applmgmt.LogForwarding.Protocol ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.appliance.vcenter.settings.v1.config.components.applmgmt.LogForwarding.Protocol(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
     }
 }

@@ -67,5 +67,36 @@ namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
         private static StructValue CreateEmptyStructValue() {
             return new StructValue(evteto.appliance.vcenter.settings.v1.config.components.applmgmt.StructDefinitions.recurrenceInfo.Value.Name);
         }
+        public sealed class DayOfWeek : ApiEnumeration<evteto.appliance.vcenter.settings.v1.config.components.applmgmt.RecurrenceInfo.DayOfWeek> {
+            public enum Values {
+                _UNKNOWN,
+
+            };
+            private readonly Values enumValue;
+            private DayOfWeek(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+
+            private static readonly evteto.appliance.vcenter.settings.v1.config.components.applmgmt.RecurrenceInfo.DayOfWeek[] VALUES = new evteto.appliance.vcenter.settings.v1.config.components.applmgmt.RecurrenceInfo.DayOfWeek[] {  };
+            private static readonly Dictionary<string, evteto.appliance.vcenter.settings.v1.config.components.applmgmt.RecurrenceInfo.DayOfWeek> NAME_TO_VALUE_MAP = BuildNameMap<evteto.appliance.vcenter.settings.v1.config.components.applmgmt.RecurrenceInfo.DayOfWeek>(VALUES);
+            public static evteto.appliance.vcenter.settings.v1.config.components.applmgmt.RecurrenceInfo.DayOfWeek[] GetValues() {
+                return (evteto.appliance.vcenter.settings.v1.config.components.applmgmt.RecurrenceInfo.DayOfWeek[]) VALUES.Clone();
+            }
+            public static evteto.appliance.vcenter.settings.v1.config.components.applmgmt.RecurrenceInfo.DayOfWeek ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.appliance.vcenter.settings.v1.config.components.applmgmt.RecurrenceInfo.DayOfWeek(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
     }
 }

@@ -67,5 +67,36 @@ namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
         private static StructValue CreateEmptyStructValue() {
             return new StructValue(evteto.appliance.vcenter.settings.v1.config.components.applmgmt.StructDefinitions.time.Value.Name);
         }
+        public sealed class UpdateDay : ApiEnumeration<evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Time.UpdateDay> {
+            public enum Values {
+                _UNKNOWN,
+
+            };
+            private readonly Values enumValue;
+            private UpdateDay(string name, Values enumValue) : base(name) {
+                this.enumValue = enumValue;
+            }
+
+            private static readonly evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Time.UpdateDay[] VALUES = new evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Time.UpdateDay[] {  };
+            private static readonly Dictionary<string, evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Time.UpdateDay> NAME_TO_VALUE_MAP = BuildNameMap<evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Time.UpdateDay>(VALUES);
+            public static evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Time.UpdateDay[] GetValues() {
+                return (evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Time.UpdateDay[]) VALUES.Clone();
+            }
+            public static evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Time.UpdateDay ValueOf(string name) {
+                if (name == null) {
+                    throw new System.NullReferenceException();
+                }
+                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
+                    return NAME_TO_VALUE_MAP[name];
+                }
+                return new evteto.appliance.vcenter.settings.v1.config.components.applmgmt.Time.UpdateDay(name, Values._UNKNOWN);
+            }
+            public bool IsUnknown() {
+                return this.enumValue == Values._UNKNOWN;
+            }
+            public Values GetEnumValue() {
+                return this.enumValue;
+            }
+        }
     }
 }

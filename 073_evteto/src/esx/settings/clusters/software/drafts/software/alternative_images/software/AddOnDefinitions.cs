@@ -31,7 +31,7 @@ namespace evteto.esx.settings.clusters.software.drafts.software.alternative_imag
         /// 
         public static Lazy<evteto.vapi.bindings.type.IType> get_Output = new Lazy<evteto.vapi.bindings.type.IType>(() => {
             // The reference defers reading addOnInfo until it is first resolved.
-            return new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.esx.settings.clusters.software.drafts.software.alternative_images.software.StructDefinitions.addOnInfo.Value));
+            return new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.esx.settings.StructDefinitions.addOnInfo.Value));
         });
 
         ///
@@ -43,7 +43,7 @@ namespace evteto.esx.settings.clusters.software.drafts.software.alternative_imag
             structFields.Add("draft", new IdType("com.evteto.esx.settings.draft"));
             structFields.Add("image", new IdType("com.evteto.esx.settings.image"));
             // The spec field uses the same deferred reference, here to addOnSpec.
-            structFields.Add("spec", new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.esx.settings.clusters.software.drafts.software.alternative_images.software.StructDefinitions.addOnSpec.Value)));
+            structFields.Add("spec", new TypeReferenceImpl(new Lazy<evteto.vapi.bindings.type.IType>(() => evteto.esx.settings.StructDefinitions.addOnSpec.Value)));
             List<evteto.vapi.data.ConstraintValidator> validators = null;
             return new StructType("operation-input", structFields, typeof(evteto.vapi.data.StructValue),validators, false, null);
         });

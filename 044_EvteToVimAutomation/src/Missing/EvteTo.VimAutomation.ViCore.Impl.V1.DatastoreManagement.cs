@@ -1,0 +1,14 @@
+// Types this part uses and no file of it held: written from their callers in this part.
+
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
+{
+    public partial class VmdkDatastorePathImpl
+    {
+    }
+
+}

@@ -1,0 +1,556 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Security.Cryptography.X509Certificates;
+using System.Threading;
+using System.Threading.Tasks;
+
+using EvteTo.Binding.OpenApi.Client;
+using LorvaRio.Nsx.Policy.Model;
+
+namespace LorvaRio.Nsx.Policy.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public class ClusterNodeVMDeploymentApi : IDisposable, EvteTo.Binding.OpenApi.Client.IApiAccessor
+    {
+
+        /// <summary>
+        /// Until a constructor runs its last line, this default returns null for every response, so
+        /// no status would be turned into an exception. Every constructor replaces it with
+        /// Configuration.DefaultExceptionFactory.
+        /// </summary>
+        private ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ClusterNodeVMDeploymentApi"/> class
+        /// </summary>
+        /// <returns></returns>
+        public ClusterNodeVMDeploymentApi(HttpClient client, HttpClientHandler handler = null) : this(client, (string) null, handler)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ClusterNodeVMDeploymentApi"/> class
+        /// using Configuration object
+        /// </summary>
+        /// <returns></returns>
+        public ClusterNodeVMDeploymentApi(HttpClient client, string basePath, HttpClientHandler handler = null)
+        {
+            if (client == null) throw new System.ArgumentNullException("client");
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new EvteTo.Binding.OpenApi.Client.Configuration { BasePath = basePath });
+            this.ApiClient = new ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ClusterNodeVMDeploymentApi"/> class
+        /// using a Configuration object and client instance.
+        /// </summary>
+        /// <returns></returns>
+        public ClusterNodeVMDeploymentApi(HttpClient client, EvteTo.Binding.OpenApi.Client.Configuration configuration, HttpClientHandler handler = null)
+        {
+            if (configuration == null) throw new ArgumentNullException("configuration");
+            if (client == null) throw new System.ArgumentNullException("client");
+            this.Configuration = EvteTo.Binding.OpenApi.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.ApiClient = new ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ClusterNodeVMDeploymentApi"/> class
+        /// using a Configuration object and client instance.
+        /// </summary>
+        /// <returns></returns>
+        public ClusterNodeVMDeploymentApi(ISynchronousClient client, IAsynchronousClient asyncClient, IReadableConfiguration configuration)
+        {
+            if (client == null) throw new ArgumentNullException("client");
+            if (asyncClient == null) throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
+            this.Client = client;
+            this.AsynchronousClient = asyncClient;
+            this.Configuration = configuration;
+            this.ExceptionFactory = EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Disposes resources if they were created by us
+        /// </summary>
+        public void Dispose()
+        {
+            this.ApiClient?.Dispose();
+        }
+
+        /// <summary>
+        /// Holds the ApiClient if created
+        /// </summary>
+        public ApiClient ApiClient { get; set; } = null;
+
+        /// <summary>
+        /// The client for accessing this underlying API asynchronously.
+        /// </summary>
+        public IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <summary>
+        /// The client for accessing this underlying API synchronously.
+        /// </summary>
+        public ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public IReadableConfiguration Configuration { get; set; }
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// POST /cluster/nodes/deployments
+        /// </summary>
+        public ClusterNodeVMDeploymentRequestList AddClusterNodeVM(AddClusterNodeVMInfo addClusterNodeVMInfo)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<ClusterNodeVMDeploymentRequestList> localVarResponse = AddClusterNodeVMWithHttpInfo(addClusterNodeVMInfo);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// POST /cluster/nodes/deployments
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<ClusterNodeVMDeploymentRequestList> AddClusterNodeVMWithHttpInfo(AddClusterNodeVMInfo addClusterNodeVMInfo)
+        {
+            // verify the required parameter 'addClusterNodeVMInfo' is set
+            if (addClusterNodeVMInfo == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'addClusterNodeVMInfo' when calling ClusterNodeVMDeploymentApi->AddClusterNodeVM");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.Data = addClusterNodeVMInfo;
+
+
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            var localVarResponse = this.Client.Post<ClusterNodeVMDeploymentRequestList>("/cluster/nodes/deployments", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("AddClusterNodeVM", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// POST /cluster/nodes/deployments/{node-id}?action=delete
+        /// </summary>
+        public void DeleteAutoDeployedClusterNodeVM(string nodeId, bool? forceDelete = default(bool?))
+        {
+            DeleteAutoDeployedClusterNodeVMWithHttpInfo(nodeId, forceDelete);
+        }
+
+        /// <summary>
+        /// POST /cluster/nodes/deployments/{node-id}?action=delete
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> DeleteAutoDeployedClusterNodeVMWithHttpInfo(string nodeId, bool? forceDelete = default(bool?))
+        {
+            // verify the required parameter 'nodeId' is set
+            if (nodeId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'nodeId' when calling ClusterNodeVMDeploymentApi->DeleteAutoDeployedClusterNodeVM");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("node-id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(nodeId, null)); // path parameter
+            if (forceDelete != null)
+            {
+                localVarRequestOptions.QueryParameters.Add(EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToMultiMap("", "force_delete", forceDelete));
+            }
+
+
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            var localVarResponse = this.Client.Post<Object>("/cluster/nodes/deployments/{node-id}?action=delete", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("DeleteAutoDeployedClusterNodeVM", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// GET /cluster/nodes/{node-id}/repo_sync/status
+        /// </summary>
+        public RepoSyncStatusReport GetRepoSyncStatus(string nodeId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<RepoSyncStatusReport> localVarResponse = GetRepoSyncStatusWithHttpInfo(nodeId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// GET /cluster/nodes/{node-id}/repo_sync/status
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<RepoSyncStatusReport> GetRepoSyncStatusWithHttpInfo(string nodeId)
+        {
+            // verify the required parameter 'nodeId' is set
+            if (nodeId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'nodeId' when calling ClusterNodeVMDeploymentApi->GetRepoSyncStatus");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("node-id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(nodeId, null)); // path parameter
+
+
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            var localVarResponse = this.Client.Get<RepoSyncStatusReport>("/cluster/nodes/{node-id}/repo_sync/status", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("GetRepoSyncStatus", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// GET /cluster/nodes/deployments
+        /// </summary>
+        public ClusterNodeVMDeploymentRequestList ListClusterNodeVMDeploymentRequests()
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<ClusterNodeVMDeploymentRequestList> localVarResponse = ListClusterNodeVMDeploymentRequestsWithHttpInfo();
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// GET /cluster/nodes/deployments
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<ClusterNodeVMDeploymentRequestList> ListClusterNodeVMDeploymentRequestsWithHttpInfo()
+        {
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+
+
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            var localVarResponse = this.Client.Get<ClusterNodeVMDeploymentRequestList>("/cluster/nodes/deployments", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("ListClusterNodeVMDeploymentRequests", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// POST /cluster/node?action=repo_sync
+        /// </summary>
+        public void PerformRepoSync()
+        {
+            PerformRepoSyncWithHttpInfo();
+        }
+
+        /// <summary>
+        /// POST /cluster/node?action=repo_sync
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<Object> PerformRepoSyncWithHttpInfo()
+        {
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+
+
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            var localVarResponse = this.Client.Post<Object>("/cluster/node?action=repo_sync", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("PerformRepoSync", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// GET /cluster/nodes/deployments/{node-id}
+        /// </summary>
+        public ClusterNodeVMDeploymentRequest ReadClusterNodeVMDeploymentRequest(string nodeId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<ClusterNodeVMDeploymentRequest> localVarResponse = ReadClusterNodeVMDeploymentRequestWithHttpInfo(nodeId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// GET /cluster/nodes/deployments/{node-id}
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<ClusterNodeVMDeploymentRequest> ReadClusterNodeVMDeploymentRequestWithHttpInfo(string nodeId)
+        {
+            // verify the required parameter 'nodeId' is set
+            if (nodeId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'nodeId' when calling ClusterNodeVMDeploymentApi->ReadClusterNodeVMDeploymentRequest");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("node-id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(nodeId, null)); // path parameter
+
+
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            var localVarResponse = this.Client.Get<ClusterNodeVMDeploymentRequest>("/cluster/nodes/deployments/{node-id}", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("ReadClusterNodeVMDeploymentRequest", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// GET /cluster/nodes/deployments/{node-id}/status
+        /// </summary>
+        public ClusterNodeVMDeploymentStatusReport ReadClusterNodeVMDeploymentStatus(string nodeId)
+        {
+            EvteTo.Binding.OpenApi.Client.ApiResponse<ClusterNodeVMDeploymentStatusReport> localVarResponse = ReadClusterNodeVMDeploymentStatusWithHttpInfo(nodeId);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// GET /cluster/nodes/deployments/{node-id}/status
+        /// </summary>
+        public EvteTo.Binding.OpenApi.Client.ApiResponse<ClusterNodeVMDeploymentStatusReport> ReadClusterNodeVMDeploymentStatusWithHttpInfo(string nodeId)
+        {
+            // verify the required parameter 'nodeId' is set
+            if (nodeId == null)
+                throw new EvteTo.Binding.OpenApi.Client.ApiException(400, "Missing required parameter 'nodeId' when calling ClusterNodeVMDeploymentApi->ReadClusterNodeVMDeploymentStatus");
+
+            EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
+
+            String[] _contentTypes = new String[] {
+                "application/json"
+            };
+
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+
+            var localVarContentType = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = EvteTo.Binding.OpenApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("node-id", EvteTo.Binding.OpenApi.Client.ClientUtils.ParameterToString(nodeId, null)); // path parameter
+
+
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("ApiKeyAuth", this.Configuration.GetApiKeyWithPrefix("ApiKeyAuth"));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.Username) && this.Configuration.Password != null && this.Configuration.Password.Length > 0)
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Basic " + EvteTo.Binding.OpenApi.Client.ClientUtils.Base64Encode(this.Configuration.Username + ":" + ConvertSecureStringToString(this.Configuration.Password)));
+            }
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            var localVarResponse = this.Client.Get<ClusterNodeVMDeploymentStatusReport>("/cluster/nodes/deployments/{node-id}/status", localVarRequestOptions, this.Configuration);
+
+            if (this.ExceptionFactory != null)
+            {
+                Exception _exception = this.ExceptionFactory("ReadClusterNodeVMDeploymentStatus", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.NSXDeploymentInfoApi
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Management.Automation;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using LorvaRio.Nsx.Policy.Model;
+
+    /// <summary>
+    /// DELETE /watermark
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteDeploymentInfo")]
+    public class InvokeDeleteDeploymentInfo : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.NSXDeploymentInfoApi, IServerConnection>
+    {
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override global::LorvaRio.Nsx.Policy.Api.NSXDeploymentInfoApi CreateApiProxy(IServerConnection server)
+        {
+            return new global::LorvaRio.Nsx.Policy.Api.NSXDeploymentInfoApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.NSXDeploymentInfoApi api)
+        {
+            api.DeleteDeploymentInfo();
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyALBControllerDeploymentApi
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Management.Automation;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using LorvaRio.Nsx.Policy.Model;
+
+    /// <summary>
+    /// POST /alb/controller-nodes/clusterconfig
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "AddALBControllerNodeClusterConfig")]
+    [OutputType(typeof(ALBControllerNodeVMClusterConfig))]
+    public class InvokeAddALBControllerNodeClusterConfig : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyALBControllerDeploymentApi, IServerConnection>
+    {
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public ALBControllerNodeVMClusterConfig ALBControllerNodeVMClusterConfig { get; set; }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyALBControllerDeploymentApi CreateApiProxy(IServerConnection server)
+        {
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyALBControllerDeploymentApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyALBControllerDeploymentApi api)
+        {
+            yield return api.AddALBControllerNodeClusterConfig(
+                aLBControllerNodeVMClusterConfig: ALBControllerNodeVMClusterConfig);
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace EvteTo.Sdk.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Management.Automation;
+    using EvteTo.Sdk.OpenApi.Cmdlets;
+    using LorvaRio.Nsx.Policy.Model;
+
+    /// <summary>
+    /// DELETE /infra/alb-onboarding-workflow/{managed-by}
+    /// </summary>
+    [Cmdlet(VerbsLifecycle.Invoke, "DeleteAlbOnBoardingWorkflow")]
+    public class InvokeDeleteAlbOnBoardingWorkflow : OpenApiInvokeCmdlet<global::LorvaRio.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi, IServerConnection>
+    {
+        [Parameter(Mandatory = true, ValueFromPipeline = true)]
+        public string ManagedBy { get; set; }
+
+        protected override string DefaultConnectionsVarName { get; } = "global:defaultNsxConnections";
+
+        protected override global::LorvaRio.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi CreateApiProxy(IServerConnection server)
+        {
+            return new global::LorvaRio.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi(server.GetClient(), server.GetConfiguration());
+        }
+
+        protected override IEnumerable CallApiProxy(global::LorvaRio.Nsx.Policy.Api.PolicyALBControllerOnBoardingApi api)
+        {
+            api.DeleteAlbOnBoardingWorkflow(
+                managedBy: ManagedBy);
+            yield break;
+        }
+    }
+}

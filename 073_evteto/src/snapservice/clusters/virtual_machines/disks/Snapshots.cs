@@ -1,0 +1,5 @@
+// Service interface of SnapshotsStub (missing from the first commit): the disk snapshots service declares its types only.
+namespace evteto.snapservice.clusters.virtual_machines.disks {
+    public interface Snapshots : evteto.vapi.bindings.IService {
+    }
+}

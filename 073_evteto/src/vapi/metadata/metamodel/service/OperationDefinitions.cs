@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
+
+// Type and operation definitions of the Operation bindings (missing from the first commit), written from the
+// OperationTypes structures and the OperationStub calls that use them.
+namespace evteto.vapi.metadata.metamodel.service {
+    public class OperationDefinitions {
+        public static Lazy<StructType> get_Input = new Lazy<StructType>(() => {
+            var fields = new Dictionary<string, IType>();
+            fields.Add("service_id", new StringType());
+            fields.Add("operation_id", new StringType());
+            return new StructType("operation-input", fields, typeof(StructValue), null, false, null);
+        });
+        public static Lazy<IType> get_Output = new Lazy<IType>(() => new TypeReferenceImpl(new Lazy<IType>(() => global::evteto.vapi.metadata.metamodel.StructDefinitions.operationInfo.Value)));
+        public static Lazy<StructType> listInput = new Lazy<StructType>(() => {
+            var fields = new Dictionary<string, IType>();
+            fields.Add("service_id", new StringType());
+            return new StructType("operation-input", fields, typeof(StructValue), null, false, null);
+        });
+        public static Lazy<IType> listOutput = new Lazy<IType>(() => new ListType(new StringType()));
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
+
+// The PropertyParams structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+namespace evteto.vcenter.ovf {
+    public sealed class PropertyParams : IStaticStructure {
+        private List<evteto.vcenter.ovf.Property> properties;
+        private string type;
+        private readonly StructValue __origStructValue;
+
+        public PropertyParams() : this(CreateEmptyStructValue()) {
+        }
+        private PropertyParams(StructValue origStructValue) {
+            if (origStructValue == null) {
+                throw new System.NullReferenceException();
+            }
+            this.__origStructValue = origStructValue;
+        }
+        public List<evteto.vcenter.ovf.Property> GetProperties() {
+            return this.properties;
+        }
+        public void SetProperties(List<evteto.vcenter.ovf.Property> properties) {
+            this.properties = properties;
+        }
+        public string Get_Type() {
+            return this.type;
+        }
+        public void SetType(string type) {
+            this.type = type;
+        }
+        public StructType _GetType() {
+            return StructDefinitions.propertyParams.Value;
+        }
+        public StructValue _GetDataValue() {
+            this.__origStructValue.SetField("properties", BindingsUtil.ToDataValue(this.properties, _GetType().GetField("properties")));
+            this.__origStructValue.SetField("type", BindingsUtil.ToDataValue(this.type, _GetType().GetField("type")));
+            return this.__origStructValue;
+        }
+        public void _Validate() {
+            _GetType().Validate(_GetDataValue());
+        }
+        public bool _HasTypeNameOf<T>() where T : IStructure {
+            return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+        }
+        public T _ConvertTo<T>() where T : IStructure {
+            return BindingsUtil.ConvertTo<T>(this);
+        }
+        public override bool Equals(object obj) {
+            return BindingsUtil.AreEqual(this, obj);
+        }
+        public override int GetHashCode() {
+            return BindingsUtil.ComputeHashCode(this);
+        }
+        public override string ToString() {
+            return BindingsUtil.ConvertToString(this, this.__origStructValue);
+        }
+        private static StructValue CreateEmptyStructValue() {
+            return new StructValue(StructDefinitions.propertyParams.Value.Name);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Stand-in for the vendor's vSphere PowerShell core (EvteTo.VimAutomation.*): the types and members 043 and 044
+// call, written from those calls. No registry serves the real core.
+
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security;
+
+namespace EvteTo.VimAutomation.Common.Interop.V1.Certificate
+{
+    public partial interface ConnectionCoreServiceProviderInterop
+    {
+    }
+
+    public partial interface ContentLibraryItem
+    {
+    }
+
+    public partial interface IFileUploader
+    {
+    }
+
+    public partial interface IServerCertificateValidationHandler
+    {
+    }
+
+    public partial interface LocalContentLibrary
+    {
+    }
+
+    public partial interface VIConnection
+    {
+    }
+
+}

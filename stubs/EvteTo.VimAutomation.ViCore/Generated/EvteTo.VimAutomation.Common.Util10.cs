@@ -1,0 +1,35 @@
+// Stand-in for the vendor's vSphere PowerShell core (EvteTo.VimAutomation.*): the types and members 043 and 044
+// call, written from those calls. No registry serves the real core.
+
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security;
+
+namespace EvteTo.VimAutomation.Common.Util10
+{
+    public partial class GuestAuthManager
+    {
+    }
+
+    public partial class GuestFileAttributes
+    {
+    }
+
+    public partial class GuestOperationsManager
+    {
+    }
+
+    public partial class HttpDownloadHelper
+    {
+    }
+
+    public partial class HttpUploadHelper
+    {
+    }
+
+    public partial class IFileDownloader
+    {
+    }
+
+}

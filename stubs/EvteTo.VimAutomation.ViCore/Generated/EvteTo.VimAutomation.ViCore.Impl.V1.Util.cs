@@ -1,0 +1,23 @@
+// Stand-in for the vendor's vSphere PowerShell core (EvteTo.VimAutomation.*): the types and members 043 and 044
+// call, written from those calls. No registry serves the real core.
+
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security;
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util
+{
+    public partial class CustomizationPassword
+    {
+    }
+
+    public partial class PciPassthroughDeviceImpl
+    {
+    }
+
+    public partial class VmmUtil
+    {
+    }
+
+}

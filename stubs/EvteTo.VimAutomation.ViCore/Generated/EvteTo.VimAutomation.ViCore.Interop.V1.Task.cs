@@ -1,0 +1,33 @@
+// Stand-in for the vendor's vSphere PowerShell core (EvteTo.VimAutomation.*): the types and members 043 and 044
+// call, written from those calls. No registry serves the real core.
+
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security;
+
+namespace EvteTo.VimAutomation.ViCore.Interop.V1.Task
+{
+    public partial interface CisTaskCoreServiceProvider
+    {
+    }
+
+    public partial interface CisTaskInterop
+    {
+    }
+
+    public partial interface CmdletTaskNameListViCore
+    {
+    }
+
+    public partial interface TaskInterop
+    {
+    }
+
+    public delegate void TaskResultConverterDelegate();
+
+    public partial interface ViCoreTaskCoreServiceProvider
+    {
+    }
+
+}

@@ -1,0 +1,38 @@
+// Stand-in for the vendor's vSphere PowerShell core (EvteTo.VimAutomation.*): the types and members 043 and 044
+// call, written from those calls. No registry serves the real core.
+
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
+{
+    public enum DrsAutomationLevel
+    {
+
+    }
+
+    public partial interface DrsMode
+    {
+    }
+
+    public enum HAIsolationResponse
+    {
+
+    }
+
+    public partial interface HARestartPriority
+    {
+    }
+
+    public partial interface ResourceSchedulingRule : global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
+    {
+    }
+
+    public enum ResourceSchedulingRuleType
+    {
+
+    }
+
+}

@@ -1,0 +1,39 @@
+// Stand-in for the vendor's vSphere PowerShell core (EvteTo.VimAutomation.*): the types and members 043 and 044
+// call, written from those calls. No registry serves the real core.
+
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
+{
+    public partial class EVCAdmissionFailedCPUModelForMode
+    {
+    }
+
+    public partial class HostNetworkSystem
+    {
+    }
+
+    public partial class InvalidArgument : Exception
+    {
+    }
+
+    public partial interface InvalidRequest
+    {
+    }
+
+    public partial class ManagedObjectNotFound : Exception
+    {
+    }
+
+    public partial class NoPermission
+    {
+    }
+
+    public partial class NotSupported
+    {
+    }
+
+}

@@ -1,0 +1,42 @@
+// Stand-in for the vendor's vSphere PowerShell core (EvteTo.VimAutomation.*): the types and members 043 and 044
+// call, written from those calls. No registry serves the real core.
+
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile
+{
+    public partial interface VMHostProfile
+    {
+    }
+
+    public partial interface VMHostProfileIncomplianceElement
+    {
+    }
+
+    public enum VMHostProfileInputType
+    {
+
+    }
+
+    public partial interface VMHostProfileInstallationDevice
+    {
+    }
+
+    public enum VMHostProfileInstallationType
+    {
+
+    }
+
+    public enum VMHostProfilePasswordPolicy
+    {
+
+    }
+
+    public partial interface VMHostProfileStorageDeviceConfiguration
+    {
+    }
+
+}

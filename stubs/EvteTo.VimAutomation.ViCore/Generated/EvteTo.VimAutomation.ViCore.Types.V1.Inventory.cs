@@ -1,0 +1,51 @@
+// Stand-in for the vendor's vSphere PowerShell core (EvteTo.VimAutomation.*): the types and members 043 and 044
+// call, written from those calls. No registry serves the real core.
+
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
+{
+    public partial interface Cluster
+    {
+    }
+
+    public partial interface Datacenter
+    {
+    }
+
+    public partial interface DiagnosticBundle
+    {
+    }
+
+    public partial interface Folder
+    {
+    }
+
+    public partial interface InventoryItem
+    {
+    }
+
+    public partial interface PowerState
+    {
+    }
+
+    public partial class ResourcePool
+    {
+    }
+
+    public partial interface VApp
+    {
+    }
+
+    public partial interface VMHost
+    {
+    }
+
+    public partial interface VirtualMachine
+    {
+    }
+
+}

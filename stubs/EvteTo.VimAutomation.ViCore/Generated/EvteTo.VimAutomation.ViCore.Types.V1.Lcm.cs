@@ -1,0 +1,77 @@
+// Stand-in for the vendor's vSphere PowerShell core (EvteTo.VimAutomation.*): the types and members 043 and 044
+// call, written from those calls. No registry serves the real core.
+
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security;
+
+namespace EvteTo.VimAutomation.ViCore.Types.V1.Lcm
+{
+    public partial interface AddOn
+    {
+    }
+
+    public partial interface BaseImage
+    {
+    }
+
+    public partial interface ClusterHealthInfo
+    {
+    }
+
+    public partial interface ClusterHealthStatus
+    {
+    }
+
+    public partial interface ComplianceImpact
+    {
+    }
+
+    public partial interface ComplianceStatus
+    {
+    }
+
+    public partial interface Component
+    {
+    }
+
+    public partial interface ComponentUrgency
+    {
+    }
+
+    public partial interface LcmHardwareCompatibilityDevice
+    {
+    }
+
+    public partial interface LcmHardwareCompatibilityStatus
+    {
+    }
+
+    public partial interface LcmImage
+    {
+    }
+
+    public enum LcmImageCategory
+    {
+
+    }
+
+    public partial interface LcmImageCompliance<T>
+    {
+    }
+
+    public enum LcmImageType
+    {
+
+    }
+
+    public partial interface LcmOfflineDepot
+    {
+    }
+
+    public partial interface Package
+    {
+    }
+
+}
