@@ -95,7 +95,7 @@ namespace SqlServerStandIn
             {
                 volume.Parameters.AddWithValue("@mount", drive.RootDirectory.FullName);
                 volume.Parameters.AddWithValue("@total", drive.TotalSize);
-                volume.Parameters.AddWithValue("@available", drive.AvailableFreeSpace);
+                volume.Parameters.AddWithValue("@available", m_server.AvailableBytes ?? drive.AvailableFreeSpace);
                 volume.ExecuteNonQuery();
             }
             RefreshDatabases();

@@ -23,6 +23,9 @@ namespace SqlServerStandIn
         /// <summary>Until this moment every login fails as on a server that runs its upgrade scripts.</summary>
         public DateTime ScriptUpgradeModeUntil { get; set; } = DateTime.MinValue;
 
+        /// <summary>When set, the free space the server reports for its data folder's disk instead of the disk's real one.</summary>
+        public long? AvailableBytes { get; set; }
+
         public int Port => ((IPEndPoint)m_listener.LocalEndpoint).Port;
 
         public string DatabaseFile(string database) => Path.Combine(m_dataFolder, database + ".db");

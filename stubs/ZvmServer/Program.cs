@@ -17,4 +17,6 @@ app.MapLogCollectorEndpoints();
 app.MapUpgradeEndpoints();
 app.MapLinuxAgentEndpoints();
 app.MapConfigurationEndpoints();
+app.MapTransmitterEndpoints();
+app.RunContainerRuntime();
 app.Run();

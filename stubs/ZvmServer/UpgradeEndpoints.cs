@@ -2,7 +2,7 @@
 // ZvmlEndpoints.cs (v1/localsite, v1/peersites, v1/vras) and TweaksEndpoints.cs (v1/tweaks/CustomizedTweaks):
 // the VRA upgrade (v1/vras/upgrade for chosen VRAs, v1/vras/clusters for all clusters), the tasks these start
 // (v1/tasks/{id}; each read moves such a task on by half, so it completes on the second read) and whether the
-// transmitter is enabled (always false here). The answer to an upgrade call is the task id in the server's
+// transmitter is enabled (false unless TransmitterEndpoints.cs was told otherwise). The answer to an upgrade call is the task id in the server's
 // colon form ("vras-upgrade:1"); the service asks for it in the dotted form ("vras-upgrade.1").
 using System.Text.Json.Nodes;
 

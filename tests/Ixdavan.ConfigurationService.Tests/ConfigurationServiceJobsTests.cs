@@ -76,9 +76,10 @@ public class ConfigurationServiceJobsTests
     public async Task Tasks_GetOneGetAllAndCancel()
     {
         await m_environment.WaitForAllTasksAsync();
+        var before = JsonNode.Parse(await m_client.GetStringAsync("v1/tasks")).AsArray().Select(t => (string)t["taskIdentifier"]["id"]).ToList();
         Assert.Equal(HttpStatusCode.Accepted, (await m_client.DeleteAsync("v1/proxy")).StatusCode);
         var all = JsonNode.Parse(await m_client.GetStringAsync("v1/tasks")).AsArray();
-        var taskId = (string)all.Last()["taskIdentifier"]["id"];
+        var taskId = (string)Assert.Single(all, t => !before.Contains((string)t["taskIdentifier"]["id"]))["taskIdentifier"]["id"];
 
         var cancel = await m_client.DeleteAsync($"v1/tasks/{taskId}");
 
@@ -102,23 +103,6 @@ public class ConfigurationServiceJobsTests
         var taskId = (string)JsonNode.Parse(await upload.Content.ReadAsStringAsync())["id"];
         Assert.Equal(certificate, File.ReadAllText(Path.Combine(m_environment.Host.MiscFolderPath, "server.crt")));
         Assert.Equal("UploadCertificate", (string)(await m_environment.WaitForTaskAsync(taskId))["operationType"]);
-    }
-
-    [Fact]
-    public async Task KeycloakCertificates_UploadedAndTheirDataReadBack()
-    {
-        await m_environment.WaitForAllTasksAsync();
-        var (certificate, _) = CreateCertificate();
-        Assert.Equal(HttpStatusCode.BadRequest, (await m_client.GetAsync("v1/certificate/KeycloakCertificateData")).StatusCode);
-
-        var upload = await m_client.PostAsync("v1/certificate/UploadKeycloakCertificate", Files(("certificates", "root.cer", certificate)));
-        Assert.Equal(HttpStatusCode.Accepted, upload.StatusCode);
-        await m_environment.WaitForTaskAsync((string)JsonNode.Parse(await upload.Content.ReadAsStringAsync())["id"]);
-        File.WriteAllText(Path.Combine(m_environment.Host.MiscFolderPath, "keycloak_certificate_data.json"),
-            "[{\"certificateName\":\"root.cer\",\"expirationDate\":\"2027-01-01T00:00:00Z\"}]");
-
-        var data = JsonNode.Parse(await m_client.GetStringAsync("v1/certificate/KeycloakCertificateData")).AsArray();
-        Assert.Equal("root.cer", (string)data.Single()["certificateName"]);
     }
 
     [Fact]
@@ -169,7 +153,7 @@ public class ConfigurationServiceJobsTests
         return await m_environment.WaitForTaskAsync((string)last["taskIdentifier"]["id"]);
     }
 
-    private static MultipartFormDataContent Files(params (string field, string fileName, string content)[] files)
+    internal static MultipartFormDataContent Files(params (string field, string fileName, string content)[] files)
     {
         var form = new MultipartFormDataContent();
         foreach (var (field, fileName, content) in files)
@@ -180,7 +164,7 @@ public class ConfigurationServiceJobsTests
         return form;
     }
 
-    private static (string certificate, string key) CreateCertificate()
+    internal static (string certificate, string key) CreateCertificate()
     {
         using var rsa = RSA.Create(2048);
         var request = new CertificateRequest("CN=appliance.local", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);

@@ -15,7 +15,7 @@ namespace Ixdavan.ConfigurationService.Tests;
 
 /// <summary>
 /// The host commands executer in this process on a temporary socket, with the host tools'
-/// stand-ins first on PATH, recording into a temporary log.
+/// stand-ins first on PATH, recording into a temporary log, and the service's misc folder as the host's.
 /// </summary>
 public sealed class HostCommandsServer : IAsyncLifetime, ILocationsProvider
 {
@@ -39,6 +39,7 @@ public sealed class HostCommandsServer : IAsyncLifetime, ILocationsProvider
     {
         Environment.SetEnvironmentVariable("PATH", Path.Combine(RepositoryRoot(), "stubs", "HostTools") + ":" + Environment.GetEnvironmentVariable("PATH"));
         Environment.SetEnvironmentVariable("HOST_TOOLS_LOG", ToolsLog);
+        Environment.SetEnvironmentVariable("MISC_FOLDER_PATH", MiscFolderPath);
         m_app = Ixdavan.HostCommandsExecuter.Server.Program.CreateApp(new[] { $"--t_HostCommandsExecuter_NamedPipePath={HostCommandsSocketPath}" });
         await m_app.StartAsync();
     }

@@ -5,7 +5,12 @@ using Microsoft.Extensions.Logging;
 using PreUpgradeValidations.App;
 using PreUpgradeValidations.Models;
 using PreUpgradeValidations.Providers;
+using PreUpgradeValidations.Accessors;
+using PreUpgradeValidations.Validations.EvteTo;
 using PreUpgradeValidations.Validations.Infra;
+using Ixdavan.Framework.SaasClient;
+using Ixdavan.Infra;
+using SqlServerStandIn;
 using Ixdavan.Infrastructure.Configuration;
 using Ixdavan.Infrastructure.DependencyInjection;
 using Ixdavan.Infrastructure.DependencyInjection.Abstractions;
@@ -54,6 +59,27 @@ public class PreUpgradeValidationsJobsTests : IClassFixture<StandInsFixture>
 
         Assert.True(exitCode == 0, output + error);
         Assert.Contains("SUCCESS: PreUpgradeValidations", output);
+    }
+
+    [Fact]
+    public void TooLittleFreeSpaceOnTheDatabaseServerFailsNamingTheDiskSpaceCheck()
+    {
+        string connectionString = m_standIns.CreateDatabase();
+        // A second SQL Server stand-in over the same databases whose disk has 1 MB less free than the check asks for.
+        var sql = new TdsServer(0, m_standIns.DataFolder) { AvailableBytes = 8_999L * 1024 * 1024 };
+        sql.Start();
+        try
+        {
+            var (exitCode, output, error) = m_standIns.RunProgram(m_standIns.Settings(connectionString.Replace($",{m_standIns.Sql.Port};", $",{sql.Port};")));
+
+            Assert.Equal(255, exitCode);
+            Assert.Contains("FAILURE: PreUpgradeValidations", error);
+            Assert.Contains("Reason: Ixdavan Installer failed to find enough disk space on the SQL server.", output);
+        }
+        finally
+        {
+            sql.Stop();
+        }
     }
 
     [Fact]
@@ -128,6 +154,41 @@ public class PreUpgradeValidationsJobsTests : IClassFixture<StandInsFixture>
 
         container.Resolve<IUpgradeRequestContextProvider>().Set(new UpgradeRequestContext { VraUpgrade = true, MaintenanceModeAccepted = true });
         validations.ForEach(validation => validation.Validate());
+    }
+
+    [Fact]
+    public void IdentifierMapperCheckRunsOnlyWhereTheEnabledFeaturesApiTurnedItOnForTheSite()
+    {
+        // The site's vCenter was initialized again and one mapped entity is no longer known there.
+        var settings = m_standIns.Settings(m_standIns.CreateDatabase("UPDATE [VCenterSettingsStorageObject] SET [IsReinitialized] = 1;"
+            + "INSERT INTO [IdentifierMapperStorageObject] ([Identifier], [MoRef], [QualifiedName]) VALUES (N'vm-id-2', N'VirtualMachine:vm-999', N'Datacenters/dc1/vm/Gone');"));
+        foreach (var (key, value) in m_standIns.ZvmSettings(transmitterEnabled: true))
+        {
+            settings[key] = value;
+        }
+        Tweaks.Get<SaasClientTweaksRepository>().EnabledFeaturesApiUrl.SetDynamicValue($"http://127.0.0.1:{m_standIns.EnabledFeaturesPort}");
+        var site = Guid.Parse("6f1c2a9e-3b4d-4e5f-8a7b-9c0d1e2f3a4b");
+        try
+        {
+            // Not turned on for the site: the check is skipped and its fixer recorded as disabled.
+            using (var container = BuildContainer(settings))
+            {
+                container.Resolve<VcUpgradeIdentifierMapperCorruptedEntitiesValidator>().Validate();
+                Assert.False(container.Resolve<IDatabaseAccessor>().Repositories.IdentifierMapperFixersRepository.Get().IsFixerEnabled);
+            }
+
+            m_standIns.SetFeature(site, "identifierMapperUpgradeValidation", true);
+            using (var container = BuildContainer(settings))
+            {
+                var failure = Assert.Throws<Exception>(() => container.Resolve<VcUpgradeIdentifierMapperCorruptedEntitiesValidator>().Validate());
+                Assert.Equal("Identifier Mapper corrupted entities validation failed.", failure.Message);
+            }
+        }
+        finally
+        {
+            m_standIns.SetFeature(site, "identifierMapperUpgradeValidation", false);
+            m_standIns.ZvmSettings(transmitterEnabled: false);
+        }
     }
 
     private static bool Throws(IUpgradeValidation validation)

@@ -41,6 +41,7 @@ namespace EvteTo.VimAutomation.Client20
 
     public partial interface VMHostImpl
     {
+        object GetNearestParentOfType<T>(params object[] args);
         int MemoryTotalMB { get; }
         int MemoryUsageMB { get; }
     }

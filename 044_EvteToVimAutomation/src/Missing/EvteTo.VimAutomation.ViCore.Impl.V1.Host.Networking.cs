@@ -7,8 +7,11 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
 {
-    public partial interface VirtualPortGroupImpl
+    public partial class VirtualPortGroupImpl
     {
+        public VirtualPortGroupImpl(params object[] args) { }
+        public static string GenerateUid(params object[] args) => default;
+        public object NetworkSystemId { get; }
     }
 
 }

@@ -9,11 +9,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 {
     public partial class FolderImpl
     {
+        public FolderImpl(params object[] args) { }
+        public static object ClassInfo { get; set; }
+        public object MoRef { get; set; }
     }
 
     public partial class InventoryItemImpl
     {
+        public InventoryItemImpl(params object[] args) { }
         public virtual Object ExtensionData { get; protected set; }
+        public object GetNearestParentOfType<T>(params object[] args) => default;
         protected virtual void Initialize() { }
         public void LockUpdates() { lock (this) { _lock = true; } }
         public virtual string Name { get; protected set; }

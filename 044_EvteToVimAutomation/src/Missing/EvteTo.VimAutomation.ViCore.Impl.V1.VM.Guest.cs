@@ -9,6 +9,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest
 {
     public partial class VMScriptResultImpl
     {
+        public VMScriptResultImpl(params object[] args) { }
     }
 
 }

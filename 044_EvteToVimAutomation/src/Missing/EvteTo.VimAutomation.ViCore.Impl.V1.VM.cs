@@ -9,6 +9,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM
 {
     public partial class SnapshotImpl
     {
+        public SnapshotImpl(params object[] args) { }
+        public object Children { get; set; }
+        public static object ClassInfo { get; set; }
+        public object MoRef { get; set; }
     }
 
 }

@@ -60,7 +60,7 @@ internal class ManagementManager(
 
         // Only the address and authentication type are returned; credentials are never echoed
         // back, and the LDAP parameters object is left empty on purpose.
-        if (secretsVaultConfig.UseVault)
+        if (secretsVaultConfig?.UseVault == true)
         {
             return new SettingsConfiguration
             {
@@ -107,7 +107,7 @@ internal class ManagementManager(
         var vaultConfig = await m_configurationAccessor.GetVaultConfigurationAsync();
         // Internal secrets are deleted while the vault is still configured, since switching to
         // non-vault settings first would leave no vault to delete from.
-        if (vaultConfig.UseVault)
+        if (vaultConfig?.UseVault == true)
         {
             m_logger.LogInformation("Deleting all internal secrets");
             await m_settingsEngine.DeleteAllInternalSecretsAsync();

@@ -10,6 +10,12 @@ namespace EvteTo.Binding.Ls2
 {
     public partial class LookupServiceClient
     {
+        public object FindInventoryServiceForVCenter(params object[] args) => default;
+        public object FindVApiByNodeId(params object[] args) => default;
+        public object FindVcServiceByUuid(params object[] args) => default;
+        public object GetFederatedVcs(params object[] args) => default;
+        public object GetStsEndpoint(params object[] args) => default;
+        public object ServiceContent { get; set; }
     }
 
     internal static class _NamespaceAnchor { }

@@ -10,6 +10,7 @@ namespace EvteTo.Security.Authentication.StsBinding
 {
     public partial class VirtualMachineAffinityInfo
     {
+        public object AffinitySet { get; set; }
     }
 
 }

@@ -8,6 +8,11 @@ using System.Security;
 
 namespace EvteTo.Util
 {
+    public partial class Sspi
+    {
+        public static object SspiPackageType { get; set; }
+    }
+
     internal static class _NamespaceAnchor { }
 
 }

@@ -10,6 +10,9 @@ namespace EvteTo.VimAutomation.Cis.Core.Interop.V1.Service
 {
     public partial interface CisConnectionServiceBase
     {
+        T GetService<T>(params object[] args);
+        global::EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler GetValidationHandlerForCurrentServer(params object[] args);
+        string ServiceUri { get; }
     }
 
 }

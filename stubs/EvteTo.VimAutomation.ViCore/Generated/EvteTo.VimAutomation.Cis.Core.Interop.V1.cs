@@ -10,6 +10,8 @@ namespace EvteTo.VimAutomation.Cis.Core.Interop.V1
 {
     public partial interface CisClient
     {
+        object Components { get; }
+        object ConnectionService { get; }
     }
 
     public partial interface ServiceAdapter

@@ -10,6 +10,7 @@ namespace EvteTo.VimAutomation.Cis.Core.Types.V1
 {
     public partial class CisException : Exception
     {
+        public CisException(params object[] args) : base(args.Length > 0 ? args[0] as string : null) { }
     }
 
 }

@@ -10,6 +10,11 @@ namespace EvteTo.VimAutomation.Common.Interop.V1.Credential
 {
     public partial interface InventoryServiceInfo
     {
+        string instanceId { get; set; }
+        object serviceKey { get; }
+        global::System.Uri serviceUri { get; }
+        object sslThumbprint { get; set; }
+        object sslTrust { get; set; }
     }
 
 }

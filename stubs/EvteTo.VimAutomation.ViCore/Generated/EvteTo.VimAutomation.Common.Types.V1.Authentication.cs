@@ -8,12 +8,20 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Common.Types.V1.Authentication
 {
+    public partial interface OAuth2BearerToken
+    {
+        string AccessToken { get; }
+        string OpenIdToken { get; }
+    }
+
     public partial interface OAuth2SecurityContext
     {
+        global::EvteTo.VimAutomation.Common.Types.V1.Authentication.OAuth2BearerToken GetOAuth2BearerToken(params object[] args);
     }
 
     public partial interface SamlSecurityContext
     {
+        void Dispose();
     }
 
     public partial interface VISamlSecurityContext

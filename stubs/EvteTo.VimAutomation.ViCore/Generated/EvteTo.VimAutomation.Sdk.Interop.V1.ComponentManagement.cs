@@ -16,6 +16,20 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement
     {
     }
 
+    public partial class DeprecationWarningSink
+    {
+        public DeprecationWarningSink(params object[] args) { }
+    }
+
+    public partial class PsDeprecationWarningSink
+    {
+        public object SendMessage { get; set; }
+    }
+
+    public partial interface StringWrapper
+    {
+    }
+
     public partial interface ViCoreObjectInteropCoreServiceProvider
     {
     }

@@ -10,6 +10,15 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.Diagnostics
 {
     public partial interface DiagnosticService
     {
+        object Enter(params object[] args);
+        object Exception(params object[] args);
+        object Exit(params object[] args);
+        object WriteInfo(params object[] args);
+    }
+
+    public partial class ParameterInfo
+    {
+        public ParameterInfo(params object[] args) { }
     }
 
     public delegate void ServerConnectedCallback();

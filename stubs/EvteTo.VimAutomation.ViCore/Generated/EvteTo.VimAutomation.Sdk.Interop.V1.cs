@@ -8,8 +8,9 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Interop.V1
 {
-    public partial interface CoreServiceFactory
+    public partial class CoreServiceFactory
     {
+        public static object CoreService { get; set; }
     }
 
     public delegate void CredentialPromptCallback();

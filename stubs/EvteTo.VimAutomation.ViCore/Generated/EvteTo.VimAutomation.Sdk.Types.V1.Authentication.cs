@@ -8,6 +8,12 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Types.V1.Authentication
 {
+    public partial class HostDatastoreSystem
+    {
+        public HostDatastoreSystem(params object[] args) { }
+        public object UpdateLocalSwapDatastore(params object[] args) => default;
+    }
+
     internal static class _NamespaceAnchor { }
 
 }

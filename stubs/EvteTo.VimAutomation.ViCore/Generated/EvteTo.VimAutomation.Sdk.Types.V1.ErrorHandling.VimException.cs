@@ -12,4 +12,13 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
     {
     }
 
+    public partial class MethodFault : Exception
+    {
+    }
+
+    public partial class ViServerConnectionException : Exception
+    {
+        public ViServerConnectionException(params object[] args) : base(args.Length > 0 ? args[0] as string : null) { }
+    }
+
 }

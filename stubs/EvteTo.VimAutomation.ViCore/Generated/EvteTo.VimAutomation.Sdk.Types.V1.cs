@@ -8,8 +8,16 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Types.V1
 {
-    public partial interface DistinguishedName
+    public partial class DistinguishedName
     {
+        public static object AppendRdn(params object[] args) => default;
+        public static string GetConnectionDn(params object[] args) => default;
+        public static string GetParentDn(params object[] args) => default;
+        public static object GetRdnKey(params object[] args) => default;
+        public static string GetRdnValue(params object[] args) => default;
+        public static bool IsDistinguishedName(params object[] args) => default;
+        public static object LocalRootDn { get; set; }
+        public static object RootDn { get; set; }
     }
 
     public partial class Task
@@ -18,6 +26,9 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
 
     public partial interface VIObject
     {
+        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
+        object Name { get; }
+        object Uid { get; }
     }
 
     public partial interface VIObjectCore
@@ -27,6 +38,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1
 
     public partial interface ViewBase
     {
+        object MoRef { get; }
     }
 
 }

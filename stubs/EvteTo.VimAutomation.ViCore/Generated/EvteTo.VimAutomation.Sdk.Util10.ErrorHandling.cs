@@ -8,9 +8,25 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
 {
-    public partial interface ExceptionHelper
+    public partial class ErrorCallbackScope
     {
+        public ErrorCallbackScope(params object[] args) { }
+        public static global::EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ErrorCallbackScope CreateTerminatingScope(params object[] args) => default;
     }
+
+    public partial class ExceptionHelper
+    {
+        public static object CreateClientSideException(params object[] args) => default;
+        public static object CreateServerWrapperException(params object[] args) => default;
+        public static object ErrorReportingProgressCallback { get; set; }
+        public static global::System.Exception MakeDistributedTerminatingError(params object[] args) => default;
+        public static object NewInvalidArgument(params object[] args) => default;
+        public static object SetMessage(params object[] args) => default;
+        public object WriteDebug(params object[] args) => default;
+        public static object WriteWarning(params object[] args) => default;
+    }
+
+    public delegate void StandardErrorCallback();
 
     internal static class _NamespaceAnchor { }
 

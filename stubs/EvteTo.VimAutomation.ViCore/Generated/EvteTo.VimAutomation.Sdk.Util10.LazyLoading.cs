@@ -8,8 +8,14 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10.LazyLoading
 {
+    public partial class DrsClusterGroup
+    {
+        public global::EvteTo.VimAutomation.Sdk.Interop.VersionedObjectInterop Cluster { get; set; }
+    }
+
     public partial class DrsVMAffinityRule
     {
+        public object VMIds { get; set; }
     }
 
     internal static class _NamespaceAnchor { }

@@ -13,8 +13,21 @@ namespace EvteTo.VimAutomation.Sdk.Util10.Surrogate
         string[] DatastoreIdList { get; }
     }
 
+    public partial class HostCpuPackage
+    {
+        public object Description { get; set; }
+    }
+
     public partial class HostCryptoState
     {
+    }
+
+    public partial class LicenseAssignmentManager
+    {
+        public LicenseAssignmentManager(params object[] args) { }
+        public object QueryAssignedLicenses(params object[] args) => default;
+        public object RemoveAssignedLicense(params object[] args) => default;
+        public object UpdateAssignedLicense(params object[] args) => default;
     }
 
     public partial class VMHostDiagnosticPartition

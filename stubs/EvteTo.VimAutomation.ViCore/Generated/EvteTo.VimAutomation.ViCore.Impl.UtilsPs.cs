@@ -10,6 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.UtilsPs
 {
     public partial class NetworkAdapter
     {
+        public string NetworkName { get; set; }
     }
 
 }

@@ -8,6 +8,10 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Converters
 {
+    public partial class AlreadyExists
+    {
+    }
+
     public partial class Password
     {
     }

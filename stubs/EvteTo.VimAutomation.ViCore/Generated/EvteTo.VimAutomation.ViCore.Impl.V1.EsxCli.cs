@@ -8,6 +8,12 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.EsxCli
 {
+    public partial class DynamicManagedObjectImpl
+    {
+        public DynamicManagedObjectImpl(params object[] args) { }
+        public object InvokeOperation(params object[] args) => default;
+    }
+
     internal static class _NamespaceAnchor { }
 
 }

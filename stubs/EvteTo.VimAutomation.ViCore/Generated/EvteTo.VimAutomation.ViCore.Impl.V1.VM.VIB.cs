@@ -8,6 +8,11 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.VIB
 {
+    public partial class InsufficientResourcesFault : Exception
+    {
+        public InsufficientResourcesFault(params object[] args) : base(args.Length > 0 ? args[0] as string : null) { }
+    }
+
     internal static class _NamespaceAnchor { }
 
 }

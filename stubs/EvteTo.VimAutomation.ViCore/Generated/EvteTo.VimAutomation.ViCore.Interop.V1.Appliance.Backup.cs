@@ -10,20 +10,26 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Appliance.Backup
 {
     public partial interface ApplianceBackupJob
     {
+        DateTime? EndTime { get; }
+        string Id { get; }
+        DateTime? StartTime { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Appliance.Backup.ApplianceBackupJobState State { get; }
     }
 
     public enum ApplianceBackupJobState
     {
-
+        Inprogress,
+        Unknown
     }
 
     public partial interface ApplianceBackupPart
     {
+        string Id { get; }
     }
 
     public enum BackupJobStartType
     {
-
+        Unknown
     }
 
 }

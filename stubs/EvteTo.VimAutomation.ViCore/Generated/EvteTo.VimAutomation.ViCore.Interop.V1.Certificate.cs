@@ -12,4 +12,9 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Certificate
     {
     }
 
+    public partial class ServerCertificateValidationManager
+    {
+        public ServerCertificateValidationManager(params object[] args) { }
+    }
+
 }

@@ -8,20 +8,35 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.ContentLibrary
 {
-    public partial interface ContentLibraryInterop
+    public partial interface ContentLibraryInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
     }
 
-    public partial interface ContentLibraryItemInterop
+    public partial interface ContentLibraryItemInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.ContentLibrary.ContentLibrary ContentLibrary { get; }
+        string ContentVersion { get; }
+        DateTime CreationTime { get; }
+        string Description { get; }
+        string ItemType { get; }
+        DateTime LastWriteTime { get; }
+        decimal SizeGB { get; }
+        string Version { get; }
     }
 
-    public partial interface LocalContentLibraryInterop
+    public partial interface LocalContentLibraryInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
+        bool AuthenticationEnabled { get; }
+        bool OptimizeRemotePublishing { get; }
+        bool Published { get; }
     }
 
-    public partial interface SubscribedContentLibraryInterop
+    public partial interface SubscribedContentLibraryInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
+        bool AuthenticationEnabled { get; }
+        bool AutomaticSync { get; }
+        bool DownloadContentOnDemand { get; }
+        Uri SubscriptionUri { get; }
     }
 
     public delegate void TaskCompletedCallback();

@@ -8,7 +8,7 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement
 {
-    public partial interface DatastoreClusterInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
+    public partial interface DatastoreClusterInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
     }
 
@@ -22,22 +22,35 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement
 
     public partial interface DatastoreInterop
     {
+        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
+        object Name { get; }
     }
 
     public partial interface DatastoreItemInterop
     {
+        string DatastoreFullPath { get; }
+        string DatastoreId { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItemType ItemType { get; }
     }
 
     public partial interface NasDatastoreInterop
     {
     }
 
-    public partial interface StorageResourceInterop
+    public partial interface StorageResourceInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
     }
 
     public partial class VirtualDisk
     {
+        public object Backing { get; set; }
+        public object CapacityInKB { get; set; }
+        public object ControllerKey { get; set; }
+        public object Key { get; set; }
+        public object NativeUnmanagedLinkedClone { get; set; }
+        public object Shares { get; set; }
+        public object StorageIOAllocation { get; set; }
+        public object UnitNumber { get; set; }
     }
 
     public partial interface VmfsDatastoreInterop

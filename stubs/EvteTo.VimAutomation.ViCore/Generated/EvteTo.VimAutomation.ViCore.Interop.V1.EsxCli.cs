@@ -8,6 +8,11 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.EsxCli
 {
+    public partial class VmBlockedByQuestionException : Exception
+    {
+        public VmBlockedByQuestionException(params object[] args) : base(args.Length > 0 ? args[0] as string : null) { }
+    }
+
     internal static class _NamespaceAnchor { }
 
 }

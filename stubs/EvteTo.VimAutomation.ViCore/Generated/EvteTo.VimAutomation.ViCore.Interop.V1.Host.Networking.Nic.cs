@@ -22,6 +22,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic
 
     public partial interface HostVirtualNic
     {
+        object Device { get; }
+        object Key { get; }
+        object Portgroup { get; }
+        object Spec { get; }
     }
 
     public partial interface HostVirtualNicInterop
@@ -34,10 +38,21 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic
 
     public partial interface PhysicalNic
     {
+        object Device { get; }
+        object Key { get; }
+        object LinkSpeed { get; }
+        object Mac { get; }
+        object Pci { get; }
+        object Spec { get; }
+        object WakeOnLanSupported { get; }
     }
 
     public partial interface PhysicalNicInterop
     {
+        string DeviceName { get; }
+        string Id { get; }
+        string Name { get; }
+        string VMHostId { get; }
     }
 
 }

@@ -10,14 +10,32 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage
 {
     public partial interface HbaInterop
     {
+        object Type { get; }
+    }
+
+    public partial interface HostFibreChannelHba
+    {
+        object NodeWorldWideName { get; }
+        object PortType { get; }
+        object PortWorldWideName { get; }
+        object Speed { get; }
     }
 
     public partial interface HostHostBusAdapter
     {
+        object Bus { get; }
+        object Device { get; }
+        object Driver { get; }
+        object Key { get; }
+        object Model { get; }
+        object Pci { get; }
+        object Status { get; }
     }
 
     public partial interface IScsiHbaTargetInterop
     {
+        object Address { get; }
+        object Port { get; }
     }
 
 }

@@ -8,11 +8,26 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.VMStartPolicy
 {
+    public partial class HostAutoStartManager
+    {
+        public HostAutoStartManager(params object[] args) { }
+        public object ReconfigureAutostart(params object[] args) => default;
+        public object UpdateViewData(params object[] args) => default;
+    }
+
     public partial interface VMHostStartPolicyInterop
     {
+        object VMHostId { get; }
     }
 
     public partial interface VMStartPolicyInterop
+    {
+        object VMId { get; }
+        string VirtualMachineName { get; }
+        object VmHostId { get; }
+    }
+
+    public partial class VirtualMachineFlagInfo
     {
     }
 

@@ -8,16 +8,25 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host
 {
+    public partial class ErrorHandledStream<T>
+    {
+        public ErrorHandledStream(params object[] args) { }
+    }
+
     public partial interface HostFirmwareBundleInterop
     {
     }
 
     public partial interface HostFirmwareInterop
     {
+        string UploadUrl { get; }
     }
 
     public partial interface TrapTargetInterop
     {
+        object Community { get; }
+        object HostName { get; }
+        object Port { get; }
     }
 
     public partial interface VMHostHardwareInterop
@@ -38,6 +47,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host
 
     public partial interface VMHostPciDeviceInterop
     {
+        object Name { get; }
     }
 
     public partial interface VMHostPowerSupplyInterop
@@ -46,6 +56,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host
 
     public partial interface VMHostRouteInterop
     {
+        object Destination { get; }
+        global::System.Net.IPAddress Gateway { get; }
+        object PrefixLength { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost VMHost { get; }
+        object VMHostId { get; }
     }
 
     public partial interface VMHostTimeZoneInterop
@@ -54,14 +69,18 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host
 
     public partial interface VirtualSwitchBaseInterop
     {
+        object Uid { get; }
     }
 
     public partial interface VmHostModuleInterop
     {
+        object Name { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost VMHost { get; }
     }
 
     public partial interface VmHostSnmpInterop
     {
+        object VmHostId { get; }
     }
 
 }

@@ -8,12 +8,25 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Lcm
 {
-    public partial interface AddOnInterop
+    public partial interface AddOnInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmImageCategory Category { get; }
+        object ExtensionData { get; }
+        Uri Kb { get; }
+        DateTime ReleaseDate { get; }
+        string Summary { get; }
+        string Vendor { get; }
+        string Version { get; }
     }
 
-    public partial interface BaseImageInterop
+    public partial interface BaseImageInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmImageCategory Category { get; }
+        object ExtensionData { get; }
+        Uri Kb { get; }
+        DateTime ReleaseDate { get; }
+        string Summary { get; }
+        string Version { get; }
     }
 
     public partial interface ClusterComplianceInterop
@@ -46,6 +59,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Lcm
 
     public partial interface ComponentInterop
     {
+        string Id { get; }
     }
 
     public partial interface LcmDesiredStateInterop
@@ -60,16 +74,23 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Lcm
     {
     }
 
-    public partial interface LcmImageInterop
+    public partial interface LcmImageInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
     }
 
     public partial interface LcmVMHostDesiredState
     {
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.BaseImageInterop BaseImage { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.ComponentInterop[] Components { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.PackageInterop[] Packages { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.AddOnInterop VendorAddOn { get; }
     }
 
-    public partial interface PackageInterop
+    public partial interface PackageInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
+        string HardwareSupportManager { get; }
+        string HardwareSupportManagerDescription { get; }
+        string Vendor { get; }
     }
 
 }

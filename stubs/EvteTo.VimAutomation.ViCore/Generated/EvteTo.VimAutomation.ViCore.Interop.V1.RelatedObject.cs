@@ -14,6 +14,8 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject
 
     public partial class DistributedVirtualPortgroup
     {
+        public DistributedVirtualPortgroup(params object[] args) { }
+        public object UpdateViewData(params object[] args) => default;
     }
 
     public partial interface NetworkAdapterRelatedObject
@@ -23,6 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject
 
     public partial interface VirtualSwitchBase
     {
+        object Key { get; }
     }
 
     public partial interface VmRelatedObject

@@ -15,6 +15,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service.Appliance
     public partial interface VIAutomation2
     {
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.CisService CisService { get; }
+        string ConnectionId { get; }
     }
 
 }

@@ -12,9 +12,17 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest
     {
     }
 
+    public partial interface GuestNicInfo
+    {
+        object Connected { get; }
+        int DeviceConfigId { get; }
+        object IpAddress { get; }
+        object MacAddress { get; }
+    }
+
     public enum GuestState
     {
-
+        Unknown
     }
 
     public partial interface NicInfo

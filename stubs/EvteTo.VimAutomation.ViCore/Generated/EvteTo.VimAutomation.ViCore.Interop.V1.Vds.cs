@@ -8,6 +8,10 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Vds
 {
+    public partial interface DatastoreNotWritableOnHost
+    {
+    }
+
     internal static class _NamespaceAnchor { }
 
 }

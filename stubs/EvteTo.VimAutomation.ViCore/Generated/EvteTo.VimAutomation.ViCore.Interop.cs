@@ -10,15 +10,39 @@ namespace EvteTo.VimAutomation.ViCore.Interop
 {
     public enum PassthroughDeviceType
     {
+        Pci,
+        Scsi
+    }
 
+    public partial interface PciPassthroughDeviceInterop
+    {
     }
 
     public partial interface ScsiPassthroughDeviceInterop
     {
+        object Key { get; }
+        object Name { get; }
+    }
+
+    public partial interface StorageDrsPodConfigInfo
+    {
+        object IoLoadBalanceConfig { get; }
+        bool IoLoadBalanceEnabled { get; }
+        object SpaceLoadBalanceConfig { get; }
     }
 
     public partial class StoragePod
     {
+        public StoragePod(params object[] args) { }
+        public object PodStorageDrsEntry { get; set; }
+        public object UpdateViewData(params object[] args) => default;
+    }
+
+    public partial interface StoragePodSummary
+    {
+        object Capacity { get; }
+        object FreeSpace { get; }
+        object Name { get; }
     }
 
 }

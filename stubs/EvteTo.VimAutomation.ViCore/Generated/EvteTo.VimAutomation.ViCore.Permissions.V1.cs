@@ -14,6 +14,8 @@ namespace EvteTo.VimAutomation.ViCore.Permissions.V1
 
     public partial class Id
     {
+        public object ConvertToMoRef(params object[] args) => default;
+        public string GetIdValue(params object[] args) => default;
     }
 
 }

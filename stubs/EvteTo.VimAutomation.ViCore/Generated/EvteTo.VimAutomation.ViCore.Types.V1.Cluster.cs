@@ -10,7 +10,10 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
 {
     public enum DrsAutomationLevel
     {
-
+        AsSpecifiedByCluster,
+        Disabled,
+        Manual,
+        Unset
     }
 
     public partial interface DrsMode
@@ -19,11 +22,21 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
 
     public enum HAIsolationResponse
     {
-
+        AsSpecifiedByCluster,
+        DoNothing,
+        LeaveRunning,
+        PowerOff,
+        PowerOffAndRestart,
+        Shutdown,
+        ShutdownAndRestart,
+        Unset
     }
 
-    public partial interface HARestartPriority
+    public partial class HARestartPriority
     {
+        public static global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.HARestartPriority ClusterRestartPriority { get; set; }
+        public object HasValue { get; }
+        public object Value { get; }
     }
 
     public partial interface ResourceSchedulingRule : global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
@@ -32,7 +45,16 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
 
     public enum ResourceSchedulingRuleType
     {
-
+        AffinityRule,
+        AntiAffinityRule,
+        VMAffinity,
+        VMAntiAffinity,
+        VMHostAffinity,
+        VirtualMachineAffinity,
+        VirtualMachineAntiAffinity,
+        hostvm_affinity,
+        vm_vm_affinity,
+        vm_vm_antiaffinity
     }
 
 }

@@ -10,6 +10,10 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Common
 {
     public partial interface LcmDesiredState
     {
+        object Components { get; }
+        object Image { get; }
+        object Packages { get; }
+        object VendorAddOn { get; }
     }
 
 }

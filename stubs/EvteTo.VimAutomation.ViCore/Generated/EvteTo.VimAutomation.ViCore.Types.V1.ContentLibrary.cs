@@ -10,11 +10,13 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ContentLibrary
 {
     public partial interface ContentLibrary
     {
+        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
     }
 
     public enum ContentLibraryType
     {
-
+        Local,
+        Subscribed
     }
 
 }

@@ -10,6 +10,9 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking
 {
     public partial interface DistributedPortGroup
     {
+        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
+        object Key { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualSwitch VirtualSwitch { get; }
     }
 
     public partial interface LoadBalancingPolicy
@@ -26,10 +29,15 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking
 
     public partial interface VirtualPortGroup
     {
+        object Name { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualSwitch VirtualSwitch { get; }
     }
 
     public partial interface VirtualSwitch
     {
+        object Key { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost VMHost { get; }
+        object VMHostId { get; }
     }
 
 }

@@ -10,6 +10,11 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Scsi
 {
     public partial interface ScsiLun
     {
+        object CanonicalName { get; }
+        object ConsoleDeviceName { get; }
+        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
+        object Key { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost VMHost { get; }
     }
 
     public enum ScsiLunMultipathPolicy

@@ -10,6 +10,9 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Vmfs
 {
     public partial interface HostStorageDeviceInfo
     {
+        object HostBusAdapter { get; }
+        object ScsiLun { get; }
+        object ScsiTopology { get; }
     }
 
 }

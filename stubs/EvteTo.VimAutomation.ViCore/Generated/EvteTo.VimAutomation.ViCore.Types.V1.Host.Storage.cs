@@ -10,7 +10,11 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage
 {
     public enum ChapType
     {
-
+        Discouraged,
+        DoNotUse,
+        Preferred,
+        Prohibited,
+        Required
     }
 
     public partial interface FibreChannelPortType
@@ -19,7 +23,12 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage
 
     public enum HbaType
     {
-
+        BlockHba,
+        FibreChannel,
+        FibreChannelHba,
+        InternetScsiHba,
+        Iscsi,
+        ParallelScsiHba
     }
 
     public partial interface HostFileSystemVolumeInfo
@@ -36,7 +45,8 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage
 
     public enum IScsiHbaTargetType
     {
-
+        SendTarget,
+        Static
     }
 
 }

@@ -10,7 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.VMStartPolicy
 {
     public enum VmStartAction
     {
-
+        SystemDefault
     }
 
     public partial interface VmStopAction

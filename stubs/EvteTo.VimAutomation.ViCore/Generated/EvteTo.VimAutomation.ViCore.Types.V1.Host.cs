@@ -18,7 +18,8 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host
 
     public enum VMHostPowerState
     {
-
+        PoweredOn,
+        Standby
     }
 
     public partial interface VMHostRoute
@@ -27,7 +28,10 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host
 
     public enum VMHostState
     {
-
+        Connected,
+        Disconnected,
+        Maintenance,
+        NotResponding
     }
 
 }

@@ -14,6 +14,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Lcm
 
     public partial interface BaseImage
     {
+        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
     }
 
     public partial interface ClusterHealthInfo
@@ -44,17 +45,21 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Lcm
     {
     }
 
-    public partial interface LcmHardwareCompatibilityStatus
+    public partial class LcmHardwareCompatibilityStatus
     {
+        public static global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmHardwareCompatibilityStatus UNKNOWN { get; set; }
     }
 
     public partial interface LcmImage
     {
+        object Category { get; }
+        object Name { get; }
+        object Version { get; }
     }
 
     public enum LcmImageCategory
     {
-
+        empty
     }
 
     public partial interface LcmImageCompliance<T>
@@ -63,7 +68,12 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Lcm
 
     public enum LcmImageType
     {
-
+        AddOn,
+        BaseImage,
+        Component,
+        LcmComponent,
+        LcmPackage,
+        Package
     }
 
     public partial interface LcmOfflineDepot

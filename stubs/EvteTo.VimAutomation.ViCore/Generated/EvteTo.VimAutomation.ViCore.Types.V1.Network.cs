@@ -10,6 +10,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Network
 {
     public partial interface DistributedNetwork
     {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.DistributedPortGroup DistributedPortGroup { get; }
     }
 
     public partial interface Network
@@ -18,6 +19,9 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Network
 
     public enum NetworkType
     {
+        Distributed,
+        NsxNetwork,
+        Opaque,
         Standard
     }
 

@@ -10,20 +10,35 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization
 {
     public enum LicenseMode
     {
-
+        NoLicenseDataMode,
+        PerSeat,
+        PerServerMode
     }
 
     public enum OSCustomizationIPMode
     {
-
+        Undefined,
+        Unset,
+        UseAutoDetect,
+        UseCustom,
+        UseDhcp,
+        UseStateless,
+        UseStaticIP
     }
 
     public partial interface OSCustomizationNicMapping
     {
+        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
+        object Position { get; }
+        string SpecId { get; }
     }
 
-    public partial interface OSType
+    public partial class OSType
     {
+        public object HasValue { get; }
+        public static global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType Linux { get; set; }
+        public object Value { get; }
+        public static global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType Windows { get; set; }
     }
 
 }

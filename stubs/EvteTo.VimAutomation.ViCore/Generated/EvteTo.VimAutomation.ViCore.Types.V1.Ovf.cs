@@ -8,8 +8,11 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Ovf
 {
-    public partial interface SHAAlgorithm
+    public partial class SHAAlgorithm
     {
+        public static object None { get; set; }
+        public static object SHA1 { get; set; }
+        public static object Sha1 { get; set; }
     }
 
     internal static class _NamespaceAnchor { }

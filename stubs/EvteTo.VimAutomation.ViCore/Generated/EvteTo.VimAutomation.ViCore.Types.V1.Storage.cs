@@ -8,12 +8,18 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Storage
 {
+    public partial interface PMemCapabilityStoragePolicy
+    {
+        object IsPMemCapable(params object[] args);
+    }
+
     public partial interface ReplicationGroup
     {
     }
 
     public partial interface StoragePolicy
     {
+        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
     }
 
     internal static class _NamespaceAnchor { }

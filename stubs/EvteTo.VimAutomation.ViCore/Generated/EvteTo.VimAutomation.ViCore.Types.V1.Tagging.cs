@@ -10,10 +10,15 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Tagging
 {
     public partial interface Tag
     {
+        object Category { get; }
+        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
+        object Name { get; }
+        object Uid { get; }
     }
 
     public partial interface TagCategory
     {
+        object Name { get; }
     }
 
 }

@@ -11,6 +11,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest
     public partial interface VMGuest
     {
         string GuestFamily { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine VM { get; }
     }
 
     internal static class _NamespaceAnchor { }

@@ -12,8 +12,14 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VM
     {
     }
 
+    public partial class SdrsVMAntiAffinityRule
+    {
+        public object VM { get; set; }
+    }
+
     public partial interface Snapshot
     {
+        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
     }
 
     public partial interface VMDiskResourceConfiguration
@@ -30,6 +36,8 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VM
 
     public partial interface VMVersion
     {
+        object HasValue { get; }
+        object Value { get; }
     }
 
 }

@@ -14,31 +14,65 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice
 
     public enum DiskType
     {
-
+        Flat,
+        LocalPMem,
+        NVDIMM,
+        RawPhysical,
+        RawVirtual,
+        Thick,
+        Unknown,
+        flat
     }
 
     public enum PersistencePolicy
     {
-
+        IndependentNonPersistent,
+        IndependentPersistent,
+        New,
+        NonPersistent,
+        Persistent,
+        Undoable,
+        persistent
     }
 
     public partial interface ScsiBusSharingMode
     {
+        object Value { get; }
     }
 
     public enum ScsiControllerType
     {
+        Default,
+        ParaVirtual,
+        VirtualBusLogic,
+        VirtualLsiLogic,
+        VirtualLsiLogicSAS
+    }
 
+    public partial interface VirtualDevice
+    {
     }
 
     public enum VirtualDiskStorageFormat
     {
-
+        EagerZeroedThick,
+        Thick,
+        Thick2GB,
+        Thin,
+        Thin2GB
     }
 
     public enum VirtualNetworkAdapterType
     {
-
+        E1000,
+        E1000e,
+        PCNet32,
+        SriovEthernetCard,
+        Unknown,
+        Vmxnet,
+        Vmxnet2,
+        Vmxnet3,
+        Vmxnet3Vrdma
     }
 
 }

@@ -18,7 +18,14 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1
 
     public enum AdvancedSettingType
     {
-
+        ClusterDRS,
+        ClusterHA,
+        DRS,
+        DatastoreCluster,
+        VIServer,
+        VM,
+        VMHost,
+        VirtualMachine
     }
 
     public enum Cardinality
@@ -27,24 +34,35 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1
         Single
     }
 
+    public partial interface CisTask
+    {
+        object Exception { get; }
+        object ObjectId { get; }
+        object Uid { get; }
+    }
+
     public partial interface Description
     {
     }
 
     public partial interface ExtensionData
     {
+        object ExtensionData { get; }
         void LockUpdates();
         void UnlockUpdates();
     }
 
     public enum ScriptType
     {
-
+        Bash,
+        Bat,
+        PowerShell,
+        Powershell
     }
 
     public enum SharesLevel
     {
-
+        custom
     }
 
     public partial interface VIServer
@@ -53,7 +71,10 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1
 
     public enum VMSwapfilePolicy
     {
-
+        HostLocal,
+        Inherit,
+        VMDirectory,
+        WithVM
     }
 
     public partial interface Versionable

@@ -8,6 +8,11 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10.Certificate
 {
+    public partial class InvalidCertificateMediator
+    {
+        public InvalidCertificateMediator(params object[] args) { }
+    }
+
     internal static class _NamespaceAnchor { }
 
 }

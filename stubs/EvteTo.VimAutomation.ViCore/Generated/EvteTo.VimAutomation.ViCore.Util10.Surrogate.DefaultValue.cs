@@ -8,6 +8,10 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10.Surrogate.DefaultValue
 {
+    public partial class StringWrapperImpl
+    {
+    }
+
     internal static class _NamespaceAnchor { }
 
 }

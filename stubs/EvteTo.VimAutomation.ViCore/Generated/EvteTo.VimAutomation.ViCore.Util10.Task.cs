@@ -8,8 +8,15 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10.Task
 {
-    public partial interface ClientSideTaskImpl
+    public partial class ClientSideTaskImpl
     {
+        public static global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop Run(params object[] args) => default;
+        public object SetPercentComplete(params object[] args) => default;
+    }
+
+    public partial class TaskInfoImpl
+    {
+        public TaskInfoImpl(params object[] args) { }
     }
 
     internal static class _NamespaceAnchor { }

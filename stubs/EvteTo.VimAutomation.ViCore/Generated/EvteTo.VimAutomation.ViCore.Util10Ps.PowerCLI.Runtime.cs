@@ -8,6 +8,10 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10Ps.PowerCLI.Runtime
 {
+    public partial class VirtualMachineBootOptions
+    {
+    }
+
     internal static class _NamespaceAnchor { }
 
 }

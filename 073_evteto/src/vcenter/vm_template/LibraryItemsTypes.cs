@@ -105,6 +105,53 @@ namespace evteto.vcenter.vm_template {
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
+            public sealed class Builder {
+                private string sourceVm;
+                private string name;
+                private string description;
+                private string library;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStorage vmHomeStorage;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStorage diskStorage;
+                private Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStorage> diskStorageOverrides;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.CreatePlacementSpec placement;
+                public Builder(string sourceVm, string name, string library) {
+                    this.sourceVm = sourceVm;
+                    this.name = name;
+                    this.library = library;
+                }
+                public Builder SetDescription(string description) {
+                    this.description = description;
+                    return this;
+                }
+                public Builder SetVmHomeStorage(evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStorage vmHomeStorage) {
+                    this.vmHomeStorage = vmHomeStorage;
+                    return this;
+                }
+                public Builder SetDiskStorage(evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStorage diskStorage) {
+                    this.diskStorage = diskStorage;
+                    return this;
+                }
+                public Builder SetDiskStorageOverrides(Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStorage> diskStorageOverrides) {
+                    this.diskStorageOverrides = diskStorageOverrides;
+                    return this;
+                }
+                public Builder SetPlacement(evteto.vcenter.vm_template.LibraryItemsTypes.CreatePlacementSpec placement) {
+                    this.placement = placement;
+                    return this;
+                }
+                public CreateSpec Build() {
+                    CreateSpec v = new CreateSpec();
+                    v.SetSourceVm(this.sourceVm);
+                    v.SetName(this.name);
+                    v.SetDescription(this.description);
+                    v.SetLibrary(this.library);
+                    v.SetVmHomeStorage(this.vmHomeStorage);
+                    v.SetDiskStorage(this.diskStorage);
+                    v.SetDiskStorageOverrides(this.diskStorageOverrides);
+                    v.SetPlacement(this.placement);
+                    return v;
+                }
+            }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.createSpec.Value.Name);
             }
@@ -176,6 +223,38 @@ namespace evteto.vcenter.vm_template {
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
+            public sealed class Builder {
+                private string folder;
+                private string resourcePool;
+                private string host;
+                private string cluster;
+                public Builder() {
+                }
+                public Builder SetFolder(string folder) {
+                    this.folder = folder;
+                    return this;
+                }
+                public Builder SetResourcePool(string resourcePool) {
+                    this.resourcePool = resourcePool;
+                    return this;
+                }
+                public Builder SetHost(string host) {
+                    this.host = host;
+                    return this;
+                }
+                public Builder SetCluster(string cluster) {
+                    this.cluster = cluster;
+                    return this;
+                }
+                public CreatePlacementSpec Build() {
+                    CreatePlacementSpec v = new CreatePlacementSpec();
+                    v.SetFolder(this.folder);
+                    v.SetResourcePool(this.resourcePool);
+                    v.SetHost(this.host);
+                    v.SetCluster(this.cluster);
+                    return v;
+                }
+            }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.createPlacementSpec.Value.Name);
             }
@@ -231,18 +310,37 @@ namespace evteto.vcenter.vm_template {
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
+            public sealed class Builder {
+                private LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type type;
+                private string policy;
+                public Builder(LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type type) {
+                    this.type = type;
+                }
+                public Builder SetPolicy(string policy) {
+                    this.policy = policy;
+                    return this;
+                }
+                public CreateSpecVmHomeStoragePolicy Build() {
+                    CreateSpecVmHomeStoragePolicy v = new CreateSpecVmHomeStoragePolicy();
+                    v.SetType(this.type);
+                    v.SetPolicy(this.policy);
+                    return v;
+                }
+            }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.createSpecVmHomeStoragePolicy.Value.Name);
             }
             public sealed class Type : ApiEnumeration<evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type> {
                 public enum Values {
-                    _UNKNOWN
+                    _UNKNOWN,
+                    USE_SPECIFIED_POLICY
                 };
                 private readonly Values enumValue;
                 private Type(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[] { };
+                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type USE_SPECIFIED_POLICY = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type("USE_SPECIFIED_POLICY", Values.USE_SPECIFIED_POLICY);
+                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[] { USE_SPECIFIED_POLICY };
                 private static readonly Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type>(VALUES);
                 public static evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[] GetValues() {
                     return (evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy.Type[]) VALUES.Clone();
@@ -315,6 +413,26 @@ namespace evteto.vcenter.vm_template {
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
+            public sealed class Builder {
+                private string datastore;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy storagePolicy;
+                public Builder() {
+                }
+                public Builder SetDatastore(string datastore) {
+                    this.datastore = datastore;
+                    return this;
+                }
+                public Builder SetStoragePolicy(evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecVmHomeStoragePolicy storagePolicy) {
+                    this.storagePolicy = storagePolicy;
+                    return this;
+                }
+                public CreateSpecVmHomeStorage Build() {
+                    CreateSpecVmHomeStorage v = new CreateSpecVmHomeStorage();
+                    v.SetDatastore(this.datastore);
+                    v.SetStoragePolicy(this.storagePolicy);
+                    return v;
+                }
+            }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.createSpecVmHomeStorage.Value.Name);
             }
@@ -370,18 +488,37 @@ namespace evteto.vcenter.vm_template {
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
+            public sealed class Builder {
+                private LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type type;
+                private string policy;
+                public Builder(LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type type) {
+                    this.type = type;
+                }
+                public Builder SetPolicy(string policy) {
+                    this.policy = policy;
+                    return this;
+                }
+                public CreateSpecDiskStoragePolicy Build() {
+                    CreateSpecDiskStoragePolicy v = new CreateSpecDiskStoragePolicy();
+                    v.SetType(this.type);
+                    v.SetPolicy(this.policy);
+                    return v;
+                }
+            }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.createSpecDiskStoragePolicy.Value.Name);
             }
             public sealed class Type : ApiEnumeration<evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type> {
                 public enum Values {
-                    _UNKNOWN
+                    _UNKNOWN,
+                    USE_SPECIFIED_POLICY
                 };
                 private readonly Values enumValue;
                 private Type(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[] { };
+                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type USE_SPECIFIED_POLICY = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type("USE_SPECIFIED_POLICY", Values.USE_SPECIFIED_POLICY);
+                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[] { USE_SPECIFIED_POLICY };
                 private static readonly Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type>(VALUES);
                 public static evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[] GetValues() {
                     return (evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy.Type[]) VALUES.Clone();
@@ -453,6 +590,26 @@ namespace evteto.vcenter.vm_template {
             }
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            }
+            public sealed class Builder {
+                private string datastore;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy storagePolicy;
+                public Builder() {
+                }
+                public Builder SetDatastore(string datastore) {
+                    this.datastore = datastore;
+                    return this;
+                }
+                public Builder SetStoragePolicy(evteto.vcenter.vm_template.LibraryItemsTypes.CreateSpecDiskStoragePolicy storagePolicy) {
+                    this.storagePolicy = storagePolicy;
+                    return this;
+                }
+                public CreateSpecDiskStorage Build() {
+                    CreateSpecDiskStorage v = new CreateSpecDiskStorage();
+                    v.SetDatastore(this.datastore);
+                    v.SetStoragePolicy(this.storagePolicy);
+                    return v;
+                }
             }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.createSpecDiskStorage.Value.Name);
@@ -564,6 +721,65 @@ namespace evteto.vcenter.vm_template {
             }
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            }
+            public sealed class Builder {
+                private string name;
+                private string description;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStorage vmHomeStorage;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStorage diskStorage;
+                private Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStorage> diskStorageOverrides;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.DeployPlacementSpec placement;
+                private bool? poweredOn;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.GuestCustomizationSpec guestCustomization;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.HardwareCustomizationSpec hardwareCustomization;
+                public Builder(string name) {
+                    this.name = name;
+                }
+                public Builder SetDescription(string description) {
+                    this.description = description;
+                    return this;
+                }
+                public Builder SetVmHomeStorage(evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStorage vmHomeStorage) {
+                    this.vmHomeStorage = vmHomeStorage;
+                    return this;
+                }
+                public Builder SetDiskStorage(evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStorage diskStorage) {
+                    this.diskStorage = diskStorage;
+                    return this;
+                }
+                public Builder SetDiskStorageOverrides(Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStorage> diskStorageOverrides) {
+                    this.diskStorageOverrides = diskStorageOverrides;
+                    return this;
+                }
+                public Builder SetPlacement(evteto.vcenter.vm_template.LibraryItemsTypes.DeployPlacementSpec placement) {
+                    this.placement = placement;
+                    return this;
+                }
+                public Builder SetPoweredOn(bool? poweredOn) {
+                    this.poweredOn = poweredOn;
+                    return this;
+                }
+                public Builder SetGuestCustomization(evteto.vcenter.vm_template.LibraryItemsTypes.GuestCustomizationSpec guestCustomization) {
+                    this.guestCustomization = guestCustomization;
+                    return this;
+                }
+                public Builder SetHardwareCustomization(evteto.vcenter.vm_template.LibraryItemsTypes.HardwareCustomizationSpec hardwareCustomization) {
+                    this.hardwareCustomization = hardwareCustomization;
+                    return this;
+                }
+                public DeploySpec Build() {
+                    DeploySpec v = new DeploySpec();
+                    v.SetName(this.name);
+                    v.SetDescription(this.description);
+                    v.SetVmHomeStorage(this.vmHomeStorage);
+                    v.SetDiskStorage(this.diskStorage);
+                    v.SetDiskStorageOverrides(this.diskStorageOverrides);
+                    v.SetPlacement(this.placement);
+                    v.SetPoweredOn(this.poweredOn);
+                    v.SetGuestCustomization(this.guestCustomization);
+                    v.SetHardwareCustomization(this.hardwareCustomization);
+                    return v;
+                }
             }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.deploySpec.Value.Name);
@@ -911,6 +1127,38 @@ namespace evteto.vcenter.vm_template {
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
+            public sealed class Builder {
+                private string folder;
+                private string resourcePool;
+                private string host;
+                private string cluster;
+                public Builder() {
+                }
+                public Builder SetFolder(string folder) {
+                    this.folder = folder;
+                    return this;
+                }
+                public Builder SetResourcePool(string resourcePool) {
+                    this.resourcePool = resourcePool;
+                    return this;
+                }
+                public Builder SetHost(string host) {
+                    this.host = host;
+                    return this;
+                }
+                public Builder SetCluster(string cluster) {
+                    this.cluster = cluster;
+                    return this;
+                }
+                public DeployPlacementSpec Build() {
+                    DeployPlacementSpec v = new DeployPlacementSpec();
+                    v.SetFolder(this.folder);
+                    v.SetResourcePool(this.resourcePool);
+                    v.SetHost(this.host);
+                    v.SetCluster(this.cluster);
+                    return v;
+                }
+            }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.deployPlacementSpec.Value.Name);
             }
@@ -966,18 +1214,37 @@ namespace evteto.vcenter.vm_template {
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
+            public sealed class Builder {
+                private LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type type;
+                private string policy;
+                public Builder(LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type type) {
+                    this.type = type;
+                }
+                public Builder SetPolicy(string policy) {
+                    this.policy = policy;
+                    return this;
+                }
+                public DeploySpecVmHomeStoragePolicy Build() {
+                    DeploySpecVmHomeStoragePolicy v = new DeploySpecVmHomeStoragePolicy();
+                    v.SetType(this.type);
+                    v.SetPolicy(this.policy);
+                    return v;
+                }
+            }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.deploySpecVmHomeStoragePolicy.Value.Name);
             }
             public sealed class Type : ApiEnumeration<evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type> {
                 public enum Values {
-                    _UNKNOWN
+                    _UNKNOWN,
+                    USE_SPECIFIED_POLICY
                 };
                 private readonly Values enumValue;
                 private Type(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[] { };
+                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type USE_SPECIFIED_POLICY = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type("USE_SPECIFIED_POLICY", Values.USE_SPECIFIED_POLICY);
+                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[] { USE_SPECIFIED_POLICY };
                 private static readonly Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type>(VALUES);
                 public static evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[] GetValues() {
                     return (evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy.Type[]) VALUES.Clone();
@@ -1050,6 +1317,26 @@ namespace evteto.vcenter.vm_template {
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
+            public sealed class Builder {
+                private string datastore;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy storagePolicy;
+                public Builder() {
+                }
+                public Builder SetDatastore(string datastore) {
+                    this.datastore = datastore;
+                    return this;
+                }
+                public Builder SetStoragePolicy(evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecVmHomeStoragePolicy storagePolicy) {
+                    this.storagePolicy = storagePolicy;
+                    return this;
+                }
+                public DeploySpecVmHomeStorage Build() {
+                    DeploySpecVmHomeStorage v = new DeploySpecVmHomeStorage();
+                    v.SetDatastore(this.datastore);
+                    v.SetStoragePolicy(this.storagePolicy);
+                    return v;
+                }
+            }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.deploySpecVmHomeStorage.Value.Name);
             }
@@ -1105,18 +1392,37 @@ namespace evteto.vcenter.vm_template {
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
             }
+            public sealed class Builder {
+                private LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type type;
+                private string policy;
+                public Builder(LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type type) {
+                    this.type = type;
+                }
+                public Builder SetPolicy(string policy) {
+                    this.policy = policy;
+                    return this;
+                }
+                public DeploySpecDiskStoragePolicy Build() {
+                    DeploySpecDiskStoragePolicy v = new DeploySpecDiskStoragePolicy();
+                    v.SetType(this.type);
+                    v.SetPolicy(this.policy);
+                    return v;
+                }
+            }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.deploySpecDiskStoragePolicy.Value.Name);
             }
             public sealed class Type : ApiEnumeration<evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type> {
                 public enum Values {
-                    _UNKNOWN
+                    _UNKNOWN,
+                    USE_SPECIFIED_POLICY
                 };
                 private readonly Values enumValue;
                 private Type(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[] { };
+                public static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type USE_SPECIFIED_POLICY = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type("USE_SPECIFIED_POLICY", Values.USE_SPECIFIED_POLICY);
+                private static readonly evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[] VALUES = new evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[] { USE_SPECIFIED_POLICY };
                 private static readonly Dictionary<string, evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type> NAME_TO_VALUE_MAP = BuildNameMap<evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type>(VALUES);
                 public static evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[] GetValues() {
                     return (evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy.Type[]) VALUES.Clone();
@@ -1188,6 +1494,26 @@ namespace evteto.vcenter.vm_template {
             }
             public override string ToString() {
                 return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            }
+            public sealed class Builder {
+                private string datastore;
+                private evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy storagePolicy;
+                public Builder() {
+                }
+                public Builder SetDatastore(string datastore) {
+                    this.datastore = datastore;
+                    return this;
+                }
+                public Builder SetStoragePolicy(evteto.vcenter.vm_template.LibraryItemsTypes.DeploySpecDiskStoragePolicy storagePolicy) {
+                    this.storagePolicy = storagePolicy;
+                    return this;
+                }
+                public DeploySpecDiskStorage Build() {
+                    DeploySpecDiskStorage v = new DeploySpecDiskStorage();
+                    v.SetDatastore(this.datastore);
+                    v.SetStoragePolicy(this.storagePolicy);
+                    return v;
+                }
             }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.vcenter.vm_template.LibraryItemsDefinitions.deploySpecDiskStorage.Value.Name);

@@ -1,0 +1,16 @@
+// Stand-in for the vendor's vSphere PowerShell core (EvteTo.VimAutomation.*): the types and members 043 and 044
+// call, written from those calls. No registry serves the real core.
+
+using System;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Security;
+
+namespace EvteTo.VimAutomation.Common.Util10.Certificate
+{
+    public partial class ExpectedCertificateValidationHandler
+    {
+        public ExpectedCertificateValidationHandler(params object[] args) { }
+    }
+
+}

@@ -1,0 +1,114 @@
+using System.Net;
+using System.Net.Http.Json;
+using System.Net.Sockets;
+using System.Text.Json.Nodes;
+using Xunit;
+
+namespace Ixdavan.ConfigurationService.Tests;
+
+/// <summary>
+/// The settings flows of POST /v1/settings (configure), as the service runs them from its controller.
+/// </summary>
+[Collection("configuration service")]
+public class SettingsFlowsTests
+{
+    private readonly ConfigurationServiceEnvironment m_environment;
+    private readonly HttpClient m_client;
+
+    public SettingsFlowsTests(ConfigurationServiceEnvironment environment)
+    {
+        m_environment = environment;
+        m_client = environment.Client;
+    }
+
+    [Fact]
+    public async Task ConfigureReconfigureAndCleanup_MakeMoveAndRemoveTheSite()
+    {
+        await m_environment.WaitForAllTasksAsync();
+        var configure = await m_client.PostAsJsonAsync("v1/settings", Settings(new JsonObject { ["location"] = "Internal" }));
+
+        Assert.True(configure.StatusCode == HttpStatusCode.Accepted, await configure.Content.ReadAsStringAsync());
+        await AssertSucceedsAsync(configure);
+        var settings = JsonNode.Parse(await m_client.GetStringAsync("v1/settings"));
+        Assert.Equal("Internal", (string)settings["database"]["location"]);
+        Assert.Equal(HttpStatusCode.OK, (await m_client.SendAsync(new HttpRequestMessage(HttpMethod.Head, "v1/settings"))).StatusCode);
+        Assert.Contains("zvm_db", m_environment.InternalDatabaseServer.Databases());
+        Assert.True(File.Exists(Path.Combine(m_environment.Host.ContainersControlFolder, "zvm.pid")));
+
+        var reconfigure = await m_client.PutAsJsonAsync("v1/settings", Settings(new JsonObject
+        {
+            ["location"] = "External",
+            ["externalConnectionDetails"] = new JsonObject { ["address"] = $"127.0.0.1,{m_environment.OtherDatabaseServer.Port}", ["username"] = "sa", ["password"] = "standin" },
+        }));
+
+        Assert.True(reconfigure.StatusCode == HttpStatusCode.Accepted, await reconfigure.Content.ReadAsStringAsync());
+        await AssertSucceedsAsync(reconfigure);
+        Assert.Contains("zvm_db", m_environment.OtherDatabaseServer.Databases());
+        Assert.Equal("External", (string)JsonNode.Parse(await m_client.GetStringAsync("v1/settings"))["database"]["location"]);
+
+        var cleanup = await m_client.DeleteAsync("v1/settings");
+
+        Assert.True(cleanup.StatusCode == HttpStatusCode.Accepted, await cleanup.Content.ReadAsStringAsync());
+        await AssertSucceedsAsync(cleanup);
+        Assert.DoesNotContain("zvm_db", m_environment.OtherDatabaseServer.Databases());
+        Assert.Equal(HttpStatusCode.NotFound, (await m_client.SendAsync(new HttpRequestMessage(HttpMethod.Head, "v1/settings"))).StatusCode);
+        Assert.False(File.Exists(Path.Combine(m_environment.Host.StorageFolder, "storage_properties.xml")));
+    }
+
+    [Fact]
+    public async Task Configure_WithAnUnreachableDatabase_FailsAtItsValidationAndLeavesTheSiteUnconfigured()
+    {
+        await m_environment.WaitForAllTasksAsync();
+        var closed = new TcpListener(IPAddress.Loopback, 0);
+        closed.Start();
+        int closedPort = ((IPEndPoint)closed.LocalEndpoint).Port;
+        closed.Stop();
+
+        var configure = await m_client.PostAsJsonAsync("v1/settings", new JsonObject
+        {
+            ["database"] = new JsonObject
+            {
+                ["location"] = "External",
+                ["externalConnectionDetails"] = new JsonObject { ["address"] = $"127.0.0.1,{closedPort}", ["username"] = "sa", ["password"] = "standin" },
+            },
+            ["secretsStore"] = new JsonObject { ["secretsTarget"] = "Internal" },
+        });
+
+        Assert.True(configure.StatusCode == HttpStatusCode.Accepted, await configure.Content.ReadAsStringAsync());
+        var task = await WaitForTaskAsync((string)JsonNode.Parse(await configure.Content.ReadAsStringAsync())["id"], TimeSpan.FromSeconds(150));
+        Assert.Equal("Failed", (string)task["taskResult"]["taskCompletionStatus"]);
+        Assert.StartsWith("Failed to connect to database.", (string)task["taskResult"]["failureReason"]);
+        Assert.Equal(HttpStatusCode.NotFound, (await m_client.GetAsync("v1/permission")).StatusCode);
+        Assert.False(File.Exists(Path.Combine(m_environment.Host.StorageFolder, "storage_properties.xml")));
+    }
+
+    private static JsonObject Settings(JsonObject database) =>
+        new() { ["database"] = database, ["secretsStore"] = new JsonObject { ["secretsTarget"] = "Internal" } };
+
+    private async Task AssertSucceedsAsync(HttpResponseMessage started)
+    {
+        var task = await WaitForTaskAsync((string)JsonNode.Parse(await started.Content.ReadAsStringAsync())["id"], TimeSpan.FromSeconds(150));
+        Assert.True((string)task["taskResult"]["taskCompletionStatus"] == "Success", task.ToJsonString());
+    }
+
+    /// <summary>
+    /// Waits until the configuration service's task <paramref name="taskId"/> has ended; a configure waits a
+    /// minute on a database that doesn't answer.
+    /// </summary>
+    private async Task<JsonNode> WaitForTaskAsync(string taskId, TimeSpan timeout)
+    {
+        var end = DateTime.UtcNow + timeout;
+        while (DateTime.UtcNow < end)
+        {
+            var task = JsonNode.Parse(await m_client.GetStringAsync($"v1/tasks/{taskId}"));
+            if ((string)task["status"] == "Completed")
+            {
+                return task;
+            }
+
+            await Task.Delay(250);
+        }
+
+        throw new TimeoutException($"Task {taskId} did not end");
+    }
+}
