@@ -2,12 +2,16 @@ using System.Net;
 using System.Net.Http.Json;
 using System.Net.Sockets;
 using System.Text.Json.Nodes;
+using Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Services;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Hosting;
 using Xunit;
 
 namespace Ixdavan.ConfigurationService.Tests;
 
 /// <summary>
-/// The settings flows of POST /v1/settings (configure), as the service runs them from its controller.
+/// The settings flows of POST /v1/settings (configure), as the service runs them from its controller, and the
+/// start of the management server by the hosted starter once configured.
 /// </summary>
 [Collection("configuration service")]
 public class SettingsFlowsTests
@@ -34,6 +38,9 @@ public class SettingsFlowsTests
         Assert.Equal(HttpStatusCode.OK, (await m_client.SendAsync(new HttpRequestMessage(HttpMethod.Head, "v1/settings"))).StatusCode);
         Assert.Contains("zvm_db", m_environment.InternalDatabaseServer.Databases());
         Assert.True(File.Exists(Path.Combine(m_environment.Host.ContainersControlFolder, "zvm.pid")));
+        File.Delete(Path.Combine(m_environment.Host.ContainersControlFolder, "zvm.up"));
+        await m_environment.Service.Services.GetServices<IHostedService>().OfType<ZvmStarterHostedService>().Single().StartAsync(CancellationToken.None);
+        Assert.True(File.Exists(Path.Combine(m_environment.Host.ContainersControlFolder, "zvm.up")));
 
         var reconfigure = await m_client.PutAsJsonAsync("v1/settings", Settings(new JsonObject
         {

@@ -139,6 +139,12 @@ public sealed class UpgradeServiceEnvironment : IAsyncLifetime
         m_processes.Remove(m_hostChannel);
         Client.Dispose();
         await Service.DisposeAsync();
+        // The service's Main returns on its own thread once the host stops and then shuts NLog down; the next life
+        // starts only after that, or the shutdown would drop the logging configuration it has just loaded.
+        for (int i = 0; i < 100 && NLog.LogManager.Configuration != null; i++)
+        {
+            await Task.Delay(100);
+        }
     }
 
     public string HostChannelLines()
