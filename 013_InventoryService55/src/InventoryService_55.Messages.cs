@@ -85,8 +85,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.InventoryService_55 {
 
     [XmlType(Namespace="urn:inventoryservice")]
     public partial class UpdateInventoryServiceCategoryDescriptionRequestType {
-        ManagedObjectReference _this;
-        InventoryServiceCategoryInfo newInfo;
+        public ManagedObjectReference _this;
+        public InventoryServiceCategoryInfo newInfo;
     }
     [MessageContract(WrapperName="UpdateInventoryServiceCategoryDescriptionResponse", WrapperNamespace="urn:inventoryservice", IsWrapped=true)] public partial class UpdateInventoryServiceCategoryDescriptionResponse1 { }
 
@@ -97,7 +97,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.InventoryService_55 {
 
     [XmlType(Namespace="urn:inventoryservice")]
     public partial class DeleteInventoryServiceCategoryRequestType {
-        ManagedObjectReference _this;
+        public ManagedObjectReference _this;
     }
     [MessageContract(WrapperName="DeleteInventoryServiceCategoryResponse", WrapperNamespace="urn:inventoryservice", IsWrapped=true)] public partial class DeleteInventoryServiceCategoryResponse1 { }
 
@@ -108,8 +108,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.InventoryService_55 {
 
     [XmlType(Namespace="urn:inventoryservice")]
     public partial class CreateInventoryServiceTagRequestType {
-        ManagedObjectReference _this;
-        InventoryServiceTagInfo info;
+        public ManagedObjectReference _this;
+        public InventoryServiceTagInfo info;
     }
 
     [MessageContract(IsWrapped=false)]
@@ -129,8 +129,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.InventoryService_55 {
 
     [XmlType(Namespace="urn:inventoryservice")]
     public partial class UpdateInventoryServiceTagInfoRequestType {
-        ManagedObjectReference _this;
-        InventoryServiceTagInfo newInfo;
+        public ManagedObjectReference _this;
+        public InventoryServiceTagInfo newInfo;
     }
     [MessageContract(WrapperName="UpdateInventoryServiceTagInfoResponse", WrapperNamespace="urn:inventoryservice", IsWrapped=true)] public partial class UpdateInventoryServiceTagInfoResponse1 { }
 
@@ -141,7 +141,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.InventoryService_55 {
 
     [XmlType(Namespace="urn:inventoryservice")]
     public partial class DeleteInventoryServiceTagRequestType {
-        ManagedObjectReference _this;
+        public ManagedObjectReference _this;
     }
     [MessageContract(WrapperName="DeleteInventoryServiceTagResponse", WrapperNamespace="urn:inventoryservice", IsWrapped=true)] public partial class DeleteInventoryServiceTagResponse1 { }
 
@@ -152,8 +152,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.InventoryService_55 {
 
     [XmlType(Namespace="urn:inventoryservice")]
     public partial class CreateInventoryServiceCategoryRequestType {
-        ManagedObjectReference _this;
-        InventoryServiceCategoryInfo info;
+        public ManagedObjectReference _this;
+        public InventoryServiceCategoryInfo info;
     }
 
     [MessageContract(IsWrapped=false)]
@@ -173,9 +173,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.InventoryService_55 {
 
     [XmlType(Namespace="urn:inventoryservice")]
     public partial class AttachInventoryServiceTagsToObjectRequestType {
-        ManagedObjectReference _this;
-        string @object;
-        [XmlElement("tag")] ManagedObjectReference[] tag;
+        public ManagedObjectReference _this;
+        public string @object;
+        [XmlElement("tag")] public ManagedObjectReference[] tag;
     }
     [MessageContract(WrapperName="AttachInventoryServiceTagsToObjectResponse", WrapperNamespace="urn:inventoryservice", IsWrapped=true)] public partial class AttachInventoryServiceTagsToObjectResponse1 { }
 
@@ -186,9 +186,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.InventoryService_55 {
 
     [XmlType(Namespace="urn:inventoryservice")]
     public partial class DetachInventoryServiceTagsFromObjectRequestType {
-        ManagedObjectReference _this;
-        string @object;
-        [XmlElement("tag")] ManagedObjectReference[] tag;
+        public ManagedObjectReference _this;
+        public string @object;
+        [XmlElement("tag")] public ManagedObjectReference[] tag;
     }
     [MessageContract(WrapperName="DetachInventoryServiceTagsFromObjectResponse", WrapperNamespace="urn:inventoryservice", IsWrapped=true)] public partial class DetachInventoryServiceTagsFromObjectResponse1 { }
 

@@ -21,6 +21,7 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using ViTypes = EvteTo.VimAutomation.ViCore.Types.V1;
 using MoHelperTypes = EvteTo.VimAutomation.Sdk.Interop.V1;
 using VimErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using DefaultValue = EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {

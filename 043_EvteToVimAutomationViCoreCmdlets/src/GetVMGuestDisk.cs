@@ -18,6 +18,8 @@ using EvteTo.VimAutomation.Sdk.Util10.ServerConnectivity;
 using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
+using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 
 

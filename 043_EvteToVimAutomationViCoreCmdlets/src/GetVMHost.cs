@@ -27,6 +27,7 @@ using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.Sdk.Util10.ServerConnectivity;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands

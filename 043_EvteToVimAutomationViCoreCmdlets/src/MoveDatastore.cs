@@ -23,6 +23,7 @@ using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
 
 using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {

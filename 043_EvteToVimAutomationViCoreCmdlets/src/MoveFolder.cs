@@ -16,6 +16,7 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
 
 using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {

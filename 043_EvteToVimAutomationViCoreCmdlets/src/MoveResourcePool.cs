@@ -17,6 +17,7 @@ using EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands

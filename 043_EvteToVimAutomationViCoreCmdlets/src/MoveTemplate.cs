@@ -18,6 +18,7 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {

@@ -21,6 +21,9 @@ using System;
 using OSTypeEnum = EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType;
 using ClientSideExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using ArgumentExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 #endregion
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands

@@ -25,6 +25,7 @@ using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Attributes;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Utilities;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {
    /// <summary>

@@ -26,6 +26,7 @@ using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
 using EvteTo.VimAutomation.ViCore.Util10.Storage;
 using EvteTo.VimAutomation.ViCore.Util10.Storage.Local;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {

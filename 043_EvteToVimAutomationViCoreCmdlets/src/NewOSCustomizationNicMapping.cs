@@ -28,6 +28,7 @@ using EvteTo.VimAutomation.Sdk.Util10.Helpers;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using System.Management.Automation.Runspaces;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands

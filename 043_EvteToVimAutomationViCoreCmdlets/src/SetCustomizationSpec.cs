@@ -18,6 +18,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization;
 
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 using VIObjectCoreInterop = EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
    [Cmdlet(VerbsCommon.Set, "OSCustomizationSpec",

@@ -1,6 +1,7 @@
 // Stand-in for vCenter's SOAP API: a vim25 SOAP endpoint at /sdk over an in-memory vCenter (service content,
 // session manager, extension manager, alarm manager with two alarms on the root folder, property collector over a
-// small inventory). GET /standin/extensions lists the registered extensions (key, task and resource counts).
+// small inventory, folders created with CreateFolder). GET /standin/extensions lists the registered extensions (key, task
+// and resource counts).
 using System.Collections.Concurrent;
 using System.Xml.Linq;
 
@@ -11,13 +12,14 @@ public sealed class VcenterSoapStandIn
     private static readonly XNamespace s_soap = "http://schemas.xmlsoap.org/soap/envelope/";
     private static readonly XNamespace s_vim = "urn:vim25";
     private static readonly XNamespace s_xsi = "http://www.w3.org/2001/XMLSchema-instance";
-    private const string c_cookie = "vmware_soap_session";
+    private const string c_cookie = "evteto_soap_session";
 
     private readonly string m_user = Environment.GetEnvironmentVariable("VCENTER_SOAP_STANDIN_USER") ?? "administrator@vsphere.local";
     private readonly string m_password = Environment.GetEnvironmentVariable("VCENTER_SOAP_STANDIN_PASSWORD") ?? "secret";
     private readonly ConcurrentDictionary<string, string> m_sessions = new();
     private readonly ConcurrentDictionary<string, XElement> m_extensions = new();
     private readonly object m_lock = new();
+    private readonly string m_instanceUuid = Guid.NewGuid().ToString();
 
     // Managed objects "type:value" -> (name, parent) and the alarms' info.
     private readonly Dictionary<string, (string Name, string? Parent)> m_inventory = new()
@@ -33,7 +35,7 @@ public sealed class VcenterSoapStandIn
         ["VirtualMachine:vm-21"] = ("Vm2", "Folder:group-v3"),
     };
 
-    private readonly Dictionary<string, (string Name, XElement Action)> m_alarms = new()
+    private readonly Dictionary<string, (string Name, XElement? Action)> m_alarms = new()
     {
         ["alarm-1"] = ("Ixdavan VRA connection lost", new XElement(s_vim + "action", new XAttribute(s_xsi + "type", "AlarmTriggeringAction"),
             new XElement(s_vim + "action", new XAttribute(s_xsi + "type", "SendEmailAction"), new XElement(s_vim + "toList", "ops@example.com")))),
@@ -82,7 +84,11 @@ public sealed class VcenterSoapStandIn
                     return Answer(operation, new XElement(s_vim + "returnval",
                         Ref("rootFolder", "Folder", "group-d1"), Ref("propertyCollector", "PropertyCollector", "propertyCollector"),
                         Ref("sessionManager", "SessionManager", "SessionManager"), Ref("extensionManager", "ExtensionManager", "ExtensionManager"),
-                        Ref("alarmManager", "AlarmManager", "AlarmManager"), new XElement(s_vim + "about", new XElement(s_vim + "apiVersion", "8.0"))));
+                        Ref("alarmManager", "AlarmManager", "AlarmManager"), Ref("setting", "OptionManager", "VpxSettings"),
+                        new XElement(s_vim + "about", new XElement(s_vim + "name", "vCenter Server stand-in"), new XElement(s_vim + "fullName", "vCenter Server stand-in 8.0"),
+                            new XElement(s_vim + "version", "8.0.0"), new XElement(s_vim + "build", "1"), new XElement(s_vim + "osType", "linux-x64"),
+                            new XElement(s_vim + "productLineId", "vpx"), new XElement(s_vim + "apiType", "VirtualCenter"), new XElement(s_vim + "apiVersion", "8.0"),
+                            new XElement(s_vim + "instanceUuid", m_instanceUuid))));
                 case "Login":
                     if ((string?)request.Element(s_vim + "userName") != m_user || (string?)request.Element(s_vim + "password") != m_password)
                     {
@@ -113,6 +119,24 @@ public sealed class VcenterSoapStandIn
                     return m_extensions.TryAdd(extensionKey, extension!) ? Answer(operation) : Fault("InvalidArgument", $"An extension {extensionKey} is registered already");
                 case "GetAlarm":
                     return Answer(operation, m_alarms.Keys.Select(a => new XElement(s_vim + "returnval", new XAttribute("type", "Alarm"), a)));
+                case "CreateAlarm":
+                    var alarmSpec = request.Element(s_vim + "spec");
+                    string? alarmName = (string?)alarmSpec?.Element(s_vim + "name");
+                    if (alarmName == null)
+                    {
+                        return Fault("InvalidArgument", "A specified parameter was not correct: spec.name");
+                    }
+                    if (m_alarms.Values.Any(a => a.Name == alarmName))
+                    {
+                        return Fault("DuplicateName", $"The name '{alarmName}' already exists.");
+                    }
+                    string newAlarm = $"alarm-{m_alarms.Count + 100}";
+                    m_alarms[newAlarm] = (alarmName, alarmSpec!.Element(s_vim + "action"));
+                    return Answer(operation, Ref("returnval", "Alarm", newAlarm));
+                case "RemoveAlarm":
+                    return m_alarms.Remove((string)request.Element(s_vim + "_this")!)
+                        ? Answer(operation)
+                        : Fault("ManagedObjectNotFound", "The object has already been deleted or has not been completely created");
                 case "ReconfigureAlarm":
                     string alarm = (string)request.Element(s_vim + "_this")!;
                     var spec = request.Element(s_vim + "spec");
@@ -123,23 +147,59 @@ public sealed class VcenterSoapStandIn
                     m_alarms[alarm] = ((string?)spec.Element(s_vim + "name") ?? m_alarms[alarm].Name, spec.Element(s_vim + "action") ?? m_alarms[alarm].Action);
                     return Answer(operation);
                 case "RetrieveProperties":
-                    return RetrieveProperties(request);
+                    return RetrieveProperties(request, session);
+                case "RetrievePropertiesEx":
+                    return RetrieveProperties(request, session, paged: true);
+                case "CurrentTime":
+                    return Answer(operation, new XElement(s_vim + "returnval", DateTime.UtcNow.ToString("o")));
+                case "CreateFolder":
+                    return CreateFolder(request);
                 default:
                     return Fault("NotSupported", $"The operation {operation} is not supported by this stand-in");
             }
         }
     }
 
-    private IResult RetrieveProperties(XElement request)
+    private IResult CreateFolder(XElement request)
+    {
+        string parent = $"Folder:{(string)request.Element(s_vim + "_this")!}";
+        string name = (string?)request.Element(s_vim + "name") ?? "";
+        if (!m_inventory.ContainsKey(parent))
+        {
+            return Fault("ManagedObjectNotFound", $"The object '{parent}' has already been deleted or has not been completely created");
+        }
+        if (m_inventory.Values.Any(e => e.Parent == parent && e.Name == name))
+        {
+            return Fault("DuplicateName", $"The name '{name}' already exists.");
+        }
+        string value = $"group-v{100 + m_inventory.Count}";
+        m_inventory[$"Folder:{value}"] = (name, parent);
+        return Answer("CreateFolder", Ref("returnval", "Folder", value));
+    }
+
+    private IResult RetrieveProperties(XElement request, string? session, bool paged = false)
     {
         var specSet = request.Element(s_vim + "specSet")!;
-        var paths = specSet.Element(s_vim + "propSet")!.Elements(s_vim + "pathSet").Select(e => e.Value).ToList();
+        var propSet = specSet.Element(s_vim + "propSet")!;
+        var paths = propSet.Elements(s_vim + "pathSet").Select(e => e.Value).ToList();
+        if (paths.Count == 0 && (string?)propSet.Element(s_vim + "all") == "true")
+        {
+            paths = ["name", "parent", "childEntity"];
+        }
         var results = new List<XElement>();
         foreach (var obj in specSet.Elements(s_vim + "objectSet").Select(o => o.Element(s_vim + "obj")!))
         {
             string type = (string)obj.Attribute("type")!;
             var content = new XElement(s_vim + "returnval", new XElement(s_vim + "obj", new XAttribute("type", type), obj.Value));
-            if (type == "Alarm" && m_alarms.TryGetValue(obj.Value, out var alarmInfo))
+            if (type == "SessionManager")
+            {
+                if (paths.Contains("currentSession"))
+                {
+                    content.Add(Property("currentSession", new XElement(s_vim + "val", new XAttribute(s_xsi + "type", "UserSession"),
+                        new XElement(s_vim + "key", session), new XElement(s_vim + "userName", m_sessions[session!]))));
+                }
+            }
+            else if (type == "Alarm" && m_alarms.TryGetValue(obj.Value, out var alarmInfo))
             {
                 foreach (string path in paths)
                 {
@@ -163,6 +223,12 @@ public sealed class VcenterSoapStandIn
                         var parent = entity.Parent.Split(':', 2);
                         content.Add(Property(path, new XElement(s_vim + "val", new XAttribute("type", parent[0]), new XAttribute(s_xsi + "type", "ManagedObjectReference"), parent[1])));
                     }
+                    else if (path == "childEntity" && type == "Folder")
+                    {
+                        content.Add(Property(path, new XElement(s_vim + "val", new XAttribute(s_xsi + "type", "ArrayOfManagedObjectReference"),
+                            m_inventory.Where(e => e.Value.Parent == $"{type}:{obj.Value}").Select(e => e.Key.Split(':', 2))
+                                .Select(child => new XElement(s_vim + "ManagedObjectReference", new XAttribute("type", child[0]), child[1])))));
+                    }
                 }
             }
             else
@@ -171,7 +237,9 @@ public sealed class VcenterSoapStandIn
             }
             results.Add(content);
         }
-        return Answer("RetrieveProperties", results);
+        return paged
+            ? Answer("RetrievePropertiesEx", new XElement(s_vim + "returnval", results.Select(r => new XElement(s_vim + "objects", r.Nodes()))))
+            : Answer("RetrieveProperties", results);
     }
 
     private static XElement Property(string name, object value)

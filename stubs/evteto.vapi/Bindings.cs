@@ -29,6 +29,10 @@ namespace evteto.vapi.bindings {
         void _Validate();
         bool _HasTypeNameOf<T>() where T : IStructure;
         T _ConvertTo<T>() where T : IStructure;
+        /// <summary>The messages of a structure that holds a standard error.</summary>
+        List<evteto.vapi.std.LocalizableMessage> GetMessages() {
+            return _ConvertTo<evteto.vapi.std.errors.Error>().GetMessages();
+        }
     }
 
     /// <summary>A structure whose type is known when compiled.</summary>

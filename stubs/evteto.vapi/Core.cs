@@ -97,5 +97,11 @@ namespace evteto.vapi.core {
     public interface IApiProvider {
         MethodResult Invoke(string serviceId, string operationId, DataValue input, ExecutionContext ctx);
         Task<MethodResult> InvokeAsync(string serviceId, string operationId, DataValue input, ExecutionContext ctx);
+        /// <summary>As above; the callback is handed the result once the call has completed.</summary>
+        async Task<MethodResult> InvokeAsync(string serviceId, string operationId, DataValue input, ExecutionContext ctx, Action<MethodResult> callback) {
+            MethodResult result = await InvokeAsync(serviceId, operationId, input, ctx).ConfigureAwait(false);
+            callback?.Invoke(result);
+            return result;
+        }
     }
 }

@@ -8,11 +8,32 @@ using System.Text;
 
 namespace evteto.vapi.data {
 
+    /// <summary>The kind of a data value.</summary>
+    public enum DataType {
+        STRING, SECRET, INTEGER, DOUBLE, BOOLEAN, BLOB, VOID, OPTIONAL, LIST, STRUCTURE, ERROR
+    }
+
     public interface IDataValue {
+        DataType GetDataType();
     }
 
     public abstract class DataValue : IDataValue {
         public abstract string ToText();
+        public DataType GetDataType() {
+            switch (this) {
+                case ErrorValue _: return DataType.ERROR;
+                case StructValue _: return DataType.STRUCTURE;
+                case StringValue _: return DataType.STRING;
+                case SecretValue _: return DataType.SECRET;
+                case IntegerValue _: return DataType.INTEGER;
+                case DoubleValue _: return DataType.DOUBLE;
+                case BooleanValue _: return DataType.BOOLEAN;
+                case BlobValue _: return DataType.BLOB;
+                case OptionalValue _: return DataType.OPTIONAL;
+                case ListValue _: return DataType.LIST;
+                default: return DataType.VOID;
+            }
+        }
         public override string ToString() { return ToText(); }
     }
 
@@ -115,6 +136,8 @@ namespace evteto.vapi.data {
 
         public void SetField(string field, DataValue value) { m_fields[field] = value; }
         public void SetField(string fieldName, object value) { m_fields[fieldName] = (DataValue)value; }
+        /// <summary>Sets an optional field: the value is stored wrapped in an OptionalValue (unset when null).</summary>
+        public void SetOptionalField(string field, DataValue value) { m_fields[field] = value == null ? new OptionalValue() : new OptionalValue(value); }
         public DataValue GetField(string field) {
             DataValue value;
             if (!m_fields.TryGetValue(field, out value)) {

@@ -14,6 +14,7 @@ namespace evteto.vapi.std {
         private string id;
         private string defaultMessage;
         private List<string> args;
+        private string localized;
         private readonly StructValue __origStructValue;
 
         public LocalizableMessage() : this(new StructValue(StructDefinitions.localizableMessage.Value.Name)) { }
@@ -32,12 +33,15 @@ namespace evteto.vapi.std {
         public void SetDefaultMessage(string defaultMessage) { this.defaultMessage = defaultMessage; }
         public List<string> GetArgs() { return args; }
         public void SetArgs(List<string> args) { this.args = args; }
+        public string GetLocalized() { return localized; }
+        public void SetLocalized(string localized) { this.localized = localized; }
 
         public StructType _GetType() { return StructDefinitions.localizableMessage.Value; }
         public StructValue _GetDataValue() {
             __origStructValue.SetField("id", BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
             __origStructValue.SetField("default_message", BindingsUtil.ToDataValue(defaultMessage, _GetType().GetField("default_message")));
             __origStructValue.SetField("args", BindingsUtil.ToDataValue(args ?? new List<string>(), _GetType().GetField("args")));
+            __origStructValue.SetField("localized", BindingsUtil.ToDataValue(localized, _GetType().GetField("localized")));
             return __origStructValue;
         }
         public void _Validate() { _GetType().Validate(_GetDataValue()); }
@@ -105,6 +109,7 @@ namespace evteto.vapi.std {
                 { "id", new StringType() },
                 { "default_message", new StringType() },
                 { "args", new ListType(new StringType()) },
+                { "localized", new OptionalType(new StringType()) },
             },
             typeof(LocalizableMessage), null, false, null));
 

@@ -24,6 +24,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Alarm
    using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using CmdletWorker = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.CmdletWorker;
    using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
    /// <summary>
    /// <para type="description">Gets alarm definitions.</para>

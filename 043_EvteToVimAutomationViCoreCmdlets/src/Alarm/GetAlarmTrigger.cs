@@ -18,6 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Alarm
 
    using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
    using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
+   using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
    /// <summary>
    /// <para type="description">Retrieves alarm triggers values of the specified alarm.</para>

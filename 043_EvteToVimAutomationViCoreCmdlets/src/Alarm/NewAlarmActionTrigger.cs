@@ -10,7 +10,6 @@ using EvteTo.VimAutomation.ViCore.Service.Impl.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Service.Reflection;
 using EvteTo.VimAutomation.ViCore.Service.ServiceNode;
 using EvteTo.VimAutomation.ViCore.Service.Tasks;
-using EvteTo.VimAutomation.ViCore.Type.Formatting.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Alarm;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;

@@ -25,6 +25,7 @@ using EvteTo.VimAutomation.ViCore.Util10Ps.Provider;
 using ObnArgumentTransformationAttribute = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.ObnArgumentTransformationAttribute;
 using ViParameterAttribute = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.ViParameterAttribute;
 using FilterTransformationAttribute = EvteTo.VimAutomation.Sdk.Util10Ps.FilterTransformationAttribute;
+using DefaultValue = EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host {
    /// <summary>

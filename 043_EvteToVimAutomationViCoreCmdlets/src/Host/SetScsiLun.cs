@@ -255,13 +255,13 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          }
       }
 
-      protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList,
+      protected override void GetMoListFromCmdletParameter(out IList<Sdk.Interop.V1.VIObjectCoreInterop> moList,
          out string parameterName,
          out bool isServerParameterObnOnly)
       {
          // Every given disk becomes one managed object; DoWork later casts each back to
          // ScsiLunInterop.
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(_scsiLun).ToArray();
+         moList = MoHelper.ConvertToVersion<Sdk.Interop.V1.VIObjectCoreInterop>(_scsiLun).ToArray();
          parameterName = "ScsiLun";
          isServerParameterObnOnly = false;
       }
@@ -307,7 +307,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          return true;
       }
 
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          foreach (ScsiLunInterop scsiLun in moList)
          {

@@ -88,18 +88,18 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
          }
       }
 
-      protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList,
+      protected override void GetMoListFromCmdletParameter(out IList<Sdk.Interop.V1.VIObjectCoreInterop> moList,
          out string parameterName,
          out bool isServerParameterObnOnly)
       {
          // Every given path becomes one managed object; DoWork casts each back to
          // ScsiLunPathInterop.
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(_scsiLunPath).ToArray();
+         moList = MoHelper.ConvertToVersion<Sdk.Interop.V1.VIObjectCoreInterop>(_scsiLunPath).ToArray();
          parameterName = "ScsiLunPath";
          isServerParameterObnOnly = false;
       }
 
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          foreach (ScsiLunPathInterop scsiLunPath in moList)
          {

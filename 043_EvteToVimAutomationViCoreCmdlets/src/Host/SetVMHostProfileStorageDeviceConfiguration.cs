@@ -15,6 +15,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    using System.Management.Automation;
    using System.Linq;
    using ViCore.Cmdlets.Resources;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
 
    /// <summary>
@@ -82,13 +83,13 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       }
 
       protected override void GetMoListFromCmdletParameter(
-         out IList<VIObjectCoreInterop> moList,
+         out IList<Sdk.Interop.V1.VIObjectCoreInterop> moList,
          out string parameterName,
          out bool isServerParameterObnOnly)
       {
          // Pipeline input is converted to interop objects here. Server only resolves names to
          // connections.
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(StorageDeviceConfiguration);
+         moList = MoHelper.ConvertToVersion<Sdk.Interop.V1.VIObjectCoreInterop>(StorageDeviceConfiguration);
          parameterName = "StorageDeviceConfiguration";
          isServerParameterObnOnly = true;
       }
@@ -99,14 +100,14 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       /// </summary>
       protected override List<TaskInterop> DoWork(
          VIAutomation client,
-         List<VIObjectCoreInterop> moList)
+         List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          var boundParameters = MyInvocation.BoundParameters;
          try
          {
             var service = client.SystemManagementService;
 
-            var storageDeviceConfigurationToSet = CommonUtil.DowncastList<VIObjectCoreInterop, VMHostProfileStorageDeviceConfigurationInterop>(moList);
+            var storageDeviceConfigurationToSet = CommonUtil.DowncastList<ViCore.Interop.V1.VIObjectCoreInterop, VMHostProfileStorageDeviceConfigurationInterop>(moList);
             // A bool or int property cannot tell "not supplied" from false or zero, so
             // BoundParameters decides. Unbound values go to the service as null and are left
             // unchanged.

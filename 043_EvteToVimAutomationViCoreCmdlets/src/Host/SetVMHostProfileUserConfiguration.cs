@@ -15,6 +15,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    using Sdk.Util10Ps.BaseCmdlet;
    using Util10Ps.BaseCmdlet;
    using ViCore.Cmdlets.Resources;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
    /// <summary>
    /// Cmdlet that sets the password policy on host profile user entries. The policy is mandatory,
@@ -103,11 +104,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       }
 
       protected override void GetMoListFromCmdletParameter(
-         out IList<VIObjectCoreInterop> moList,
+         out IList<Sdk.Interop.V1.VIObjectCoreInterop> moList,
          out string parameterName,
          out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(UserConfiguration);
+         moList = MoHelper.ConvertToVersion<Sdk.Interop.V1.VIObjectCoreInterop>(UserConfiguration);
          parameterName = "UserConfiguration";
          isServerParameterObnOnly = true;
       }
@@ -118,7 +119,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       /// </summary>
       protected override List<TaskInterop> DoWork(
          VIAutomation client,
-         List<VIObjectCoreInterop> moList)
+         List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          try
          {
@@ -126,7 +127,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 
             // The downcast expects every item in moList to be a user configuration. It relies on
             // GetMoListFromCmdletParameter having converted only UserConfiguration.
-            var userConfigurationToSet = CommonUtil.DowncastList<VIObjectCoreInterop, VMHostProfileUserConfigurationInterop>(moList);
+            var userConfigurationToSet = CommonUtil.DowncastList<ViCore.Interop.V1.VIObjectCoreInterop, VMHostProfileUserConfigurationInterop>(moList);
 
             var result = service.SetVMHostProfileUserConfiguration(
                userConfigurationToSet,

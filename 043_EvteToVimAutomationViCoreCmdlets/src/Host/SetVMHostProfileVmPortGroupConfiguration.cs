@@ -14,6 +14,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    using Sdk.Util10Ps.BaseCmdlet;
    using Util10Ps.BaseCmdlet;
    using System.Linq;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
 
    /// <summary>
@@ -57,25 +58,25 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       }
 
       protected override void GetMoListFromCmdletParameter(
-         out IList<VIObjectCoreInterop> moList,
+         out IList<Sdk.Interop.V1.VIObjectCoreInterop> moList,
          out string parameterName,
          out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(VmPortGroupConfiguration);
+         moList = MoHelper.ConvertToVersion<Sdk.Interop.V1.VIObjectCoreInterop>(VmPortGroupConfiguration);
          parameterName = "VmPortGroupConfiguration";
          isServerParameterObnOnly = true;
       }
 
       protected override List<TaskInterop> DoWork(
          VIAutomation client,
-         List<VIObjectCoreInterop> moList)
+         List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          var boundParameters = MyInvocation.BoundParameters;
          try
          {
             var service = client.SystemManagementService;
 
-            var vmPortGroupConfigurationToSet = CommonUtil.DowncastList<VIObjectCoreInterop, VMHostProfileVmPortGroupConfigurationInterop>(moList);
+            var vmPortGroupConfigurationToSet = CommonUtil.DowncastList<ViCore.Interop.V1.VIObjectCoreInterop, VMHostProfileVmPortGroupConfigurationInterop>(moList);
             // A string parameter left unbound stays null, so null alone signals "keep the switch
             // name".
             var newVSwitchName = VSwitchName;

@@ -15,6 +15,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
    using ViCore.Types.V1;
    using ViCore.Types.V1.Host;
    using VMHostRouteInterop = ViCore.Interop.V1.Host.VMHostRouteInterop;
+   using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
    /// <summary>
    /// Route edits can cut a host off the network, so ConfirmImpact is High. Each route asks for
@@ -81,18 +82,18 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       }
 
       protected override void GetMoListFromCmdletParameter(
-                     out IList<VIObjectCoreInterop> moList,
+                     out IList<Sdk.Interop.V1.VIObjectCoreInterop> moList,
                      out string parameterName,
                      out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(_vmHostRoute);
+         moList = MoHelper.ConvertToVersion<Sdk.Interop.V1.VIObjectCoreInterop>(_vmHostRoute);
          parameterName = "VMHostRoute";
          isServerParameterObnOnly = true;
       }
 
       protected override List<TaskInterop> DoWork(
                                  VIAutomation client,
-                                 List<VIObjectCoreInterop> moList)
+                                 List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          var target = Strings.Core_SetVMHostRoute_DoWork_ActionCaption;
 

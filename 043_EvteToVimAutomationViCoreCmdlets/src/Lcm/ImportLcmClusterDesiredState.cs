@@ -24,6 +24,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Interop.Util;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Utils;
 using EvteTo.VimAutomation.ViCore.Util10Ps.Validation;
+using DefaultValue = EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Lcm
 {

@@ -25,6 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Lcm
 {
     using System.Linq;
     using System;
+    using DefaultValue = EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
 
     /// <summary>
     /// Read-only check, so ShouldProcess is off and no confirmation is asked.

@@ -26,6 +26,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Lcm
     using System;
     using System.Linq;
     using Types.V1.Lcm;
+    using DefaultValue = EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue;
+    using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
     /// <summary>
     /// Read-only query, so ShouldProcess is off.

@@ -20,6 +20,8 @@ using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 using Settings = EvteTo.VimAutomation.ViCore.Cmdlets.Properties.Settings;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Tagging
 {

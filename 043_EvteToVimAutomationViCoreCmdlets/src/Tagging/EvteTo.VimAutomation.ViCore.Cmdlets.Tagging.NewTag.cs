@@ -16,6 +16,7 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
 using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 using Settings = EvteTo.VimAutomation.ViCore.Cmdlets.Properties.Settings;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Tagging
 {

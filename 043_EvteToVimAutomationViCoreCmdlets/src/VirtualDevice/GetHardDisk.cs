@@ -25,6 +25,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 
     using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
     using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
+    using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
     [Cmdlet(VerbsCommon.Get, "HardDisk", ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = PROVIDER_PATH_SET)]
     [OutputType(typeof(HardDisk))]

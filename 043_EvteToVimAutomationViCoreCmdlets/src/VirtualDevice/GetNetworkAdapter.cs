@@ -16,6 +16,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
     using EvteTo.VimAutomation.ViCore.Interop.V1;
 
     using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
+    using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
     [CmdletAttribute(VerbsCommon.Get, "NetworkAdapter", ConfirmImpact = ConfirmImpact.None, DefaultParameterSetName = VIRTUALDEVICEGETTER_PARAMETER_SET)]
     [OutputType(typeof(NetworkAdapter))]

@@ -14,6 +14,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
     using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 
     using VIObjectCoreInterop = EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop;
+    using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
     [CmdletAttribute(VerbsCommon.Get, "UsbDevice", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(UsbDevice))]

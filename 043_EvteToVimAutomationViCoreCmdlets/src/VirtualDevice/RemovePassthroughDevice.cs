@@ -11,6 +11,7 @@ using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Cmdlets.Resources;
 using ViErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 {
@@ -26,9 +27,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
       /// <summary>
       /// Get the Mo list from the current cmdlet parameter
       /// </summary>
-      protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
+      protected override void GetMoListFromCmdletParameter(out IList<Sdk.Interop.V1.VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(_passthroughDevice);
+         moList = MoHelper.ConvertToVersion<Sdk.Interop.V1.VIObjectCoreInterop>(_passthroughDevice);
          parameterName = "PassThroughDevice";
          isServerParameterObnOnly = false;
       }
@@ -81,7 +82,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
       /// <param name="client">The server.</param>
       /// <param name="moList">List of Passthrough devices</param>
       /// <returns>Empty task list</returns>
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          string actionCaption = Strings.Core_RemovePassthroughDevice_DoWork_ActionCaption;
 

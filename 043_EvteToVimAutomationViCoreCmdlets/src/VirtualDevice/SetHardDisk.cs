@@ -37,6 +37,7 @@ using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
 using ErrorHandling = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 {

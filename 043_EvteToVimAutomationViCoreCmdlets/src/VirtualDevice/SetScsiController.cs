@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using ViErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 {
@@ -90,9 +91,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
 
       #region VirtualDeviceSetter abstract members implementation
 
-      protected override void GetMoListFromCmdletParameter(out IList<VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
+      protected override void GetMoListFromCmdletParameter(out IList<Sdk.Interop.V1.VIObjectCoreInterop> moList, out string parameterName, out bool isServerParameterObnOnly)
       {
-         moList = MoHelper.ConvertToVersion<VIObjectCoreInterop>(ScsiController);
+         moList = MoHelper.ConvertToVersion<Sdk.Interop.V1.VIObjectCoreInterop>(ScsiController);
          parameterName = "ScsiController";
          isServerParameterObnOnly = false;
       }
@@ -117,11 +118,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
          }
       }
 
-      protected override List<TaskInterop> DoWork(VIAutomation client, List<VIObjectCoreInterop> moList)
+      protected override List<TaskInterop> DoWork(VIAutomation client, List<ViCore.Interop.V1.VIObjectCoreInterop> moList)
       {
          var taskList = new List<TaskInterop>();
 
-         var scsiList = moList.NullToDefault().DowncastList<VIObjectCoreInterop, ScsiControllerInterop>();
+         var scsiList = moList.NullToDefault().DowncastList<ViCore.Interop.V1.VIObjectCoreInterop, ScsiControllerInterop>();
 
          var actionMessage = string.Format(ResourceHelper.ResourceService.GetString("Core_SetScsiController_DoWork_ActionMessage"), JoinPassedParameters(", "));
          // Changing the controller type adds an extra warning to the confirmation text shown for

@@ -41,7 +41,6 @@ namespace EvteTo.VimAutomation.Client20
 
     public partial interface VMHostImpl
     {
-        object GetNearestParentOfType<T>(params object[] args);
         int MemoryTotalMB { get; }
         int MemoryUsageMB { get; }
     }

@@ -7,78 +7,302 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl
 {
+    /// <summary>
+    /// A host profile of a server: its name, description and reference host, read from the server's profile object
+    /// (on first use when only the uid is known).
+    /// </summary>
+    public partial class VMHostProfileImpl : global::EvteTo.VimAutomation.ViCore.Impl.V1.VIObjectImpl,
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileInterop
+    {
+        private static readonly global::EvteTo.VimAutomation.ViCore.Impl.ManagedClassInfo s_classInfo = CreateClassInfo();
+
+        internal static global::EvteTo.VimAutomation.ViCore.Impl.ManagedClassInfo ClassInfo => s_classInfo;
+
+        private bool _isInitialized;
+        private string _description;
+        private string _referenceHostId;
+        private object _extensionData;
+
+        private static global::EvteTo.VimAutomation.ViCore.Impl.ManagedClassInfo CreateClassInfo()
+        {
+            var classInfo = new global::EvteTo.VimAutomation.ViCore.Impl.ManagedClassInfo("HostProfile", typeof(VMHostProfileImpl), "VMHostProfile",
+                new Dictionary<string, global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion>());
+            classInfo.Properties.Add("name", global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.Unknown);
+            classInfo.Properties.Add("config.annotation", global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.Unknown);
+            classInfo.Properties.Add("referenceHost", global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.Unknown);
+            return classInfo;
+        }
+
+        internal VMHostProfileImpl(global::EvteTo.Vim.ManagedObjectReference moRef, string name, global::EvteTo.VimAutomation.ViCore.Impl.V1.VimClient client,
+                                   string description, string referenceHostId, object extensionData)
+            : base(moRef, name, "VMHostProfile", client)
+        {
+            _description = description;
+            _referenceHostId = referenceHostId;
+            _extensionData = extensionData;
+            _isInitialized = true;
+        }
+
+        /// <summary>A profile known by its uid alone; its data is read from the server on first use.</summary>
+        internal VMHostProfileImpl(string uid)
+            : base(global::EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName.GetRdnValue(uid, "VMHostProfile"), null, "VMHostProfile",
+                   global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(
+                      global::EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName.GetConnectionDn(uid)))
+        {
+            _uid = uid;
+            _connectionId = global::EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName.GetConnectionDn(uid);
+        }
+
+        private void Initialize()
+        {
+            if (_isInitialized)
+            {
+                return;
+            }
+            var profile = new global::EvteTo.Vim.HostProfile(VimClient.ConnectivityService.ViNetClient, MoRef);
+            profile.UpdateViewData(ClassInfo.GetPropertiesByApiVersion(global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.Unknown));
+            _name = profile.Name;
+            _description = profile.Config?.Annotation;
+            _referenceHostId = profile.ReferenceHost == null ? null : global::EvteTo.VimAutomation.ViCore.Impl.V1.InteropHelper.ConvertToStringId(profile.ReferenceHost);
+            _extensionData = profile;
+            _isInitialized = true;
+        }
+
+        public override string Name
+        {
+            get
+            {
+                Initialize();
+                return _name;
+            }
+        }
+
+        public string Description
+        {
+            get
+            {
+                Initialize();
+                return _description;
+            }
+        }
+
+        public string ReferenceHostId
+        {
+            get
+            {
+                Initialize();
+                return _referenceHostId;
+            }
+        }
+
+        public string ServerId => _connectionId;
+
+        public object ExtensionData
+        {
+            get
+            {
+                Initialize();
+                return _extensionData;
+            }
+        }
+    }
+
     public partial interface CisServiceFacade
     {
     }
 
+    /// <summary>A compute resource of the inventory (a standalone host's or a cluster): its root resource pool,
+    /// environment browser and host.</summary>
     public partial class ComputeResourceImpl : global::EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.InventoryItemImpl
     {
-        public ComputeResourceImpl(params object[] args) { }
-        public static object ClassInfo { get; set; }
-        public object EnvironmentBrowserMoRef { get; set; }
-        public object Host { get; set; }
-        public global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; set; }
-        public object MoRef { get; set; }
-        public object ResourcePoolId { get; set; }
+        private static readonly ManagedClassInfo s_classInfo = new ManagedClassInfo(
+            "ComputeResource", typeof(ComputeResourceImpl), "ComputeResource",
+            new Dictionary<string, global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion>());
+
+        protected global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop _host;
+        protected string _resourcePoolId;
+        protected global::EvteTo.Vim.ManagedObjectReference _environmentBrowserMoRef;
+
+        public ComputeResourceImpl(string uid) : base(uid) { }
+
+        public ComputeResourceImpl(string uid, string name) : base(uid, name) { }
+
+        public ComputeResourceImpl(string name, global::EvteTo.Vim.ManagedObjectReference moRef,
+                                   global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop host,
+                                   string resourcePoolId, global::EvteTo.Vim.ManagedObjectReference environmentBrowserMoRef,
+                                   string distinguishedNameKey, global::EvteTo.VimAutomation.ViCore.Impl.V1.VimClient client,
+                                   object extensionData)
+            : base(global::EvteTo.VimAutomation.ViCore.Impl.V1.InteropHelper.ConvertToStringId(moRef), name, distinguishedNameKey, client, extensionData)
+        {
+            _host = host;
+            _resourcePoolId = resourcePoolId;
+            _environmentBrowserMoRef = environmentBrowserMoRef;
+        }
+
+        internal static ManagedClassInfo ClassInfo => s_classInfo;
+
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop Host
+        {
+            get { Initialize(); return _host; }
+        }
+
+        public string ResourcePoolId
+        {
+            get { Initialize(); return _resourcePoolId; }
+        }
+
+        public global::EvteTo.Vim.ManagedObjectReference EnvironmentBrowserMoRef
+        {
+            get { Initialize(); return _environmentBrowserMoRef; }
+        }
     }
 
-    public partial class DatastoreImpl
+    public partial class DatastoreItemImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreItemInterop
     {
-        public DatastoreImpl(params object[] args) { }
-        public static object ClassInfo { get; set; }
-        protected virtual void Initialize() { }
+        private readonly string _connectionId;
+        private readonly string _name;
+        private readonly string _folderPath;
+        private string _fullName;
+        private readonly global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItemType _itemType;
+        private readonly DateTime? _lastWriteTime;
+        private readonly string _datastoreId;
+
+        internal DatastoreItemImpl(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, string name, string folderPath,
+            string fullName, global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItemType itemType,
+            DateTime? lastWriteTime, string datastoreId)
+        {
+            _connectionId = client?.ConnectionId;
+            _name = name;
+            _folderPath = folderPath;
+            _fullName = fullName;
+            _itemType = itemType;
+            _lastWriteTime = lastWriteTime;
+            _datastoreId = datastoreId;
+        }
+
+        public string Name => _name;
+        public string FolderPath => _folderPath;
+        public string DatastoreFullPath => _fullName;
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItemType ItemType => _itemType;
+        public DateTime? LastWriteTime => _lastWriteTime;
+        public string DatastoreId => _datastoreId;
+
+        /// <summary>The item's name under its datastore's name.</summary>
+        public string Uid => global::EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName.AppendRdn(
+            global::EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName.AppendRdn(_connectionId, "Datastore", _datastoreId),
+            "DatastoreItem", _fullName);
+
+        public void SetFullName(string value)
+        {
+            _fullName = value;
+        }
     }
 
-    public partial class DatastoreItemImpl
+    /// <summary>The top folder of a datastore: "[name]" with nothing below it.</summary>
+    public partial class DatastoreRootFolderImpl : global::EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement.DatastoreFolderImpl
     {
-        public DatastoreItemImpl(params object[] args) { }
+        public DatastoreRootFolderImpl(global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop datastore)
+            : base(datastore.GetClient(), string.Empty, "[" + datastore.Name + "]", "[" + datastore.Name + "] ",
+                   global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItemType.Folder, null, datastore.Id)
+        {
+        }
     }
 
-    public partial class DatastoreRootFolderImpl
+    /// <summary>A virtual disk file of a datastore with the disk details the browser reports.</summary>
+    public partial class DatastoreVMDiskFileImpl : global::EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement.DatastoreFileImpl
     {
-        public DatastoreRootFolderImpl(params object[] args) { }
+        internal DatastoreVMDiskFileImpl(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, string name, string folderPath,
+            string fullName, global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItemType itemType, long? length,
+            DateTime? modifiedTime, string datastoreId, long? capacityKb, string controllerType,
+            global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.DiskType diskType, string[] diskExtents, bool? thin)
+            : base(client, name, folderPath, fullName, itemType, length, modifiedTime, datastoreId)
+        {
+            CapacityKb = capacityKb;
+            ControllerType = controllerType;
+            DiskType = diskType;
+            DiskExtents = diskExtents;
+            Thin = thin;
+        }
+
+        public long? CapacityKb { get; }
+        public string ControllerType { get; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.DiskType DiskType { get; }
+        public string[] DiskExtents { get; }
+        public bool? Thin { get; }
     }
 
-    public partial class DatastoreVMDiskFileImpl
+    /// <summary>
+    /// The client's esxcli service: hands out the esxcli of a host, bound to the host's dynamic type manager.
+    /// </summary>
+    public partial class DynamicTypeManagerServiceImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.DynamicTypeManagerService
     {
-        public DatastoreVMDiskFileImpl(params object[] args) { }
-        public object CapacityKb { get; set; }
-        public object ControllerType { get; set; }
-        public object DatastoreFullPath { get; set; }
-        public object DatastoreId { get; set; }
-        public object DiskExtents { get; set; }
-        public object DiskType { get; set; }
-        public object Name { get; set; }
-        public object Thin { get; set; }
+        private readonly global::EvteTo.VimAutomation.ViCore.Impl.V1.VimClient _client;
+
+        public DynamicTypeManagerServiceImpl(global::EvteTo.VimAutomation.ViCore.Impl.V1.VimClient client)
+        {
+            _client = client;
+        }
+
+        public global::EvteTo.VimAutomation.ViCore.Impl.V1.EsxCli.EsxCliImpl GetEsxCli(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop host)
+        {
+            return new global::EvteTo.VimAutomation.ViCore.Impl.V1.EsxCli.EsxCliImpl(_client.ConnectionId, global::EvteTo.VimAutomation.ViCore.Impl.V1.EsxCli.DtmCacheImpl.GetDtmId(host.Uid));
+        }
     }
 
-    public partial class DynamicTypeManagerServiceImpl
-    {
-        public DynamicTypeManagerServiceImpl(params object[] args) { }
-        public object GetEsxCli(params object[] args) => default;
-    }
-
-    public partial class HostUserAccountImpl
-    {
-        public HostUserAccountImpl(params object[] args) { }
-    }
-
-    public partial interface IDownloadItemFilesSession
+    /// <summary>The session of a download of a library item's files.</summary>
+    internal partial interface IDownloadItemFilesSession : global::EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.ContentLibrary.IItemFilesOperationSession
     {
     }
 
+    /// <summary>
+    /// What the inventory keeps about a server object type: its server type name, the class that stands for it,
+    /// its distinguished-name key, and the server properties fetched for it with the API version each needs.
+    /// </summary>
     public partial class ManagedClassInfo
     {
-        public ManagedClassInfo(params object[] args) { }
-        public object DistinguishedNameKey { get; set; }
-        public object GetPropertiesByApiVersion(params object[] args) => default;
-        public bool IsPropertySupportedInApiVersion(params object[] args) => default;
-        public object Properties { get; set; }
-        public object Type { get; set; }
+        public ManagedClassInfo(string typeName, global::System.Type type, string distinguishedNameKey,
+                                Dictionary<string, global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion> properties)
+        {
+            TypeName = typeName;
+            Type = type;
+            DistinguishedNameKey = distinguishedNameKey;
+            Properties = properties ?? new Dictionary<string, global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion>();
+        }
+
+        public string DistinguishedNameKey { get; set; }
+        public Dictionary<string, global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion> Properties { get; set; }
+        public global::System.Type Type { get; set; }
         public string TypeName { get; set; }
+
+        /// <summary>The property paths to fetch from a server of the given API version.</summary>
+        public string[] GetPropertiesByApiVersion(global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion apiVersion)
+        {
+            var result = new List<string>();
+            foreach (var property in Properties.Keys)
+            {
+                if (IsPropertySupportedInApiVersion(property, apiVersion))
+                {
+                    result.Add(property);
+                }
+            }
+            return result.ToArray();
+        }
+
+        /// <summary>A property is fetched when it is known and needs no version, or the version the server has.</summary>
+        public bool IsPropertySupportedInApiVersion(string property, global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion apiVersion)
+        {
+            global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion required;
+            if (!Properties.TryGetValue(property, out required))
+            {
+                return false;
+            }
+            // The server's versions are a set of flags; a property is fetched when it needs no particular version
+            // or one of the server's.
+            return required == global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.Unknown || (apiVersion & required) != 0;
+        }
     }
 
-    public partial class MoCacheServiceImpl
+    public partial class MoCacheServiceImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.MoCacheService
     {
         public MoCacheServiceImpl(params object[] args) { }
         public object ClearCache(params object[] args) => default;
@@ -87,79 +311,226 @@ namespace EvteTo.VimAutomation.ViCore.Impl
 
     public partial class NfcLease
     {
-        public NfcLease(params object[] args) { }
-        public object Client { get; set; }
+        /// <summary>An NFC lease of the server (import or export of a vApp or VM): the work on it runs while the lease is held.</summary>
+        public NfcLease(global::EvteTo.VimAutomation.ViCore.Impl.V1.VimClient client, global::EvteTo.Vim.ManagedObjectReference nfcLeaseReference)
+        {
+            Client = client;
+            NfcLeaseReference = nfcLeaseReference;
+        }
+        public global::EvteTo.VimAutomation.ViCore.Impl.V1.VimClient Client { get; }
+        public global::EvteTo.Vim.ManagedObjectReference NfcLeaseReference { get; }
+        /// <summary>The object the lease imports into (set once the server created it).</summary>
         public global::EvteTo.Vim.ManagedObjectReference EntityReference { get; set; }
-        public object NfcLeaseReference { get; set; }
-        public object PercentComplete { get; set; }
-        public object ReportDataProgress(params object[] args) => default;
-        public object RunNfcLeaseTask(params object[] args) => default;
+        /// <summary>The progress of the transfer in percent, as last reported to the server.</summary>
+        public int PercentComplete { get; private set; }
+        /// <summary>The kilobytes transferred so far.</summary>
+        public long TransferredKb { get; private set; }
+        /// <summary>The size of the whole transfer in kilobytes, when known; it turns the transferred amount into the progress.</summary>
+        public long? TotalKb { get; set; }
+        public void ReportDataProgress(long transferredKb)
+        {
+            TransferredKb += transferredKb;
+            if (TotalKb > 0)
+            {
+                PercentComplete = (int)Math.Min(99, TransferredKb * 100 / TotalKb.Value);
+                new global::EvteTo.Vim.HttpNfcLease(Client.ConnectivityService.ViNetClient, NfcLeaseReference).HttpNfcLeaseProgress(PercentComplete);
+            }
+        }
+        /// <summary>Runs the work on the lease; completes the lease after it, aborts it when the work fails.</summary>
+        public void RunNfcLeaseTask(Action<NfcLease> work)
+        {
+            var lease = new global::EvteTo.Vim.HttpNfcLease(Client.ConnectivityService.ViNetClient, NfcLeaseReference);
+            try
+            {
+                work(this);
+            }
+            catch (Exception)
+            {
+                lease.HttpNfcLeaseAbort(null);
+                throw;
+            }
+            PercentComplete = 100;
+            lease.HttpNfcLeaseComplete();
+        }
     }
 
-    public partial class PartialObjectImpl
+    public partial class PartialObjectImpl : global::EvteTo.VimAutomation.ViCore.Impl.V1.VIObjectImpl, global::EvteTo.VimAutomation.ViCore.Interop.V1.Security.PartialObject
     {
-        public PartialObjectImpl(params object[] args) { }
+        /// <summary>An inventory object known by id and name only, before its full data is fetched; filters run on it.</summary>
+        public PartialObjectImpl(string id, string name, Type implementationType, global::EvteTo.VimAutomation.ViCore.Impl.V1.VimClient client)
+            : base(id, name, GetDistinguishedNameKey(implementationType), client)
+        {
+            ImplementationType = implementationType;
+        }
+        public Type ImplementationType { get; }
+        /// <summary>The key of the type in distinguished names, from the ClassInfo the implementing type holds; its name when it holds none.</summary>
+        private static string GetDistinguishedNameKey(Type implementationType)
+        {
+            var classInfo = implementationType?.GetProperty("ClassInfo", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)?.GetValue(null) as ManagedClassInfo;
+            return classInfo?.DistinguishedNameKey ?? implementationType?.Name;
+        }
     }
 
-    public partial class PowerCLIConfigurationServiceImpl
+    /// <summary>The module settings of each scope as configuration objects; reading them is still to be written.</summary>
+    public partial class PowerCLIConfigurationServiceImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.PowerCLIConfigurationService
     {
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.PowerCLIConfigurationInterop[] GetConfiguration() => default;
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.PowerCLIConfigurationInterop[] GetConfiguration(global::EvteTo.VimAutomation.ViCore.Util10.ConfigurationScope scope) => default;
     }
 
-    public partial class PowerCLIVersionImpl
+    public partial class PowerCLIVersionImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.Certificate.PowerCLIVersionInterop
     {
-        public PowerCLIVersionImpl(params object[] args) { }
+        public PowerCLIVersionImpl(int major, int minor, int build, int revision, string copyright, string company, string userFriendlyVersion, System.Collections.IEnumerable snapinVersions)
+        {
+            Major = major;
+            Minor = minor;
+            Build = build;
+            Revision = revision;
+            Copyright = copyright;
+            Company = company;
+            UserFriendlyVersion = userFriendlyVersion;
+            SnapinVersions = snapinVersions;
+        }
+
+        public int Major { get; }
+        public int Minor { get; }
+        public int Build { get; }
+        public int Revision { get; }
+        public string Copyright { get; }
+        public string Company { get; }
+        public string UserFriendlyVersion { get; }
+        public System.Collections.IEnumerable SnapinVersions { get; }
     }
 
-    public partial class ResultConvertingCmdletTaskInfoImpl
+    public partial class ResultConvertingCmdletTaskInfoImpl : global::EvteTo.VimAutomation.Sdk.Util10.Task.CmdletTaskInfoImpl
     {
-        public ResultConvertingCmdletTaskInfoImpl(params object[] args) { }
+        /// <summary>The cmdlet information of a task whose result, once the task succeeded, is made by the given function.</summary>
+        public ResultConvertingCmdletTaskInfoImpl(global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.CmdletTaskName taskName, bool isRequestedAsync, Func<global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop, global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInfo, object> resultConverter)
+            : base(taskName, isRequestedAsync)
+        {
+            ResultConverter = resultConverter;
+        }
+        public Func<global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop, global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskInfo, object> ResultConverter { get; }
     }
 
-    public partial class RuntimeDataServiceImpl
+    public partial class RuntimeDataServiceImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.RuntimeDataService
     {
         public RuntimeDataServiceImpl(params object[] args) { }
-        public static object FormatDestinationPath(params object[] args) => default;
+        /// <summary>
+        /// Where a file downloaded from the URL goes: into the destination folder under the URL's file name when the
+        /// destination is a folder (or is not given), otherwise the destination path itself.
+        /// </summary>
+        public static string FormatDestinationPath(string sourceUrl, string destinationPath)
+        {
+            var fileName = global::System.IO.Path.GetFileName(new Uri(sourceUrl).LocalPath);
+            if (string.IsNullOrEmpty(destinationPath))
+            {
+                return global::System.IO.Path.Combine(global::System.IO.Directory.GetCurrentDirectory(), fileName);
+            }
+            if (global::System.IO.Directory.Exists(destinationPath) ||
+                destinationPath.EndsWith(global::System.IO.Path.DirectorySeparatorChar.ToString()) ||
+                destinationPath.EndsWith(global::System.IO.Path.AltDirectorySeparatorChar.ToString()))
+            {
+                return global::System.IO.Path.Combine(destinationPath, fileName);
+            }
+            return destinationPath;
+        }
     }
 
-    public partial class TemplateImpl
+    /// <summary>
+    /// A connected server: its connection id, address and port, and the server's extension data; the state, user
+    /// and reference count are those of the client registered under the connection id.
+    /// </summary>
+    public partial class VIServerImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIServerInterop
     {
-        public TemplateImpl(params object[] args) { }
-        public object MoRef { get; set; }
-        public object Uid { get; set; }
+        public VIServerImpl(string connectionId, string name, int port, global::EvteTo.Vim.ServiceInstance extensionData)
+        {
+            Id = connectionId;
+            Name = name;
+            Port = port;
+            ExtensionData = extensionData;
+        }
+
+        public string Id { get; }
+        public string Name { get; }
+        public int Port { get; }
+        public global::EvteTo.Vim.ServiceInstance ExtensionData { get; }
+
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation GetClient() =>
+            global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(Id);
+
+        public bool IsConnected => GetClient()?.ConnectivityService.IsConnected ?? false;
+        public string User => GetClient()?.ConnectivityService.LoggedInUser;
+        public int RefCount => GetClient()?.RefCount ?? 0;
+
+        /// <summary>A server is the root object of its connection: its uid is the connection id.</summary>
+        public string Uid => Id;
+
+        public T ConvertToVersion<T>() => (T)(object)this;
+
+        public bool IsConvertableTo(Type toType) => toType != null && toType.IsInstanceOfType(this);
+
+        public override string ToString() => Name;
     }
 
-    public partial class VIServerImpl
-    {
-        public VIServerImpl(params object[] args) { }
-    }
-
-    public partial class VMHostProfileImpl
-    {
-        public VMHostProfileImpl(params object[] args) { }
-        public static object ClassInfo { get; set; }
-    }
-
-    public partial class ViCoreObjectInteropCoreServiceProviderImpl
+    public partial class ViCoreObjectInteropCoreServiceProviderImpl : global::EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement.ViCoreObjectInteropCoreServiceProvider
     {
     }
 
-    public partial class ViCoreTaskCoreServiceProviderImpl
+    public partial class ViCoreTaskCoreServiceProviderImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.ViCoreTaskCoreServiceProvider
     {
+        public void BeginTaskCompletionPoll(List<global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> tasks) { }
+        public void CancelTask(global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop task) { }
+        public void CheckTaskCompletion(List<global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> remainingTaskList, out List<global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> completedTaskList, global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.ProgressCallback progressCallback) { completedTaskList = null; }
+        public object ConvertResult(global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop task, object taskInfoAsObject) => default;
+        public void EndTaskCompletionPoll() { }
+        public IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> GetTaskList(IEnumerable<string> uidList, IEnumerable<string> connectionUidList) => default;
+        public IDictionary<string, List<string>> ResolveTaskLocatorToUid(IList<string> locatorList, IList<string> connectionUidList) => default;
+        public void AddTaskResultConverter(global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskResultConverterDelegate converter) { }
+        public bool RemoveTaskResultConverter(global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskResultConverterDelegate converter) => default;
     }
 
-    public partial class VirtualDeviceCreatorTaskInfoImpl
+    /// <summary>
+    /// Task info of a task that adds a device to a VM: the ids of the VM's devices of that type before the task,
+    /// so the new device is the one of <see cref="DeviceType"/> whose id is not among them.
+    /// </summary>
+    public partial class VirtualDeviceCreatorTaskInfoImpl : global::EvteTo.VimAutomation.Sdk.Util10.Task.CmdletTaskInfoImpl
     {
-        public VirtualDeviceCreatorTaskInfoImpl(params object[] args) { }
+        public VirtualDeviceCreatorTaskInfoImpl(global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.CmdletTaskName taskName, bool isRequestedAsync,
+            System.Collections.Generic.IList<string> existingDeviceIds, System.Type deviceType, string vmUid = null)
+            : base(taskName, isRequestedAsync)
+        {
+            ExistingDeviceIds = existingDeviceIds;
+            DeviceType = deviceType;
+            VmUid = vmUid;
+        }
+
+        public System.Collections.Generic.IList<string> ExistingDeviceIds { get; }
+        public System.Type DeviceType { get; }
+        public string VmUid { get; }
     }
 
-    public partial class VirtualDeviceSetterTaskInfoImpl
+    /// <summary>Task info of a task that changes one device: the device is read again by its id once the task is done.</summary>
+    public partial class VirtualDeviceSetterTaskInfoImpl : global::EvteTo.VimAutomation.Sdk.Util10.Task.CmdletTaskInfoImpl
     {
-        public VirtualDeviceSetterTaskInfoImpl(params object[] args) { }
+        public VirtualDeviceSetterTaskInfoImpl(global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.CmdletTaskName taskName, bool isRequestedAsync, string deviceId, System.Type deviceType)
+            : base(taskName, isRequestedAsync)
+        {
+            DeviceId = deviceId;
+            DeviceType = deviceType;
+        }
+
+        public string DeviceId { get; }
+        public System.Type DeviceType { get; }
     }
 
-    public partial class VirtualSwitchImpl
+    /// <summary>Task info of a task that removes devices; it has no result object.</summary>
+    public partial class VirtualDeviceDestroyerTaskInfoImpl : global::EvteTo.VimAutomation.Sdk.Util10.Task.CmdletTaskInfoImpl
     {
-        public object NetworkSystemId { get; set; }
+        public VirtualDeviceDestroyerTaskInfoImpl(global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.CmdletTaskName taskName, bool isRequestedAsync)
+            : base(taskName, isRequestedAsync)
+        {
+        }
     }
 
 }

@@ -8,10 +8,10 @@ using evteto.vapi.data;
 namespace evteto.content {
     public sealed class LibraryModel : IStaticStructure {
         private string id;
-        private DateTime? creationTime;
+        private DateTimeOffset? creationTime;
         private string description;
-        private DateTime? lastModifiedTime;
-        private DateTime? lastSyncTime;
+        private DateTimeOffset? lastModifiedTime;
+        private DateTimeOffset? lastSyncTime;
         private string name;
         private List<evteto.content.library.StorageBacking> storageBackings;
         private LibraryModel.LibraryType type;
@@ -38,10 +38,10 @@ namespace evteto.content {
         public void SetId(string id) {
             this.id = id;
         }
-        public DateTime? GetCreationTime() {
+        public DateTimeOffset? GetCreationTime() {
             return this.creationTime;
         }
-        public void SetCreationTime(DateTime? creationTime) {
+        public void SetCreationTime(DateTimeOffset? creationTime) {
             this.creationTime = creationTime;
         }
         public string GetDescription() {
@@ -50,16 +50,16 @@ namespace evteto.content {
         public void SetDescription(string description) {
             this.description = description;
         }
-        public DateTime? GetLastModifiedTime() {
+        public DateTimeOffset? GetLastModifiedTime() {
             return this.lastModifiedTime;
         }
-        public void SetLastModifiedTime(DateTime? lastModifiedTime) {
+        public void SetLastModifiedTime(DateTimeOffset? lastModifiedTime) {
             this.lastModifiedTime = lastModifiedTime;
         }
-        public DateTime? GetLastSyncTime() {
+        public DateTimeOffset? GetLastSyncTime() {
             return this.lastSyncTime;
         }
-        public void SetLastSyncTime(DateTime? lastSyncTime) {
+        public void SetLastSyncTime(DateTimeOffset? lastSyncTime) {
             this.lastSyncTime = lastSyncTime;
         }
         public string GetName() {

@@ -8,36 +8,39 @@ using System.Security;
 
 namespace EvteTo.Binding.Wcf
 {
+    /// <summary>
+    /// Builds SOAP clients of one endpoint: its address, session, timeout, proxy use and certificate check. Making
+    /// the client (binding and channel) is still to be written with the SOAP layer.
+    /// </summary>
     public partial class ClientFactory
     {
-        public object CertificateValidationHandler { get; set; }
-        public object CreateWcfClient<T>(params object[] args) => default;
-        public object IgnoreServerCertificateErrors { get; set; }
-        public object SessionSecret { get; set; }
-        public object Timeout { get; set; }
-        public object Url { get; set; }
-        public object UseSystemProxy { get; set; }
-    }
-
-    public partial class HostMaintenanceSpec
-    {
-        public object VsanMode { get; set; }
-    }
-
-    public partial class LocalizedMethodFault : Exception
-    {
-        public object Fault { get; set; }
-        public string LocalizedMessage { get; set; }
+        public System.Action<System.Security.Cryptography.X509Certificates.X509Certificate2> CertificateValidationHandler { get; set; }
+        public global::EvteTo.Binding.Wcf.WcfClient<T> CreateWcfClient<T>(Func<System.ServiceModel.Channels.Binding, System.ServiceModel.EndpointAddress, T> createClient) where T : class => default;
+        public bool IgnoreServerCertificateErrors { get; set; }
+        public string SessionSecret { get; set; }
+        public int Timeout { get; set; }
+        public string Url { get; set; }
+        public bool UseSystemProxy { get; set; }
     }
 
     public partial class NoPermissionEntityPrivileges
     {
-        public object Entity { get; set; }
-        public object PrivilegeIds { get; set; }
+        public global::EvteTo.Vim.ManagedObjectReference Entity { get; set; }
+        public string[] PrivilegeIds { get; set; }
     }
 
-    public partial class SSLVerifyFault : Exception
+    /// <summary>The server could not verify the host's certificate; it names the thumbprint it saw.</summary>
+    public partial class SSLVerifyFault : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
     {
+        public SSLVerifyFault(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message,
+                              global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null,
+                              Exception innerException = null, string details = null, string connectionId = null,
+                              string thumbprint = null)
+            : base(errorId, errorCategory, message, severity, targetObject, innerException, details, connectionId)
+        {
+            Thumbprint = thumbprint;
+        }
+
         public string Thumbprint { get; set; }
     }
 
@@ -46,41 +49,55 @@ namespace EvteTo.Binding.Wcf
         public UnexpectedErrorException(params object[] args) : base(args.Length > 0 ? args[0] as string : null) { }
     }
 
-    public partial class UpdateVMHostParameters
+    /// <summary>Reads the fault a SOAP port type answered with.</summary>
+    public static class FaultUtility
     {
-        public object BaseImage { get; set; }
-        public object BaseImageSpecified { get; set; }
-        public object Components { get; set; }
-        public object ComponentsSpecified { get; set; }
-        public object DepotOverrides { get; set; }
-        public object DepotOverridesSpecified { get; set; }
-        public object Evacuate { get; set; }
-        public object FirmwareAddon { get; set; }
-        public object FirmwareAddonSpecified { get; set; }
-        public object Host { get; set; }
-        public object IsRequestedAsync { get; set; }
-        public object LicenseKey { get; set; }
-        public object Profile { get; set; }
-        public object ProfileSpecified { get; set; }
-        public object State { get; set; }
-        public object TimeZone { get; set; }
-        public object VendorAddOn { get; set; }
-        public object VendorAddOnSpecified { get; set; }
-        public object VmSwapfileDatastoreId { get; set; }
-        public object VmSwapfilePolicy { get; set; }
-        public object VsanDataMigrationMode { get; set; }
+        /// <summary>
+        /// The detail of the fault as T: the detail of a typed fault exception, else the fault's detail element read
+        /// with the XML serializer; null when the detail is no T.
+        /// </summary>
+        public static T GetMethodFault<T>(Type portType, System.ServiceModel.FaultException faultException) where T : class
+        {
+            if (faultException is System.ServiceModel.FaultException<T> typedFault)
+            {
+                return typedFault.Detail;
+            }
+            var messageFault = faultException?.CreateMessageFault();
+            if (messageFault == null || !messageFault.HasDetail)
+            {
+                return null;
+            }
+            try
+            {
+                using (var reader = messageFault.GetReaderAtDetailContents())
+                {
+                    var serializer = new System.Xml.Serialization.XmlSerializer(typeof(T), new System.Xml.Serialization.XmlRootAttribute(reader.LocalName) { Namespace = reader.NamespaceURI });
+                    return serializer.Deserialize(reader) as T;
+                }
+            }
+            catch (InvalidOperationException)
+            {
+                return null;
+            }
+        }
     }
 
-    public partial class VsanHostDecommissionMode
+    /// <summary>A SOAP client of port type T with the cookies of its session.</summary>
+    public partial class WcfClient<T> : IDisposable
     {
-        public object ObjectAction { get; set; }
-    }
+        public WcfClient(T client)
+        {
+            Client = client;
+        }
 
-    public partial class WcfClient<T>
-    {
-        public object Client { get; set; }
-        public object CookieContainer { get; set; }
-        public object Dispose { get; set; }
+        public T Client { get; }
+
+        public System.Net.CookieContainer CookieContainer { get; set; } = new System.Net.CookieContainer();
+
+        public void Dispose()
+        {
+            (Client as IDisposable)?.Dispose();
+        }
     }
 
 }

@@ -8,69 +8,62 @@ using System.Security;
 
 namespace EvteTo.Http.Handlers
 {
-    public partial class FileItemNotFoundException : Exception
+    public partial class HttpProgressEventArgs : System.ComponentModel.ProgressChangedEventArgs
     {
-        public FileItemNotFoundException(params object[] args) : base(args.Length > 0 ? args[0] as string : null) { }
+        public HttpProgressEventArgs(int progressPercentage, object userToken, long bytesTransferred, long? totalBytes) : base(progressPercentage, userToken) { BytesTransferred = bytesTransferred; TotalBytes = totalBytes; }
+        public long BytesTransferred { get; }
+        public long? TotalBytes { get; }
     }
 
-    public partial class FileSizeMismatchException : Exception
+    public partial class ProgressMessageHandler : System.Net.Http.DelegatingHandler
     {
-        public FileSizeMismatchException(params object[] args) : base(args.Length > 0 ? args[0] as string : null) { }
-        public object Severity { get; set; }
-    }
-
-    public partial class FileSystemChunkingStream
-    {
-        public FileSystemChunkingStream(params object[] args) { }
-    }
-
-    public partial class GzipValidatingStream
-    {
-        public GzipValidatingStream(params object[] args) { }
-    }
-
-    public partial class HttpProgressEventArgs
-    {
-        public long BytesTransferred { get; set; }
-    }
-
-    public partial class OvaFileImportSource
-    {
-        public OvaFileImportSource(params object[] args) { }
-    }
-
-    public partial class OvfCertificate
-    {
-        public object CheckIfTrusted(params object[] args) => default;
-        public object CheckManifest(params object[] args) => default;
-    }
-
-    public partial class OvfFileImportSource
-    {
-        public OvfFileImportSource(params object[] args) { }
-    }
-
-    public partial class ProgressMessageHandler
-    {
-        public ProgressMessageHandler(params object[] args) { }
-        public object HttpSendProgress { get; set; }
-    }
-
-    public partial class SimpleValidatingStream
-    {
-        public SimpleValidatingStream(params object[] args) { }
-    }
-
-    public partial class ValidatingStream
-    {
-        public long ActualSize { get; set; }
-        public object Identifier { get; set; }
-        public object IsCorrupt(params object[] args) => default;
-    }
-
-    public partial class WebChunkingStream
-    {
-        public WebChunkingStream(params object[] args) { }
+        public ProgressMessageHandler(System.Net.Http.HttpMessageHandler innerHandler) : base(innerHandler) { }
+        /// <summary>Raised while the content of a request is sent, with the bytes sent so far.</summary>
+        public event EventHandler<global::EvteTo.Http.Handlers.HttpProgressEventArgs> HttpSendProgress;
+        protected override System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> SendAsync(System.Net.Http.HttpRequestMessage request, System.Threading.CancellationToken cancellationToken)
+        {
+            if (request.Content != null && HttpSendProgress != null)
+            {
+                var content = request.Content;
+                long? total = content.Headers.ContentLength;
+                var counting = new ProgressContent(content, total, sent => HttpSendProgress?.Invoke(this, new global::EvteTo.Http.Handlers.HttpProgressEventArgs(total > 0 ? (int)(sent * 100 / total.Value) : 0, request, sent, total)));
+                request.Content = counting;
+            }
+            return base.SendAsync(request, cancellationToken);
+        }
+        
+        private sealed class ProgressContent : System.Net.Http.HttpContent
+        {
+            private readonly System.Net.Http.HttpContent m_inner;
+            private readonly long? m_length;
+            private readonly Action<long> m_report;
+        
+            public ProgressContent(System.Net.Http.HttpContent inner, long? length, Action<long> report)
+            {
+                m_inner = inner; m_length = length; m_report = report;
+                foreach (var header in inner.Headers) { Headers.TryAddWithoutValidation(header.Key, header.Value); }
+            }
+        
+            protected override async System.Threading.Tasks.Task SerializeToStreamAsync(System.IO.Stream stream, System.Net.TransportContext context)
+            {
+                var source = await m_inner.ReadAsStreamAsync();
+                var buffer = new byte[81920];
+                long sent = 0;
+                int read;
+                while ((read = await source.ReadAsync(buffer, 0, buffer.Length)) > 0)
+                {
+                    await stream.WriteAsync(buffer, 0, read);
+                    sent += read;
+                    m_report(sent);
+                }
+            }
+        
+            protected override bool TryComputeLength(out long length)
+            {
+                length = m_length ?? -1;
+                return m_length.HasValue;
+            }
+        }
     }
 
 }

@@ -10,58 +10,106 @@ namespace EvteTo.InternalVimApi_50
 {
     public partial class AcquireSessionTicketRequest
     {
-        public object AcquireSessionTicket { get; set; }
+        public global::EvteTo.InternalVimApi_50.AcquireSessionTicketRequestType AcquireSessionTicket { get; set; }
     }
 
     public partial class AcquireSessionTicketRequestType
     {
-        public object _this { get; set; }
-        public object serviceKey { get; set; }
+        public global::EvteTo.InternalVimApi_50.ManagedObjectReference _this { get; set; }
+        public string serviceKey { get; set; }
+    }
+
+    public partial class AcquireSessionTicketResponse
+    {
+        public string returnval { get; set; }
+    }
+
+    public partial class AcquireSessionTicketResponse1
+    {
+        public global::EvteTo.InternalVimApi_50.AcquireSessionTicketResponse AcquireSessionTicketResponse { get; set; }
     }
 
     public partial class ConfigureEVCRequestType
     {
-        public object _this { get; set; }
-        public object evcModeKey { get; set; }
+        public global::EvteTo.InternalVimApi_50.ManagedObjectReference _this { get; set; }
+        public string evcModeKey { get; set; }
     }
 
     public partial class ConfigureEVC_TaskRequest
     {
-        public object ConfigureEVC_Task { get; set; }
+        public global::EvteTo.InternalVimApi_50.ConfigureEVCRequestType ConfigureEVC_Task { get; set; }
+    }
+
+    public partial class ConfigureEVC_TaskResponse
+    {
+        public global::EvteTo.InternalVimApi_50.ManagedObjectReference returnval { get; set; }
+    }
+
+    public partial class ConfigureEVC_TaskResponse1
+    {
+        public global::EvteTo.InternalVimApi_50.ConfigureEVC_TaskResponse ConfigureEVC_TaskResponse { get; set; }
     }
 
     public partial class DisableEVCRequestType
     {
-        public object _this { get; set; }
+        public global::EvteTo.InternalVimApi_50.ManagedObjectReference _this { get; set; }
     }
 
     public partial class DisableEVC_TaskRequest
     {
-        public object DisableEVC_Task { get; set; }
+        public global::EvteTo.InternalVimApi_50.DisableEVCRequestType DisableEVC_Task { get; set; }
+    }
+
+    public partial class DisableEVC_TaskResponse
+    {
+        public global::EvteTo.InternalVimApi_50.ManagedObjectReference returnval { get; set; }
+    }
+
+    public partial class DisableEVC_TaskResponse1
+    {
+        public global::EvteTo.InternalVimApi_50.DisableEVC_TaskResponse DisableEVC_TaskResponse { get; set; }
     }
 
     public partial class InternalServiceInstanceContent
     {
-        public object serviceDirectory { get; set; }
+        public global::EvteTo.InternalVimApi_50.ManagedObjectReference serviceDirectory { get; set; }
     }
 
     public partial interface InternalvimPortType
     {
-        object AcquireSessionTicket(params object[] args);
-        object ConfigureEVC_Task(params object[] args);
-        object DisableEVC_Task(params object[] args);
-        object QueryServiceEndpointList(params object[] args);
-        object TransitionalEVCManager(params object[] args);
+        global::EvteTo.InternalVimApi_50.AcquireSessionTicketResponse1 AcquireSessionTicket(global::EvteTo.InternalVimApi_50.AcquireSessionTicketRequest request);
+        global::EvteTo.InternalVimApi_50.ConfigureEVC_TaskResponse1 ConfigureEVC_Task(global::EvteTo.InternalVimApi_50.ConfigureEVC_TaskRequest request);
+        global::EvteTo.InternalVimApi_50.DisableEVC_TaskResponse1 DisableEVC_Task(global::EvteTo.InternalVimApi_50.DisableEVC_TaskRequest request);
+        global::EvteTo.InternalVimApi_50.QueryServiceEndpointListResponse QueryServiceEndpointList(global::EvteTo.InternalVimApi_50.QueryServiceEndpointListRequest request);
+        global::EvteTo.InternalVimApi_50.RetrieveInternalContentResponse1 RetrieveInternalContent(global::EvteTo.InternalVimApi_50.RetrieveInternalContentRequest request);
+        global::EvteTo.InternalVimApi_50.TransitionalEVCManagerResponse1 TransitionalEVCManager(global::EvteTo.InternalVimApi_50.TransitionalEVCManagerRequest request);
     }
 
-    public partial class InternalvimPortTypeClient
+    /// <summary>The SOAP client of the internal port type; the calls that reach the server are still to be written.</summary>
+    public partial class InternalvimPortTypeClient : global::EvteTo.InternalVimApi_50.InternalvimPortType
     {
+        public global::EvteTo.InternalVimApi_50.AcquireSessionTicketResponse1 AcquireSessionTicket(global::EvteTo.InternalVimApi_50.AcquireSessionTicketRequest request) => default;
+        public global::EvteTo.InternalVimApi_50.ConfigureEVC_TaskResponse1 ConfigureEVC_Task(global::EvteTo.InternalVimApi_50.ConfigureEVC_TaskRequest request) => default;
+        public global::EvteTo.InternalVimApi_50.DisableEVC_TaskResponse1 DisableEVC_Task(global::EvteTo.InternalVimApi_50.DisableEVC_TaskRequest request) => default;
+        public global::EvteTo.InternalVimApi_50.TransitionalEVCManagerResponse1 TransitionalEVCManager(global::EvteTo.InternalVimApi_50.TransitionalEVCManagerRequest request) => default;
+        public global::EvteTo.InternalVimApi_50.QueryServiceEndpointListResponse QueryServiceEndpointList(global::EvteTo.InternalVimApi_50.QueryServiceEndpointListRequest request) => default;
+        public global::EvteTo.InternalVimApi_50.RetrieveInternalContentResponse1 RetrieveInternalContent(global::EvteTo.InternalVimApi_50.RetrieveInternalContentRequest request) => default;
+
+        public InternalvimPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress)
+        {
+            Binding = binding;
+            RemoteAddress = remoteAddress;
+        }
+
+        public System.ServiceModel.Channels.Binding Binding { get; }
+
+        public System.ServiceModel.EndpointAddress RemoteAddress { get; }
     }
 
     public partial class ManagedObjectReference
     {
         public object ConvertToStringId(params object[] args) => default;
-        public object Value { get; set; }
+        public string Value { get; set; }
         public string type { get; set; }
     }
 
@@ -71,42 +119,68 @@ namespace EvteTo.InternalVimApi_50
 
     public partial class QueryServiceEndpointListRequest
     {
-        public object QueryServiceEndpointList { get; set; }
+        public global::EvteTo.InternalVimApi_50.QueryServiceEndpointListRequestType QueryServiceEndpointList { get; set; }
     }
 
     public partial class QueryServiceEndpointListRequestType
     {
-        public object _this { get; set; }
+        public global::EvteTo.InternalVimApi_50.ManagedObjectReference _this { get; set; }
+    }
+
+    /// <summary>The endpoints the service directory lists.</summary>
+    public partial class QueryServiceEndpointListResponse
+    {
+        public global::EvteTo.InternalVimApi_50.ServiceEndpoint[] QueryServiceEndpointListResponse1 { get; set; }
     }
 
     public partial class RetrieveInternalContentRequest
     {
-        public object RetrieveInternalContent { get; set; }
+        public global::EvteTo.InternalVimApi_50.RetrieveInternalContentRequestType RetrieveInternalContent { get; set; }
     }
 
     public partial class RetrieveInternalContentRequestType
     {
-        public object _this { get; set; }
+        public global::EvteTo.InternalVimApi_50.ManagedObjectReference _this { get; set; }
+    }
+
+    public partial class RetrieveInternalContentResponse
+    {
+        public global::EvteTo.InternalVimApi_50.InternalServiceInstanceContent returnval { get; set; }
+    }
+
+    public partial class RetrieveInternalContentResponse1
+    {
+        public global::EvteTo.InternalVimApi_50.RetrieveInternalContentResponse RetrieveInternalContentResponse { get; set; }
     }
 
     public partial class ServiceEndpoint
     {
         public string instanceName { get; set; }
         public string instanceUuid { get; set; }
-        public object key { get; set; }
-        public object protocol { get; set; }
-        public object sslThumbprint { get; set; }
+        public string key { get; set; }
+        public string protocol { get; set; }
+        public string sslThumbprint { get; set; }
         public string url { get; set; }
     }
 
     public partial class TransitionalEVCManagerRequest
     {
-        public object TransitionalEVCManager { get; set; }
+        public global::EvteTo.InternalVimApi_50.TransitionalEVCManagerRequestType TransitionalEVCManager { get; set; }
     }
 
     public partial class TransitionalEVCManagerRequestType
     {
-        public object _this { get; set; }
+        public global::EvteTo.InternalVimApi_50.ManagedObjectReference _this { get; set; }
+    }
+
+    public partial class TransitionalEVCManagerResponse
+    {
+        public global::EvteTo.InternalVimApi_50.ManagedObjectReference returnval { get; set; }
+    }
+
+    public partial class TransitionalEVCManagerResponse1
+    {
+        public global::EvteTo.InternalVimApi_50.TransitionalEVCManagerResponse TransitionalEVCManagerResponse { get; set; }
     }
 
 }

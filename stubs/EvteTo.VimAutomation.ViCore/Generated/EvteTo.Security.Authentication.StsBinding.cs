@@ -8,9 +8,6 @@ using System.Security;
 
 namespace EvteTo.Security.Authentication.StsBinding
 {
-    public partial class VirtualMachineAffinityInfo
-    {
-        public object AffinitySet { get; set; }
-    }
+    internal static class _NamespaceAnchor { }
 
 }

@@ -8,9 +8,38 @@ using System.Security;
 
 namespace EvteTo.Util
 {
+    /// <summary>Windows integrated sign-in (SSPI) for the token service client.</summary>
     public partial class Sspi
     {
-        public static object SspiPackageType { get; set; }
+        public enum SspiPackageType
+        {
+            Kerberos,
+            NTLM,
+            Negotiate
+        }
+
+        /// <summary>Starts the SSPI handshake of a sign-in.</summary>
+        public abstract class SspiInitiator
+        {
+            protected SspiInitiator(string servicePrincipalName, SspiPackageType packageType)
+            {
+                ServicePrincipalName = servicePrincipalName;
+                PackageType = packageType;
+            }
+
+            public string ServicePrincipalName { get; }
+
+            public SspiPackageType PackageType { get; }
+        }
+
+        /// <summary>The SSPI handshake of the current Windows user.</summary>
+        public class WindowsSspiInitiator : SspiInitiator
+        {
+            public WindowsSspiInitiator(string servicePrincipalName, SspiPackageType packageType)
+                : base(servicePrincipalName, packageType)
+            {
+            }
+        }
     }
 
     internal static class _NamespaceAnchor { }

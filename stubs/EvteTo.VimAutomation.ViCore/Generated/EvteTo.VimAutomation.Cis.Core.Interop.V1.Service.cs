@@ -13,6 +13,8 @@ namespace EvteTo.VimAutomation.Cis.Core.Interop.V1.Service
         T GetService<T>(params object[] args);
         global::EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler GetValidationHandlerForCurrentServer(params object[] args);
         string ServiceUri { get; }
+        bool IsConnected { get; }
+        void Logout();
     }
 
 }

@@ -8,9 +8,15 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Cis.Core.Types.V1
 {
-    public partial class CisException : Exception
+    /// <summary>An error of a call to the CIS (vSphere automation) API; the cause is the API's own exception.</summary>
+    public partial class CisException : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
     {
-        public CisException(params object[] args) : base(args.Length > 0 ? args[0] as string : null) { }
+        public CisException(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory category, string message,
+            global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null,
+            Exception cause = null, string details = null, string connectionId = null)
+            : base(errorId, category, message, severity, targetObject, cause, details, connectionId)
+        {
+        }
     }
 
 }

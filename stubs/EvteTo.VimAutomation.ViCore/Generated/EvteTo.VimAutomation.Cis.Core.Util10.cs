@@ -10,4 +10,18 @@ namespace EvteTo.VimAutomation.Cis.Core.Util10
 {
     internal static class _NamespaceAnchor { }
 
+    /// <summary>Makes the vAPI providers through which the CIS clients call a server.</summary>
+    public static class VApiRuntimeHelper
+    {
+        /// <summary>
+        /// A provider that posts each call as JSON to the API URL, sent through the connection's certificate-checking
+        /// HTTP handler (a plain handler when there is none).
+        /// </summary>
+        public static evteto.vapi.core.IApiProvider CreateJsonRpcApiProvider(string apiUrl, global::EvteTo.VimAutomation.Common.Interop.V1.Certificate.IServerCertificateValidationHandler validationHandler)
+        {
+            var handler = validationHandler as System.Net.Http.HttpMessageHandler ?? new System.Net.Http.HttpClientHandler();
+            return new evteto.vapi.protocol.client.HttpJsonApiProvider(apiUrl, handler);
+        }
+    }
+
 }

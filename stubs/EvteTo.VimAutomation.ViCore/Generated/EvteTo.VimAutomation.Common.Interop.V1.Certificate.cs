@@ -8,36 +8,14 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Common.Interop.V1.Certificate
 {
-    public partial interface ConnectionCoreServiceProviderInterop
+
+
+    public partial interface IFileUploader : IDisposable
     {
+        event EventHandler<global::EvteTo.Http.Handlers.HttpProgressEventArgs> UploadProgressChanged;
+        void Upload(string sourcePath, Uri destination);
     }
 
-    public partial interface ContentLibraryItem
-    {
-        object ContentLibrary { get; }
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
-    }
 
-    public partial interface IFileUploader
-    {
-        object Upload(params object[] args);
-        object UploadProgressChanged { get; set; }
-    }
-
-    public partial interface IServerCertificateValidationHandler
-    {
-        global::EvteTo.VimAutomation.ViCore.Types.V1.BadCertificateAction BadCertificateAction { get; }
-    }
-
-    public partial interface LocalContentLibrary
-    {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-    }
-
-    public partial interface VIConnection
-    {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-    }
 
 }

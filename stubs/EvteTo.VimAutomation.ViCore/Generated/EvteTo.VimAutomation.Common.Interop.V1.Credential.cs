@@ -8,13 +8,14 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Common.Interop.V1.Credential
 {
-    public partial interface InventoryServiceInfo
+    /// <summary>Where the inventory service of a vCenter is: its URI, service key, instance and certificate data.</summary>
+    public partial class InventoryServiceInfo
     {
-        string instanceId { get; set; }
-        object serviceKey { get; }
-        global::System.Uri serviceUri { get; }
-        object sslThumbprint { get; set; }
-        object sslTrust { get; set; }
+        public string instanceId { get; set; }
+        public string serviceKey { get; set; }
+        public global::System.Uri serviceUri { get; set; }
+        public string sslThumbprint { get; set; }
+        public global::System.Security.Cryptography.X509Certificates.X509Certificate2[] sslTrust { get; set; }
     }
 
 }

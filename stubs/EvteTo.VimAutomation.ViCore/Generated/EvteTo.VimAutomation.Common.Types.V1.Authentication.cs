@@ -22,10 +22,8 @@ namespace EvteTo.VimAutomation.Common.Types.V1.Authentication
     public partial interface SamlSecurityContext
     {
         void Dispose();
+        System.Xml.XmlElement GetSamlBearerToken();
     }
 
-    public partial interface VISamlSecurityContext
-    {
-    }
 
 }

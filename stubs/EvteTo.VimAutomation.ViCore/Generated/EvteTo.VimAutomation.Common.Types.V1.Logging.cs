@@ -8,10 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Common.Types.V1.Logging
 {
-    public partial class ServiceLocator
-    {
-    }
-
     internal static class _NamespaceAnchor { }
 
 }

@@ -8,9 +8,25 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Common.Util10.Certificate
 {
-    public partial class ExpectedCertificateValidationHandler
+    internal static class _NamespaceAnchor { }
+
+    public static class CertificateUtil
     {
-        public ExpectedCertificateValidationHandler(params object[] args) { }
+        /// <summary>
+        /// A self-signed certificate with its private key (RSA 2048, valid one year), kept in memory only, for the
+        /// holder-of-key token of a session.
+        /// </summary>
+        public static System.Security.Cryptography.X509Certificates.X509Certificate2 CreateSelfsignedCertificateInMemoryStore(string subjectName)
+        {
+            using (var rsa = System.Security.Cryptography.RSA.Create(2048))
+            {
+                var request = new System.Security.Cryptography.X509Certificates.CertificateRequest(
+                    "CN=" + subjectName, rsa, System.Security.Cryptography.HashAlgorithmName.SHA256,
+                    System.Security.Cryptography.RSASignaturePadding.Pkcs1);
+                return request.CreateSelfSigned(DateTimeOffset.UtcNow.AddMinutes(-5), DateTimeOffset.UtcNow.AddYears(1));
+            }
+        }
     }
+
 
 }

@@ -8,31 +8,5 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Impl.V1.Service
 {
-    public partial class DomainMembershipStatus
-    {
-    }
-
-    public partial class HostActiveDirectoryInfo
-    {
-        public object DomainMembershipStatus { get; set; }
-        public string JoinedDomain { get; set; }
-        public string[] TrustedDomain { get; set; }
-    }
-
-    public partial class HostIpRouteEntry
-    {
-    }
-
-    public partial class HostIpRouteOp
-    {
-        public object ChangeOperation { get; set; }
-        public object Route { get; set; }
-    }
-
-    public partial class VMHostAuthenticationImpl
-    {
-        public VMHostAuthenticationImpl(params object[] args) { }
-        public static object ClassInfo { get; set; }
-    }
-
+    internal static class _NamespaceAnchor { }
 }

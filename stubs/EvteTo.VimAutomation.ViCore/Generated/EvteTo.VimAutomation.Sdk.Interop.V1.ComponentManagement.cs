@@ -14,20 +14,28 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement
 
     public partial interface ComponentServiceInterop
     {
+        string Name { get; }
     }
 
-    public partial class DeprecationWarningSink
+    /// <summary>Receives the deprecation warning of an obsolete member that is used.</summary>
+    public delegate void DeprecationWarningSink(string message);
+
+    /// <summary>Where deprecation warnings go; none until a component sets a sink.</summary>
+    public static class DeprecationWarningService
     {
-        public DeprecationWarningSink(params object[] args) { }
+        public static DeprecationWarningSink WarningSink { get; set; }
     }
 
+    /// <summary>Writes deprecation warnings to the error stream of the process while the setting displays them.</summary>
     public partial class PsDeprecationWarningSink
     {
-        public object SendMessage { get; set; }
-    }
-
-    public partial interface StringWrapper
-    {
+        public void SendMessage(string message)
+        {
+            if (global::EvteTo.VimAutomation.ViCore.Util10.SettingsManager.DisplayObsoleteWarnings)
+            {
+                Console.Error.WriteLine("WARNING: " + message);
+            }
+        }
     }
 
     public partial interface ViCoreObjectInteropCoreServiceProvider

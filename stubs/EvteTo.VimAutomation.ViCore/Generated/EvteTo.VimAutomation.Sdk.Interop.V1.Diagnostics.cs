@@ -21,6 +21,7 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.Diagnostics
         public ParameterInfo(params object[] args) { }
     }
 
-    public delegate void ServerConnectedCallback();
+    /// <summary>Told of each server a connect call has connected.</summary>
+    public delegate void ServerConnectedCallback(global::EvteTo.VimAutomation.Sdk.Types.V1.VIConnection server);
 
 }

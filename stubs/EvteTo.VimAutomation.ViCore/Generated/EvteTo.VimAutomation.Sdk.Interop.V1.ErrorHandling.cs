@@ -8,7 +8,7 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Interop.V1.ErrorHandling
 {
-    public partial interface VMHostFirewallDefaultPolicyInterop
+    public partial interface VMHostFirewallDefaultPolicyInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostFirewallDefaultPolicy
     {
     }
 

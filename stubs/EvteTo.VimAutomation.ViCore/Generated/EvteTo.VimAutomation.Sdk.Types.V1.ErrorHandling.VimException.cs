@@ -8,8 +8,21 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
 {
+    /// <summary>A message of the server: its text, its key in the server's message catalog and its arguments.</summary>
     public partial class LocalizableMessage
     {
+        public LocalizableMessage(string message, string key, Dictionary<string, object> arguments)
+        {
+            Message = message;
+            Key = key;
+            Arguments = arguments ?? new Dictionary<string, object>();
+        }
+
+        public string Message { get; }
+        public string Key { get; }
+        public Dictionary<string, object> Arguments { get; }
+
+        public override string ToString() => Message;
     }
 
     public partial class MethodFault : Exception

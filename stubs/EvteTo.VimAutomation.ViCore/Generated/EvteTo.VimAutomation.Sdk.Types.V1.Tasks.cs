@@ -8,19 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Types.V1.Tasks
 {
-    public partial class VirtualDiskLocalPMemBackingInfo
-    {
-        public object DiskMode { get; set; }
-        public object FileName { get; set; }
-    }
-
-    public partial class VirtualDiskRawDiskMappingVer1BackingInfo
-    {
-        public object CompatibilityMode { get; set; }
-        public object DeviceName { get; set; }
-        public object DiskMode { get; set; }
-        public object FileName { get; set; }
-        public object LunUuid { get; set; }
-    }
+    internal static class _NamespaceAnchor { }
 
 }

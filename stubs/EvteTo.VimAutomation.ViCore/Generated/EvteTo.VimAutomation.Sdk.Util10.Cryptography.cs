@@ -8,11 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10.Cryptography
 {
-    public partial class ICredentialStore
-    {
-        public object Close(params object[] args) => default;
-        public char[] GetPassword(params object[] args) => default;
-        public object GetUsernames(params object[] args) => default;
-    }
+    internal static class _NamespaceAnchor { }
 
 }

@@ -8,24 +8,60 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10.FileSystem
 {
-    public partial class Files
+    /// <summary>The local file system as the content library transfers use it.</summary>
+    public partial class Files : global::EvteTo.VimAutomation.Sdk.Util10.FileSystem.IFiles
     {
-        public object Count { get; set; }
-        public object Length { get; set; }
+        public bool Exists(string path) => System.IO.File.Exists(path);
+
+        public global::EvteTo.VimAutomation.Sdk.Util10.FileSystem.IFileInfo GetInfo(string path) => new LocalFileInfo(new System.IO.FileInfo(path));
+
+        /// <summary>The hash of the file's content in lower-case hex, by algorithm name (MD5, SHA1, SHA256, SHA512).</summary>
+        public string GetHash(string path, string algorithm)
+        {
+            using (var stream = System.IO.File.OpenRead(path))
+            {
+                byte[] hash;
+                switch ((algorithm ?? string.Empty).ToUpperInvariant().Replace("-", string.Empty))
+                {
+                    case "MD5": hash = System.Security.Cryptography.MD5.HashData(stream); break;
+                    case "SHA1": hash = System.Security.Cryptography.SHA1.HashData(stream); break;
+                    case "SHA256": hash = System.Security.Cryptography.SHA256.HashData(stream); break;
+                    case "SHA512": hash = System.Security.Cryptography.SHA512.HashData(stream); break;
+                    default: throw new ArgumentException($"Unknown hash algorithm '{algorithm}'.", nameof(algorithm));
+                }
+                return Convert.ToHexString(hash).ToLowerInvariant();
+            }
+        }
+
+        private sealed class LocalFileInfo : global::EvteTo.VimAutomation.Sdk.Util10.FileSystem.IFileInfo
+        {
+            private readonly System.IO.FileInfo m_info;
+
+            public LocalFileInfo(System.IO.FileInfo info)
+            {
+                m_info = info;
+            }
+
+            public string FullName => m_info.FullName;
+            public string Name => m_info.Name;
+            public bool Exists => m_info.Exists;
+            public long Length => m_info.Exists ? m_info.Length : 0;
+        }
     }
 
-    public partial class IFileInfo
+    public partial interface IFileInfo
     {
-        public object FullName { get; set; }
-        public object Length { get; set; }
-        public object Name { get; set; }
+        string FullName { get; }
+        long Length { get; }
+        string Name { get; }
+        bool Exists { get; }
     }
 
-    public partial class IFiles
+    public partial interface IFiles
     {
-        public object Exists(params object[] args) => default;
-        public object GetHash(params object[] args) => default;
-        public object GetInfo(params object[] args) => default;
+        bool Exists(string path);
+        string GetHash(string path, string algorithm);
+        global::EvteTo.VimAutomation.Sdk.Util10.FileSystem.IFileInfo GetInfo(string path);
     }
 
 }

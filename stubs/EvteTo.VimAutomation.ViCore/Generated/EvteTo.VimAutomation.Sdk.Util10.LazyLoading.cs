@@ -13,11 +13,6 @@ namespace EvteTo.VimAutomation.Sdk.Util10.LazyLoading
         public global::EvteTo.VimAutomation.Sdk.Interop.VersionedObjectInterop Cluster { get; set; }
     }
 
-    public partial class DrsVMAffinityRule
-    {
-        public object VMIds { get; set; }
-    }
-
     internal static class _NamespaceAnchor { }
 
 }

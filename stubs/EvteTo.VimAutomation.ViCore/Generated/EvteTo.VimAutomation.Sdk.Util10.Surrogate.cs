@@ -8,46 +8,18 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10.Surrogate
 {
+    /// <summary>
+    /// Values that stand for "not given" where null is itself a meaningful value (a null license
+    /// key removes the license; the marker leaves it alone).
+    /// </summary>
+    public static class DefaultPrimitiveValues
+    {
+        public static readonly string String = "\u0000";
+    }
+
     public partial interface DatastoreUser
     {
         string[] DatastoreIdList { get; }
-    }
-
-    public partial class HostCpuPackage
-    {
-        public object Description { get; set; }
-    }
-
-    public partial class HostCryptoState
-    {
-    }
-
-    public partial class LicenseAssignmentManager
-    {
-        public LicenseAssignmentManager(params object[] args) { }
-        public object QueryAssignedLicenses(params object[] args) => default;
-        public object RemoveAssignedLicense(params object[] args) => default;
-        public object UpdateAssignedLicense(params object[] args) => default;
-    }
-
-    public partial class VMHostDiagnosticPartition
-    {
-    }
-
-    public partial class VMHostFirewallDefaultPolicy
-    {
-    }
-
-    public partial class VMHostNetworkInfo
-    {
-    }
-
-    public partial class VMHostStorageInfo
-    {
-    }
-
-    public partial class VMHostTimeZone
-    {
     }
 
 }

@@ -8,44 +8,14 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10.Task
 {
-    public partial class CmdletTaskInfoImpl
+    public partial class CmdletTaskInfoImpl : global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.CmdletTaskInfo
     {
-        public CmdletTaskInfoImpl(params object[] args) { }
+        public CmdletTaskInfoImpl(global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.CmdletTaskName taskName, bool isRequestedAsync = false) { TaskName = taskName; IsRequestedAsync = isRequestedAsync; }
+        public global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.CmdletTaskName TaskName { get; }
+        public bool IsRequestedAsync { get; }
     }
 
-    public partial class CmdletTaskInfoProvider
-    {
-        public CmdletTaskInfoProvider(params object[] args) { }
-    }
-
-    public partial class EnvironmentBrowser
-    {
-        public EnvironmentBrowser(params object[] args) { }
-        public global::EvteTo.Vim.ManagedObjectReference DatastoreBrowser { get; set; }
-        public object QueryConfigOption(params object[] args) => default;
-        public object QueryConfigTarget(params object[] args) => default;
-        public object UpdateViewData(params object[] args) => default;
-    }
-
-    public partial class VirtualMachineRelocateSpec
-    {
-        public object Datastore { get; set; }
-        public object DeviceChange { get; set; }
-        public object Disk { get; set; }
-        public object Folder { get; set; }
-        public object Host { get; set; }
-        public object Pool { get; set; }
-        public object Profile { get; set; }
-        public object Service { get; set; }
-        public object Transform { get; set; }
-    }
-
-    public partial class VirtualMachineSnapshot
-    {
-        public VirtualMachineSnapshot(params object[] args) { }
-        public object RemoveSnapshot_Task(params object[] args) => default;
-        public object RenameSnapshot(params object[] args) => default;
-        public object RevertToSnapshot_Task(params object[] args) => default;
-    }
+    /// <summary>Gives the cmdlet information to attach to a task.</summary>
+    public delegate global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.CmdletTaskInfo CmdletTaskInfoProvider(global::EvteTo.VimAutomation.Sdk.Types.V1.Task task);
 
 }

@@ -8,15 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10Ps.Interactive.UserConsent
 {
-    public partial class CryptoSpecDecrypt
-    {
-    }
-
-    public partial class ReplicationSpec
-    {
-        public object ReplicationGroupId { get; set; }
-    }
-
     internal static class _NamespaceAnchor { }
 
 }

@@ -8,8 +8,14 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10Ps
 {
-    public partial class GuestInfoVirtualDiskMapping
+    /// <summary>Turns a filter given as a hashtable or a string into the filter the cmdlet passes on.</summary>
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public class FilterTransformationAttribute : ArgumentTransformationAttribute
     {
+        public override object Transform(EngineIntrinsics engineIntrinsics, object inputData)
+        {
+            return inputData is PSObject psObject ? psObject.BaseObject : inputData;
+        }
     }
 
 }

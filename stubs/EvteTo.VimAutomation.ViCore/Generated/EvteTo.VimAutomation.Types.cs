@@ -103,6 +103,7 @@ namespace EvteTo.VimAutomation.Types
 
     public partial interface VIObject
     {
+        string Id { get; }
     }
 
     public partial interface VIObjectCore

@@ -8,11 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.Util
 {
-    public partial class MessageHelper
-    {
-        public object WriteNonTerminatingError(params object[] args) => default;
-    }
-
     public enum PciPassthroughDeviceState
     {
         Active,
@@ -22,29 +17,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.Util
 
     public partial class SigningProtocolLogUtility
     {
-    }
-
-    public partial class VirtualMachinePciPassthroughInfo
-    {
-        public object PciDevice { get; set; }
-        public object SystemId { get; set; }
-    }
-
-    public partial class VirtualMachineScsiPassthroughInfo
-    {
-        public object Name { get; set; }
-        public object PhysicalUnitNumber { get; set; }
-        public object ScsiClass { get; set; }
-        public object Vendor { get; set; }
-    }
-
-    public partial class VirtualNVMEController
-    {
-    }
-
-    public enum VirtualSCSISharing
-    {
-        noSharing
     }
 
 }

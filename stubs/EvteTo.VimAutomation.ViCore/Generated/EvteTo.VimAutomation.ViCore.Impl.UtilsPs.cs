@@ -8,9 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.UtilsPs
 {
-    public partial class NetworkAdapter
-    {
-        public string NetworkName { get; set; }
-    }
+    internal static class _NamespaceAnchor { }
 
 }

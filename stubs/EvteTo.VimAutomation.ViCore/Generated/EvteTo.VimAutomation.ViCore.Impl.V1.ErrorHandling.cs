@@ -8,18 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.ErrorHandling
 {
-    public partial class ClusterEVCManager
-    {
-        public ClusterEVCManager(params object[] args) { }
-        public object ConfigureEvcMode_Task(params object[] args) => default;
-        public object DisableEvcMode_Task(params object[] args) => default;
-    }
-
-    public partial class EVCMode
-    {
-        public object Key { get; set; }
-    }
-
     internal static class _NamespaceAnchor { }
 
 }

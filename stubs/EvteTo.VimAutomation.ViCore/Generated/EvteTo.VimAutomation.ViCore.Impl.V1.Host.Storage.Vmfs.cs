@@ -8,22 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage.Vmfs
 {
-    public partial class ScsiLunImpl
-    {
-        public static object GenerateScsiUid(params object[] args) => default;
-        public object HostStorageSystemId { get; set; }
-    }
-
-    public partial class VMHostDiskImpl
-    {
-        public VMHostDiskImpl(params object[] args) { }
-    }
-
-    public partial class VMHostDiskPartitionImpl
-    {
-        public VMHostDiskPartitionImpl(params object[] args) { }
-    }
-
     internal static class _NamespaceAnchor { }
 
 }

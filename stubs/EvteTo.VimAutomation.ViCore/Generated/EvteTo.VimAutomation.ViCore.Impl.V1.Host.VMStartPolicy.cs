@@ -8,31 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.VMStartPolicy
 {
-    public partial class AutoStartPowerInfo
-    {
-        public object Key { get; set; }
-        public object StartAction { get; set; }
-        public object StartDelay { get; set; }
-        public object StartOrder { get; set; }
-        public object StopAction { get; set; }
-        public object StopDelay { get; set; }
-        public object WaitForHeartbeat { get; set; }
-    }
-
-    public partial class HostAutoStartManagerConfig
-    {
-        public global::EvteTo.VimAutomation.ViCore.Util10.VersionAdapters.AutoStartDefaults Defaults { get; set; }
-        public object PowerInfo { get; set; }
-    }
-
-    public partial class VMHostStartPolicyImpl
-    {
-        public VMHostStartPolicyImpl(params object[] args) { }
-    }
-
-    public partial class VMStartPolicyImpl
-    {
-        public VMStartPolicyImpl(params object[] args) { }
-    }
+    internal static class _NamespaceAnchor { }
 
 }

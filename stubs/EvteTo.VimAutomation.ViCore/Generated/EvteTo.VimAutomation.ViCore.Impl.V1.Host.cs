@@ -8,93 +8,12 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
 {
-    public partial class CimKeyedCollection<T>
-    {
-    }
-
-    public partial class HostDateTimeSystem
-    {
-        public HostDateTimeSystem(params object[] args) { }
-        public global::EvteTo.VimAutomation.ViCore.Impl.V1.Host.HostDateTimeSystemTimeZone[] QueryAvailableTimeZones(params object[] args) => default;
-        public object UpdateDateTimeConfig(params object[] args) => default;
-    }
-
-    public partial class HostDateTimeSystemTimeZone
-    {
-        public object Description { get; set; }
-        public object GmtOffset { get; set; }
-        public object Key { get; set; }
-        public object Name { get; set; }
-    }
-
-    public partial class HostFirmwareBundleImpl
-    {
-        public HostFirmwareBundleImpl(params object[] args) { }
-    }
-
-    public partial class HostFirmwareImpl
-    {
-        public HostFirmwareImpl(params object[] args) { }
-    }
-
-    public partial class HostPatchFileInfoImpl
-    {
-        public object FileName { get; set; }
-        public object FileSize { get; set; }
-        public global::EvteTo.VimAutomation.Sdk.Util10.FileSystem.Files Files { get; set; }
-        public object FullName { get; set; }
-        public string ParentPath { get; set; }
-        public object TotalFileSize { get; set; }
-    }
-
-    public partial class HostPatchManager
-    {
-        public HostPatchManager(params object[] args) { }
-        public object ScanHostPatchV2(params object[] args) => default;
-    }
-
-    public partial class HostPatchManagerPatchManagerOperationSpec
-    {
-    }
-
-    public partial class HostPatchManagerResult
-    {
-        public object Status { get; set; }
-        public object XmlResult { get; set; }
-    }
-
-    public partial class HostServiceImpl
-    {
-        public HostServiceImpl(params object[] args) { }
-    }
-
     public partial class HostServicePolicy
     {
     }
 
-    public partial class KeyAnyValue
-    {
-        public object Key { get; set; }
-        public object Value { get; set; }
-    }
-
     public partial class PciDeviceClass
     {
-    }
-
-    public partial class TrapTargetImpl
-    {
-        public TrapTargetImpl(params object[] args) { }
-    }
-
-    public partial class VMHostFirewallDefaultPolicyImpl
-    {
-        public VMHostFirewallDefaultPolicyImpl(params object[] args) { }
-    }
-
-    public partial class VMHostFirewallExceptionImpl
-    {
-        public VMHostFirewallExceptionImpl(params object[] args) { }
     }
 
     public partial class VMHostHardwareImpl
@@ -105,61 +24,53 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host
         public object WaitForAllData(params object[] args) => default;
     }
 
-    public partial class VMHostMemoryModuleImpl
+    /// <summary>A memory module of a host, as the host's CIM service reports it.</summary>
+    public partial class VMHostMemoryModuleImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.VMHostMemoryModuleInterop
     {
-        public VMHostMemoryModuleImpl(params object[] args) { }
+        public VMHostMemoryModuleImpl(string name, decimal capacityGB, string manufacturer, string partNumber, string serialNumber)
+        {
+            Name = name;
+            CapacityGB = capacityGB;
+            Manufacturer = manufacturer;
+            PartNumber = partNumber;
+            SerialNumber = serialNumber;
+        }
+
+        public string Name { get; }
+        public decimal CapacityGB { get; }
+        public string Manufacturer { get; }
+        public string PartNumber { get; }
+        public string SerialNumber { get; }
+
+        public override string ToString() => Name;
     }
 
-    public partial class VMHostPatchImpl
-    {
-        public VMHostPatchImpl(params object[] args) { }
-    }
-
-    public partial class VMHostPatchResultImpl
-    {
-        public VMHostPatchResultImpl(params object[] args) { }
-    }
-
+    /// <summary>A PCI device of a host: the device's name and class as the host's hardware lists them.</summary>
     public partial class VMHostPciDevice
     {
-        public object DeviceClass { get; set; }
+        public string Name { get; protected set; }
+        public global::EvteTo.VimAutomation.ViCore.Impl.V1.Host.PciDeviceClass DeviceClass { get; protected set; }
     }
 
-    public partial class VMHostPciDeviceImpl
+    /// <summary>A power supply of a host with its CIM health state and operational status (codes and texts).</summary>
+    public partial class VMHostPowerSupplyImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.VMHostPowerSupplyInterop
     {
-        public VMHostPciDeviceImpl(params object[] args) { }
-    }
+        public VMHostPowerSupplyImpl(string name, int healthState, string health, int operationalStatusCode, string operationalStatus)
+        {
+            Name = name;
+            HealthState = healthState;
+            Health = health;
+            OperationalStatusCode = operationalStatusCode;
+            OperationalStatus = operationalStatus;
+        }
 
-    public partial class VMHostPowerSupplyImpl
-    {
-        public VMHostPowerSupplyImpl(params object[] args) { }
-    }
+        public string Name { get; }
+        public int HealthState { get; }
+        public string Health { get; }
+        public int OperationalStatusCode { get; }
+        public string OperationalStatus { get; }
 
-    public partial class VMHostRouteImpl
-    {
-        public VMHostRouteImpl(params object[] args) { }
-    }
-
-    public partial class VMHostTimeZoneImpl
-    {
-        public VMHostTimeZoneImpl(params object[] args) { }
-    }
-
-    public partial class VmHostModuleImpl
-    {
-        public VmHostModuleImpl(params object[] args) { }
-    }
-
-    public partial class VmHostSnmpImpl
-    {
-        public VmHostSnmpImpl(params object[] args) { }
-    }
-
-    public partial class VmPortGroupProfile
-    {
-        public object Name { get; set; }
-        public object Vlan { get; set; }
-        public object Vswitch { get; set; }
+        public override string ToString() => Name;
     }
 
 }

@@ -8,11 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.View
 {
-    public partial class VMHostProfileImageCacheConfigurationImpl
-    {
-        public VMHostProfileImageCacheConfigurationImpl(params object[] args) { }
-    }
-
     internal static class _NamespaceAnchor { }
 
 }

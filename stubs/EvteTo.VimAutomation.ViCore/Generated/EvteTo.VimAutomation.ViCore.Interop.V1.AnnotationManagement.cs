@@ -16,8 +16,5 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement
     {
     }
 
-    public partial interface CustomAttributeTargetType
-    {
-    }
 
 }

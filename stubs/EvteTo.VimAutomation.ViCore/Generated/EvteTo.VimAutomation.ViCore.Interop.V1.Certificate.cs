@@ -10,11 +10,25 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Certificate
 {
     public partial interface PowerCLIVersionInterop
     {
+        int Major { get; }
+        int Minor { get; }
+        int Build { get; }
+        int Revision { get; }
     }
 
-    public partial class ServerCertificateValidationManager
+    /// <summary>Decides on server certificates, asking the user through the prompt callback and the mediator.</summary>
+    public partial class ServerCertificateValidationManager : global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.IServerCertificateValidationManager
     {
-        public ServerCertificateValidationManager(params object[] args) { }
+        public ServerCertificateValidationManager(global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.InvalidCertificatePromptCallback invalidCertificatePromptCallback,
+            global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.IInvalidCertificateMediator mediator)
+        {
+            InvalidCertificatePromptCallback = invalidCertificatePromptCallback;
+            Mediator = mediator;
+        }
+
+        public global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.InvalidCertificatePromptCallback InvalidCertificatePromptCallback { get; }
+
+        public global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.IInvalidCertificateMediator Mediator { get; }
     }
 
 }

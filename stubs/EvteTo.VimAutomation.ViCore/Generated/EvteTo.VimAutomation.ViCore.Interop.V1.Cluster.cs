@@ -8,18 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
 {
-    public partial class ClusterGroupInfo
-    {
-        public object Name { get; set; }
-    }
-
-    public partial class ClusterGroupSpec
-    {
-        public object Info { get; set; }
-        public object Operation { get; set; }
-        public object RemoveKey { get; set; }
-    }
-
     public partial interface DrsClusterGroupInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
     {
         string Name { get; }
@@ -36,10 +24,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
     public partial interface DrsClusterVMGroup
     {
         object ExtensionData { get; }
-        object Name { get; }
+        string Name { get; }
     }
 
-    public partial interface DrsClusterVMGroupInterop
+    public partial interface DrsClusterVMGroupInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Cluster.DrsClusterGroupInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Cluster.DrsClusterVMGroup
     {
         global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster Cluster { get; }
         string Name { get; }
@@ -48,10 +36,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
     public partial interface DrsClusterVMHostGroup
     {
         object ExtensionData { get; }
-        object Name { get; }
+        string Name { get; }
     }
 
-    public partial interface DrsClusterVMHostGroupInterop
+    public partial interface DrsClusterVMHostGroupInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Cluster.DrsClusterGroupInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Cluster.DrsClusterVMHostGroup
     {
         global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster Cluster { get; }
         string Name { get; }
@@ -68,7 +56,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
         string Recommendation { get; }
     }
 
-    public partial interface DrsRuleInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
+    public partial interface DrsRuleInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsRule
     {
         global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster Cluster { get; }
         int Key { get; }
@@ -76,22 +64,17 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
         global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.ResourceSchedulingRuleType Type { get; }
     }
 
-    public partial interface DrsVMAffinityRuleInterop
+    public partial interface DrsVMAffinityRuleInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Cluster.DrsRuleInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsVMAffinityRule
     {
         string[] VMIds { get; }
     }
 
-    public partial interface DrsVMAntiAffinityRule
-    {
-        object VMIds { get; }
-    }
-
-    public partial interface DrsVMAntiAffinityRuleInterop
+    public partial interface DrsVMAntiAffinityRuleInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Cluster.DrsRuleInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsVMAntiAffinityRule
     {
         string[] VMIds { get; }
     }
 
-    public partial interface DrsVMHostAffinityRuleInterop
+    public partial interface DrsVMHostAffinityRuleInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Cluster.DrsRuleInterop
     {
     }
 

@@ -8,56 +8,42 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement
 {
-    public partial interface DatastoreClusterInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+    public partial interface DatastoreClusterInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreCluster
     {
     }
 
-    public partial interface DatastoreFileInterop
+    public partial interface DatastoreFileInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreItemInterop
     {
     }
 
-    public partial interface DatastoreFolderInterop
+    public partial interface DatastoreFolderInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreItemInterop
     {
     }
 
-    public partial interface DatastoreInterop
+    public partial interface DatastoreInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.StorageResourceInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
     }
 
-    public partial interface DatastoreItemInterop
+    public partial interface DatastoreItemInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItem
     {
         string DatastoreFullPath { get; }
         string DatastoreId { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItemType ItemType { get; }
     }
 
-    public partial interface NasDatastoreInterop
+    public partial interface NasDatastoreInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop
     {
     }
 
-    public partial interface StorageResourceInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+    public partial interface StorageResourceInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.StorageResource
     {
     }
 
-    public partial class VirtualDisk
-    {
-        public object Backing { get; set; }
-        public object CapacityInKB { get; set; }
-        public object ControllerKey { get; set; }
-        public object Key { get; set; }
-        public object NativeUnmanagedLinkedClone { get; set; }
-        public object Shares { get; set; }
-        public object StorageIOAllocation { get; set; }
-        public object UnitNumber { get; set; }
-    }
-
-    public partial interface VmfsDatastoreInterop
+    public partial interface VmfsDatastoreInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop
     {
     }
 
-    public partial interface VvolDatastoreInterop
+    public partial interface VvolDatastoreInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop
     {
     }
 

@@ -8,16 +8,5 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Events
 {
-    public partial class ClusterAffinityRuleSpec
-    {
-        public object Vm { get; set; }
-    }
-
-    public partial interface DrsRule
-    {
-        object Key { get; }
-        object Name { get; }
-        object Type { get; }
-    }
-
+    internal static class _NamespaceAnchor { }
 }

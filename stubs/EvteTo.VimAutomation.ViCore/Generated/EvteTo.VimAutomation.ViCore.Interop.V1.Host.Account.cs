@@ -8,7 +8,7 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Account
 {
-    public partial interface HostGroupAccountInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
+    public partial interface HostGroupAccountInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VSphereHA.HostAccountInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
     {
     }
 

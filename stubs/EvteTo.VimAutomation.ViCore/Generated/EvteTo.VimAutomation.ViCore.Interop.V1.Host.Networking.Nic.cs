@@ -20,34 +20,17 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic
     {
     }
 
-    public partial interface HostVirtualNic
-    {
-        object Device { get; }
-        object Key { get; }
-        object Portgroup { get; }
-        object Spec { get; }
-    }
-
-    public partial interface HostVirtualNicInterop
+    public partial interface HostVirtualNicInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.HostVirtualNic
     {
     }
 
     public partial interface IPv6Address
     {
+        string Address { get; }
+        int PrefixLength { get; }
     }
 
-    public partial interface PhysicalNic
-    {
-        object Device { get; }
-        object Key { get; }
-        object LinkSpeed { get; }
-        object Mac { get; }
-        object Pci { get; }
-        object Spec { get; }
-        object WakeOnLanSupported { get; }
-    }
-
-    public partial interface PhysicalNicInterop
+    public partial interface PhysicalNicInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.PhysicalNic
     {
         string DeviceName { get; }
         string Id { get; }

@@ -8,43 +8,25 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking
 {
-    public partial interface DVSConfigInfo
+    public partial interface VMHostNetworkInfoInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VMHostNetworkInfo
     {
-        object Description { get; }
-        object Name { get; }
-        int NumPorts { get; }
-        object Uuid { get; }
     }
 
-    public partial interface DistributedPortGroupInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.VirtualPortGroupBaseInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject.NetworkAdapterRelatedObject, global::EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject.VmRelatedObject, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+    /// <summary>A standard or distributed virtual switch.</summary>
+    public partial interface VirtualSwitchBaseInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject.VirtualSwitchBase
+    {
+    }
+
+    public partial interface DistributedPortGroupInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.VirtualPortGroupBaseInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject.NetworkAdapterRelatedObject, global::EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject.VmRelatedObject, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.DistributedPortGroup
     {
         string Key { get; }
+        new string Id { get; }
+        new global::EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject.VirtualSwitchBase VirtualSwitch { get; }
     }
 
-    public partial interface DistributedSwitchInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+    public partial interface DistributedSwitchInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.VirtualSwitchBaseInterop
     {
         string Key { get; }
-    }
-
-    public partial class DistributedVirtualSwitch
-    {
-        public DistributedVirtualSwitch(params object[] args) { }
-        public object UpdateViewData(params object[] args) => default;
-    }
-
-    public partial interface EvteToDVSConfigInfo
-    {
-        object MaxMtu { get; }
-    }
-
-    public partial class HostNetStackInstance
-    {
-        public object CongestionControlAlgorithm { get; set; }
-        public object DnsConfig { get; set; }
-        public object IpRouteConfig { get; set; }
-        public bool IpV6Enabled { get; set; }
-        public object Key { get; set; }
-        public object RequestedMaxNumberOfConnections { get; set; }
     }
 
     public partial interface HostNetworkStackCongestionControlAlgoritm
@@ -59,8 +41,8 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking
 
     public partial interface VirtualPortGroupBase
     {
-        object Key { get; }
-        object Name { get; }
+        string Key { get; }
+        string Name { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualSwitch VirtualSwitch { get; }
     }
 
@@ -71,22 +53,20 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking
         global::EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject.VirtualSwitchBase VirtualSwitch { get; }
     }
 
-    public partial interface VirtualPortGroupInterop
+    public partial interface VirtualPortGroupInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.VirtualPortGroupBaseInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.VirtualPortGroupBase, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualPortGroup
     {
-        object Key { get; }
-        object Name { get; }
-        object VLanId { get; }
-        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualSwitch VirtualSwitch { get; }
-        object VirtualSwitchId { get; }
+        int VLanId { get; }
+        string VirtualSwitchId { get; }
+        new string Key { get; }
+        new string Name { get; }
+        new global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualSwitch VirtualSwitch { get; }
     }
 
-    public partial interface VirtualSwitchInterop
+    public partial interface VirtualSwitchInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.VirtualSwitchBaseInterop
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Key { get; }
-        object Name { get; }
+        string Key { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost VMHost { get; }
-        object VMHostId { get; }
+        string VMHostId { get; }
     }
 
 }

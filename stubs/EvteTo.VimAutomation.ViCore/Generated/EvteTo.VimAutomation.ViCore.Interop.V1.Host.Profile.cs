@@ -8,30 +8,12 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile
 {
-    public partial interface ApplyProfile
+    public partial interface VMHostProfileImageCacheConfigurationInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileImageCacheConfiguration
     {
-        object Policy { get; }
-        object Property { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfile HostProfile { get; }
     }
 
-    public partial interface HostApplyProfile
-    {
-        object Network { get; }
-        object Security { get; }
-        global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.ApplyProfile Storage { get; }
-    }
-
-    public partial interface ProfilePolicy
-    {
-        object PolicyOption { get; }
-    }
-
-    public partial interface VMHostProfileImageCacheConfigurationInterop
-    {
-        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Service.HostProfile HostProfile { get; }
-    }
-
-    public partial interface VMHostProfileIncomplianceElementInterop : global::EvteTo.VimAutomation.Types.VIObjectCore, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
+    public partial interface VMHostProfileIncomplianceElementInterop : global::EvteTo.VimAutomation.Types.VIObjectCore, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileIncomplianceElement
     {
     }
 
@@ -43,17 +25,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile
     {
     }
 
-    public partial interface VMHostProfileInterop
+    public partial interface VMHostProfileInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfile
     {
-        object Description { get; }
-        object ExtensionData { get; }
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
-        object ReferenceHostId { get; }
-        object Uid { get; }
     }
 
-    public partial interface VMHostProfileStorageDeviceConfigurationInterop
+    public partial interface VMHostProfileStorageDeviceConfigurationInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileStorageDeviceConfiguration
     {
         string DeviceName { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfile HostProfile { get; }

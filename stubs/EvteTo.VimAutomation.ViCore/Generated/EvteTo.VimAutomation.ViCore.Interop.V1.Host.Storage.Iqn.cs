@@ -8,15 +8,8 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage.Iqn
 {
-    public partial interface ScsiLunInterop
-    {
-    }
 
-    public partial interface VMHostDiskInterop
-    {
-    }
-
-    public partial interface VMHostDiskPartitionInterop
+    public partial interface VMHostDiskPartitionInterop : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
     {
     }
 

@@ -10,4 +10,12 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage.Scsi
 {
     internal static class _NamespaceAnchor { }
 
+    public partial interface ScsiLunInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Scsi.ScsiLun
+    {
+    }
+
+    public partial interface VMHostDiskInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage.Nfs.VMHostDisk
+    {
+    }
+
 }

@@ -10,32 +10,13 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage
 {
     public partial interface HbaInterop
     {
-        object Type { get; }
-    }
-
-    public partial interface HostFibreChannelHba
-    {
-        object NodeWorldWideName { get; }
-        object PortType { get; }
-        object PortWorldWideName { get; }
-        object Speed { get; }
-    }
-
-    public partial interface HostHostBusAdapter
-    {
-        object Bus { get; }
-        object Device { get; }
-        object Driver { get; }
-        object Key { get; }
-        object Model { get; }
-        object Pci { get; }
-        object Status { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.HbaType Type { get; }
     }
 
     public partial interface IScsiHbaTargetInterop
     {
-        object Address { get; }
-        object Port { get; }
+        string Address { get; }
+        int? Port { get; }
     }
 
 }

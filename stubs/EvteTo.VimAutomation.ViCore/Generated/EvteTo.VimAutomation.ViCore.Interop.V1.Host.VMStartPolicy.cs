@@ -8,27 +8,29 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.VMStartPolicy
 {
-    public partial class HostAutoStartManager
+    // The start and stop settings a host applies to its VMs when it starts or stops.
+    public partial interface VMHostStartPolicyInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
     {
-        public HostAutoStartManager(params object[] args) { }
-        public object ReconfigureAutostart(params object[] args) => default;
-        public object UpdateViewData(params object[] args) => default;
+        string VMHostId { get; }
+        bool Enabled { get; }
+        int StartDelay { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMStartPolicy.VmStopAction StopAction { get; }
+        int StopDelay { get; }
+        bool WaitForHeartbeat { get; }
     }
 
-    public partial interface VMHostStartPolicyInterop
+    // The start and stop settings of one VM on its host; "BasedOnHost" values come from the host's defaults.
+    public partial interface VMStartPolicyInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
     {
-        object VMHostId { get; }
-    }
-
-    public partial interface VMStartPolicyInterop
-    {
-        object VMId { get; }
+        string VMId { get; }
         string VirtualMachineName { get; }
-        object VmHostId { get; }
-    }
-
-    public partial class VirtualMachineFlagInfo
-    {
+        string VmHostId { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMStartPolicy.VmStartAction StartAction { get; }
+        int? StartOrder { get; }
+        int StartDelay { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMStartPolicy.VmStopAction StopAction { get; }
+        int StopDelay { get; }
+        bool WaitForHeartbeat { get; }
     }
 
 }

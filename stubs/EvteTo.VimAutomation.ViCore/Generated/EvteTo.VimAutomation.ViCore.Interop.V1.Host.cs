@@ -8,9 +8,49 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host
 {
-    public partial class ErrorHandledStream<T>
+    /// <summary>
+    /// A stream whose enumeration reports a server or client error of the library through the core error service and
+    /// then ends, so the items read before the error are kept.
+    /// </summary>
+    public partial class ErrorHandledStream<T> : IEnumerable<T>
     {
-        public ErrorHandledStream(params object[] args) { }
+        private readonly IEnumerable<T> m_stream;
+
+        public ErrorHandledStream(IEnumerable<T> stream)
+        {
+            m_stream = stream;
+        }
+
+        public IEnumerator<T> GetEnumerator()
+        {
+            if (m_stream == null)
+            {
+                yield break;
+            }
+            using (var enumerator = m_stream.GetEnumerator())
+            {
+                while (true)
+                {
+                    T current;
+                    try
+                    {
+                        if (!enumerator.MoveNext())
+                        {
+                            yield break;
+                        }
+                        current = enumerator.Current;
+                    }
+                    catch (global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException error)
+                    {
+                        global::EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory.CoreService.ErrorService.ProcessError(error);
+                        yield break;
+                    }
+                    yield return current;
+                }
+            }
+        }
+
+        global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public partial interface HostFirmwareBundleInterop
@@ -24,9 +64,9 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host
 
     public partial interface TrapTargetInterop
     {
-        object Community { get; }
-        object HostName { get; }
-        object Port { get; }
+        string Community { get; }
+        string HostName { get; }
+        int Port { get; }
     }
 
     public partial interface VMHostHardwareInterop
@@ -35,6 +75,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host
 
     public partial interface VMHostMemoryModuleInterop
     {
+        string Name { get; }
+        decimal CapacityGB { get; }
+        string Manufacturer { get; }
+        string PartNumber { get; }
+        string SerialNumber { get; }
     }
 
     public partial interface VMHostPatchInterop
@@ -47,40 +92,41 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host
 
     public partial interface VMHostPciDeviceInterop
     {
-        object Name { get; }
+        string Name { get; }
     }
 
     public partial interface VMHostPowerSupplyInterop
     {
+        string Name { get; }
+        int HealthState { get; }
+        string Health { get; }
+        int OperationalStatusCode { get; }
+        string OperationalStatus { get; }
     }
 
     public partial interface VMHostRouteInterop
     {
-        object Destination { get; }
+        global::System.Net.IPAddress Destination { get; }
         global::System.Net.IPAddress Gateway { get; }
-        object PrefixLength { get; }
-        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost VMHost { get; }
-        object VMHostId { get; }
+        int PrefixLength { get; }
+        string VMHostId { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop VMHost { get; }
     }
 
     public partial interface VMHostTimeZoneInterop
     {
-    }
-
-    public partial interface VirtualSwitchBaseInterop
-    {
-        object Uid { get; }
+        string Key { get; }
     }
 
     public partial interface VmHostModuleInterop
     {
-        object Name { get; }
+        string Name { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost VMHost { get; }
     }
 
     public partial interface VmHostSnmpInterop
     {
-        object VmHostId { get; }
+        string VmHostId { get; }
     }
 
 }

@@ -8,99 +8,75 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Inventory
 {
-    public partial interface ClientSideTaskInterop
+    public partial interface ClientSideTaskInterop : global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.ClientSideTask
     {
-        object NonTerminatingErrorList { get; }
-        object PercentComplete { get; }
     }
 
-    public partial interface ClusterInterop
+    public partial interface ClusterInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.InventoryItemInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster
     {
         global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.BaseImage BaseImage { get; }
         bool CollectiveHostManagementEnabled { get; }
         bool DrsEnabled { get; }
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        string Name { get; }
         bool? VsanEnabled { get; }
+        new string Id { get; }
+        new string Name { get; }
+        new string Uid { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsAutomationLevel DrsAutomationLevel { get; }
     }
 
-    public partial interface DatacenterInterop
+    public partial interface DatacenterInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.InventoryItemInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Datacenter
     {
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.FolderInterop GetVmFolder();
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
     }
 
-    public partial interface EntityViewBase
+    public partial interface FolderContainerInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop
     {
     }
 
-    public partial interface FolderContainerInterop
+    public partial interface FolderInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.FolderContainerInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.InventoryItemInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder
     {
-        object GetClient(params object[] args);
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.FolderType Type { get; }
     }
 
-    public partial interface FolderInterop
+    public partial interface InventoryItemInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        string Type { get; }
     }
 
-    public partial interface InventoryItemInterop
+    public partial interface ObtainExportLease : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-    }
-
-    public partial interface ObtainExportLease
-    {
-        string Name { get; }
         global::EvteTo.Vim.ManagedObjectReference ObtainExportLease();
     }
 
-    public partial interface ResourcePoolInterop
+    public partial interface ResourcePoolInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.InventoryItemInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.ResourcePool
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
-        object Uid { get; }
     }
 
-    public partial interface TemplateInterop
+    public partial interface TemplateInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.InventoryItemInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Template
     {
-        object GetClient(params object[] args);
-        object HostId { get; }
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
-        object Uid { get; }
+        string HostId { get; }
     }
 
-    public partial interface VAppInterop
+    public partial interface VAppInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.InventoryItemInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VApp
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
-        object Uid { get; }
     }
 
-    public partial interface VIContainerInterop
+    public partial interface VIContainerInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer
     {
-        object GetClient(params object[] args);
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
     }
 
-    public partial interface VMHostInterop
+    public partial interface VMHostInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.InventoryItemInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost
     {
         string ApiVersion { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.BaseImage BaseImage { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostState ConnectionState { get; }
-        object ExtensionData { get; }
-        bool IsStandalone { get; }
-        string Name { get; }
+        new object ExtensionData { get; }
+        new bool IsStandalone { get; }
+        new string Name { get; }
         string ParentId { get; }
         string Version { get; }
     }
 
-    public partial interface VirtualMachineInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.ObtainExportLease, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
+    public partial interface VirtualMachineInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.InventoryItemInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.ObtainExportLease, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine
     {
         global::EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest.VMGuest Guest { get; }
         string HardwareVersion { get; }

@@ -8,89 +8,88 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Lcm
 {
-    public partial interface AddOnInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
-    {
-        global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmImageCategory Category { get; }
-        object ExtensionData { get; }
-        Uri Kb { get; }
-        DateTime ReleaseDate { get; }
-        string Summary { get; }
-        string Vendor { get; }
-        string Version { get; }
-    }
-
-    public partial interface BaseImageInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
-    {
-        global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmImageCategory Category { get; }
-        object ExtensionData { get; }
-        Uri Kb { get; }
-        DateTime ReleaseDate { get; }
-        string Summary { get; }
-        string Version { get; }
-    }
-
-    public partial interface ClusterComplianceInterop
+    public partial interface AddOnInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.LcmImageInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.AddOn
     {
     }
 
-    public partial interface ClusterComplianceNotificationInterop
+    public partial interface BaseImageInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.LcmImageInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.BaseImage
     {
     }
 
-    public partial interface ClusterHealthInfoInterop
+    public partial interface ClusterComplianceInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.ClusterCompliance
     {
     }
 
-    public partial interface ClusterHealthInterop
+    public partial interface ClusterComplianceNotificationInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.ComplianceNotification
+    {
+    }
+
+    public partial interface ClusterHealthInfoInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.ClusterHealthInfo
+    {
+    }
+
+    public partial interface ClusterHealthInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.ClusterHealth
     {
     }
 
     public partial interface ClusterHostCompliance
     {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost VMHost { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.ComplianceImpact Impact { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.ComplianceNotification[] Infos { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.ComplianceNotification[] Warnings { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.ComplianceNotification[] Errors { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.ComplianceStatus Status { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmImageCompliance<global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.AddOn> AddOnCompliance { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmImageCompliance<global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.BaseImage> BaseImageCompliance { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmImageCompliance<global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.Component>[] ComponentCompliance { get; }
+        object ExtensionData { get; }
     }
 
-    public partial interface ClusterHostComplianceInterop
+    public partial interface ClusterHostComplianceInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.ClusterHostCompliance
     {
     }
 
     public partial interface ComplianceNotification
     {
-    }
-
-    public partial interface ComponentInterop
-    {
         string Id { get; }
+        string Message { get; }
+        string Resolution { get; }
     }
 
-    public partial interface LcmDesiredStateInterop
+    public partial interface ComponentInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.LcmImageInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.Component
     {
     }
 
-    public partial interface LcmHardwareCompatibilityDeviceInterop
+    public partial interface LcmDesiredStateInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmDesiredState
     {
     }
 
-    public partial interface LcmHardwareCompatibilityInterop
+    public partial interface LcmHardwareCompatibilityDeviceInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmHardwareCompatibilityDevice
     {
     }
 
-    public partial interface LcmImageInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+    public partial interface LcmHardwareCompatibilityInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmHardwareCompatibility
     {
+    }
+
+    public partial interface LcmImageInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.LcmImage
+    {
+        new string Id { get; }
+        new string Name { get; }
     }
 
     public partial interface LcmVMHostDesiredState
     {
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop VMHost { get; }
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.BaseImageInterop BaseImage { get; }
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.ComponentInterop[] Components { get; }
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.PackageInterop[] Packages { get; }
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.AddOnInterop VendorAddOn { get; }
     }
 
-    public partial interface PackageInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+    public partial interface PackageInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.LcmImageInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Lcm.Package
     {
-        string HardwareSupportManager { get; }
-        string HardwareSupportManagerDescription { get; }
-        string Vendor { get; }
     }
 
 }

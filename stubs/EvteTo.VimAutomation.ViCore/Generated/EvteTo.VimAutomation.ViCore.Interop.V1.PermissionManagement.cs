@@ -8,18 +8,11 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.PermissionManagement
 {
-    public partial interface UserSearchResult
-    {
-        object FullName { get; }
-        object Group { get; }
-        object Principal { get; }
-    }
-
-    public partial interface VIGroupAccountInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
+    public partial interface VIGroupAccountInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VSphereHA.VIAccountInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
     {
     }
 
-    public partial interface VIUserAccountInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
+    public partial interface VIUserAccountInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VSphereHA.VIAccountInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
     {
     }
 

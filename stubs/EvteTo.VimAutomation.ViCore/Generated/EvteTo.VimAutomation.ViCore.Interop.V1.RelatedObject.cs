@@ -8,14 +8,12 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject
 {
-    public partial interface DistributedPortGroupPortBinding
+    /// <summary>When the ports of a distributed port group are bound: when a VM is configured (Static), when it is powered on (Dynamic), or on connection without a fixed port (Ephemeral).</summary>
+    public enum DistributedPortGroupPortBinding
     {
-    }
-
-    public partial class DistributedVirtualPortgroup
-    {
-        public DistributedVirtualPortgroup(params object[] args) { }
-        public object UpdateViewData(params object[] args) => default;
+        Static,
+        Dynamic,
+        Ephemeral
     }
 
     public partial interface NetworkAdapterRelatedObject
@@ -25,7 +23,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject
 
     public partial interface VirtualSwitchBase
     {
-        object Key { get; }
+        string Key { get; }
     }
 
     public partial interface VmRelatedObject

@@ -8,75 +8,101 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service.Parameters
 {
-    public partial interface NewVmParameters
+    public partial class NewVmParameters
     {
-        object AllowNested { get; }
-        object AlternateGuestName { get; }
-        object BootDelayMillisecond { get; }
-        object CoresPerSocket { get; }
-        object CpuCount { get; }
-        object CpuHotAddEnabled { get; }
-        object CpuHotRemoveEnabled { get; }
-        object Customization { get; }
-        object Datastore { get; }
-        object Description { get; }
-        string[] DiskPaths { get; }
-        long[] DiskSizes { get; }
-        global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.VirtualDiskStorageFormat? DiskStorageFormat { get; }
-        object DrsAutomationLevel { get; }
-        object GuestId { get; }
-        object HaIsolationResponse { get; }
-        object HaRestartPriority { get; }
-        object HardwareVersion { get; }
-        bool HasCD { get; }
-        bool HasFloppy { get; }
-        object Host { get; }
-        object IsRequestedAsync { get; }
-        global::EvteTo.VimAutomation.ViCore.Interop.V1.Security.KeyProviderInterop KeyProvider { get; }
-        object Location { get; }
-        object MemoryHotAddEnabled { get; }
-        object MemorySize { get; }
-        object MigrationEncryptionMode { get; }
-        object Name { get; }
-        string[] Networks { get; }
-        global::EvteTo.VimAutomation.ViCore.Types.V1.AdvancedOption[] Options { get; }
-        object Portgroup { get; }
-        global::EvteTo.VimAutomation.ViCore.Interop.V1.Storage.ReplicationGroupInterop ReplicationGroup { get; }
-        global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop ResourceContainer { get; }
-        object SEVEnabled { get; }
-        global::System.Management.Automation.SwitchParameter SkipHardDisks { get; }
-        global::EvteTo.VimAutomation.ViCore.Interop.V1.Storage.StoragePolicyInterop StoragePolicy { get; }
-        object VMSwapfilePolicy { get; }
+        public bool AllowNested { get; set; }
+        public string AlternateGuestName { get; set; }
+        public long? BootDelayMillisecond { get; set; }
+        public int CoresPerSocket { get; set; }
+        public int CpuCount { get; set; }
+        public bool? CpuHotAddEnabled { get; set; }
+        public bool? CpuHotRemoveEnabled { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop Customization { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.StorageResourceInterop Datastore { get; set; }
+        public string Description { get; set; }
+        public string[] DiskPaths { get; set; }
+        public long[] DiskSizes { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.VirtualDiskStorageFormat? DiskStorageFormat { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsAutomationLevel? DrsAutomationLevel { get; set; }
+        public string GuestId { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.HAIsolationResponse? HaIsolationResponse { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.HARestartPriority? HaRestartPriority { get; set; }
+        public string HardwareVersion { get; set; }
+        public bool HasCD { get; set; }
+        public bool HasFloppy { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop Host { get; set; }
+        public bool IsRequestedAsync { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Security.KeyProviderInterop KeyProvider { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.FolderInterop Location { get; set; }
+        public bool? MemoryHotAddEnabled { get; set; }
+        public long MemorySize { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.VM.VMMigrationEncryptionMode? MigrationEncryptionMode { get; set; }
+        public string Name { get; set; }
+        public string[] Networks { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.AdvancedOption[] Options { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.VirtualPortGroupBaseInterop[] Portgroup { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Storage.ReplicationGroupInterop ReplicationGroup { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop ResourceContainer { get; set; }
+        public bool? SEVEnabled { get; set; }
+        public global::System.Management.Automation.SwitchParameter SkipHardDisks { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Storage.StoragePolicyInterop StoragePolicy { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.VMSwapfilePolicy? VMSwapfilePolicy { get; set; }
     }
 
     public partial class SetClusterParameters
     {
-        public object BaseImage { get; set; }
-        public object BaseImageSpecified { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.BaseImageInterop BaseImage { get; set; }
+        public bool BaseImageSpecified { get; set; }
         public global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.ClusterInterop ClusterToUpdate { get; set; }
-        public object Components { get; set; }
-        public object ComponentsSpecified { get; set; }
-        public global::EvteTo.VimAutomation.ViCore.Types.V1.Vsan.CryptoMode? CryptoMode { get; set; }
-        public object DepotOverrides { get; set; }
-        public object DepotOverridesSpecified { get; set; }
+        public IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.ComponentInterop> Components { get; set; }
+        public bool ComponentsSpecified { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Security.CryptoMode? CryptoMode { get; set; }
+        public string[] DepotOverrides { get; set; }
+        public bool DepotOverridesSpecified { get; set; }
         public global::EvteTo.VimAutomation.ViCore.Types.V1.Vsan.VsanDiskClaimMode? DiskClaimMode { get; set; }
-        public object DrsAutomationLevel { get; set; }
-        public object DrsEnabled { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsAutomationLevel? DrsAutomationLevel { get; set; }
+        public bool? DrsEnabled { get; set; }
         public string EvcMode { get; set; }
         public bool EvcModeSpecified { get; set; }
         public global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.PackageInterop FirmwareAddOn { get; set; }
         public bool FirmwareAddOnSpecified { get; set; }
-        public object HaAdmissionControlEnabled { get; set; }
-        public object HaEnabled { get; set; }
-        public object HaFailoverLevel { get; set; }
-        public object HaIsolationResponse { get; set; }
-        public object HaRestartPriority { get; set; }
-        public object Name { get; set; }
-        public object VendorAddOn { get; set; }
-        public object VendorAddOnSpecified { get; set; }
-        public object VmSwapfilePolicy { get; set; }
-        public object VsanEnabled { get; set; }
-        public object VsanEsaEnabled { get; set; }
+        public bool? HaAdmissionControlEnabled { get; set; }
+        public bool? HaEnabled { get; set; }
+        public int? HaFailoverLevel { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.HAIsolationResponse? HaIsolationResponse { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.HARestartPriority? HaRestartPriority { get; set; }
+        public string Name { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.AddOnInterop VendorAddOn { get; set; }
+        public bool VendorAddOnSpecified { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.VMSwapfilePolicy? VmSwapfilePolicy { get; set; }
+        public bool? VsanEnabled { get; set; }
+        public bool? VsanEsaEnabled { get; set; }
+    }
+
+    /// <summary>The settings Set-VMHost changes on a host; each optional one is null or has its Specified flag unset when not given.</summary>
+    public partial class UpdateVMHostParameters
+    {
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop Host { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostState? State { get; set; }
+        public bool IsRequestedAsync { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.VMSwapfilePolicy? VmSwapfilePolicy { get; set; }
+        public string VmSwapfileDatastoreId { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileInterop Profile { get; set; }
+        public bool ProfileSpecified { get; set; }
+        public bool Evacuate { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.VMHostTimeZoneInterop TimeZone { get; set; }
+        public string LicenseKey { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.Parameters.VsanDataMigrationMode? VsanDataMigrationMode { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.BaseImageInterop BaseImage { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.AddOnInterop VendorAddOn { get; set; }
+        public IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.ComponentInterop> Components { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Lcm.PackageInterop FirmwareAddon { get; set; }
+        public string[] DepotOverrides { get; set; }
+        public bool BaseImageSpecified { get; set; }
+        public bool VendorAddOnSpecified { get; set; }
+        public bool ComponentsSpecified { get; set; }
+        public bool FirmwareAddonSpecified { get; set; }
+        public bool DepotOverridesSpecified { get; set; }
     }
 
     public enum VsanDataMigrationMode
@@ -84,6 +110,33 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service.Parameters
         EnsureAccessibility,
         FullDataMigration,
         NoDataMigration
+    }
+
+    public partial class UpdateVmParameters
+    {
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VirtualMachineInterop VM { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public long? MemorySize { get; set; }
+        public int? CpuCount { get; set; }
+        public int? CoresPerSocket { get; set; }
+        public string GuestId { get; set; }
+        public string AlternateGuestName { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop Customization { get; set; }
+        public bool AllowNested { get; set; }
+        public bool IsRequestedAsync { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.HARestartPriority? HaRestartPriority { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.HAIsolationResponse? HaIsolationResponse { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsAutomationLevel? DrsAutomationLevel { get; set; }
+        public bool ToTemplate { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.VMSwapfilePolicy? VMSwapfilePolicy { get; set; }
+        public string HardwareVersion { get; set; }
+        public bool? SevEnabled { get; set; }
+        public long? BootDelayMillisecond { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.VM.VMMigrationEncryptionMode? MigrationEncryptionMode { get; set; }
+        public bool? CpuHotAddEnabled { get; set; }
+        public bool? CpuHotRemoveEnabled { get; set; }
+        public bool? MemoryHotAddEnabled { get; set; }
     }
 
 }

@@ -8,30 +8,18 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Storage
 {
-    public partial interface ReplicationGroupInterop
+    public partial interface ReplicationGroupInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Storage.ReplicationGroup
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
     }
 
-    public partial interface StoragePolicyInterop
+    public partial interface StoragePolicyInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Storage.StoragePolicy
     {
-        object GetClient { get; }
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
-        object Uid { get; }
     }
 
     public enum VMotionPriority
     {
         High,
         Standard
-    }
-
-    public partial class VirtualMachineDefinedProfileSpec
-    {
-        public object ProfileData { get; set; }
-        public object ProfileId { get; set; }
-        public object ReplicationSpec { get; set; }
     }
 
 }

@@ -8,11 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.StorageProfile
 {
-    public partial interface DatastoreCluster
-    {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
-    }
 
     public partial interface SdkTask
     {

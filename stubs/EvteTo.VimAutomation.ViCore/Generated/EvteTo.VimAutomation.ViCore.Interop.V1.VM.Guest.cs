@@ -12,19 +12,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest
     {
     }
 
-    public partial interface GuestNicInfo
-    {
-        object Connected { get; }
-        int DeviceConfigId { get; }
-        object IpAddress { get; }
-        object MacAddress { get; }
-    }
-
-    public enum GuestState
-    {
-        Unknown
-    }
-
     public partial interface NicInfo
     {
     }
@@ -35,11 +22,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.VM.Guest
 
     public partial interface VMGuestInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest.VMGuest, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
     {
-    }
-
-    public enum VirtualMachineToolsStatus
-    {
-
     }
 
 }

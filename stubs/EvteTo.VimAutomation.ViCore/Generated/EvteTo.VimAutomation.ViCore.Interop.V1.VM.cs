@@ -8,58 +8,63 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.VM
 {
-    public partial interface HTCoreSharing
-    {
-    }
-
     public partial interface RemoteConsoleVMInterop
     {
         global::EvteTo.VimAutomation.ViCore.Interop.V1.VM.RemoteConsoleVMParams GetConnectionParameters();
     }
 
+
     public partial class RemoteConsoleVMParams
     {
-        public RemoteConsoleVMParams(params object[] args) { }
-        public object ServerName { get; set; }
-        public int ServerPort { get; set; }
-        public object Ticket { get; set; }
-        public object VMId { get; set; }
+        public RemoteConsoleVMParams(string serverName, int serverPort, string vmId, string ticket)
+        {
+            ServerName = serverName;
+            ServerPort = serverPort;
+            VMId = vmId;
+            Ticket = ticket;
+        }
+
+        public string ServerName { get; }
+        public int ServerPort { get; }
+        public string Ticket { get; }
+        public string VMId { get; }
     }
 
-    public partial class RestrictedSessionRemoteConsoleVMParams
+    public partial class RestrictedSessionRemoteConsoleVMParams : global::EvteTo.VimAutomation.ViCore.Interop.V1.VM.RemoteConsoleVMParams
     {
-        public RestrictedSessionRemoteConsoleVMParams(params object[] args) { }
-        public object ConfigFile { get; set; }
-        public object SslThumprint { get; set; }
-        public object WebsocketUrl { get; set; }
+        public RestrictedSessionRemoteConsoleVMParams(string serverName, int serverPort, string vmId, string ticket,
+                                                      string sslThumprint, string configFile, string websocketUrl)
+            : base(serverName, serverPort, vmId, ticket)
+        {
+            SslThumprint = sslThumprint;
+            ConfigFile = configFile;
+            WebsocketUrl = websocketUrl;
+        }
+
+        public string ConfigFile { get; }
+        public string SslThumprint { get; }
+        public string WebsocketUrl { get; }
     }
 
-    public partial interface SnapshotInterop
+    public partial interface SnapshotInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.VM.Snapshot
     {
-        object Description { get; }
-        object GetClient(params object[] args);
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
-        object VMId { get; }
+        string Description { get; }
+        string VMId { get; }
     }
 
-    public partial class VMQuestion
-    {
-    }
-
-    public partial interface VMQuestionInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
+    public partial interface VMQuestionInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData, global::EvteTo.VimAutomation.ViCore.Types.V1.VM.VMQuestion
     {
         string QuestionId { get; }
         string Text { get; }
         string VMId { get; }
     }
 
-    public partial interface VMQuestionOptionInterop
+    public partial interface VMQuestionOptionInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.VM.VMQuestionOption
     {
         string OptionId { get; }
     }
 
-    public partial interface VMResourceConfigurationInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
+    public partial interface VMResourceConfigurationInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.VM.VMResourceConfiguration
     {
         string Uid { get; }
         string VMId { get; }

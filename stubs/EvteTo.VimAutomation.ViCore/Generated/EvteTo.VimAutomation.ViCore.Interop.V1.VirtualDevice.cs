@@ -8,110 +8,66 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice
 {
-    public partial interface CDDriveInterop
+    public partial interface CDDriveInterop : VirtualDeviceInterop
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object ParentId { get; }
+
     }
 
-    public partial interface HardDiskInterop
+    public partial interface HardDiskInterop : VirtualDeviceInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.HardDisk
     {
-        object CapacityKB { get; }
-        object DiskType { get; }
-        object ExtensionData { get; }
-        object Filename { get; }
-        object GetClient(params object[] args);
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
-        object Parent { get; }
-        object ParentId { get; }
-        object Persistence { get; }
-        object Uid { get; }
+
     }
 
-    public partial interface NetworkAdapterInterop
+    public partial interface NetworkAdapterInterop : VirtualDeviceInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.NetworkAdapter
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object MacAddress { get; }
-        object ParentId { get; }
+
     }
 
-    public partial interface PassThroughDeviceInterop
+    public partial interface PassThroughDeviceInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
-        object Key { get; }
-        object Uid { get; }
-        object VMId { get; }
+        int? Key { get; }
+        string VMId { get; }
     }
 
-    public partial interface ScsiControllerInterop
+    public partial interface ScsiControllerInterop : VirtualDeviceInterop
     {
-        object ExtensionData { get; }
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Key { get; }
-        object Parent { get; }
-        object ParentId { get; }
-        object Uid { get; }
+        int Key { get; }
     }
 
     public partial interface SriovExtensionParametersInterop
     {
-        object PhysicalFunction { get; }
+        string PhysicalFunction { get; }
     }
 
-    public partial interface UsbDeviceInterop
+    public partial interface UsbDeviceInterop : VirtualDeviceInterop
     {
+
     }
 
-    public partial interface VirtualDeviceInterop
+    public partial interface VirtualDeviceInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.VirtualDevice
     {
-        object GetClient(params object[] args);
-        object ParentId { get; }
-    }
-
-    public partial class VirtualE1000
-    {
-    }
-
-    public partial class VirtualE1000e
-    {
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop Parent { get; }
+        object ExtensionData { get; }
     }
 
     public partial interface VirtualNetworkAdapterExtensionParametersInterop
     {
     }
 
-    public partial class VirtualPCNet32
-    {
-    }
-
-    public partial class VirtualVmxnet
-    {
-    }
-
-    public partial class VirtualVmxnet2
-    {
-    }
-
-    public partial class VirtualVmxnet3
-    {
-    }
-
-    public partial interface VirtualVmxnet3Vrdma
-    {
-        object DeviceProtocol { get; set; }
-    }
-
     public partial interface Vmxnet3VrdmaExtensionParametersInterop
     {
-        object DeviceProtocol { get; }
+        VrdmaDeviceProtocol DeviceProtocol { get; }
+    }
+
+    public partial interface FloppyDriveInterop : VirtualDeviceInterop
+    {
+
     }
 
     public enum VrdmaDeviceProtocol
     {
         RoCEv1,
         RoCEv2,
-        Rocev1,
-        Rocev2,
         Unset
     }
 

@@ -8,6 +8,39 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1
 {
+    // The server's managed object type names, as the object uids name them.
+    public enum ManagedObjectType
+    {
+        DistributedPortgroup,
+        Network,
+        OpaqueNetwork
+    }
+
+    public static class ManagedObjectFriendlyType
+    {
+        public const string HostSystem = "HostSystem";
+        public const string VirtualMachine = "VirtualMachine";
+    }
+
+    // Property paths of the server objects, for property retrieval.
+    public static class ManagedObjectPropertyNames
+    {
+        public static class HostSystem
+        {
+            public const string Datastore = "datastore";
+        }
+
+        public static class VirtualMachine
+        {
+            public const string config = "config";
+        }
+    }
+
+    public static class ApiVersionInterop
+    {
+        public static global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion UNSPECIFIED => global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion.Unspecified;
+    }
+
     public partial interface AdvancedSettingInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
         string Description { get; }
@@ -16,46 +49,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
         object Value { get; }
     }
 
-    public partial class ApiVersion
-    {
-        public static object All { get; set; }
-        public static global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion Any { get; set; }
-        public static global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion Api_4_0 { get; set; }
-        public static object Api_5_0 { get; set; }
-        public static object Api_6_0 { get; set; }
-        public static object Api_7_0 { get; set; }
-        public static object Api_7_0_1 { get; set; }
-        public static object Api_8_0 { get; set; }
-        public static object HARDWARE8 { get; set; }
-        public static object Invalid { get; set; }
-        public static global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion MinVersion { get; set; }
-        public static object NotApplicable { get; set; }
-        public static object NotSupportedApiVersion { get; set; }
-        public static object SupportAll { get; set; }
-        public static global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion Undefined { get; set; }
-        public static object Unknown { get; set; }
-        public static object Unspecified { get; set; }
-        public static object V1 { get; set; }
-        public static global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion V2_5 { get; set; }
-        public static object V2_5_U2 { get; set; }
-        public static object V4_0 { get; set; }
-        public static object V4_1 { get; set; }
-        public static object V5_0 { get; set; }
-        public static object V5_5 { get; set; }
-        public static object V6_0 { get; set; }
-        public static object V6_5 { get; set; }
-        public static object V6_7 { get; set; }
-        public static object V7_0 { get; set; }
-        public static object V7_0Update_1 { get; set; }
-        public static object VI55 { get; set; }
-        public static object Vim40u2 { get; set; }
-        public static object Vim51 { get; set; }
-        public static object Vim55 { get; set; }
-        public static object Vim67 { get; set; }
-        public static global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion v6 { get; set; }
-        public static global::EvteTo.VimAutomation.ViCore.Interop.V1.ApiVersion v7_5 { get; set; }
-    }
-
+    /// <summary>
+    /// A server API version such as 6.7. The values without a number (All, Any, NotApplicable,
+    /// SupportAll, Unspecified ...) hold for every server.
+    /// </summary>
     public partial interface DescriptionInterop
     {
     }
@@ -108,27 +105,38 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
         global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation GetClient();
     }
 
-    public partial interface VIObjectInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.Sdk.Interop.VersionedObjectInterop
+    public partial interface VIObjectInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.Sdk.Interop.VersionedObjectInterop, global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
         string Id { get; }
         string Name { get; }
     }
 
-    public partial interface VIProperty
-    {
-    }
-
-    public partial interface VIPropertyInterop
-    {
-    }
 
     public partial interface VISamlSecurityContextInterop
     {
     }
 
-    public partial interface VIServerInterop
+    /// <summary>A connected server as the cmdlets return it.</summary>
+    public partial interface VIServerInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer, global::EvteTo.VimAutomation.Sdk.Types.V1.VIConnection, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
+        new string Id { get; }
+        string Name { get; }
+        int Port { get; }
+        string User { get; }
+        int RefCount { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation GetClient();
+    }
+
+    /// <summary>The kind of server: a vCenter (named several ways by the callers) or a host agent.</summary>
+    public enum ApiType
+    {
+        HostAgent,
+        VirtualCenter,
+        Vc = VirtualCenter,
+        vCenter = VirtualCenter,
+        VISDK = VirtualCenter,
+        Vim = VirtualCenter,
+        VC = VirtualCenter
     }
 
     public partial class ViCoreServiceFactory
@@ -136,15 +144,28 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
         public static global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceInterop ViCoreService { get; set; }
     }
 
-    public partial interface ViCoreServiceInterop
+    public partial interface ViCoreServiceInterop : global::EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement.ComponentServiceInterop
     {
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.ClientManager ClientManager { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Certificate.PowerCLIVersionInterop GetViToolkitVersion(System.Reflection.Assembly snapinAssembly);
         object GetClientService(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, Type serviceInteropType);
-        List<global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop> GetOSCustomizationSpec(string[] idList, string[] nameList, global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecType? osCustomizationSpecType, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
+        List<global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop> GetOSCustomizationSpec(string[] specName, string[] specNameList, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType? specType, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
         void RegisterClientService(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, Type serviceInteropType, object serviceInstance);
-        global::EvteTo.VimAutomation.ViCore.Interop.V1.PowerCLIConfigurationInterop[] SetVIToolkitConfiguration( global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.ProxyPolicy? proxyPolicy, global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.DefaultVIServerMode? defaultServerMode, bool? participateInCEIP, global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.ProxyPolicy? ceipProxyPolicy, bool? displayDeprecationWarnings, global::EvteTo.VimAutomation.ViCore.Types.V1.BadCertificateAction? invalidCertificateAction, int? webOperationTimeoutSeconds, string vmConsoleWindowBrowser, bool vmConsoleWindowBrowserSpecified, global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.ConfigurationScope? scope);
-        global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.ViCoreTaskCoreServiceProvider TaskProvider { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.PowerCLIConfigurationInterop[] SetVIToolkitConfiguration( global::EvteTo.VimAutomation.ViCore.Types.V1.ProxyPolicy? proxyPolicy, global::EvteTo.VimAutomation.ViCore.Util10.DefaultVIServerMode? defaultServerMode, bool? participateInCEIP, global::EvteTo.VimAutomation.ViCore.Types.V1.ProxyPolicy? ceipProxyPolicy, bool? displayDeprecationWarnings, global::EvteTo.VimAutomation.ViCore.Types.V1.BadCertificateAction? invalidCertificateAction, int? webOperationTimeoutSeconds, string vmConsoleWindowBrowser, bool vmConsoleWindowBrowserSpecified, global::EvteTo.VimAutomation.ViCore.Util10.ConfigurationScope? scope);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.ViCoreTaskCoreServiceProvider TaskProvider { get; set; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.PowerCLIConfigurationInterop[] SetVIToolkitConfiguration(global::EvteTo.VimAutomation.ViCore.Types.V1.ProxyPolicy? proxyPolicy = null, global::EvteTo.VimAutomation.ViCore.Util10.DefaultVIServerMode? defaultServerMode = null, bool? participateInCEIP = null, global::EvteTo.VimAutomation.ViCore.Types.V1.ProxyPolicy? ceipdataTransferProxyPolicy = null, bool? displayDeprecationWarnings = null, global::EvteTo.VimAutomation.ViCore.Types.V1.BadCertificateAction? invalidCertificateAction = null, int? webOperationTimeoutSeconds = null, global::EvteTo.VimAutomation.ViCore.Util10.ConfigurationScope? scope = null, string pythonPath = null, bool pythonPathSpecified = false);
         void UnregisterAllClientServices(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
+        T GetClientService<T>(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop CloneCustomizationSpec(global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop spec, string name, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType specType, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop NewCustomizationSpec(global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.NewCustomizationSpecParameters parameters);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop NewCustomizationSpec(string adminPassword, int? autoLogonCount, bool changeSid, bool deleteAccounts, string description, string[] dnsServer, string[] dnsSuffix, string domain, string domainAdminUsername, string domainAdminPassword, string fullName, string[] guiRunOnce, string name, string namingPrefix, global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.NamingScheme? namingScheme, string orgName, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType? osType, string productKey, string timeZone, string workgroup, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.LicenseMode? licenseMode, int? licenseMaxConnections, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType? type, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping NewOSCustomizationNicMapping(global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop spec, string mac, int? position, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode ipConfiguration, string vcApplicationArgument, string ipAddress, string subnetMask, string defaultGateway, string alternateGateway, string[] dnsServer, string[] wins);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping NewOSCustomizationNicMapping(global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.NewOSCustomizationNicMappingParameters parameters);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.SecurityTokenService SecurityTokenService { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop SetCustomizationSpec(string id, string name, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType? type, string adminPassword, int ? autoLogonCount, bool? changeSid, bool? deleteAccounts, string description, string[] dnsServer, string[] dnsSuffix, string domain, string domainAdminUsername, string domainAdminPassword, string fullName, string[] guiRunOnce, string namingPrefix, global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.NamingScheme? namingScheme, string orgName, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType? osType, string productKey, string timeZone, string workgroup, string uid, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.LicenseMode? licenseMode, int? licenseMaxConnections, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop SetCustomizationSpec(global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.SetCustomizationSpecParameters parameters);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping SetOSCustomizationNicMapping(global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping mapping, string networkAdapterMac, int ? position, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode? ipConfiguration, string vcApplicationArgument, string ipAddress, string subnetMask, string defaultGateway, string alternateGateway, string[] dnsServer, string[] wins);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping SetOSCustomizationNicMapping(global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.SetOSCustomizationNicMappingParameters parameters);
     }
 
     public partial interface VimExtension
@@ -153,6 +174,53 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
 
     public partial interface VimExtensionServerInfo
     {
+    }
+
+    /// <summary>
+    /// The versions of the server API, as flags: a server supports a set of them (its version and the older ones), an
+    /// object property needs one of them. Unknown (no flag) means no particular version.
+    /// </summary>
+    [Flags]
+    public enum ApiVersion
+    {
+        Unknown = 0,
+        V1 = 1 << 0,
+        V2_5 = 1 << 1,
+        V2_5_U2 = 1 << 2,
+        V4_0 = 1 << 3,
+        Vim40u2 = 1 << 4,
+        V4_1 = 1 << 5,
+        V5_0 = 1 << 6,
+        Vim51 = 1 << 7,
+        V5_5 = 1 << 8,
+        V6_0 = 1 << 9,
+        V6_5 = 1 << 10,
+        V6_7 = 1 << 11,
+        V7_0 = 1 << 12,
+        V7_0Update_1 = 1 << 13,
+        v7_5 = 1 << 14,
+        V8_0 = 1 << 15,
+        HARDWARE8 = 1 << 16,
+        Unspecified = Unknown,
+        Undefined = Unknown,
+        NotApplicable = Unknown,
+        MinVersion = V1,
+        Api_4_0 = V4_0,
+        Api_5_0 = V5_0,
+        Api_6_0 = V6_0,
+        Api_7_0 = V7_0,
+        Api_7_0_1 = V7_0Update_1,
+        Api_8_0 = V8_0,
+        VI55 = V5_5,
+        Vim55 = V5_5,
+        Vim67 = V6_7,
+        v6 = V6_0,
+        All = (1 << 17) - 1,
+        Any = All,
+        SupportAll = All,
+        /// <summary>A version no server has: a property that needs it is never fetched.</summary>
+        NotSupportedApiVersion = 1 << 17,
+        Invalid = 1 << 18
     }
 
 }

@@ -14,35 +14,14 @@ namespace EvteTo.VimAutomation.ViCore.Interop
         Scsi
     }
 
-    public partial interface PciPassthroughDeviceInterop
+    public partial interface PciPassthroughDeviceInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.PassThroughDeviceInterop
     {
+
     }
 
-    public partial interface ScsiPassthroughDeviceInterop
+    public partial interface ScsiPassthroughDeviceInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.PassThroughDeviceInterop
     {
-        object Key { get; }
-        object Name { get; }
-    }
 
-    public partial interface StorageDrsPodConfigInfo
-    {
-        object IoLoadBalanceConfig { get; }
-        bool IoLoadBalanceEnabled { get; }
-        object SpaceLoadBalanceConfig { get; }
-    }
-
-    public partial class StoragePod
-    {
-        public StoragePod(params object[] args) { }
-        public object PodStorageDrsEntry { get; set; }
-        public object UpdateViewData(params object[] args) => default;
-    }
-
-    public partial interface StoragePodSummary
-    {
-        object Capacity { get; }
-        object FreeSpace { get; }
-        object Name { get; }
     }
 
 }

@@ -8,52 +8,115 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Alarm
 {
-    public partial interface ActionType
+    public partial interface AlarmAction : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
     {
-        object Email { get; }
-        object Script { get; }
-        object Snmp { get; }
-    }
-
-    public partial interface AlarmAction
-    {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.ActionType ActionType { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmDefinition AlarmDefinition { get; }
-        global::EvteTo.VimAutomation.Sdk.Util10.FileSystem.IFileInfo Trigger { get; }
-        object Uid { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmActionTrigger[] Trigger { get; }
     }
 
     public partial interface AlarmActionTrigger
     {
-        object EndStatus { get; }
-        object Repeat { get; }
-        object StartStatus { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Alarm.InventoryItemStatus StartStatus { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Alarm.InventoryItemStatus EndStatus { get; }
+        bool Repeat { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmAction AlarmAction { get; }
     }
 
     public partial interface AlarmDefinition
     {
         string Id { get; }
         string Uid { get; }
+        string Name { get; }
     }
 
-    public partial class EntityStatus
-    {
-        public static global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.EntityStatus Gray { get; set; }
-        public static global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.EntityStatus Green { get; set; }
-        public static object Red { get; set; }
-        public static object Unknown { get; set; }
-        public static object Unset { get; set; }
-        public static object Yellow { get; set; }
-    }
-
-    public partial interface MetricAlarmOperator
+    public partial interface SnmpAction : global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmAction
     {
     }
 
-    public partial interface SnmpAction
+    public partial interface EmailAction : global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmAction
     {
+        string Body { get; }
+        string[] Cc { get; }
+        string[] To { get; }
+        string Subject { get; }
     }
 
-    public partial interface StateAlarmOperator
+    public partial interface ScriptAction : global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmAction
+    {
+        string ScriptFilePath { get; }
+    }
+
+    public partial interface AlarmTrigger
+    {
+        string EntityType { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmDefinition Alarm { get; }
+    }
+
+    public partial interface EventTrigger : global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmTrigger
+    {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.EventType EventType { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.EntityStatus Status { get; }
+    }
+
+    public partial interface MetricTrigger : global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmTrigger
+    {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Metric Metric { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.MetricAlarmOperator Operator { get; }
+        int? Red { get; }
+        int? RedInterval { get; }
+        int? Yellow { get; }
+        int? YellowInterval { get; }
+    }
+
+    public partial interface StateTrigger : global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmTrigger
+    {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.StateAlarmOperator Operator { get; }
+        string StatePath { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Alarm.EntityStatus Status { get; }
+        string Value { get; }
+    }
+
+    public enum ActionType
+    {
+        Email,
+        Script,
+        Snmp
+    }
+
+    public enum EntityStatus
+    {
+        Unset,
+        Gray,
+        Green,
+        Yellow,
+        Red,
+        Unknown
+    }
+
+    public enum MetricAlarmOperator
+    {
+        Unknown,
+        GreaterThan,
+        LessThan
+    }
+
+    public enum StateAlarmOperator
+    {
+        Unknown,
+        Equal,
+        Unequal
+    }
+
+    public enum TriggerType
+    {
+        Empty,
+        Event,
+        Metric,
+        State
+    }
+
+    public partial interface AlarmManager
     {
     }
 

@@ -10,4 +10,12 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement
 {
     internal static class _NamespaceAnchor { }
 
+    public partial interface CustomAttribute : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+    {
+    }
+
+    public partial interface CustomAttributeTargetType
+    {
+    }
+
 }

@@ -13,6 +13,8 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
         AsSpecifiedByCluster,
         Disabled,
         Manual,
+        PartiallyAutomated,
+        FullyAutomated,
         Unset
     }
 
@@ -32,15 +34,29 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
         Unset
     }
 
-    public partial class HARestartPriority
-    {
-        public static global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.HARestartPriority ClusterRestartPriority { get; set; }
-        public object HasValue { get; }
-        public object Value { get; }
-    }
-
     public partial interface ResourceSchedulingRule : global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
     {
+        string Name { get; }
+        bool Enabled { get; }
+        bool Mandatory { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.ResourceSchedulingRuleType Type { get; }
+    }
+
+    public partial interface DrsRule : global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.ResourceSchedulingRule
+    {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster Cluster { get; }
+        int Key { get; }
+        string Uid { get; }
+    }
+
+    public partial interface DrsVMAffinityRule : global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsRule
+    {
+        string[] VMIds { get; }
+    }
+
+    public partial interface DrsVMAntiAffinityRule : global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsRule
+    {
+        string[] VMIds { get; }
     }
 
     public enum ResourceSchedulingRuleType
@@ -55,6 +71,19 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
         hostvm_affinity,
         vm_vm_affinity,
         vm_vm_antiaffinity
+    }
+
+    public enum HARestartPriority
+    {
+        Disabled,
+        Low,
+        Medium,
+        High,
+        ClusterRestartPriority
+    }
+
+    public partial interface DrsVMHostRule : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+    {
     }
 
 }

@@ -8,12 +8,7 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Common
 {
-    public partial interface LcmDesiredState
-    {
-        object Components { get; }
-        object Image { get; }
-        object Packages { get; }
-        object VendorAddOn { get; }
-    }
+    internal static class _NamespaceAnchor { }
+
 
 }

@@ -8,33 +8,34 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement
 {
-    public enum ArrayUpdateOperation
+    // Advanced option of placement on a datastore cluster: keep the given disks of one VM on different datastores.
+    // The disks are named either as hard disk objects or by their identifiers.
+    public partial class SdrsVMDiskAntiAffinityRule : global::EvteTo.VimAutomation.ViCore.Types.V1.AdvancedOption
     {
-        add,
-        edit,
-        remove
+        public SdrsVMDiskAntiAffinityRule(params global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.HardDisk[] disks)
+        {
+            Disks = disks;
+        }
+
+        public SdrsVMDiskAntiAffinityRule(params string[] diskIdentifier)
+        {
+            DiskIdentifier = diskIdentifier;
+        }
+
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.HardDisk[] Disks { get; }
+        public string[] DiskIdentifier { get; }
     }
 
-    public partial interface AuthenticationMethod
+    /// <summary>How a network-share datastore authenticates.</summary>
+    public enum AuthenticationMethod
     {
-        global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.AuthenticationMethod KerberosIntegrityChecking { get; }
-        object None { get; }
-        global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.AuthenticationMethod NoneKerberos { get; }
+        None,
+        NoneKerberos,
+        KerberosIntegrityChecking
     }
 
-    public partial class ClusterDasConfigInfo
+    public partial interface Datastore : global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.StorageResource, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
     {
-        public object Option { get; set; }
-    }
-
-    public partial class ClusterDrsConfigInfo
-    {
-        public object Option { get; set; }
-    }
-
-    public partial class Datastore
-    {
-        public global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; set; }
     }
 
     public enum DatastoreItemType
@@ -54,32 +55,40 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement
 
     public enum DatastoreState
     {
-        Available
+        Available,
+        Maintenance,
+        EnteringMaintenance,
+        Unavailable
     }
 
-    public partial interface PodStorageDrsEntry
+    public partial interface DatastoreCluster : global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.StorageResource
     {
-        object StorageDrsConfig { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsAutomationLevel SdrsAutomationLevel { get; }
     }
 
-    public partial class StorageDrsConfigSpec
+    // Advanced option of placement on a datastore cluster: keep the given VMs on different datastores.
+    public partial class SdrsVMAntiAffinityRule : global::EvteTo.VimAutomation.ViCore.Types.V1.AdvancedOption
     {
-        public object PodConfigSpec { get; set; }
+        public SdrsVMAntiAffinityRule(params global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine[] vm)
+        {
+            VM = vm;
+        }
+
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine[] VM { get; }
     }
 
-    public partial class StorageDrsOptionSpec
+    public partial interface StorageResource : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
     }
 
-    public partial class StorageDrsPodConfigSpec
+    public partial interface DatastoreItem : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
     {
-    }
-
-    public enum VirtualMachineGuestOsIdentifier
-    {
-        otherGuest,
-        otherGuest64,
-        winXPProGuest
+        void SetFullName(string value);
+        string DatastoreId { get; }
+        string Name { get; }
+        string FolderPath { get; }
+        string DatastoreFullPath { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItemType ItemType { get; }
     }
 
 }

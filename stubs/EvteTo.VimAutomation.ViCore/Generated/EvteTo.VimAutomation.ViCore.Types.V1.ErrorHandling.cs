@@ -8,73 +8,108 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
 {
-    public partial class ClusterDasVmConfigInfo
+    // The server refused a name because an object of that name already exists where it would go.
+    public partial class DuplicateName : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
     {
-        public object DasSettings { get; set; }
-        public object Key { get; set; }
-        public object PowerOffOnIsolation { get; set; }
-        public object RestartPriority { get; set; }
+        public DuplicateName(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message,
+                             global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null,
+                             Exception innerException = null, string recommendedAction = null, string connectionId = null,
+                             string faultCause = null, string faultMessage = null, string name = null, object @object = null)
+            : base(errorId, errorCategory, message, severity, targetObject, innerException, null, connectionId)
+        {
+            RecommendedAction = recommendedAction;
+            FaultCause = faultCause;
+            FaultMessage = faultMessage;
+            Name = name;
+            Object = @object;
+        }
+
+        // the form ExceptionHelper creates through reflection (the base error's arguments)
+        public DuplicateName(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity,
+                             object targetObject, Exception innerException, string details, string connectionId)
+            : base(errorId, errorCategory, message, severity, targetObject, innerException, details, connectionId)
+        {
+        }
+
+        public string RecommendedAction { get; set; }
+        public string FaultCause { get; set; }
+        public string FaultMessage { get; set; }
+        public string Name { get; set; }
+        public object Object { get; set; }
     }
 
-    public partial class ClusterDrsVmConfigInfo
+    /// <summary>The cluster's hosts cannot take the requested EVC mode.</summary>
+    public partial class EVCAdmissionFailedCPUModelForMode : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
     {
-        public object Behavior { get; set; }
-        public object Enabled { get; set; }
-        public object Key { get; set; }
-    }
+        public EVCAdmissionFailedCPUModelForMode(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message,
+                                                 global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null,
+                                                 Exception innerException = null, string details = null, string connectionId = null,
+                                                 string evcMode = null)
+            : base(errorId, errorCategory, message, severity, targetObject, innerException, details, connectionId)
+        {
+            EvcMode = evcMode;
+        }
 
-    public partial class DuplicateName
-    {
-        public DuplicateName(params object[] args) { }
-    }
-
-    public partial class EVCAdmissionFailedCPUModelForMode
-    {
-        public EVCAdmissionFailedCPUModelForMode(params object[] args) { }
+        public string EvcMode { get; set; }
     }
 
     public partial class EntityPrivileges
     {
-        public object EntityId { get; set; }
-        public object PrivilegeIds { get; set; }
+        public string EntityId { get; set; }
+        public string[] PrivilegeIds { get; set; }
     }
 
-    public partial class FileNotFound
+    /// <summary>A file the operation needs is not on the datastore.</summary>
+    public partial class FileNotFound : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
     {
+        public FileNotFound(string id, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory category, string description, string connectionId = null)
+            : base(id, category, description, connectionId)
+        {
+        }
     }
 
     public partial class HostConfigFault : Exception
     {
     }
 
-    public partial class HostNetworkSystem
+    /// <summary>An argument the server or the client refused; the fault's details ride along.</summary>
+    public partial class InvalidArgument : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
     {
-        public HostNetworkSystem(params object[] args) { }
-        public object AddPortGroup(params object[] args) => default;
-        public object UpdatePortGroup(params object[] args) => default;
-    }
+        public InvalidArgument(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message,
+                               global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null,
+                               Exception innerException = null, string recommendedAction = null, string connectionId = null,
+                               string faultCause = null, string faultMessage = null, string invalidProperty = null, string host = null,
+                               string connectionUid = null)
+            : base(errorId, errorCategory, message, severity, targetObject, innerException, null, connectionId ?? host ?? connectionUid)
+        {
+            RecommendedAction = recommendedAction;
+            FaultCause = faultCause;
+            FaultMessage = faultMessage;
+            InvalidProperty = invalidProperty;
+        }
 
-    public partial class InvalidArgument : Exception
-    {
-        public InvalidArgument(params object[] args) : base(args.Length > 0 ? args[0] as string : null) { }
-        public object ConnectionId { get; set; }
-        public object ErrorCategory { get; set; }
-        public object ErrorId { get; set; }
-        public object FaultCause { get; set; }
-        public object FaultMessage { get; set; }
-        public object InvalidProperty { get; set; }
-        public object RecommendedAction { get; set; }
-        public object Severity { get; set; }
-        public object TargetObject { get; set; }
+        public string RecommendedAction { get; set; }
+        public string FaultCause { get; set; }
+        public string FaultMessage { get; set; }
+        public string InvalidProperty { get; set; }
     }
 
     public partial interface InvalidDatastorePath
     {
     }
 
-    public partial class InvalidName
+    /// <summary>A name the server or the client refused (a setting or option that does not exist); the name rides along.</summary>
+    public partial class InvalidName : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
     {
-        public InvalidName(params object[] args) { }
+        public InvalidName(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory, string message,
+                           global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, string name = null,
+                           object targetObject = null, Exception innerException = null, string connectionId = null)
+            : base(errorId, errorCategory, message, severity, targetObject, innerException, null, connectionId)
+        {
+            Name = name;
+        }
+
+        public string Name { get; set; }
     }
 
     public partial interface InvalidRequest
@@ -85,44 +120,89 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
     {
     }
 
-    public partial class ManagedObjectNotFound : Exception
+    public partial class ManagedObjectNotFound : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
     {
-        public object Obj { get; set; }
+        /// <summary>The server has no object with the id the operation was given.</summary>
+        public ManagedObjectNotFound(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory category, string message, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity, object targetObject, Exception innerException, string details, string connectionId)
+            : base(errorId, category, message, severity, targetObject, innerException, details, connectionId)
+        {
+        }
+        public ManagedObjectNotFound(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory category, string message, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null, Exception innerException = null, string details = null, string connectionIdentifier = null, string serverConnectionIdentifier = null, object vimObject = null, string obj = null)
+            : base(errorId, category, message, severity, targetObject, innerException, details, connectionIdentifier ?? serverConnectionIdentifier)
+        {
+            Obj = obj;
+        }
+        /// <summary>The object the server did not find.</summary>
+        public string Obj { get; set; }
     }
 
-    public partial class NoPermission
+    /// <summary>
+    /// The server refused an operation for lack of privileges: the object and privilege it names, and the missing
+    /// privileges per entity. The first eight constructor parameters are those of every error; the others are
+    /// filled from the server's fault by name.
+    /// </summary>
+    public partial class NoPermission : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
     {
-        public NoPermission(params object[] args) { }
-        public object ConnectionId { get; set; }
-        public object ErrorCategory { get; set; }
-        public object ErrorId { get; set; }
-        public object FaultCause { get; set; }
-        public object FaultMessage { get; set; }
-        public object InnerException { get; set; }
-        public object MissingPrivileges { get; set; }
-        public string ObjectInternal { get; set; }
-        public object PrivilegeId { get; set; }
-        public object RecommendedAction { get; set; }
-        public object Severity { get; set; }
-        public object TargetObject { get; set; }
+        public NoPermission(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory category, string message, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity,
+            object targetObject, Exception innerException, string recommendedAction, string connectionId,
+            global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError faultCause, List<global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.LocalizableMessage> faultMessage, string objectInternal, string privilegeId,
+            List<global::EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.EntityPrivileges> missingPrivileges)
+            : base(errorId, category, message, severity, targetObject, innerException, recommendedAction, connectionId)
+        {
+            FaultCause = faultCause;
+            FaultMessage = faultMessage;
+            ObjectInternal = objectInternal;
+            PrivilegeId = privilegeId;
+            MissingPrivileges = missingPrivileges;
+        }
+
+        public string RecommendedAction => Details;
+        public global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError FaultCause { get; }
+        public List<global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.LocalizableMessage> FaultMessage { get; }
+        public string ObjectInternal { get; }
+        public string PrivilegeId { get; }
+        public List<global::EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.EntityPrivileges> MissingPrivileges { get; }
     }
 
-    public partial class NotAuthenticated
+    public partial class NotAuthenticated : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException
     {
-        public NotAuthenticated(params object[] args) { }
-        public object MissingPrivileges { get; set; }
-        public object Object { get; set; }
-        public object PrivilegeId { get; set; }
+        /// <summary>The server refused the request for lack of a session or of privileges.</summary>
+        public NotAuthenticated(string errorId, string message, Exception innerException, string connectionId)
+            : base(errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.PermissionDenied, message, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, null, innerException, null, connectionId)
+        {
+        }
+        public NotAuthenticated(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory category, string message, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity, global::EvteTo.Vim.ManagedObjectReference targetMoRef = null, string serverConnectionIdentifier = null, string object_ = null, string privilegeID = null, List<global::EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.EntityPrivileges> missingPrivileges = null)
+            : base(errorId, category, message, severity, targetMoRef, null, null, serverConnectionIdentifier)
+        {
+            Object = object_;
+            PrivilegeId = privilegeID;
+            MissingPrivileges = missingPrivileges;
+        }
+        public string Object { get; }
+        public string PrivilegeId { get; }
+        public List<global::EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.EntityPrivileges> MissingPrivileges { get; }
     }
 
-    public partial class NotFound
+    public partial class NotFound : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException
     {
-        public NotFound(params object[] args) { }
+        /// <summary>An object the operation needs was not found.</summary>
+        public NotFound(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory category, string message, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null, Exception innerException = null, string details = null, string connectionIdentifier = null, string serverConnectionIdentifier = null, object vimObject = null)
+            : base(errorId, category, message, severity, targetObject, innerException, details, connectionIdentifier ?? serverConnectionIdentifier)
+        {
+            VimObject = vimObject;
+        }
+        public object VimObject { get; }
     }
 
-    public partial class NotSupported
+    public partial class NotSupported : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException
     {
-        public NotSupported(params object[] args) { }
+        /// <summary>The operation is not supported, by the server or for the given values.</summary>
+        public NotSupported(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory category, string message, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null, Exception innerException = null, string details = null, string connectionIdentifier = null, string serverConnectionIdentifier = null, object vimObject = null)
+            : base(errorId, category, message, severity, targetObject, innerException, details, connectionIdentifier ?? serverConnectionIdentifier)
+        {
+            VimObject = vimObject;
+        }
+        public object VimObject { get; }
     }
 
     public partial class RuntimeFault : Exception
@@ -131,7 +211,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
 
     public partial interface SSPIChallenge
     {
-        object Base64Token { get; }
+        string Base64Token { get; }
     }
 
     public partial interface SecurityError

@@ -10,4 +10,16 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.EsxTop
 {
     internal static class _NamespaceAnchor { }
 
+    public partial interface Counter
+    {
+    }
+
+    public partial interface CounterValue
+    {
+    }
+
+    public partial interface TopologyInfo
+    {
+    }
+
 }

@@ -10,9 +10,9 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking
 {
     public partial interface DistributedPortGroup
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Key { get; }
-        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualSwitch VirtualSwitch { get; }
+        string Id { get; }
+        string Key { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.RelatedObject.VirtualSwitchBase VirtualSwitch { get; }
     }
 
     public partial interface LoadBalancingPolicy
@@ -29,15 +29,45 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking
 
     public partial interface VirtualPortGroup
     {
-        object Name { get; }
+        string Name { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualSwitch VirtualSwitch { get; }
     }
 
     public partial interface VirtualSwitch
     {
-        object Key { get; }
+        string Key { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost VMHost { get; }
-        object VMHostId { get; }
+        string VMHostId { get; }
+    }
+
+    public partial interface DistributedSwitch : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+    {
+    }
+
+    public partial interface HostNetworkStack : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+    {
+    }
+
+    public partial interface VMHostNetworkInfo : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+    {
+        string VMHostId { get; }
+        string VMKernelGateway { get; }
+        string ConsoleGateway { get; }
+        string ConsoleGatewayDevice { get; }
+        string[] DnsAddress { get; }
+        bool DnsFromDhcp { get; }
+        string DomainName { get; }
+        string HostName { get; }
+        string[] SearchDomain { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VirtualSwitch[] VirtualSwitch { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.PhysicalNic[] PhysicalNic { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.HostVirtualNic[] ConsoleNic { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.HostVirtualNic[] VirtualNic { get; }
+        string DnsDhcpDevice { get; }
+        bool? IPv6Enabled { get; }
+        string ConsoleV6Gateway { get; }
+        string ConsoleV6GatewayDevice { get; }
+        string VMKernelV6Gateway { get; }
     }
 
 }

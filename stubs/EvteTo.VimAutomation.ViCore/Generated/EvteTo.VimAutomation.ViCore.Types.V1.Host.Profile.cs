@@ -8,28 +8,28 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile
 {
-    public partial class HostProfileCompleteConfigSpec
+    public enum VMHostProfileInstallationDevice
     {
-        public object Annotation { get; set; }
-        public object ApplyProfile { get; set; }
-        public object Enabled { get; set; }
-        public object Name { get; set; }
-        public object Validating { get; set; }
+        Undefined,
+        LocalStorageDevice,
+        HardDisk,
+        UsbDevice,
+        Usb = UsbDevice
     }
 
-    public partial interface HostProfileConfigInfo
+    public partial interface VMHostProfile : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
-        object ApplyProfile { get; }
-    }
 
-    public partial interface VMHostProfile
-    {
-        object Uid { get; }
+        string Description { get; }
+        string ReferenceHostId { get; }
+        object ExtensionData { get; }
     }
 
     public partial interface VMHostProfileImageCacheConfiguration
     {
-        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Service.HostProfile HostProfile { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfile HostProfile { get; }
+        string Id { get; }
+        string Name { get; }
     }
 
     public partial interface VMHostProfileIncomplianceElement
@@ -40,13 +40,6 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile
     {
         Inapplicable,
         Required
-    }
-
-    public partial class VMHostProfileInstallationDevice
-    {
-        public static object HardDisk { get; set; }
-        public static object LocalStorageDevice { get; set; }
-        public static object UsbDevice { get; set; }
     }
 
     public enum VMHostProfileInstallationType
@@ -68,18 +61,18 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile
 
     public partial interface VMHostProfileStorageDeviceConfiguration
     {
-        object DeviceName { get; }
-        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Service.HostProfile HostProfile { get; }
+        string DeviceName { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfile HostProfile { get; }
     }
 
     public partial interface VMHostProfileUserConfiguration
     {
-        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Service.HostProfile HostProfile { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfile HostProfile { get; }
     }
 
     public partial interface VMHostProfileVmPortGroupConfiguration
     {
-        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Service.HostProfile HostProfile { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfile HostProfile { get; }
     }
 
 }

@@ -8,13 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Service
 {
-    public partial class HostProfile
-    {
-        public object Config { get; set; }
-        public object ExtensionData { get; set; }
-        public object UpdateHostProfile(params object[] args) => default;
-    }
-
     public partial class PasswordField
     {
         public object Value { get; set; }

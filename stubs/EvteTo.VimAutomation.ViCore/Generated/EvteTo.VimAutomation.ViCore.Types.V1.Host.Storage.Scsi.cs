@@ -8,12 +8,11 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Scsi
 {
-    public partial interface ScsiLun
+    public partial interface ScsiLun : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
-        object CanonicalName { get; }
-        object ConsoleDeviceName { get; }
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Key { get; }
+        string CanonicalName { get; }
+        string ConsoleDeviceName { get; }
+        string Key { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost VMHost { get; }
     }
 
@@ -23,6 +22,10 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Scsi
     }
 
     public partial interface ScsiLunPathState
+    {
+    }
+
+    public partial interface ScsiLunPath : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
     }
 

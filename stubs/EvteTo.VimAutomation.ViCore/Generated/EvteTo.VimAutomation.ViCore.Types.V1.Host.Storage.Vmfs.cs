@@ -8,11 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Vmfs
 {
-    public partial interface HostStorageDeviceInfo
-    {
-        object HostBusAdapter { get; }
-        object ScsiLun { get; }
-        object ScsiTopology { get; }
-    }
+    internal static class _NamespaceAnchor { }
 
 }

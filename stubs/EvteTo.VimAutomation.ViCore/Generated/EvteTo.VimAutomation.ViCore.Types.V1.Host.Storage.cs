@@ -8,6 +8,10 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage
 {
+    public partial interface VMHostStorageInfo
+    {
+    }
+
     public enum ChapType
     {
         Discouraged,
@@ -17,8 +21,13 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage
         Required
     }
 
-    public partial interface FibreChannelPortType
+    /// <summary>How a Fibre Channel port is attached, named as the server names it.</summary>
+    public enum FibreChannelPortType
     {
+        Fabric,
+        Loop,
+        PointToPoint,
+        Unknown
     }
 
     public enum HbaType

@@ -10,13 +10,21 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.VMStartPolicy
 {
     public enum VmStartAction
     {
-        SystemDefault
+        SystemDefault,
+        None,
+        PowerOn
     }
 
-    public partial interface VmStopAction
-    {
-    }
 
     internal static class _NamespaceAnchor { }
+
+    public enum VmStopAction
+    {
+        None,
+        SystemDefault,
+        PowerOff,
+        Suspend,
+        GuestShutdown
+    }
 
 }

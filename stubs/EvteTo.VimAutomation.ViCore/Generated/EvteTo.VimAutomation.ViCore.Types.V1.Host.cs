@@ -8,6 +8,32 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Host
 {
+    /// <summary>How the host's membership of its Active Directory domain stands (the server's values).</summary>
+    public enum DomainMembershipStatus
+    {
+        Unknown,
+        Ok,
+        NoServers,
+        ClientTrustBroken,
+        ServerTrustBroken,
+        InconsistentTrust,
+        OtherProblem
+    }
+
+    public partial interface VMHostDiagnosticPartition
+    {
+    }
+
+    public partial interface VMHostFirewallDefaultPolicy
+    {
+    }
+
+    public partial interface VMHostTimeZone
+    {
+        string Key { get; }
+        string VMHostId { get; }
+    }
+
     public partial interface EvcMode
     {
     }
@@ -32,6 +58,10 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host
         Disconnected,
         Maintenance,
         NotResponding
+    }
+
+    public partial interface VMHostPatch
+    {
     }
 
 }

@@ -8,82 +8,80 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
 {
-    public partial interface Cluster
+    public partial interface Cluster : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
+        bool DrsEnabled { get; }
     }
 
-    public partial interface Datacenter
+    public partial interface Datacenter : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object QueryConnectionInfo(params object[] args);
     }
 
     public partial interface DiagnosticBundle
     {
     }
 
-    public partial interface Folder
+    public partial interface Folder : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer
     {
-        object AddStandaloneHost_Task(params object[] args);
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object MoRef { get; }
-        object MoveIntoFolder_Task(params object[] args);
-        object Type { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.FolderType Type { get; }
     }
 
-    public partial interface InventoryItem
+    public partial interface InventoryItem : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
     }
 
-    public partial class PowerState
+    public enum PowerState
     {
-        public static object PoweredOff { get; set; }
-        public static global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.PowerState PoweredOn { get; set; }
-        public static object Suspended { get; set; }
-        public object Unknown { get; }
+        PoweredOff,
+        PoweredOn,
+        Suspended,
+        Unknown
     }
 
-    public partial class ResourcePool
-    {
-        public ResourcePool(params object[] args) { }
-        public global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; set; }
-        public object MoveIntoResourcePool(params object[] args) => default;
-    }
-
-    public partial interface Template
+    public partial interface ResourcePool : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer
     {
     }
 
-    public partial interface VApp
+    public partial interface Template : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem
     {
     }
 
-    public partial interface VMHost
+    public partial interface VApp : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer
     {
-        object ConvertToVersion<T>(params object[] args);
-        object ExtensionData { get; }
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object IsStandalone { get; }
-        object Name { get; }
-        object Uid { get; }
     }
 
-    public partial interface VirtualMachine
+    public partial interface VMHost : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
     {
-        object AcquireTicket(params object[] args);
-        object CloneVM_Task(params object[] args);
-        object Config { get; }
+        bool IsStandalone { get; }
+    }
+
+    public partial interface VirtualMachine : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
+    {
         global::EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest.VMGuest Guest { get; }
-        object MountToolsInstaller(params object[] args);
-        object RebootGuest(params object[] args);
-        object ReconfigVM_Task(params object[] args);
-        object Runtime { get; }
-        object ShutdownGuest(params object[] args);
-        object StandbyGuest(params object[] args);
-        object UnmountToolsInstaller(params object[] args);
-        object UpdateViewData(params object[] args);
-        object UpgradeTools_Task(params object[] args);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.PowerState PowerState { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost VMHost { get; }
+    }
+
+    public partial interface VIContainer : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+    {
+    }
+
+    public enum FolderType
+    {
+        Vm,
+        HostAndCluster,
+        Datacenter,
+        Datastore,
+        Network,
+        VM = Vm
+    }
+
+    public enum VAppStatus
+    {
+    }
+
+    public partial interface FolderContainer : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer
+    {
     }
 
 }

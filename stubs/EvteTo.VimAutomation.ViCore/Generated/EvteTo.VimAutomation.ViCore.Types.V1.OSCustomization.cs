@@ -23,22 +23,56 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization
         UseCustom,
         UseDhcp,
         UseStateless,
-        UseStaticIP
+        UseStaticIP,
+        UseVCApplication,
+        PromptUser
     }
 
-    public partial interface OSCustomizationNicMapping
+    public partial interface OSCustomizationNicMapping : global::EvteTo.VimAutomation.ViCore.Types.V1.Versionable
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Position { get; }
+        string Id { get; }
+        int Position { get; }
         string SpecId { get; }
     }
 
-    public partial class OSType
+    public enum OSType
     {
-        public object HasValue { get; }
-        public static global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType Linux { get; set; }
-        public object Value { get; }
-        public static global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType Windows { get; set; }
+        Windows,
+        Linux
+    }
+
+    public partial interface OSCustomizationSpec
+    {
+        string AdminPassword { get; set; }
+        string DomainAdminPassword { get; set; }
+        string DomainPassword { get; set; }
+        string Id { get; }
+        int? AutoLogonCount { get; }
+        bool? ChangeSid { get; }
+        string CustomizationScript { get; }
+        bool? DeleteAccounts { get; }
+        string Description { get; }
+        string[] DnsServer { get; }
+        string[] DnsSuffix { get; }
+        string Domain { get; }
+        string DomainUsername { get; }
+        string FullName { get; }
+        string[] GuiRunOnce { get; }
+        string Name { get; }
+        string NamingPrefix { get; }
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.NamingScheme? NamingScheme { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType? OSType { get; }
+        string OrgName { get; }
+        string ProductKey { get; }
+        string TimeZone { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType Type { get; }
+        string Workgroup { get; }
+    }
+
+    public enum OSCustomizationSpecType
+    {
+        NonPersistent,
+        Persistent
     }
 
 }

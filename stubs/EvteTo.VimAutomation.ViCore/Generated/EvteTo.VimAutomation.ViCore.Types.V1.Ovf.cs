@@ -8,13 +8,21 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Ovf
 {
-    public partial class SHAAlgorithm
+    internal static class _NamespaceAnchor { }
+
+    public enum VAppStorageFormat
     {
-        public static object None { get; set; }
-        public static object SHA1 { get; set; }
-        public static object Sha1 { get; set; }
+        OVF10
     }
 
-    internal static class _NamespaceAnchor { }
+    /// <summary>The hash of the files in the manifest of an exported package; Sha1 names SHA1.</summary>
+    public enum SHAAlgorithm
+    {
+        None,
+        SHA1,
+        SHA256,
+        SHA512,
+        Sha1 = SHA1
+    }
 
 }

@@ -8,6 +8,25 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Security
 {
+    /// <summary>A host's encryption state, named as the server names it.</summary>
+    public enum HostCryptoState
+    {
+        Incapable,
+        Prepared,
+        Safe,
+        PendingIncapable
+    }
+
     internal static class _NamespaceAnchor { }
+
+    public partial interface KeyProvider : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+    {
+    }
+
+    public enum CryptoMode
+    {
+        On,
+        OnDemand
+    }
 
 }

@@ -10,4 +10,11 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Storage.VDisk
 {
     internal static class _NamespaceAnchor { }
 
+    public partial interface VDisk
+    {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore Datastore { get; }
+        object ExtensionData { get; }
+        object Filename { get; }
+    }
+
 }

@@ -10,18 +10,22 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Storage
 {
     public partial interface PMemCapabilityStoragePolicy
     {
-        object IsPMemCapable(params object[] args);
+        bool IsPMemCapable();
     }
 
-    public partial interface ReplicationGroup
+    public partial interface ReplicationGroup : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
     }
 
-    public partial interface StoragePolicy
+    public partial interface StoragePolicy : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
     }
 
     internal static class _NamespaceAnchor { }
+
+    public enum StoragePolicyTargetType
+    {
+        Config
+    }
 
 }

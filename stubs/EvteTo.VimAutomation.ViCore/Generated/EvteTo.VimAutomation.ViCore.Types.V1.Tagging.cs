@@ -8,17 +8,21 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Tagging
 {
-    public partial interface Tag
+    public partial interface Tag : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
-        object Category { get; }
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
-        object Name { get; }
-        object Uid { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Tagging.TagCategory Category { get; }
+        string Id { get; }
+        string Name { get; }
+        string Uid { get; }
     }
 
-    public partial interface TagCategory
+    public partial interface TagCategory : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
-        object Name { get; }
+        string Name { get; }
+    }
+
+    public partial interface TagAssignment : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
+    {
     }
 
 }

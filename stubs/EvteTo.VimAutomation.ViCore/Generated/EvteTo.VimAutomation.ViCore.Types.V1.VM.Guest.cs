@@ -11,9 +11,31 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VM.Guest
     public partial interface VMGuest
     {
         string GuestFamily { get; }
+        string OSFullName { get; }
         global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine VM { get; }
     }
 
     internal static class _NamespaceAnchor { }
+
+    public partial interface VMGuestDisk
+    {
+    }
+
+    public partial interface VMScriptResult
+    {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VirtualMachine VM { get; }
+        int ExitCode { get; }
+        string ScriptOutput { get; }
+    }
+
+    public enum GuestState
+    {
+        Running,
+        NotRunning,
+        Resetting,
+        ShuttingDown,
+        Standby,
+        Unknown
+    }
 
 }

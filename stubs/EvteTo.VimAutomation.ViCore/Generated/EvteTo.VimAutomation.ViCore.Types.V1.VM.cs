@@ -8,25 +8,36 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.VM
 {
-    public partial interface CpuAffinity
+    public partial interface VMQuestion
     {
+        string VMId { get; }
+        string QuestionId { get; }
+        string Text { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.VM.VMQuestionOption[] Options { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.VM.VMQuestionOption DefaultOption { get; }
     }
 
-    public partial class SdrsVMAntiAffinityRule
+    public partial interface VMQuestionOption
     {
-        public object VM { get; set; }
+        string QuestionId { get; }
+        string OptionId { get; }
+        string Label { get; }
+        string Summary { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.VM.VMQuestion Question { get; }
     }
 
-    public partial interface Snapshot
+    [Flags]
+    public enum CpuAffinity : long
     {
-        global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; }
+        None = 0
+    }
+
+
+    public partial interface Snapshot : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+    {
     }
 
     public partial interface VMDiskResourceConfiguration
-    {
-    }
-
-    public partial interface VMMigrationEncryptionMode
     {
     }
 
@@ -34,10 +45,39 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VM
     {
     }
 
-    public partial interface VMVersion
+    public enum VMMigrationEncryptionMode
     {
-        object HasValue { get; }
-        object Value { get; }
+        Disabled,
+        Opportunistic,
+        Required
+    }
+
+    public enum VMVersion
+    {
+        Unknown,
+        v4,
+        v7,
+        v8,
+        v9,
+        v10,
+        v11,
+        v12,
+        v13,
+        v14,
+        v15,
+        v16,
+        v17,
+        v18,
+        v19,
+        v20,
+        v21
+    }
+
+    public enum HTCoreSharing
+    {
+        Any,
+        None,
+        Internal
     }
 
 }

@@ -15,29 +15,27 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice
     public enum DiskType
     {
         Flat,
-        LocalPMem,
-        NVDIMM,
+        Thick,
         RawPhysical,
         RawVirtual,
-        Thick,
+        NVDIMM,
+        LocalPMem,
         Unknown,
-        flat
+        // The lower-case name is a spelling callers use for the same type.
+        flat = Flat
     }
 
     public enum PersistencePolicy
     {
-        IndependentNonPersistent,
-        IndependentPersistent,
-        New,
-        NonPersistent,
         Persistent,
+        NonPersistent,
         Undoable,
-        persistent
-    }
-
-    public partial interface ScsiBusSharingMode
-    {
-        object Value { get; }
+        IndependentPersistent,
+        IndependentNonPersistent,
+        New,
+        // The lower-case names are spellings callers use for the same policies.
+        persistent = Persistent,
+        nonpersistent = NonPersistent
     }
 
     public enum ScsiControllerType
@@ -49,8 +47,9 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice
         VirtualLsiLogicSAS
     }
 
-    public partial interface VirtualDevice
+    public partial interface VirtualDevice : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
+        string ParentId { get; }
     }
 
     public enum VirtualDiskStorageFormat
@@ -73,6 +72,44 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice
         Vmxnet2,
         Vmxnet3,
         Vmxnet3Vrdma
+    }
+
+    public enum ScsiBusSharingMode
+    {
+        NoSharing,
+        Physical,
+        Virtual
+    }
+
+    public partial interface HardDisk : VirtualDevice
+    {
+        long CapacityKB { get; }
+        DiskType DiskType { get; }
+        string Filename { get; }
+        PersistencePolicy Persistence { get; }
+    }
+
+    public partial interface FlatHardDisk : HardDisk
+    {
+        VirtualDiskStorageFormat StorageFormat { get; }
+    }
+
+    public partial interface ScsiController : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+    {
+    }
+
+    public partial interface UsbDevice : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+    {
+    }
+
+    public partial interface PassThroughDevice : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
+    {
+    }
+
+    public partial interface NetworkAdapter : VirtualDevice
+    {
+        string NetworkName { get; }
+        string MacAddress { get; }
     }
 
 }

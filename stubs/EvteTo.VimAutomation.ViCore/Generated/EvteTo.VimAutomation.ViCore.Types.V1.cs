@@ -8,6 +8,12 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1
 {
+    public enum IPVersion
+    {
+        Ipv4,
+        Ipv6
+    }
+
     public partial interface AdvancedOption
     {
     }
@@ -34,11 +40,17 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1
         Single
     }
 
-    public partial interface CisTask
+    public partial interface CisTask : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore, global::EvteTo.VimAutomation.Sdk.Types.V1.Task
     {
-        object Exception { get; }
-        object ObjectId { get; }
-        object Uid { get; }
+        string ObjectId { get; }
+        string ParentId { get; }
+        Exception Exception { get; }
+        string Error { get; }
+        object Result { get; }
+        float PercentComplete { get; }
+        bool IsCancelable { get; }
+        DateTime StartTime { get; }
+        DateTime? FinishTime { get; }
     }
 
     public partial interface Description
@@ -62,10 +74,11 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1
 
     public enum SharesLevel
     {
-        custom
+        custom,
+        Custom
     }
 
-    public partial interface VIServer
+    public partial interface VIServer : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
     }
 
@@ -80,6 +93,62 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1
     public partial interface Versionable
     {
         ulong Version { get; set; }
+    }
+
+    public partial interface EventType
+    {
+        string Id { get; }
+        string Description { get; }
+        string Category { get; }
+        string FullFormat { get; }
+        string Key { get; }
+    }
+
+    public partial interface Metric
+    {
+        string Id { get; }
+        string Name { get; }
+        string Description { get; }
+        string Group { get; }
+        string Unit { get; }
+        int Key { get; }
+    }
+
+    public partial interface VIProperty
+    {
+    }
+
+    public partial interface VIPropertyInterop
+    {
+    }
+
+    public partial interface Log
+    {
+    }
+
+    public partial interface LogDescriptor
+    {
+        string Key { get; }
+    }
+
+    public partial interface VICredentialStoreItem
+    {
+    }
+
+    public partial interface PowerCLIConfiguration
+    {
+    }
+
+    public enum EventCategory
+    {
+        Info,
+        Warning,
+        Error,
+        User
+    }
+
+    public partial interface VISamlSecurityContext
+    {
     }
 
 }

@@ -8,9 +8,15 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10.Certificate
 {
-    public partial class InvalidCertificateMediator
+    /// <summary>Asks the user about an invalid certificate, waiting at most the given time for the answer.</summary>
+    public partial class InvalidCertificateMediator : global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.IInvalidCertificateMediator
     {
-        public InvalidCertificateMediator(params object[] args) { }
+        public InvalidCertificateMediator(int waitTimeoutMs)
+        {
+            WaitTimeoutMs = waitTimeoutMs;
+        }
+
+        public int WaitTimeoutMs { get; }
     }
 
     internal static class _NamespaceAnchor { }

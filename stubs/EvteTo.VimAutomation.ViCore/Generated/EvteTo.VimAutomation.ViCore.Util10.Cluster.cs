@@ -8,20 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10.Cluster
 {
-    public partial class VirtualDeviceConfigSpecBackingSpec
-    {
-    }
-
-    public partial class VirtualMachineFileInfo
-    {
-        public object VmPathName { get; set; }
-    }
-
-    public partial class VirtualSCSIControllerOption
-    {
-        public object ScsiCtlrUnitNumber { get; set; }
-    }
-
     internal static class _NamespaceAnchor { }
 
 }

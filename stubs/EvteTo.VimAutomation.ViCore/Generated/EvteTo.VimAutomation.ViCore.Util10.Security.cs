@@ -8,19 +8,25 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10.Security
 {
-    public partial class AuthorizationManager
+    public static class Saml2TokenHelper
     {
-        public AuthorizationManager(params object[] args) { }
-        public object FetchUserPrivilegeOnEntities(params object[] args) => default;
+        private const string Saml2AssertionNamespace = "urn:oasis:names:tc:SAML:2.0:assertion";
+
+        /// <summary>The user a SAML 2 token was issued to: the name id of its subject; null when it names none.</summary>
+        public static string GetUserFromSaml2Token(System.Xml.XmlElement token)
+        {
+            var nameIds = token?.GetElementsByTagName("NameID", Saml2AssertionNamespace);
+            return nameIds != null && nameIds.Count > 0 ? nameIds[0].InnerText : null;
+        }
     }
 
     public partial class CryptoKeyHelper
     {
         public CryptoKeyHelper(params object[] args) { }
-        public object GetCryptoKey(params object[] args) => default;
+        public global::EvteTo.Vim.CryptoKeyId GetCryptoKey(global::EvteTo.VimAutomation.ViCore.Interop.V1.Security.KeyProviderInterop keyProvider) => default;
         public static bool IsStandardKeyProvider(params object[] args) => default;
         public static object ValidateKeyProvider(params object[] args) => default;
-        public object ValidateThsRegistration(params object[] args) => default;
+        public bool ValidateThsRegistration(global::EvteTo.VimAutomation.ViCore.Interop.V1.Security.KeyProviderInterop keyProvider) => default;
     }
 
     public partial class EncryptionServiceHelper
@@ -31,19 +37,10 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Security
         public static bool IsEncryptionPolicy(params object[] args) => default;
         public static bool IsHardDiskEncrypted(params object[] args) => default;
         public static bool IsVMEncrypted(params object[] args) => default;
-        public static object IsVMHostCryptosafe(params object[] args) => default;
-        public static object IsValidEncryptionParameters(params object[] args) => default;
-        public static object IsValidHardDiskForEncryption(params object[] args) => default;
-        public static object IsValidHardDiskTypeForEncryption(params object[] args) => default;
-    }
-
-    public partial class UserPrivilegeResult
-    {
-        public object Privileges { get; set; }
-    }
-
-    public partial class VirtualDiskSeSparseBackingInfo
-    {
+        public static bool IsVMHostCryptosafe(string vmHostId, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client) => default;
+        public static bool IsValidEncryptionParameters(global::EvteTo.VimAutomation.ViCore.Interop.V1.Storage.StoragePolicyInterop storagePolicy, global::EvteTo.VimAutomation.ViCore.Interop.V1.Security.KeyProviderInterop keyProvider) => default;
+        public static bool IsValidHardDiskForEncryption(global::EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.HardDiskInterop hardDisk, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, bool ignoreParent) => default;
+        public static bool IsValidHardDiskTypeForEncryption(global::EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.HardDiskInterop hardDisk) => default;
     }
 
     public partial class VmConfigSpecHelper
@@ -55,13 +52,13 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Security
         public object AddEncryptoToBackingSpec(params object[] args) => default;
         public object AddEncryptoToDeviceSpec(params object[] args) => default;
         public object AddEncryptoToVmCloneRelocateSpecDiskLocatorBackingSpec(params object[] args) => default;
-        public object AddEncryptoToVmConfigSpec(params object[] args) => default;
+        public global::EvteTo.Vim.CryptoSpec AddEncryptoToVmConfigSpec(global::EvteTo.Vim.VirtualMachineConfigSpec configSpec, global::EvteTo.VimAutomation.ViCore.Interop.V1.Security.KeyProviderInterop keyProvider) => default;
         public object AddProfileToDeviceSpec(params object[] args) => default;
         public object AddProfileToVmConfigSpec(params object[] args) => default;
         public global::EvteTo.Vim.VirtualMachineConfigSpec CreateChangingPolicyVmConfigSpec(params object[] args) => default;
         public global::EvteTo.Vim.VirtualMachineConfigSpec CreateDecryptVmConfigSpec(params object[] args) => default;
         public global::EvteTo.Vim.VirtualMachineConfigSpec CreateEncryptVmConfigSpec(params object[] args) => default;
-        public object CreateEncryptoBackingSpec(params object[] args) => default;
+        public global::EvteTo.Vim.VirtualDeviceConfigSpecBackingSpec CreateEncryptoBackingSpec(global::EvteTo.Vim.VirtualDeviceConfigSpecBackingSpec parent, global::EvteTo.Vim.CryptoSpec cryptoSpec) => default;
         public global::EvteTo.Vim.CryptoSpec CreateEncryptoSpec(params object[] args) => default;
     }
 

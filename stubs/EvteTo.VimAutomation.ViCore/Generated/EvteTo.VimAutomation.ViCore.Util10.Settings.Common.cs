@@ -8,23 +8,23 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10.Settings.Common
 {
-    public partial class ConfigurationScope
+    public static class SettingsScope
     {
-        public static object AllUsers { get; set; }
-        public static object Session { get; set; }
-        public static object User { get; set; }
+        /// <summary>Whether the scope includes the flag.</summary>
+        public static bool IsFlagSpecified(ConfigurationScope? scope, ConfigurationScope flag)
+        {
+            return scope.HasValue && (scope.Value & flag) == flag;
+        }
     }
 
-    public enum DefaultVIServerMode
-    {
-        Single
-    }
 
-    public partial class IInvalidCertificateMediator
+    /// <summary>Asks the user what to do with a server certificate that does not validate.</summary>
+    public partial interface IInvalidCertificateMediator
     {
     }
 
-    public partial class IServerCertificateValidationManager
+    /// <summary>Decides on the server certificates of the connections of a session.</summary>
+    public partial interface IServerCertificateValidationManager
     {
     }
 
@@ -32,110 +32,104 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Settings.Common
 
     public partial class NewCustomizationSpecParameters
     {
-        public object AdminPassword { get; set; }
-        public object AutoLogonCount { get; set; }
-        public object ChangeSid { get; set; }
-        public object Client { get; set; }
-        public object CustomizationScript { get; set; }
-        public object DeleteAccounts { get; set; }
-        public object Description { get; set; }
-        public object DnsServer { get; set; }
-        public object DnsSuffix { get; set; }
-        public object Domain { get; set; }
-        public object DomainAdminPassword { get; set; }
-        public object DomainAdminUsername { get; set; }
-        public object FullName { get; set; }
-        public object GuiRunOnce { get; set; }
-        public object LicenseMaxConnections { get; set; }
-        public object LicenseMode { get; set; }
-        public object Name { get; set; }
-        public object NamingPrefix { get; set; }
-        public object NamingScheme { get; set; }
-        public object OrgName { get; set; }
-        public object OsType { get; set; }
-        public object ProductKey { get; set; }
-        public object TimeZone { get; set; }
-        public object Type { get; set; }
-        public object Workgroup { get; set; }
+        public string AdminPassword { get; set; }
+        public int? AutoLogonCount { get; set; }
+        public bool? ChangeSid { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation Client { get; set; }
+        public string CustomizationScript { get; set; }
+        public bool? DeleteAccounts { get; set; }
+        public string Description { get; set; }
+        public string[] DnsServer { get; set; }
+        public string[] DnsSuffix { get; set; }
+        public string Domain { get; set; }
+        public string DomainAdminPassword { get; set; }
+        public string DomainAdminUsername { get; set; }
+        public string FullName { get; set; }
+        public string[] GuiRunOnce { get; set; }
+        public int? LicenseMaxConnections { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.LicenseMode? LicenseMode { get; set; }
+        public string Name { get; set; }
+        public string NamingPrefix { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.NamingScheme? NamingScheme { get; set; }
+        public string OrgName { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType? OsType { get; set; }
+        public string ProductKey { get; set; }
+        public string TimeZone { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType? Type { get; set; }
+        public string Workgroup { get; set; }
     }
 
     public partial class NewOSCustomizationNicMappingParameters
     {
-        public object AlternateGateway { get; set; }
-        public object DefaultGateway { get; set; }
-        public object DnsServer { get; set; }
-        public object IpAddress { get; set; }
-        public object IpConfiguration { get; set; }
-        public object Ipv6Address { get; set; }
-        public object Ipv6AlternateGateway { get; set; }
-        public object Ipv6Configuration { get; set; }
-        public object Ipv6Gateway { get; set; }
-        public object Ipv6Prefix { get; set; }
-        public object Ipv6VcApplicationArgument { get; set; }
-        public object Mac { get; set; }
-        public object Position { get; set; }
-        public object Spec { get; set; }
-        public object SubnetMask { get; set; }
-        public object VcApplicationArgument { get; set; }
-        public object Wins { get; set; }
-    }
-
-    public enum ProxyPolicy
-    {
-        NoProxy,
-        UseSystemProxy
+        public string AlternateGateway { get; set; }
+        public string DefaultGateway { get; set; }
+        public string[] DnsServer { get; set; }
+        public string IpAddress { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode? IpConfiguration { get; set; }
+        public string Ipv6Address { get; set; }
+        public string Ipv6AlternateGateway { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode? Ipv6Configuration { get; set; }
+        public string Ipv6Gateway { get; set; }
+        public int? Ipv6Prefix { get; set; }
+        public string Ipv6VcApplicationArgument { get; set; }
+        public string Mac { get; set; }
+        public int? Position { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop Spec { get; set; }
+        public string SubnetMask { get; set; }
+        public string VcApplicationArgument { get; set; }
+        public string[] Wins { get; set; }
     }
 
     public partial class SetCustomizationSpecParameters
     {
-        public object AdminPassword { get; set; }
-        public object AutoLogonCount { get; set; }
-        public object ChangeSid { get; set; }
-        public object Client { get; set; }
-        public object CustomizationScript { get; set; }
-        public object DeleteAccounts { get; set; }
-        public object Description { get; set; }
-        public object DnsServer { get; set; }
-        public object DnsSuffix { get; set; }
-        public object Domain { get; set; }
-        public object DomainAdminPassword { get; set; }
-        public object DomainAdminUsername { get; set; }
-        public object FullName { get; set; }
-        public object GuiRunOnce { get; set; }
-        public global::EvteTo.VimAutomation.ViCore.Permissions.V1.Id Id { get; set; }
-        public object LicenseMaxConnections { get; set; }
-        public object LicenseMode { get; set; }
-        public object Name { get; set; }
-        public object NamingPrefix { get; set; }
-        public object NamingScheme { get; set; }
-        public object OrgName { get; set; }
-        public object OsType { get; set; }
-        public object ProductKey { get; set; }
-        public object TimeZone { get; set; }
-        public object Type { get; set; }
-        public object Uid { get; set; }
-        public object Workgroup { get; set; }
+        public string AdminPassword { get; set; }
+        public int? AutoLogonCount { get; set; }
+        public bool? ChangeSid { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation Client { get; set; }
+        public string CustomizationScript { get; set; }
+        public bool? DeleteAccounts { get; set; }
+        public string Description { get; set; }
+        public string[] DnsServer { get; set; }
+        public string[] DnsSuffix { get; set; }
+        public string Domain { get; set; }
+        public string DomainAdminPassword { get; set; }
+        public string DomainAdminUsername { get; set; }
+        public string FullName { get; set; }
+        public string[] GuiRunOnce { get; set; }
+        public string Id { get; set; }
+        public int? LicenseMaxConnections { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.LicenseMode? LicenseMode { get; set; }
+        public string Name { get; set; }
+        public string NamingPrefix { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.NamingScheme? NamingScheme { get; set; }
+        public string OrgName { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType? OsType { get; set; }
+        public string ProductKey { get; set; }
+        public string TimeZone { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType? Type { get; set; }
+        public string Uid { get; set; }
+        public string Workgroup { get; set; }
     }
 
     public partial class SetOSCustomizationNicMappingParameters
     {
-        public object AlternateGateway { get; set; }
-        public object DefaultGateway { get; set; }
-        public object DnsServer { get; set; }
-        public object IpAddress { get; set; }
-        public object IpConfiguration { get; set; }
-        public object Ipv6Address { get; set; }
-        public object Ipv6AlternateGateway { get; set; }
-        public object Ipv6Configuration { get; set; }
-        public object Ipv6Gateway { get; set; }
-        public object Ipv6Prefix { get; set; }
-        public object Ipv6VcApplicationArgument { get; set; }
-        public object Mac { get; set; }
+        public string AlternateGateway { get; set; }
+        public string DefaultGateway { get; set; }
+        public string[] DnsServer { get; set; }
+        public string IpAddress { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode? IpConfiguration { get; set; }
+        public string Ipv6Address { get; set; }
+        public string Ipv6AlternateGateway { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode? Ipv6Configuration { get; set; }
+        public string Ipv6Gateway { get; set; }
+        public int? Ipv6Prefix { get; set; }
+        public string Ipv6VcApplicationArgument { get; set; }
+        public string Mac { get; set; }
         public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping Mapping { get; set; }
-        public object Position { get; set; }
-        public object SubnetMask { get; set; }
-        public object VcApplicationArgument { get; set; }
-        public object Wins { get; set; }
+        public int? Position { get; set; }
+        public string SubnetMask { get; set; }
+        public string VcApplicationArgument { get; set; }
+        public string[] Wins { get; set; }
     }
 
 }

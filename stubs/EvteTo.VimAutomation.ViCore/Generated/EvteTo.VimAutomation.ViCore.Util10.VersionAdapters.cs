@@ -8,13 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10.VersionAdapters
 {
-    public partial class AutoStartDefaults
-    {
-        public object Enabled { get; set; }
-        public object StartDelay { get; set; }
-        public object StopAction { get; set; }
-        public object StopDelay { get; set; }
-        public object WaitForHeartbeat { get; set; }
-    }
+    internal static class _NamespaceAnchor { }
 
 }

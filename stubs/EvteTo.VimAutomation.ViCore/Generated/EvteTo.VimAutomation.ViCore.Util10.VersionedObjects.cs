@@ -8,8 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10.VersionedObjects
 {
-    public partial class VMQuestionOption
-    {
-    }
+    internal static class _NamespaceAnchor { }
 
 }

@@ -8,10 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10Ps.PowerCLI.Runtime
 {
-    public partial class VirtualMachineBootOptions
-    {
-    }
-
     internal static class _NamespaceAnchor { }
 
 }

@@ -10,4 +10,18 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.Provider
 {
     internal static class _NamespaceAnchor { }
 
+    /// <summary>Marks a parameter whose default comes from the current inventory provider location.</summary>
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public class ProviderContextAttribute : Attribute
+    {
+        public bool SearchUp { get; set; }
+        public Type AcceptableType { get; set; }
+    }
+
+    /// <summary>Marks the VMHost parameter that a cmdlet takes from the context when it is not given.</summary>
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+    public class VmHostContextParameterAttribute : Attribute
+    {
+    }
+
 }

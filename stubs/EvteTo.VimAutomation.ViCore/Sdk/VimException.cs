@@ -21,12 +21,14 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
         InvalidData,
         InvalidOperation,
         InvalidResult,
+        None,
         NotFound,
         NotImplemented,
         NotSpecified,
         NotSupported,
         ObjectManipulation,
         ObjectNotFound,
+        UserInput,
         OpenError,
         OperationFailed,
         OperationStopped,
@@ -73,7 +75,7 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
 
     public class VimException : Exception
     {
-        public VimException(string errorId, ErrorCategory category, string message,
+        public VimException(string errorId, ErrorCategory category = ErrorCategory.NotSpecified, string message = null,
                             VimExceptionSeverity severity = VimExceptionSeverity.Error, object targetObject = null,
                             Exception innerException = null, string details = null, string connectionId = null)
             : base(message, innerException)
@@ -84,6 +86,13 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
             TargetObject = targetObject;
             Details = details;
             ConnectionId = connectionId;
+        }
+
+        /// <summary>An error with its text already made (rawMessage) and, when it has one, the server's answer.</summary>
+        public VimException(string messageCatalogKey, ErrorCategory category, string rawMessage, VimExceptionSeverity severity,
+                            object vimObject, Exception innerException, object receivedServerResponse, string connectionId)
+            : this(messageCatalogKey, category, rawMessage, severity, vimObject, innerException, receivedServerResponse?.ToString(), connectionId)
+        {
         }
 
         public string ErrorId { get; set; }
@@ -104,10 +113,16 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
     /// <summary>An error raised by a server call or by a check on the client side of one.</summary>
     public class ViError : VimException
     {
-        public ViError(string errorId, ErrorCategory category, string message,
+        public ViError(string errorId, ErrorCategory category = ErrorCategory.NotSpecified, string message = null,
                        VimExceptionSeverity severity = VimExceptionSeverity.Error, object targetObject = null,
                        Exception innerException = null, string details = null, string connectionId = null)
             : base(errorId, category, message, severity, targetObject, innerException, details, connectionId)
+        {
+        }
+
+        /// <summary>The same error given by id, category, description text and connection.</summary>
+        public ViError(string id, ErrorCategory category, string description, string connectionId)
+            : this(id, category, description, VimExceptionSeverity.Error, null, null, null, connectionId)
         {
         }
     }

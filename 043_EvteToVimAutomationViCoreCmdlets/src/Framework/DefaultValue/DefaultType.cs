@@ -17,6 +17,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue
     using EvteTo.VimAutomation.ViCore.Types.V1.Vsan;
 
     using System;
+    using Folder = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder;
+    using ResourcePool = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.ResourcePool;
+    using Datastore = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore;
+    using SharesLevel = EvteTo.VimAutomation.ViCore.Types.V1.SharesLevel;
+    using Datacenter = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Datacenter;
 
     #region V1 type default value implementation
 

@@ -258,13 +258,15 @@ namespace evteto.appliance.recovery {
         }
         public sealed class ReturnStatus : ApiEnumeration<evteto.appliance.recovery.BackupTypes.ReturnStatus> {
             public enum Values {
-                _UNKNOWN
+                _UNKNOWN,
+                    FAIL
             };
+                public static readonly evteto.appliance.recovery.BackupTypes.ReturnStatus FAIL = new evteto.appliance.recovery.BackupTypes.ReturnStatus("FAIL", Values.FAIL);
             private readonly Values enumValue;
             private ReturnStatus(string name, Values enumValue) : base(name) {
                 this.enumValue = enumValue;
             }
-            private static readonly evteto.appliance.recovery.BackupTypes.ReturnStatus[] VALUES = new evteto.appliance.recovery.BackupTypes.ReturnStatus[] { };
+            private static readonly evteto.appliance.recovery.BackupTypes.ReturnStatus[] VALUES = new evteto.appliance.recovery.BackupTypes.ReturnStatus[] { FAIL };
             private static readonly Dictionary<string, evteto.appliance.recovery.BackupTypes.ReturnStatus> NAME_TO_VALUE_MAP = BuildNameMap<evteto.appliance.recovery.BackupTypes.ReturnStatus>(VALUES);
             public static evteto.appliance.recovery.BackupTypes.ReturnStatus[] GetValues() {
                 return (evteto.appliance.recovery.BackupTypes.ReturnStatus[]) VALUES.Clone();

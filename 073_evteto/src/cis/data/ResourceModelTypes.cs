@@ -157,13 +157,17 @@ namespace evteto.cis.data {
             }
             public sealed class LogicalOperator : ApiEnumeration<evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator> {
                 public enum Values {
-                    _UNKNOWN
+                    _UNKNOWN,
+                    AND,
+                    OR
                 };
+                public static readonly evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator AND = new evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator("AND", Values.AND);
+                public static readonly evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator OR = new evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator("OR", Values.OR);
                 private readonly Values enumValue;
                 private LogicalOperator(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                private static readonly evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator[] VALUES = new evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator[] { };
+                private static readonly evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator[] VALUES = new evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator[] { AND, OR };
                 private static readonly Dictionary<string, evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator> NAME_TO_VALUE_MAP = BuildNameMap<evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator>(VALUES);
                 public static evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator[] GetValues() {
                     return (evteto.cis.data.ResourceModelTypes.Filter.LogicalOperator[]) VALUES.Clone();
@@ -302,13 +306,15 @@ namespace evteto.cis.data {
             }
             public sealed class ComparisonOperator : ApiEnumeration<evteto.cis.data.ResourceModelTypes.PropertyPredicate.ComparisonOperator> {
                 public enum Values {
-                    _UNKNOWN
+                    _UNKNOWN,
+                    IN
                 };
+                public static readonly evteto.cis.data.ResourceModelTypes.PropertyPredicate.ComparisonOperator IN = new evteto.cis.data.ResourceModelTypes.PropertyPredicate.ComparisonOperator("IN", Values.IN);
                 private readonly Values enumValue;
                 private ComparisonOperator(string name, Values enumValue) : base(name) {
                     this.enumValue = enumValue;
                 }
-                private static readonly evteto.cis.data.ResourceModelTypes.PropertyPredicate.ComparisonOperator[] VALUES = new evteto.cis.data.ResourceModelTypes.PropertyPredicate.ComparisonOperator[] { };
+                private static readonly evteto.cis.data.ResourceModelTypes.PropertyPredicate.ComparisonOperator[] VALUES = new evteto.cis.data.ResourceModelTypes.PropertyPredicate.ComparisonOperator[] { IN };
                 private static readonly Dictionary<string, evteto.cis.data.ResourceModelTypes.PropertyPredicate.ComparisonOperator> NAME_TO_VALUE_MAP = BuildNameMap<evteto.cis.data.ResourceModelTypes.PropertyPredicate.ComparisonOperator>(VALUES);
                 public static evteto.cis.data.ResourceModelTypes.PropertyPredicate.ComparisonOperator[] GetValues() {
                     return (evteto.cis.data.ResourceModelTypes.PropertyPredicate.ComparisonOperator[]) VALUES.Clone();

@@ -84,6 +84,19 @@ namespace evteto.content.library {
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.content.library.ItemDefinitions.findSpec.Value.Name);
             }
+            public sealed class Builder {
+                private string name;
+                public Builder() { }
+                public Builder SetName(string name) {
+                    this.name = name;
+                    return this;
+                }
+                public FindSpec Build() {
+                    FindSpec builtValue = new FindSpec();
+                    builtValue.SetName(this.name);
+                    return builtValue;
+                }
+            }
         }
         public sealed class DestinationSpec : IStaticStructure {
             private string subscription;

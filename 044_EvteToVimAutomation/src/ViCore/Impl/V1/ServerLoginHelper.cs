@@ -13,11 +13,13 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Contracts;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Interop.V1;
+using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.Cryptography;
 using EvteTo.VimAutomation.ViCore.Types.V1;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1
 {

@@ -13,7 +13,7 @@ namespace evteto.content.library.item {
         private evteto.vapi.std.LocalizableMessage errorMessage;
         private long? clientProgress;
         private DownloadSessionModel.State state;
-        private DateTime? expirationTime;
+        private DateTimeOffset? expirationTime;
         private readonly StructValue __origStructValue;
 
         public DownloadSessionModel() : this(CreateEmptyStructValue()) {
@@ -60,10 +60,10 @@ namespace evteto.content.library.item {
         public void SetState(DownloadSessionModel.State state) {
             this.state = state;
         }
-        public DateTime? GetExpirationTime() {
+        public DateTimeOffset? GetExpirationTime() {
             return this.expirationTime;
         }
-        public void SetExpirationTime(DateTime? expirationTime) {
+        public void SetExpirationTime(DateTimeOffset? expirationTime) {
             this.expirationTime = expirationTime;
         }
         public StructType _GetType() {
@@ -129,6 +129,25 @@ namespace evteto.content.library.item {
             }
             public Values GetEnumValue() {
                 return this.enumValue;
+            }
+        }
+        public sealed class Builder {
+            private string libraryItemId;
+            private DateTimeOffset? expirationTime;
+            public Builder() { }
+            public Builder SetLibraryItemId(string libraryItemId) {
+                this.libraryItemId = libraryItemId;
+                return this;
+            }
+            public Builder SetExpirationTime(DateTimeOffset? expirationTime) {
+                this.expirationTime = expirationTime;
+                return this;
+            }
+            public DownloadSessionModel Build() {
+                DownloadSessionModel builtValue = new DownloadSessionModel();
+                builtValue.SetLibraryItemId(this.libraryItemId);
+                builtValue.SetExpirationTime(this.expirationTime);
+                return builtValue;
             }
         }
     }

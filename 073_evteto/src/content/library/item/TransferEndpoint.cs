@@ -68,5 +68,23 @@ namespace evteto.content.library.item {
         private static StructValue CreateEmptyStructValue() {
             return new StructValue(evteto.content.library.item.StructDefinitions.transferEndpoint.Value.Name);
         }
+        public sealed class Builder {
+            private Uri uri;
+            private string sslCertificateThumbprint;
+            /// <summary>The URI is the required field, so it is the constructor argument.</summary>
+            public Builder(Uri uri) {
+                this.uri = uri;
+            }
+            public Builder SetSslCertificateThumbprint(string sslCertificateThumbprint) {
+                this.sslCertificateThumbprint = sslCertificateThumbprint;
+                return this;
+            }
+            public TransferEndpoint Build() {
+                TransferEndpoint builtValue = new TransferEndpoint();
+                builtValue.SetUri(this.uri);
+                builtValue.SetSslCertificateThumbprint(this.sslCertificateThumbprint);
+                return builtValue;
+            }
+        }
     }
 }

@@ -559,6 +559,9 @@ namespace evteto.content.library.item {
         /// Resets the 300 second idle timeout. Client progress may be null. When given it must be
         /// from 0 to 100, otherwise InvalidArgument is thrown.
         /// </summary>
+        /// <summary>KeepAlive without a client progress value.</summary>
+        void KeepAlive(string updateSessionId) { KeepAlive(updateSessionId, null); }
+
         void KeepAlive(
          string updateSessionId,
          System.Nullable<long> clientProgress

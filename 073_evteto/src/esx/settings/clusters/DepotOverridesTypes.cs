@@ -99,6 +99,18 @@ namespace evteto.esx.settings.clusters {
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.esx.settings.clusters.DepotOverridesDefinitions.depot.Value.Name);
             }
+            public sealed class Builder {
+                private Uri location;
+                /// <summary>The location is the depot's only field, so it is the constructor argument.</summary>
+                public Builder(Uri location) {
+                    this.location = location;
+                }
+                public Depot Build() {
+                    Depot builtValue = new Depot();
+                    builtValue.SetLocation(this.location);
+                    return builtValue;
+                }
+            }
         }
     }
 }

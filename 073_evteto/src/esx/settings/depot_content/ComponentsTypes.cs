@@ -84,7 +84,7 @@ namespace evteto.esx.settings.depot_content {
             private ComponentsTypes.CategoryType category;
             private ComponentsTypes.UrgencyType urgency;
             private Uri kb;
-            private DateTime releaseDate;
+            private DateTimeOffset releaseDate;
             private readonly StructValue __origStructValue;
 
             public ComponentVersionSummary() : this(CreateEmptyStructValue()) {
@@ -131,10 +131,10 @@ namespace evteto.esx.settings.depot_content {
             public void SetKb(Uri kb) {
                 this.kb = kb;
             }
-            public DateTime GetReleaseDate() {
+            public DateTimeOffset GetReleaseDate() {
                 return this.releaseDate;
             }
-            public void SetReleaseDate(DateTime releaseDate) {
+            public void SetReleaseDate(DateTimeOffset releaseDate) {
                 this.releaseDate = releaseDate;
             }
             public StructType _GetType() {
@@ -249,6 +249,25 @@ namespace evteto.esx.settings.depot_content {
             }
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.esx.settings.depot_content.ComponentsDefinitions.filterSpec.Value.Name);
+            }
+            public sealed class Builder {
+                private HashSet<string> names;
+                private HashSet<string> versions;
+                public Builder() { }
+                public Builder SetNames(HashSet<string> names) {
+                    this.names = names;
+                    return this;
+                }
+                public Builder SetVersions(HashSet<string> versions) {
+                    this.versions = versions;
+                    return this;
+                }
+                public FilterSpec Build() {
+                    FilterSpec builtValue = new FilterSpec();
+                    builtValue.SetNames(this.names);
+                    builtValue.SetVersions(this.versions);
+                    return builtValue;
+                }
             }
         }
         public sealed class CategoryType : ApiEnumeration<evteto.esx.settings.depot_content.ComponentsTypes.CategoryType> {

@@ -52,34 +52,64 @@ namespace evteto.esx.settings.hosts {
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.esx.settings.hosts.DepotOverridesDefinitions.depot.Value.Name);
             }
+            public sealed class Builder {
+                private Uri location;
+                /// <summary>The location is the depot's only field, so it is the constructor argument.</summary>
+                public Builder(Uri location) {
+                    this.location = location;
+                }
+                public Depot Build() {
+                    Depot builtValue = new Depot();
+                    builtValue.SetLocation(this.location);
+                    return builtValue;
+                }
+            }
         }
-        public sealed class Info : ApiEnumeration<evteto.esx.settings.hosts.DepotOverridesTypes.Info> {
-            public enum Values {
-                _UNKNOWN
-            };
-            private readonly Values enumValue;
-            private Info(string name, Values enumValue) : base(name) {
-                this.enumValue = enumValue;
+        public sealed class Info : IStaticStructure {
+            private List<evteto.esx.settings.hosts.DepotOverridesTypes.Depot> depots;
+            private readonly StructValue __origStructValue;
+
+            public Info() : this(CreateEmptyStructValue()) {
             }
-            private static readonly evteto.esx.settings.hosts.DepotOverridesTypes.Info[] VALUES = new evteto.esx.settings.hosts.DepotOverridesTypes.Info[] { };
-            private static readonly Dictionary<string, evteto.esx.settings.hosts.DepotOverridesTypes.Info> NAME_TO_VALUE_MAP = BuildNameMap<evteto.esx.settings.hosts.DepotOverridesTypes.Info>(VALUES);
-            public static evteto.esx.settings.hosts.DepotOverridesTypes.Info[] GetValues() {
-                return (evteto.esx.settings.hosts.DepotOverridesTypes.Info[]) VALUES.Clone();
-            }
-            public static evteto.esx.settings.hosts.DepotOverridesTypes.Info ValueOf(string name) {
-                if (name == null) {
+            private Info(StructValue origStructValue) {
+                if (origStructValue == null) {
                     throw new System.NullReferenceException();
                 }
-                if (NAME_TO_VALUE_MAP.ContainsKey(name)) {
-                    return NAME_TO_VALUE_MAP[name];
-                }
-                return new evteto.esx.settings.hosts.DepotOverridesTypes.Info(name, Values._UNKNOWN);
+                this.__origStructValue = origStructValue;
             }
-            public bool IsUnknown() {
-                return this.enumValue == Values._UNKNOWN;
+            public List<evteto.esx.settings.hosts.DepotOverridesTypes.Depot> GetDepots() {
+                return this.depots;
             }
-            public Values GetEnumValue() {
-                return this.enumValue;
+            public void SetDepots(List<evteto.esx.settings.hosts.DepotOverridesTypes.Depot> depots) {
+                this.depots = depots;
+            }
+            public StructType _GetType() {
+                return evteto.esx.settings.hosts.DepotOverridesDefinitions.info.Value;
+            }
+            public StructValue _GetDataValue() {
+                this.__origStructValue.SetField("depots", BindingsUtil.ToDataValue(this.depots, _GetType().GetField("depots")));
+                return this.__origStructValue;
+            }
+            public void _Validate() {
+                _GetType().Validate(_GetDataValue());
+            }
+            public bool _HasTypeNameOf<T>() where T : IStructure {
+                return BindingsUtil.HasTypeNameOf<T>(this.__origStructValue);
+            }
+            public T _ConvertTo<T>() where T : IStructure {
+                return BindingsUtil.ConvertTo<T>(this);
+            }
+            public override bool Equals(object obj) {
+                return BindingsUtil.AreEqual(this, obj);
+            }
+            public override int GetHashCode() {
+                return BindingsUtil.ComputeHashCode(this);
+            }
+            public override string ToString() {
+                return BindingsUtil.ConvertToString(this, this.__origStructValue);
+            }
+            private static StructValue CreateEmptyStructValue() {
+                return new StructValue(evteto.esx.settings.hosts.DepotOverridesDefinitions.info.Value.Name);
             }
         }
     }

@@ -68,6 +68,24 @@ namespace evteto.esx.settings.hosts {
             private static StructValue CreateEmptyStructValue() {
                 return new StructValue(evteto.esx.settings.hosts.SoftwareDefinitions.exportSpec.Value.Name);
             }
+            public sealed class Builder {
+                private bool exportSoftwareSpec;
+                private bool exportIsoImage;
+                private bool exportOfflineBundle;
+                /// <summary>All three export choices are required, so they are the constructor arguments.</summary>
+                public Builder(bool exportSoftwareSpec, bool exportIsoImage, bool exportOfflineBundle) {
+                    this.exportSoftwareSpec = exportSoftwareSpec;
+                    this.exportIsoImage = exportIsoImage;
+                    this.exportOfflineBundle = exportOfflineBundle;
+                }
+                public ExportSpec Build() {
+                    ExportSpec builtValue = new ExportSpec();
+                    builtValue.SetExportSoftwareSpec(this.exportSoftwareSpec);
+                    builtValue.SetExportIsoImage(this.exportIsoImage);
+                    builtValue.SetExportOfflineBundle(this.exportOfflineBundle);
+                    return builtValue;
+                }
+            }
         }
         public sealed class StageSpec : IStaticStructure {
             private string commit;

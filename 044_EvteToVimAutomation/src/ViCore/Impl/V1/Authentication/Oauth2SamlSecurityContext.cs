@@ -6,6 +6,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using evteto.vapi.core;
 using evteto.vapi.data;
+using ExecutionContext = evteto.vapi.core.ExecutionContext;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Authentication
 {

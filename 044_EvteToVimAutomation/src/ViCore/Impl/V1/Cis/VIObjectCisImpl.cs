@@ -6,6 +6,8 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis
 {
+   using VIObjectImpl = EvteTo.VimAutomation.Sdk.Util10.VIObjectImpl;
+
    /// <summary>
    /// A CIS-backed inventory object. It keeps only a connection ID and looks the client up on
    /// demand.

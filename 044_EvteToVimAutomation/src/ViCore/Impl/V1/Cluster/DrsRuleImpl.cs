@@ -8,6 +8,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 using vim = EvteTo.Vim;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cluster
 {

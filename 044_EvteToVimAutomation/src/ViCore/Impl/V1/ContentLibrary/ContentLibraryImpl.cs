@@ -6,6 +6,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.ContentLibrary
 {
+    using Datastore = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore;
+
     /// <summary>
     /// Shared base for local and subscribed libraries. Every value is fixed at construction, and
     /// subclasses supply only Type.

@@ -10,6 +10,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Util10.Common;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
+using DistinguishedName = EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement {
     internal class DatastoreClusterImpl : StorageResourceImpl, DatastoreClusterInterop {

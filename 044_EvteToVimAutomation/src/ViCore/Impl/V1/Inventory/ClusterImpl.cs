@@ -18,6 +18,8 @@ using EvteTo.VimAutomation.ViCore.Util10.Common;
 using EvteTo.VimAutomation.ViCore.Impl.Resources;
 using EvteTo.VimAutomation.ViCore.Types.V1.Lcm;
 using Folder = EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Folder;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 {
@@ -739,12 +741,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 
          if (cryptoMode.Equals("onDemand"))
          {
-            return Types.V1.Security.CryptoMode.onDemand;
+            return Types.V1.Security.CryptoMode.OnDemand;
          }
 
          if (cryptoMode.Equals("forceEnable"))
          {
-            return Types.V1.Security.CryptoMode.forceEnable;
+            return Types.V1.Security.CryptoMode.On;
          }
 
          return null;

@@ -29,9 +29,12 @@ using EvteTo.VimAutomation.Sdk.Util10.Surrogate;
 using LcmInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Lcm;
 using EvteTo.VimAutomation.Client20;
 using EvteTo.VimAutomation.ViCore.Types.V1.Security;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 {
+   using Datastore = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore;
+
    public class VMHostImpl : InventoryItemImpl, VMHostInterop, EvteTo.VimAutomation.Client20.VMHostImpl,
       DatastoreUser, EvteTo.VimAutomation.Types.DatastoreUser
    {

@@ -17,6 +17,7 @@ using VirtualMachineStorageSummary = EvteTo.Vim.VirtualMachineStorageSummary;
 using System.Collections.Generic;
 using System;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
 {

@@ -6,6 +6,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm
     using EvteTo.VimAutomation.Sdk.Util10;
     using EvteTo.VimAutomation.ViCore.Interop.V1;
     using EvteTo.VimAutomation.ViCore.Types.V1.Lcm;
+    using VIObjectImpl = EvteTo.VimAutomation.ViCore.Impl.V1.VIObjectImpl;
 
     /// <summary>
     /// This class represents an LCM offline depot associated with an ESXi host.

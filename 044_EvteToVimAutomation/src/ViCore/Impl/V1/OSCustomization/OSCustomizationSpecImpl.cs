@@ -19,7 +19,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.OSCustomization
    /// profile name, while the full constructor carries every setting and is what Clone uses to
    /// produce an independent copy.
    /// </summary>
-   public class OSCustomizationSpecImpl :
+   public partial class OSCustomizationSpecImpl :
       #region Implemented interfaces
 
       VIObjectImpl,

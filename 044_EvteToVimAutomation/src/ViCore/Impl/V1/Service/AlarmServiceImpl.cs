@@ -19,6 +19,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using Action = EvteTo.Vim.Action;
 using ActionType = EvteTo.VimAutomation.ViCore.Types.V1.Alarm.ActionType;
+using AlarmManager = EvteTo.Vim.AlarmManager;
 using AlarmAction = EvteTo.VimAutomation.ViCore.Types.V1.Alarm.AlarmAction;
 using CommonUtil = EvteTo.VimAutomation.Sdk.Util10.CommonUtil;
 using CoreServiceFactory = EvteTo.VimAutomation.Sdk.Interop.V1.CoreServiceFactory;

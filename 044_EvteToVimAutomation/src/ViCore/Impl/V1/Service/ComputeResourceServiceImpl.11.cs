@@ -101,7 +101,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             destination = destinationComputeResource;
          }
-         else if (destination is Cluster)
+         else if (destination is Types.V1.Inventory.Cluster)
          {
             // A cluster destination is already a compute resource, so its own id is compared.
             if (destination.Id != sourceComputeResource.Id)
@@ -145,9 +145,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          // We use the cluster's RP as a target not the cluster itself, thats why we need to map the cluster, to its RP
-         if (destinationAsVMHostInterop != null || destination is Cluster)
+         if (destinationAsVMHostInterop != null || destination is Types.V1.Inventory.Cluster)
          {
-            if (destination is Cluster)
+            if (destination is Types.V1.Inventory.Cluster)
             {
                // Only the "host" property is fetched, for any API version.
                var computeTargetsProps = new Dictionary<string, ApiVersion> { { "host", ApiVersion.Any } };

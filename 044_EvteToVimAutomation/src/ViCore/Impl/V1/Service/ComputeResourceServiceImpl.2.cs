@@ -25,6 +25,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Vsan;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
 using EvteTo.VimAutomation.Sdk.Util10;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using CoreStrings = EvteTo.VimAutomation.ViCore.Impl.Resources.Strings;
 using InventoryStrings = EvteTo.VimAutomation.ViCore.Impl.Resources.InventoryStrings;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
@@ -347,7 +348,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // On a server connection, the returned task reference is turned into the task object
             // the caller tracks.
             result = _client.TaskService.GetTaskById(
-               _client.MoService.MoRefToUid(taskMoRef, "Task"), null);
+               _client.MoService.MoRefToUid(taskMoRef, "Task"), cmdletTaskInfoProvider: null);
          }
          return result;
       }
@@ -410,7 +411,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var taskMoRef = hostSystem.ShutdownHost_Task(force);
 
             return _client.TaskService.GetTaskById(
-               _client.MoService.MoRefToUid(taskMoRef, "Task"), null);
+               _client.MoService.MoRefToUid(taskMoRef, "Task"), cmdletTaskInfoProvider: null);
          }
          catch (Exception e)
          {
@@ -464,7 +465,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var taskMoRef = hostSystem.PowerDownHostToStandBy_Task(timeoutSeconds, evacuate);
 
             return _client.TaskService.GetTaskById(
-               _client.MoService.MoRefToUid(taskMoRef, "Task"), null);
+               _client.MoService.MoRefToUid(taskMoRef, "Task"), cmdletTaskInfoProvider: null);
          }
          catch (Exception e)
          {
@@ -519,7 +520,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var taskMoRef = hostSystem.PowerUpHostFromStandBy_Task(timeoutSeconds);
 
             return _client.TaskService.GetTaskById(
-               _client.MoService.MoRefToUid(taskMoRef, "Task"), null);
+               _client.MoService.MoRefToUid(taskMoRef, "Task"), cmdletTaskInfoProvider: null);
          }
          catch (Exception e)
          {

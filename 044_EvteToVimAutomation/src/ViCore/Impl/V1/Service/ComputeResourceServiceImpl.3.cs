@@ -18,9 +18,11 @@ using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.Security;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
+using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service.Parameters;
 using MoRef = EvteTo.Vim.ManagedObjectReference;
+using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Impl.V1.ErrorHandling;
 

@@ -290,8 +290,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     innerException: e,
                     exceptionType: typeof(VimException.VimException),
                     resourceService: ResourceHelper.ResourceService,
-                    parentConnectionServerGuid: _client.ConnectionId,
-                    messageArgs: clusterId);
+                    connectionId: _client.ConnectionId,
+                    args: clusterId);
             }
 
             if (cluster != null && !cluster.DrsEnabled)
@@ -303,8 +303,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                 innerException: null,
                 exceptionType: typeof(VimException.VimException),
                 resourceService: ResourceHelper.ResourceService,
-                parentConnectionServerGuid: _client.ConnectionId,
-                messageArgs: cluster.Name);
+                connectionId: _client.ConnectionId,
+                args: cluster.Name);
             }
         }
 
@@ -333,8 +333,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     innerException: null,
                     exceptionType: typeof(DuplicateName),
                     resourceService: ResourceHelper.ResourceService,
-                    parentConnectionServerGuid: _client.ConnectionId,
-                    messageArgs: new object[] { drsRuleName, clusterId });
+                    connectionId: _client.ConnectionId,
+                    args: new object[] { drsRuleName, clusterId });
                 }
             }
         }

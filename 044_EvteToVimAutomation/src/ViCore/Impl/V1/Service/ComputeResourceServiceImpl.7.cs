@@ -28,6 +28,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.ViCore.Types.V1.StorageDrs;
    using System;
    using EvteTo.VimAutomation.Sdk.Util10;
+   using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
    using EvteTo.VimAutomation.ViCore.Util10;
 
    /// <summary>

@@ -21,6 +21,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Cluster;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
+using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
 using EvteTo.VimAutomation.ViCore.Types.V1.Events;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Util10;
@@ -32,6 +33,8 @@ using EvteTo.VimAutomation.Sdk.Util10.Lock;
 using EvteTo.VimAutomation.ViCore.Interop.V1.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Host;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

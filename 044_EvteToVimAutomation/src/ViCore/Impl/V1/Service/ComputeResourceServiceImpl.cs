@@ -31,6 +31,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm;
 using EvteTo.VimAutomation.ViCore.Types.V1.Vsan;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service.Parameters.Host;
@@ -188,7 +189,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                VimException.ErrorCategory.Configuration,
                hostId,
                null,
-               typeof(VimException),
+               typeof(VimException.VimException),
                ResourceHelper.ResourceService,
                _client != null ? _client.ConnectionId : string.Empty,
                major,
@@ -212,7 +213,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          if (location == null)
          {
-            throw new VimException(
+            throw new VimException.VimException(
                "Client20_VmHostServiceImpl_AddVmHost_LocationRequired",
                VimException.ErrorCategory.InvalidArgument,
                Strings.Client20_VmHostServiceImpl_MoveVmHost_LocationRequired,
@@ -226,7 +227,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
              !(location is ClusterInterop) &&
              !(location is ResourcePoolInterop))
          {
-            throw new VimException(
+            throw new VimException.VimException(
                "Client20_VmHostServiceImpl_AddVmHost_InvalidDestination",
                VimException.ErrorCategory.InvalidArgument,
                Strings.Client20_VmHostServiceImpl_MoveVmHost_InvalidDestination,
@@ -251,7 +252,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (hostName == null)
          {
-            throw new VimException(
+            throw new VimException.VimException(
                "Client20_VmHostServiceImpl_AddVmHost_HostnameRequired",
                VimException.ErrorCategory.InvalidArgument,
                Strings.Client20_VmHostServiceImpl_AddVmHost_HostnameRequired,
@@ -261,7 +262,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (userName == null)
          {
-            throw new VimException(
+            throw new VimException.VimException(
                "Client20_VmHostServiceImpl_AddVmHost_UsernameRequired",
                VimException.ErrorCategory.InvalidArgument,
                Strings.Client20_VmHostServiceImpl_AddVmHost_UsernameRequired,
@@ -288,9 +289,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             hostName: hostName,
             userName: userName,
             password: password,
-            skipCertificateChainValidation: force,
+            force: force,
             datacenter: datacenterToValidateAgainst,
-            port: port ?? -1);
+            hostPort: port ?? -1);
 
          // Force is always true in the connect spec. The force argument only decides whether
          // certificate chain validation is skipped when the thumbprint is checked.
@@ -410,7 +411,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          if (destination == null)
          {
-            throw new VimException(
+            throw new VimException.VimException(
                "Client20_VmHostServiceImpl_MoveVmHost_DestinationRequired",
                VimException.ErrorCategory.InvalidArgument,
                Strings.Client20_VmHostServiceImpl_MoveVmHost_DestinationRequired,
@@ -427,7 +428,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                VimException.ErrorCategory.InvalidArgument,
                null,
                null,
-               typeof(VimException),
+               typeof(VimException.VimException),
                ResourceHelper.ResourceService,
                _client.ConnectionId);
          }
@@ -436,7 +437,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             !(destination is DatacenterInterop) && !(destination is FolderInterop) &&
             !(destination is ClusterInterop) && !(destination is ResourcePoolInterop))
          {
-            throw new VimException(
+            throw new VimException.VimException(
                "Client20_VmHostServiceImpl_MoveVmHost_InvalidDestination",
                VimException.ErrorCategory.InvalidArgument,
                Strings.Client20_VmHostServiceImpl_MoveVmHost_InvalidDestination,
@@ -470,7 +471,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             destination = ((InventoryItemImpl)destination).GetNearestParentOfType<ClusterInterop>(ClusterImpl.ClassInfo.TypeName);
          }
 
-         if (destination is Cluster)
+         if (destination is Types.V1.Inventory.Cluster)
          {
             var hostParentCluster =
                ((InventoryItemImpl)hostToMove).GetNearestParentOfType<ClusterInterop>("ClusterComputeResource");

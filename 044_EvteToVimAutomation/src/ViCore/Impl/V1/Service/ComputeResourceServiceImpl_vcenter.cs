@@ -30,6 +30,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
    using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
    using ViCoreExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
+   using Datacenter = EvteTo.Vim.Datacenter;
+   using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
    public partial class ComputeResourceServiceImpl : ComputeResourceService
    {

@@ -733,7 +733,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                // RefCount is forced to 0 under a lock on _client before Close, so other users of
                // the client cannot keep it open.
-               _client.RefCount = 0;
+               ((VIAutomation)_client).RefCount = 0;
                _client.Close();
             }
          }

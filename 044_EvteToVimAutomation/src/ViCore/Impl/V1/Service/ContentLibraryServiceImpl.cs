@@ -1165,7 +1165,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     {
                         progressCommand.ProgressChanged += (object sender, ProgressChangedEventArgs args) =>
                         {
-                            ((EvteTo.VimAutomation.Sdk.Util10.Task.ClientSideTaskImpl)(ClientSideTaskImpl)parentTask).SetPercentComplete(args.ProgressPercentage);
+                            ((EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl)(ClientSideTaskImpl)parentTask).SetPercentComplete(args.ProgressPercentage);
                         };
                     }
                     // Within the terminating error scope, a failure of the inner task surfaces

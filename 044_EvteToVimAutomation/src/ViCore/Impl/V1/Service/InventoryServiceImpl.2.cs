@@ -20,6 +20,8 @@ using System.Threading.Tasks;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+   using Task = System.Threading.Tasks.Task;
+
    public partial class InventoryServiceImpl : InventoryService
    {
       #region Public methods
@@ -43,7 +45,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          //First of all we want to request all VMs by only asking for properties that will allow us to filter the VMs afterwards with minimum additional information
          var objectContentList = ApiVirtualMachine.GetAllVMPropertiesWithPropertyCollector(_client.ConnectivityService.ViNetClient,
                                                                ApiVirtualMachine.GetFilterProperties(supportedApiVersion,
-                                                               ApiVirtualMachine.Name)).ToArray();
+                                                               new[] { ApiVirtualMachine.Name })).ToArray();
          //Here we are filtering the VM content list (Currently we filter using only the name but we could add other filtering by other properties)
          var objectContentListFiltered = ApiDataUtils.FilterObjectContent(objectContentList,
                                                                                new Dictionary<ApiPropertyData, object[]> { { ApiVirtualMachine.Name, name } });
@@ -53,7 +55,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          //Requesting all VM properties in given layers
          var printLayerTask = Task.Run<Vim.ObjectContent[]>(() => ApiVirtualMachine.GetVMPropertiesWithPropertyCollector(vmMoRefList,
-            ApiVirtualMachine.GetPrintProperties(supportedApiVersion, ApiVirtualMachine.Name), clientGetter().ConnectivityService.ViNetClient));
+            ApiVirtualMachine.GetPrintProperties(supportedApiVersion, new[] { ApiVirtualMachine.Name }), clientGetter().ConnectivityService.ViNetClient));
 
          // Runs only after the print-layer fetch finishes, so the two property requests for the
          // same VMs go out one after the other, never at once. The task it waits on is not
@@ -313,7 +315,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
 
          // Any container type other than VMHost is treated as a datastore container.
-         IEnumerable<string[]> idArrayStream = containerType == VMContainerType.VMHost ?
+         IEnumerable<string[]> idArrayStream = containerType == VMContainerType.Parent ?
             taggingServiceImpl.GetVMIdListByParentAndTag(containerList, tagList) :
             taggingServiceImpl.GetVMIdListByDatastoreAndTag(containerList, tagList);
 

@@ -28,6 +28,8 @@ using EvteTo.VimAutomation.ViCore.Util10Ps;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
+    using Task = System.Threading.Tasks.Task;
+
     public partial class InventoryServiceImpl : InventoryService
     {
         public IEnumerable<VirtualMachineInterop> GetVMStream(string[] name, List<VIObjectInterop> containers,

@@ -25,6 +25,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using Vim;
    using VimAutomation.ViCore.Util10Ps;
    using PropertyFilter = EvteTo.Vim.PropertyFilter;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
+   using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+   using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
    public class QueryServiceImpl
    {
@@ -206,7 +209,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// service root folder. With filterRoots set, a root object is not returned as part of its
       /// own contents.
       /// </summary>
-      internal IEnumerable<ObjectContent> RetrieveContent(Dictionary<string, Dictionary<string, ApiVersion>> typeProperties, IList<VIObjectInterop> rootList, bool recurse, bool filterRoots)
+      internal IEnumerable<ObjectContent> RetrieveContent(Dictionary<string, Dictionary<string, ApiVersion>> typeProperties, IList<VIObjectInterop> rootList, bool recurse = true, bool filterRoots = false)
       {
          var resultOutputCache = new Dictionary<string, ObjectContent>();
          if (rootList == null || rootList.Count == 0)
@@ -1108,7 +1111,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   var moDescription = properties.ContainsKey("config.description") ? (string)properties["config.description"] : null;
                   var dvsId = properties.ContainsKey("config.distributedVirtualSwitch") ? ((ManagedObjectReference)properties["config.distributedVirtualSwitch"]).ToString() : null;
                   var dvPortGroup = new DistributedPortGroupImpl(content.Obj.ToString(), (string)properties["key"], (string)properties["name"], (int)properties["config.numPorts"],
-                                                      dvsId, null, moDescription, _client.VirtualNetworkService.GetPortBindingFromDistributedPortGroupType(type), _client);
+                                                      dvsId, null, moDescription, _client.VirtualNetworkService.GetPortBindingFromDistributedPortGroupType(type), _client, null);
                   // Add throws if two port groups share a key.
                   result.Add(dvPortGroup.Key, dvPortGroup);
                }

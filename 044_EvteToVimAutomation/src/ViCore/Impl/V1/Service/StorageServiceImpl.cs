@@ -15,6 +15,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using VimAutomation.ViCore.Util10Ps;
    using EvteTo.Vim;
    using EvteTo.VimAutomation.ViCore.Util10;
+   using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
+   using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
    public partial class StorageServiceImpl : StorageService
    {

@@ -35,6 +35,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
     using VMHostRoute = ViCore.Types.V1.Host.VMHostRoute;
     using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
     using ClientSideTask = EvteTo.VimAutomation.Sdk.Interop.V1.Task.ClientSideTask;
+    using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
     public partial class SystemManagementServiceImpl : SystemManagementService
    {

@@ -17,6 +17,7 @@ using EvteTo.VimAutomation.Sdk.Types.V1;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -30,7 +31,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// must be non-null and selects HA or DRS. Returns null for an unmatched entity type or when
       /// no option matches.
       /// </summary>
-      private OptionValue GetAdvancedOptionData(VIObjectInterop entity, string settingName, AdvancedSettingType? settingType)
+      private OptionValue GetAdvancedOptionData(VIObject entity, string settingName, AdvancedSettingType? settingType)
       {
          OptionValue optionData = null;
          if (entity is DatastoreCluster)

@@ -21,6 +21,7 @@ using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionH
 using InvalidRequest = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidRequest;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using ViError = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError;
+using VMHostFirewallException = EvteTo.VimAutomation.Types.Host.VMHostFirewallException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

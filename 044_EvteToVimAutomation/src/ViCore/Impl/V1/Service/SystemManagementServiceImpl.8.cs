@@ -118,7 +118,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // returned as passed.
             if (passwordPolicy == VMHostProfilePasswordPolicy.Fixed)
             {
-                policy.PolicyOption.Id = UniversalConverter.Convert<UserAccountPasswordConfigType, string>(isLegacy ? UserAccountPasswordConfigType.PASS_ADMIN_LEGACY_FIXED : UserAccountPasswordConfigType.PASS_USERS_FIXED);
+                policy.PolicyOption.Id = UniversalConverter.Convert<UserAccountPasswordConfigType, string>(isLegacy ? UserAccountPasswordConfigType.PASS_ADMIN_LEGACY_FIXED : UserAccountPasswordConfigType.PASS_FIXED);
                 var passwordField = new PasswordField();
                 passwordField.Value = password;
 
@@ -134,14 +134,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             }
             else if (passwordPolicy == VMHostProfilePasswordPolicy.Custom)
             {
-                policy.PolicyOption.Id = UniversalConverter.Convert<UserAccountPasswordConfigType, string>(isLegacy ? UserAccountPasswordConfigType.PASS_ADMIN_LEGACY_USER_INPUT : UserAccountPasswordConfigType.PASS_USERS_USER_INPUT);
+                policy.PolicyOption.Id = UniversalConverter.Convert<UserAccountPasswordConfigType, string>(isLegacy ? UserAccountPasswordConfigType.PASS_ADMIN_LEGACY_USER_INPUT : UserAccountPasswordConfigType.PASS_USER_INPUT);
                 // User-input and default policies take no parameters, so any stored password field
                 // is cleared rather than left behind from an earlier fixed policy.
                 policy.PolicyOption.Parameter = null;
             }
             else if (passwordPolicy == VMHostProfilePasswordPolicy.Default)
             {
-                policy.PolicyOption.Id = UniversalConverter.Convert<UserAccountPasswordConfigType, string>(isLegacy ? UserAccountPasswordConfigType.PASS_ADMIN_LEGACY_DEFAULT : UserAccountPasswordConfigType.PASS_USERS_DEFAULT);
+                policy.PolicyOption.Id = UniversalConverter.Convert<UserAccountPasswordConfigType, string>(isLegacy ? UserAccountPasswordConfigType.PASS_ADMIN_LEGACY_DEFAULT : UserAccountPasswordConfigType.PASS_DEFAULT);
                 policy.PolicyOption.Parameter = null;
             }
 

@@ -22,6 +22,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
    using EvteTo.VimAutomation.ViCore.Util10.Task;
+   using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+   using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
 
    public partial class SystemManagementServiceImpl : SystemManagementService
    {

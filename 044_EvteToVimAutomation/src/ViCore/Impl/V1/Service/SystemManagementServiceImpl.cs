@@ -28,6 +28,7 @@ using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteToHost = EvteTo.Vim.HostSystem;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using VIAccount = EvteTo.VimAutomation.Types.PermissionManagement.VIAccount;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -5,6 +5,7 @@ using System.Net;
 using System.Security;
 using System.Threading;
 using Microsoft.Management.Infrastructure;
+using Microsoft.Management.Infrastructure.Generic;
 using Microsoft.Management.Infrastructure.Options;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;

@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.Profile;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.Sdk.Util10.Task;
 using EvteTo.VimAutomation.ViCore.Util10;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
 using EvteTo.VimAutomation.Sdk.Util10.Interop.V1;

@@ -4,6 +4,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using System.Collections;
    using System.Collections.Generic;
    using System.IO;
+   using FileInfo = System.IO.FileInfo;
    using System.Linq;
    using evteto.vcenter.ovf;
    using EvteTo.Vim;
@@ -44,6 +45,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.VimAutomation.ViCore.Util10.Task;
    using VimAPICommonParams = EvteTo.Vim;
    using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
    /// <summary>
    /// Service for performing vApp operations.
@@ -763,7 +765,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                case VirtualDiskStorageFormat.Thin2GB: createImportSpecParams.DiskProvisioning = VimAPICommonParams.OvfCreateImportSpecParamsDiskProvisioningType.twoGbMaxExtentSparse.ToString(); break;
                case VirtualDiskStorageFormat.Thick2GB: createImportSpecParams.DiskProvisioning = VimAPICommonParams.OvfCreateImportSpecParamsDiskProvisioningType.twoGbMaxExtentFlat.ToString(); break;
                default: throw new Types.V1.ErrorHandling.InvalidArgument("Client20_VappServiceImpl_GetImportSpecResult_IvalidStorageFormat", ErrorCategory.InvalidArgument,
-                                                  Resources.Strings.Client20_VappServiceImpl_GetImportSpecResult_IvalidStorageFormat, connectionIdentifier: _client.ConnectionId);
+                                                  Resources.Strings.Client20_VappServiceImpl_GetImportSpecResult_IvalidStorageFormat, connectionId: _client.ConnectionId);
             }
          }
 
@@ -1506,7 +1508,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (target == null)
          {
             throw new ViError("Client20_VAppServiceImpl_SetVApp_VAppNotSpecified", ErrorCategory.InvalidArgument,
-                              Resources.Strings.Client20_VAppServiceImpl_SetVApp_VAppNotSpecified, VimExceptionSeverity.Error, connectionIdentifier: _client.ConnectionId);
+                              Resources.Strings.Client20_VAppServiceImpl_SetVApp_VAppNotSpecified, VimExceptionSeverity.Error, connectionId: _client.ConnectionId);
          }
 
          // An empty name is rejected, but a null name is allowed and passed on to the update
@@ -1514,7 +1516,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (name == "")
          {
             throw new ViError("Client20_VAppServiceImpl_SetVApp_NameNotSpecified", ErrorCategory.InvalidArgument,
-                              Resources.Strings.Client20_VAppServiceImpl_SetVApp_NameNotSpecified, VimExceptionSeverity.Error, connectionIdentifier: _client.ConnectionId);
+                              Resources.Strings.Client20_VAppServiceImpl_SetVApp_NameNotSpecified, VimExceptionSeverity.Error, connectionId: _client.ConnectionId);
          }
 
          VimAPICommonParams.SharesLevel? cpuSharesLevel2 = null;
@@ -1556,7 +1558,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (rspec == null)
          {
             throw new ViError("Client20_VAppServiceImpl_SetVApp_RetrieveConfigurationFailed", ErrorCategory.InvalidArgument,
-                              Resources.Strings.Client20_VAppServiceImpl_SetVApp_RetrieveConfigurationFailed, VimExceptionSeverity.Error, connectionIdentifier: _client.ConnectionId);
+                              Resources.Strings.Client20_VAppServiceImpl_SetVApp_RetrieveConfigurationFailed, VimExceptionSeverity.Error, connectionId: _client.ConnectionId);
          }
 
          ResourceConfigSpec vmRSpec = ComputeResourceServiceImpl.UpdateResourceConfigSpec40(rspec,

@@ -6,6 +6,7 @@ using System.Management.Automation;
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
    using VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+   using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
    using VimAutomation.Sdk.Util10;
    using VimAutomation.Sdk.Util10.ErrorHandling;
    using VimAutomation.ViCore.Impl.V1.Inventory;
@@ -102,7 +103,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                typeof(ViError),
                resourceService: ResourceHelper.ResourceService,
                connectionId: device.GetClient().ConnectionId,
-               formatParameters: new object[] {device.GetType().Name.Replace("Impl", ""), (device as VimAutomation.Sdk.Types.V1.VIObject).Name});
+               args: new object[] {device.GetType().Name.Replace("Impl", ""), (device as VimAutomation.Sdk.Types.V1.VIObject).Name});
          }
          return vm;
       }
@@ -136,10 +137,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                VimException.ErrorCategory.ObjectNotFound,
                device,
                null,
-               typeof(VimException),
+               typeof(VimException.VimException),
                resourceService: ResourceHelper.ResourceService,
                connectionId: device.GetClient().ConnectionId,
-               formatParameters: new object[] {device.GetType().Name.Replace("Impl", ""), (device as VimAutomation.Sdk.Types.V1.VIObject).Name});
+               args: new object[] {device.GetType().Name.Replace("Impl", ""), (device as VimAutomation.Sdk.Types.V1.VIObject).Name});
          }
       }
 
@@ -155,10 +156,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                VimException.ErrorCategory.InvalidArgument,
                device,
                null,
-               typeof(VimException),
+               typeof(VimException.VimException),
                resourceService: ResourceHelper.ResourceService,
                connectionId: device.GetClient().ConnectionId,
-               formatParameters: new object[] { device.GetType().Name.Replace("Impl", ""), (device as VimAutomation.Sdk.Types.V1.VIObject).Name });
+               args: new object[] { device.GetType().Name.Replace("Impl", ""), (device as VimAutomation.Sdk.Types.V1.VIObject).Name });
          }
 
          // Templates are rejected even though their parent type passes the check above.
@@ -169,10 +170,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                VimException.ErrorCategory.InvalidArgument,
                device,
                null,
-               typeof(VimException),
+               typeof(VimException.VimException),
                resourceService: ResourceHelper.ResourceService,
                connectionId: device.GetClient().ConnectionId,
-               formatParameters: new object[] { device.GetType().Name.Replace("Impl", ""), (device as VimAutomation.Sdk.Types.V1.VIObject).Name });
+               args: new object[] { device.GetType().Name.Replace("Impl", ""), (device as VimAutomation.Sdk.Types.V1.VIObject).Name });
          }
       }
 
@@ -250,7 +251,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   null,
                   typeof(ViError),
                   resourceService: ResourceHelper.ResourceService,
-                  formatParameters: new object[] {vm.Name, maxControllersCountPerVM});
+                  args: new object[] {vm.Name, maxControllersCountPerVM});
             }
          }
 
@@ -392,10 +393,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   VimException.ErrorCategory.InvalidOperation,
                   null,
                   null,
-                  typeof(VimException),
+                  typeof(VimException.VimException),
                   resourceService: ResourceHelper.ResourceService,
                   connectionId: _client.ConnectionId,
-                  formatParameters: new object[] { vmId });
+                  args: new object[] { vmId });
             }
          }
 

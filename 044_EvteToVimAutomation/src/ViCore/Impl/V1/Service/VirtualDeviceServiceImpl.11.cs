@@ -17,6 +17,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Util10;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -179,7 +180,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// an NVMe controller when it is the guest's recommended disk controller, otherwise a SCSI controller without bus sharing.
       /// </summary>
       /// <param name="guestOsInfo"> Describes guest os. </param>
-      internal static VirtualController CreateDiskControllerByGuestOs(GuestOsDescriptor guestOsInfo, int diskControllerKey)
+      internal static VirtualController CreateDiskControllerByGuestOs(GuestOsDescriptor guestOsInfo, int key)
       {
          VirtualController controller = null;
 
@@ -199,7 +200,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          // The controller always gets bus 0; the key is supplied by the caller.
          controller.BusNumber = 0;
-         controller.Key = diskControllerKey;
+         controller.Key = key;
 
          return controller;
       }

@@ -230,7 +230,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 					typeof(VimException),
 					resourceService: ResourceHelper.ResourceService,
 					connectionId: _client.ConnectionId,
- 					messageArgs: new object[] { vm.Name, hostDevice, String.Join(", ", validCdromHostDeviceList.ToArray()) });
+ 					args: new object[] { vm.Name, hostDevice, String.Join(", ", validCdromHostDeviceList.ToArray()) });
 			}
 		}
 		#endregion
@@ -400,7 +400,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 					"Client20_VmHostServiceImpl_NewVirtualFloppyDrive_NoFreeController",
 					ErrorCategory.ResourceUnavailable,
 					resourceService: ResourceHelper.ResourceService,
-					messageArgs: errorMessageControllerNotFound);
+					args: errorMessageControllerNotFound);
 			}
 
 			// Captured before the reconfigure so the creator task info receives the floppy drives

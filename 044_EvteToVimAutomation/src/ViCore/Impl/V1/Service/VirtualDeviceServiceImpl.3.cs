@@ -26,6 +26,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using VirtualDeviceServiceInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Service.VirtualDeviceService;
    using VirtualPortGroupImpl = EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking.VirtualPortGroupImpl;
    using VirtualPortGroupInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.VirtualPortGroupInterop;
+   using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 
    public partial class VirtualDeviceServiceImpl : VirtualDeviceServiceInterop

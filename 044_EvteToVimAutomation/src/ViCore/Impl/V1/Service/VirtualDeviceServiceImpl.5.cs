@@ -25,6 +25,8 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10.Security;
 using EvteTo.VimAutomation.ViCore.Util10.Task;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -119,8 +121,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                ErrorCategory.InvalidArgument,
                targetObject: destinationPath,
                innerException: vimEx,
-               resourceHelper: ResourceHelper.ResourceService,
-               formatArgs: destinationPath);
+               resourceService: ResourceHelper.ResourceService,
+               args: destinationPath);
          }
 
          //Verify the destination datastore belongs to the datacenter, which contains the source.
@@ -162,8 +164,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                throw ExceptionHelper.CreateClientSideException(
                   "Client20_VirtualDeviceServiceImpl_CopyVirtualHardDisk_StorageFormatNotSupported",
                   ErrorCategory.InvalidArgument,
-                  resourceHelper: ResourceHelper.ResourceService,
-                  vim20ClientId: _client.ConnectionId);
+                  resourceService: ResourceHelper.ResourceService,
+                  connectionId: _client.ConnectionId);
             }
          }
 
@@ -316,7 +318,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   "VirtualDeviceServiceImpl_CopyVirtualHardDisk_Thick2GbObsolete",
                   ErrorCategory.InvalidArgument,
                   targetObject: hardDisk,
-                  resourceHelper: ResourceHelper.ResourceService);
+                  resourceService: ResourceHelper.ResourceService);
 
                // On a 4.1 API the obsolete Thick2GB format only produces a warning and the copy
                // goes on; every other ESX API version rejects it. The check is a substring test on
@@ -451,7 +453,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             throw ExceptionHelper.CreateClientSideException(
                "Client20_VirtualDeviceServiceImpl_CopyVirtualHardDisk_DestinationPathIsSource",
                ErrorCategory.InvalidArgument,
-               resourceHelper: ResourceHelper.ResourceService);
+               resourceService: ResourceHelper.ResourceService);
          }
 
          return destinationPath;
@@ -473,8 +475,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             throw ExceptionHelper.CreateClientSideException(
                "Client20_VirtualDeviceServiceImpl_CopyVirtualHardDisk_InvalidDestinationPath",
                ErrorCategory.InvalidArgument,
-               resourceHelper: ResourceHelper.ResourceService,
-               formatArgs: destinationDatastoreName);
+               resourceService: ResourceHelper.ResourceService,
+               args: destinationDatastoreName);
          }
 
          return destinationDatastore[0];
@@ -696,7 +698,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// </summary>
       private HardDiskInterop CreateHardDiskFromFile(string datastoreId, string fileName)
       {
-         var diskFileInfos = _client.DatastoreService.GetDatastoreVMDiskFile(datastoreId, fileName, returnVmRelatedInfo: true, matchCaseForPath: false);
+         var diskFileInfos = _client.DatastoreService.GetDatastoreVMDiskFile(datastoreId, fileName, exactMatch: true, recurse: false);
 
          HardDiskInterop hardDisk = null;
          // Returns null when no file matches. When there are several matches only the first disk

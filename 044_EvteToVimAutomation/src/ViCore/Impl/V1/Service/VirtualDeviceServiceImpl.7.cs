@@ -22,6 +22,7 @@ using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using ManagedObjectReference = EvteTo.Vim.ManagedObjectReference;
 using VirtualMachine = EvteTo.Vim.VirtualMachine;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

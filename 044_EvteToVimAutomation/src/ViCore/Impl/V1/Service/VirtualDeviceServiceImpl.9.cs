@@ -30,6 +30,7 @@ using EvteTo.VimAutomation.ViCore.Util10.Security;
 using Task = System.Threading.Tasks.Task;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Storage;
 using EvteTo.VimAutomation.ViCore.Types.V1.Storage;
+using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -61,13 +62,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       /// CreateDiskSpecSecurity.
       /// </summary>
       internal static VirtualDeviceConfigSpec CreateDiskSpec(
-       int? deviceKey,
+       int? key,
        int controllerKey,
        int unitNumber,
-       long? diskSizeKB,
+       long? capacityInKB,
        PersistencePolicy? persistence,
        ViCore.Types.V1.VirtualDevice.DiskType diskType,
-       string backingFileName,
+       string datastoreVolumeName,
        VirtualDiskStorageFormat? diskStorageFormat,
        bool? writeThrough,
        string deviceName,
@@ -77,8 +78,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
        bool? isDiskExisting,
        bool isUpdate)
       {
-         return CreateDiskSpecSecurity(deviceKey, controllerKey, unitNumber,
-                 diskSizeKB, persistence, diskType, backingFileName,
+         return CreateDiskSpecSecurity(key, controllerKey, unitNumber,
+                 capacityInKB, persistence, diskType, datastoreVolumeName,
                  diskStorageFormat, writeThrough, deviceName, lunId,
                  diskShares, sharesLevel, isDiskExisting, isUpdate,
                  null, null, null);

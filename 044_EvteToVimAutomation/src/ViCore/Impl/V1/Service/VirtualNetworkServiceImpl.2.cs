@@ -20,6 +20,8 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.Sdk.Types.V1;
 using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -214,7 +216,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw ExceptionHelper.CreateClientSideException(
                "Client20_VirtualNetworkService_GetNetworkAdapterByStandardPortgroup_PortgroupNotFound",
-               VimException.ErrorCategory.ObjectNotFound,
+               Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
                null, null, typeof(Types.V1.ErrorHandling.ManagedObjectNotFound),
                ResourceHelper.ResourceService,
                _client.ConnectionId);
@@ -309,7 +311,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             throw ExceptionHelper.CreateClientSideException(
                "Client20_VirtualNetworkService_GetVirtualMachineByStandardPortgroup_PortgroupNotFound",
-               VimException.ErrorCategory.ObjectNotFound,
+               Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
                null, null, typeof(Types.V1.ErrorHandling.ManagedObjectNotFound),
                ResourceHelper.ResourceService,
                _client.ConnectionId);
@@ -522,7 +524,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      CoreServiceFactory.CoreService.ErrorService.ProcessError(
                         ExceptionHelper.CreateServerWrapperException(
                            "Client20_VirtualNetworkServiceImpl_GetVirtualSwitch_ContainerNotFound",
-                           VimException.ErrorCategory.InvalidArgument, null, ex, typeof(VimException),
+                           Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, null, ex, typeof(VimException),
                            ResourceHelper.ResourceService, _client.ConnectionId, container.Name));
                   }
                   else
@@ -566,7 +568,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          CoreServiceFactory.CoreService.ErrorService.ProcessError(
             ExceptionHelper.CreateClientSideException("Client20_VirtualNetworkServiceImpl_GetVirtualSwitch_InvalidContainerType",
-            VimException.ErrorCategory.InvalidArgument,
+            Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
             null, null,
             typeof(VimException),
             ResourceHelper.ResourceService,

@@ -23,6 +23,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
    using ManagedObjectNotFound = ViCore.Types.V1.ErrorHandling.ManagedObjectNotFound;
    using VimException = Sdk.Types.V1.ErrorHandling.VimException.VimException;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
    public partial class VirtualNetworkServiceImpl : VirtualNetworkService
    {

@@ -216,12 +216,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          CoreServiceFactory.CoreService.ErrorService.ProcessError(EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException(
              errorId: "ViCore_VmGuestHardwareHelper_ReportNoDiskMappingError",
              category: EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidData,
-             target: vmUid,
+             targetObject: vmUid,
              innerException: null,
              exceptionType: typeof(EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException),
-             resourceManager: ResourceHelper.ResourceService,
-             connectionDef: DistinguishedName.GetConnectionDn(vmUid),
-             p: new object[] { vmUid }));
+             resourceService: ResourceHelper.ResourceService,
+             connectionId: DistinguishedName.GetConnectionDn(vmUid),
+             args: new object[] { vmUid }));
 
          return new GuestInfoVirtualDiskMapping[0];
       }
@@ -287,7 +287,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                returnList.AddRange((from match in matchingGuestDisks
                                    select new Impl.V1.VM.Guest.VMGuestDiskImpl(
                                             diskView: match,
-                                            parentUid: DistinguishedName.AppendRdn(virtualHarddiskKeysGroupByVmUid.Key, "VMGuest"),
+                                            parentVmGuestUid: DistinguishedName.AppendRdn(virtualHarddiskKeysGroupByVmUid.Key, "VMGuest"),
                                             serverAccess: _serverAccess)));
             }
             catch (Types.V1.ErrorHandling.InvalidArgument ex)

@@ -13,6 +13,8 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
 
 using OSCustomizationLicenseMode = EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.LicenseMode;
+using ExceptionHelper = EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper;
+using CommonUtil = EvteTo.VimAutomation.Sdk.Util10Ps.CommonUtil;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
@@ -165,7 +167,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                spec.LicenseMode, spec.LicenseMaxConnections,
                spec.Type,
                ((OSCustomizationSpecImpl)spec).NicMapping,
-               isSpecExisting: true,
+               isClone: true,
                encryptionKey: spec.EncryptionKey,
                client: client,
                customizationScript: spec.CustomizationScript);
@@ -279,10 +281,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                namingPrefix, namingScheme,
                orgName, osType, productKey, timeZoneId, workgroup,
                licenseMode, licenseMaxConnections, nicMapping: null,
-               specItem: specItem,
+               item: specItem,
                client: client,
                encryptionKey: spec.EncryptionKey,
-               isSpecExisting: true,
+               encryptPasswords: true,
                customizationScript: customizationScript);
             client.VmGuestService.ModifyServersideSpec(newSpecItem);
             result = client.VmGuestService.GetCustomizationSpec(name);
@@ -392,7 +394,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          }
          else if (customizationName is CustomizationVirtualMachineName)
          {
-            result.NamingScheme = NamingScheme.VM;
+            result.NamingScheme = NamingScheme.Vm;
          }
       }
 

@@ -14,6 +14,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Service;
 using EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Util10;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -18,6 +18,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.Vim;
 using EvteTo.VimAutomation.ViCore.Util10Ps;
+using FileInfo = System.IO.FileInfo;
+using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

@@ -30,6 +30,9 @@ using EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using System.Security;
 using System.Threading;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
+using Converter = EvteTo.VimAutomation.ViCore.Impl.V1.Util.Converter;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

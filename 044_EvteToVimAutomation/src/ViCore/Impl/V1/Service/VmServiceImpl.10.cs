@@ -524,7 +524,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (vmInteropSnapshot == null)
          {
             throw ExceptionHelper.CreateClientSideException("Client20_VMServiceImpl_RenameSnapshot_MissingSnapshot",
-                                                       VimException.ErrorCategory.InvalidArgument, snapshot, null,
+                                                       Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, snapshot, null,
                                                        typeof(ViCore.Types.V1.ErrorHandling.ManagedObjectNotFound),
                                                        ResourceHelper.ResourceService,
                                                        _client.ConnectionId, new object[] { snapshot.Name });

@@ -39,6 +39,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using ResourceHelper = EvteTo.VimAutomation.ViCore.Impl.ResourceHelper;
    using CmdletTaskNameList = EvteTo.VimAutomation.ViCore.Interop.V1.Task.CmdletTaskNameListViCore;
    using ErrorCategory = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory;
+   using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
    using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
    using TaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop;
    using VMHostState = EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostState;
@@ -50,6 +51,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    using EvteTo.Security.Authentication.StsBinding;
    using EvteTo.VimAutomation.ViCore.Interop.V1.Vds;
    using VmEncryption = EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm.VmEncryption;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
    /// <summary>
    /// Contains implementation of VM services.

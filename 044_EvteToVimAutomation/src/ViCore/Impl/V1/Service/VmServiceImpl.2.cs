@@ -187,7 +187,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // Needed to obtain the configuration option for the OS used.
          var virtualMachineConfigOption = _client.ComputeResourceService.TryGetVirtualMachineConfigOption(targetComputeResource, targetHost, hardwareVersion, guestId);
 
-         VirtualDevice defaultDevice = null;
+         Vim.VirtualDevice defaultDevice = null;
          VirtualSCSIControllerOption controller = null;
 
          if (virtualMachineConfigOption != null)

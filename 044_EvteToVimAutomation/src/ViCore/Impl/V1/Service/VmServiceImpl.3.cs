@@ -24,6 +24,7 @@ using EvteTo.VimAutomation.ViCore.Interop.V1.StatService;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Storage;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling;
+using InvalidArgument = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.InvalidArgument;
 using EvteTo.VimAutomation.ViCore.Types.V1.Inventory;
 using EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice;
 using EvteTo.VimAutomation.ViCore.Util10;

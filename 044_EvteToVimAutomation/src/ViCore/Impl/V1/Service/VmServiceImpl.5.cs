@@ -4,6 +4,7 @@ using System.Linq;
 using System.IO;
 
 using EvteTo.Vim;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 using EvteTo.VimAutomation.Common.Types.V1.Logging;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.VimAutomation.Sdk.Interop.V1.Task;

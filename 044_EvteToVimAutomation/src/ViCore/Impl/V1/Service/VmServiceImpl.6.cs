@@ -1,4 +1,6 @@
 using System;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -110,12 +112,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             InitialVmConfig = ExtractVmPodConfigForPlacement(
                   InteropHelper.ConvertToMoRef(storage.Id),
                   options: options.ConvertToList(),
-                  name: name,
+                  ruleName: name,
                   devices: cloneDisks,
-                  newDiskKeys: null,
-                  shouldWaitForSvMotionOnly: false,
+                  newDiskIds: null,
+                  appendNewDisksInAffinityRule: false,
                   intraVmAffinity: pod.PodStorageDrsEntry.StorageDrsConfig.PodConfig.DefaultIntraVmAffinity ?? true,
-                  diskStorageFormat: diskStorageFormat, cloneSpec: cloneSpec, cryptoKeyId: cryptoKeyId, skipHardDisks: skipHardDiks)
+                  diskStorageFormat: diskStorageFormat, cloneSpec: cloneSpec, cryptoKeyId: cryptoKeyId, skipHardDiks: skipHardDiks)
          };
 
          EvteTo.Vim.StoragePlacementSpec placementSpec = new EvteTo.Vim.StoragePlacementSpec()
@@ -165,7 +167,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (spec != null)
          {
-            if (spec.Type == OSCustomizationSpecType.Persistent)
+            if (spec.Type == Types.V1.OSCustomization.OSCustomizationSpecType.Persistent)
             {
                specItem = _client.VmGuestService.GetCustomizationSpecItem(spec.Name);
             }
@@ -375,7 +377,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   diskType: DiskType.flat,
                   datastoreVolumeName: datastoreVolumeName,
                   diskStorageFormat: diskStorageFormat,
-                  false, null, null, null, null, false));
+                  false, null, null, null, null, false, false));
                diskUnitNumber++;
 
                // Skips the unit number given as the SCSI controller's own slot, so no new disk
@@ -414,7 +416,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   persistence: PersistencePolicy.persistent,
                   diskType: DiskType.flat,
                   datastoreVolumeName: diskPath,
-                  diskStorageFormat: diskStorageFormat));
+                  diskStorageFormat: diskStorageFormat,
+                  null, null, null, null, null, true, false));
                diskUnitNumber++;
                diskKey--;
             }
@@ -500,10 +503,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             InitialVmConfig = ExtractVmPodConfigForPlacement(
                   InteropHelper.ConvertToMoRef(storage.Id),
                   options: options.ConvertToList(),
-                  name: name,
+                  ruleName: name,
                   devices: GetDevices(config),
-                  newDiskKeys: GetNewDiskKeys(config),
-                  shouldWaitForSvMotionOnly: false,
+                  newDiskIds: GetNewDiskKeys(config),
+                  appendNewDisksInAffinityRule: false,
                   intraVmAffinity: pod.PodStorageDrsEntry.StorageDrsConfig.PodConfig.DefaultIntraVmAffinity ?? true,
                   diskStorageFormat: diskStorageFormat)
          };

@@ -1,6 +1,8 @@
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {
     using System;
+    using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+    using MoHelper = EvteTo.VimAutomation.ViCore.Util10.MoHelper;
     using System.Collections;
     using System.Collections.Generic;
     using System.Linq;

@@ -4,6 +4,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using EvteTo.Vim;
+using FileInfo = EvteTo.Vim.FileInfo;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 {

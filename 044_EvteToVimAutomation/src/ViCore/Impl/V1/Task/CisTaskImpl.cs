@@ -10,6 +10,7 @@ using EvteTo.VimAutomation.ViCore.Util10;
 using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
 using EvteTo.VimAutomation.ViCore.Types.V1;
 using CisTaskInterop = EvteTo.VimAutomation.ViCore.Interop.V1.Task.CisTaskInterop;
+using TaskImpl = EvteTo.VimAutomation.Client20.TaskImpl;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
 {

@@ -505,7 +505,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM
          get
          {
             // The warning is written on every read, before the value is converted.
-            BaseCmdlet.MessageHelper.WriteObsoleteWarning(Strings.Client20_VirtualMachineImpl_Version_Obsolete, true);
+            Sdk.Util10Ps.BaseCmdlet.MessageHelper.WriteObsoleteWarning(Strings.Client20_VirtualMachineImpl_Version_Obsolete, true);
             return VMVersionConverter.ConvertFromString(_hardwareVersion());
          }
       }

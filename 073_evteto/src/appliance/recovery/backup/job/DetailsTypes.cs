@@ -10,10 +10,10 @@ namespace evteto.appliance.recovery.backup.job {
             private Uri location;
             private long? duration;
             private long? size;
-            private object progress;
+            private evteto.cis.task.Progress progress;
             private string locationUser;
             private DetailsTypes.Type type;
-            private List<object> messages;
+            private List<evteto.vapi.std.LocalizableMessage> messages;
             private evteto.appliance.recovery.backup.job.DetailsTypes.BuildInfo build;
             private bool? fastBackup;
             private object description;
@@ -24,8 +24,8 @@ namespace evteto.appliance.recovery.backup.job {
             private evteto.cis.task.Status status;
             private bool cancelable;
             private evteto.vapi.bindings.ApiError error;
-            private DateTime? startTime;
-            private DateTime? endTime;
+            private DateTimeOffset? startTime;
+            private DateTimeOffset? endTime;
             private string user;
             private readonly StructValue __origStructValue;
 
@@ -55,10 +55,10 @@ namespace evteto.appliance.recovery.backup.job {
             public void SetSize(long? size) {
                 this.size = size;
             }
-            public object GetProgress() {
+            public evteto.cis.task.Progress GetProgress() {
                 return this.progress;
             }
-            public void SetProgress(object progress) {
+            public void SetProgress(evteto.cis.task.Progress progress) {
                 this.progress = progress;
             }
             public string GetLocationUser() {
@@ -73,10 +73,10 @@ namespace evteto.appliance.recovery.backup.job {
             public void SetType(DetailsTypes.Type type) {
                 this.type = type;
             }
-            public List<object> GetMessages() {
+            public List<evteto.vapi.std.LocalizableMessage> GetMessages() {
                 return this.messages;
             }
-            public void SetMessages(List<object> messages) {
+            public void SetMessages(List<evteto.vapi.std.LocalizableMessage> messages) {
                 this.messages = messages;
             }
             public evteto.appliance.recovery.backup.job.DetailsTypes.BuildInfo GetBuild() {
@@ -139,16 +139,16 @@ namespace evteto.appliance.recovery.backup.job {
             public void SetError(evteto.vapi.bindings.ApiError error) {
                 this.error = error;
             }
-            public DateTime? GetStartTime() {
+            public DateTimeOffset? GetStartTime() {
                 return this.startTime;
             }
-            public void SetStartTime(DateTime? startTime) {
+            public void SetStartTime(DateTimeOffset? startTime) {
                 this.startTime = startTime;
             }
-            public DateTime? GetEndTime() {
+            public DateTimeOffset? GetEndTime() {
                 return this.endTime;
             }
-            public void SetEndTime(DateTime? endTime) {
+            public void SetEndTime(DateTimeOffset? endTime) {
                 this.endTime = endTime;
             }
             public string GetUser() {

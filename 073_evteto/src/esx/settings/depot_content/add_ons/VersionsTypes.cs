@@ -140,7 +140,7 @@ namespace evteto.esx.settings.depot_content.add_ons {
             private string description;
             private VersionsTypes.CategoryType category;
             private Uri kb;
-            private DateTime releaseDate;
+            private DateTimeOffset releaseDate;
             private List<evteto.esx.settings.depot_content.add_ons.VersionsTypes.ComponentInfo> components;
             private List<evteto.esx.settings.depot_content.add_ons.VersionsTypes.RemovedComponentInfo> removedComponents;
             private readonly StructValue __origStructValue;
@@ -195,10 +195,10 @@ namespace evteto.esx.settings.depot_content.add_ons {
             public void SetKb(Uri kb) {
                 this.kb = kb;
             }
-            public DateTime GetReleaseDate() {
+            public DateTimeOffset GetReleaseDate() {
                 return this.releaseDate;
             }
-            public void SetReleaseDate(DateTime releaseDate) {
+            public void SetReleaseDate(DateTimeOffset releaseDate) {
                 this.releaseDate = releaseDate;
             }
             public List<evteto.esx.settings.depot_content.add_ons.VersionsTypes.ComponentInfo> GetComponents() {

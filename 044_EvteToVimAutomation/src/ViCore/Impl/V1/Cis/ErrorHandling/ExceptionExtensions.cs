@@ -17,7 +17,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ErrorHandling
       /// A message resource named by errorId wins. Otherwise the raw exception text is used.
       /// </summary>
       public static CisException ToCisException(this Exception apiException, string errorId = "Not_Specified",
-         string[] messageArguments = null)
+         params string[] messageArguments)
       {
          string message = Strings.ResourceManager.GetString(errorId);
          if (string.IsNullOrEmpty(message))

@@ -11,6 +11,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.ContentLibrary.Adapters
 {
+    using Datastore = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore;
+
     /// <summary>
     /// Converts content-library records from the server into local or subscribed library objects,
     /// resolving the datastore that backs each library through the given client.

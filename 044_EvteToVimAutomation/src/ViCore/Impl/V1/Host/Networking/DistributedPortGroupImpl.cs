@@ -18,6 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
    using EvteTo.VimAutomation.ViCore.Util10;
 
    using CommonCoreService = EvteTo.VimAutomation.ViCore.Impl.V1.Service.MoServiceImpl;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
    /// <summary>
    /// Port group wrapper that loads its details from the server on first use. Objects built from a

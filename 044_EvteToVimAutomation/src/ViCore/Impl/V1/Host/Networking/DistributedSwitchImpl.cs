@@ -13,6 +13,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
    using EvteTo.VimAutomation.ViCore.Util10;
 
    using CommonCoreService = EvteTo.VimAutomation.ViCore.Impl.V1.Service.MoServiceImpl;
+   using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
 
    /// <summary>
    /// Distributed switch wrapper that loads its details from the server on first use, in the same

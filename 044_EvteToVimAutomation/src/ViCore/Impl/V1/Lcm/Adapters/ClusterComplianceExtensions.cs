@@ -12,6 +12,7 @@ using evteto.esx.settings;
 using Task = System.Threading.Tasks.Task;
 using ComplianceImpact = EvteTo.VimAutomation.ViCore.Types.V1.Lcm.ComplianceImpact;
 using ComplianceStatus = EvteTo.VimAutomation.ViCore.Types.V1.Lcm.ComplianceStatus;
+using ClusterCompliance = evteto.esx.settings.ClusterCompliance;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Lcm.Adapters
 {

@@ -5,6 +5,7 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Hashing;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using FileInfo = System.IO.FileInfo;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Export
 {

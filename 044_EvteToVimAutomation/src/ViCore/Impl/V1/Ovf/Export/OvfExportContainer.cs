@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using FileInfo = System.IO.FileInfo;
 using System.Net.Http;
 using System.Threading;
 using EvteTo.Vim;
@@ -52,7 +53,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Export
       {
          // Any algorithm other than SHA1 maps to SHA256. The three-argument constructor leaves the
          // hash type at its default value.
-         _hashType = shaAlgorithm == SHAAlgorithm.SHA1 ? HashType.SHA1 : HashType.SHA256;
+         _hashType = shaAlgorithm == SHAAlgorithm.SHA1 ? HashType.Sha1 : HashType.Sha256;
       }
 
       public void Dispose()

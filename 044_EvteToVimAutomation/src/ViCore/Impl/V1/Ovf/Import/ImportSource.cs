@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using FileInfo = System.IO.FileInfo;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -91,8 +92,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
                // Any extension other than .ovf or .ova, including an empty one, is rejected here.
                throw ExceptionHelper.CreateClientSideException("ViCore_VappServiceImpl_ImportVApp_UnsupporedFormat",
                   ErrorCategory.InvalidArgument,
-                  vimException: typeof(ViError),
-                  resourceManagerService: ResourceHelper.ResourceService,
+                  exceptionType: typeof(ViError),
+                  resourceService: ResourceHelper.ResourceService,
                   args: fileExtension);
          }
 
@@ -199,8 +200,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
             {
                throw ExceptionHelper.CreateClientSideException("ViCore_VappServiceImpl_ImportVApp_ItemHashManifestMistmatch",
                      ErrorCategory.InvalidData,
-                     vimException: typeof(ViError),
-                     resourceManagerService: ResourceHelper.ResourceService,
+                     exceptionType: typeof(ViError),
+                     resourceService: ResourceHelper.ResourceService,
                      args: validatingStream.Identifier);
             }
          }
@@ -213,20 +214,20 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
          {
             throw ExceptionHelper.CreateClientSideException("ViCore_Ovf_OvfImportSource_ManifestSignatureError",
                ErrorCategory.InvalidData,
-               vimException: typeof(ViError),
-               resourceManagerService: ResourceHelper.ResourceService);
+               exceptionType: typeof(ViError),
+               resourceService: ResourceHelper.ResourceService);
          }
 
          // Now check the signer.
          CertificateStatus status = certificate.CheckIfTrusted();
          // With ForceImport an untrusted signer is accepted, but a manifest whose signature fails
          // is still rejected above.
-         if (!ForceImport && status != CertificateStatus.Success)
+         if (!ForceImport && status != CertificateStatus.Trusted)
          {
             throw ExceptionHelper.CreateClientSideException("ViCore_Ovf_OvfImportSource_CertError",
                   ErrorCategory.InvalidData,
-                  vimException: typeof(ViError),
-                  resourceManagerService: ResourceHelper.ResourceService,
+                  exceptionType: typeof(ViError),
+                  resourceService: ResourceHelper.ResourceService,
                   args: status);
          }
       }
@@ -492,8 +493,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
                      var errorContent = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
                      throw ExceptionHelper.CreateClientSideException("ViCore_VappServiceImpl_ImportVApp_DiskUploadError",
                         ErrorCategory.InvalidData,
-                        vimException: typeof(ViError),
-                        resourceManagerService: ResourceHelper.ResourceService,
+                        exceptionType: typeof(ViError),
+                        resourceService: ResourceHelper.ResourceService,
                         args: string.Format("{0}: {1}", response.StatusCode, errorContent));
                   }
 
@@ -527,8 +528,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
          {
             throw ExceptionHelper.CreateClientSideException("ViCore_VappServiceImpl_ImportVApp_DiskUploadErrorHash",
                ErrorCategory.InvalidData,
-               vimException: typeof(ViError),
-               resourceManagerService: ResourceHelper.ResourceService);
+               exceptionType: typeof(ViError),
+               resourceService: ResourceHelper.ResourceService);
          }
       }
 

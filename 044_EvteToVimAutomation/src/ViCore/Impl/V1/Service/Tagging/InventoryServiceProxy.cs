@@ -19,6 +19,8 @@ using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.VimAutomation.Sdk.Util10.ErrorHandling;
 using EvteTo.VimAutomation.ViCore.Impl;
 using EvteTo.VimAutomation.ViCore.Types.V1;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+using NotAuthenticated = EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Exceptions.NotAuthenticated;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
 {
@@ -276,7 +278,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
                var exfinal = ExceptionHelper.CreateClientSideException(
                   "ViCore_TaggingServiceImpl_OnVimServiceConnectionClosed_DisconnectError", 
                   ErrorCategory.InvalidOperation, 
-                  ex: ex,
+                  innerException: ex,
                   resourceService: ResourceHelper.ResourceService, 
                   connectionId: _client.ConnectionId);
 
@@ -546,7 +548,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
                ErrorCategory.ObjectNotFound, 
                resourceService: ResourceHelper.ResourceService, 
                connectionId: client.ConnectionId, 
-               additionalArgs: new object[] { client.ServerUri });
+               args: new object[] { client.ServerUri });
          }
 
          return new InventoryServiceInfo
@@ -830,10 +832,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
          return convertedException ?? (ViError)ExceptionHelper.CreateServerWrapperException(
             "ViCore_InventoryServiceProxy_TryConvertServerError_UnexpectedError",
             ErrorCategory.InvalidOperation,
-            ex: ex,
+            innerException: ex,
             resourceService: ResourceHelper.ResourceService,
             connectionId: _client.ConnectionId,
-            additionalArgs: ex.Message);
+            args: ex.Message);
 
       }
 
@@ -954,10 +956,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
       {
          return (ViError)ExceptionHelper.CreateServerWrapperException("ViCore_InventoryServiceProxy_CreateConnectInventoryServiceExceptionWrapper",
             ErrorCategory.InvalidOperation,
-            ex: ex,
+            innerException: ex,
             resourceService: ResourceHelper.ResourceService,
             connectionId: _client.ConnectionId,
-            additionalArgs: new object[] {this.InventoryServiceInfo.serviceUri.ToString(), ex.Message});
+            args: new object[] {this.InventoryServiceInfo.serviceUri.ToString(), ex.Message});
       }
 
       private void EnsureAuthenticated(HttpResponseMessage response)

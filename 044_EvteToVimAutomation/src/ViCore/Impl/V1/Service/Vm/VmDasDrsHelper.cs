@@ -225,7 +225,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
 
                 taskInterop = _client.TaskService.GetTaskById(
                     _client.MoService.MoRefToUid(taskMoRef, "Task"),
-                    null);
+                    cmdletTaskInfoProvider: null);
 
                 // Wait to finish
                 using (var errorCallbackScope = ErrorCallbackScope.CreateTerminatingScope())

@@ -23,6 +23,8 @@ using EvteTo.VimAutomation.ViCore.Impl.V1.Service;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Task;
 using EvteTo.VimAutomation.Sdk.Interop.V1;
 using EvteTo.Vim;
+using NoPermission = EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling.NoPermission;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
 {

@@ -169,7 +169,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
                             else
                             {
                                 // VirtualMachine
-                                movedObject = destinationClient.InventoryService.GetVMStream(new[] { objectToMove.Name }, new List<VIObjectInterop>() { host }, true)
+                                movedObject = destinationClient.InventoryService.GetVMStream(new[] { objectToMove.Name }, new List<VIObjectInterop>() { host }, true, null)
                                     .FirstOrDefault();
                             }
                             return movedObject;
@@ -773,9 +773,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
 
                 foreach (var prop in content.PropSet)
                 {
-                    if (prop.Val is VirtualDevice[])
+                    if (prop.Val is Vim.VirtualDevice[])
                     {
-                        foreach (var device in (VirtualDevice[])prop.Val)
+                        foreach (var device in (Vim.VirtualDevice[])prop.Val)
                         {
                             if (device is VirtualEthernetCard)
                             {
@@ -1070,7 +1070,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
         {
             // A cluster destination is accepted only with DRS enabled, because a host inside it
             // has to be picked by DRS placement.
-            if (destinationParentCluster != null && !((Cluster)destinationParentCluster).DrsEnabled)
+            if (destinationParentCluster != null && !((Types.V1.Inventory.Cluster)destinationParentCluster).DrsEnabled)
             {
                 throw ExceptionHelper.CreateClientSideException(
                     "Client20_VmRelocationHelper_ThrowMigrationNotSupported",

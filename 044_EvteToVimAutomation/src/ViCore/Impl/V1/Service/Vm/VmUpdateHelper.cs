@@ -27,7 +27,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
     /// NOTE: When updating a method here, make sure to keep the compatibility layer intact e.g. keep the old method signatures
     /// as obsolete methods which invoke the udpated ones with default/empty but valid values.
     /// </summary>
-    internal class VmUpdateHelper
+    internal partial class VmUpdateHelper
     {
         #region Constructors
 
@@ -342,7 +342,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
                     }
                     // Cached VM objects would still show the old hardware version, so all VM
                     // entries are dropped.
-                    _client.MoCacheService.InvalidateCacheByType(typeof (Inventory.VirtualMachine));
+                    _client.MoCacheService.InvalidateCacheByType(typeof (Types.V1.Inventory.VirtualMachine));
                 }
             }
             else

@@ -110,7 +110,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
             using (new ErrorCallbackScope(new StandardErrorCallback().SetTerminatingType(typeof(Exception))))
             {
                 queryResult = _client.QueryService.RetrieveContent(propSpec, selectSet, recurse: false,
-                                                                   allowPartialQueries: true);
+                                                                   filterRoots: true);
             }
 
             if (queryResult != null)
@@ -173,7 +173,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
             try
             {
                 string datastoreBrowserOrRoot = EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName.AppendRdn(_client.ConnectionId, "DatastoreBrowser", datastoreBrowserId);
-                DatastoreItem[] disksList = _client.DatastoreService.GetDatastoreItemList(datastoreBrowserOrRoot, diskFolder,withExtraFileInformation: false,datastoreName: null);
+                DatastoreItem[] disksList = _client.DatastoreService.GetDatastoreItemList(datastoreBrowserOrRoot, diskFolder,recurse: false,filter: null).ToArray();
 
                 foreach (DatastoreItem datastoreItem in disksList)
                 {

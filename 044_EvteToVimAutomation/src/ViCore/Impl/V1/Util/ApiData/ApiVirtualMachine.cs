@@ -14,6 +14,8 @@ using EvteTo.VimAutomation.ViCore.Types.V1.VM;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData
 {
+    using VimClient = EvteTo.Vim.VimClient;
+
     /// <summary>
     /// Registry of VirtualMachine properties: each entry maps an output name to its server paths,
     /// tags, optional version floor, filter and transform. It also has helpers that read those

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net.Http;
 using EvteTo.Vim;
 using System.IO;
+using FileInfo = System.IO.FileInfo;
 using EvteTo.VimAutomation.Common.Util10;
 using EvteTo.VimAutomation.ViCore.Impl.Utils;
 using EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.Networking;
@@ -42,14 +43,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest
       #region Fields
 
       protected readonly EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VirtualMachineInterop _vm;
-      private readonly OSCustomization.OSType _osType;
+      private readonly Types.V1.OSCustomization.OSType _osType;
       protected readonly VimClient _client;
 
       #endregion Fields
 
       #region Constructors
 
-      protected GuestFileSystem(OSCustomization.OSType osType, VirtualMachineInterop vm, VimClient client)
+      protected GuestFileSystem(Types.V1.OSCustomization.OSType osType, VirtualMachineInterop vm, VimClient client)
       {
          _osType = osType;
          _vm = vm;
@@ -60,7 +61,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest
 
       #region Properties
 
-      protected OSCustomization.OSType OsType { get { return _osType; } }
+      protected Types.V1.OSCustomization.OSType OsType { get { return _osType; } }
 
       #endregion Properties
 
@@ -220,7 +221,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest
          }
       }
 
-      public static string GetParentDirectory(string directory, OSCustomization.OSType osType)
+      public static string GetParentDirectory(string directory, Types.V1.OSCustomization.OSType osType)
       {
          if (directory == null)
             throw new ArgumentNullException("directory");
@@ -231,12 +232,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest
          return directory.Substring(0, directory.LastIndexOfAny(new[] { separator }) + 1);
       }
 
-      static char GetSeparator(OSCustomization.OSType osType)
+      static char GetSeparator(Types.V1.OSCustomization.OSType osType)
       {
          switch (osType)
          {
             // Only Windows uses a backslash; every other OS type uses a forward slash.
-            case OSCustomization.OSType.Windows:
+            case Types.V1.OSCustomization.OSType.Windows:
                return WINDOWS_PATH_SEPARATOR;
 
             default:
@@ -244,7 +245,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest
          }
       }
 
-      public static string GuestPathCombine(string parentDirectory, string childDirectory, OSCustomization.OSType osType)
+      public static string GuestPathCombine(string parentDirectory, string childDirectory, Types.V1.OSCustomization.OSType osType)
       {
          // Handle empty parentDirectory, which should be valid (example: C://).
          if (parentDirectory == string.Empty)
@@ -271,7 +272,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest
          return path;
       }
 
-      public static string GetFileName(string path, OSCustomization.OSType osType)
+      public static string GetFileName(string path, Types.V1.OSCustomization.OSType osType)
       {
          string separator = GetSeparator(osType).ToString();
 
@@ -304,7 +305,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VM.Guest
       public VixServiceFileSystem(VimClient client,
                                   EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VirtualMachineInterop vm,
                                   GuestFileManager guestFileManager, GuestAuthentication guestAuthentication,
-                                  OSCustomization.OSType osType)
+                                  Types.V1.OSCustomization.OSType osType)
           : base(osType, vm, client)
       {
          _guestAuthentication = guestAuthentication;

@@ -15,10 +15,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.Networking
       private VirtualNetworkAdapterType AdapterType { get; }
       private VirtualNetworkAdapterExtensionParametersInterop ExtensionParameters { get; }
 
-      public VirtualEthernetCardFactory(VirtualNetworkAdapterType adapterType,
-                                        VirtualNetworkAdapterExtensionParametersInterop extensionParameters)
+      public VirtualEthernetCardFactory(VirtualNetworkAdapterType networkAdapterType,
+                                        VirtualNetworkAdapterExtensionParametersInterop extensionParameters = null)
       {
-         this.AdapterType = adapterType;
+         this.AdapterType = networkAdapterType;
          this.ExtensionParameters = extensionParameters;
       }
 
@@ -119,10 +119,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.Networking
       {
          switch (deviceProtocol)
          {
-            case VrdmaDeviceProtocol.Rocev1:
+            case VrdmaDeviceProtocol.RoCEv1:
                return "rocev1";
 
-            case VrdmaDeviceProtocol.Rocev2:
+            case VrdmaDeviceProtocol.RoCEv2:
                return "rocev2";
 
             // Reached for any value other than the two RoCE versions.

@@ -40,6 +40,8 @@ using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimExceptio
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
 {
+    using ContentLibrary = EvteTo.VimAutomation.ViCore.Types.V1.ContentLibrary.ContentLibrary;
+
     internal partial class TaggingServiceCisImpl : TaggingService
     {
         internal static readonly string AllTypes = "All";
@@ -1305,7 +1307,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging.Cis
             return attachResult;
         }
         
-        private DynamicID GetDynamicId(VIObjectCoreInterop entity)
+        private DynamicID GetDynamicId(EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore entity)
         {
             ManagedObjectReference entityMoRef;
             if (entity is VirtualPortGroupInterop)

@@ -13,6 +13,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.ConfigSpecs.Networki
     using Sdk.Util10Ps;
     using Vim;
     using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
+    using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
+    using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
+    using VimClient = EvteTo.VimAutomation.ViCore.Impl.V1.VimClient;
+    using BaseCmdlet = EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 
     /// <summary>
     /// Builds the backing infos for virtual NICs from one of four sources. The sources are a
@@ -508,7 +512,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice.ConfigSpecs.Networki
                     try
                     {
                         result.Add(
-                            networkSummaries.TryGetHostNetworkSummaryByName(networkName));
+                            ComputeResourceServiceImpl.TryGetHostNetworkSummaryByName(networkSummaries, networkName));
                     }
                     catch (VimException e)
                     {

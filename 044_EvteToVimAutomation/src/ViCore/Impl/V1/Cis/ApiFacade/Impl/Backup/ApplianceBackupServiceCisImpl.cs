@@ -21,6 +21,7 @@ using JobReturnStatus = evteto.appliance.recovery.backup.JobTypes.ReturnStatus;
 using JobLocationType = evteto.appliance.recovery.backup.JobTypes.LocationType;
 using JobDetailsInfo = evteto.appliance.recovery.backup.job.DetailsTypes.Info;
 using JobDetailsFilterSpec = evteto.appliance.recovery.backup.job.DetailsTypes.FilterSpec;
+using ExceptionHelper = EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl.Backup
 {
@@ -76,8 +77,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl.Backup
                   name: part.GetName().GetDefaultMessage(),
                   description: part.GetDescription().GetDefaultMessage(),
                   id: part.GetId(),
-                  optional: part.GetOptional(),
-                  childParents: CisPartsService.Get(part.GetId())
+                  isOptional: part.GetOptional(),
+                  sizeMb: CisPartsService.Get(part.GetId())
                );
 
                result.Add(backupPart);
@@ -164,7 +165,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl.Backup
 
          // From API version 7.0.2 on, one details call fetches every requested job. Older versions
          // need one status call per id, which also leaves the start type and location unknown.
-         if (VimClinet.ConnectivityService.IsApiVersionSupported(apiVersionMajor: 7, apiVersionMinor: 0, apiVersionRevision: 2))
+         if (VimClinet.ConnectivityService.IsApiVersionSupported(majorVersion: 7, minorVersion: 0, revision: 2))
          {
             var detailsFilter = new JobDetailsFilterSpec();
             detailsFilter.SetJobs(new HashSet<string>(ids));
@@ -415,10 +416,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl.Backup
                      messages: jobDetails.GetMessages().Select(x => x.GetDefaultMessage()).ToArray(),
                      startTime: jobDetails.GetStartTime()?.UtcDateTime,
                      endTime: jobDetails.GetEndTime()?.UtcDateTime,
-                     stateValue: state,
+                     state: state,
                      progress: jobDetails.GetProgress().GetCompleted(),
-                     backupJobStartType: backupJobStartType,
-                     locationString: jobDetails.GetLocation().ToString(),
+                     startType: backupJobStartType,
+                     location: jobDetails.GetLocation().ToString(),
                      locationUser: jobDetails.GetLocationUser());
       }
 
@@ -436,10 +437,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl.Backup
                      messages: jobStatus.GetMessages().Select(x => x.GetDefaultMessage()).ToArray(),
                      startTime: jobStatus.GetStartTime().UtcDateTime,
                      endTime: jobStatus.GetEndTime()?.UtcDateTime,
-                     stateValue: state,
+                     state: state,
                      progress: jobStatus.GetProgress(),
-                     backupJobStartType: BackupJobStartType.Unknown,
-                     locationString: null,
+                     startType: BackupJobStartType.Unknown,
+                     location: null,
                      locationUser: null);
       }
    }

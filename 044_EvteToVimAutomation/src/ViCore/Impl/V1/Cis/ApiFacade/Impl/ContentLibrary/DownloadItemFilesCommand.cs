@@ -13,6 +13,7 @@ using EvteTo.VimAutomation.Common.Util10;
 using System.ComponentModel;
 using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException;
 using System.Web;
+using VimException = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl.ContentLibrary {
    /// <summary>
