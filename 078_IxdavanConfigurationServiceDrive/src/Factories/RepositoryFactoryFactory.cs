@@ -12,7 +12,7 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Database.Factories
     public class RepositoryFactoryFactory : IRepositoryFactoryFactory
     {
         /// <summary>
-        /// Not synchronized, so concurrent callers can race on lookup and insert.
+        /// Guarded by a lock: callers such as the Azure log-volume cleanup look factories up from two tasks at once.
         /// </summary>
         private readonly Dictionary<RepositoryFactoryCacheKey, IRepositoryFactory> m_cache;
 
@@ -50,6 +50,8 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Database.Factories
             // instances of the same type share one cached factory.
             var key = new RepositoryFactoryCacheKey(storageProperties.ConnectionString, fileSystemKeyRepository.GetType(), schemaType);
 
+            lock (m_cache)
+            {
             if (m_cache.ContainsKey(key))
             {
                 return m_cache[key];
@@ -58,10 +60,11 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Database.Factories
             // Always builds with SchemaType.ZVM, whatever schemaType was passed; only the key uses
             // the parameter.
             var repositoryFactory = new RepositoryFactory(storageProperties, fileSystemKeyRepository, SchemaType.ZVM);
-            // Add throws on a duplicate key, which the check above prevents for a single caller.
+            // Add throws on a duplicate key, which the check above prevents.
             m_cache.Add(key, repositoryFactory);
 
             return repositoryFactory;
+            }
         }
     }
 }
