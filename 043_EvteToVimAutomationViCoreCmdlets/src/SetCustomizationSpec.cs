@@ -285,7 +285,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands {
                      // This branch runs only when Type is explicitly persistent and the current
                      // spec is not already persistent, which means a session-only spec is being
                      // saved. Every other case takes the single-client branch below.
-                     if (_typeSpecified && Type == OSCustomizationSpecType.persistent && specInterop.Type != OSCustomizationSpecType.persistent)
+                     if (_typeSpecified && Type == OSCustomizationSpecType.Persistent && specInterop.Type != OSCustomizationSpecType.Persistent)
                      {
                         // Persist to Server parameter spec: For each VIServer,
                         // call SetCustomizationSpec. Merge between new spec

@@ -64,9 +64,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
       /// </summary>
       protected override void TryValidateParameterList_OnBeginProcessing()
       {
-         // With useSpecifiedPassword, the policy has nothing to apply unless a password is given.
+         // With Fixed (a specified password), the policy has nothing to apply unless a password is given.
          // ValidateNotNullOrEmpty cannot catch this because Password is optional.
-         if (PasswordPolicy == VMHostProfilePasswordPolicy.useSpecifiedPassword && string.IsNullOrEmpty(Password))
+         if (PasswordPolicy == VMHostProfilePasswordPolicy.Fixed && string.IsNullOrEmpty(Password))
          {
             throw new ViCore.Types.V1.ErrorHandling.InvalidArgument(
                "Core_SetVMHostProfileUserConfiguration_TryValidateParameterList_OnBeginProcessing_PasswordRequired",
@@ -85,7 +85,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 
          // The reverse case: any other policy would silently ignore a supplied password, so
          // supplying one is rejected.
-         if (PasswordPolicy != VMHostProfilePasswordPolicy.useSpecifiedPassword && !string.IsNullOrEmpty(Password))
+         if (PasswordPolicy != VMHostProfilePasswordPolicy.Fixed && !string.IsNullOrEmpty(Password))
          {
             throw new ViCore.Types.V1.ErrorHandling.InvalidArgument(
                "Core_SetVMHostProfileUserConfiguration_TryValidateParameterList_OnBeginProcessing_PasswordNotSupported",

@@ -66,4 +66,42 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Framework.DefaultValue
 
       public static readonly DefaultVmHostValue[] ArrayInstance = new[] { new DefaultVmHostValue() };
    }
+
+   /// <summary>Placeholder of an omitted inventory item parameter.</summary>
+   internal class DefaultInventoryItemValue : DefaultMoValue, InventoryItemInterop
+   {
+      private DefaultInventoryItemValue()
+      {
+      }
+
+      public static readonly DefaultInventoryItemValue Instance = new DefaultInventoryItemValue();
+
+      public static readonly DefaultInventoryItemValue[] ArrayInstance = new[] { new DefaultInventoryItemValue() };
+   }
+
+   /// <summary>Placeholder of an omitted template parameter.</summary>
+   internal class DefaultTemplateValue : DefaultMoValue, TemplateInterop
+   {
+      private DefaultTemplateValue()
+      {
+      }
+
+      public string HostId => null;
+
+      public static readonly DefaultTemplateValue Instance = new DefaultTemplateValue();
+
+      public static readonly DefaultTemplateValue[] ArrayInstance = new[] { new DefaultTemplateValue() };
+   }
+
+   /// <summary>Placeholder of an omitted resource pool parameter.</summary>
+   internal class DefaultResourcePoolValue : DefaultContainerValue, ResourcePoolInterop
+   {
+      private DefaultResourcePoolValue()
+      {
+      }
+
+      public static readonly new DefaultResourcePoolValue Instance = new DefaultResourcePoolValue();
+
+      public static readonly DefaultResourcePoolValue[] ArrayInstance = new[] { new DefaultResourcePoolValue() };
+   }
 }

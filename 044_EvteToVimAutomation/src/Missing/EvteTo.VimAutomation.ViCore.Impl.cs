@@ -183,6 +183,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl
         public string Name => _name;
         public string FolderPath => _folderPath;
         public string DatastoreFullPath => _fullName;
+        public string FullName => _fullName;
         public global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItemType ItemType => _itemType;
         public DateTime? LastWriteTime => _lastWriteTime;
         public string DatastoreId => _datastoreId;

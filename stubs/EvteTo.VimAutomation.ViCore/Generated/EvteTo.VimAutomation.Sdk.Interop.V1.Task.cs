@@ -49,10 +49,6 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.Task
         public static IComparer<FileItemInfo> CompareByName { get; } = Comparer<FileItemInfo>.Create((x, y) => string.CompareOrdinal(x?.Name, y?.Name));
     }
 
-    public partial class NotInClusterException : Exception
-    {
-    }
-
     public partial interface TaskCoreServiceProvider
     {
         void BeginTaskCompletionPoll(List<global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop> tasks);

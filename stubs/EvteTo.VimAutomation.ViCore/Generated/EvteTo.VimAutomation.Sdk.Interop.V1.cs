@@ -8,6 +8,11 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Interop.V1
 {
+    /// <summary>An object of the core that one connection holds (the base of every module's objects).</summary>
+    public partial interface VIObjectCoreInterop : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
+    {
+    }
+
     /// <summary>A name given where an object is expected (object by name); the wrapper types are registered with the core.</summary>
     public partial interface StringWrapper
     {
@@ -65,12 +70,6 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1
 
     public partial interface EventTypeInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.Sdk.Interop.VersionedObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.EventType
     {
-    }
-
-    public partial interface MetricInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Metric
-    {
-        new string Id { get; }
-        new string Name { get; }
     }
 
 }

@@ -8,11 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10.LazyLoading
 {
-    public partial class DrsClusterGroup
-    {
-        public global::EvteTo.VimAutomation.Sdk.Interop.VersionedObjectInterop Cluster { get; set; }
-    }
-
     internal static class _NamespaceAnchor { }
 
 }

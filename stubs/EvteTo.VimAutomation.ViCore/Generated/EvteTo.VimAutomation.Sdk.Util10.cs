@@ -151,6 +151,16 @@ namespace EvteTo.VimAutomation.Sdk.Util10
     }
 
     /// <summary>obj.ConvertToVersion&lt;T&gt;(): the object as the interface version T (through the object's own conversion).</summary>
+    /// <summary>Text helpers over sequences.</summary>
+    public static class EnumerableExtensions
+    {
+        /// <summary>The items joined by ", " (an empty text for a null sequence).</summary>
+        public static string EnumerableToString(this System.Collections.IEnumerable items)
+        {
+            return items == null ? string.Empty : string.Join(", ", System.Linq.Enumerable.Cast<object>(items));
+        }
+    }
+
     public static class VersionedObjectExtensions
     {
         /// <summary>Each object of the list as the interface version T (null where it has none).</summary>

@@ -9,6 +9,13 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
 {
+    /// <summary>A cmdlet that runs one worker per connection instead of DoWork per client.</summary>
+    public interface ParallelConnectionExecutor
+    {
+        CmdletWorker CreateWorker(global::EvteTo.VimAutomation.Sdk.Util10.ThreadSafeList outputSink, string connectionId, List<global::EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop> moList);
+        void WriteOutput(object obj);
+    }
+
     /// <summary>
     /// Marks an object parameter that also takes objects by name (Obn). Objects of the listed types pass through;
     /// names are kept as given for the cmdlet to resolve on its connections.

@@ -8,8 +8,6 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
 {
-    public partial class DatastoreFolder
-    {
-    }
+    internal static class _NamespaceAnchor { }
 
 }

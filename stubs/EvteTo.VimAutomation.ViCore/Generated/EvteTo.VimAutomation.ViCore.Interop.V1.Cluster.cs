@@ -8,7 +8,7 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
 {
-    public partial interface DrsClusterGroupInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
+    public partial interface DrsClusterGroupInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Cluster.DrsClusterGroup
     {
         string Name { get; }
     }
@@ -21,10 +21,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
         vm
     }
 
-    public partial interface DrsClusterVMGroup
+    public partial interface DrsClusterVMGroup : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
     {
         object ExtensionData { get; }
         string Name { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster Cluster { get; }
     }
 
     public partial interface DrsClusterVMGroupInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Cluster.DrsClusterGroupInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Cluster.DrsClusterVMGroup
@@ -33,10 +34,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Cluster
         string Name { get; }
     }
 
-    public partial interface DrsClusterVMHostGroup
+    public partial interface DrsClusterVMHostGroup : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
     {
         object ExtensionData { get; }
         string Name { get; }
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster Cluster { get; }
     }
 
     public partial interface DrsClusterVMHostGroupInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Cluster.DrsClusterGroupInterop, global::EvteTo.VimAutomation.ViCore.Interop.V1.Cluster.DrsClusterVMHostGroup

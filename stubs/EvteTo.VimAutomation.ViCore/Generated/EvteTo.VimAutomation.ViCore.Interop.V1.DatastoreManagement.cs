@@ -12,11 +12,11 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement
     {
     }
 
-    public partial interface DatastoreFileInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreItemInterop
+    public partial interface DatastoreFileInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreItemInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreFile
     {
     }
 
-    public partial interface DatastoreFolderInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreItemInterop
+    public partial interface DatastoreFolderInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreItemInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreFolder
     {
     }
 

@@ -8,7 +8,7 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic
 {
-    public partial interface HostConsoleVirtualNicInterop
+    public partial interface HostConsoleVirtualNicInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.HostConsoleVirtualNic
     {
     }
 
@@ -16,7 +16,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic
     {
     }
 
-    public partial interface HostVMKernelVirtualNicInterop
+    public partial interface HostVMKernelVirtualNicInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.HostVMKernelVirtualNic
     {
     }
 

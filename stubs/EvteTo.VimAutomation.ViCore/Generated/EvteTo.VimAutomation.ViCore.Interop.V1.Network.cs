@@ -33,11 +33,6 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Network
         string OpaqueNetworkType { get; }
     }
 
-    public partial class SdrsDisabledOnDatastoreClusterException : Exception
-    {
-        public SdrsDisabledOnDatastoreClusterException(params object[] args) : base(args.Length > 0 ? args[0] as string : null) { }
-    }
-
     public partial class VFlashCacheMigrationOption
     {
         public static object NoMigration { get; set; }

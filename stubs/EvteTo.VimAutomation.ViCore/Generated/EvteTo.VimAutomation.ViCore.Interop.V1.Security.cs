@@ -8,7 +8,7 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1.Security
 {
-    public partial interface KeyProviderInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+    public partial interface KeyProviderInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Security.KeyProvider
     {
     }
 

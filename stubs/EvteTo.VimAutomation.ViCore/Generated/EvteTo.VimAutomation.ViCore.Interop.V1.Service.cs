@@ -295,6 +295,13 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
     public partial interface SystemManagementService
     {
+        global::System.Collections.Generic.IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileUserConfigurationInterop> SetVMHostProfileUserConfiguration(global::System.Collections.Generic.IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileUserConfigurationInterop> userConfiguration, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfilePasswordPolicy passwordPolicy, string password);
+        global::System.Collections.Generic.IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileStorageDeviceConfigurationInterop> GetVMHostProfileStorageDeviceConfiguration(global::System.Collections.Generic.IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileInterop> hostProfiles, global::System.Collections.Generic.IList<string> deviceName);
+        global::System.Collections.Generic.IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileStorageDeviceConfigurationInterop> SetVMHostProfileStorageDeviceConfiguration(global::System.Collections.Generic.IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileStorageDeviceConfigurationInterop> storageDeviceConfiguration, bool? deviceStateOn, bool? isPerenniallyReserved, bool? isSharedClusterwide, int? numReqOutstanding, int? queueFullSampleSize, int? queueFullThreshold, string pspName, string configInfo);
+        global::System.Collections.Generic.IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileImageCacheConfigurationInterop> SetVMHostProfileImageCacheConfiguration(global::System.Collections.Generic.IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileImageCacheConfigurationInterop> imageCacheConfiguration, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileInstallationType installationType, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfileInstallationDevice installationDevice, string diskArguments, bool ignoreSsd, bool overwriteVmfs);
+        global::System.Collections.Generic.IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileVmPortGroupConfigurationInterop> GetVMHostProfileVmPortGroupConfiguration(global::System.Collections.Generic.IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileInterop> hostProfiles, global::System.Collections.Generic.IList<string> portGroupName);
+        global::System.Collections.Generic.IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileVmPortGroupConfigurationInterop> SetVMHostProfileVmPortGroupConfiguration(global::System.Collections.Generic.IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileVmPortGroupConfigurationInterop> vmPortGroupConfiguration, string vSwitchName, int? vLanId);
+        void RemoveVMHostProfileVmPortGroupConfiguration(global::System.Collections.Generic.IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileVmPortGroupConfigurationInterop> vmPortGroupConfiguration);
         IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileInterop> GetVMHostProfile(IList<string> name, ICollection<string> id, IList<string> description, IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop> entityList, IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop> referenceHostList);
         void AssociateVMHostProfile(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop entity, global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileInterop hostProfile);
         global::System.Collections.Generic.IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileUserConfigurationInterop> GetVMHostProfileUserConfiguration(global::System.Collections.Generic.IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileInterop> hostProfiles, global::System.Collections.Generic.IList<string> userNames);
@@ -327,8 +334,9 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Tagging.TagInterop SetTag(global::EvteTo.VimAutomation.ViCore.Interop.V1.Tagging.TagInterop tag, string name = null, string description = null);
     }
 
-    public partial class TaskService
+    public partial interface TaskService
     {
+        void WaitForTask(global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop task, global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.ProgressCallback progressCallback);
     }
 
     public partial interface VappService
@@ -343,6 +351,8 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
     public partial interface VirtualDeviceService
     {
+        void RemovePassthroughDevice(global::EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.PassThroughDeviceInterop device);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop SetScsiController(global::EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.ScsiControllerInterop scsiController, global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.ScsiControllerType? type, global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.ScsiBusSharingMode? busSharingMode, bool isRequestedAsync);
         global::EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.HardDiskInterop AttachVDisk(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VirtualMachineInterop vm, global::EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.ScsiControllerInterop scsiController, global::EvteTo.VimAutomation.ViCore.Types.V1.Storage.VDisk.VDisk vDisk);
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop DecryptVirtualHardDisk(global::EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.HardDiskInterop hardDisk, bool isRequestedAsync, global::EvteTo.VimAutomation.ViCore.Interop.V1.Storage.StoragePolicyInterop storagePolicy = null);
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop EncryptVirtualHardDisk(global::EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.HardDiskInterop hardDisk, global::EvteTo.VimAutomation.ViCore.Interop.V1.Storage.StoragePolicyInterop storagePolicy, global::EvteTo.VimAutomation.ViCore.Interop.V1.Security.KeyProviderInterop keyProvider, bool isRequestedAsync);

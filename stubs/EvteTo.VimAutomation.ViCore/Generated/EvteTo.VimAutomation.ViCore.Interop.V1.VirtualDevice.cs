@@ -23,7 +23,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice
 
     }
 
-    public partial interface PassThroughDeviceInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop
+    public partial interface PassThroughDeviceInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice.PassThroughDevice
     {
         int? Key { get; }
         string VMId { get; }

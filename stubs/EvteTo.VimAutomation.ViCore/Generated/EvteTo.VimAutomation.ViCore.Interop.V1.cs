@@ -8,6 +8,114 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Interop.V1
 {
+    public partial interface MetricInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Metric
+    {
+        new string Id { get; }
+        new string Name { get; }
+    }
+
+    public partial class NewCustomizationSpecParameters
+    {
+        public string AdminPassword { get; set; }
+        public int? AutoLogonCount { get; set; }
+        public bool? ChangeSid { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation Client { get; set; }
+        public string CustomizationScript { get; set; }
+        public bool? DeleteAccounts { get; set; }
+        public string Description { get; set; }
+        public string[] DnsServer { get; set; }
+        public string[] DnsSuffix { get; set; }
+        public string Domain { get; set; }
+        public string DomainAdminPassword { get; set; }
+        public string DomainAdminUsername { get; set; }
+        public string FullName { get; set; }
+        public string[] GuiRunOnce { get; set; }
+        public int? LicenseMaxConnections { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.LicenseMode? LicenseMode { get; set; }
+        public string Name { get; set; }
+        public string NamingPrefix { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.NamingScheme? NamingScheme { get; set; }
+        public string OrgName { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType? OsType { get; set; }
+        public string ProductKey { get; set; }
+        public string TimeZone { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType? Type { get; set; }
+        public string Workgroup { get; set; }
+    }
+
+    public partial class NewOSCustomizationNicMappingParameters
+    {
+        public string AlternateGateway { get; set; }
+        public string DefaultGateway { get; set; }
+        public string[] DnsServer { get; set; }
+        public string IpAddress { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode? IpConfiguration { get; set; }
+        public string Ipv6Address { get; set; }
+        public string Ipv6AlternateGateway { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode? Ipv6Configuration { get; set; }
+        public string Ipv6Gateway { get; set; }
+        public int? Ipv6Prefix { get; set; }
+        public string Ipv6VcApplicationArgument { get; set; }
+        public string Mac { get; set; }
+        public int? Position { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop Spec { get; set; }
+        public string SubnetMask { get; set; }
+        public string VcApplicationArgument { get; set; }
+        public string[] Wins { get; set; }
+    }
+
+    public partial class SetCustomizationSpecParameters
+    {
+        public string AdminPassword { get; set; }
+        public int? AutoLogonCount { get; set; }
+        public bool? ChangeSid { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation Client { get; set; }
+        public string CustomizationScript { get; set; }
+        public bool? DeleteAccounts { get; set; }
+        public string Description { get; set; }
+        public string[] DnsServer { get; set; }
+        public string[] DnsSuffix { get; set; }
+        public string Domain { get; set; }
+        public string DomainAdminPassword { get; set; }
+        public string DomainAdminUsername { get; set; }
+        public string FullName { get; set; }
+        public string[] GuiRunOnce { get; set; }
+        public string Id { get; set; }
+        public int? LicenseMaxConnections { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.LicenseMode? LicenseMode { get; set; }
+        public string Name { get; set; }
+        public string NamingPrefix { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.NamingScheme? NamingScheme { get; set; }
+        public string OrgName { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType? OsType { get; set; }
+        public string ProductKey { get; set; }
+        public string TimeZone { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType? Type { get; set; }
+        public string Uid { get; set; }
+        public string Workgroup { get; set; }
+    }
+
+    public partial class SetOSCustomizationNicMappingParameters
+    {
+        public string AlternateGateway { get; set; }
+        public string DefaultGateway { get; set; }
+        public string[] DnsServer { get; set; }
+        public string IpAddress { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode? IpConfiguration { get; set; }
+        public string Ipv6Address { get; set; }
+        public string Ipv6AlternateGateway { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode? Ipv6Configuration { get; set; }
+        public string Ipv6Gateway { get; set; }
+        public int? Ipv6Prefix { get; set; }
+        public string Ipv6VcApplicationArgument { get; set; }
+        public string Mac { get; set; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping Mapping { get; set; }
+        public int? Position { get; set; }
+        public string SubnetMask { get; set; }
+        public string VcApplicationArgument { get; set; }
+        public string[] Wins { get; set; }
+    }
+
     // The server's managed object type names, as the object uids name them.
     public enum ManagedObjectType
     {
@@ -100,7 +208,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.VmService VmService { get; }
     }
 
-    public partial interface VIObjectCoreInterop : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
+    public partial interface VIObjectCoreInterop : global::EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop
     {
         global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation GetClient();
     }
@@ -112,7 +220,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
     }
 
 
-    public partial interface VISamlSecurityContextInterop
+    public partial interface VISamlSecurityContextInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.VISamlSecurityContext
     {
     }
 
@@ -157,15 +265,15 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
         void UnregisterAllClientServices(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
         T GetClientService<T>(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
         global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop CloneCustomizationSpec(global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop spec, string name, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType specType, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
-        global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop NewCustomizationSpec(global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.NewCustomizationSpecParameters parameters);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop NewCustomizationSpec(global::EvteTo.VimAutomation.ViCore.Interop.V1.NewCustomizationSpecParameters parameters);
         global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop NewCustomizationSpec(string adminPassword, int? autoLogonCount, bool changeSid, bool deleteAccounts, string description, string[] dnsServer, string[] dnsSuffix, string domain, string domainAdminUsername, string domainAdminPassword, string fullName, string[] guiRunOnce, string name, string namingPrefix, global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.NamingScheme? namingScheme, string orgName, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType? osType, string productKey, string timeZone, string workgroup, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.LicenseMode? licenseMode, int? licenseMaxConnections, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType? type, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
         global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping NewOSCustomizationNicMapping(global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop spec, string mac, int? position, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode ipConfiguration, string vcApplicationArgument, string ipAddress, string subnetMask, string defaultGateway, string alternateGateway, string[] dnsServer, string[] wins);
-        global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping NewOSCustomizationNicMapping(global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.NewOSCustomizationNicMappingParameters parameters);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping NewOSCustomizationNicMapping(global::EvteTo.VimAutomation.ViCore.Interop.V1.NewOSCustomizationNicMappingParameters parameters);
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.SecurityTokenService SecurityTokenService { get; }
         global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop SetCustomizationSpec(string id, string name, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType? type, string adminPassword, int ? autoLogonCount, bool? changeSid, bool? deleteAccounts, string description, string[] dnsServer, string[] dnsSuffix, string domain, string domainAdminUsername, string domainAdminPassword, string fullName, string[] guiRunOnce, string namingPrefix, global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.NamingScheme? namingScheme, string orgName, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSType? osType, string productKey, string timeZone, string workgroup, string uid, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.LicenseMode? licenseMode, int? licenseMaxConnections, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
-        global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop SetCustomizationSpec(global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.SetCustomizationSpecParameters parameters);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop SetCustomizationSpec(global::EvteTo.VimAutomation.ViCore.Interop.V1.SetCustomizationSpecParameters parameters);
         global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping SetOSCustomizationNicMapping(global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping mapping, string networkAdapterMac, int ? position, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationIPMode? ipConfiguration, string vcApplicationArgument, string ipAddress, string subnetMask, string defaultGateway, string alternateGateway, string[] dnsServer, string[] wins);
-        global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping SetOSCustomizationNicMapping(global::EvteTo.VimAutomation.ViCore.Util10.Settings.Common.SetOSCustomizationNicMappingParameters parameters);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationNicMapping SetOSCustomizationNicMapping(global::EvteTo.VimAutomation.ViCore.Interop.V1.SetOSCustomizationNicMappingParameters parameters);
     }
 
     public partial interface VimExtension

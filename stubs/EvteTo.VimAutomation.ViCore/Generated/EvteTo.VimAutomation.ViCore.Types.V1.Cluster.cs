@@ -8,6 +8,12 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
 {
+    /// <summary>A DRS group of VMs or of hosts, with the cluster it belongs to.</summary>
+    public partial interface DrsClusterGroup
+    {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.Cluster Cluster { get; }
+    }
+
     public enum DrsAutomationLevel
     {
         AsSpecifiedByCluster,
@@ -24,6 +30,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
 
     public enum HAIsolationResponse
     {
+        Empty,
         AsSpecifiedByCluster,
         DoNothing,
         LeaveRunning,

@@ -8,6 +8,16 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement
 {
+    /// <summary>A folder on a datastore.</summary>
+    public partial interface DatastoreFolder : DatastoreItem
+    {
+    }
+
+    /// <summary>A file on a datastore.</summary>
+    public partial interface DatastoreFile : DatastoreItem
+    {
+    }
+
     // Advanced option of placement on a datastore cluster: keep the given disks of one VM on different datastores.
     // The disks are named either as hard disk objects or by their identifiers.
     public partial class SdrsVMDiskAntiAffinityRule : global::EvteTo.VimAutomation.ViCore.Types.V1.AdvancedOption
@@ -84,6 +94,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement
     public partial interface DatastoreItem : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
     {
         void SetFullName(string value);
+        string FullName { get; }
         string DatastoreId { get; }
         string Name { get; }
         string FolderPath { get; }

@@ -72,6 +72,39 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
     {
     }
 
+    /// <summary>HA or DRS settings asked for a VM that is in no cluster.</summary>
+    public partial class NotInClusterException : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
+    {
+        public NotInClusterException(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotSpecified, string message = null,
+            global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null,
+            Exception innerException = null, string details = null, string connectionId = null)
+            : base(errorId, errorCategory, message, severity, targetObject, innerException, details, connectionId)
+        {
+        }
+    }
+
+    /// <summary>The user name or password given for a server was refused.</summary>
+    public partial class InvalidLogin : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
+    {
+        public InvalidLogin(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotSpecified, string message = null,
+            global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null,
+            Exception innerException = null, string details = null, string connectionId = null)
+            : base(errorId, errorCategory, message, severity, targetObject, innerException, details, connectionId)
+        {
+        }
+    }
+
+    /// <summary>A datastore that cannot take the operation (not reachable or not of the right kind).</summary>
+    public partial class InvalidDatastore : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
+    {
+        public InvalidDatastore(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory errorCategory = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotSpecified, string message = null,
+            global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity severity = global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, object targetObject = null,
+            Exception innerException = null, string details = null, string connectionId = null)
+            : base(errorId, errorCategory, message, severity, targetObject, innerException, details, connectionId)
+        {
+        }
+    }
+
     /// <summary>An argument the server or the client refused; the fault's details ride along.</summary>
     public partial class InvalidArgument : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
     {

@@ -12,6 +12,16 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic
     {
     }
 
+    /// <summary>A VMkernel adapter of a host.</summary>
+    public partial interface HostVMKernelVirtualNic : HostVirtualNic
+    {
+    }
+
+    /// <summary>A service console adapter of a host.</summary>
+    public partial interface HostConsoleVirtualNic : HostVirtualNic
+    {
+    }
+
     public partial interface PhysicalNic
     {
     }

@@ -44,6 +44,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile
 
     public enum VMHostProfileInstallationType
     {
+        Default,
         CacheScratchOnDisk,
         InstallOnDisk,
         None

@@ -18,7 +18,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Scsi
 
     public enum ScsiLunMultipathPolicy
     {
-
+        Fixed
     }
 
     public partial interface ScsiLunPathState

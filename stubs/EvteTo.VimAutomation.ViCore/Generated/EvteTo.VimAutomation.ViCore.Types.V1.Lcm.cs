@@ -63,6 +63,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Lcm
     public enum LcmImageType
     {
         AddOn,
+        All,
         BaseImage,
         Component,
         LcmComponent,

@@ -8,6 +8,15 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1
 {
+    /// <summary>A VM was to be placed through storage DRS on a datastore cluster whose storage DRS is off.</summary>
+    public partial class SdrsDisabledOnDatastoreClusterException : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
+    {
+        public SdrsDisabledOnDatastoreClusterException(string errorId, string message, object targetObject = null, string connectionId = null)
+            : base(errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidOperation, message, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, targetObject, null, null, connectionId)
+        {
+        }
+    }
+
     public enum IPVersion
     {
         Ipv4,

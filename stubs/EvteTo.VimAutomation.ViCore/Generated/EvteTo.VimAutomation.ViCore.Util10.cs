@@ -563,6 +563,118 @@ namespace EvteTo.VimAutomation.ViCore.Util10
                 throw new ArgumentException(string.Format("'{0}' is not a folder or a datacenter.", container.Name));
             }
         }
+        /// <summary>A value given in two units (both write one field) may be given in one of them only.</summary>
+        public static void TryValidateUnits(bool firstSpecified, string firstName, bool secondSpecified, string secondName)
+        {
+            if (firstSpecified && secondSpecified)
+            {
+                throw InvalidArgument("Core_SharedParameterHelper_TryValidateUnits_BothUnits",
+                    string.Format("The parameters '{0}' and '{1}' cannot be used together.", firstName, secondName));
+            }
+        }
+
+        /// <summary>An IPv4 address in dotted form.</summary>
+        public static void TryValidateIpAddress(string ipAddress)
+        {
+            System.Net.IPAddress parsed;
+            if (ipAddress == null || ipAddress.Split('.').Length != 4 || !System.Net.IPAddress.TryParse(ipAddress, out parsed) ||
+                parsed.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork)
+            {
+                throw InvalidArgument("Core_SharedParameterHelper_TryValidateIpAddress_InvalidIpAddress",
+                    string.Format("'{0}' is not a valid IP address.", ipAddress));
+            }
+        }
+
+        /// <summary>An IPv4 subnet mask: an address whose set bits are all leading ones.</summary>
+        public static void TryValidateSubnetMask(string subnetMask)
+        {
+            TryValidateIpAddress(subnetMask);
+            var bytes = System.Net.IPAddress.Parse(subnetMask).GetAddressBytes();
+            uint mask = ((uint)bytes[0] << 24) | ((uint)bytes[1] << 16) | ((uint)bytes[2] << 8) | bytes[3];
+            if ((~mask & (~mask + 1)) != 0)
+            {
+                throw InvalidArgument("Core_SharedParameterHelper_TryValidateSubnetMask_InvalidSubnetMask",
+                    string.Format("'{0}' is not a valid subnet mask.", subnetMask));
+            }
+        }
+
+        /// <summary>An IPv6 address; with allowPrefix it may carry a prefix length ("address/length", 0-128).</summary>
+        public static void TryValidateIPv6Address(string address, bool allowPrefix, string parameterName)
+        {
+            var text = address;
+            var valid = text != null;
+            if (valid && allowPrefix && text.Contains("/"))
+            {
+                var slash = text.IndexOf('/');
+                int prefixLength;
+                valid = int.TryParse(text.Substring(slash + 1), out prefixLength) && prefixLength >= 0 && prefixLength <= 128;
+                text = text.Substring(0, slash);
+            }
+            System.Net.IPAddress parsed;
+            if (!valid || !System.Net.IPAddress.TryParse(text, out parsed) || parsed.AddressFamily != System.Net.Sockets.AddressFamily.InterNetworkV6)
+            {
+                throw InvalidArgument("Core_SharedParameterHelper_TryValidateIPv6Address_InvalidAddress",
+                    string.Format("'{0}' given for '{1}' is not a valid IPv6 address.", address, parameterName));
+            }
+        }
+
+        /// <summary>A cluster keeps the swap files with the VMs or on the hosts; "inherit" is a VM's setting. Null (not given) passes.</summary>
+        public static void TryValidateClusterVMSwapfilePolicy(global::EvteTo.VimAutomation.ViCore.Types.V1.VMSwapfilePolicy? policy)
+        {
+            if (policy == global::EvteTo.VimAutomation.ViCore.Types.V1.VMSwapfilePolicy.Inherit)
+            {
+                throw InvalidArgument("Core_SharedParameterHelper_TryValidateClusterVMSwapfilePolicy_InvalidPolicy",
+                    string.Format("The swap file policy '{0}' is not valid for a cluster.", policy));
+            }
+        }
+
+        private static void AssertContainer(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop container, string what, bool valid)
+        {
+            if (!valid)
+            {
+                throw InvalidArgument("Core_SharedParameterHelper_TryValidateParentContainer_InvalidContainer",
+                    string.Format("'{0}' cannot hold a {1}.", container?.Name, what));
+            }
+        }
+
+        /// <summary>A host is added to a datacenter, a folder, a cluster or a resource pool.</summary>
+        public static void TryValidateVmHostParentContainer(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop container)
+        {
+            AssertContainer(container, "host",
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.DatacenterInterop ||
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.FolderInterop ||
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.ClusterInterop ||
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.ResourcePoolInterop);
+        }
+
+        /// <summary>A resource pool lives in a resource pool, a vApp, a cluster or a host.</summary>
+        public static void TryValidateResourcePoolParentContainer(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop container)
+        {
+            AssertContainer(container, "resource pool",
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.ResourcePoolInterop ||
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VAppInterop ||
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.ClusterInterop ||
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop);
+        }
+
+        /// <summary>A vApp lives in a folder, a resource pool, a vApp, a cluster or a host.</summary>
+        public static void TryValidateVAppParentContainer(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop container)
+        {
+            AssertContainer(container, "vApp",
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.FolderInterop ||
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.ResourcePoolInterop ||
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VAppInterop ||
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.ClusterInterop ||
+                container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop);
+        }
+
+        /// <summary>The operation works only over a connection to a vCenter Server.</summary>
+        public static void ThrowVCenterServerConnectionIsRequiredError()
+        {
+            throw InvalidArgument("Core_SharedParameterHelper_ThrowVCenterServerConnectionIsRequiredError",
+                "This operation requires a connection to a vCenter Server.");
+        }
+
         public static global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation TryGetClient(string connectionId)
         {
             return global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);

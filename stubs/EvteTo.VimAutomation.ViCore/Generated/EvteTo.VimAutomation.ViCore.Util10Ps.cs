@@ -9,6 +9,11 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Util10Ps
 {
+    /// <summary>Base of the cmdlets that report errors through a callback of the implementation layer.</summary>
+    public abstract class ErrorCallbackCmdletBase : global::EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet
+    {
+    }
+
     public static partial class CommonUtil
     {
         public static string BuildServerUrl(params object[] args) => default;

@@ -95,6 +95,9 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
         {
         }
 
+        /// <summary>This error as it is thrown to stop the whole pipeline.</summary>
+        public Exception MakeDistributedTerminatingError() => global::EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.MakeDistributedTerminatingError(this);
+
         public string ErrorId { get; set; }
 
         public ErrorCategory ErrorCategory { get; set; }
