@@ -39,25 +39,7 @@ namespace EvteTo.VimAutomation.Common.Util10
             Exception error = null;
             try
             {
-                using (var response = m_httpClient.GetAsync(remoteLocation, System.Net.Http.HttpCompletionOption.ResponseHeadersRead).GetAwaiter().GetResult())
-                {
-                    response.EnsureSuccessStatusCode();
-                    var total = response.Content.Headers.ContentLength;
-                    using (var source = response.Content.ReadAsStream())
-                    using (var file = System.IO.File.Create(localPath))
-                    {
-                        var buffer = new byte[81920];
-                        long done = 0;
-                        int read;
-                        while ((read = source.Read(buffer, 0, buffer.Length)) > 0)
-                        {
-                            file.Write(buffer, 0, read);
-                            done += read;
-                            var percent = total.HasValue && total.Value > 0 ? (int)(done * 100 / total.Value) : 0;
-                            DownloadProgressChanged?.Invoke(this, new global::EvteTo.Http.Handlers.HttpProgressEventArgs(percent, null, done, total));
-                        }
-                    }
-                }
+                Download(remoteLocation, localPath, reportRunningTotal: true);
             }
             catch (Exception e)
             {
@@ -83,6 +65,12 @@ namespace EvteTo.VimAutomation.Common.Util10
         /// </summary>
         public void Download(Uri remoteLocation, string localPath)
         {
+            Download(remoteLocation, localPath, reportRunningTotal: false);
+        }
+
+        /// <summary>Writes the remote file to the local path; progress carries the running total or the last chunk.</summary>
+        private void Download(Uri remoteLocation, string localPath, bool reportRunningTotal)
+        {
             using (var response = m_httpClient.GetAsync(remoteLocation, System.Net.Http.HttpCompletionOption.ResponseHeadersRead).GetAwaiter().GetResult())
             {
                 response.EnsureSuccessStatusCode();
@@ -98,7 +86,7 @@ namespace EvteTo.VimAutomation.Common.Util10
                         file.Write(buffer, 0, read);
                         done += read;
                         var percent = total.HasValue && total.Value > 0 ? (int)(done * 100 / total.Value) : 0;
-                        DownloadProgressChanged?.Invoke(this, new global::EvteTo.Http.Handlers.HttpProgressEventArgs(percent, null, read, total));
+                        DownloadProgressChanged?.Invoke(this, new global::EvteTo.Http.Handlers.HttpProgressEventArgs(percent, null, reportRunningTotal ? done : read, total));
                     }
                 }
             }
