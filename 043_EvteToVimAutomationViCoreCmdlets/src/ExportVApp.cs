@@ -330,7 +330,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
                   taskList.Add(
                      client.VappService.ExportVApp((Interop.V1.Inventory.ObtainExportLease)vApp, finalDestination, destFilename,
                         Description,
-                        _force, Format, _shaAlgorithm));
+                        _force, (Interop.V1.Ovf.VAppStorageFormat)Format, _shaAlgorithm));
                }
                catch (VimException vimException)
                {

@@ -27,6 +27,7 @@ using MoHelper = EvteTo.VimAutomation.Sdk.Util10.MoHelper;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 {
+   using Datastore = EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore;
    /// <summary>
    /// Relocates one or more datastores from one destination location to another in the inventory hierarchy.
    /// </summary>

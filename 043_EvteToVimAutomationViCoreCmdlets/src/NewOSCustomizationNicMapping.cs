@@ -144,7 +144,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
          // The spec's OS type decides which options are valid; if validation fails, nothing is
          // created and an empty task list is returned.
-         if (ValidateParameters(spec.OSType))
+         if (ValidateParameters(spec.OSType, null, null))
          {
             string actionMessage = String.Format(Strings.Core_NewOSCustomizationNicMapping_DoWork_ActionMessage, spec.Name);
 

@@ -286,14 +286,14 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          // bound last wins.
          get
          {
-            return _DRSAutomationLevel;
+            return Sdk.CommonUtil.ConvertEnumNameBased<Types.Cluster.DrsMode>(_DRSAutomationLevel);
          }
          set
          {
             // The obsolete warning is registered on every assignment, including assignments made
             // when the backed-up parameters are restored.
             RegisterObsoleteWarning(Strings.Core_SetCluster_DrsMode_Obsolete, true);
-            _DRSAutomationLevel = value;
+            _DRSAutomationLevel = Sdk.CommonUtil.ConvertEnumNameBased<Types.Cluster.DrsAutomationLevel>(value);
             _drsAutomationLevelSpecified = true;
          }
       }

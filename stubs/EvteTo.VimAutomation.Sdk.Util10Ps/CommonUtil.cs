@@ -19,6 +19,12 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
         /// Whether the host can prompt: false for hosts without a user interface and for a pwsh started
         /// with -NonInteractive.
         /// </summary>
+        /// <summary>True for null and for a collection without elements.</summary>
+        public static bool IsEmpty(IEnumerable collection)
+        {
+            return EvteTo.VimAutomation.Sdk.Util10.CommonUtil.IsEmpty(collection);
+        }
+
         public static bool InInteractiveMode(PSHostUserInterface ui)
         {
             if (ui == null || ui.RawUI == null)
@@ -81,6 +87,22 @@ namespace EvteTo.VimAutomation.Sdk.Util10
 {
     public static class CommonUtil
     {
+        /// <summary>The password the credential store keeps for the user of the server; null when it keeps none.</summary>
+        public static string GetPasswordFromCredentialStore(string host, string user)
+        {
+            EvteTo.Security.CredentialStore.ICredentialStore store = null;
+            try
+            {
+                store = EvteTo.Security.CredentialStore.CredentialStoreFactory.CreateCredentialStore();
+                char[] password = store.GetPassword(host, user);
+                return password == null ? null : new string(password);
+            }
+            finally
+            {
+                store?.Close();
+            }
+        }
+
         public static string ConvertSecureStringToString(SecureString secureString)
         {
             if (secureString == null)

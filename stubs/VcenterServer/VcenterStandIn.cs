@@ -7,7 +7,7 @@ using System.Text.Json.Nodes;
 
 namespace VcenterServer;
 
-public static class VcenterStandIn
+public static partial class VcenterStandIn
 {
     private const string Errors = "com.evteto.vapi.std.errors.";
 
@@ -17,7 +17,7 @@ public static class VcenterStandIn
         public string Kind { get; }
     }
 
-    private sealed class Store
+    private sealed partial class Store
     {
         public readonly ConcurrentDictionary<string, JsonObject> Libraries = new();
         public readonly ConcurrentDictionary<string, JsonObject> Categories = new();
@@ -31,6 +31,13 @@ public static class VcenterStandIn
         builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
         builder.Logging.ClearProviders();
         var app = builder.Build();
+        Map(app);
+        return app;
+    }
+
+    /// <summary>Maps the automation endpoint (POST /api) into the app, over a new in-memory store.</summary>
+    public static void Map(WebApplication app)
+    {
         var store = new Store();
         app.MapPost("/api", async (HttpRequest request) =>
         {
@@ -43,7 +50,7 @@ public static class VcenterStandIn
                 JsonNode output;
                 lock (store.Lock)
                 {
-                    output = Dispatch(store, service, operation, input);
+                    output = Dispatch(store, service, operation, input, call["ctx"] as JsonObject);
                 }
                 return Results.Json(new JsonObject { ["output"] = output });
             }
@@ -52,7 +59,6 @@ public static class VcenterStandIn
                 return Results.Json(new JsonObject { ["error"] = Error(f.Kind, f.Message) });
             }
         });
-        return app;
     }
 
     private static JsonObject Error(string kind, string message) => new()
@@ -85,8 +91,9 @@ public static class VcenterStandIn
 
     private static string Now() => DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss.fff'Z'");
 
-    private static JsonNode Dispatch(Store s, string service, string operation, JsonObject input)
+    private static JsonNode Dispatch(Store s, string service, string operation, JsonObject input, JsonObject ctx = null)
     {
+        CheckSession(s, ctx);
         switch (service, operation)
         {
             case ("com.evteto.content.local_library", "create"):
@@ -190,6 +197,6 @@ public static class VcenterStandIn
                 s.Tags.TryRemove(Text(input, "tag_id"), out _);
                 return null;
         }
-        throw new Fault("operation_not_found", $"{service}.{operation} is not served here");
+        return DispatchCis(s, service, operation, input, ctx);
     }
 }

@@ -7,7 +7,7 @@ using System.Xml.Linq;
 
 namespace VcenterSoap;
 
-public sealed class VcenterSoapStandIn
+public sealed partial class VcenterSoapStandIn
 {
     private static readonly XNamespace s_soap = "http://schemas.xmlsoap.org/soap/envelope/";
     private static readonly XNamespace s_vim = "urn:vim25";
@@ -29,7 +29,9 @@ public sealed class VcenterSoapStandIn
         ["Folder:group-v3"] = ("vm", "Datacenter:datacenter-2"),
         ["Folder:group-h4"] = ("host", "Datacenter:datacenter-2"),
         ["Folder:group-s5"] = ("datastore", "Datacenter:datacenter-2"),
-        ["HostSystem:host-10"] = ("esx-1", "Folder:group-h4"),
+        ["ComputeResource:domain-s12"] = ("esx-1", "Folder:group-h4"),
+        ["ResourcePool:resgroup-13"] = ("Resources", "ComputeResource:domain-s12"),
+        ["HostSystem:host-10"] = ("esx-1", "ComputeResource:domain-s12"),
         ["Datastore:datastore-11"] = ("ds1", "Folder:group-s5"),
         ["VirtualMachine:vm-20"] = ("Vm1", "Folder:group-v3"),
         ["VirtualMachine:vm-21"] = ("Vm2", "Folder:group-v3"),
@@ -45,11 +47,13 @@ public sealed class VcenterSoapStandIn
     public static WebApplication Build(int port)
     {
         var builder = WebApplication.CreateBuilder();
-        builder.WebHost.UseUrls($"http://127.0.0.1:{port}");
+        ListenWithSso(builder, port);
         builder.Logging.SetMinimumLevel(LogLevel.Warning);
         var app = builder.Build();
         var standIn = new VcenterSoapStandIn();
         app.MapPost("/sdk", (Func<HttpContext, Task<IResult>>)standIn.HandleAsync);
+        VcenterServer.VcenterStandIn.Map(app); // the automation (vAPI) endpoint answers at the same address
+        standIn.MapSso(app);
         app.MapGet("/standin/extensions", () => standIn.m_extensions.Values.Select(e => new
         {
             key = (string?)e.Element(s_vim + "key"),
@@ -78,6 +82,7 @@ public sealed class VcenterSoapStandIn
         }
         lock (m_lock)
         {
+            if (TryAnswerDiagnostics(operation, request, session, out var diagnosticsAnswer)) { return diagnosticsAnswer; }
             switch (operation)
             {
                 case "RetrieveServiceContent":
@@ -85,6 +90,7 @@ public sealed class VcenterSoapStandIn
                         Ref("rootFolder", "Folder", "group-d1"), Ref("propertyCollector", "PropertyCollector", "propertyCollector"),
                         Ref("sessionManager", "SessionManager", "SessionManager"), Ref("extensionManager", "ExtensionManager", "ExtensionManager"),
                         Ref("alarmManager", "AlarmManager", "AlarmManager"), Ref("setting", "OptionManager", "VpxSettings"),
+                        Ref("diagnosticManager", "DiagnosticManager", "DiagMgr"),
                         new XElement(s_vim + "about", new XElement(s_vim + "name", "vCenter Server stand-in"), new XElement(s_vim + "fullName", "vCenter Server stand-in 8.0"),
                             new XElement(s_vim + "version", "8.0.0"), new XElement(s_vim + "build", "1"), new XElement(s_vim + "osType", "linux-x64"),
                             new XElement(s_vim + "productLineId", "vpx"), new XElement(s_vim + "apiType", "VirtualCenter"), new XElement(s_vim + "apiVersion", "8.0"),
@@ -132,6 +138,7 @@ public sealed class VcenterSoapStandIn
                     }
                     string newAlarm = $"alarm-{m_alarms.Count + 100}";
                     m_alarms[newAlarm] = (alarmName, alarmSpec!.Element(s_vim + "action"));
+                    OnAlarmCreated(newAlarm, request);
                     return Answer(operation, Ref("returnval", "Alarm", newAlarm));
                 case "RemoveAlarm":
                     return m_alarms.Remove((string)request.Element(s_vim + "_this")!)
@@ -154,6 +161,8 @@ public sealed class VcenterSoapStandIn
                     return Answer(operation, new XElement(s_vim + "returnval", DateTime.UtcNow.ToString("o")));
                 case "CreateFolder":
                     return CreateFolder(request);
+                case "QueryOptions":
+                    return QueryOptions(request, context);
                 default:
                     return Fault("NotSupported", $"The operation {operation} is not supported by this stand-in");
             }
@@ -179,6 +188,7 @@ public sealed class VcenterSoapStandIn
 
     private IResult RetrieveProperties(XElement request, string? session, bool paged = false)
     {
+        if (RetrieveInventoryProperties(request, paged) is { } inventoryAnswer) { return inventoryAnswer; }
         var specSet = request.Element(s_vim + "specSet")!;
         var propSet = specSet.Element(s_vim + "propSet")!;
         var paths = propSet.Elements(s_vim + "pathSet").Select(e => e.Value).ToList();

@@ -23,6 +23,21 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
       [Parameter(ParameterSetName = VIRTUALDEVICEGETTER_PARAMETER_SET)]
       public string[] Name { get; set; }
 
+      /// <summary>The devices are looked up on the given virtual machines; without them the list stays null.</summary>
+      protected override void GetMoListFromCmdletParameter(out System.Collections.Generic.IList<EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop> moList,
+         out string parameterName, out bool isServerParameterObnOnly)
+      {
+         moList = VM == null ? null : EvteTo.VimAutomation.Sdk.Util10.MoHelper.ConvertToVersion<EvteTo.VimAutomation.Sdk.Interop.V1.VIObjectCoreInterop>(VM);
+         parameterName = "VM";
+         isServerParameterObnOnly = true;
+      }
+
+      /// <summary>The parameters that name the devices' owners, for the error given when none is set.</summary>
+      protected override string GetMandatoryParameterList()
+      {
+         return "VM";
+      }
+
       /// <summary>A provider path must name a location of the provider the cmdlet runs in.</summary>
       protected void TryValidateProviderPath()
       {

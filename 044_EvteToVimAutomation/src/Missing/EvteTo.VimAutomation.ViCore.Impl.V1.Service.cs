@@ -422,6 +422,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             return (T)(object)GetMoById(id);
         }
 
+        /// <summary>The object read afresh from the server; its properties are all read, so extended ones are included.</summary>
+        public T GetMoById<T>(string id, bool resolveRefs = false, bool withExtendedProperties = false)
+        {
+            return (T)(object)GetMoById(id);
+        }
+
         public T GetMoByMoRef<T>(global::EvteTo.Vim.ManagedObjectReference moRef, bool resolveRefs)
         {
             return moRef == null ? default(T) : GetMoById<T>(InteropHelper.ConvertToStringId(moRef), resolveRefs);
@@ -1329,6 +1335,345 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var netConfig = vmotionSystem.NetConfig;
             var selected = netConfig?.CandidateVnic?.FirstOrDefault(c => c.Key == netConfig.SelectedVnic);
             return selected != null && selected.Device == virtualNic.Device;
+        }
+    }
+}
+
+namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
+{
+    using System.Linq;
+    using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking.Nic;
+    using EvteTo.VimAutomation.ViCore.Impl.V1.Host.Storage.Vmfs;
+    using EvteTo.VimAutomation.ViCore.Interop.V1;
+    using EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement;
+    using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic;
+    using EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage.Scsi;
+    using EvteTo.VimAutomation.ViCore.Interop.V1.Inventory;
+    using EvteTo.VimAutomation.ViCore.Interop.V1.Task;
+    using EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Scsi;
+    using CmdletTaskInfoProvider = EvteTo.VimAutomation.Sdk.Util10.Task.CmdletTaskInfoProvider;
+
+    /// <summary>
+    /// Moving a datastore in the inventory, and the multipathing and disk settings of a host's SCSI devices.
+    /// </summary>
+    public partial class StorageServiceImpl
+    {
+        /// <summary>
+        /// Moves the datastore into a folder, a datastore cluster or the datastore folder of a datacenter, as a server task.
+        /// A destination the server no longer has fails with DestinationNotFoundException, since every move to it would.
+        /// </summary>
+        public TaskInterop MoveDatastore(DatastoreInterop datastore, VIObjectInterop destination)
+        {
+            Exception notFound;
+            if (!_client.MoService.IsMoExisting(destination.Id, out notFound))
+            {
+                throw new global::EvteTo.VimAutomation.ViCore.Util10.ErrorHandling.DestinationNotFoundException(
+                    "Client20_StorageServiceImpl_MoveDatastore_DestinationNotFound", notFound?.Message, notFound, _client.ConnectionId);
+            }
+            try
+            {
+                var destinationMoRef = InteropHelper.ConvertToMoRef(destination.Id);
+                if (destination is DatacenterInterop)
+                {
+                    destinationMoRef = (global::EvteTo.Vim.ManagedObjectReference)_client.MoService.GetMoSingleProperty(destinationMoRef, "datastoreFolder");
+                }
+                var folder = new global::EvteTo.Vim.Folder(_client.ConnectivityService.ViNetClient, destinationMoRef);
+                var taskMoRef = folder.MoveIntoFolder_Task(new[] { InteropHelper.ConvertToMoRef(datastore.Id) });
+                return _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(taskMoRef, "Task"), (CmdletTaskInfoProvider)null);
+            }
+            catch (Exception ex)
+            {
+                throw _client.ErrorService.ConvertRawServerException("Client20_StorageServiceImpl_MoveDatastore_ViError", ex);
+            }
+        }
+
+        /// <summary>
+        /// Changes a SCSI device of a host: its multipath policy (Fixed with the preferred path), whether it counts as
+        /// local or as a flash disk, its locator LED, and with deletePartitions its partitions are removed. Returns the
+        /// device as the host reports it afterwards.
+        /// </summary>
+        public ScsiLunInterop SetScsiLun(ScsiLunInterop scsiLun, ScsiLunMultipathPolicy? multipathPolicy, string preferredPath,
+            int? commandsToSwitchPath, int? blocksToSwitchPath, bool? isLocal, bool? isSsd, bool? isLocatorLedOn, bool deletePartitions)
+        {
+            var lun = (ScsiLunImpl)scsiLun;
+            var storageSystem = GetHostStorageSystem(lun.HostStorageSystemId);
+            try
+            {
+                storageSystem.UpdateViewData("storageDeviceInfo");
+                var deviceInfo = storageSystem.StorageDeviceInfo;
+                var vimLun = deviceInfo?.ScsiLun?.FirstOrDefault(l => l.Key == lun.Key);
+                if (deletePartitions)
+                {
+                    storageSystem.UpdateDiskPartitions(lun.ConsoleDeviceName, new global::EvteTo.Vim.HostDiskPartitionSpec());
+                }
+                if (multipathPolicy.HasValue || preferredPath != null)
+                {
+                    var multipathLun = deviceInfo?.MultipathInfo?.Lun?.FirstOrDefault(l => l.Lun == lun.Key);
+                    var policyName = !multipathPolicy.HasValue || multipathPolicy.Value == ScsiLunMultipathPolicy.Fixed
+                        ? "VMW_PSP_FIXED"
+                        : multipathPolicy.Value.ToString();
+                    storageSystem.SetMultipathLunPolicy(multipathLun?.Id ?? vimLun?.Uuid,
+                        preferredPath != null
+                            ? new global::EvteTo.Vim.HostMultipathInfoFixedLogicalUnitPolicy { Policy = policyName, Prefer = preferredPath }
+                            : new global::EvteTo.Vim.HostMultipathInfoLogicalUnitPolicy { Policy = policyName });
+                }
+                var uuid = vimLun?.Uuid;
+                if (isLocal.HasValue)
+                {
+                    WaitForVimTask(isLocal.Value ? storageSystem.MarkAsLocal_Task(uuid) : storageSystem.MarkAsNonLocal_Task(uuid));
+                }
+                if (isSsd.HasValue)
+                {
+                    WaitForVimTask(isSsd.Value ? storageSystem.MarkAsSsd_Task(uuid) : storageSystem.MarkAsNonSsd_Task(uuid));
+                }
+                if (isLocatorLedOn.HasValue)
+                {
+                    WaitForVimTask(isLocatorLedOn.Value
+                        ? storageSystem.TurnDiskLocatorLedOn_Task(new[] { uuid })
+                        : storageSystem.TurnDiskLocatorLedOff_Task(new[] { uuid }));
+                }
+                storageSystem.UpdateViewData("storageDeviceInfo");
+                var updated = storageSystem.StorageDeviceInfo?.ScsiLun?.FirstOrDefault(l => l.Key == lun.Key);
+                return updated == null
+                    ? scsiLun
+                    : new ScsiLunImpl(updated.Key, updated.CanonicalName, updated.DeviceName, lun.VMHostUid, lun.HostStorageSystemId);
+            }
+            catch (Exception ex)
+            {
+                throw _client.ErrorService.ConvertRawServerException("Client20_StorageServiceImpl_SetScsiLun_ViError", ex);
+            }
+        }
+
+        /// <summary>
+        /// Turns a path to a SCSI device on or off and, when preferred, makes it the device's preferred path (Fixed policy).
+        /// </summary>
+        public ScsiLunPathInterop SetScsiLunPath(ScsiLunPathInterop scsiLunPath, bool? active, bool preferred)
+        {
+            var lun = (ScsiLunImpl)scsiLunPath.ScsiLun;
+            var storageSystem = GetHostStorageSystem(lun.HostStorageSystemId);
+            try
+            {
+                if (active.HasValue)
+                {
+                    if (active.Value)
+                    {
+                        storageSystem.EnableMultipathPath(scsiLunPath.Name);
+                    }
+                    else
+                    {
+                        storageSystem.DisableMultipathPath(scsiLunPath.Name);
+                    }
+                }
+                if (preferred)
+                {
+                    storageSystem.UpdateViewData("storageDeviceInfo");
+                    var multipathLun = storageSystem.StorageDeviceInfo?.MultipathInfo?.Lun?.FirstOrDefault(l => l.Lun == lun.Key);
+                    storageSystem.SetMultipathLunPolicy(multipathLun?.Id,
+                        new global::EvteTo.Vim.HostMultipathInfoFixedLogicalUnitPolicy { Policy = "VMW_PSP_FIXED", Prefer = scsiLunPath.Name });
+                }
+            }
+            catch (Exception ex)
+            {
+                throw _client.ErrorService.ConvertRawServerException("Client20_StorageServiceImpl_SetScsiLunPath_ViError", ex);
+            }
+            return scsiLunPath;
+        }
+
+        private void WaitForVimTask(global::EvteTo.Vim.ManagedObjectReference taskMoRef)
+        {
+            var task = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(taskMoRef, "Task"), (CmdletTaskInfoProvider)null);
+            _client.TaskService.WaitForTask(task, null);
+        }
+    }
+
+    /// <summary>
+    /// Changing a host's network adapters: link speed of a physical adapter; address, MTU, IPv6 and the traffic types
+    /// of a virtual one; moving a virtual adapter to a distributed port group.
+    /// </summary>
+    public partial class VirtualNetworkServiceImpl
+    {
+        /// <summary>Sets the adapter's speed and duplex; no speed asks for auto-negotiation.</summary>
+        public HostNicInterop SetVMHostNetworkAdapter(PhysicalNicInterop nic, bool? duplex, int? bitRatePerSec)
+        {
+            var hostNic = (HostNicImpl)nic;
+            var networkSystem = new global::EvteTo.Vim.HostNetworkSystem(_client.ConnectivityService.ViNetClient, hostNic.HostNetworkSystemMoRef);
+            try
+            {
+                networkSystem.UpdatePhysicalNicLinkSpeed(hostNic.DeviceName, bitRatePerSec.HasValue
+                    ? new global::EvteTo.Vim.PhysicalNicLinkSpeedDuplex { SpeedMb = bitRatePerSec.Value, Duplex = duplex ?? true }
+                    : null);
+            }
+            catch (Exception ex)
+            {
+                throw _client.ErrorService.ConvertRawServerException("Client20_VirtualNetworkServiceImpl_SetVMHostNetworkAdapter_ViError", ex);
+            }
+            return GetHostNic(hostNic);
+        }
+
+        /// <summary>
+        /// Changes the virtual adapter: a value not given keeps the current one. The traffic types given are selected or
+        /// deselected for the adapter on the host's virtual NIC manager.
+        /// </summary>
+        public HostNicInterop SetVMHostNetworkAdapter(HostVirtualNicInterop nic, string ip, string subnetMask, string mac, int? mtu, bool dhcp,
+            bool? vMotionEnabled, bool? faultToleranceLoggingEnabled, bool? ipv6ThroughDhcp, bool? automaticIPv6, string[] ipv6, bool? ipv6Enabled,
+            bool? managementTrafficEnabled, bool? vsanTrafficEnabled, bool? provisioningEnabled, bool? vSphereReplicationEnabled,
+            bool? vSphereReplicationNfcEnabled, bool? vSphereBackupNfcEnabled)
+        {
+            var hostNic = (HostNicImpl)nic;
+            var current = (global::EvteTo.Vim.HostVirtualNic)hostNic.ExtensionData;
+            var networkSystem = new global::EvteTo.Vim.HostNetworkSystem(_client.ConnectivityService.ViNetClient, hostNic.HostNetworkSystemMoRef);
+            try
+            {
+                if (ip != null || subnetMask != null || mac != null || mtu.HasValue || dhcp || ipv6 != null || ipv6Enabled.HasValue ||
+                    ipv6ThroughDhcp.HasValue || automaticIPv6.HasValue)
+                {
+                    var spec = new global::EvteTo.Vim.HostVirtualNicSpec { Mac = mac, Mtu = mtu };
+                    if (ip != null || subnetMask != null || dhcp || ipv6 != null || ipv6Enabled.HasValue || ipv6ThroughDhcp.HasValue || automaticIPv6.HasValue)
+                    {
+                        spec.Ip = new global::EvteTo.Vim.HostIpConfig
+                        {
+                            Dhcp = dhcp || (ip == null && subnetMask == null && hostNic.DhcpEnabled),
+                            IpAddress = dhcp ? null : ip ?? hostNic.IP,
+                            SubnetMask = dhcp ? null : subnetMask ?? hostNic.SubnetMask
+                        };
+                        var currentV6 = current?.Spec?.Ip?.IpV6Config;
+                        if (ipv6Enabled != false && (ipv6 != null || ipv6ThroughDhcp.HasValue || automaticIPv6.HasValue || ipv6Enabled == true))
+                        {
+                            spec.Ip.IpV6Config = new global::EvteTo.Vim.HostIpConfigIpV6AddressConfiguration
+                            {
+                                DhcpV6Enabled = ipv6ThroughDhcp ?? currentV6?.DhcpV6Enabled ?? false,
+                                AutoConfigurationEnabled = automaticIPv6 ?? currentV6?.AutoConfigurationEnabled,
+                                Ipv6Address = ipv6?.Select(ToIPv6Address).ToArray()
+                            };
+                        }
+                    }
+                    networkSystem.UpdateVirtualNic(hostNic.DeviceName, spec);
+                }
+                var nicTypes = new Dictionary<global::EvteTo.Vim.HostVirtualNicManagerNicType, bool?>
+                {
+                    { global::EvteTo.Vim.HostVirtualNicManagerNicType.vmotion, vMotionEnabled },
+                    { global::EvteTo.Vim.HostVirtualNicManagerNicType.faultToleranceLogging, faultToleranceLoggingEnabled },
+                    { global::EvteTo.Vim.HostVirtualNicManagerNicType.management, managementTrafficEnabled },
+                    { global::EvteTo.Vim.HostVirtualNicManagerNicType.vsan, vsanTrafficEnabled },
+                    { global::EvteTo.Vim.HostVirtualNicManagerNicType.vSphereProvisioning, provisioningEnabled },
+                    { global::EvteTo.Vim.HostVirtualNicManagerNicType.vSphereReplication, vSphereReplicationEnabled },
+                    { global::EvteTo.Vim.HostVirtualNicManagerNicType.vSphereReplicationNFC, vSphereReplicationNfcEnabled },
+                    { global::EvteTo.Vim.HostVirtualNicManagerNicType.vSphereBackupNFC, vSphereBackupNfcEnabled },
+                };
+                if (nicTypes.Values.Any(v => v.HasValue))
+                {
+                    var managerRef = GetHostSystemProperties(hostNic.VMHostId, "configManager.virtualNicManager").ConfigManager?.VirtualNicManager;
+                    var manager = new global::EvteTo.Vim.HostVirtualNicManager(_client.ConnectivityService.ViNetClient, managerRef);
+                    foreach (var nicType in nicTypes.Where(t => t.Value.HasValue))
+                    {
+                        if (nicType.Value.Value)
+                        {
+                            manager.SelectVnicForNicType(nicType.Key.ToString(), hostNic.DeviceName);
+                        }
+                        else
+                        {
+                            manager.DeselectVnicForNicType(nicType.Key.ToString(), hostNic.DeviceName);
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                throw _client.ErrorService.ConvertRawServerException("Client20_VirtualNetworkServiceImpl_SetVMHostNetworkAdapter_ViError", ex);
+            }
+            return GetHostNic(hostNic);
+        }
+
+        /// <summary>Connects the virtual adapter to the distributed port group instead of its current port group.</summary>
+        public HostNicInterop MoveVirtualNetworkAdapter(HostVirtualNicInterop nic, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.DistributedPortGroup portGroup)
+        {
+            var hostNic = (HostNicImpl)nic;
+            var networkSystem = new global::EvteTo.Vim.HostNetworkSystem(_client.ConnectivityService.ViNetClient, hostNic.HostNetworkSystemMoRef);
+            try
+            {
+                networkSystem.UpdateVirtualNic(hostNic.DeviceName, new global::EvteTo.Vim.HostVirtualNicSpec
+                {
+                    DistributedVirtualPort = new global::EvteTo.Vim.DistributedVirtualSwitchPortConnection
+                    {
+                        SwitchUuid = portGroup.VirtualSwitch.Key,
+                        PortgroupKey = portGroup.Key
+                    }
+                });
+            }
+            catch (Exception ex)
+            {
+                throw _client.ErrorService.ConvertRawServerException("Client20_VirtualNetworkServiceImpl_MoveVirtualNetworkAdapter_ViError", ex);
+            }
+            return GetHostNic(hostNic);
+        }
+
+        /// <summary>An IPv6 address given as "address/prefix length" (a plain address has prefix 64), to be added.</summary>
+        private static global::EvteTo.Vim.HostIpConfigIpV6Address ToIPv6Address(string block)
+        {
+            var parts = block.Split('/');
+            return new global::EvteTo.Vim.HostIpConfigIpV6Address
+            {
+                IpAddress = parts[0],
+                PrefixLength = parts.Length > 1 ? int.Parse(parts[1]) : 64,
+                Operation = "add"
+            };
+        }
+
+        /// <summary>The adapter with the same device name as the host reports it now.</summary>
+        private HostNicInterop GetHostNic(HostNicImpl hostNic)
+        {
+            var network = GetVmHostNetwork(hostNic.VMHostId, hostNic.VMHost?.Name);
+            var nics = (network?.PhysicalNic ?? new global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.PhysicalNic[0]).Cast<object>()
+                .Concat(network?.VirtualNic ?? new global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.HostVirtualNic[0])
+                .Concat(network?.ConsoleNic ?? new global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic.HostVirtualNic[0]);
+            return nics.OfType<HostNicImpl>().FirstOrDefault(n => n.DeviceName == hostNic.DeviceName);
+        }
+    }
+
+    public partial class MoServiceImpl
+    {
+        /// <summary>The inventory class whose uids carry the given key (VMHost, Cluster, ...).</summary>
+        internal static ManagedClassInfo GetClassInfoByDistinguishedNameKey(string key)
+        {
+            return ClassInfos.Find(info => info.DistinguishedNameKey == key && !info.Type.IsAbstract);
+        }
+    }
+
+    /// <summary>Custom attributes (custom field definitions of the server).</summary>
+    public partial class InventoryServiceImpl
+    {
+        /// <summary>
+        /// Defines a custom attribute for each target type (one call each), or for all object types when none is given.
+        /// </summary>
+        public IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement.CustomAttributeInterop> NewAnnotation(string name,
+            global::EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement.CustomAttributeTargetType[] targetTypes)
+        {
+            var manager = new global::EvteTo.Vim.CustomFieldsManager(_client.ConnectivityService.ViNetClient,
+                _client.ConnectivityService.ViNetClient.ServiceContent.CustomFieldsManager);
+            var result = new List<global::EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement.CustomAttributeInterop>();
+            var types = targetTypes == null
+                ? new global::EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement.CustomAttributeTargetType?[] { null }
+                : targetTypes.Select(t => (global::EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement.CustomAttributeTargetType?)t).ToArray();
+            foreach (var targetType in types)
+            {
+                global::EvteTo.Vim.CustomFieldDef definition;
+                try
+                {
+                    definition = manager.AddCustomFieldDef(name, targetType.HasValue ? GetCustomFieldMoType(targetType.Value) : null);
+                }
+                catch (Exception ex)
+                {
+                    throw _client.ErrorService.ConvertRawServerException("Client20_InventoryServiceImpl_NewAnnotation_ViError", ex);
+                }
+                result.Add(new global::EvteTo.VimAutomation.ViCore.Impl.V1.AnnotationManagement.CustomAttributeImpl(definition.Key, definition.Name, targetType, _client));
+            }
+            return result;
+        }
+
+        /// <summary>The server type of the objects of a target type: the type of the inventory class of the same name.</summary>
+        private static string GetCustomFieldMoType(global::EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement.CustomAttributeTargetType targetType)
+        {
+            return MoServiceImpl.GetClassInfoByDistinguishedNameKey(targetType.ToString()).TypeName;
         }
     }
 }

@@ -431,6 +431,48 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.VirtualDevice
          get { return _controller.SharedBus; }
       }
 
+      /// <summary>The controller's kind, from the server's controller class.</summary>
+      public ScsiControllerType Type
+      {
+         get
+         {
+            if (_controller is EvteTo.Vim.ParaVirtualSCSIController)
+            {
+               return ScsiControllerType.ParaVirtual;
+            }
+            if (_controller is EvteTo.Vim.VirtualBusLogicController)
+            {
+               return ScsiControllerType.VirtualBusLogic;
+            }
+            if (_controller is EvteTo.Vim.VirtualLsiLogicSASController)
+            {
+               return ScsiControllerType.VirtualLsiLogicSAS;
+            }
+            if (_controller is EvteTo.Vim.VirtualLsiLogicController)
+            {
+               return ScsiControllerType.VirtualLsiLogic;
+            }
+            return ScsiControllerType.Default;
+         }
+      }
+
+      /// <summary>The bus sharing mode for the server's sharing value.</summary>
+      public ScsiBusSharingMode BusSharingMode
+      {
+         get
+         {
+            switch (_controller.SharedBus)
+            {
+               case EvteTo.Vim.VirtualSCSISharing.physicalSharing:
+                  return ScsiBusSharingMode.Physical;
+               case EvteTo.Vim.VirtualSCSISharing.virtualSharing:
+                  return ScsiBusSharingMode.Virtual;
+               default:
+                  return ScsiBusSharingMode.NoSharing;
+            }
+         }
+      }
+
       /// <summary>
       /// The server's sharing value for a bus sharing mode; null for a mode the server has no value for.
       /// </summary>

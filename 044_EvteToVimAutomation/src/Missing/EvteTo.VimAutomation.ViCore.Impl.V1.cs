@@ -162,4 +162,83 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
         }
     }
 
+    /// <summary>A log the server offers: its key, file, creator, format and description, on the given host (none for the server's own).</summary>
+    public class LogDescriptorImpl : global::EvteTo.VimAutomation.ViCore.Types.V1.LogDescriptor, global::EvteTo.VimAutomation.Client20.LogDescriptorImpl
+    {
+        internal LogDescriptorImpl(global::EvteTo.Vim.DiagnosticManagerLogDescriptor descriptor, string sourceEntityId)
+        {
+            Key = descriptor.Key;
+            Filename = descriptor.FileName;
+            Creator = descriptor.Creator;
+            Format = descriptor.Format;
+            MimeType = descriptor.MimeType;
+            Info = descriptor.Info == null ? null : new DescriptionImpl(descriptor.Info.Label, descriptor.Info.Summary);
+            SourceEntityId = sourceEntityId;
+        }
+
+        public string Key { get; }
+        public string SourceEntityId { get; }
+        public string Creator { get; }
+        public string Filename { get; }
+        public string Format { get; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Description Info { get; }
+        public string MimeType { get; }
+
+        public override string ToString()
+        {
+            return Key;
+        }
+    }
+
+    /// <summary>The lines of one log read from a host (none for the server's own logs): the first and last line numbers and the lines.</summary>
+    public class LogImpl : global::EvteTo.VimAutomation.ViCore.Types.V1.Log, global::EvteTo.VimAutomation.Client20.LogImpl
+    {
+        internal LogImpl(string key, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost host, global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer server,
+            global::EvteTo.Vim.DiagnosticManagerLogHeader header)
+        {
+            Key = key;
+            Host = host;
+            SourceEntityId = (host as global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop)?.Id;
+            Server = server;
+            StartLineNum = header?.LineStart ?? 0;
+            LastLineNum = header?.LineEnd ?? 0;
+            Entries = header?.LineText ?? Array.Empty<string>();
+        }
+
+        public string Key { get; }
+        public string SourceEntityId { get; }
+        public int StartLineNum { get; }
+        public int LastLineNum { get; }
+        public string[] Entries { get; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer Server { get; }
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VMHost Host { get; }
+    }
+
+    /// <summary>An esxtop topology (its name); its entries are added to the object for output.</summary>
+    public class EsxTopTopologyInfoImpl : global::EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.TopologyInfo
+    {
+        internal EsxTopTopologyInfoImpl(string topology)
+        {
+            Topology = topology;
+        }
+
+        public string Topology { get; }
+    }
+
+    /// <summary>An esxtop data object whose fields are added to the object for output.</summary>
+    public class EsxTopDynamicDataImpl : global::EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.DynamicData
+    {
+    }
+
+    /// <summary>One value of an esxtop counter (its name); the value's fields are added to the object for output.</summary>
+    public class EsxTopCounterValueImpl : global::EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.CounterValue
+    {
+        internal EsxTopCounterValueImpl(string counter)
+        {
+            Counter = counter;
+        }
+
+        public string Counter { get; }
+    }
+
 }

@@ -197,6 +197,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl
         {
             _fullName = value;
         }
+
+        /// <summary>The client of the connection the item was read from.</summary>
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation GetClient()
+        {
+            return global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(_connectionId);
+        }
     }
 
     /// <summary>The top folder of a datastore: "[name]" with nothing below it.</summary>
@@ -416,7 +422,218 @@ namespace EvteTo.VimAutomation.ViCore.Impl
 
     public partial class RuntimeDataServiceImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.RuntimeDataService
     {
-        public RuntimeDataServiceImpl(params object[] args) { }
+        private readonly global::EvteTo.VimAutomation.ViCore.Impl.V1.VimClient _client;
+
+        public RuntimeDataServiceImpl(global::EvteTo.VimAutomation.ViCore.Impl.V1.VimClient client)
+        {
+            _client = client;
+        }
+
+        private global::EvteTo.Vim.DiagnosticManager GetDiagnosticManager()
+        {
+            _client.ConnectivityService.TryVerifyIsConnected();
+            var vimClient = _client.ConnectivityService.ViNetClient;
+            return new global::EvteTo.Vim.DiagnosticManager(vimClient, vimClient.ServiceContent.DiagnosticManager);
+        }
+
+        private static global::EvteTo.Vim.ManagedObjectReference HostMoRef(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop host)
+        {
+            return host == null ? null : global::EvteTo.VimAutomation.ViCore.Impl.V1.InteropHelper.ConvertToMoRef(host.Id);
+        }
+
+        /// <summary>
+        /// The logs the server's diagnostic manager offers: the connection's own logs when no hosts are given, else
+        /// those of each host.
+        /// </summary>
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.LogDescriptor[] GetAvailableLogList(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop[] hosts)
+        {
+            var diagnosticManager = GetDiagnosticManager();
+            var result = new List<global::EvteTo.VimAutomation.ViCore.Types.V1.LogDescriptor>();
+            foreach (var host in hosts ?? new global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop[] { null })
+            {
+                global::EvteTo.Vim.DiagnosticManagerLogDescriptor[] descriptors;
+                try
+                {
+                    descriptors = diagnosticManager.QueryDescriptions(HostMoRef(host));
+                }
+                catch (Exception e)
+                {
+                    throw _client.ErrorService.ConvertRawServerException("Client20_RuntimeDataServiceImpl_GetAvailableLogList_Error", e);
+                }
+                foreach (var descriptor in descriptors ?? Array.Empty<global::EvteTo.Vim.DiagnosticManagerLogDescriptor>())
+                {
+                    result.Add(new global::EvteTo.VimAutomation.ViCore.Impl.V1.LogDescriptorImpl(descriptor, host?.Id));
+                }
+            }
+            return result.ToArray();
+        }
+
+        /// <summary>
+        /// One log per key, read from the host (the connection's own logs when none) starting at the given line
+        /// (else the first) and holding the given number of lines (else all up to the end).
+        /// </summary>
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.Log[] GetLog(string[] keys, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop host, int startLineNum, bool startLineNumSpecified, int numLines, bool numLinesSpecified, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIServerInterop server)
+        {
+            var diagnosticManager = GetDiagnosticManager();
+            var result = new List<global::EvteTo.VimAutomation.ViCore.Types.V1.Log>();
+            foreach (string key in keys ?? Array.Empty<string>())
+            {
+                global::EvteTo.Vim.DiagnosticManagerLogHeader header;
+                try
+                {
+                    header = diagnosticManager.BrowseDiagnosticLog(HostMoRef(host), key,
+                        startLineNumSpecified ? startLineNum : (int?)null, numLinesSpecified ? numLines : (int?)null);
+                }
+                catch (Exception e)
+                {
+                    throw _client.ErrorService.ConvertRawServerException("Client20_RuntimeDataServiceImpl_GetLog_ViError", e);
+                }
+                result.Add(new global::EvteTo.VimAutomation.ViCore.Impl.V1.LogImpl(key, host, server, header));
+            }
+            return result.ToArray();
+        }
+
+        /// <summary>
+        /// Starts generating the diagnostic bundles of the hosts (of all hosts and the server itself when
+        /// generateForAllHosts) and returns the task that ends with the callback's result.
+        /// </summary>
+        public global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop GetLogBundle(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop[] hosts, bool generateForAllHosts, global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskCompletedCallback bundleGeneratedCallback, bool runAsync)
+        {
+            global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop serverTask;
+            try
+            {
+                var taskMoRef = GetDiagnosticManager().GenerateLogBundles_Task(generateForAllHosts,
+                    generateForAllHosts ? null : global::System.Linq.Enumerable.ToArray(global::System.Linq.Enumerable.Select(hosts, HostMoRef)));
+                serverTask = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(taskMoRef, "Task"),
+                    new global::EvteTo.VimAutomation.Sdk.Util10.Task.CmdletTaskInfoImpl(null, runAsync));
+            }
+            catch (Exception e)
+            {
+                throw _client.ErrorService.ConvertRawServerException("Client20_RuntimeDataServiceImpl_GetLogBundle_ViError", e);
+            }
+            return global::EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl.Run(null, serverTask, null, bundleGeneratedCallback);
+        }
+
+        /// <summary>
+        /// Downloads each bundle the finished generation task names (DiagnosticManagerBundleInfo[]) into the
+        /// destination folder; a "*" host in the URL stands for the server.
+        /// </summary>
+        public object CreateDiagnosticBundle(object taskResult, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop[] hosts, string destinationPath)
+        {
+            var bundles = new List<global::EvteTo.VimAutomation.ViCore.Impl.V1.DiagnosticBundleImpl>();
+            var vimClient = _client.ConnectivityService.ViNetClient;
+            var serviceUri = new Uri(vimClient.ServiceUrl);
+            foreach (var bundleInfo in taskResult as global::EvteTo.Vim.DiagnosticManagerBundleInfo[] ?? Array.Empty<global::EvteTo.Vim.DiagnosticManagerBundleInfo>())
+            {
+                string url = bundleInfo.Url.Replace("://*", "://" + serviceUri.Authority);
+                string filePath = FormatDestinationPath(url, destinationPath);
+                using (var httpClient = new global::System.Net.Http.HttpClient())
+                using (var request = new global::System.Net.Http.HttpRequestMessage(global::System.Net.Http.HttpMethod.Get, url))
+                {
+                    request.Headers.TryAddWithoutValidation("Cookie", "evteto_soap_session=" + vimClient.SessionSecret);
+                    using (var response = httpClient.Send(request))
+                    using (var file = global::System.IO.File.Create(filePath))
+                    {
+                        response.EnsureSuccessStatusCode();
+                        response.Content.ReadAsStream().CopyTo(file);
+                    }
+                }
+                var host = bundleInfo.System == null ? null : global::System.Linq.Enumerable.FirstOrDefault(hosts ?? new global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop[0],
+                    h => HostMoRef(h).Value == bundleInfo.System.Value);
+                bundles.Add(new global::EvteTo.VimAutomation.ViCore.Impl.V1.DiagnosticBundleImpl(new global::System.IO.FileInfo(filePath), host, url));
+            }
+            return bundles.ToArray();
+        }
+
+        /// <summary>
+        /// The server's performance counters whose group and name match the given patterns (all when none); a name
+        /// without wildcards that matches no counter is an error.
+        /// </summary>
+        public IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.MetricInterop> GetMetrics(string[] name, string[] metricGroup, string connectionId)
+        {
+            var vimClient = _client.ConnectivityService.ViNetClient;
+            var perfManager = new global::EvteTo.Vim.PerformanceManager(vimClient, vimClient.ServiceContent.PerfManager);
+            perfManager.UpdateViewData(new string[] { "PerfCounter" });
+            var counters = perfManager.PerfCounter ?? Array.Empty<global::EvteTo.Vim.PerfCounterInfo>();
+            var groupPatterns = metricGroup?.Select(g => new WildcardPattern(g, WildcardOptions.IgnoreCase)).ToList();
+            foreach (string metricName in name ?? Array.Empty<string>())
+            {
+                var pattern = new WildcardPattern(metricName, WildcardOptions.IgnoreCase);
+                if (!WildcardPattern.ContainsWildcardCharacters(metricName) && !counters.Any(c => pattern.IsMatch(c.NameInfo.Label)))
+                {
+                    throw new global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError(
+                        "Client20_RuntimeDataServiceImpl_CheckUserMetrics_MetricDoesntExist",
+                        global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
+                        string.Format(global::EvteTo.VimAutomation.ViCore.Impl.Resources.Strings.Client20_RuntimeDataServiceImpl_CheckUserMetrics_MetricDoesntExist, metricName),
+                        global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error,
+                        null, null, null, connectionId);
+                }
+            }
+            var namePatterns = name?.Select(n => new WildcardPattern(n, WildcardOptions.IgnoreCase)).ToList();
+            return counters
+                .Where(c => groupPatterns == null || groupPatterns.Any(p => p.IsMatch(c.GroupInfo.Label)))
+                .Where(c => namePatterns == null || namePatterns.Any(p => p.IsMatch(c.NameInfo.Label)))
+                .Select(c => (global::EvteTo.VimAutomation.ViCore.Interop.V1.MetricInterop)new global::EvteTo.VimAutomation.ViCore.Types.V1.MetricImpl(
+                    c.NameInfo.Label, c.NameInfo.Summary, c.Key, c.GroupInfo.Label, c.UnitInfo.Label, connectionId))
+                .ToList();
+        }
+
+        /// <summary>The server's event types, of the given category only when one is given.</summary>
+        public global::EvteTo.VimAutomation.Sdk.Interop.V1.EventTypeInterop[] GetEventTypes(global::EvteTo.VimAutomation.ViCore.Types.V1.EventCategory? category, string connectionId)
+        {
+            var vimClient = _client.ConnectivityService.ViNetClient;
+            var eventManager = new global::EvteTo.Vim.EventManager(vimClient, vimClient.ServiceContent.EventManager);
+            eventManager.UpdateViewData(new string[] { "Description" });
+            return (eventManager.Description?.EventInfo ?? Array.Empty<global::EvteTo.Vim.EventDescriptionEventDetail>())
+                .Where(e => category == null || string.Equals(e.Category, category.ToString(), StringComparison.OrdinalIgnoreCase))
+                .Select(e => (global::EvteTo.VimAutomation.Sdk.Interop.V1.EventTypeInterop)new global::EvteTo.VimAutomation.ViCore.Types.V1.EventTypeImpl(
+                    e.Description, e.Category, e.FullFormat, e.Key, connectionId))
+                .ToArray();
+        }
+
+        /// <summary>An empty esxtop topology object of the given topology, filled with its entries by the caller.</summary>
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.TopologyInfo CreateTopologyInfo(string name)
+        {
+            return new global::EvteTo.VimAutomation.ViCore.Impl.V1.EsxTopTopologyInfoImpl(name);
+        }
+
+        /// <summary>An empty esxtop data object the caller fills with properties.</summary>
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.DynamicData CreateDynamicDataObject()
+        {
+            return new global::EvteTo.VimAutomation.ViCore.Impl.V1.EsxTopDynamicDataImpl();
+        }
+
+        /// <summary>An empty value of the esxtop counter of the given name, filled with its fields by the caller.</summary>
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.CounterValue CreateCounterValue(string name)
+        {
+            return new global::EvteTo.VimAutomation.ViCore.Impl.V1.EsxTopCounterValueImpl(name);
+        }
+
+        // The esxtop counters, values and topologies come from the host's esxtop service, which this layer does not
+        // reach yet: the calls end with an error naming the missing piece.
+        public global::EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.Counter[] GetEsxTopCounter(string[] counterName)
+        {
+            throw EsxTopNotReached();
+        }
+
+        public object GetEsxTopCounterValue(string[] counterName)
+        {
+            throw EsxTopNotReached();
+        }
+
+        public object GetEsxTopTopologyInfo(string[] topology)
+        {
+            throw EsxTopNotReached();
+        }
+
+        private global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError EsxTopNotReached()
+        {
+            return new global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError(
+                "Client20_RuntimeDataServiceImpl_GetEsxTop_NotSupported",
+                global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.NotImplemented,
+                "The host's esxtop service is not reached by this layer.", _client.ConnectionId);
+        }
+
         /// <summary>
         /// Where a file downloaded from the URL goes: into the destination folder under the URL's file name when the
         /// destination is a folder (or is not given), otherwise the destination path itself.

@@ -131,6 +131,11 @@ namespace EvteTo.Vim
         public bool? OutgoingBlocked { get; set; }
     }
 
+    public partial class VirtualMachineLinkedView
+    {
+        public global::EvteTo.Vim.Network[] Network { get; set; }
+    }
+
     public partial class NetworkLinkedView
     {
         public global::EvteTo.Vim.VirtualMachine[] Vm { get; set; }
@@ -669,6 +674,8 @@ namespace EvteTo.Vim
         public void UpdateIpRouteTableConfig(global::EvteTo.Vim.HostIpRouteTableConfig config) { }
         public global::EvteTo.Vim.HostNetworkConfigResult UpdateNetworkConfig(global::EvteTo.Vim.HostNetworkConfig config, string changeMode) => default;
         public void UpdateDnsConfig(global::EvteTo.Vim.HostDnsConfig config) => InvokeVoid("UpdateDnsConfig", "config", config);
+        public void UpdateVirtualNic(string device, global::EvteTo.Vim.HostVirtualNicSpec nic) => InvokeVoid("UpdateVirtualNic", "device", device, "nic", nic);
+        public void UpdatePhysicalNicLinkSpeed(string device, global::EvteTo.Vim.PhysicalNicLinkSpeedDuplex linkSpeed) => InvokeVoid("UpdatePhysicalNicLinkSpeed", "device", device, "linkSpeed", linkSpeed);
         public void UpdateIpRouteConfig(global::EvteTo.Vim.HostIpRouteConfig config) => InvokeVoid("UpdateIpRouteConfig", "config", config);
         public void UpdateConsoleIpRouteConfig(global::EvteTo.Vim.HostIpRouteConfig config) => InvokeVoid("UpdateConsoleIpRouteConfig", "config", config);
         public void RemovePortGroup(string pgName) { }
@@ -1833,6 +1840,16 @@ namespace EvteTo.Vim
     public partial class HostStorageSystem : global::EvteTo.Vim.ViewBase
     {
         public HostStorageSystem(global::EvteTo.Vim.VimClient client, global::EvteTo.Vim.ManagedObjectReference moRef) : base(client, moRef) { }
+        public void SetMultipathLunPolicy(string lunId, global::EvteTo.Vim.HostMultipathInfoLogicalUnitPolicy policy) => InvokeVoid("SetMultipathLunPolicy", "lunId", lunId, "policy", policy);
+        public void EnableMultipathPath(string pathName) => InvokeVoid("EnableMultipathPath", "pathName", pathName);
+        public void DisableMultipathPath(string pathName) => InvokeVoid("DisableMultipathPath", "pathName", pathName);
+        public void UpdateDiskPartitions(string devicePath, global::EvteTo.Vim.HostDiskPartitionSpec spec) => InvokeVoid("UpdateDiskPartitions", "devicePath", devicePath, "spec", spec);
+        public global::EvteTo.Vim.ManagedObjectReference MarkAsSsd_Task(string scsiDiskUuid) => Invoke<global::EvteTo.Vim.ManagedObjectReference>("MarkAsSsd_Task", "scsiDiskUuid", scsiDiskUuid);
+        public global::EvteTo.Vim.ManagedObjectReference MarkAsNonSsd_Task(string scsiDiskUuid) => Invoke<global::EvteTo.Vim.ManagedObjectReference>("MarkAsNonSsd_Task", "scsiDiskUuid", scsiDiskUuid);
+        public global::EvteTo.Vim.ManagedObjectReference MarkAsLocal_Task(string scsiDiskUuid) => Invoke<global::EvteTo.Vim.ManagedObjectReference>("MarkAsLocal_Task", "scsiDiskUuid", scsiDiskUuid);
+        public global::EvteTo.Vim.ManagedObjectReference MarkAsNonLocal_Task(string scsiDiskUuid) => Invoke<global::EvteTo.Vim.ManagedObjectReference>("MarkAsNonLocal_Task", "scsiDiskUuid", scsiDiskUuid);
+        public global::EvteTo.Vim.ManagedObjectReference TurnDiskLocatorLedOn_Task(string[] scsiDiskUuids) => Invoke<global::EvteTo.Vim.ManagedObjectReference>("TurnDiskLocatorLedOn_Task", "scsiDiskUuids", scsiDiskUuids);
+        public global::EvteTo.Vim.ManagedObjectReference TurnDiskLocatorLedOff_Task(string[] scsiDiskUuids) => Invoke<global::EvteTo.Vim.ManagedObjectReference>("TurnDiskLocatorLedOff_Task", "scsiDiskUuids", scsiDiskUuids);
         public global::EvteTo.Vim.HostStorageDeviceInfo StorageDeviceInfo { get; set; }
         public global::EvteTo.Vim.HostDiskPartitionInfo[] RetrieveDiskPartitionInfo(string[] devicePath) => default;
         public void AddInternetScsiSendTargets(string iScsiHbaDevice, global::EvteTo.Vim.HostInternetScsiHbaSendTarget[] targets) { }
@@ -1849,6 +1866,39 @@ namespace EvteTo.Vim
         public global::EvteTo.Vim.HostHostBusAdapter[] HostBusAdapter { get; set; }
         public global::EvteTo.Vim.ScsiLun[] ScsiLun { get; set; }
         public global::EvteTo.Vim.HostScsiTopology ScsiTopology { get; set; }
+        public global::EvteTo.Vim.HostMultipathInfo MultipathInfo { get; set; }
+    }
+
+    public partial class HostMultipathInfo : global::EvteTo.Vim.DynamicData
+    {
+        public global::EvteTo.Vim.HostMultipathInfoLogicalUnit[] Lun { get; set; }
+    }
+
+    public partial class HostMultipathInfoLogicalUnit : global::EvteTo.Vim.DynamicData
+    {
+        public string Key { get; set; }
+        public string Id { get; set; }
+        public string Lun { get; set; }
+        public global::EvteTo.Vim.HostMultipathInfoPath[] Path { get; set; }
+        public global::EvteTo.Vim.HostMultipathInfoLogicalUnitPolicy Policy { get; set; }
+    }
+
+    public partial class HostMultipathInfoPath : global::EvteTo.Vim.DynamicData
+    {
+        public string Key { get; set; }
+        public string Name { get; set; }
+        public string PathState { get; set; }
+        public string Lun { get; set; }
+    }
+
+    public partial class HostMultipathInfoLogicalUnitPolicy : global::EvteTo.Vim.DynamicData
+    {
+        public string Policy { get; set; }
+    }
+
+    public partial class HostMultipathInfoFixedLogicalUnitPolicy : global::EvteTo.Vim.HostMultipathInfoLogicalUnitPolicy
+    {
+        public string Prefer { get; set; }
     }
 
     public partial class HostScsiTopology : global::EvteTo.Vim.DynamicData
@@ -2421,6 +2471,7 @@ namespace EvteTo.Vim
     public partial class VirtualMachine : global::EvteTo.Vim.ManagedEntity
     {
         public VirtualMachine(VimClient client, ManagedObjectReference MoRef) : base(client, MoRef) { }
+        public global::EvteTo.Vim.VirtualMachineLinkedView LinkedView { get; set; }
         public VirtualMachineConfigInfo Config { get; set; }
         public GuestInfo Guest { get; set; }
         public VirtualMachineFileLayoutEx LayoutEx { get; set; }
@@ -2435,7 +2486,6 @@ namespace EvteTo.Vim
         public ManagedObjectReference CloneVM_Task(ManagedObjectReference folder, string name, VirtualMachineCloneSpec spec) => default;
         public ManagedObjectReference CreateSnapshot_Task(string name, string description, bool memory, bool quiesce) => default;
         public ManagedObjectReference CustomizeVM_Task(CustomizationSpec spec) => default;
-        public ManagedObjectReference Destroy_Task() => default;
         public ManagedObjectReference ExportVm() => default;
         public void MarkAsTemplate() { }
         public void MarkAsVirtualMachine(ManagedObjectReference pool, ManagedObjectReference host) { }
@@ -2587,8 +2637,8 @@ namespace EvteTo.Vim
 
     public partial class VirtualMachineStorageSummary
     {
-        public object Committed { get; set; }
-        public object Uncommitted { get; set; }
+        public long Committed { get; set; }
+        public long Uncommitted { get; set; }
     }
 
     public partial class VirtualMachineTicket : DynamicData
@@ -2925,6 +2975,38 @@ namespace EvteTo.Vim
         public global::EvteTo.Vim.ManagedObjectReference CustomFieldsManager { get; set; }
         public global::EvteTo.Vim.ManagedObjectReference AuthorizationManager { get; set; }
         public global::EvteTo.Vim.ManagedObjectReference AccountManager { get; set; }
+        public global::EvteTo.Vim.ManagedObjectReference DiagnosticManager { get; set; }
+    }
+
+    public partial class DiagnosticManager : global::EvteTo.Vim.ViewBase
+    {
+        public DiagnosticManager(global::EvteTo.Vim.VimClient client, global::EvteTo.Vim.ManagedObjectReference moRef) : base(client, moRef) { }
+        public global::EvteTo.Vim.DiagnosticManagerLogDescriptor[] QueryDescriptions(global::EvteTo.Vim.ManagedObjectReference host) => Invoke<global::EvteTo.Vim.DiagnosticManagerLogDescriptor[]>("QueryDescriptions", "host", host);
+        public global::EvteTo.Vim.DiagnosticManagerLogHeader BrowseDiagnosticLog(global::EvteTo.Vim.ManagedObjectReference host, string key, int? start, int? lines) => Invoke<global::EvteTo.Vim.DiagnosticManagerLogHeader>("BrowseDiagnosticLog", "host", host, "key", key, "start", start, "lines", lines);
+        public global::EvteTo.Vim.ManagedObjectReference GenerateLogBundles_Task(bool includeDefault, global::EvteTo.Vim.ManagedObjectReference[] host) => Invoke<global::EvteTo.Vim.ManagedObjectReference>("GenerateLogBundles_Task", "includeDefault", includeDefault, "host", host);
+    }
+
+    public partial class DiagnosticManagerLogDescriptor : global::EvteTo.Vim.DynamicData
+    {
+        public string Key { get; set; }
+        public string FileName { get; set; }
+        public string Creator { get; set; }
+        public string Format { get; set; }
+        public string MimeType { get; set; }
+        public global::EvteTo.Vim.Description Info { get; set; }
+    }
+
+    public partial class DiagnosticManagerLogHeader : global::EvteTo.Vim.DynamicData
+    {
+        public int LineStart { get; set; }
+        public int LineEnd { get; set; }
+        public string[] LineText { get; set; }
+    }
+
+    public partial class DiagnosticManagerBundleInfo : global::EvteTo.Vim.DynamicData
+    {
+        public global::EvteTo.Vim.ManagedObjectReference System { get; set; }
+        public string Url { get; set; }
     }
 
     public partial class AboutInfo : global::EvteTo.Vim.DynamicData
@@ -3965,12 +4047,15 @@ namespace EvteTo.Vim
     {
         public string IpAddress { get; set; }
         public int PrefixLength { get; set; }
+        public string Operation { get; set; }
     }
 
     public partial class HostVirtualNicManager : ViewBase
     {
         public HostVirtualNicManager(VimClient client, ManagedObjectReference moRef) : base(client, moRef) { }
         public VirtualNicManagerNetConfig QueryNetConfig(string nicType) => Invoke<VirtualNicManagerNetConfig>("QueryNetConfig", "nicType", nicType);
+        public void SelectVnicForNicType(string nicType, string device) => InvokeVoid("SelectVnicForNicType", "nicType", nicType, "device", device);
+        public void DeselectVnicForNicType(string nicType, string device) => InvokeVoid("DeselectVnicForNicType", "nicType", nicType, "device", device);
     }
 
     public partial class VirtualNicManagerNetConfig : DynamicData
@@ -4488,6 +4573,20 @@ namespace EvteTo.Vim
         public HostAutoStartManager(VimClient client, ManagedObjectReference moRef) : base(client, moRef) { }
         public HostAutoStartManagerConfig Config { get; set; }
         public void ReconfigureAutostart(HostAutoStartManagerConfig spec) { }
+    }
+
+    public partial class CustomFieldsManager : global::EvteTo.Vim.ViewBase
+    {
+        public CustomFieldsManager(global::EvteTo.Vim.VimClient client, global::EvteTo.Vim.ManagedObjectReference moRef) : base(client, moRef) { }
+        public global::EvteTo.Vim.CustomFieldDef AddCustomFieldDef(string name, string moType) => Invoke<global::EvteTo.Vim.CustomFieldDef>("AddCustomFieldDef", "name", name, "moType", moType);
+    }
+
+    public partial class CustomFieldDef : global::EvteTo.Vim.DynamicData
+    {
+        public int Key { get; set; }
+        public string Name { get; set; }
+        public string Type { get; set; }
+        public string ManagedObjectType { get; set; }
     }
 
     public partial class CustomFieldValue : global::EvteTo.Vim.DynamicData

@@ -29,7 +29,14 @@ namespace EvteTo.VimAutomation.Cis.Core.Interop.V1
     /// <summary>The entry point of the CIS (vSphere automation API) core of the session.</summary>
     public static partial class CisServiceFactory
     {
-        public static global::EvteTo.VimAutomation.Cis.Core.Interop.V1.CisCoreService CisCoreService { get; set; }
+        private static global::EvteTo.VimAutomation.Cis.Core.Interop.V1.CisCoreService s_cisCoreService;
+
+        /// <summary>The session's CIS core, made on first use.</summary>
+        public static global::EvteTo.VimAutomation.Cis.Core.Interop.V1.CisCoreService CisCoreService
+        {
+            get => s_cisCoreService ??= new global::EvteTo.VimAutomation.Cis.Core.Impl.V1.CisCoreServiceImpl();
+            set => s_cisCoreService = value;
+        }
     }
 
     public partial interface CisCoreService

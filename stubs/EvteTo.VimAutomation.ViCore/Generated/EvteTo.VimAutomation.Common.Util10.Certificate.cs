@@ -10,6 +10,39 @@ namespace EvteTo.VimAutomation.Common.Util10.Certificate
 {
     internal static class _NamespaceAnchor { }
 
+    /// <summary>
+    /// Accepts a certificate the system trusts; an untrusted one by the action: Ignore accepts, Warn has the warning
+    /// written and accepts, Prompt asks the user through the mediator, anything else refuses.
+    /// </summary>
+    public class ServerCertificateValidationHandler : TrustCertStoreValidationHandler
+    {
+        public ServerCertificateValidationHandler(Uri serverUri, global::EvteTo.VimAutomation.ViCore.Types.V1.BadCertificateAction action,
+            global::EvteTo.VimAutomation.ViCore.Util10.Certificate.TransientInvalidCertificateMedaitor mediator)
+            : base(serverUri, action)
+        {
+            ServerCertificateCustomValidationCallback = (request, certificate, chain, errors) =>
+            {
+                if (errors == System.Net.Security.SslPolicyErrors.None)
+                {
+                    return true;
+                }
+                var warning = string.Format("The certificate of {0} is not trusted ({1}).", serverUri, errors);
+                switch (Action)
+                {
+                    case global::EvteTo.VimAutomation.ViCore.Types.V1.BadCertificateAction.Ignore:
+                        return true;
+                    case global::EvteTo.VimAutomation.ViCore.Types.V1.BadCertificateAction.Warn:
+                        mediator?.RequestAction(warning, false);
+                        return true;
+                    case global::EvteTo.VimAutomation.ViCore.Types.V1.BadCertificateAction.Prompt:
+                        return mediator != null && mediator.RequestAction(warning, true) == global::EvteTo.VimAutomation.ViCore.Types.V1.BadCertificateAction.Ignore;
+                    default:
+                        return false;
+                }
+            };
+        }
+    }
+
     public static class CertificateUtil
     {
         /// <summary>

@@ -39,6 +39,9 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
         /// <summary>The error as it is thrown to stop the whole pipeline.</summary>
         public static Exception MakeDistributedTerminatingError(Exception error) => error;
 
+        public static global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException MakeDistributedTerminatingError(
+            global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException error) => (global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException)MakeDistributedTerminatingError((Exception)error);
+
         public static object SetMessage(params object[] args) => default;
 
         public static void WriteDebug(string messageId, string message) => System.Diagnostics.Trace.WriteLine(messageId + ": " + message, "Debug");
@@ -83,9 +86,9 @@ namespace EvteTo.VimAutomation.Sdk.Util10.ErrorHandling
         /// <summary>The errors of the collected types, in the order they came.</summary>
         public List<Exception> CollectedErrors { get; } = new List<Exception>();
 
-        public StandardErrorCallback SetCollectedType(Type errorType)
+        public StandardErrorCallback SetCollectedType(params Type[] errorTypes)
         {
-            m_collectedTypes.Add(errorType);
+            m_collectedTypes.AddRange(errorTypes);
             return this;
         }
 

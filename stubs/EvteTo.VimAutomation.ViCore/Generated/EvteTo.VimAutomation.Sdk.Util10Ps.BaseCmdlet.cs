@@ -17,8 +17,10 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
     }
 
     /// <summary>
-    /// Marks an object parameter that also takes objects by name (Obn). Objects of the listed types pass through;
-    /// names are kept as given for the cmdlet to resolve on its connections.
+    /// Marks an object parameter that also takes objects by name (Obn). Objects pass through; a name (wildcards
+    /// allowed) becomes the objects of the listed types with that name on the default servers: servers by their name,
+    /// datastores through the datastore service, other inventory items through the inventory service. A name that
+    /// names none of them fails the binding; names of other types are kept as given.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
     public class ObnArgumentTransformationAttribute : ArgumentTransformationAttribute
@@ -35,7 +37,60 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
 
         public override object Transform(EngineIntrinsics engineIntrinsics, object inputData)
         {
-            return inputData is PSObject psObject ? psObject.BaseObject : inputData;
+            object value = inputData is PSObject psObject ? psObject.BaseObject : inputData;
+            if (value is string name)
+            {
+                List<object> found = FindByName(engineIntrinsics, name);
+                return found == null ? value : found.Count == 1 ? found[0] : found.ToArray();
+            }
+            if (value is object[] items && items.Any(item => (item is PSObject p ? p.BaseObject : item) is string))
+            {
+                var result = new List<object>();
+                foreach (object item in items.Select(item => item is PSObject p ? p.BaseObject : item))
+                {
+                    result.AddRange(item is string itemName ? (IEnumerable<object>)FindByName(engineIntrinsics, itemName) ?? new[] { item } : new[] { item });
+                }
+                return result.ToArray();
+            }
+            return value;
+        }
+
+        private List<object> FindByName(EngineIntrinsics engineIntrinsics, string name)
+        {
+            var inventoryTypes = Types.Where(type => typeof(global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject).IsAssignableFrom(type)).ToList();
+            if (inventoryTypes.Count == 0)
+            {
+                return null;
+            }
+            var pattern = new WildcardPattern(name, WildcardOptions.IgnoreCase);
+            var servers = global::EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.SessionStateManager.GetDefaultVISeversFromPSVariable(engineIntrinsics.SessionState)
+                ?? new global::EvteTo.VimAutomation.ViCore.Interop.V1.VIServerInterop[0];
+            var found = new List<object>();
+            found.AddRange(servers.Where(server => inventoryTypes.Any(type => type.IsInstanceOfType(server)) && pattern.IsMatch(server.Name)));
+            foreach (var server in servers)
+            {
+                var client = global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService?.ClientManager.TryGetClientByConnectionId(server.Id);
+                if (client == null)
+                {
+                    continue;
+                }
+                if (inventoryTypes.Any(type => type.IsAssignableFrom(typeof(global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop))))
+                {
+                    found.AddRange(client.StorageService.GetDatastore(null, new[] { name }) ?? new global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop[0]);
+                }
+                if (inventoryTypes.Any(type => !typeof(global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer).IsAssignableFrom(type)
+                    && !typeof(global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore).IsAssignableFrom(type)))
+                {
+                    found.AddRange((client.InventoryService.GetInventory(null, new[] { name }, null, true) ?? Enumerable.Empty<object>())
+                        .Where(item => inventoryTypes.Any(type => type.IsInstanceOfType(item))));
+                }
+            }
+            if (found.Count == 0)
+            {
+                throw new ArgumentTransformationMetadataException(
+                    $"Could not find {string.Join(" or ", inventoryTypes.Select(type => type.Name))} with name '{name}'.");
+            }
+            return found.Distinct().ToList();
         }
     }
 
@@ -126,6 +181,15 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
         {
             m_cmdlet = cmdlet;
         }
+
+        /// <summary>A helper of a cmdlet that keeps its parameter values with the given backup helper.</summary>
+        public MessageHelper(Cmdlet cmdlet, ParameterBackupHelper parameterBackupHelper)
+            : this(cmdlet)
+        {
+            ParameterBackupHelper = parameterBackupHelper;
+        }
+
+        public ParameterBackupHelper ParameterBackupHelper { get; }
 
         public static MessageHelper Current
         {

@@ -91,6 +91,7 @@ namespace EvteTo.VimAutomation.Types
 
     public partial interface NamedObject
     {
+        string Name { get; }
     }
 
     public partial interface Sample

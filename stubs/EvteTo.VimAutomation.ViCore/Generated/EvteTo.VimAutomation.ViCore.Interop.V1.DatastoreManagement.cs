@@ -24,7 +24,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement
     {
     }
 
-    public partial interface DatastoreItemInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItem
+    public partial interface DatastoreItemInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItem, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop
     {
         string DatastoreFullPath { get; }
         string DatastoreId { get; }

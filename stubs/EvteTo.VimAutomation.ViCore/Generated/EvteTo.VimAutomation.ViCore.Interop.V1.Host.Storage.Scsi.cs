@@ -14,6 +14,12 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage.Scsi
     {
     }
 
+    /// <summary>A path to a SCSI device of a host, named by its path name.</summary>
+    public partial interface ScsiLunPathInterop : global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Scsi.ScsiLunPath
+    {
+        ScsiLunInterop ScsiLun { get; }
+    }
+
     public partial interface VMHostDiskInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage.Nfs.VMHostDisk
     {
     }

@@ -21,7 +21,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Ovf
         string GetPropertyPath();
     }
 
-    public partial interface OvfPropertyInterop
+    public partial interface OvfPropertyInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.Ovf.OvfProperty
     {
         string Key { get; }
         object Value { get; }
@@ -33,8 +33,8 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Ovf
 
     public enum VAppStorageFormat
     {
-        Ova,
-        Ovf
+        Ovf,
+        Ova
     }
 
 }

@@ -37,7 +37,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
     }
 
     /// <summary>The API a server implements: its namespace, version and kind (vCenter or host agent).</summary>
-    public partial class ApiInfo
+    public partial struct ApiInfo
     {
         public string ApiNamespace { get; set; }
         public float ApiVersion { get; set; }
@@ -183,6 +183,13 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
     public partial interface DatastoreService
     {
+        string GetDatastoreBrowserId(string datastoreId);
+        void CreateDatastoreDirectory(string datacenterUid, string path);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop GetDatacenter(string datastoreId);
+        global::System.Collections.Generic.List<global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreItemInterop> GetDatastoreItemList(string datastoreBrowserUid, string path, global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.DatastoreItemType[] itemType, bool recurse, string filter);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop UploadDatastoreItem(string sourcePath, string destinationDatacenterUid, string destinationPath, bool isVsanVmdkUpload);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop DownloadDatastoreItem(string sourceDatacenterUid, string sourcePath, string destinationPath, bool isVsanVmdkDownload);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop CopyDatastoreItem(string sourceDatacenterUid, string sourcePath, string destinationDatacenterUid, string destinationPath, bool force);
         global::System.Collections.Generic.List<global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreItemInterop> GetDatastoreRootFolder(params global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop[] datastore);
         global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreItemInterop GetDatastoreRootFolder(string datastoreRoot, string dataStoreName, string datastoreId);
     }
@@ -205,6 +212,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
     public partial interface InventoryService
     {
+        IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.AnnotationManagement.CustomAttributeInterop> NewAnnotation(string name, global::EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement.CustomAttributeTargetType[] targetTypes);
+        global::System.Collections.Generic.List<global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.FolderInterop> GetFolder(IEnumerable<string> id, IEnumerable<string> name, IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop> containers, bool recurse);
+        IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop> GetInventory(IEnumerable<string> id, IEnumerable<string> name, IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop> containers, bool recurse);
+        string GetInventoryPath(string id);
         List<global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop> GetVMHost(IEnumerable<string> id = null, IEnumerable<string> name = null,
             IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop> containers = null, bool recurse = true, IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VirtualMachineInterop> vmList = null,
             global::EvteTo.VimAutomation.ViCore.Types.V1.Host.VMHostState[] state = null, IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop> datastoreList = null,
@@ -264,6 +275,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
         global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop GetMoById(string id);
         global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop GetMoById(string id, bool resolveRefs);
         T GetMoById<T>(string id, bool resolveRefs);
+        T GetMoById<T>(string id, bool resolveRefs = false, bool withExtendedProperties = false);
         T GetMoByMoRef<T>(global::EvteTo.Vim.ManagedObjectReference moRef, bool resolveRefs);
         T GetSmartLazyMo<T>(string uid);
         bool IsMoExisting(string id, out Exception exception);
@@ -280,6 +292,18 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
     public partial interface RuntimeDataService
     {
+        global::EvteTo.VimAutomation.ViCore.Types.V1.LogDescriptor[] GetAvailableLogList(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop[] hosts);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.Log[] GetLog(string[] keys, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop host, int startLineNum, bool startLineNumSpecified, int numLines, bool numLinesSpecified, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIServerInterop server);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop GetLogBundle(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop[] hosts, bool generateForAllHosts, global::EvteTo.VimAutomation.Sdk.Interop.V1.Task.TaskCompletedCallback bundleGeneratedCallback, bool runAsync);
+        object CreateDiagnosticBundle(object taskResult, global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop[] hosts, string destinationPath);
+        IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.MetricInterop> GetMetrics(string[] name, string[] metricGroup, string connectionId);
+        global::EvteTo.VimAutomation.Sdk.Interop.V1.EventTypeInterop[] GetEventTypes(global::EvteTo.VimAutomation.ViCore.Types.V1.EventCategory? category, string connectionId);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.Counter[] GetEsxTopCounter(string[] counterName);
+        object GetEsxTopCounterValue(string[] counterName);
+        object GetEsxTopTopologyInfo(string[] topology);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.TopologyInfo CreateTopologyInfo(string name);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.DynamicData CreateDynamicDataObject();
+        global::EvteTo.VimAutomation.ViCore.Types.V1.EsxTop.CounterValue CreateCounterValue(string name);
     }
 
     public partial interface SecurityTokenService
@@ -290,11 +314,16 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
     public partial interface StorageService
     {
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop MoveDatastore(global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop datastore, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop destination);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage.Scsi.ScsiLunInterop SetScsiLun(global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage.Scsi.ScsiLunInterop scsiLun, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Storage.Scsi.ScsiLunMultipathPolicy? multipathPolicy, string preferredPath, int? commandsToSwitchPath, int? blocksToSwitchPath, bool? isLocal, bool? isSsd, bool? isLocatorLedOn, bool deletePartitions);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage.Scsi.ScsiLunPathInterop SetScsiLunPath(global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Storage.Scsi.ScsiLunPathInterop scsiLunPath, bool? active, bool preferred);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop[] GetDatastore(IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop> containers, IList<string> name, IList<string> id = null, bool recurse = true);
         IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreClusterInterop> GetDatastoreClusterStream(IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop> relatedObjects, string[] name);
     }
 
     public partial interface SystemManagementService
     {
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.AdvancedSettingInterop[] GetAdvancedSetting(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop entity, string[] name);
         global::System.Collections.Generic.IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileUserConfigurationInterop> SetVMHostProfileUserConfiguration(global::System.Collections.Generic.IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileUserConfigurationInterop> userConfiguration, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Profile.VMHostProfilePasswordPolicy passwordPolicy, string password);
         global::System.Collections.Generic.IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileStorageDeviceConfigurationInterop> GetVMHostProfileStorageDeviceConfiguration(global::System.Collections.Generic.IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileInterop> hostProfiles, global::System.Collections.Generic.IList<string> deviceName);
         global::System.Collections.Generic.IEnumerable<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileStorageDeviceConfigurationInterop> SetVMHostProfileStorageDeviceConfiguration(global::System.Collections.Generic.IList<global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Profile.VMHostProfileStorageDeviceConfigurationInterop> storageDeviceConfiguration, bool? deviceStateOn, bool? isPerenniallyReserved, bool? isSharedClusterwide, int? numReqOutstanding, int? queueFullSampleSize, int? queueFullThreshold, string pspName, string configInfo);
@@ -373,6 +402,9 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Service
 
     public partial interface VirtualNetworkService
     {
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic.HostNicInterop SetVMHostNetworkAdapter(global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic.PhysicalNicInterop nic, bool? duplex, int? bitRatePerSec);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic.HostNicInterop SetVMHostNetworkAdapter(global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic.HostVirtualNicInterop nic, string ip, string subnetMask, string mac, int? mtu, bool dhcp, bool? vMotionEnabled, bool? faultToleranceLoggingEnabled, bool? ipv6ThroughDhcp, bool? automaticIPv6, string[] ipv6, bool? ipv6Enabled, bool? managementTrafficEnabled, bool? vsanTrafficEnabled, bool? provisioningEnabled, bool? vSphereReplicationEnabled, bool? vSphereReplicationNfcEnabled, bool? vSphereBackupNfcEnabled);
+        global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic.HostNicInterop MoveVirtualNetworkAdapter(global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.Nic.HostVirtualNicInterop nic, global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.DistributedPortGroup portGroup);
         global::EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.VMHostNetworkInfo SetVmHostNetwork(global::EvteTo.VimAutomation.ViCore.Interop.V1.Host.Networking.VMHostNetworkInfoInterop network,
             string consoleGatewayDevice, string consoleGateway, string vmKernelGateway, string vmKernelGatewayDevice, string domainName, string hostName,
             bool? dnsFromDhcp, string dnsDhcpDevice, string[] dnsAddress, string[] searchDomain, bool? ipv6Enabled,

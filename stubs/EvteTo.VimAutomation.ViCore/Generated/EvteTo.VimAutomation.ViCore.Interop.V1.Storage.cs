@@ -14,6 +14,10 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Storage
 
     public partial interface StoragePolicyInterop : global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop, global::EvteTo.VimAutomation.ViCore.Types.V1.Storage.StoragePolicy
     {
+        /// <summary>Whether the policy's rules ask for encryption through an I/O filter.</summary>
+        bool IsVAIOFilterEncryptionCapable();
+        /// <summary>Whether the server supports the I/O filter encryption the policy asks for.</summary>
+        bool IsVAIOFilterEncryptionSupported();
     }
 
     public enum VMotionPriority

@@ -34,7 +34,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice
         int Key { get; }
     }
 
-    public partial interface SriovExtensionParametersInterop
+    public partial interface SriovExtensionParametersInterop : VirtualNetworkAdapterExtensionParametersInterop
     {
         string PhysicalFunction { get; }
     }
@@ -54,9 +54,31 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice
     {
     }
 
-    public partial interface Vmxnet3VrdmaExtensionParametersInterop
+    public partial interface Vmxnet3VrdmaExtensionParametersInterop : VirtualNetworkAdapterExtensionParametersInterop
     {
         VrdmaDeviceProtocol DeviceProtocol { get; }
+    }
+
+    /// <summary>The device protocol of a new VRDMA adapter.</summary>
+    public class Vmxnet3VrdmaExtensionParametersImpl : Vmxnet3VrdmaExtensionParametersInterop
+    {
+        public Vmxnet3VrdmaExtensionParametersImpl(VrdmaDeviceProtocol deviceProtocol)
+        {
+            DeviceProtocol = deviceProtocol;
+        }
+
+        public VrdmaDeviceProtocol DeviceProtocol { get; }
+    }
+
+    /// <summary>The physical function of a new SR-IOV adapter.</summary>
+    public class SriovExtensionParametersImpl : SriovExtensionParametersInterop
+    {
+        public SriovExtensionParametersImpl(string physicalFunction)
+        {
+            PhysicalFunction = physicalFunction;
+        }
+
+        public string PhysicalFunction { get; }
     }
 
     public partial interface FloppyDriveInterop : VirtualDeviceInterop

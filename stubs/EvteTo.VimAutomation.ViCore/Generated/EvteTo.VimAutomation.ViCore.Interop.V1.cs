@@ -243,7 +243,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
         Vc = VirtualCenter,
         vCenter = VirtualCenter,
         VISDK = VirtualCenter,
-        Vim = VirtualCenter,
+        Vim = HostAgent,
         VC = VirtualCenter
     }
 
@@ -257,6 +257,7 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Service.ClientManager ClientManager { get; }
         global::EvteTo.VimAutomation.ViCore.Interop.V1.Certificate.PowerCLIVersionInterop GetViToolkitVersion(System.Reflection.Assembly snapinAssembly);
         object GetClientService(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, Type serviceInteropType);
+        global::EvteTo.VimAutomation.ViCore.Types.V1.VIProperty CreateVIProperty(string name, string retrievingType, string declaringType, string value);
         List<global::EvteTo.VimAutomation.ViCore.Interop.V1.OSCustomization.OSCustomizationSpecInterop> GetOSCustomizationSpec(string[] specName, string[] specNameList, global::EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization.OSCustomizationSpecType? specType, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client);
         void RegisterClientService(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, Type serviceInteropType, object serviceInstance);
         global::EvteTo.VimAutomation.ViCore.Interop.V1.PowerCLIConfigurationInterop[] SetVIToolkitConfiguration( global::EvteTo.VimAutomation.ViCore.Types.V1.ProxyPolicy? proxyPolicy, global::EvteTo.VimAutomation.ViCore.Util10.DefaultVIServerMode? defaultServerMode, bool? participateInCEIP, global::EvteTo.VimAutomation.ViCore.Types.V1.ProxyPolicy? ceipProxyPolicy, bool? displayDeprecationWarnings, global::EvteTo.VimAutomation.ViCore.Types.V1.BadCertificateAction? invalidCertificateAction, int? webOperationTimeoutSeconds, string vmConsoleWindowBrowser, bool vmConsoleWindowBrowserSpecified, global::EvteTo.VimAutomation.ViCore.Util10.ConfigurationScope? scope);

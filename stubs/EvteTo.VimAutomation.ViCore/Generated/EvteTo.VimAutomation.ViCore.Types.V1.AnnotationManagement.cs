@@ -14,8 +14,18 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.AnnotationManagement
     {
     }
 
-    public partial interface CustomAttributeTargetType
+    /// <summary>The kinds of inventory objects a custom attribute can be defined for; named like the inventory classes.</summary>
+    public enum CustomAttributeTargetType
     {
+        Cluster,
+        Datacenter,
+        Datastore,
+        DatastoreCluster,
+        Folder,
+        ResourcePool,
+        VApp,
+        VirtualMachine,
+        VMHost
     }
 
 }

@@ -24,8 +24,12 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Cluster
         Unset
     }
 
-    public partial interface DrsMode
+    /// <summary>The obsolete form of DrsAutomationLevel; converted to and from it by member name.</summary>
+    public enum DrsMode
     {
+        Manual,
+        PartiallyAutomated,
+        FullyAutomated
     }
 
     public enum HAIsolationResponse

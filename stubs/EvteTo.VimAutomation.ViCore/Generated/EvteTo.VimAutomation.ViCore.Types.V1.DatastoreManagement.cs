@@ -60,7 +60,8 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement
         VmDisk,
         VmLog,
         VmNvram,
-        VmSnapshot
+        VmSnapshot,
+        DatastoreFile = File
     }
 
     public enum DatastoreState

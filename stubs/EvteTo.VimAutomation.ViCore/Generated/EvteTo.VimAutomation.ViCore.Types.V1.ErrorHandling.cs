@@ -59,6 +59,32 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.ErrorHandling
         public string[] PrivilegeIds { get; set; }
     }
 
+    /// <summary>A settings or data file the client may not write; Path names it.</summary>
+    public partial class UnauthorizedAccessException : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimException
+    {
+        public UnauthorizedAccessException(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory category, string message,
+            Exception innerException = null, string path = null)
+            : base(errorId, category, message, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.VimExceptionSeverity.Error, path, innerException, null, null)
+        {
+            Path = path;
+        }
+
+        public string Path { get; }
+    }
+
+    /// <summary>A file of the client that cannot be read or written; File names it.</summary>
+    public partial class CannotAccessFile : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
+    {
+        public CannotAccessFile(string errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory category, string message,
+            Exception innerException = null, string file = null)
+            : base(errorId, category, message, targetObject: file, innerException: innerException)
+        {
+            File = file;
+        }
+
+        public string File { get; }
+    }
+
     /// <summary>A file the operation needs is not on the datastore.</summary>
     public partial class FileNotFound : global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError
     {

@@ -22,4 +22,8 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.EsxTop
     {
     }
 
+    public partial interface DynamicData
+    {
+    }
+
 }

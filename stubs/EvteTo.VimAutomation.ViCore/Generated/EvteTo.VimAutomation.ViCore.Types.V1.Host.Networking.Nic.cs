@@ -8,7 +8,7 @@ using System.Security;
 
 namespace EvteTo.VimAutomation.ViCore.Types.V1.Host.Networking.Nic
 {
-    public partial interface HostVirtualNic
+    public partial interface HostVirtualNic : HostNic
     {
     }
 

@@ -28,7 +28,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Host
     {
     }
 
-    public partial interface VMHostTimeZone
+    public partial interface VMHostTimeZone : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
     {
         string Key { get; }
         string VMHostId { get; }

@@ -11,6 +11,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
     public partial interface Cluster : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
         bool DrsEnabled { get; }
+        bool CollectiveHostManagementEnabled { get; }
     }
 
     public partial interface Datacenter : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem, global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.VIContainer
@@ -42,7 +43,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Inventory
     {
     }
 
-    public partial interface Template : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem
+    public partial interface Template : global::EvteTo.VimAutomation.ViCore.Types.V1.Inventory.InventoryItem, global::EvteTo.VimAutomation.ViCore.Types.V1.ExtensionData
     {
     }
 

@@ -41,7 +41,7 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.OSCustomization
         Linux
     }
 
-    public partial interface OSCustomizationSpec
+    public partial interface OSCustomizationSpec : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore
     {
         string AdminPassword { get; set; }
         string DomainAdminPassword { get; set; }

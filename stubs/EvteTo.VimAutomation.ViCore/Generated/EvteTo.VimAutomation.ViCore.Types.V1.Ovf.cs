@@ -10,9 +10,13 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.Ovf
 {
     internal static class _NamespaceAnchor { }
 
+    /// <summary>The package an export writes: an OVF folder (OVF10 is its other name) or one OVA file. The values match those of
+    /// the implementation layer's VAppStorageFormat.</summary>
     public enum VAppStorageFormat
     {
-        OVF10
+        Ovf,
+        Ova,
+        OVF10 = Ovf
     }
 
     /// <summary>The hash of the files in the manifest of an exported package; Sha1 names SHA1.</summary>

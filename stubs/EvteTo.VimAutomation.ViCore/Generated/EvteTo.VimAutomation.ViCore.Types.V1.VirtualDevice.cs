@@ -96,6 +96,8 @@ namespace EvteTo.VimAutomation.ViCore.Types.V1.VirtualDevice
 
     public partial interface ScsiController : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject
     {
+        ScsiControllerType Type { get; }
+        ScsiBusSharingMode BusSharingMode { get; }
     }
 
     public partial interface UsbDevice : global::EvteTo.VimAutomation.Sdk.Types.V1.VIObject

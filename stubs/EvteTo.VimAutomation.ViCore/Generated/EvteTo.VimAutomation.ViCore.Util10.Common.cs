@@ -22,6 +22,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Common
         public static decimal ConvertMBToGB(decimal megabytes) => megabytes / KB;
         public static decimal? ConvertMBToGB(decimal? megabytes) => megabytes / KB;
         public static long ConvertGBToMB(decimal gigabytes) => (long)Math.Round(gigabytes * KB);
+        public static long? ConvertGBToMB(decimal? gigabytes) => gigabytes.HasValue ? ConvertGBToMB(gigabytes.Value) : (long?)null;
         public static long ConvertGBToKB(decimal gigabytes) => (long)Math.Round(gigabytes * MB);
         public static long ConvertMBToKB(decimal megabytes) => (long)Math.Round(megabytes * KB);
     }

@@ -37,6 +37,26 @@ namespace EvteTo.VimAutomation.ViCore.Util10.Security
         public static bool IsEncryptionPolicy(params object[] args) => default;
         public static bool IsHardDiskEncrypted(params object[] args) => default;
         public static bool IsVMEncrypted(params object[] args) => default;
+
+        /// <summary>Whether a disk of the VM has an encryption key on its backing.</summary>
+        public static bool HasEncryptedDiskInVM(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VirtualMachineInterop vm)
+        {
+            var view = vm?.ExtensionData as global::EvteTo.Vim.VirtualMachine;
+            var devices = view?.Config?.Hardware?.Device;
+            if (devices == null)
+            {
+                return false;
+            }
+            foreach (var disk in System.Linq.Enumerable.OfType<global::EvteTo.Vim.VirtualDisk>(devices))
+            {
+                if ((disk.Backing as global::EvteTo.Vim.VirtualDiskFlatVer2BackingInfo)?.KeyId != null ||
+                    (disk.Backing as global::EvteTo.Vim.VirtualDiskSeSparseBackingInfo)?.KeyId != null)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
         public static bool IsVMHostCryptosafe(string vmHostId, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client) => default;
         public static bool IsValidEncryptionParameters(global::EvteTo.VimAutomation.ViCore.Interop.V1.Storage.StoragePolicyInterop storagePolicy, global::EvteTo.VimAutomation.ViCore.Interop.V1.Security.KeyProviderInterop keyProvider) => default;
         public static bool IsValidHardDiskForEncryption(global::EvteTo.VimAutomation.ViCore.Interop.V1.VirtualDevice.HardDiskInterop hardDisk, global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client, bool ignoreParent) => default;

@@ -154,6 +154,8 @@ namespace EvteTo.VimAutomation.ViCore.Util10
         public const char DatastorePathDelimiter = '/';
         public const char PathDelimiter = '\\';
         public const char AlternatePathDelimiter = '/';
+        /// <summary>A path that names the drive's root object itself.</summary>
+        public const string Root = "\\";
     }
 
     public partial class DateTimeConverter
@@ -205,7 +207,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10
         }
 
         /// <summary>An InvalidArgument error the server raised; the server's error is the inner one.</summary>
-        public static global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError NewInvalidArgument(string errorId, Exception ex)
+        public static global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError NewInvalidArgument<TException>(string errorId, TException ex) where TException : Exception
         {
             return new global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ViError(errorId, global::EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument, ex?.Message, innerException: ex);
         }
@@ -319,6 +321,15 @@ namespace EvteTo.VimAutomation.ViCore.Util10
     }
 
     /// <summary>Parameter checks shared by the cmdlets.</summary>
+    public static class GenericServerCallHelper
+    {
+        /// <summary>An object as messages name it: its kind (the key of its uid) and its name, e.g. "Folder 'Storage'".</summary>
+        public static string GetViObjectFriendlyName(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop viObject)
+        {
+            return string.Format("{0} '{1}'", global::EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName.GetRdnKey(viObject.Uid), viObject.Name);
+        }
+    }
+
     public static class SharedParameterHelper
     {
         /// <summary>Alarms are defined on inventory objects of a server; anything else is refused.</summary>
@@ -668,6 +679,24 @@ namespace EvteTo.VimAutomation.ViCore.Util10
                 container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VMHostInterop);
         }
 
+        /// <summary>A datacenter lives in a folder only.</summary>
+        public static void TryValidateDatacenterParentContainer(global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.VIContainerInterop container)
+        {
+            AssertContainer(container, "datacenter", container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.FolderInterop);
+        }
+
+        /// <summary>A datastore is kept in a folder, a datacenter or a datastore cluster.</summary>
+        public static void TryValidateDatastoreParentContainer(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop container)
+        {
+            if (!(container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.FolderInterop ||
+                  container is global::EvteTo.VimAutomation.ViCore.Interop.V1.Inventory.DatacenterInterop ||
+                  container is global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreClusterInterop))
+            {
+                throw InvalidArgument("Core_SharedParameterHelper_TryValidateParentContainer_InvalidContainer",
+                    string.Format("'{0}' cannot hold a {1}.", container?.Name, "datastore"));
+            }
+        }
+
         /// <summary>The operation works only over a connection to a vCenter Server.</summary>
         public static void ThrowVCenterServerConnectionIsRequiredError()
         {
@@ -679,6 +708,15 @@ namespace EvteTo.VimAutomation.ViCore.Util10
         {
             return global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(connectionId);
         }
+        /// <summary>The destination connection, when there is one, must be connected.</summary>
+        public static void AssertClientIsConnected(global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client)
+        {
+            if (client != null && !client.ConnectivityService.IsConnected)
+            {
+                global::EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet.MessageHelper.ThrowNotConnectedError();
+            }
+        }
+
         public static void AssertClientIsConnected(string connectionId)
         {
             global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation client = TryGetClient(connectionId);

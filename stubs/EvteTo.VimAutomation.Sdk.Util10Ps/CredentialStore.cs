@@ -1,5 +1,5 @@
-// Stand-in for the vendor's vSphere PowerShell core (EvteTo.VimAutomation.*): the types and members 043 and 044
-// call, written from those calls. No registry serves the real core.
+// Stand-in for the vendor's credential store (EvteTo.Security.CredentialStore): saved passwords of users of servers,
+// written from the calls in 043 and 044; kept beside Util10.CommonUtil, which reads it too. No registry serves the real one.
 
 using System;
 using System.Collections.Generic;
@@ -23,9 +23,9 @@ namespace EvteTo.Security.CredentialStore
         /// <summary>
         /// The store in the given file, by default vicredentials.txt in the user's application data folder.
         /// </summary>
-        public static ICredentialStore CreateCredentialStore(string file = null)
+        public static ICredentialStore CreateCredentialStore(System.IO.FileInfo file = null)
         {
-            return new FileCredentialStore(file ?? System.IO.Path.Combine(
+            return new FileCredentialStore(file?.FullName ?? System.IO.Path.Combine(
                 Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "EvteTo", "credstore", "vicredentials.txt"));
         }
     }
