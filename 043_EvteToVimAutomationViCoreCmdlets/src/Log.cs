@@ -474,7 +474,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
             {
                var logKeyNotFoundEx = new VimException("Core_GetLog_GetLogKeys_Key_Not_Found",
                   Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ObjectNotFound,
-                  string.Format(Strings.Core_GetLog_GetLogKeys_Key_Not_Found, logKey),
+                  string.Format(Strings.Core_GetLog_GetLogKeys_Key_Not_Found, logKey,
+                     hostList.Count > 0 ? string.Join(", ", hostList.ConvertAll(host => host.Name)) : client.ConnectivityService.ServerAddress),
                   VimExceptionSeverity.Error,
                   connectionId: client.ConnectionId);
 

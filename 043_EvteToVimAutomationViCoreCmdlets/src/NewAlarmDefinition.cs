@@ -77,7 +77,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          string caption = ResourceStringProvider.Core_NewAlarmDefinition_DoWork_Caption;
          // The same text is used as the ShouldProcess description and warning, under a separate
          // caption.
-         string actionMessage = string.Format(ResourceStringProvider.Core_NewAlarmDefinition_DoWork_ActionMessage, Name);
+         string actionMessage = string.Format(ResourceStringProvider.Core_NewAlarmDefinition_DoWork_ActionMessage, Name, Description);
 
          if (this.ShouldProcess(actionMessage, actionMessage, caption))
          {

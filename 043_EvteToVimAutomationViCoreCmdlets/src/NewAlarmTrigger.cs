@@ -324,7 +324,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          string message =
             string.Format(
                Strings.Core_NewAlarmTrigger_DoWork_ActionMessage,
-               EntityType);
+               EntityType, AlarmDefinition == null ? null : string.Join(", ", AlarmDefinition.Select(alarm => alarm.Name)));
          // ShouldProcess is checked once per DoWork call, not once per alarm definition, so a
          // single confirmation covers every definition in moList for this client.
          if (ShouldProcess(message, message, caption))

@@ -44,11 +44,12 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps
 
         /// <summary>
         /// One wildcard pattern per name, for matching names the user typed; case-insensitive unless ignoreCase is false.
+        /// No names (null) give no patterns.
         /// </summary>
         public static List<WildcardPattern> CreateMatcher(this IEnumerable<string> names, bool ignoreCase = true)
         {
             var options = ignoreCase ? WildcardOptions.IgnoreCase : WildcardOptions.None;
-            return names.Select(n => new WildcardPattern(n ?? string.Empty, options)).ToList();
+            return (names ?? Enumerable.Empty<string>()).Select(n => new WildcardPattern(n ?? string.Empty, options)).ToList();
         }
 
         /// <summary>
@@ -196,9 +197,10 @@ namespace EvteTo.VimAutomation.Sdk.Util10
             return items == null ? Enumerable.Empty<TBase>() : items.Select(item => (TBase)(object)item);
         }
 
+        /// <summary>The items cast to the derived type; no list (null) stays no list.</summary>
         public static List<TDerived> DowncastList<TBase, TDerived>(this IEnumerable<TBase> items)
         {
-            return DowncastStream<TBase, TDerived>(items).ToList();
+            return items == null ? null : DowncastStream<TBase, TDerived>(items).ToList();
         }
 
         public static IEnumerable<TDerived> DowncastStream<TBase, TDerived>(this IEnumerable<TBase> items)

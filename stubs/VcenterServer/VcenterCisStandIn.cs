@@ -227,7 +227,9 @@ public static partial class VcenterStandIn
         var tag = Find(s.Tags, tagId, "tag");
         var category = Find(s.Categories, Text(tag, "category_id"), "category");
         string type = Required(objectId, "type"), id = Required(objectId, "id");
-        var allowed = (category["associable_types"] as JsonArray)?.Select(t => t?.ToString()).ToList() ?? new List<string>();
+        // Associable types may be given with their namespace ("urn:vim25:VirtualMachine").
+        var allowed = (category["associable_types"] as JsonArray)?.Select(t => t!.ToString()).Select(t => t.Substring(t.LastIndexOf(':') + 1)).ToList()
+            ?? new List<string>();
         if (allowed.Count > 0 && !allowed.Contains(type))
         {
             throw new Fault("invalid_argument", $"tag {Text(tag, "name")} cannot be attached to an object of type {type}");

@@ -102,8 +102,9 @@ public sealed partial class VcenterSoapStandIn
                     }
                     string key = Guid.NewGuid().ToString();
                     m_sessions[key] = m_user;
+                    StartSession(key, request);
                     context.Response.Cookies.Append(c_cookie, key);
-                    return Answer(operation, new XElement(s_vim + "returnval", new XElement(s_vim + "key", key), new XElement(s_vim + "userName", m_user)));
+                    return Answer(operation, new XElement(s_vim + "returnval", UserSession(key)));
                 case "Logout":
                     m_sessions.TryRemove(session!, out _);
                     return Answer(operation);
@@ -205,8 +206,7 @@ public sealed partial class VcenterSoapStandIn
             {
                 if (paths.Contains("currentSession"))
                 {
-                    content.Add(Property("currentSession", new XElement(s_vim + "val", new XAttribute(s_xsi + "type", "UserSession"),
-                        new XElement(s_vim + "key", session), new XElement(s_vim + "userName", m_sessions[session!]))));
+                    content.Add(Property("currentSession", new XElement(s_vim + "val", new XAttribute(s_xsi + "type", "UserSession"), UserSession(session!))));
                 }
             }
             else if (type == "Alarm" && m_alarms.TryGetValue(obj.Value, out var alarmInfo))

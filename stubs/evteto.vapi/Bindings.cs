@@ -181,7 +181,7 @@ namespace evteto.vapi.bindings {
         }
 
         public virtual object FromDataValueUntyped(DataValue value, System.Type target) {
-            if (target == null || target == typeof(object) || typeof(DataValue).IsAssignableFrom(target)) {
+            if (target == null || target == typeof(object) || typeof(IDataValue).IsAssignableFrom(target)) {
                 return value;
             }
             if (value is OptionalValue o) {

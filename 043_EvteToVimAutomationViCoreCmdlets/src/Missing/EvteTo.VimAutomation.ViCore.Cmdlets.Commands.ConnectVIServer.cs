@@ -54,8 +54,12 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
             password = Credential.GetNetworkCredential().Password;
          }
 
+         // The connection's certificate check follows the configured InvalidCertificateAction; 044 reads it from the
+         // connection (Config.CertificateValidationCallback) for its other endpoints (lookup service, STS, vAPI).
+         var certificateValidator = new EvteTo.VimAutomation.Common.Util10.Certificate.TrustCertStoreValidationHandler(
+            new System.Uri(Protocol + "://" + Server[0]), EvteTo.VimAutomation.ViCore.Util10.SettingsManager.InvalidCertificateAction);
          List<VIServerInterop> servers = ViCoreServiceFactory.ViCoreService.ClientManager.ConnectViServer(
-            Server, Port, Protocol, user, password, Session, null, null);
+            Server, Port, Protocol, user, password, Session, certificateValidator, null, null);
 
          if (!NotDefault && servers.Count > 0)
          {

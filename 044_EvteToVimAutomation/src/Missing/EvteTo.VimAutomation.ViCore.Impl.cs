@@ -674,8 +674,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl
         public int Port { get; }
         public global::EvteTo.Vim.ServiceInstance ExtensionData { get; }
 
+        /// <summary>The client of the connection; null once the server is disconnected.</summary>
         public global::EvteTo.VimAutomation.ViCore.Interop.V1.VIAutomation GetClient() =>
-            global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService.ClientManager.TryGetClientByConnectionId(Id);
+            global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService.ClientManager.GetClientByConnectionId(Id);
 
         public bool IsConnected => GetClient()?.ConnectivityService.IsConnected ?? false;
         public string User => GetClient()?.ConnectivityService.LoggedInUser;
@@ -693,6 +694,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl
 
     public partial class ViCoreObjectInteropCoreServiceProviderImpl : global::EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement.ViCoreObjectInteropCoreServiceProvider
     {
+        /// <summary>The object read by the client of the uid's connection (its id is the uid's last part); null for no open connection.</summary>
+        public global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore GetObjectById(string uid)
+        {
+            var client = global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService.ClientManager.GetClientByConnectionId(
+                global::EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName.GetConnectionDn(uid) ?? string.Empty);
+            return client?.MoService.GetMoById(global::EvteTo.VimAutomation.Sdk.Types.V1.DistinguishedName.GetRdnValue(uid));
+        }
     }
 
     public partial class ViCoreTaskCoreServiceProviderImpl : global::EvteTo.VimAutomation.ViCore.Interop.V1.Task.ViCoreTaskCoreServiceProvider

@@ -1543,6 +1543,11 @@ namespace EvteTo.Vim
         public global::EvteTo.Vim.ManagedObjectReference Network { get; set; }
     }
 
+    /// <summary>The fault of a login whose user name or password is wrong.</summary>
+    public partial class InvalidLogin : global::EvteTo.Vim.MethodFault
+    {
+    }
+
     public partial class NotAuthenticated : global::EvteTo.Vim.MethodFault
     {
         public global::EvteTo.Vim.ManagedObjectReference Object { get; set; }

@@ -49,15 +49,28 @@ namespace EvteTo.VimAutomation.Sdk.Impl.V1.Service
             }
         }
 
-        /// <summary>An object by its uid: the object providers of the modules resolve uids; none here does yet.</summary>
+        /// <summary>An object by its uid: the first object provider of the modules that knows it; null if none does.</summary>
         public global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore GetObjectById(string uid)
         {
             return GetObjectStreamById(new[] { uid }).FirstOrDefault();
         }
 
+        /// <summary>The objects of the uids that a provider knows, in the order of the uids.</summary>
         public IEnumerable<global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore> GetObjectStreamById(string[] uids)
         {
-            throw new NotSupportedException("No object provider of the loaded modules resolves objects by uid: " + string.Join(", ", uids ?? new string[0]));
+            List<global::EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement.ViCoreObjectInteropCoreServiceProvider> providers;
+            lock (m_objectProviders)
+            {
+                providers = m_objectProviders.ToList();
+            }
+            foreach (string uid in uids ?? new string[0])
+            {
+                var found = providers.Select(provider => provider.GetObjectById(uid)).FirstOrDefault(obj => obj != null);
+                if (found != null)
+                {
+                    yield return found;
+                }
+            }
         }
 
         /// <summary>The versions of the modules (EvteTo.VimAutomation.*.Cmdlets assemblies) loaded in the process.</summary>

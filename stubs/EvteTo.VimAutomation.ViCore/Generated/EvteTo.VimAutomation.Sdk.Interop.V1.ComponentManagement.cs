@@ -38,8 +38,11 @@ namespace EvteTo.VimAutomation.Sdk.Interop.V1.ComponentManagement
         }
     }
 
+    /// <summary>Finds the objects of a module by uid for the core.</summary>
     public partial interface ViCoreObjectInteropCoreServiceProvider
     {
+        /// <summary>The object of the uid, or null when it belongs to none of this module's open connections.</summary>
+        global::EvteTo.VimAutomation.Sdk.Types.V1.VIObjectCore GetObjectById(string uid);
     }
 
 }

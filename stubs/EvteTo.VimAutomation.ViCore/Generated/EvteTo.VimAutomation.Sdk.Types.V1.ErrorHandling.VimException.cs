@@ -25,8 +25,17 @@ namespace EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.VimException
         public override string ToString() => Message;
     }
 
-    public partial class MethodFault : Exception
+    /// <summary>
+    /// A server fault of a kind the object model has no class of its own for; made by the error service with the
+    /// same eight values as any error (id, category, message, severity, target, inner exception, details, connection).
+    /// </summary>
+    public partial class MethodFault : ViError
     {
+        public MethodFault(string errorId, ErrorCategory category, string message, VimExceptionSeverity severity, object targetObject,
+                           Exception innerException, string details, string connectionId)
+            : base(errorId, category, message, severity, targetObject, innerException, details, connectionId)
+        {
+        }
     }
 
     public partial class ViServerConnectionException : Exception

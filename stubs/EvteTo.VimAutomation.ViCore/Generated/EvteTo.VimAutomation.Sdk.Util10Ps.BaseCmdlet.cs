@@ -19,7 +19,8 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
     /// <summary>
     /// Marks an object parameter that also takes objects by name (Obn). Objects pass through; a name (wildcards
     /// allowed) becomes the objects of the listed types with that name on the default servers: servers by their name,
-    /// datastores through the datastore service, other inventory items through the inventory service. A name that
+    /// datastores through the datastore service, tag categories and tags through the tagging service, other inventory
+    /// items through the inventory service. A name that
     /// names none of them fails the binding; names of other types are kept as given.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
@@ -78,8 +79,18 @@ namespace EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet
                 {
                     found.AddRange(client.StorageService.GetDatastore(null, new[] { name }) ?? new global::EvteTo.VimAutomation.ViCore.Interop.V1.DatastoreManagement.DatastoreInterop[0]);
                 }
+                if (inventoryTypes.Any(type => type.IsAssignableFrom(typeof(global::EvteTo.VimAutomation.ViCore.Interop.V1.Tagging.TagCategoryInterop))))
+                {
+                    found.AddRange(client.InventoryService.TaggingService.GetCategory(new[] { name }));
+                }
+                if (inventoryTypes.Any(type => type.IsAssignableFrom(typeof(global::EvteTo.VimAutomation.ViCore.Interop.V1.Tagging.TagInterop))))
+                {
+                    found.AddRange(client.InventoryService.TaggingService.GetTag(new[] { name }, null));
+                }
                 if (inventoryTypes.Any(type => !typeof(global::EvteTo.VimAutomation.ViCore.Types.V1.VIServer).IsAssignableFrom(type)
-                    && !typeof(global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore).IsAssignableFrom(type)))
+                    && !typeof(global::EvteTo.VimAutomation.ViCore.Types.V1.DatastoreManagement.Datastore).IsAssignableFrom(type)
+                    && !typeof(global::EvteTo.VimAutomation.ViCore.Types.V1.Tagging.TagCategory).IsAssignableFrom(type)
+                    && !typeof(global::EvteTo.VimAutomation.ViCore.Types.V1.Tagging.Tag).IsAssignableFrom(type)))
                 {
                     found.AddRange((client.InventoryService.GetInventory(null, new[] { name }, null, true) ?? Enumerable.Empty<object>())
                         .Where(item => inventoryTypes.Any(type => type.IsInstanceOfType(item))));

@@ -312,7 +312,8 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1
         HARDWARE8 = 1 << 16,
         Unspecified = Unknown,
         Undefined = Unknown,
-        NotApplicable = Unknown,
+        /// <summary>No version restriction: a property marked so is fetched from every server.</summary>
+        NotApplicable = All,
         MinVersion = V1,
         Api_4_0 = V4_0,
         Api_5_0 = V5_0,

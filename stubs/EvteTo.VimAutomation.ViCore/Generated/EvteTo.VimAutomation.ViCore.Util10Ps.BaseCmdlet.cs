@@ -161,6 +161,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
             }
 
             GetMoListFromCmdletParameter(out IList<SdkVIObjectCoreInterop> moList, out string parameterName, out bool isScalarCmdlet);
+            moList = DropOmittedDefaults(moList, parameterName);
             List<VIConnection> connections = ConnectionListFromParameter;
             if (connections == null || connections.Count == 0)
             {
@@ -171,7 +172,7 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
             var clients = new List<VIAutomation>();
             foreach (VIConnection connection in connections)
             {
-                VIAutomation client = global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService?.ClientManager.TryGetClientByConnectionId(connection.Id);
+                VIAutomation client = global::EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory.ViCoreService?.ClientManager.GetClientByConnectionId(connection.Id);
                 if (client == null || (!dispatchHelper.AllowBrokenConnections && !client.ConnectivityService.IsConnected))
                 {
                     continue;
@@ -231,6 +232,24 @@ namespace EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet
                     WriteNonTerminatingEventToUi(ex);
                 }
             }
+        }
+
+        /// <summary>
+        /// An omitted object parameter (named by its name or an alias) that is not mandatory (ViParameter) and has no
+        /// provider location to take its value from is as if not given: its placeholder (an object of no server and no id) leaves the list, and a
+        /// list of nothing but placeholders is no list.
+        /// </summary>
+        private IList<SdkVIObjectCoreInterop> DropOmittedDefaults(IList<SdkVIObjectCoreInterop> moList, string parameterName)
+        {
+            var property = parameterName == null ? null : GetType().GetProperties().FirstOrDefault(p => p.Name == parameterName ||
+                p.GetCustomAttributes(typeof(AliasAttribute), true).OfType<AliasAttribute>().Any(alias => alias.AliasNames.Contains(parameterName)));
+            var attribute = property?.GetCustomAttributes(typeof(ViParameterAttribute), true).OfType<ViParameterAttribute>().FirstOrDefault();
+            if (moList == null || attribute == null || attribute.Mandatory)
+            {
+                return moList;
+            }
+            var given = moList.Where(mo => !(mo is global::EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectInterop placeholder && placeholder.GetClient() == null && placeholder.Id == null)).ToList();
+            return given.Count == 0 ? null : given;
         }
 
         private void Run(Action action)

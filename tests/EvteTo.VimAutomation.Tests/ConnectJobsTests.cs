@@ -1,0 +1,50 @@
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests
+{
+    /// <summary>The module's start: Connect-VIServer, Disconnect-VIServer and a cmdlet run without a connection.</summary>
+    public class ConnectJobsTests : IClassFixture<PwshHost>
+    {
+        private readonly PwshHost m_host;
+
+        public ConnectJobsTests(PwshHost host)
+        {
+            m_host = host;
+        }
+
+        [Fact]
+        public void ConnectLogsInAndDisconnectLogsOut()
+        {
+            var output = m_host.Run($@"
+$server = {m_host.ConnectCommand}
+""connected: $($server.Name):$($server.Port) $($server.User) $($server.IsConnected)""
+""default: $($global:DefaultVIServer.Name) $(@($global:DefaultVIServers).Count)""
+Disconnect-VIServer -Server $server -Confirm:$false
+""after: [$($global:DefaultVIServer)] $(@($global:DefaultVIServers).Count)""");
+
+            Assert.Contains($"connected: 127.0.0.1:{m_host.Port} {PwshHost.User} True", output);
+            Assert.Contains("default: 127.0.0.1 1", output);
+            Assert.Contains("after: [] 0", output);
+            Assert.Contains(m_host.VcenterLog(), line => line.EndsWith(" Logout"));
+        }
+
+        [Fact]
+        public void WrongPasswordGivesTheLoginError()
+        {
+            var output = m_host.Run($@"
+try {{ {m_host.ConnectCommand.Replace(PwshHost.Password, "wrong")} }} catch {{ ""error: $($_.Exception.Message)"" }}
+""default: [$($global:DefaultVIServer)]""");
+
+            Assert.Contains("error: Cannot complete login due to an incorrect user name or password.", output);
+            Assert.Contains("default: []", output);
+        }
+
+        [Fact]
+        public void CmdletWithoutConnectionGivesNotConnectedError()
+        {
+            var output = m_host.Run(@"try { Get-VMHost } catch { ""error: $($_.Exception.Message)"" }");
+
+            Assert.Contains(output, line => line.StartsWith("error: You are not currently connected to any servers."));
+        }
+    }
+}

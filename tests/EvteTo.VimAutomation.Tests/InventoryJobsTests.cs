@@ -1,0 +1,74 @@
+using Xunit;
+
+namespace EvteTo.VimAutomation.Tests
+{
+    /// <summary>
+    /// The inventory jobs against the stand-in's inventory (dc1 with host esx-1, datastore ds1, VMs Vm1 and Vm2): hosts,
+    /// folders, virtual disks and alarm definitions. Objects given by name (-Location vm, -VM Vm1) are looked up on the
+    /// connection.
+    /// </summary>
+    public class InventoryJobsTests : IClassFixture<PwshHost>
+    {
+        private readonly PwshHost m_host;
+
+        public InventoryJobsTests(PwshHost host)
+        {
+            m_host = host;
+        }
+
+        private string[] RunConnected(string script) => m_host.Run($@"
+{m_host.ConnectCommand} | Out-Null
+{script}");
+
+        [Fact]
+        public void GetVMHostListsTheHostWithItsState()
+        {
+            var output = RunConnected(@"
+Get-VMHost | % { ""host: $($_.Name) $($_.ConnectionState) $($_.PowerState) $($_.NumCpu) $($_.MemoryTotalGB) $($_.Version) $($_.Parent)"" }");
+
+            Assert.Equal(new[] { "host: esx-1 Connected PoweredOn 8 64 8.0.0 host" }, output.Where(line => line.StartsWith("host: ")));
+        }
+
+        [Fact]
+        public void NewFolderCreatesTheFolderInTheContainerNamed()
+        {
+            var output = RunConnected(@"
+$f = New-Folder -Name f1 -Location vm
+""folder: $($f.Name) $($f.ParentId)""
+$g = New-Folder -Name f2 -Location f1
+""child: $($g.Name) $($g.ParentId -eq $f.Id)""
+try { New-Folder -Name f1 -Location vm } catch { ""again: $($_.Exception.Message)"" }");
+
+            Assert.Contains("folder: f1 Folder-group-v3", output);
+            Assert.Contains("child: f2 True", output);
+            Assert.Contains("again: The name 'f1' already exists.", output);
+        }
+
+        [Fact]
+        public void GetHardDiskListsTheDisksOfTheVms()
+        {
+            var output = RunConnected(@"
+Get-HardDisk -VM Vm1, Vm2 | % { ""disk: $($_.Parent) $($_.Name) $($_.Filename) $($_.CapacityKB) $($_.StorageFormat)"" }");
+
+            Assert.Equal(new[]
+            {
+                "disk: Vm1 Hard disk 1 [ds1] Vm1/Vm1.vmdk 16777216 Thin",
+                "disk: Vm2 Hard disk 1 [ds1] Vm2/Vm2.vmdk 8388608 Thick",
+                "disk: Vm2 Hard disk 2 [ds1] Vm2/Vm2_1.vmdk 4194304 Thick",
+            }, output.Where(line => line.StartsWith("disk: ")));
+        }
+
+        [Fact]
+        public void NewAlarmDefinitionDefinesTheAlarmOnTheEntity()
+        {
+            var output = RunConnected(@"
+$trigger = New-AlarmTrigger -StatePath runtime.connectionState -StateAlarmOperator Equal -Value disconnected -EntityType VMHost -EntityStatus Red
+$a = New-AlarmDefinition -Name 'Host disconnected' -Description 'esx-1 lost' -Entity (Get-VMHost esx-1) -AlarmTrigger $trigger
+""alarm: $($a.Name) on $($a.Entity.Name) enabled $($a.Enabled): $($a.Description)""
+try { New-AlarmDefinition -Name 'Host disconnected' -Entity (Get-VMHost esx-1) -AlarmTrigger $trigger } catch { ""again: $($_.Exception.Message)"" }");
+
+            Assert.Contains("alarm: Host disconnected on esx-1 enabled True: esx-1 lost", output);
+            Assert.Contains("again: The name 'Host disconnected' already exists.", output);
+        }
+    }
+}
