@@ -65,15 +65,9 @@ public sealed partial class VcenterSoapStandIn
 
     private async Task<IResult> HandleAsync(HttpContext context)
     {
-        XElement request;
-        try
-        {
-            request = XDocument.Parse(await new StreamReader(context.Request.Body).ReadToEndAsync()).Root!.Element(s_soap + "Body")!.Elements().First();
-        }
-        catch (Exception)
-        {
+        XElement? request = await ReadRequestAsync(context);
+        if (request == null)
             return Fault("InvalidRequest", "The request is not a SOAP envelope");
-        }
         string operation = request.Name.LocalName;
         string? session = context.Request.Cookies[c_cookie];
         if (operation != "RetrieveServiceContent" && operation != "Login" && (session == null || !m_sessions.ContainsKey(session)))
@@ -267,6 +261,19 @@ public sealed partial class VcenterSoapStandIn
 
     private static IResult Answer(string operation, params object[] content) =>
         Envelope(new XElement(s_vim + $"{operation}Response", content), 200);
+
+    /// <summary>The first element of the SOAP request's body, or null when the request is no SOAP envelope.</summary>
+    private static async Task<XElement?> ReadRequestAsync(HttpContext context)
+    {
+        try
+        {
+            return XDocument.Parse(await new StreamReader(context.Request.Body).ReadToEndAsync()).Root!.Element(s_soap + "Body")!.Elements().First();
+        }
+        catch (Exception)
+        {
+            return null;
+        }
+    }
 
     private static IResult Fault(string fault, string message) =>
         Envelope(new XElement(s_soap + "Fault", new XElement("faultcode", "ServerFaultCode"), new XElement("faultstring", message),

@@ -83,15 +83,9 @@ public sealed partial class VcenterSoapStandIn
     /// </summary>
     private async Task<IResult> LookupAsync(HttpContext context)
     {
-        XElement request;
-        try
-        {
-            request = XDocument.Parse(await new StreamReader(context.Request.Body).ReadToEndAsync()).Root!.Element(s_soap + "Body")!.Elements().First();
-        }
-        catch (Exception)
-        {
+        XElement? request = await ReadRequestAsync(context);
+        if (request == null)
             return Fault("InvalidRequest", "The request is not a SOAP envelope");
-        }
         string trust = Convert.ToBase64String(s_certificate.Value.RawData);
         string node = "node-" + m_instanceUuid;
         string https = Address(context, "https");
@@ -127,15 +121,9 @@ public sealed partial class VcenterSoapStandIn
     /// </summary>
     private async Task<IResult> StsAsync(HttpContext context)
     {
-        XElement request;
-        try
-        {
-            request = XDocument.Parse(await new StreamReader(context.Request.Body).ReadToEndAsync()).Root!.Element(s_soap + "Body")!.Elements().First();
-        }
-        catch (Exception)
-        {
+        XElement? request = await ReadRequestAsync(context);
+        if (request == null)
             return Fault("InvalidRequest", "The request is not a SOAP envelope");
-        }
         string keyType = (string?)request.Element(s_wst + "KeyType") ?? "";
         lock (m_lock)
         {
