@@ -101,6 +101,7 @@ public sealed partial class VcenterSoapStandIn
                     return Answer(operation, new XElement(s_vim + "returnval", UserSession(key)));
                 case "Logout":
                     m_sessions.TryRemove(session!, out _);
+                    m_sessionInfo.TryRemove(session!, out _);
                     return Answer(operation);
                 case "FindExtension":
                     return m_extensions.TryGetValue((string)request.Element(s_vim + "extensionKey")!, out var found)
