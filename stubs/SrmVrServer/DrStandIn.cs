@@ -257,6 +257,8 @@ public static class DrStandInEndpoints
                 return Results.NoContent();
             }
         });
+
+        SrmEndpoints.Map(group, srm);
     }
 
     private static void MapVr(WebApplication app, ProductState vr)

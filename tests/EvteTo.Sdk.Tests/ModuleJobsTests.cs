@@ -14,6 +14,9 @@ namespace EvteTo.Sdk.Tests
             m_host = host;
         }
 
+        // Pairs with another site and keeps the new pairing's id in $id.
+        private const string NewPairing = "$id = (Invoke-SrmCreatePairing -PairingSpec (Initialize-SrmPairingSpec -PairVcGuid vc-remote-guid -PairSrmUrl https://srm.remote -PairPscInfo (Initialize-SrmPairingSpecPairPscInfo -Url psc.remote -Port 443 -Thumbprint AA:BB -Username admin -Password pw))).Entity";
+
         private static string Value(string[] lines, string key)
         {
             var line = lines.FirstOrDefault(l => l.StartsWith(key + "="));
@@ -31,11 +34,15 @@ $psc = Initialize-SrmPairingSpecPairPscInfo -Url psc.remote -Port 443 -Thumbprin
 $spec = Initialize-SrmPairingSpec -PairPscInfo $psc -PairVcGuid vc-remote-guid -PairSrmUrl https://srm.remote
 $task = Invoke-SrmCreatePairing -PairingSpec $spec
 'TASK=' + $task.Id
-'TASKINFO=' + (Invoke-SrmGetTaskInfo -TaskId $task.Id).Id
+$info = Invoke-SrmGetTaskInfo -TaskId $task.Id
+'TASKINFO=' + $info.Id
+'TASKSTATE=' + $info.Name + ' ' + $info.Status + ' ' + $info.Progress + ' ' + ($info.Entity -eq $task.Entity)
 $list = Invoke-SrmGetPairings
 $id = $list.List[-1].PairingId.ToString()
 'LISTED=' + $list.List.Count
-'ONE=' + ((Invoke-SrmGetPairing -PairingId $id).PairingId -eq $id)
+$one = Invoke-SrmGetPairing -PairingId $id
+'ONE=' + ($one.PairingId -eq $id)
+'SERVERS=' + (($one.LocalVcServer, $one.RemoteVcServer, $one.LocalSrmServer, $one.RemoteSrmServer | ForEach-Object {{ $_.Id + ':' + $_.Name }}) -join ',')
 $mapping = Initialize-SrmResourceMappingsSpec -MappingSourceObject rp-1 -MappingTargetObject rp-2
 Invoke-SrmCreateResourceMapping -PairingId $id -SrmId srm-local -ResourceMappingsSpec $mapping
 $m = (Invoke-SrmGetResourceMappings -PairingId $id -SrmId srm-local).List[0]
@@ -47,10 +54,76 @@ Disconnect-SrmSdkServer
             var task = Value(lines, "TASK");
             Assert.StartsWith("srm-task-", task);
             Assert.Equal(task, Value(lines, "TASKINFO"));
+            Assert.Equal("CreatePairing SUCCESS 100 True", Value(lines, "TASKSTATE"));
             Assert.NotEqual("0", Value(lines, "LISTED"));
             Assert.Equal("True", Value(lines, "ONE"));
+            Assert.Equal("vc-local:vcenter.local,vc-remote-guid:psc.remote,srm-local:srm.local,srm-remote:https://srm.remote", Value(lines, "SERVERS"));
             Assert.Equal("rp-1>rp-2", Value(lines, "MAPPING"));
             Assert.Equal("False", Value(lines, "AFTER"));
+        }
+
+        [Fact]
+        public void Srm_folder_mappings_list_with_their_ids_and_are_fetched_and_deleted_by_them()
+        {
+            var lines = m_host.Run("EvteTo.Sdk.Srm.dll", $@"
+$c = {m_host.Connect("Connect-SrmSdkServer")}
+{NewPairing}
+Invoke-SrmCreateFolderMapping -PairingId $id -SrmId srm-local -FolderMappingsSpec (Initialize-SrmFolderMappingsSpec -MappingSourceObject folder-1 -MappingTargetObject folder-2)
+$m = (Invoke-SrmGetFolderMappings -PairingId $id -SrmId srm-local).List[0]
+'LISTED=' + $m.PrimaryObject + '>' + $m.SecondaryObject + ' ' + $m.ReverseMappingType
+'ID=' + $m.Id
+$one = Invoke-SrmGetFolderMapping -PairingId $id -SrmId srm-local -MappingId $m.Id
+'ONE=' + $one.Id + ' ' + $one.PrimaryObject
+Invoke-SrmDeleteFolderMapping -PairingId $id -SrmId srm-local -MappingId $m.Id
+'AFTER=' + (Invoke-SrmGetFolderMappings -PairingId $id -SrmId srm-local).List.Count
+");
+            Assert.Equal("folder-1>folder-2 NO", Value(lines, "LISTED"));
+            var id = Value(lines, "ID");
+            Assert.NotEqual(Guid.Empty, Guid.Parse(id));
+            Assert.Equal(id + " folder-1", Value(lines, "ONE"));
+            Assert.Equal("0", Value(lines, "AFTER"));
+        }
+
+        [Fact]
+        public void Srm_protection_group_created_from_its_spec_lists_and_shows_its_fields_and_vms()
+        {
+            var lines = m_host.Run("EvteTo.Sdk.Srm.dll", $@"
+$c = {m_host.Connect("Connect-SrmSdkServer")}
+{NewPairing}
+$spec = Initialize-SrmProtectionGroupCreateSpec -Name pg-web -Description web -ReplicationType HBR -ProtectedVcGuid vc-local -HbrSpec (Initialize-SrmHbrProtectionGroupSpec -Vms vm-1,vm-2)
+$task = Invoke-SrmCreateGroup -PairingId $id -ProtectionGroupCreateSpec $spec
+'TASK=' + $task.Entity
+$g = (Invoke-SrmGetAllGroups -PairingId $id).List[0]
+'LISTED=' + $g.Id + ' ' + $g.Name + ' ' + $g.Description + ' ' + $g.ReplicationType + ' ' + $g.ProtectedVcGuid + ' ' + $g.ProtectionState
+$one = Invoke-SrmGetGroup -PairingId $id -GroupId $g.Id
+'ONE=' + $one.Id + ' ' + $one.Name
+'VMS=' + (((Invoke-SrmGetGroupVms -PairingId $id -GroupId $g.Id).List | ForEach-Object {{ $_.Id + ':' + $_.Template + ':' + $_.Status.Status }}) -join ',')
+");
+            var group = Value(lines, "TASK");
+            Assert.Equal(group + " pg-web web HBR vc-local READY", Value(lines, "LISTED"));
+            Assert.Equal(group + " pg-web", Value(lines, "ONE"));
+            Assert.Equal("vm-1:False:OK,vm-2:False:OK", Value(lines, "VMS"));
+        }
+
+        [Fact]
+        public void Srm_recovery_plan_over_a_protection_group_lists_and_shows_its_fields_and_the_groups_vms()
+        {
+            var lines = m_host.Run("EvteTo.Sdk.Srm.dll", $@"
+$c = {m_host.Connect("Connect-SrmSdkServer")}
+{NewPairing}
+$g = (Invoke-SrmCreateGroup -PairingId $id -ProtectionGroupCreateSpec (Initialize-SrmProtectionGroupCreateSpec -Name pg-app -ReplicationType HBR -ProtectedVcGuid vc-local -HbrSpec (Initialize-SrmHbrProtectionGroupSpec -Vms vm-3))).Entity
+$task = Invoke-SrmCreatePlan -PairingId $id -RecoveryPlanCreateSpec (Initialize-SrmRecoveryPlanCreateSpec -Name rp-app -Description app -ProtectedVcGuid vc-local -ProtectionGroups $g)
+'TASK=' + $task.Entity
+$p = (Invoke-SrmGetAllRecoveryPlans -PairingId $id).List[0]
+'LISTED=' + $p.Id + ' ' + $p.Name + ' ' + $p.Description + ' ' + $p.ProtectedVcGuid + ' ' + $p.State + ' ' + (($p.ProtectionGroups -join ',') -eq $g)
+$one = Invoke-SrmGetRecoveryPlan -PairingId $id -PlanId $p.Id
+'ONE=' + $one.Id + ' ' + $one.Name
+'VMS=' + (((Invoke-SrmGetPlanVirtualMachines -PairingId $id -PlanId $p.Id).List | ForEach-Object {{ $_.Id + ':' + $_.PriorityGroup + ':' + $_.ProtectionGroupName }}) -join ',')
+");
+            var plan = Value(lines, "TASK");
+            Assert.Equal(plan + " rp-app app vc-local READY True", Value(lines, "LISTED"));
+            Assert.Equal(plan + " rp-app", Value(lines, "ONE"));
+            Assert.Equal("vm-3:P3:pg-app", Value(lines, "VMS"));
         }
 
         [Fact]

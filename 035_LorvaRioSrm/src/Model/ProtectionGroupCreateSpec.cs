@@ -16,6 +16,12 @@ namespace LorvaRio.Srm.Model
         [JsonConverter(typeof(StringEnumConverter))]
         public enum ReplicationTypeEnum
         {
+            [EnumMember(Value = "HBR")]
+            HBR = 1,
+            [EnumMember(Value = "VVOL")]
+            VVOL = 2,
+            [EnumMember(Value = "ABR")]
+            ABR = 3,
         }
 
         [JsonConstructor]

@@ -2,28 +2,144 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
+
+using LorvaRio.Srm.Model;
 
 namespace LorvaRio.Srm.Model
 {
     /// <summary>
-    /// ProtectionGroupVmInfo (members as the module and the API classes use them).
+    /// Virtual machine of a protection group
     /// </summary>
-    [DataContract(Name = "ProtectionGroupVmInfo")]
-    public class ProtectionGroupVmInfo : IValidatableObject
+        [DataContract(Name = "ProtectionGroupVmInfo")]
+        public class ProtectionGroupVmInfo : IEquatable<ProtectionGroupVmInfo>, IValidatableObject
     {
-        [JsonConstructor]
-        public ProtectionGroupVmInfo()
-        {
-        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ProtectionGroupVmInfo" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ProtectionGroupVmInfo() { }
 
+        /// <summary>
+        /// Identifier of the virtual machine.
+        /// </summary>
+        /// <value>Identifier of the virtual machine.</value>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Name of the virtual machine.
+        /// </summary>
+        /// <value>Name of the virtual machine.</value>
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Whether the virtual machine is a template.
+        /// </summary>
+        /// <value>Whether the virtual machine is a template.</value>
+        [DataMember(Name = "template", EmitDefaultValue = false)]
+        public bool Template { get; set; }
+
+        /// <summary>
+        /// Whether the virtual machine is inside a vApp.
+        /// </summary>
+        /// <value>Whether the virtual machine is inside a vApp.</value>
+        [DataMember(Name = "inside_vapp", EmitDefaultValue = false)]
+        public bool InsideVapp { get; set; }
+
+        /// <summary>
+        /// Protection status of the virtual machine on this site.
+        /// </summary>
+        /// <value>Protection status of the virtual machine on this site.</value>
+        [DataMember(Name = "status", EmitDefaultValue = false)]
+        public VmProtectionStatusDetails Status { get; set; }
+
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// </summary>
+        /// <returns>JSON presentation</returns>
         public virtual string ToJson()
         {
-            return JsonConvert.SerializeObject(this, Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as ProtectionGroupVmInfo);
         }
 
-        public IEnumerable<IValidationResult> Validate()
+        /// <summary>
+        /// Returns true if ProtectionGroupVmInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ProtectionGroupVmInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ProtectionGroupVmInfo input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                        this.Id.Equals(input.Id)
+                    )
+                ) && 
+                (
+                    this.Name == input.Name ||
+                    (this.Name != null &&
+                        this.Name.Equals(input.Name)
+                    )
+                ) && 
+                (
+                    this.Template == input.Template ||
+                    this.Template.Equals(input.Template)
+                ) && 
+                (
+                    this.InsideVapp == input.InsideVapp ||
+                    this.InsideVapp.Equals(input.InsideVapp)
+                ) && 
+                (
+                    this.Status == input.Status ||
+                    (this.Status != null &&
+                        this.Status.Equals(input.Status)
+                    )
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                // Suitable nullity checks etc, of course :)
+                    if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                    if (this.Name != null)
+                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                    hashCode = hashCode * 59 + this.Template.GetHashCode();
+                    hashCode = hashCode * 59 + this.InsideVapp.GetHashCode();
+                    if (this.Status != null)
+                    hashCode = hashCode * 59 + this.Status.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Perform extended validation on the object. This function is temporarily used to
+        /// execute validations that are not attribute-based.
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

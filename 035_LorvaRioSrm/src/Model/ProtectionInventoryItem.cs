@@ -2,28 +2,135 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
+
+using LorvaRio.Srm.Model;
 
 namespace LorvaRio.Srm.Model
 {
     /// <summary>
-    /// ProtectionInventoryItem (members as the module and the API classes use them).
+    /// Item of the protection groups inventory (a folder or a protection group)
     /// </summary>
-    [DataContract(Name = "ProtectionInventoryItem")]
-    public class ProtectionInventoryItem : IValidatableObject
+        [DataContract(Name = "ProtectionInventoryItem")]
+        public class ProtectionInventoryItem : IEquatable<ProtectionInventoryItem>, IValidatableObject
     {
-        [JsonConstructor]
-        public ProtectionInventoryItem()
-        {
-        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ProtectionInventoryItem" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ProtectionInventoryItem() { }
 
+        /// <summary>
+        /// Identifier of the item.
+        /// </summary>
+        /// <value>Identifier of the item.</value>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Name of the item.
+        /// </summary>
+        /// <value>Name of the item.</value>
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Kind of the item: a folder or the group or plan it holds.
+        /// </summary>
+        /// <value>Kind of the item: a folder or the group or plan it holds.</value>
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public string Type { get; set; }
+
+        /// <summary>
+        /// Identifier of the parent folder.
+        /// </summary>
+        /// <value>Identifier of the parent folder.</value>
+        [DataMember(Name = "location", EmitDefaultValue = false)]
+        public string Location { get; set; }
+
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// </summary>
+        /// <returns>JSON presentation</returns>
         public virtual string ToJson()
         {
-            return JsonConvert.SerializeObject(this, Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as ProtectionInventoryItem);
         }
 
-        public IEnumerable<IValidationResult> Validate()
+        /// <summary>
+        /// Returns true if ProtectionInventoryItem instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ProtectionInventoryItem to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ProtectionInventoryItem input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                        this.Id.Equals(input.Id)
+                    )
+                ) && 
+                (
+                    this.Name == input.Name ||
+                    (this.Name != null &&
+                        this.Name.Equals(input.Name)
+                    )
+                ) && 
+                (
+                    this.Type == input.Type ||
+                    (this.Type != null &&
+                        this.Type.Equals(input.Type)
+                    )
+                ) && 
+                (
+                    this.Location == input.Location ||
+                    (this.Location != null &&
+                        this.Location.Equals(input.Location)
+                    )
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                // Suitable nullity checks etc, of course :)
+                    if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                    if (this.Name != null)
+                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                    if (this.Type != null)
+                    hashCode = hashCode * 59 + this.Type.GetHashCode();
+                    if (this.Location != null)
+                    hashCode = hashCode * 59 + this.Location.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Perform extended validation on the object. This function is temporarily used to
+        /// execute validations that are not attribute-based.
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

@@ -1,29 +1,182 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
+
+using LorvaRio.Srm.Model;
 
 namespace LorvaRio.Srm.Model
 {
     /// <summary>
-    /// RecoveryPlanInfo (members as the module and the API classes use them).
+    /// Recovery plan
     /// </summary>
-    [DataContract(Name = "RecoveryPlanInfo")]
-    public class RecoveryPlanInfo : IValidatableObject
+        [DataContract(Name = "RecoveryPlanInfo")]
+        public class RecoveryPlanInfo : IEquatable<RecoveryPlanInfo>, IValidatableObject
     {
-        [JsonConstructor]
-        public RecoveryPlanInfo()
-        {
-        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RecoveryPlanInfo" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public RecoveryPlanInfo() { }
 
+        /// <summary>
+        /// Identifier of the recovery plan.
+        /// </summary>
+        /// <value>Identifier of the recovery plan.</value>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Name of the recovery plan.
+        /// </summary>
+        /// <value>Name of the recovery plan.</value>
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Description of the recovery plan.
+        /// </summary>
+        /// <value>Description of the recovery plan.</value>
+        [DataMember(Name = "description", EmitDefaultValue = false)]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Identifier of the folder that holds the recovery plan.
+        /// </summary>
+        /// <value>Identifier of the folder that holds the recovery plan.</value>
+        [DataMember(Name = "location", EmitDefaultValue = false)]
+        public string Location { get; set; }
+
+        /// <summary>
+        /// Identifier of the vCenter Server of the protected site.
+        /// </summary>
+        /// <value>Identifier of the vCenter Server of the protected site.</value>
+        [DataMember(Name = "protected_vc_guid", EmitDefaultValue = false)]
+        public string ProtectedVcGuid { get; set; }
+
+        /// <summary>
+        /// Identifiers of the protection groups the plan recovers.
+        /// </summary>
+        /// <value>Identifiers of the protection groups the plan recovers.</value>
+        [DataMember(Name = "protection_groups", EmitDefaultValue = false)]
+        public List<string> ProtectionGroups { get; set; }
+
+        /// <summary>
+        /// State of the recovery plan.
+        /// </summary>
+        /// <value>State of the recovery plan.</value>
+        [DataMember(Name = "state", EmitDefaultValue = false)]
+        public string State { get; set; }
+
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// </summary>
+        /// <returns>JSON presentation</returns>
         public virtual string ToJson()
         {
-            return JsonConvert.SerializeObject(this, Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as RecoveryPlanInfo);
         }
 
-        public IEnumerable<IValidationResult> Validate()
+        /// <summary>
+        /// Returns true if RecoveryPlanInfo instances are equal
+        /// </summary>
+        /// <param name="input">Instance of RecoveryPlanInfo to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(RecoveryPlanInfo input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                        this.Id.Equals(input.Id)
+                    )
+                ) && 
+                (
+                    this.Name == input.Name ||
+                    (this.Name != null &&
+                        this.Name.Equals(input.Name)
+                    )
+                ) && 
+                (
+                    this.Description == input.Description ||
+                    (this.Description != null &&
+                        this.Description.Equals(input.Description)
+                    )
+                ) && 
+                (
+                    this.Location == input.Location ||
+                    (this.Location != null &&
+                        this.Location.Equals(input.Location)
+                    )
+                ) && 
+                (
+                    this.ProtectedVcGuid == input.ProtectedVcGuid ||
+                    (this.ProtectedVcGuid != null &&
+                        this.ProtectedVcGuid.Equals(input.ProtectedVcGuid)
+                    )
+                ) && 
+                (
+                    this.ProtectionGroups == input.ProtectionGroups ||
+                    this.ProtectionGroups != null &&
+                    input.ProtectionGroups != null &&
+                    this.ProtectionGroups.SequenceEqual(input.ProtectionGroups)
+                ) && 
+                (
+                    this.State == input.State ||
+                    (this.State != null &&
+                        this.State.Equals(input.State)
+                    )
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                // Suitable nullity checks etc, of course :)
+                    if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                    if (this.Name != null)
+                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                    if (this.Description != null)
+                    hashCode = hashCode * 59 + this.Description.GetHashCode();
+                    if (this.Location != null)
+                    hashCode = hashCode * 59 + this.Location.GetHashCode();
+                    if (this.ProtectedVcGuid != null)
+                    hashCode = hashCode * 59 + this.ProtectedVcGuid.GetHashCode();
+                    if (this.ProtectionGroups != null)
+                    hashCode = hashCode * 59 + this.ProtectionGroups.GetHashCode();
+                    if (this.State != null)
+                    hashCode = hashCode * 59 + this.State.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Perform extended validation on the object. This function is temporarily used to
+        /// execute validations that are not attribute-based.
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }

@@ -2,31 +2,150 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
+
+using LorvaRio.Srm.Model;
 
 namespace LorvaRio.Srm.Model
 {
     /// <summary>
-    /// RecoveryStepDrResponseEntity (members as the module and the API classes use them).
+    /// Step of a recovery plan
     /// </summary>
-    [DataContract(Name = "RecoveryStepDrResponseEntity")]
-    public class RecoveryStepDrResponseEntity : IValidatableObject
+        [DataContract(Name = "RecoveryStepDrResponseEntity")]
+        public class RecoveryStepDrResponseEntity : IEquatable<RecoveryStepDrResponseEntity>, IValidatableObject
     {
-        [JsonConstructor]
-        public RecoveryStepDrResponseEntity()
-        {
-        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RecoveryStepDrResponseEntity" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public RecoveryStepDrResponseEntity() { }
 
+        /// <summary>
+        /// ResourceMetadata captures common metadata of a other resources.
+        /// </summary>
+        /// <value>ResourceMetadata captures common metadata of a other resources.</value>
         [DataMember(Name = "_meta", EmitDefaultValue = false)]
         public Metadata Meta { get; set; }
 
+        /// <summary>
+        /// Identifier of the recovery step.
+        /// </summary>
+        /// <value>Identifier of the recovery step.</value>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Title of the recovery step.
+        /// </summary>
+        /// <value>Title of the recovery step.</value>
+        [DataMember(Name = "title", EmitDefaultValue = false)]
+        public string Title { get; set; }
+
+        /// <summary>
+        /// Number of the step in the plan, such as 1 or 2.1.
+        /// </summary>
+        /// <value>Number of the step in the plan, such as 1 or 2.1.</value>
+        [DataMember(Name = "step_number", EmitDefaultValue = false)]
+        public string StepNumber { get; set; }
+
+        /// <summary>
+        /// State of the recovery step.
+        /// </summary>
+        /// <value>State of the recovery step.</value>
+        [DataMember(Name = "status", EmitDefaultValue = false)]
+        public string Status { get; set; }
+
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// </summary>
+        /// <returns>JSON presentation</returns>
         public virtual string ToJson()
         {
-            return JsonConvert.SerializeObject(this, Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
+        {
+            return this.Equals(input as RecoveryStepDrResponseEntity);
         }
 
-        public IEnumerable<IValidationResult> Validate()
+        /// <summary>
+        /// Returns true if RecoveryStepDrResponseEntity instances are equal
+        /// </summary>
+        /// <param name="input">Instance of RecoveryStepDrResponseEntity to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(RecoveryStepDrResponseEntity input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Meta == input.Meta ||
+                    (this.Meta != null &&
+                        this.Meta.Equals(input.Meta)
+                    )
+                ) && 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                        this.Id.Equals(input.Id)
+                    )
+                ) && 
+                (
+                    this.Title == input.Title ||
+                    (this.Title != null &&
+                        this.Title.Equals(input.Title)
+                    )
+                ) && 
+                (
+                    this.StepNumber == input.StepNumber ||
+                    (this.StepNumber != null &&
+                        this.StepNumber.Equals(input.StepNumber)
+                    )
+                ) && 
+                (
+                    this.Status == input.Status ||
+                    (this.Status != null &&
+                        this.Status.Equals(input.Status)
+                    )
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                // Suitable nullity checks etc, of course :)
+                    if (this.Meta != null)
+                    hashCode = hashCode * 59 + this.Meta.GetHashCode();
+                    if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                    if (this.Title != null)
+                    hashCode = hashCode * 59 + this.Title.GetHashCode();
+                    if (this.StepNumber != null)
+                    hashCode = hashCode * 59 + this.StepNumber.GetHashCode();
+                    if (this.Status != null)
+                    hashCode = hashCode * 59 + this.Status.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Perform extended validation on the object. This function is temporarily used to
+        /// execute validations that are not attribute-based.
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
         {
             yield break;
         }
