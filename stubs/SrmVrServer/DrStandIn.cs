@@ -257,6 +257,7 @@ public static class DrStandInEndpoints
                 return Results.NoContent();
             }
         });
+        SrmReplicationEndpoints.Map(group, srm);
     }
 
     private static void MapVr(WebApplication app, ProductState vr)

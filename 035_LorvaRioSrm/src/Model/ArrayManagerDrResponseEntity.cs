@@ -1,33 +1,156 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Srm.Model
 {
     /// <summary>
-    /// ArrayManagerDrResponseEntity (members as the module and the API classes use them).
+    /// An array manager: the storage replication adapter instance that manages the storage arrays of one site.
     /// </summary>
     [DataContract(Name = "ArrayManagerDrResponseEntity")]
-    public class ArrayManagerDrResponseEntity : IValidatableObject
+    public class ArrayManagerDrResponseEntity : IEquatable<ArrayManagerDrResponseEntity>, IValidatableObject
     {
-        [JsonConstructor]
-        public ArrayManagerDrResponseEntity()
-        {
-        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ArrayManagerDrResponseEntity" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public ArrayManagerDrResponseEntity() { }
 
+        /// <summary>
+        /// Metadata of the response.
+        /// </summary>
+        /// <value>Metadata of the response.</value>
         [DataMember(Name = "_meta", EmitDefaultValue = false)]
         public Metadata Meta { get; set; }
 
+        /// <summary>
+        /// Identifier of the array manager.
+        /// </summary>
+        /// <value>Identifier of the array manager.</value>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Name of the array manager.
+        /// </summary>
+        /// <value>Name of the array manager.</value>
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Identifier of the storage replication adapter the array manager uses.
+        /// </summary>
+        /// <value>Identifier of the storage replication adapter the array manager uses.</value>
+        [DataMember(Name = "storage_adapter", EmitDefaultValue = false)]
+        public string StorageAdapter { get; set; }
+
+        /// <summary>
+        /// Connection parameters the storage replication adapter reaches the array manager with.
+        /// </summary>
+        /// <value>Connection parameters the storage replication adapter reaches the array manager with.</value>
+        [DataMember(Name = "connection_params", EmitDefaultValue = false)]
+        public List<ConnectionParamGroup> ConnectionParams { get; set; }
+
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// </summary>
+        /// <returns>JSON presentation</returns>
         public virtual string ToJson()
         {
-            return JsonConvert.SerializeObject(this, Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
-        public IEnumerable<IValidationResult> Validate()
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
         {
+            // Null and other types compare unequal.
+            return this.Equals(input as ArrayManagerDrResponseEntity);
+        }
+
+        /// <summary>
+        /// Returns true if ArrayManagerDrResponseEntity instances are equal
+        /// </summary>
+        /// <param name="input">Instance of ArrayManagerDrResponseEntity to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(ArrayManagerDrResponseEntity input)
+        {
+            // A null argument is never equal.
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Meta == input.Meta ||
+                    (this.Meta != null &&
+                        this.Meta.Equals(input.Meta)
+                    )
+                ) && 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                        this.Id.Equals(input.Id)
+                    )
+                ) && 
+                (
+                    this.Name == input.Name ||
+                    (this.Name != null &&
+                        this.Name.Equals(input.Name)
+                    )
+                ) && 
+                (
+                    this.StorageAdapter == input.StorageAdapter ||
+                    (this.StorageAdapter != null &&
+                        this.StorageAdapter.Equals(input.StorageAdapter)
+                    )
+                ) && 
+                (
+                    this.ConnectionParams == input.ConnectionParams ||
+                    this.ConnectionParams != null &&
+                    input.ConnectionParams != null &&
+                    this.ConnectionParams.SequenceEqual(input.ConnectionParams)
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Overflow wraps instead of throwing.
+            unchecked // Overflow is fine, just wrap
+            {
+                // The seed is 41 and each member is folded in with * 59, in declaration order.
+                int hashCode = 41;
+                if (this.Meta != null)
+                    hashCode = hashCode * 59 + this.Meta.GetHashCode();
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.Name != null)
+                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                if (this.StorageAdapter != null)
+                    hashCode = hashCode * 59 + this.StorageAdapter.GetHashCode();
+                if (this.ConnectionParams != null)
+                    hashCode = hashCode * 59 + this.ConnectionParams.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Perform extended validation on the object. This function is temporarily used to
+        /// execute validations that are not attribute-based.
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // No extended checks exist, so this always yields an empty sequence.
             yield break;
         }
     }

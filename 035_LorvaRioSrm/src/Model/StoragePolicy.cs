@@ -2,29 +2,124 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Srm.Model
 {
     /// <summary>
-    /// StoragePolicy (members as the module and the API classes use them).
+    /// A storage policy of a vCenter Server.
     /// </summary>
     [DataContract(Name = "StoragePolicy")]
-    public class StoragePolicy : IValidatableObject
+    public class StoragePolicy : IEquatable<StoragePolicy>, IValidatableObject
     {
-        [JsonConstructor]
-        public StoragePolicy()
-        {
-        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="StoragePolicy" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public StoragePolicy() { }
 
+        /// <summary>
+        /// Identifier of the storage policy.
+        /// </summary>
+        /// <value>Identifier of the storage policy.</value>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Name of the storage policy.
+        /// </summary>
+        /// <value>Name of the storage policy.</value>
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Description of the storage policy.
+        /// </summary>
+        /// <value>Description of the storage policy.</value>
+        [DataMember(Name = "description", EmitDefaultValue = false)]
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// </summary>
+        /// <returns>JSON presentation</returns>
         public virtual string ToJson()
         {
-            return JsonConvert.SerializeObject(this, Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
-        public IEnumerable<IValidationResult> Validate()
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
         {
+            // Null and other types compare unequal.
+            return this.Equals(input as StoragePolicy);
+        }
+
+        /// <summary>
+        /// Returns true if StoragePolicy instances are equal
+        /// </summary>
+        /// <param name="input">Instance of StoragePolicy to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(StoragePolicy input)
+        {
+            // A null argument is never equal.
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                        this.Id.Equals(input.Id)
+                    )
+                ) && 
+                (
+                    this.Name == input.Name ||
+                    (this.Name != null &&
+                        this.Name.Equals(input.Name)
+                    )
+                ) && 
+                (
+                    this.Description == input.Description ||
+                    (this.Description != null &&
+                        this.Description.Equals(input.Description)
+                    )
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Overflow wraps instead of throwing.
+            unchecked // Overflow is fine, just wrap
+            {
+                // The seed is 41 and each member is folded in with * 59, in declaration order.
+                int hashCode = 41;
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.Name != null)
+                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                if (this.Description != null)
+                    hashCode = hashCode * 59 + this.Description.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Perform extended validation on the object. This function is temporarily used to
+        /// execute validations that are not attribute-based.
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // No extended checks exist, so this always yields an empty sequence.
             yield break;
         }
     }

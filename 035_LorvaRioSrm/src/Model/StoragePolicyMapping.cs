@@ -2,29 +2,219 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Srm.Model
 {
     /// <summary>
-    /// StoragePolicyMapping (members as the module and the API classes use them).
+    /// Storage policy mapping: a storage policy of the protected site mapped to one of the recovery site.
     /// </summary>
     [DataContract(Name = "StoragePolicyMapping")]
-    public class StoragePolicyMapping : IValidatableObject
+    public class StoragePolicyMapping : IEquatable<StoragePolicyMapping>, IValidatableObject
     {
-        [JsonConstructor]
-        public StoragePolicyMapping()
+        /// <summary>
+        /// Type of reverse mapping of the storage policy mapping. YES means the reverse mapping is the same as the forward mapping, DIFFERENT means it is given by reverse_recovery_object, NO means there is no reverse mapping.
+        /// </summary>
+        /// <value>Type of reverse mapping of the storage policy mapping. YES means the reverse mapping is the same as the forward mapping, DIFFERENT means it is given by reverse_recovery_object, NO means there is no reverse mapping.</value>
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+        public enum ReverseMappingTypeEnum
         {
+            /// <summary>
+            /// Enum YES for value: YES
+            /// </summary>
+            [EnumMember(Value = "YES")]
+            YES = 1,
+
+            /// <summary>
+            /// Enum DIFFERENT for value: DIFFERENT
+            /// </summary>
+            [EnumMember(Value = "DIFFERENT")]
+            DIFFERENT = 2,
+
+            /// <summary>
+            /// Enum NO for value: NO
+            /// </summary>
+            [EnumMember(Value = "NO")]
+            NO = 3
         }
 
+        /// <summary>
+        /// Initializes a new instance of the <see cref="StoragePolicyMapping" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public StoragePolicyMapping() { }
+
+        /// <summary>
+        /// Identifier of the storage policy mapping.
+        /// </summary>
+        /// <value>Identifier of the storage policy mapping.</value>
+        [DataMember(Name = "id", IsRequired = true, EmitDefaultValue = false)]
+        public Guid Id { get; set; }
+
+        /// <summary>
+        /// Identifier of the source storage policy.
+        /// </summary>
+        /// <value>Identifier of the source storage policy.</value>
+        [DataMember(Name = "primary_object", EmitDefaultValue = false)]
+        public string PrimaryObject { get; set; }
+
+        /// <summary>
+        /// Identifier of the destination storage policy.
+        /// </summary>
+        /// <value>Identifier of the destination storage policy.</value>
+        [DataMember(Name = "secondary_object", EmitDefaultValue = false)]
+        public string SecondaryObject { get; set; }
+
+        /// <summary>
+        /// Name of the source storage policy.
+        /// </summary>
+        /// <value>Name of the source storage policy.</value>
+        [DataMember(Name = "primary_object_name", EmitDefaultValue = false)]
+        public string PrimaryObjectName { get; set; }
+
+        /// <summary>
+        /// Name of the destination storage policy.
+        /// </summary>
+        /// <value>Name of the destination storage policy.</value>
+        [DataMember(Name = "secondary_object_name", EmitDefaultValue = false)]
+        public string SecondaryObjectName { get; set; }
+
+        /// <summary>
+        /// Type of reverse mapping of the storage policy mapping.
+        /// </summary>
+        /// <value>Type of reverse mapping of the storage policy mapping.</value>
+        [DataMember(Name = "reverse_mapping_type", IsRequired = true, EmitDefaultValue = false)]
+        public ReverseMappingTypeEnum ReverseMappingType { get; set; }
+
+        /// <summary>
+        /// Object to be used for reverse mapping when reverse mapping type is DIFFERENT.
+        /// </summary>
+        /// <value>Object to be used for reverse mapping when reverse mapping type is DIFFERENT.</value>
+        [DataMember(Name = "reverse_recovery_object", EmitDefaultValue = true)]
+        public string ReverseRecoveryObject { get; set; }
+
+        /// <summary>
+        /// Name of the object used for reverse mapping.
+        /// </summary>
+        /// <value>Name of the object used for reverse mapping.</value>
+        [DataMember(Name = "reverse_recovery_object_name", EmitDefaultValue = true)]
+        public string ReverseRecoveryObjectName { get; set; }
+
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// </summary>
+        /// <returns>JSON presentation</returns>
         public virtual string ToJson()
         {
-            return JsonConvert.SerializeObject(this, Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
-        public IEnumerable<IValidationResult> Validate()
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
         {
+            // Null and other types compare unequal.
+            return this.Equals(input as StoragePolicyMapping);
+        }
+
+        /// <summary>
+        /// Returns true if StoragePolicyMapping instances are equal
+        /// </summary>
+        /// <param name="input">Instance of StoragePolicyMapping to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(StoragePolicyMapping input)
+        {
+            // A null argument is never equal.
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Id == input.Id ||
+                    this.Id.Equals(input.Id)
+                ) && 
+                (
+                    this.PrimaryObject == input.PrimaryObject ||
+                    (this.PrimaryObject != null &&
+                        this.PrimaryObject.Equals(input.PrimaryObject)
+                    )
+                ) && 
+                (
+                    this.SecondaryObject == input.SecondaryObject ||
+                    (this.SecondaryObject != null &&
+                        this.SecondaryObject.Equals(input.SecondaryObject)
+                    )
+                ) && 
+                (
+                    this.PrimaryObjectName == input.PrimaryObjectName ||
+                    (this.PrimaryObjectName != null &&
+                        this.PrimaryObjectName.Equals(input.PrimaryObjectName)
+                    )
+                ) && 
+                (
+                    this.SecondaryObjectName == input.SecondaryObjectName ||
+                    (this.SecondaryObjectName != null &&
+                        this.SecondaryObjectName.Equals(input.SecondaryObjectName)
+                    )
+                ) && 
+                (
+                    this.ReverseMappingType == input.ReverseMappingType ||
+                    this.ReverseMappingType.Equals(input.ReverseMappingType)
+                ) && 
+                (
+                    this.ReverseRecoveryObject == input.ReverseRecoveryObject ||
+                    (this.ReverseRecoveryObject != null &&
+                        this.ReverseRecoveryObject.Equals(input.ReverseRecoveryObject)
+                    )
+                ) && 
+                (
+                    this.ReverseRecoveryObjectName == input.ReverseRecoveryObjectName ||
+                    (this.ReverseRecoveryObjectName != null &&
+                        this.ReverseRecoveryObjectName.Equals(input.ReverseRecoveryObjectName)
+                    )
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Overflow wraps instead of throwing.
+            unchecked // Overflow is fine, just wrap
+            {
+                // The seed is 41 and each member is folded in with * 59, in declaration order.
+                int hashCode = 41;
+                hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.PrimaryObject != null)
+                    hashCode = hashCode * 59 + this.PrimaryObject.GetHashCode();
+                if (this.SecondaryObject != null)
+                    hashCode = hashCode * 59 + this.SecondaryObject.GetHashCode();
+                if (this.PrimaryObjectName != null)
+                    hashCode = hashCode * 59 + this.PrimaryObjectName.GetHashCode();
+                if (this.SecondaryObjectName != null)
+                    hashCode = hashCode * 59 + this.SecondaryObjectName.GetHashCode();
+                hashCode = hashCode * 59 + this.ReverseMappingType.GetHashCode();
+                if (this.ReverseRecoveryObject != null)
+                    hashCode = hashCode * 59 + this.ReverseRecoveryObject.GetHashCode();
+                if (this.ReverseRecoveryObjectName != null)
+                    hashCode = hashCode * 59 + this.ReverseRecoveryObjectName.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Perform extended validation on the object. This function is temporarily used to
+        /// execute validations that are not attribute-based.
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // No extended checks exist, so this always yields an empty sequence.
             yield break;
         }
     }

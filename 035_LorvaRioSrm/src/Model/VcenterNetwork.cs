@@ -2,29 +2,124 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Converters;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace LorvaRio.Srm.Model
 {
     /// <summary>
-    /// VcenterNetwork (members as the module and the API classes use them).
+    /// A network of a vCenter Server.
     /// </summary>
     [DataContract(Name = "VcenterNetwork")]
-    public class VcenterNetwork : IValidatableObject
+    public class VcenterNetwork : IEquatable<VcenterNetwork>, IValidatableObject
     {
-        [JsonConstructor]
-        public VcenterNetwork()
-        {
-        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VcenterNetwork" /> class.
+        /// </summary>
+        [JsonConstructorAttribute]
+        public VcenterNetwork() { }
 
+        /// <summary>
+        /// Identifier of the network.
+        /// </summary>
+        /// <value>Identifier of the network.</value>
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Name of the network.
+        /// </summary>
+        /// <value>Name of the network.</value>
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Type of the network, such as Network, DistributedVirtualPortgroup or OpaqueNetwork.
+        /// </summary>
+        /// <value>Type of the network, such as Network, DistributedVirtualPortgroup or OpaqueNetwork.</value>
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public string Type { get; set; }
+
+        /// <summary>
+        /// Returns the JSON representation of the object
+        /// </summary>
+        /// <returns>JSON presentation</returns>
         public virtual string ToJson()
         {
-            return JsonConvert.SerializeObject(this, Formatting.Indented);
+            return JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
-        public IEnumerable<IValidationResult> Validate()
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(Object input)
         {
+            // Null and other types compare unequal.
+            return this.Equals(input as VcenterNetwork);
+        }
+
+        /// <summary>
+        /// Returns true if VcenterNetwork instances are equal
+        /// </summary>
+        /// <param name="input">Instance of VcenterNetwork to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(VcenterNetwork input)
+        {
+            // A null argument is never equal.
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                        this.Id.Equals(input.Id)
+                    )
+                ) && 
+                (
+                    this.Name == input.Name ||
+                    (this.Name != null &&
+                        this.Name.Equals(input.Name)
+                    )
+                ) && 
+                (
+                    this.Type == input.Type ||
+                    (this.Type != null &&
+                        this.Type.Equals(input.Type)
+                    )
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            // Overflow wraps instead of throwing.
+            unchecked // Overflow is fine, just wrap
+            {
+                // The seed is 41 and each member is folded in with * 59, in declaration order.
+                int hashCode = 41;
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.Name != null)
+                    hashCode = hashCode * 59 + this.Name.GetHashCode();
+                if (this.Type != null)
+                    hashCode = hashCode * 59 + this.Type.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// Perform extended validation on the object. This function is temporarily used to
+        /// execute validations that are not attribute-based.
+        /// </summary>
+        /// <returns>Validation results</returns>
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            // No extended checks exist, so this always yields an empty sequence.
             yield break;
         }
     }
