@@ -259,6 +259,7 @@ public static class DrStandInEndpoints
         });
 
         SrmEndpoints.Map(group, srm);
+        SrmReplicationEndpoints.Map(group, srm);
     }
 
     private static void MapVr(WebApplication app, ProductState vr)
