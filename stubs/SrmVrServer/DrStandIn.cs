@@ -155,7 +155,7 @@ public static class DrStandInEndpoints
         {
             lock (product.Lock)
             {
-                return Results.Json(new JsonObject { ["list"] = new JsonArray(product.Tasks.Values.Select(t => (JsonNode)t.DeepClone()).ToArray()), ["_meta"] = new JsonObject() });
+                return Results.Json(new JsonObject { ["list"] = new JsonArray(product.Tasks.Values.Select(t => (JsonNode)t.DeepClone()).ToArray()), ["_meta"] = ListMeta(product.Tasks.Count) });
             }
         });
         group.MapGet("/tasks/{taskId}", (string taskId) =>
@@ -289,9 +289,12 @@ public static class DrStandInEndpoints
         lock (product.Lock)
         {
             var items = product.Collection(path).Select(o => (JsonNode)o.DeepClone()).ToArray();
-            return Results.Json(new JsonObject { ["list"] = new JsonArray(items), ["_meta"] = new JsonObject() });
+            return Results.Json(new JsonObject { ["list"] = new JsonArray(items), ["_meta"] = ListMeta(items.Length) });
         }
     }
+
+    // The paging part of a list answer: the whole list in one page.
+    private static JsonObject ListMeta(int count) => new JsonObject { ["total"] = count, ["offset"] = 0, ["limit"] = count };
 
     internal static IResult EntityOrNotFound(JsonObject entity, string kind, string id)
     {

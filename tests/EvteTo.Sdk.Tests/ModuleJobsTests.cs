@@ -74,7 +74,10 @@ $pairings = Invoke-VrGetVrPairings
 'PAIRING=' + $pairings.List[0].LocalVcServer.Name
 $task = Invoke-VrRegisterVrServer -StringDrData (Initialize-VrStringDrData -Value vrs-2.local)
 'TASK=' + $task.Id
-'TASKINFO=' + (Invoke-VrGetTaskInfo -TaskId $task.Id).Id
+$info = Invoke-VrGetTaskInfo -TaskId $task.Id
+'TASKINFO=' + $info.Id + ' ' + $info.Status + ' ' + $info.Progress
+'ENTITY=' + $info.Entity
+'SERVERS=' + (((Invoke-VrGetAllVrServers).List | ForEach-Object {{ $_.Id + ':' + $_.Name }}) -join ',')
 Disconnect-VrServer
 try {{ Invoke-VrGetVrPairings }} catch {{ 'NOTCONNECTED=' + $_.Exception.Message }}
 ");
@@ -82,7 +85,8 @@ try {{ Invoke-VrGetVrPairings }} catch {{ 'NOTCONNECTED=' + $_.Exception.Message
             Assert.Equal("vcenter.local", Value(lines, "PAIRING"));
             var task = Value(lines, "TASK");
             Assert.StartsWith("vr-task-", task);
-            Assert.Equal(task, Value(lines, "TASKINFO"));
+            Assert.Equal(task + " SUCCESS 100", Value(lines, "TASKINFO"));
+            Assert.Equal(Value(lines, "ENTITY") + ":vrs-2.local", Value(lines, "SERVERS"));
             Assert.Equal("You are not currently connected to any servers. Please connect first using a Connect cmdlet.", Value(lines, "NOTCONNECTED"));
         }
     }

@@ -19,6 +19,9 @@ namespace LorvaRio.Vr.Model
         {
         }
 
+        [DataMember(Name = "count", EmitDefaultValue = false)]
+        public long Count { get; set; }
+
         [DataMember(Name = "_meta", EmitDefaultValue = false)]
         public Metadata Meta { get; set; }
 

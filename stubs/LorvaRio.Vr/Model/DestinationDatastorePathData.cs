@@ -19,6 +19,18 @@ namespace LorvaRio.Vr.Model
         {
         }
 
+        [DataMember(Name = "datastore_id", EmitDefaultValue = false)]
+        public string DatastoreId { get; set; }
+
+        [DataMember(Name = "datastore_name", EmitDefaultValue = false)]
+        public string DatastoreName { get; set; }
+
+        [DataMember(Name = "path", EmitDefaultValue = false)]
+        public string Path { get; set; }
+
+        [DataMember(Name = "filename", EmitDefaultValue = false)]
+        public string Filename { get; set; }
+
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);

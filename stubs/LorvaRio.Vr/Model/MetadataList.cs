@@ -19,6 +19,15 @@ namespace LorvaRio.Vr.Model
         {
         }
 
+        [DataMember(Name = "total", EmitDefaultValue = false)]
+        public int Total { get; set; }
+
+        [DataMember(Name = "offset", EmitDefaultValue = false)]
+        public int Offset { get; set; }
+
+        [DataMember(Name = "limit", EmitDefaultValue = false)]
+        public int Limit { get; set; }
+
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);

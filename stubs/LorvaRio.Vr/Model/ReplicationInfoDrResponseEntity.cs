@@ -19,6 +19,48 @@ namespace LorvaRio.Vr.Model
         {
         }
 
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public string Name { get; set; }
+
+        [DataMember(Name = "status", EmitDefaultValue = false)]
+        public string Status { get; set; }
+
+        [DataMember(Name = "source_vc_guid", EmitDefaultValue = false)]
+        public string SourceVcGuid { get; set; }
+
+        [DataMember(Name = "target_replication_server_id", EmitDefaultValue = false)]
+        public string TargetReplicationServerId { get; set; }
+
+        [DataMember(Name = "rpo", EmitDefaultValue = false)]
+        public long Rpo { get; set; }
+
+        [DataMember(Name = "quiesce_enabled", EmitDefaultValue = false)]
+        public bool QuiesceEnabled { get; set; }
+
+        [DataMember(Name = "network_compression_enabled", EmitDefaultValue = false)]
+        public bool NetworkCompressionEnabled { get; set; }
+
+        [DataMember(Name = "mpit_enabled", EmitDefaultValue = false)]
+        public bool MpitEnabled { get; set; }
+
+        [DataMember(Name = "mpit_instances", EmitDefaultValue = false)]
+        public int MpitInstances { get; set; }
+
+        [DataMember(Name = "mpit_days", EmitDefaultValue = false)]
+        public int MpitDays { get; set; }
+
+        [DataMember(Name = "auto_replicate_new_disks", EmitDefaultValue = false)]
+        public bool AutoReplicateNewDisks { get; set; }
+
+        [DataMember(Name = "lwd_encryption_enabled", EmitDefaultValue = false)]
+        public bool LwdEncryptionEnabled { get; set; }
+
+        [DataMember(Name = "vm_data_sets_replication_enabled", EmitDefaultValue = false)]
+        public bool VmDataSetsReplicationEnabled { get; set; }
+
         [DataMember(Name = "_meta", EmitDefaultValue = false)]
         public Metadata Meta { get; set; }
 

@@ -19,6 +19,12 @@ namespace LorvaRio.Vr.Model
         {
         }
 
+        [DataMember(Name = "id", EmitDefaultValue = false)]
+        public string Id { get; set; }
+
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public string Name { get; set; }
+
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);

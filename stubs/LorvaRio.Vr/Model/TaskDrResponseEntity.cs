@@ -22,6 +22,18 @@ namespace LorvaRio.Vr.Model
         [DataMember(Name = "id", EmitDefaultValue = false)]
         public string Id { get; set; }
 
+        [DataMember(Name = "name", EmitDefaultValue = false)]
+        public string Name { get; set; }
+
+        [DataMember(Name = "entity", EmitDefaultValue = false)]
+        public string Entity { get; set; }
+
+        [DataMember(Name = "status", EmitDefaultValue = false)]
+        public string Status { get; set; }
+
+        [DataMember(Name = "progress", EmitDefaultValue = false)]
+        public int Progress { get; set; }
+
         [DataMember(Name = "_meta", EmitDefaultValue = false)]
         public Metadata Meta { get; set; }
 

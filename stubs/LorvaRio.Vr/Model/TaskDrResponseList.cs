@@ -20,7 +20,7 @@ namespace LorvaRio.Vr.Model
         }
 
         [DataMember(Name = "list", EmitDefaultValue = false)]
-        public List<Task> List { get; set; }
+        public List<TaskDrResponseEntity> List { get; set; }
 
         [DataMember(Name = "_meta", EmitDefaultValue = false)]
         public MetadataList Meta { get; set; }

@@ -19,6 +19,12 @@ namespace LorvaRio.Vr.Model
         {
         }
 
+        [DataMember(Name = "extension_key", EmitDefaultValue = false)]
+        public string ExtensionKey { get; set; }
+
+        [DataMember(Name = "type", EmitDefaultValue = false)]
+        public string Type { get; set; }
+
         public virtual string ToJson()
         {
             return JsonConvert.SerializeObject(this, Formatting.Indented);
