@@ -29,7 +29,8 @@ $list = Invoke-ListSegments -Tier1Id t1
 'LIST=' + $list.ResultCount + ' ' + $list.Results[0].DisplayName
 $s = Invoke-ReadSegment -Tier1Id t1 -SegmentId web
 'READ=' + $s.Description + ' ' + $s.Path
-'STATE=' + (Get-NsxtPolicySegmentState -Tier1Id t1 -SegmentsId web).SegmentPath
+$state = Get-NsxtPolicySegmentState -Tier1Id t1 -SegmentsId web
+'STATE=' + $state.SegmentPath + ' ' + $state.State + ' ' + $state.Details.Count
 Invoke-DeleteSegment -Tier1Id t1 -SegmentId web
 'AFTER=' + (Invoke-ListSegments -Tier1Id t1).ResultCount
 Disconnect-NsxServer
@@ -39,7 +40,7 @@ try {{ Invoke-ListSegments -Tier1Id t1 }} catch {{ 'NOTCONNECTED=' + $_.Exceptio
             Assert.Equal($"True http://127.0.0.1:{m_standIn.Port}/policy/api/v1", Value(lines, "CONNECTED"));
             Assert.Equal("1 web-segment", Value(lines, "LIST"));
             Assert.Equal("web tier /infra/tier-1s/t1/segments/web", Value(lines, "READ"));
-            Assert.Equal("/infra/tier-1s/t1/segments/web", Value(lines, "STATE"));
+            Assert.Equal("/infra/tier-1s/t1/segments/web Success 0", Value(lines, "STATE"));
             Assert.Equal("0", Value(lines, "AFTER"));
             Assert.Equal("False", Value(lines, "DISCONNECTED"));
             Assert.Equal("You are not currently connected to any servers. Please connect first using a Connect cmdlet.", Value(lines, "NOTCONNECTED"));

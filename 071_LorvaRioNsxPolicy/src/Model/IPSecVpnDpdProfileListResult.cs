@@ -20,7 +20,35 @@ namespace LorvaRio.Nsx.Policy.Model
         {
         }
 
+        private List<IPSecVpnDpdProfile> _Results;
+        private bool _flagResults;
 
+        /// <summary>
+        /// IPSec DPD Profile list results
+        /// </summary>
+        /// <value>IPSec DPD Profile list results</value>
+        [DataMember(Name = "results", IsRequired = true, EmitDefaultValue = true)]
+        public virtual List<IPSecVpnDpdProfile> Results
+        {
+            get
+            {
+                return _Results;
+            }
+            set
+            {
+                _Results = value;
+                _flagResults = true;
+            }
+        }
+
+        /// <summary>
+        /// Returns true if Results has been set and should be serialized.
+        /// </summary>
+        /// <returns>Boolean</returns>
+        public bool ShouldSerializeResults()
+        {
+            return _flagResults;
+        }
 
         public override string ToJson()
         {
@@ -38,7 +66,13 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return base.Equals(input);
+            return base.Equals(input) && 
+                (
+                    this.Results == input.Results ||
+                    (this.Results != null &&
+                    input.Results != null &&
+                    this.Results.SequenceEqual(input.Results))
+                );
         }
 
         public override int GetHashCode()
@@ -46,7 +80,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-
+                if (this.Results != null)
+                {
+                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                }
                 return hashCode;
             }
         }

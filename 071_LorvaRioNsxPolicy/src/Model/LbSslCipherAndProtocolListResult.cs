@@ -20,7 +20,65 @@ namespace LorvaRio.Nsx.Policy.Model
         {
         }
 
+        private List<LbSslCipherInfo> _Ciphers;
+        private bool _flagCiphers;
 
+        /// <summary>
+        /// List of SSL ciphers
+        /// </summary>
+        /// <value>List of SSL ciphers</value>
+        [DataMember(Name = "ciphers", IsRequired = true, EmitDefaultValue = true)]
+        public virtual List<LbSslCipherInfo> Ciphers
+        {
+            get
+            {
+                return _Ciphers;
+            }
+            set
+            {
+                _Ciphers = value;
+                _flagCiphers = true;
+            }
+        }
+
+        /// <summary>
+        /// Returns true if Ciphers has been set and should be serialized.
+        /// </summary>
+        /// <returns>Boolean</returns>
+        public bool ShouldSerializeCiphers()
+        {
+            return _flagCiphers;
+        }
+
+        private List<LbSslProtocolInfo> _Protocols;
+        private bool _flagProtocols;
+
+        /// <summary>
+        /// List of SSL protocols
+        /// </summary>
+        /// <value>List of SSL protocols</value>
+        [DataMember(Name = "protocols", IsRequired = true, EmitDefaultValue = true)]
+        public virtual List<LbSslProtocolInfo> Protocols
+        {
+            get
+            {
+                return _Protocols;
+            }
+            set
+            {
+                _Protocols = value;
+                _flagProtocols = true;
+            }
+        }
+
+        /// <summary>
+        /// Returns true if Protocols has been set and should be serialized.
+        /// </summary>
+        /// <returns>Boolean</returns>
+        public bool ShouldSerializeProtocols()
+        {
+            return _flagProtocols;
+        }
 
         public override string ToJson()
         {
@@ -38,7 +96,19 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return base.Equals(input);
+            return base.Equals(input) && 
+                (
+                    this.Ciphers == input.Ciphers ||
+                    (this.Ciphers != null &&
+                    input.Ciphers != null &&
+                    this.Ciphers.SequenceEqual(input.Ciphers))
+                ) && 
+                (
+                    this.Protocols == input.Protocols ||
+                    (this.Protocols != null &&
+                    input.Protocols != null &&
+                    this.Protocols.SequenceEqual(input.Protocols))
+                );
         }
 
         public override int GetHashCode()
@@ -46,7 +116,14 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-
+                if (this.Ciphers != null)
+                {
+                    hashCode = (hashCode * 59) + this.Ciphers.GetHashCode();
+                }
+                if (this.Protocols != null)
+                {
+                    hashCode = (hashCode * 59) + this.Protocols.GetHashCode();
+                }
                 return hashCode;
             }
         }

@@ -20,7 +20,21 @@ namespace LorvaRio.Nsx.Policy.Model
         {
         }
 
+        /// <summary>
+        /// Identifier of the uploaded bundle
+        /// </summary>
+        /// <value>Identifier of the uploaded bundle</value>
+        [DataMember(Name = "bundle_id", EmitDefaultValue = true)]
+        public virtual string BundleId { get; private set; }
 
+        /// <summary>
+        /// Returns false as BundleId should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeBundleId()
+        {
+            return false;
+        }
 
         public virtual string ToJson()
         {
@@ -38,7 +52,12 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return 
+                (
+                    this.BundleId == input.BundleId ||
+                    (this.BundleId != null &&
+                    this.BundleId.Equals(input.BundleId))
+                );
         }
 
         public override int GetHashCode()
@@ -46,7 +65,10 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.BundleId != null)
+                {
+                    hashCode = (hashCode * 59) + this.BundleId.GetHashCode();
+                }
                 return hashCode;
             }
         }

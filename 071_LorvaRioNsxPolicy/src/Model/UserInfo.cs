@@ -20,7 +20,53 @@ namespace LorvaRio.Nsx.Policy.Model
         {
         }
 
+        /// <summary>
+        /// Permissions
+        /// </summary>
+        /// <value>Permissions</value>
+        [DataMember(Name = "roles", EmitDefaultValue = true)]
+        public virtual List<NsxRole> Roles { get; private set; }
 
+        /// <summary>
+        /// Returns false as Roles should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeRoles()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Roles for paths
+        /// </summary>
+        /// <value>Roles for paths</value>
+        [DataMember(Name = "roles_for_paths", EmitDefaultValue = true)]
+        public virtual List<RolesForPath> RolesForPaths { get; private set; }
+
+        /// <summary>
+        /// Returns false as RolesForPaths should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeRolesForPaths()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// User Name
+        /// </summary>
+        /// <value>User Name</value>
+        [DataMember(Name = "user_name", EmitDefaultValue = true)]
+        public virtual string UserName { get; private set; }
+
+        /// <summary>
+        /// Returns false as UserName should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeUserName()
+        {
+            return false;
+        }
 
         public virtual string ToJson()
         {
@@ -38,7 +84,24 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return 
+                (
+                    this.Roles == input.Roles ||
+                    (this.Roles != null &&
+                    input.Roles != null &&
+                    this.Roles.SequenceEqual(input.Roles))
+                ) && 
+                (
+                    this.RolesForPaths == input.RolesForPaths ||
+                    (this.RolesForPaths != null &&
+                    input.RolesForPaths != null &&
+                    this.RolesForPaths.SequenceEqual(input.RolesForPaths))
+                ) && 
+                (
+                    this.UserName == input.UserName ||
+                    (this.UserName != null &&
+                    this.UserName.Equals(input.UserName))
+                );
         }
 
         public override int GetHashCode()
@@ -46,7 +109,18 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.Roles != null)
+                {
+                    hashCode = (hashCode * 59) + this.Roles.GetHashCode();
+                }
+                if (this.RolesForPaths != null)
+                {
+                    hashCode = (hashCode * 59) + this.RolesForPaths.GetHashCode();
+                }
+                if (this.UserName != null)
+                {
+                    hashCode = (hashCode * 59) + this.UserName.GetHashCode();
+                }
                 return hashCode;
             }
         }

@@ -20,7 +20,37 @@ namespace LorvaRio.Nsx.Policy.Model
         {
         }
 
+        /// <summary>
+        /// Discovered node id
+        /// </summary>
+        /// <value>Discovered node id</value>
+        [DataMember(Name = "discovered_node_id", EmitDefaultValue = true)]
+        public virtual string DiscoveredNodeId { get; private set; }
 
+        /// <summary>
+        /// Returns false as DiscoveredNodeId should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeDiscoveredNodeId()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// Error message
+        /// </summary>
+        /// <value>Error message</value>
+        [DataMember(Name = "error_message", EmitDefaultValue = true)]
+        public virtual string ErrorMessage { get; private set; }
+
+        /// <summary>
+        /// Returns false as ErrorMessage should not be serialized given that it's read-only.
+        /// </summary>
+        /// <returns>false (boolean)</returns>
+        public bool ShouldSerializeErrorMessage()
+        {
+            return false;
+        }
 
         public virtual string ToJson()
         {
@@ -38,7 +68,17 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return 
+                (
+                    this.DiscoveredNodeId == input.DiscoveredNodeId ||
+                    (this.DiscoveredNodeId != null &&
+                    this.DiscoveredNodeId.Equals(input.DiscoveredNodeId))
+                ) && 
+                (
+                    this.ErrorMessage == input.ErrorMessage ||
+                    (this.ErrorMessage != null &&
+                    this.ErrorMessage.Equals(input.ErrorMessage))
+                );
         }
 
         public override int GetHashCode()
@@ -46,7 +86,14 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-
+                if (this.DiscoveredNodeId != null)
+                {
+                    hashCode = (hashCode * 59) + this.DiscoveredNodeId.GetHashCode();
+                }
+                if (this.ErrorMessage != null)
+                {
+                    hashCode = (hashCode * 59) + this.ErrorMessage.GetHashCode();
+                }
                 return hashCode;
             }
         }
