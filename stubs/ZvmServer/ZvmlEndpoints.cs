@@ -43,6 +43,9 @@ public static class ZvmlEndpoints
         v1.MapGet("/license", () => Locked(() => Results.Json(site.License)));
         v1.MapGet("/vras", () => Locked(() => Results.Json(site.Vras)));
         v1.MapGet("/vras/{id}", (string id) => Locked(() => Found(site.Vras.FirstOrDefault(v => LinkId(v) == id))));
+        v1.MapGet("/virtualizationsites", () => Locked(() => Results.Json(new[] { site.LocalSite }
+            .Select(s => new { siteIdentifier = LinkId(s), virtualizationSiteName = (string)s["siteName"] })
+            .Concat(site.Peers.Select(p => new { siteIdentifier = LinkId(p), virtualizationSiteName = (string)p["peerSiteName"] })))));
         v1.MapGet("/virtualizationsites/{siteId}/datastores", (string siteId) => Locked(() =>
             siteId == site.SiteId ? Results.Json(site.Datastores) : Results.NotFound()));
 

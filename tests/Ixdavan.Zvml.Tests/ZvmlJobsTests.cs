@@ -87,6 +87,28 @@ public class ZvmlJobsTests
     }
 
     [Fact]
+    public async Task A_site_is_named_instead_of_its_identifier()
+    {
+        string output = await m_standIns.RunAsync(c_connect +
+            "\"sites: $((Get-ZvmVirtualizationSite).VirtualizationSiteName -join ',')\"\n" +
+            "\"datastores: $((Get-ZvmVirtualizationSiteDatastore_Get -SiteId 'Local site').DatastoreName)\"\n");
+
+        Assert.Contains("sites: Local site,Recovery site", output);
+        Assert.Contains("datastores: datastore1", output);
+    }
+
+    [Fact]
+    public async Task A_refused_call_with_a_vpg_name_shows_the_servers_message()
+    {
+        string output = await m_standIns.RunAsync(c_connect +
+            "Start-ZvmVpgFailoverTest_StartExpanded -VpgId Vpg1 | Out-Null\n" +
+            "try { Start-ZvmVpgFailoverTest_StartExpanded -VpgId Vpg1 -ErrorAction Stop | Out-Null; 'again: started' } catch { \"again: $($_.Exception.Message)\" }\n" +
+            "Stop-ZvmVpgFailoverTest_StopExpanded -VpgId Vpg1 | Out-Null\n");
+
+        Assert.Contains("again: The server responded with 400 Bad Request: {\"message\":\"A failover test of this VPG is already running.\"}", output);
+    }
+
+    [Fact]
     public async Task Vpg_scratch_settings_are_edited_read_and_removed()
     {
         string output = await m_standIns.RunAsync(c_connect + c_rest +

@@ -8,6 +8,7 @@ namespace Ixdavan.Zvml.Runtime.Custom
   using System.Management.Automation.Runspaces;
   using System.Text.RegularExpressions;
   using Ixdavan.Zvml.Models;
+  using Ixdavan.Zvml.Runtime.PowerShell;
   using static Ixdavan.Zvml.Runtime.Custom.Utils;
 
   public static class IdentifiersManager
@@ -206,10 +207,17 @@ namespace Ixdavan.Zvml.Runtime.Custom
       return String.IsNullOrEmpty(groups[1].Value) && !String.IsNullOrEmpty(id);
     }
 
+    /// <summary>
+    /// An identifier property may be read again after an await, on a thread without a runspace:
+    /// the script then runs on the cmdlet's own thread through its asynchronous command runtime.
+    /// </summary>
     private static IEnumerable<T> InvokeScript<T>(PSCmdlet psCmdlet, string script, params object[] args)
-      where T : class =>
-        psCmdlet.SessionState.InvokeCommand.InvokeScript(script, true, PipelineResultTypes.None, null, args)
-          .Select(o => o?.BaseObject).Where(o => o != null).Cast<T>();
+      where T : class
+    {
+      var invoke = () => psCmdlet.SessionState.InvokeCommand.InvokeScript(script, true, PipelineResultTypes.None, null, args);
+      return ((psCmdlet.CommandRuntime as AsyncCommandRuntime)?.Run(invoke) ?? invoke())
+        .Select(o => o?.BaseObject).Where(o => o != null).Cast<T>();
+    }
     #endregion
   }
 }

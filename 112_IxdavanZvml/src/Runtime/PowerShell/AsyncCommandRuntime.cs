@@ -53,7 +53,8 @@ namespace Ixdavan.Zvml.Runtime.PowerShell
             task.Wait(token);
         }
 
-        private T Run<T>(Func<T> func)
+        /// <summary>Runs the function on the cmdlet's own thread (the one with its runspace) and returns its result.</summary>
+        internal T Run<T>(Func<T> func)
         {
             if (Environment.CurrentManagedThreadId == m_threadId)
             {
