@@ -155,7 +155,7 @@ public static class DrStandInEndpoints
         {
             lock (product.Lock)
             {
-                return Results.Json(new JsonObject { ["list"] = new JsonArray(product.Tasks.Values.Select(t => (JsonNode)t.DeepClone()).ToArray()), ["_meta"] = ListMeta(product.Tasks.Count) });
+                return ListJson(product.Tasks.Values);
             }
         });
         group.MapGet("/tasks/{taskId}", (string taskId) =>
@@ -291,9 +291,14 @@ public static class DrStandInEndpoints
     {
         lock (product.Lock)
         {
-            var items = product.Collection(path).Select(o => (JsonNode)o.DeepClone()).ToArray();
-            return Results.Json(new JsonObject { ["list"] = new JsonArray(items), ["_meta"] = ListMeta(items.Length) });
+            return ListJson(product.Collection(path));
         }
+    }
+
+    internal static IResult ListJson(IEnumerable<JsonObject> items)
+    {
+        var list = items.Select(o => (JsonNode)o.DeepClone()).ToArray();
+        return Results.Json(new JsonObject { ["list"] = new JsonArray(list), ["_meta"] = ListMeta(list.Length) });
     }
 
     // The paging part of a list answer: the whole list in one page.

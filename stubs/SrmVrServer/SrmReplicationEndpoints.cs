@@ -149,7 +149,7 @@ public static class SrmReplicationEndpoints
         group.MapGet("/pairings/{pairingId}/vcenters", (string pairingId) =>
         {
             var vcenters = Vcenters(srm, pairingId);
-            return vcenters == null ? DrStandInEndpoints.NotFound("pairing", pairingId) : ListJson(vcenters);
+            return vcenters == null ? DrStandInEndpoints.NotFound("pairing", pairingId) : DrStandInEndpoints.ListJson(vcenters);
         });
         group.MapGet("/pairings/{pairingId}/vcenters/{vcenterId}", (string pairingId, string vcenterId) =>
             DrStandInEndpoints.EntityOrNotFound(Vcenter(srm, pairingId, vcenterId), "vCenter Server", vcenterId));
@@ -163,7 +163,7 @@ public static class SrmReplicationEndpoints
             // With a path, the items right inside that inventory folder; without one, all of them.
             lock (srm.Lock)
             {
-                return ListJson(items.Where(i => path == null || ParentPath(i["path"]!.ToString()) == path.TrimEnd('/')));
+                return DrStandInEndpoints.ListJson(items.Where(i => path == null || ParentPath(i["path"]!.ToString()) == path.TrimEnd('/')));
             }
         });
         group.MapGet("/pairings/{pairingId}/vcenters/{vcenterId}/inventory/{kind}/{itemId}", (string pairingId, string vcenterId, string kind, string itemId) =>
@@ -180,7 +180,7 @@ public static class SrmReplicationEndpoints
             var policies = Inventory(srm, vcenterId, "storage-policies");
             lock (srm.Lock)
             {
-                return ListJson(policies);
+                return DrStandInEndpoints.ListJson(policies);
             }
         });
         group.MapGet("/pairings/{pairingId}/vcenters/{vcenterId}/storage-policies/{storagePolicyId}", (string pairingId, string vcenterId, string storagePolicyId) =>
@@ -304,10 +304,5 @@ public static class SrmReplicationEndpoints
     private static string ParentPath(string path)
     {
         return path.Substring(0, path.LastIndexOf('/'));
-    }
-
-    private static IResult ListJson(IEnumerable<JsonObject> items)
-    {
-        return Results.Json(new JsonObject { ["list"] = new JsonArray(items.Select(i => (JsonNode)i.DeepClone()).ToArray()), ["_meta"] = new JsonObject() });
     }
 }
