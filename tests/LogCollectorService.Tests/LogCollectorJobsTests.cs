@@ -45,7 +45,7 @@ public class LogCollectorJobsTests : IClassFixture<LogCollectorEnvironment>
     }
 
     [Fact]
-    public async Task FullCollectionLeavesZipBundleThatCanBeDownloaded()
+    public async Task FullCollectionLeavesZipBundleThatCanBeDownloadedAndReportsSitePlatform()
     {
         var task = await CollectAsync(m_client, upload: false, "LogCollection");
 
@@ -61,6 +61,18 @@ public class LogCollectorJobsTests : IClassFixture<LogCollectorEnvironment>
         var availability = await GetJsonAsync("v1/latestBundleAvailability");
         Assert.True((bool)availability["availableForDownload"]);
         Assert.Equal(await File.ReadAllBytesAsync(bundle), await m_client.GetByteArrayAsync("v1/downloadLatestBundle"));
+
+        // The collection's analytics event carries the site type stored in the seeded database (a vCenter site).
+        JsonNode analyticsEvent = null;
+        for (int i = 0; i < 300 && analyticsEvent == null; i++)
+        {
+            await Task.Delay(100);
+            analyticsEvent = JsonNode.Parse(await m_environment.Analytics.GetStringAsync("received"))!.AsArray()
+                .SelectMany(r => r!["body"]!["events"]!.AsArray()).LastOrDefault(e => (string)e!["params"]!["IsEmergency"] == "False");
+        }
+
+        Assert.NotNull(analyticsEvent);
+        Assert.Equal("Vcenter", (string)analyticsEvent["params"]!["SitePlatform"]);
     }
 
     [Fact]
