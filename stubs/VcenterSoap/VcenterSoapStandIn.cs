@@ -1,7 +1,7 @@
 // Stand-in for vCenter's SOAP API: a vim25 SOAP endpoint at /sdk over an in-memory vCenter (service content,
 // session manager, extension manager, alarm manager with two alarms on the root folder, property collector over a
-// small inventory, folders created with CreateFolder). GET /standin/extensions lists the registered extensions (key, task
-// and resource counts).
+// small inventory, folders created with CreateFolder, storage object manager listing a datastore's first-class
+// disks). GET /standin/extensions lists the registered extensions (key, task and resource counts).
 using System.Collections.Concurrent;
 using System.Xml.Linq;
 
@@ -13,6 +13,7 @@ public sealed partial class VcenterSoapStandIn
     private static readonly XNamespace s_vim = "urn:vim25";
     private static readonly XNamespace s_xsi = "http://www.w3.org/2001/XMLSchema-instance";
     private const string c_cookie = "evteto_soap_session";
+    private const string c_vStorageObjectManager = "VStorageObjectManager";
 
     private readonly string m_user = Environment.GetEnvironmentVariable("VCENTER_SOAP_STANDIN_USER") ?? "administrator@vsphere.local";
     private readonly string m_password = Environment.GetEnvironmentVariable("VCENTER_SOAP_STANDIN_PASSWORD") ?? "secret";
@@ -85,6 +86,7 @@ public sealed partial class VcenterSoapStandIn
                         Ref("sessionManager", "SessionManager", "SessionManager"), Ref("extensionManager", "ExtensionManager", "ExtensionManager"),
                         Ref("alarmManager", "AlarmManager", "AlarmManager"), Ref("setting", "OptionManager", "VpxSettings"),
                         Ref("diagnosticManager", "DiagnosticManager", "DiagMgr"),
+                        Ref("vStorageObjectManager", "VcenterVStorageObjectManager", c_vStorageObjectManager),
                         new XElement(s_vim + "about", new XElement(s_vim + "name", "vCenter Server stand-in"), new XElement(s_vim + "fullName", "vCenter Server stand-in 8.0"),
                             new XElement(s_vim + "version", "8.0.0"), new XElement(s_vim + "build", "1"), new XElement(s_vim + "osType", "linux-x64"),
                             new XElement(s_vim + "productLineId", "vpx"), new XElement(s_vim + "apiType", "VirtualCenter"), new XElement(s_vim + "apiVersion", "8.0"),
@@ -157,6 +159,12 @@ public sealed partial class VcenterSoapStandIn
                     return Answer(operation, new XElement(s_vim + "returnval", DateTime.UtcNow.ToString("o")));
                 case "CreateFolder":
                     return CreateFolder(request);
+                case "ListVStorageObject":
+                    // The inventory holds no first-class disks: a datastore of it lists none.
+                    string datastore = Key(request.Element(s_vim + "datastore")!);
+                    return datastore.StartsWith("Datastore:", StringComparison.Ordinal) && m_inventory.ContainsKey(datastore)
+                        ? Answer(operation)
+                        : Fault("ManagedObjectNotFound", $"The object '{datastore}' has already been deleted or has not been completely created");
                 case "QueryOptions":
                     return QueryOptions(request, context);
                 default:
@@ -203,6 +211,10 @@ public sealed partial class VcenterSoapStandIn
                 {
                     content.Add(Property("currentSession", new XElement(s_vim + "val", new XAttribute(s_xsi + "type", "UserSession"), UserSession(session!))));
                 }
+            }
+            else if (type == "VcenterVStorageObjectManager" && obj.Value == c_vStorageObjectManager)
+            {
+                // The storage object manager has no properties of its own.
             }
             else if (type == "Alarm" && m_alarms.TryGetValue(obj.Value, out var alarmInfo))
             {

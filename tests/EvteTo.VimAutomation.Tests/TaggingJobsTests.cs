@@ -54,10 +54,15 @@ New-Tag -Name silver -Category cat-c | Out-Null
 New-Tag -Name bronze -Category cat-c | Out-Null
 $a = New-TagAssignment -Tag silver -Entity Vm1
 ""assigned: $($a.Tag) $($a.Entity)""
-try { New-TagAssignment -Tag bronze -Entity Vm1 } catch { ""second: $($_.Exception.Message)"" }");
+try { New-TagAssignment -Tag bronze -Entity Vm1 } catch { ""second: $($_.Exception.Message)"" }
+$Error.Clear()
+Get-TagAssignment | ForEach-Object { ""listed: $($_.Tag) $($_.Entity)"" }
+""errors: $($Error.Count)""");
 
             Assert.Contains("assigned: cat-c/silver Vm1", output);
             Assert.Contains(output, line => line.StartsWith("second: ") && line.Contains("single-cardinality"));
+            Assert.Contains("listed: cat-c/silver Vm1", output);
+            Assert.Contains("errors: 0", output);
         }
 
         [Fact]

@@ -3409,6 +3409,22 @@ namespace EvteTo.Vim
         public string Id { get; set; }
     }
 
+    public partial class VcenterVStorageObjectManager : global::EvteTo.Vim.ViewBase
+    {
+        public VcenterVStorageObjectManager(global::EvteTo.Vim.VimClient client, global::EvteTo.Vim.ManagedObjectReference moRef) : base(client, moRef) { }
+        public void AttachTagToVStorageObject(global::EvteTo.Vim.ID id, string category, string tag) => InvokeVoid("AttachTagToVStorageObject", "id", id, "category", category, "tag", tag);
+        public void DetachTagFromVStorageObject(global::EvteTo.Vim.ID id, string category, string tag) => InvokeVoid("DetachTagFromVStorageObject", "id", id, "category", category, "tag", tag);
+        public global::EvteTo.Vim.VslmTagEntry[] ListTagsAttachedToVStorageObject(global::EvteTo.Vim.ID id) => Invoke<global::EvteTo.Vim.VslmTagEntry[]>("ListTagsAttachedToVStorageObject", "id", id);
+        /// <summary>The ids of the storage objects (first-class disks) on a datastore.</summary>
+        public global::EvteTo.Vim.ID[] ListVStorageObject(global::EvteTo.Vim.ManagedObjectReference datastore) => Invoke<global::EvteTo.Vim.ID[]>("ListVStorageObject", "datastore", datastore);
+    }
+
+    public partial class VslmTagEntry : DynamicData
+    {
+        public string TagName { get; set; }
+        public string ParentCategoryName { get; set; }
+    }
+
     public partial class StorageIOAllocationInfo : DynamicData
     {
         public long? Limit { get; set; }

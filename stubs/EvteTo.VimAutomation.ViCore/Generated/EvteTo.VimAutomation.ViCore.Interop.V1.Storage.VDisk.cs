@@ -25,19 +25,4 @@ namespace EvteTo.VimAutomation.ViCore.Interop.V1.Storage.VDisk
         global::EvteTo.Vim.ID Id { get; }
     }
 
-    public partial interface VcenterVStorageObjectManager
-    {
-        void AttachTagToVStorageObject(global::EvteTo.Vim.ID id, string category, string tag);
-        void DetachTagFromVStorageObject(global::EvteTo.Vim.ID id, string category, string tag);
-        global::EvteTo.VimAutomation.ViCore.Interop.V1.Storage.VDisk.VslmTagEntry[] ListTagsAttachedToVStorageObject(global::EvteTo.Vim.ID id);
-        /// <summary>The ids of the storage objects of a datacenter.</summary>
-        global::EvteTo.Vim.ID[] ListVStorageObject(global::EvteTo.Vim.ManagedObjectReference datacenter);
-    }
-
-    public partial interface VslmTagEntry
-    {
-        string ParentCategoryName { get; }
-        string TagName { get; }
-    }
-
 }
