@@ -66,20 +66,7 @@ public class SettingsFlowsTests
     public async Task Configure_WithAnUnreachableDatabase_FailsAtItsValidationAndLeavesTheSiteUnconfigured()
     {
         await m_environment.WaitForAllTasksAsync();
-        var closed = new TcpListener(IPAddress.Loopback, 0);
-        closed.Start();
-        int closedPort = ((IPEndPoint)closed.LocalEndpoint).Port;
-        closed.Stop();
-
-        var configure = await m_client.PostAsJsonAsync("v1/settings", new JsonObject
-        {
-            ["database"] = new JsonObject
-            {
-                ["location"] = "External",
-                ["externalConnectionDetails"] = new JsonObject { ["address"] = $"127.0.0.1,{closedPort}", ["username"] = "sa", ["password"] = "standin" },
-            },
-            ["secretsStore"] = new JsonObject { ["secretsTarget"] = "Internal" },
-        });
+        var configure = await m_client.PostAsJsonAsync("v1/settings", UnreachableDatabaseSettings());
 
         Assert.True(configure.StatusCode == HttpStatusCode.Accepted, await configure.Content.ReadAsStringAsync());
         var task = await WaitForTaskAsync((string)JsonNode.Parse(await configure.Content.ReadAsStringAsync())["id"], TimeSpan.FromSeconds(150));
@@ -89,8 +76,37 @@ public class SettingsFlowsTests
         Assert.False(File.Exists(Path.Combine(m_environment.Host.StorageFolder, "storage_properties.xml")));
     }
 
+    [Fact]
+    public async Task Configure_CanceledWhileItWaitsOnTheDatabase_EndsCanceledAndTheServiceGoesOn()
+    {
+        await m_environment.WaitForAllTasksAsync();
+        var configure = await m_client.PostAsJsonAsync("v1/settings", UnreachableDatabaseSettings());
+        string taskId = (string)JsonNode.Parse(await configure.Content.ReadAsStringAsync())["id"];
+        // ValidateDatabaseConnectivity is the third step and waits up to a minute on a database that does not answer.
+        await Task.Delay(TimeSpan.FromSeconds(3));
+
+        Assert.Equal(HttpStatusCode.Accepted, (await m_client.DeleteAsync($"v1/tasks/{taskId}")).StatusCode);
+        // The flow's analytics report still looks for a site id in the new database (a minute) before the task ends.
+        var task = await WaitForTaskAsync(taskId, TimeSpan.FromSeconds(150));
+        Assert.Equal("Canceled by user.", (string)task["taskResult"]["failureReason"]);
+        Assert.Equal(HttpStatusCode.OK, (await m_client.GetAsync("v1/tasks")).StatusCode);
+    }
+
     private static JsonObject Settings(JsonObject database) =>
         new() { ["database"] = database, ["secretsStore"] = new JsonObject { ["secretsTarget"] = "Internal" } };
+
+    private static JsonObject UnreachableDatabaseSettings()
+    {
+        var closed = new TcpListener(IPAddress.Loopback, 0);
+        closed.Start();
+        int closedPort = ((IPEndPoint)closed.LocalEndpoint).Port;
+        closed.Stop();
+        return Settings(new JsonObject
+        {
+            ["location"] = "External",
+            ["externalConnectionDetails"] = new JsonObject { ["address"] = $"127.0.0.1,{closedPort}", ["username"] = "sa", ["password"] = "standin" },
+        });
+    }
 
     private async Task AssertSucceedsAsync(HttpResponseMessage started)
     {

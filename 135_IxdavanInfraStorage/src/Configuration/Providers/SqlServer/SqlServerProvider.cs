@@ -90,7 +90,8 @@ namespace Ixdavan.Infra.Storage.Configuration.Providers.SqlServer
                     return true;
                 }
             }
-            catch (SqlException)
+            // An interrupt of the pinging thread (a cancelled connectivity check) counts as no answer too.
+            catch (Exception exception) when (exception is SqlException || exception is ThreadInterruptedException)
             {
                 return false;
             }
