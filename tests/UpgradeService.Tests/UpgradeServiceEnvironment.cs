@@ -13,6 +13,7 @@ using System.Text.Json.Nodes;
 using Keycloak.StandIn;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Mvc.Testing;
+using SqlServerStandIn;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -24,21 +25,30 @@ namespace UpgradeService.Tests;
 /// management-server stand-in, S3 (s3rver) and the appliance host's side of the file channel (child processes), all on
 /// 127.0.0.1 with free ports and folders under a temporary directory, which is also the service's working folder
 /// (Keys/, upgrade-files/, upgrade-files-temp/). Bundles are signed with a key made here; its public half is in Keys/.
+/// The pre-upgrade validations run against the site of the pre-upgrade validations' tests: its database on the SQL
+/// Server stand-in, the vCenter SOAP and licence stand-ins (in process; the licence stand-in refuses every licence) and
+/// the appliance's ingress certificate.
 /// </summary>
 public sealed class UpgradeServiceEnvironment : IAsyncLifetime
 {
     public const string Version = "10.0.100";
     private const string c_secretsDirectory = "/app/zkeycloak-secrets";
+    private const string c_ingressCertificate = "/app/ingress-certs/ingress.crt";
 
     private readonly List<Process> m_processes = new();
     private readonly HttpClient m_http = new();
     private readonly RSA m_signingKey = RSA.Create(2048);
     private WebApplication m_keycloak;
+    private TdsServer m_sql;
+    private WebApplication m_vcenter;
+    private WebApplication m_license;
     private Process m_hostChannel;
 
     public int KeycloakPort { get; } = FreePort();
     public int ZvmPort { get; } = FreePort();
     public int S3Port { get; } = FreePort();
+    public int VcenterPort { get; } = FreePort();
+    public int LicensePort { get; } = FreePort();
     public string WorkDirectory { get; } = Directory.CreateTempSubdirectory("upgrade-service-tests-").FullName;
     public string S3Url => $"http://127.0.0.1:{S3Port}";
     public StringBuilder HostChannelOutput { get; private set; } = new();
@@ -57,6 +67,7 @@ public sealed class UpgradeServiceEnvironment : IAsyncLifetime
         await WaitForPort(ZvmPort);
         await WaitForPort(S3Port);
         await RegisterServiceAccountAsync();
+        await StartSiteAsync();
 
         // The published versions and the bundle of Version with its signature, as the vendor's buckets hold them.
         await S3PutAsync("ixdavan-versions", null);
@@ -105,8 +116,11 @@ public sealed class UpgradeServiceEnvironment : IAsyncLifetime
             ["RequestFilePath"] = Path.Combine(channel, "request.json"), ["OutputFilePath"] = Path.Combine(channel, "output.txt"),
             ["ResultCodeFilePath"] = Path.Combine(channel, "resultcode.txt"), ["LockFilePath"] = Path.Combine(channel, "lock"),
             ["ChannelDirectoryPath"] = channel, ["CommandsDirectoryPath"] = Path.Combine(WorkDirectory, life, "commands"),
-            // The pre-upgrade validations run in-process; their own jobs are the pre-upgrade validations' tests.
-            ["Platform"] = "VC", ["IgnoreValidationsPattern"] = "*",
+            // The pre-upgrade validations run in-process against the site; their own jobs are the pre-upgrade validations' tests.
+            ["Platform"] = "VC", ["DbConnectionString"] = $"Data Source=127.0.0.1,{m_sql.Port};Initial Catalog=zvm;User id=sa;Password=standin",
+            ["VcConnectionString"] = $"Hostname=http://127.0.0.1:{VcenterPort};Username=administrator@vsphere.local;Password=secret",
+            ["XmlSerializerLibrariesFolder"] = AppContext.BaseDirectory.TrimEnd('/'), ["TcpResources"] = $"[{{\"Host\":\"127.0.0.1\",\"Port\":{VcenterPort}}}]",
+            ["LicenseValidationUrl"] = $"http://127.0.0.1:{LicensePort}/licensing/api/license/validate",
             // The test server's content root: the working folder (the build output need not lie under the repository).
             ["ASPNETCORE_TEST_CONTENTROOT_UPGRADESERVICE"] = WorkDirectory,
         };
@@ -275,6 +289,9 @@ public sealed class UpgradeServiceEnvironment : IAsyncLifetime
         }
 
         await m_keycloak.StopAsync();
+        await m_vcenter.StopAsync();
+        await m_license.StopAsync();
+        m_sql.Stop();
         m_signingKey.Dispose();
         Directory.SetCurrentDirectory(AppContext.BaseDirectory);
         try
@@ -283,6 +300,33 @@ public sealed class UpgradeServiceEnvironment : IAsyncLifetime
         }
         catch (IOException)
         {
+        }
+    }
+
+    /// <summary>
+    /// The site the pre-upgrade validations check: the healthy site of the pre-upgrade validations' tests in database zvm
+    /// of the SQL Server stand-in (its vCenter at the vCenter SOAP stand-in), the licence stand-in, and the appliance's
+    /// ingress certificate (a 2048-bit one is written when none is there).
+    /// </summary>
+    private async Task StartSiteAsync()
+    {
+        m_sql = new TdsServer(0, Path.Combine(WorkDirectory, "sql"));
+        m_sql.Start();
+        string root = BuildMetadata("RepositoryRoot");
+        m_sql.RunScript("master", "CREATE DATABASE [zvm]");
+        m_sql.RunScript("zvm", "CREATE SCHEMA [settings];\n" + await File.ReadAllTextAsync(Path.Combine(root, "136_IxdavanStorage/src/Configuration/Zvm/ZvmSchema.sql"))
+            + "\n" + (await File.ReadAllTextAsync(Path.Combine(root, "tests/PreUpgradeValidations.Tests/seed/healthy-site.sql"))).Replace("http://127.0.0.1:9089", $"http://127.0.0.1:{VcenterPort}"));
+        m_vcenter = VcenterSoap.VcenterSoapStandIn.Build(VcenterPort);
+        await m_vcenter.StartAsync();
+        m_license = LicenseServer.LicenseStandIn.Build(LicensePort);
+        await m_license.StartAsync();
+        if (!File.Exists(c_ingressCertificate))
+        {
+            using var rsa = RSA.Create(2048);
+            var request = new CertificateRequest("CN=appliance", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            using var certificate = request.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(30));
+            Directory.CreateDirectory(Path.GetDirectoryName(c_ingressCertificate)!);
+            await File.WriteAllTextAsync(c_ingressCertificate, certificate.ExportCertificatePem());
         }
     }
 

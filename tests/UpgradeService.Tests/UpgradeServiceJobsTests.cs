@@ -2,14 +2,29 @@ using System.Net;
 using System.Net.Http.Headers;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
+using UpgradeService.Accessors.S3;
+using UpgradeService.Configuration.EnvVariables;
+using UpgradeService.Configuration.Tweaks;
+using UpgradeService.Engines.Interfaces;
+using UpgradeService.Engines.MultipartDownloader;
+using UpgradeService.Engines.Validation;
+using UpgradeService.Managers.Analytics;
+using UpgradeService.Managers.BundleDownloaders;
+using UpgradeService.Managers.BundleDownloaders.BundleLocations;
+using UpgradeService.Managers.Interfaces;
+using Ixdavan.Infrastructure.Tasks.Abstractions.Progress;
+using Ixdavan.Infrastructure.Tasks.Progress;
 using Xunit;
 
 namespace UpgradeService.Tests;
 
 /// <summary>
-/// The upgrade service's jobs through its REST API against the stand-ins: available versions, bundles downloaded
-/// from S3 and from a URL, uploaded, deleted, the appliance upgrade through its steps, a bundle whose signature
-/// does not verify, and an upgrade resumed after the service restarts.
+/// The upgrade service's jobs through its REST API against the stand-ins: available versions, a download from S3
+/// refused at the licence check, bundles downloaded from a URL, uploaded, deleted, the appliance upgrade of an uploaded
+/// bundle through its steps, a bundle whose signature does not verify, and an upgrade resumed after the service
+/// restarts. The download from S3 itself is run from behind its licence check, at the downloader's download step.
 /// </summary>
 public class UpgradeServiceJobsTests : IClassFixture<UpgradeServiceEnvironment>
 {
@@ -33,13 +48,29 @@ public class UpgradeServiceJobsTests : IClassFixture<UpgradeServiceEnvironment>
     }
 
     [Fact]
+    public async Task DownloadFromS3IsRefusedAtTheLicenceCheck()
+    {
+        await RestartAsync("refused-download");
+
+        string id = await StartAsync(m_env.Client.PostAsJsonAsync("v1/downloadBundle", new { version = UpgradeServiceEnvironment.Version, platform = "vc" }));
+        JsonNode task = await m_env.WaitForTaskAsync(id, s_taskTimeout);
+
+        // The message of ZvmValidLicenseChecker, the last of the download validations.
+        Assert.Equal("Failed", CompletionStatus(task));
+        Assert.Contains("The Ixdavan license is not valid. Enter a valid license before you upgrade.", task.ToJsonString());
+        Assert.False(File.Exists(Path.Combine(Bundles, $"bundle_vc_{UpgradeServiceEnvironment.Version}.tar.gz")));
+    }
+
+    [Fact]
     public async Task BundlesAreDownloadedFromS3AndUrlThenDeletedAndListedAsTasks()
     {
         await RestartAsync("bundles");
-        string fromS3 = await StartAsync(m_env.Client.PostAsJsonAsync("v1/downloadBundle", new { version = UpgradeServiceEnvironment.Version, platform = "vc" }));
-        AssertSucceeded(await m_env.WaitForTaskAsync(fromS3, s_taskTimeout));
+        var fromS3 = new DownloadPastValidations(m_env.Service.Services, new IxdavanBundleLocation { Platform = "vc", Version = UpgradeServiceEnvironment.Version });
+        await fromS3.RunAsync(new ZProgress());
         Assert.True(File.Exists(Path.Combine(Bundles, $"bundle_vc_{UpgradeServiceEnvironment.Version}.tar.gz")));
         Assert.True(File.Exists(Path.Combine(Bundles, $"bundle_vc_{UpgradeServiceEnvironment.Version}.tar.gz.sig")));
+        // The upgrade's signature check (it throws when no key verifies the bundle).
+        m_env.Service.Services.GetRequiredService<ISignatureValidationEngine>().ValidateBundleSignature(Bundles, $"bundle_vc_{UpgradeServiceEnvironment.Version}.tar.gz");
 
         string url = $"{m_env.S3Url}/ixdavan-bundles/releases/bundle_vc_{UpgradeServiceEnvironment.Version}.tar.gz";
         string fromUrl = await StartAsync(m_env.Client.PostAsJsonAsync("v1/downloadBundleFromUrl", new { bundleUrl = url, signatureUrl = url + ".sig" }));
@@ -55,20 +86,16 @@ public class UpgradeServiceJobsTests : IClassFixture<UpgradeServiceEnvironment>
         Assert.DoesNotContain(Directory.GetFiles(Bundles), f => f.EndsWith(".tar.gz"));
 
         string tasks = await m_env.Client.GetStringAsync("v1/tasks");
-        Assert.All(new[] { fromS3, fromUrl, deleteOne, deleteAll }, id => Assert.Contains(id, tasks));
+        Assert.All(new[] { fromUrl, deleteOne, deleteAll }, id => Assert.Contains(id, tasks));
     }
 
     [Fact]
     public async Task UploadedBundleIsStoredUnderItsSignaturesName()
     {
         byte[] bundle = UpgradeServiceEnvironment.Bundle("10.0.300.1");
-        using var form = new MultipartFormDataContent();
-        form.Add(new ByteArrayContent(m_env.Sign(bundle)), "signature", "bundle_vc_10.0.300.tar.gz.sig");
-        form.Add(new ByteArrayContent(bundle), "bundle", "bundle_vc_10.0.300.tar.gz");
 
-        var response = await m_env.Client.PostAsync("v1/upload", form);
+        await UploadAsync("bundle_vc_10.0.300.tar.gz", bundle, m_env.Sign(bundle));
 
-        Assert.True(response.IsSuccessStatusCode, await response.Content.ReadAsStringAsync());
         Assert.Equal(bundle, await File.ReadAllBytesAsync(Path.Combine(Bundles, "bundle_vc_10.0.300.tar.gz")));
     }
 
@@ -76,6 +103,7 @@ public class UpgradeServiceJobsTests : IClassFixture<UpgradeServiceEnvironment>
     public async Task UpgradeWithSignedBundleRunsEveryStepToSuccess()
     {
         await RestartAsync("upgrade");
+        await UploadAsync(UpgradeServiceEnvironment.Bundle("10.0.100.5"));
 
         string id = await StartAsync(m_env.Client.PostAsJsonAsync("v1/applyUpgrade", new { version = UpgradeServiceEnvironment.Version, platform = "vc", vraUpgrade = true }));
         JsonNode task = await m_env.WaitForTaskAsync(id, s_taskTimeout);
@@ -93,8 +121,7 @@ public class UpgradeServiceJobsTests : IClassFixture<UpgradeServiceEnvironment>
     {
         await RestartAsync("bad-signature");
         byte[] bundle = UpgradeServiceEnvironment.Bundle("10.0.200.5");
-        await m_env.S3PutAsync("ixdavan-bundles/releases/bundle_vc_10.0.200.tar.gz", bundle);
-        await m_env.S3PutAsync("ixdavan-bundles/releases/bundle_vc_10.0.200.tar.gz.sig", m_env.Sign(UpgradeServiceEnvironment.Bundle("10.0.200.6")));
+        await UploadAsync("bundle_vc_10.0.200.tar.gz", bundle, m_env.Sign(UpgradeServiceEnvironment.Bundle("10.0.200.6")));
 
         string id = await StartAsync(m_env.Client.PostAsJsonAsync("v1/applyUpgrade", new { version = "10.0.200", platform = "vc" }));
         JsonNode task = await m_env.WaitForTaskAsync(id, s_taskTimeout);
@@ -108,6 +135,7 @@ public class UpgradeServiceJobsTests : IClassFixture<UpgradeServiceEnvironment>
     public async Task UpgradeInterruptedByRestartIsResumedByTheContinuationService()
     {
         await RestartAsync("before-restart");
+        await UploadAsync(UpgradeServiceEnvironment.Bundle("10.0.100.5"));
         await StartAsync(m_env.Client.PostAsJsonAsync("v1/applyUpgrade", new { version = UpgradeServiceEnvironment.Version, platform = "vc" }));
 
         // The pre-upgrade command is the one after which the host restarts the service: once the host has run it,
@@ -144,6 +172,23 @@ public class UpgradeServiceJobsTests : IClassFixture<UpgradeServiceEnvironment>
         await m_env.StartServiceAsync(life);
     }
 
+    /// <summary>
+    /// Puts a bundle and its signature on the machine through v1/upload (signature first). An upgrade then finds its
+    /// bundle there and skips the download, whose licence check the stand-in refuses.
+    /// </summary>
+    private async Task UploadAsync(string fileName, byte[] bundle, byte[] signature)
+    {
+        using var form = new MultipartFormDataContent();
+        form.Add(new ByteArrayContent(signature), "signature", fileName + ".sig");
+        form.Add(new ByteArrayContent(bundle), "bundle", fileName);
+
+        var response = await m_env.Client.PostAsync("v1/upload", form);
+
+        Assert.True(response.IsSuccessStatusCode, await response.Content.ReadAsStringAsync());
+    }
+
+    private Task UploadAsync(byte[] bundle) => UploadAsync($"bundle_vc_{UpgradeServiceEnvironment.Version}.tar.gz", bundle, m_env.Sign(bundle));
+
     private static async Task<string> StartAsync(Task<HttpResponseMessage> call)
     {
         var response = await call;
@@ -158,6 +203,25 @@ public class UpgradeServiceJobsTests : IClassFixture<UpgradeServiceEnvironment>
     private static void AssertSucceeded(JsonNode task)
     {
         Assert.True(CompletionStatus(task) == "Success", task.ToJsonString());
+    }
+
+    /// <summary>
+    /// The S3 bundle downloader built as the service's downloader factory builds it, from the service's own container,
+    /// entered where its download goes on once the pre-download validations have passed: the download of the bundle
+    /// and its signature, then the bundle kept in the local bundles.
+    /// </summary>
+    private sealed class DownloadPastValidations(IServiceProvider services, IxdavanBundleLocation location) : IxdavanBundleDownloader(
+        services.GetRequiredService<ILogger<IxdavanBundleDownloader>>(), services.GetRequiredService<IBundleEngine>(),
+        services.GetRequiredService<IDiskSpaceValidator>(), services.GetRequiredService<IUpgradeServiceTweakRepository>(),
+        services.GetRequiredService<IValidationsEngine>(), services.GetRequiredService<IS3Accessor>(),
+        services.GetRequiredService<IEnvVariablesReader>(), services.GetRequiredService<IMultipartDownloaderFactory>(),
+        services.GetRequiredService<IProgressManager>(), location, services.GetRequiredService<IAnalyticsReporter>())
+    {
+        public async Task RunAsync(IZProgress progress)
+        {
+            await DownloadImplAsync(progress);
+            await m_bundleEngine.HandleBundleDownloadCompletedAsync(GetBundleFileName());
+        }
     }
 
     private static void CopyFolder(string from, string to)
