@@ -19,7 +19,7 @@ namespace Ixdavan.ConfigurationService.Adapters.Platform.PublicCloud
         {
             // Keeping the database internal across a reconfigure is rejected as unsupported.
             if (currentConfigurationSettings.DatabaseSettings.Location == DatabaseLocation.Internal &&
-                newConfigurationSettings.DatabaseSettings.Location == DatabaseLocation.Internal)
+                newConfigurationSettings.DatabaseSettings?.Location == DatabaseLocation.Internal)
             {
                 throw new SettingsValidationException("Changing internal database to internal is not supported");
             }

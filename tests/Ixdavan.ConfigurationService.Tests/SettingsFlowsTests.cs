@@ -2,7 +2,9 @@ using System.Net;
 using System.Net.Http.Json;
 using System.Net.Sockets;
 using System.Text.Json.Nodes;
+using Ixdavan.ConfigurationService.Driven.Ports.Site;
 using Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Services;
+using Ixdavan.ConfigurationService.Driving.Ports.Settings.Common;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 using Xunit;
@@ -10,8 +12,8 @@ using Xunit;
 namespace Ixdavan.ConfigurationService.Tests;
 
 /// <summary>
-/// The settings flows of POST /v1/settings (configure), as the service runs them from its controller, and the
-/// start of the management server by the hosted starter once configured.
+/// The settings flows of POST|PUT|DELETE /v1/settings (configure, reconfigure, cleanup) on Azure, as the service
+/// runs them from its controller, and the start of the management server by the hosted starter once configured.
 /// </summary>
 [Collection("configuration service")]
 public class SettingsFlowsTests
@@ -87,6 +89,37 @@ public class SettingsFlowsTests
         Assert.StartsWith("Failed to connect to database.", (string)task["taskResult"]["failureReason"]);
         Assert.Equal(HttpStatusCode.NotFound, (await m_client.GetAsync("v1/permission")).StatusCode);
         Assert.False(File.Exists(Path.Combine(m_environment.Host.StorageFolder, "storage_properties.xml")));
+    }
+
+    [Fact]
+    public async Task Reconfigure_OfTheSecretsVaultAlone_PassesValidationAndRunsToSuccess()
+    {
+        await m_environment.WaitForAllTasksAsync();
+        await AssertSucceedsAsync(await m_client.PostAsJsonAsync("v1/settings", Settings(new JsonObject { ["location"] = "Internal" })));
+        // The site's settings service keeps its secrets in the vault, signed in with a token.
+        string vaultAddress = $"http://127.0.0.1:{m_environment.VaultPort}";
+        m_environment.Service.Services.GetRequiredService<ISecretsStoreAccessor>().ConfigureSecretsStore(new SecretsStoreSettings(SecretsTarget.HashiCorpVault,
+            new HashiCorpVaultConfig(vaultAddress, AuthenticationType.Token, null, new TokenAuthenticationParameters("standin-root-token"))));
+
+        var reconfigure = await m_client.PutAsJsonAsync("v1/settings", new JsonObject
+        {
+            ["secretsStore"] = new JsonObject
+            {
+                ["secretsTarget"] = "HashiCorpVault",
+                ["hashiCorpVaultConfig"] = new JsonObject
+                {
+                    ["vaultAddress"] = vaultAddress, ["authenticationType"] = "Ldap",
+                    ["ldapAuthenticationParameters"] = new JsonObject { ["userName"] = "vault-user", ["password"] = "vault-password" },
+                },
+            },
+        });
+
+        Assert.True(reconfigure.StatusCode == HttpStatusCode.Accepted, await reconfigure.Content.ReadAsStringAsync());
+        await AssertSucceedsAsync(reconfigure);
+        var settings = JsonNode.Parse(await m_client.GetStringAsync("v1/settings"));
+        Assert.Equal("Ldap", (string)settings["secretsStore"]["hashiCorpVaultConfig"]["authenticationType"]);
+        Assert.Equal("Internal", (string)settings["database"]["location"]);
+        await AssertSucceedsAsync(await m_client.DeleteAsync("v1/settings"));
     }
 
     private static JsonObject Settings(JsonObject database) =>

@@ -1,5 +1,7 @@
 using System.Net.Http.Json;
 using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using SqlServerStandIn;
 
 namespace Ixdavan.ConfigurationService.Tests;
@@ -8,7 +10,8 @@ namespace Ixdavan.ConfigurationService.Tests;
 /// What the configure, reconfigure and cleanup flows need besides the service's own stand-ins: the SQL Server
 /// stand-in as the internal database server zvm-db (port 1433; .ci/run makes zvm-db lead to 127.0.0.1) holding
 /// the settings service's database too, a second one for reconfigure, the Azure control plane (seeded with its
-/// appliance VM zvm-appliance) and the settings service (its own Program, child process).
+/// appliance VM zvm-appliance), the settings service (its own Program, child process) and the Vault stand-in
+/// (child process) holding one instance of each secret of the settings service's definitions.
 /// </summary>
 public sealed partial class ConfigurationServiceEnvironment
 {
@@ -16,6 +19,7 @@ public sealed partial class ConfigurationServiceEnvironment
 
     public TdsServer InternalDatabaseServer { get; private set; }
     public TdsServer OtherDatabaseServer { get; private set; }
+    public int VaultPort { get; } = FreePort();
 
     private async Task StartSiteStandInsAsync()
     {
@@ -39,6 +43,7 @@ public sealed partial class ConfigurationServiceEnvironment
         });
 
         int settingsPort = FreePort();
+        WriteVaultClientCertificates(Path.Combine(m_siteFolder, "certs"));
         string storage = Path.Combine(m_siteFolder, "settings-storage");
         Directory.CreateDirectory(storage);
         File.WriteAllText(Path.Combine(storage, "storage_properties.xml"),
@@ -52,14 +57,39 @@ public sealed partial class ConfigurationServiceEnvironment
             ["ANALYTICS_ENABLED"] = "false", ["ZKEYCLOAK_SCHEME"] = "http", ["ZKEYCLOAK_SERVERNAME"] = "127.0.0.1",
             ["ZKEYCLOAK_PORT"] = KeycloakPort.ToString(), ["ZKEYCLOAK_REALM"] = "ixdavan",
         });
+        StartDotnet("Vault", new() { ["VAULT_STANDIN_PORT"] = VaultPort.ToString() });
         await WaitForPort(controlPlanePort);
         await WaitForPort(settingsPort);
+        await WaitForPort(VaultPort);
+        using var seed = new HttpRequestMessage(HttpMethod.Post, $"http://127.0.0.1:{VaultPort}/v1/ixdavan/data/SmtpCredentials/mail-1")
+        {
+            Content = JsonContent.Create(new { data = new Dictionary<string, string> { ["Username"] = "smtp-user", ["Password"] = "smtp-password" } }),
+        };
+        seed.Headers.Add("X-Vault-Token", "standin-root-token");
+        (await m_http.SendAsync(seed)).EnsureSuccessStatusCode();
 
         Environment.SetEnvironmentVariable("AZURE_RESOURCE_MANAGER_URL", $"http://127.0.0.1:{controlPlanePort}");
         Environment.SetEnvironmentVariable("SETTINGS_SERVICE_SCHEME", "http");
         Environment.SetEnvironmentVariable("SETTINGS_SERVICE_SERVERNAME", "127.0.0.1");
         Environment.SetEnvironmentVariable("SETTINGS_SERVICE_INTERNAL_PORT", settingsPort.ToString());
         Environment.SetEnvironmentVariable("ZVM_INTERNAL_DB_PASSWORD", "standin");
+    }
+
+    /// <summary>
+    /// The settings service's client certificate for a vault, issued by a root of the same folder.
+    /// </summary>
+    private static void WriteVaultClientCertificates(string folder)
+    {
+        Directory.CreateDirectory(folder);
+        using var caKey = RSA.Create(2048);
+        var caRequest = new CertificateRequest("CN=Vault Test CA", caKey, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+        caRequest.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
+        using var ca = caRequest.CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(30));
+        using var clientKey = RSA.Create(2048);
+        using var client = new CertificateRequest("CN=settings-service", clientKey, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
+            .Create(ca, DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(29), new byte[] { 1, 2, 3, 4 });
+        File.WriteAllText(Path.Combine(folder, "ca.crt"), ca.ExportCertificatePem());
+        File.WriteAllText(Path.Combine(folder, "client.crt"), client.ExportCertificatePem());
     }
 
     private void StopSiteStandIns()

@@ -7,8 +7,9 @@ using Ixdavan.ConfigurationService.Driving.Ports.Settings.Common;
 namespace Ixdavan.ConfigurationService.Driving.Adapters.Azure.Rest.Mapping
 {
     /// <summary>
-    /// The Azure settings model to and from the settings the flows take; the platform part is
-    /// always the Azure platform settings.
+    /// The Azure settings model to and from the settings the flows take. The model carries no
+    /// platform part: the Azure platform settings go with a database part (a configure always has
+    /// one), so a secrets-store-only reconfigure sends none and the flows keep the stored ones.
     /// </summary>
     public class AzureRestProfile : Profile
     {
@@ -17,7 +18,7 @@ namespace Ixdavan.ConfigurationService.Driving.Adapters.Azure.Rest.Mapping
             CreateMap<SettingsModelAzure, ConfigurationSettings>().ConstructUsing((model, context) =>
                 new ConfigurationSettings(
                     context.Mapper.Map<DatabaseSettings>(model.DatabaseSettings),
-                    new AzurePlatformSettings(),
+                    model.DatabaseSettings == null ? null : new AzurePlatformSettings(),
                     context.Mapper.Map<SecretsStoreSettings>(model.SecretsStoreSettings)));
 
             CreateMap<ConfigurationSettings, SettingsModelAzure>().ConstructUsing((settings, context) =>
