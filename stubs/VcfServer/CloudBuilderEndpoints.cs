@@ -21,6 +21,8 @@ public static class CloudBuilderEndpoints
         group.AddEndpointFilter(async (context, next) =>
             IsSignedIn(context.HttpContext.Request, user, password) ? await next(context) : Results.Json(Error("UNAUTHORIZED", "Invalid user name or password."), statusCode: 401));
 
+        group.MapFallback("{**path}", (HttpRequest request) => Results.Json(Error("NOT_FOUND", $"The path {request.Path} is not served for {request.Method}."), statusCode: 404));
+
         group.MapGet("/about", () => Results.Json(new JsonObject { ["id"] = "cloud-builder", ["name"] = "Cloud Builder", ["status"] = "ACTIVE", ["version"] = Version }));
 
         group.MapPost("/validations", async (HttpRequest request) =>

@@ -26,6 +26,8 @@ public static class SddcManagerEndpoints
                 : Results.Json(CloudBuilderEndpoints.Error("UNAUTHORIZED", "The access token is missing, expired or revoked."), statusCode: 401);
         });
 
+        group.MapFallback("{**path}", (HttpRequest request) => Results.Json(CloudBuilderEndpoints.Error("NOT_FOUND", $"The path {request.Path} is not served for {request.Method}."), statusCode: 404));
+
         group.MapPost("/tokens", async (HttpRequest request) =>
         {
             var spec = await CloudBuilderEndpoints.ReadObject(request);

@@ -21,6 +21,17 @@ namespace LorvaRio.Nsx.Policy.Model
         [JsonConverter(typeof(StringEnumConverter))]
         public enum DpdProbeModeEnum
         {
+            /// <summary>
+            /// PERIODIC
+            /// </summary>
+            [EnumMember(Value = "PERIODIC")]
+            PERIODIC = 1,
+
+            /// <summary>
+            /// ON_DEMAND
+            /// </summary>
+            [EnumMember(Value = "ON_DEMAND")]
+            ONDEMAND = 2
         }
 
         /// <summary>
@@ -34,13 +45,13 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Self
         /// </summary>
-        [DataMember(Name = "self", EmitDefaultValue = false)]
+        [DataMember(Name = "_self", EmitDefaultValue = false)]
         public SelfResourceLink Self { get; set; }
 
         /// <summary>
         /// Gets or Sets Revision
         /// </summary>
-        [DataMember(Name = "revision", EmitDefaultValue = false)]
+        [DataMember(Name = "_revision", EmitDefaultValue = false)]
         public int Revision { get; set; }
 
         /// <summary>
