@@ -1,6 +1,6 @@
 // Stand-in of the SRM and VR appliances' REST APIs: version discovery, sessions (Basic login, x-dr-session
 // header), and the resources the PowerShell modules' jobs reach, kept in memory. Each product has its own base
-// path (/api/rest/srm/v2, /api/rest/vr/v2) and its own sessions and state.
+// path (/api/rest/srm/v2, /api/rest/vr/v2) and its own sessions and state. A path not served answers 404 naming it.
 using System.Collections.Concurrent;
 using System.Text;
 using System.Text.Json.Nodes;
@@ -99,6 +99,7 @@ public static class DrStandInEndpoints
         MapSessions(app, state, state.Vr, "/info");
         MapSrm(app, state.Srm);
         MapVr(app, state.Vr);
+        app.MapFallback(NotServed);
     }
 
     private static void MapSessions(WebApplication app, DrStandInState state, ProductState product, string infoPath)
@@ -134,6 +135,8 @@ public static class DrStandInEndpoints
             product.Sessions.TryRemove(context.Request.Headers["x-dr-session"].ToString(), out _);
             return Results.NoContent();
         });
+        // A path of the product that nothing serves: 404 naming it (after the session check, as for the served ones).
+        group.MapFallback("{**path}", NotServed);
         group.MapGet(infoPath, () => Results.Json(new { version = "9.0.0", name = product.Name }));
 
         group.MapPost("/pairings/{pairingId}/remote-session", (HttpContext context, string pairingId) =>
@@ -260,6 +263,7 @@ public static class DrStandInEndpoints
 
         SrmEndpoints.Map(group, srm);
         SrmReplicationEndpoints.Map(group, srm);
+        SrmRecoveryEndpoints.Map(group, srm);
     }
 
     private static void MapVr(WebApplication app, ProductState vr)
@@ -308,6 +312,9 @@ public static class DrStandInEndpoints
     {
         return entity == null ? NotFound(kind, id) : Results.Json(entity.DeepClone());
     }
+
+    private static IResult NotServed(HttpContext context) =>
+        Results.Json(new { error = $"The path {context.Request.Path} is not served." }, statusCode: 404);
 
     internal static IResult NotFound(string kind, string id)
     {

@@ -1,6 +1,7 @@
 // Stand-in of the SRM appliance's protection groups and recovery plans of a pairing, kept in memory: a group is made
 // from its create spec (the virtual machines its HBR spec names become the group's VMs), a plan from its create spec
-// over existing groups (the plan's VMs are those of its groups). Creating answers with its (finished) task.
+// over existing groups (the plan's VMs are those of its groups), the SRM servers of a pairing. Creating and deleting
+// answer with the (finished) task; the runs of a plan are in SrmRecoveryEndpoints.cs.
 using System.Text.Json.Nodes;
 
 public static class SrmEndpoints
@@ -44,6 +45,8 @@ public static class SrmEndpoints
             DrStandInEndpoints.ListOf(srm, $"/pairings/{pairingId}/protection-management/groups"));
         group.MapGet("/pairings/{pairingId}/protection-management/groups/{groupId}", (string pairingId, string groupId) =>
             DrStandInEndpoints.EntityOrNotFound(FindGroup(srm, pairingId, groupId), "protection group", groupId));
+        group.MapDelete("/pairings/{pairingId}/protection-management/groups/{groupId}", (string pairingId, string groupId) =>
+            Delete(srm, $"/pairings/{pairingId}/protection-management/groups", groupId, "protection group", "DeleteGroup"));
         group.MapGet("/pairings/{pairingId}/protection-management/groups/{groupId}/vms", (string pairingId, string groupId) =>
             FindGroup(srm, pairingId, groupId) == null
                 ? DrStandInEndpoints.NotFound("protection group", groupId)
@@ -87,38 +90,85 @@ public static class SrmEndpoints
         group.MapGet("/pairings/{pairingId}/recovery-management/plans/{planId}/vms", (string pairingId, string planId) =>
         {
             var plan = FindPlan(srm, pairingId, planId);
-            if (plan == null)
-            {
-                return DrStandInEndpoints.NotFound("recovery plan", planId);
-            }
-            lock (srm.Lock)
-            {
-                var vms = new JsonArray();
-                foreach (var groupId in plan["protection_groups"]!.AsArray().Select(g => g!.ToString()))
-                {
-                    var protectionGroup = FindGroup(srm, pairingId, groupId);
-                    foreach (var vm in srm.Collection($"/pairings/{pairingId}/protection-management/groups/{groupId}/vms"))
-                    {
-                        vms.Add(new JsonObject
-                        {
-                            ["id"] = vm["id"]!.DeepClone(),
-                            ["name"] = vm["name"]!.DeepClone(),
-                            ["template"] = vm["template"]!.DeepClone(),
-                            ["inside_vapp"] = vm["inside_vapp"]!.DeepClone(),
-                            ["priority_group"] = "P3",
-                            ["protection_group_name"] = protectionGroup?["name"]?.DeepClone(),
-                        });
-                    }
-                }
-                return Results.Json(new JsonObject { ["list"] = vms, ["_meta"] = new JsonObject() });
-            }
+            return plan == null ? DrStandInEndpoints.NotFound("recovery plan", planId) : DrStandInEndpoints.ListJson(PlanVms(srm, pairingId, plan));
+        });
+        group.MapGet("/pairings/{pairingId}/recovery-management/plans/{planId}/vms/{vmId}", (string pairingId, string planId, string vmId) =>
+        {
+            var plan = FindPlan(srm, pairingId, planId);
+            return plan == null
+                ? DrStandInEndpoints.NotFound("recovery plan", planId)
+                : DrStandInEndpoints.EntityOrNotFound(DrStandInEndpoints.Find(PlanVms(srm, pairingId, plan), "id", vmId), "virtual machine", vmId);
+        });
+        group.MapDelete("/pairings/{pairingId}/recovery-management/plans/{planId}", (string pairingId, string planId) =>
+            Delete(srm, $"/pairings/{pairingId}/recovery-management/plans", planId, "recovery plan", "DeleteRecoveryPlan"));
+
+        // The SRM servers of a pairing: its local and remote site's.
+        group.MapGet("/pairings/{pairingId}/srms", (string pairingId) =>
+        {
+            var pairing = DrStandInEndpoints.Find(srm.Collection("/pairings"), "pairing_id", pairingId);
+            return pairing == null ? DrStandInEndpoints.NotFound("pairing", pairingId) : DrStandInEndpoints.ListJson(Srms(pairing));
+        });
+        group.MapGet("/pairings/{pairingId}/srms/{srmId}", (string pairingId, string srmId) =>
+        {
+            var pairing = DrStandInEndpoints.Find(srm.Collection("/pairings"), "pairing_id", pairingId);
+            return pairing == null
+                ? DrStandInEndpoints.NotFound("pairing", pairingId)
+                : DrStandInEndpoints.EntityOrNotFound(Srms(pairing).FirstOrDefault(s => s["id"]?.ToString() == srmId), "SRM server", srmId);
         });
     }
 
-    private static JsonObject FindGroup(ProductState srm, string pairingId, string groupId) =>
+    private static List<JsonObject> PlanVms(ProductState srm, string pairingId, JsonObject plan)
+    {
+        lock (srm.Lock)
+        {
+            var vms = new List<JsonObject>();
+            foreach (var groupId in plan["protection_groups"]!.AsArray().Select(g => g!.ToString()))
+            {
+                var protectionGroup = FindGroup(srm, pairingId, groupId);
+                foreach (var vm in srm.Collection($"/pairings/{pairingId}/protection-management/groups/{groupId}/vms"))
+                {
+                    vms.Add(new JsonObject
+                    {
+                        ["id"] = vm["id"]!.DeepClone(),
+                        ["name"] = vm["name"]!.DeepClone(),
+                        ["template"] = vm["template"]!.DeepClone(),
+                        ["inside_vapp"] = vm["inside_vapp"]!.DeepClone(),
+                        ["priority_group"] = "P3",
+                        ["protection_group_name"] = protectionGroup?["name"]?.DeepClone(),
+                    });
+                }
+            }
+            return vms;
+        }
+    }
+
+    private static IEnumerable<JsonObject> Srms(JsonObject pairing) =>
+        new[] { pairing["local_srm_server"], pairing["remote_srm_server"] }.OfType<JsonObject>()
+            .Select(s => new JsonObject { ["id"] = s["id"]?.DeepClone(), ["name"] = s["name"]?.DeepClone() });
+
+    // Removes the entity (and the collections kept under its path) and answers with the (finished) task.
+    private static IResult Delete(ProductState srm, string path, string id, string kind, string operation)
+    {
+        lock (srm.Lock)
+        {
+            var entity = DrStandInEndpoints.Find(srm.Collection(path), "id", id);
+            if (entity == null)
+            {
+                return DrStandInEndpoints.NotFound(kind, id);
+            }
+            srm.Collection(path).Remove(entity);
+            foreach (var key in srm.Collections.Keys.Where(k => k.StartsWith($"{path}/{id}/")).ToList())
+            {
+                srm.Collections.Remove(key);
+            }
+        }
+        return Results.Json(srm.NewTask(operation, id));
+    }
+
+    internal static JsonObject FindGroup(ProductState srm, string pairingId, string groupId) =>
         DrStandInEndpoints.Find(srm.Collection($"/pairings/{pairingId}/protection-management/groups"), "id", groupId);
 
-    private static JsonObject FindPlan(ProductState srm, string pairingId, string planId) =>
+    internal static JsonObject FindPlan(ProductState srm, string pairingId, string planId) =>
         DrStandInEndpoints.Find(srm.Collection($"/pairings/{pairingId}/recovery-management/plans"), "id", planId);
 
     private static JsonObject Copy(JsonObject spec, params string[] keys)

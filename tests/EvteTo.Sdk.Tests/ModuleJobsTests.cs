@@ -127,6 +127,48 @@ $one = Invoke-SrmGetRecoveryPlan -PairingId $id -PlanId $p.Id
         }
 
         [Fact]
+        public void Srm_recovery_plan_runs_move_its_state_keep_history_and_steps_and_delete_removes_it()
+        {
+            var lines = m_host.Run("EvteTo.Sdk.Srm.dll", $@"
+$c = {m_host.Connect("Connect-SrmSdkServer")}
+{NewPairing}
+$g = (Invoke-SrmCreateGroup -PairingId $id -ProtectionGroupCreateSpec (Initialize-SrmProtectionGroupCreateSpec -Name pg-run -ReplicationType HBR -ProtectedVcGuid vc-local -HbrSpec (Initialize-SrmHbrProtectionGroupSpec -Vms vm-1,vm-2))).Entity
+$p = (Invoke-SrmCreatePlan -PairingId $id -RecoveryPlanCreateSpec (Initialize-SrmRecoveryPlanCreateSpec -Name rp-run -ProtectedVcGuid vc-local -ProtectionGroups $g)).Entity
+function State {{ (Invoke-SrmGetRecoveryPlan -PairingId $id -PlanId $p).State }}
+'IDS=' + $id + ' ' + $p
+'VMS=' + (Invoke-SrmGetPlanVirtualMachines -PairingId $id -PlanId $p).Meta.Total + ' ' + (Invoke-SrmGetPlanVirtualMachine -PairingId $id -PlanId $p -VmId vm-2).ProtectionGroupName
+$t = Invoke-SrmRunTestRecovery -PairingId $id -PlanId $p -TestPlanSpec (Initialize-SrmTestPlanSpec)
+'TEST=' + $t.Name + ' ' + $t.Status + ' ' + (State)
+'STEPS=' + (((Invoke-SrmGetRecoverySteps -PairingId $id -PlanId $p -ViewMode dryrun).List | ForEach-Object {{ $_.StepNumber + ':' + $_.Status }}) -join ',')
+try {{ Invoke-SrmRunRecovery -PairingId $id -PlanId $p -RecoverPlanSpec (Initialize-SrmRecoverPlanSpec) }} catch {{ 'EARLY=' + $_.Exception.Message }}
+'CLEANUP=' + (Invoke-SrmRunCleanupTestRecovery -PairingId $id -PlanId $p -CleanupTestPlanSpec (Initialize-SrmCleanupTestPlanSpec)).Status + ' ' + (State)
+'RECOVERY=' + (Invoke-SrmRunRecovery -PairingId $id -PlanId $p -RecoverPlanSpec (Initialize-SrmRecoverPlanSpec)).Status + ' ' + (State)
+'REPROTECT=' + (Invoke-SrmRunReprotect -PairingId $id -PlanId $p -ReprotectPlanSpec (Initialize-SrmReprotectPlanSpec)).Status + ' ' + (State)
+'HISTORY=' + (Invoke-SrmGetPlanHistoryRecords -PairingId $id -PlanId $p).Description
+try {{ Invoke-SrmCancelRecoveryPlan -PairingId $id -PlanId $p }} catch {{ 'CANCEL=' + $_.Exception.Message }}
+Invoke-SrmDeleteRecoveryPlan -PairingId $id -PlanId $p | Out-Null; Invoke-SrmDeleteGroup -PairingId $id -GroupId $g | Out-Null
+'LEFT=' + (Invoke-SrmGetAllRecoveryPlans -PairingId $id).List.Count + ' ' + (Invoke-SrmGetAllGroups -PairingId $id).List.Count
+try {{ Invoke-SrmRunTestRecovery -PairingId $id -PlanId $p -TestPlanSpec (Initialize-SrmTestPlanSpec) }} catch {{ 'GONE=' + $_.Exception.ErrorCode + ' ' + $_.Exception.Message }}
+try {{ Invoke-SrmGetRecoveryPlanIssues -PairingId $id -PlanId $p }} catch {{ 'NOTSERVED=' + $_.Exception.ErrorCode + ' ' + $_.Exception.Message }}
+");
+            var ids = Value(lines, "IDS").Split(' ');
+            var plan = ids[1];
+            Assert.Equal("2 pg-run", Value(lines, "VMS"));
+            Assert.Equal("RunTestRecovery SUCCESS TEST_COMPLETE", Value(lines, "TEST"));
+            Assert.Equal("1:SUCCESS,1.1:SUCCESS,1.2:SUCCESS", Value(lines, "STEPS"));
+            Assert.Equal($"Error calling RunRecovery: {{\"error\":\"The recovery plan '{plan}' is TEST_COMPLETE; RunRecovery needs it READY.\"}}", Value(lines, "EARLY"));
+            Assert.Equal("SUCCESS READY", Value(lines, "CLEANUP"));
+            Assert.Equal("SUCCESS RECOVERED", Value(lines, "RECOVERY"));
+            Assert.Equal("SUCCESS READY", Value(lines, "REPROTECT"));
+            Assert.Equal("RunTestRecovery SUCCESS (READY -> TEST_COMPLETE), RunCleanupTestRecovery SUCCESS (TEST_COMPLETE -> READY), "
+                + "RunRecovery SUCCESS (READY -> RECOVERED), RunReprotect SUCCESS (RECOVERED -> READY)", Value(lines, "HISTORY"));
+            Assert.Equal($"Error calling CancelRecoveryPlan: {{\"error\":\"No run of the recovery plan '{plan}' is running.\"}}", Value(lines, "CANCEL"));
+            Assert.Equal("0 0", Value(lines, "LEFT"));
+            Assert.Equal($"404 Error calling RunTestRecovery: {{\"error\":\"The recovery plan '{plan}' does not exist.\"}}", Value(lines, "GONE"));
+            Assert.Equal($"404 Error calling GetRecoveryPlanIssues: {{\"error\":\"The path /api/rest/srm/v2/pairings/{ids[0]}/recovery-management/plans/{plan}/issues is not served.\"}}", Value(lines, "NOTSERVED"));
+        }
+
+        [Fact]
         public void Srm_operation_without_connection_and_wrong_password_fail_with_the_modules_errors()
         {
             var lines = m_host.Run("EvteTo.Sdk.Srm.dll", $@"
