@@ -232,7 +232,7 @@ public static class SrmReplicationEndpoints
         return SiteVcenter(srm, pairingId, srmId) == null ? DrStandInEndpoints.NotFound("SRM server", srmId) : null;
     }
 
-    private static List<JsonObject> Vcenters(ProductState srm, string pairingId)
+    internal static List<JsonObject> Vcenters(ProductState srm, string pairingId)
     {
         var pairing = DrStandInEndpoints.Find(srm.Collection("/pairings"), "pairing_id", pairingId);
         return pairing == null
@@ -240,7 +240,7 @@ public static class SrmReplicationEndpoints
             : new[] { pairing["local_vc_server"], pairing["remote_vc_server"] }.OfType<JsonObject>().DistinctBy(v => v["id"]?.ToString()).ToList();
     }
 
-    private static JsonObject Vcenter(ProductState srm, string pairingId, string vcenterId)
+    internal static JsonObject Vcenter(ProductState srm, string pairingId, string vcenterId)
     {
         return Vcenters(srm, pairingId)?.FirstOrDefault(v => string.Equals(v["id"]?.ToString(), vcenterId, StringComparison.OrdinalIgnoreCase));
     }
@@ -249,7 +249,7 @@ public static class SrmReplicationEndpoints
     /// One kind of a vCenter Server's inventory ("inventory/compute", "inventory/network", "inventory/vm-folder",
     /// "inventory/datastores", "storage-policies"), seeded the first time the vCenter Server is read; null for other kinds.
     /// </summary>
-    private static List<JsonObject> Inventory(ProductState srm, string vcenterId, string kind)
+    internal static List<JsonObject> Inventory(ProductState srm, string vcenterId, string kind)
     {
         var root = "/vcenters/" + vcenterId + "/";
         lock (srm.Lock)

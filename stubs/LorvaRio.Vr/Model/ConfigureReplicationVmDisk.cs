@@ -17,6 +17,17 @@ namespace LorvaRio.Vr.Model
         [JsonConverter(typeof(StringEnumConverter))]
         public enum DestinationDiskFormatEnum
         {
+            [EnumMember(Value = "SAME_AS_SOURCE")]
+            SAMEASSOURCE = 1,
+
+            [EnumMember(Value = "THIN")]
+            THIN = 2,
+
+            [EnumMember(Value = "LAZY_ZEROED_THICK")]
+            LAZYZEROEDTHICK = 3,
+
+            [EnumMember(Value = "EAGER_ZEROED_THICK")]
+            EAGERZEROEDTHICK = 4
         }
 
         [JsonConstructor]

@@ -27,6 +27,11 @@ namespace LorvaRio.Vr.Model
         [JsonConverter(typeof(StringEnumConverter))]
         public enum TypeEnum
         {
+            [EnumMember(Value = "VMFS")]
+            VMFS = 1,
+
+            [EnumMember(Value = "NFS")]
+            NFS = 2
         }
 
         [JsonConstructor]
