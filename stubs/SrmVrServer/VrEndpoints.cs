@@ -102,7 +102,7 @@ public static class VrEndpoints
             }
         });
 
-        // A sync brings the replica up to date; a paused replication is resumed first.
+        // A sync brings the replica up to date.
         foreach (var (action, status) in new[] { ("pause", "PAUSED"), ("resume", "OK"), ("sync", "OK") })
         {
             group.MapPost(Replication + "/actions/" + action, (string pairingId, string replicationId) =>
@@ -110,11 +110,9 @@ public static class VrEndpoints
                 lock (vr.Lock)
                 {
                     var replication = DrStandInEndpoints.Find(vr.Collection(Replications(pairingId)), "id", replicationId);
-                    if (replication == null || (action == "sync" && replication["status"]!.ToString() == "PAUSED"))
+                    if (replication == null)
                     {
-                        return replication == null
-                            ? DrStandInEndpoints.NotFound("replication", replicationId)
-                            : Results.Json(new { error = $"The replication '{replicationId}' is paused; resume it first." }, statusCode: 409);
+                        return DrStandInEndpoints.NotFound("replication", replicationId);
                     }
                     replication["status"] = status;
                     return Results.Json(vr.NewTask(char.ToUpper(action[0]) + action.Substring(1) + "Replication", replicationId));

@@ -39,7 +39,6 @@ $one = (Invoke-VrGetAllReplications -PairingId $id).List[0]
 'LISTED=' + ($one.Id -eq $r) + ' ' + $one.Name + ' ' + $one.Status + ' ' + ($one.TargetReplicationServerId -eq $vrs) + ' ' + $one.Rpo + ' ' + (Invoke-VrGetReplicationsCount -PairingId $id).Count
 'DISKS=' + (((Invoke-VrGetReplicatedVmDisks -PairingId $id -ReplicationId $r).List | ForEach-Object {{ $_.VmDisk.Label + '>' + $_.DestinationPath.DatastoreName }}) -join ',')
 'PAUSED=' + (Invoke-VrPauseReplication -PairingId $id -ReplicationId $r).Name + ' ' + (Invoke-VrGetReplicationInfo -PairingId $id -ReplicationId $r).Status
-try {{ Invoke-VrSyncReplication -PairingId $id -ReplicationId $r }} catch {{ 'SYNCPAUSED=' + $_.Exception.Message }}
 'RESUMED=' + (Invoke-VrResumeReplication -PairingId $id -ReplicationId $r).Name + ' ' + (Invoke-VrGetReplicationInfo -PairingId $id -ReplicationId $r).Status
 'SYNCED=' + (Invoke-VrSyncReplication -PairingId $id -ReplicationId $r).Name + ' ' + (Invoke-VrGetReplicationInfo -PairingId $id -ReplicationId $r).Status
 'UNCONFIGURED=' + (Invoke-VrUnconfigureReplication -PairingId $id -ReplicationId $r).Status + ' ' + (Invoke-VrGetReplicationsCount -PairingId $id).Count
@@ -52,7 +51,6 @@ try {{ Invoke-VrGetLocalVmDisks -PairingId $id -VcenterId vc-local -VmId vm-none
             Assert.Equal("True db-1 INITIAL_SYNC True 15 1", Value(lines, "LISTED"));
             Assert.Equal("Hard disk 1>placeholders,Hard disk 2>placeholders", Value(lines, "DISKS"));
             Assert.Equal("PauseReplication PAUSED", Value(lines, "PAUSED"));
-            Assert.Contains("is paused; resume it first.", Value(lines, "SYNCPAUSED"));
             Assert.Equal("ResumeReplication OK", Value(lines, "RESUMED"));
             Assert.Equal("SyncReplication OK", Value(lines, "SYNCED"));
             Assert.Equal("SUCCESS 0", Value(lines, "UNCONFIGURED"));

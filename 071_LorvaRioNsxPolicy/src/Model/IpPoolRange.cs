@@ -26,7 +26,7 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Self
         /// </summary>
-        [DataMember(Name = "self", EmitDefaultValue = false)]
+        [DataMember(Name = "_self", EmitDefaultValue = false)]
         public SelfResourceLink Self { get; set; }
 
         /// <summary>

@@ -34,13 +34,13 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <summary>
         /// Gets or Sets Self
         /// </summary>
-        [DataMember(Name = "self", EmitDefaultValue = false)]
+        [DataMember(Name = "_self", EmitDefaultValue = false)]
         public SelfResourceLink Self { get; set; }
 
         /// <summary>
         /// Gets or Sets Revision
         /// </summary>
-        [DataMember(Name = "revision", EmitDefaultValue = false)]
+        [DataMember(Name = "_revision", EmitDefaultValue = false)]
         public int Revision { get; set; }
 
         /// <summary>
