@@ -148,6 +148,7 @@ namespace Ixdavan.Pririno.LogsUploader.Abstractions
 
     public class MultipartUploadCompleteRequestModel
     {
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         [JsonProperty("bucket")]
         public BucketModel Bucket { get; set; }
 
