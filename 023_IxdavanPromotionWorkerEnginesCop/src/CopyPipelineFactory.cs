@@ -87,7 +87,8 @@ namespace Ixdavan.PromotionWorker.Engines.Copying
             }, new ExecutionDataflowBlockOptions()
             {
                 MaxDegreeOfParallelism = readersCount,
-                CancellationToken = cancellationToken
+                CancellationToken = cancellationToken,
+                BoundedCapacity = 2 * readersCount
             });
 
             // Convert stream to decompress command
