@@ -118,10 +118,17 @@ namespace LogCollectorService.Managers.Managers
         public async Task<bool> AreAnyContainerLogsInTimeFrame(DateTime startTime, DateTime endTime)
         {
             // Blocks on the async preparation, then looks only at the file list. FinishCollecting
-            // is never called on this path.
+            // releases the collection once the file list is read.
             Guid containersCollectionId = CreateContainersLogCollection(startTime, endTime, CancellationToken.None).GetAwaiter().GetResult();
-            LogFileInfo[] containersLogsInTimeFrame = await m_applianceLogCollector.GetBundleInfo(containersCollectionId);
-            return containersLogsInTimeFrame.Any();
+            try
+            {
+                LogFileInfo[] containersLogsInTimeFrame = await m_applianceLogCollector.GetBundleInfo(containersCollectionId);
+                return containersLogsInTimeFrame.Any();
+            }
+            finally
+            {
+                m_applianceLogCollector.FinishCollecting(containersCollectionId);
+            }
         }
     }
 }
