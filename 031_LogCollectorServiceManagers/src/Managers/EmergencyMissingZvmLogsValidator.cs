@@ -45,9 +45,9 @@ namespace LogCollectorService.Managers.Managers
             {
                 m_logger.LogInformation($"Checking logs existence for {path} in time frame {timeFrame.StartTime} - {timeFrame.EndTime}");
                 DirectoryInfo di = new DirectoryInfo(path);
-                // Files are sorted by local LastWriteTime, but their span runs from the first
-                // file's CreationTimeUtc to the last file's LastWriteTime.
-                var files = di.GetFiles().OrderBy(file => file.LastWriteTime).ToList();
+                // Files are sorted by LastWriteTimeUtc, and their span runs from the first
+                // file's CreationTimeUtc to the last file's LastWriteTimeUtc.
+                var files = di.GetFiles().OrderBy(file => file.LastWriteTimeUtc).ToList();
                 if (files.IsEmpty())
                 {
                     m_logger.LogInformation(path + " is empty, returning false");
@@ -56,9 +56,9 @@ namespace LogCollectorService.Managers.Managers
 
                 // The window overlaps if its end or its start falls inside the file span, or if
                 // the whole span lies inside the window.
-                bool middleIncludes = files.First().CreationTimeUtc <= timeFrame.EndTime && timeFrame.EndTime <= files.Last().LastWriteTime;
-                bool endIncluded = files.First().CreationTimeUtc <= timeFrame.StartTime && timeFrame.StartTime <= files.Last().LastWriteTime;
-                bool bothIncluded = (timeFrame.StartTime <= files.First().CreationTimeUtc) && (files.Last().LastWriteTime <= timeFrame.EndTime);
+                bool middleIncludes = files.First().CreationTimeUtc <= timeFrame.EndTime && timeFrame.EndTime <= files.Last().LastWriteTimeUtc;
+                bool endIncluded = files.First().CreationTimeUtc <= timeFrame.StartTime && timeFrame.StartTime <= files.Last().LastWriteTimeUtc;
+                bool bothIncluded = (timeFrame.StartTime <= files.First().CreationTimeUtc) && (files.Last().LastWriteTimeUtc <= timeFrame.EndTime);
                 var result = middleIncludes || endIncluded || bothIncluded;
 
                 m_logger.LogInformation($"DoLogsExistInTimeFrame for {path} : {result}");
