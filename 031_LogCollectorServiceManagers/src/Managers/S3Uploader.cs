@@ -342,14 +342,14 @@ namespace LogCollectorService.Managers.Managers
         private async Task UploadFileWithSingleRequest(string url, string filePath, IZProgressUpdater progress, CancellationToken cancellationToken)
         {
             m_logger.LogInformation("Uploading file to url: " + url);
-            var fileToUpload = File.OpenRead(filePath);
+            using var fileToUpload = File.OpenRead(filePath);
 
-            var httpClient = new HttpClient
+            using var httpClient = new HttpClient
             {
                 Timeout = TimeSpan.FromMinutes(m_timeoutInMinutes),
             };
             var fileUploadRequestContent = new StreamContent(fileToUpload);
-            var fileUploadRequestMessage = new HttpRequestMessage
+            using var fileUploadRequestMessage = new HttpRequestMessage
             {
                 Content = fileUploadRequestContent,
                 RequestUri = new Uri(url),  // DevSkim: ignore DS137138 - This is an internal server request, not accessible to the end-user.
@@ -357,14 +357,22 @@ namespace LogCollectorService.Managers.Managers
             };
             try
             {
-                CancellationTokenSource progressCancellationTokenSrc = new CancellationTokenSource();
+                using var progressCancellationTokenSrc = new CancellationTokenSource();
                 // Progress is polled in the background from the stream position while SendAsync
                 // reads the file.
-                new Task(async () => await ProgressTracker(fileToUpload, progressCancellationTokenSrc.Token, progress)).Start();
-                var uploadResponse = await httpClient.SendAsync(fileUploadRequestMessage, cancellationToken);
-                // Stops the poller, which then marks progress done. If SendAsync throws, this line
-                // is skipped and the poller keeps running.
-                progressCancellationTokenSrc.Cancel();
+                var progressTrackerTask = Task.Run(() => ProgressTracker(fileToUpload, progressCancellationTokenSrc.Token, progress));
+                HttpResponseMessage uploadResponse;
+                try
+                {
+                    uploadResponse = await httpClient.SendAsync(fileUploadRequestMessage, cancellationToken);
+                }
+                finally
+                {
+                    // Stops the poller, which then marks progress done, whether or not SendAsync
+                    // succeeded.
+                    progressCancellationTokenSrc.Cancel();
+                    await progressTrackerTask;
+                }
                 uploadResponse.EnsureSuccessStatusCode();
             }
             catch (AggregateException ex)
