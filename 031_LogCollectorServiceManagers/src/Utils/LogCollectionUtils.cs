@@ -293,9 +293,12 @@ namespace LogCollectorService.Managers.Utils
             task.Start();
             try
             {
-                // If the one-hour wait elapses, Result still blocks until the task finishes. The
-                // task is never cancelled.
-                task.Wait(TimeSpan.FromHours(1));
+                // If the one-hour wait elapses, a TimeoutException is thrown. The task is never
+                // cancelled.
+                if (!task.Wait(TimeSpan.FromHours(1)))
+                {
+                    throw new TimeoutException("Lenient action did not finish within one hour");
+                }
                 return task.Result;
             }
             catch (ThreadInterruptedException)
