@@ -52,7 +52,7 @@ public static class AbstractIOExtensions
     {
         var tempPath = Path.GetTempFileName();
 
-        var abstractFileStream = fileSystem.GetAbstractFileSystemStream(fileName);
+        using var abstractFileStream = fileSystem.GetAbstractFileSystemStream(fileName);
 
         using (var fileStream = File.Create(tempPath)) 
         {
