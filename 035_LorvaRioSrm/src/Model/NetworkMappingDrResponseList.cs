@@ -99,7 +99,7 @@ namespace LorvaRio.Srm.Model
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.List != null)
-                    hashCode = hashCode * 59 + this.List.GetHashCode();
+                    hashCode = this.List.Aggregate(hashCode * 59, (h, e) => h * 59 + (e != null ? e.GetHashCode() : 0));
                     if (this.Meta != null)
                     hashCode = hashCode * 59 + this.Meta.GetHashCode();
                 return hashCode;
