@@ -158,13 +158,12 @@ namespace LorvaRio.Srm.Model {
                     hash = hash * 59 + this.PlaceholderNeedsRepair.GetHashCode();
         if (this.Location != null)
                         hash = hash * 59 + this.Location.GetHashCode();
-        // The lists add their reference hash, not a content hash. Two instances that are Equal
-        // through SequenceEqual, but hold distinct list objects, usually get different hash codes.
-        // That breaks their use as dictionary keys or in a HashSet.
+        // The lists add a hash of their contents, in order, so two instances that are Equal
+        // through SequenceEqual, but hold distinct list objects, get the same hash code.
         if (this.Devices != null)
-                        hash = hash * 59 + this.Devices.GetHashCode();
+                        hash = hash * 59 + this.Devices.Aggregate(0, (h, d) => unchecked(h * 31 + (d == null ? 0 : d.GetHashCode())));
         if (this.Networks != null)
-                        hash = hash * 59 + this.Networks.GetHashCode();
+                        hash = hash * 59 + this.Networks.Aggregate(0, (h, n) => unchecked(h * 31 + (n == null ? 0 : n.GetHashCode())));
         if (this.Folder != null)
                         hash = hash * 59 + this.Folder.GetHashCode();
         if (this.ResourcePool != null)
