@@ -172,12 +172,13 @@ namespace LorvaRio.Srm.Model {
                     hash = hash * 59 + this.PlaceholderNeedsRepair.GetHashCode();
         if (this.Location != null)
                         hash = hash * 59 + this.Location.GetHashCode();
-        // List references are hashed, not their contents. Equal instances with separate list
-        // objects can therefore hash differently. Do not rely on these as hash keys.
+        // List contents are hashed element by element, matching the ordered comparison in Equals.
         if (this.Devices != null)
-                        hash = hash * 59 + this.Devices.GetHashCode();
+                        foreach (var device in this.Devices)
+                            hash = hash * 59 + (device == null ? 0 : device.GetHashCode());
         if (this.Networks != null)
-                        hash = hash * 59 + this.Networks.GetHashCode();
+                        foreach (var network in this.Networks)
+                            hash = hash * 59 + (network == null ? 0 : network.GetHashCode());
         if (this.Folder != null)
                         hash = hash * 59 + this.Folder.GetHashCode();
         if (this.ResourcePool != null)
