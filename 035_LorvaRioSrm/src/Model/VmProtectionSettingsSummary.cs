@@ -125,10 +125,11 @@ namespace LorvaRio.Srm.Model {
                         hash = hash * 59 + this.RecoveryResourcePool.GetHashCode();
         if (this.RecoveryHost != null)
                         hash = hash * 59 + this.RecoveryHost.GetHashCode();
-        // The list contributes its reference hash. Equal summaries built with different list
-        // instances will likely hash differently.
+        // The list contributes the hash of each element in order, matching the sequence comparison
+        // in Equals.
         if (this.RecoveryNetworks != null)
-                        hash = hash * 59 + this.RecoveryNetworks.GetHashCode();
+                        foreach (var network in this.RecoveryNetworks)
+                            hash = hash * 59 + (network == null ? 0 : network.GetHashCode());
         // A null VmotionEligible is skipped. A false value adds the hash of false.
         if (this.VmotionEligible != null)
                         hash = hash * 59 + this.VmotionEligible.GetHashCode();
