@@ -187,10 +187,11 @@ namespace LorvaRio.Srm.Model {
                     // Unlike the reference fields, Status is hashed without a null check. A null
                     // nullable returns 0, so a missing status still multiplies the hash by 59.
                     hash = hash * 59 + this.Status.GetHashCode();
-        // Errors adds its list reference hash, not its content. Equal instances with different
-        // lists can hash differently.
+        // Errors adds the hash of each string in order, so equal instances with different
+        // lists hash alike.
         if (this.Errors != null)
-                        hash = hash * 59 + this.Errors.GetHashCode();
+                        foreach (var error in this.Errors)
+                            hash = hash * 59 + (error == null ? 0 : error.GetHashCode());
         return hash;
       }
     }
