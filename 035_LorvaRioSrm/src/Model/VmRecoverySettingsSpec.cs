@@ -252,7 +252,7 @@ namespace LorvaRio.Srm.Model
                 hashCode = (hashCode * 59) + this.IpCustomizationType.GetHashCode();
                 // A null list is skipped, so it adds no term at all.
                 if (this.NicSettings != null)
-                    hashCode = (hashCode * 59) + this.NicSettings.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.NicSettings);
                 // Priority and StartupAction are non-nullable enums and always contribute their
                 // numeric value.
                 hashCode = (hashCode * 59) + this.Priority.GetHashCode();
@@ -260,16 +260,27 @@ namespace LorvaRio.Srm.Model
                 if (this.ShutdownActionSettings != null)
                     hashCode = (hashCode * 59) + this.ShutdownActionSettings.GetHashCode();
                 if (this.PrePowerOnSteps != null)
-                    hashCode = (hashCode * 59) + this.PrePowerOnSteps.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.PrePowerOnSteps);
                 if (this.PostPowerOnSteps != null)
-                    hashCode = (hashCode * 59) + this.PostPowerOnSteps.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.PostPowerOnSteps);
                 if (this.StartupActionSettings != null)
                     hashCode = (hashCode * 59) + this.StartupActionSettings.GetHashCode();
                 if (this.DependentVms != null)
-                    hashCode = (hashCode * 59) + this.DependentVms.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.DependentVms);
                 // The order of the steps above determines the value, so changing it changes every
                 // hash.
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 17;
+                foreach (var item in list)
+                    h = (h * 31) + (item == null ? 0 : item.GetHashCode());
+                return h;
             }
         }
 
