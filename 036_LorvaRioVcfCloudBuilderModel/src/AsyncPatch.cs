@@ -160,9 +160,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
                 if (this.ProductVersion != null)
                     hashCode = hashCode * 59 + this.ProductVersion.GetHashCode();
                 if (this.SddcHotPatchInfo != null)
-                    hashCode = hashCode * 59 + this.SddcHotPatchInfo.GetHashCode();
+                    foreach (var entry in this.SddcHotPatchInfo)
+                        hashCode = hashCode * 59 + entry.Key.GetHashCode() * 31 + (entry.Value == null ? 0 : entry.Value.GetHashCode());
                 if (this.SupportedSkuTypes != null)
-                    hashCode = hashCode * 59 + this.SupportedSkuTypes.GetHashCode();
+                    foreach (var sku in this.SupportedSkuTypes)
+                        hashCode = hashCode * 59 + (sku == null ? 0 : sku.GetHashCode());
                 return hashCode;
             }
         }
