@@ -195,9 +195,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             unchecked {
                 var hashCode = 41;
                 if (this.BackupLocations != null)
-                    hashCode = hashCode * 59 + this.BackupLocations.GetHashCode();
+                    foreach (var item in this.BackupLocations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BackupSchedules != null)
-                    hashCode = hashCode * 59 + this.BackupSchedules.GetHashCode();
+                    foreach (var item in this.BackupSchedules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Encryption != null)
                     hashCode = hashCode * 59 + this.Encryption.GetHashCode();
                 // IsConfigured always adds to the hash, so a false value still shifts it; the
