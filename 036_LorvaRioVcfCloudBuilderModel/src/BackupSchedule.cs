@@ -99,7 +99,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// There is no range check here, and Validate reports nothing, so any int is accepted for
         /// the hour.
         /// </summary>
-        [global::System.Runtime.Serialization.DataMember(Name = "hourOfDay", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "hourOfDay", EmitDefaultValue = true)]
         public virtual  int HourOfDay {
             get { return this._HourOfDay; }
             set { this._HourOfDay = value; this._flagHourOfDay = true; }
@@ -122,7 +122,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// As with HourOfDay, any int is accepted for the minute and passed through unchanged.
         /// </summary>
-        [global::System.Runtime.Serialization.DataMember(Name = "minuteOfHour", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = "minuteOfHour", EmitDefaultValue = true)]
         public virtual  int MinuteOfHour {
             get { return this._MinuteOfHour; }
             set { this._MinuteOfHour = value; this._flagMinuteOfHour = true; }
