@@ -130,9 +130,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The alias list hashes by reference, while Equals compares its contents.
+                // The alias list hashes by its contents in order, as Equals compares them.
                 if (this.Aliases != null)
-                    hashCode = hashCode * 59 + this.Aliases.GetHashCode();
+                    foreach (var alias in this.Aliases)
+                        hashCode = hashCode * 59 + (alias == null ? 0 : alias.GetHashCode());
                 if (this._Version != null)
                     hashCode = hashCode * 59 + this._Version.GetHashCode();
                 return hashCode;
