@@ -466,11 +466,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 hashCode = (hashCode * 59) + this.ApplicabilityOrder.GetHashCode();
                 if (this.ApplicabilityStatus != null)
                     hashCode = (hashCode * 59) + this.ApplicabilityStatus.GetHashCode();
-                // Hashes the list instance rather than its contents, so two bundles with different
-                // lists that SequenceEqual treats as equal can hash differently, and adding an
-                // element to the same list does not change this hash.
+                // Hashes the list contents, so two bundles with different lists that SequenceEqual
+                // treats as equal hash alike.
                 if (this.Components != null)
-                    hashCode = (hashCode * 59) + this.Components.GetHashCode();
+                    foreach (var component in this.Components)
+                        hashCode = (hashCode * 59) + (component != null ? component.GetHashCode() : 0);
                 if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 if (this.DownloadStatus != null)
