@@ -170,12 +170,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
       unchecked // Overflow is fine, just wrap
       {
         int hash = 41;
-        // Each list contributes its own GetHashCode to the hash, not a hash built from its
-        // elements.
+        // Each list contributes a hash built from its elements in order.
         if (this.RecalledBundleIds != null)
-          hash = hash * 59 + this.RecalledBundleIds.GetHashCode();
+          hash = hash * 59 + this.RecalledBundleIds.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
         if (this.ReplacementBundleIds != null)
-          hash = hash * 59 + this.ReplacementBundleIds.GetHashCode();
+          hash = hash * 59 + this.ReplacementBundleIds.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
         if (this.ReplacementBundleStatus != null)
           hash = hash * 59 + this.ReplacementBundleStatus.GetHashCode();
         return hash;
