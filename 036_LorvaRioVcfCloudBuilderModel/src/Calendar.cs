@@ -432,7 +432,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// This wrapper stands in for a Calendar whose JSON is already known. It relies on the virtual
     /// ToJson to pass the raw text on unchanged.
     /// </summary>
-    public class CalendarJsonWrapper : Calendar, IJsonWrapper
+    public class CalendarJsonWrapper : Calendar, IJsonWrapper, IEquatable<Calendar>
     {
         readonly private string _jsonString;
 
