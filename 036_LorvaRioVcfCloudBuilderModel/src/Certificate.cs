@@ -701,7 +701,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             {
                 int hashCode = 41;
                 if (this.CaChain != null)
-                    hashCode = hashCode * 59 + this.CaChain.GetHashCode();
+                    hashCode = hashCode * 59 + this.CaChain.Aggregate(41, (h, c) => unchecked(h * 59 + (c == null ? 0 : c.GetHashCode())));
                 if (this.Domain != null)
                     hashCode = hashCode * 59 + this.Domain.GetHashCode();
                 if (this.ExpirationStatus != null)
@@ -733,7 +733,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 if (this.Subject != null)
                     hashCode = hashCode * 59 + this.Subject.GetHashCode();
                 if (this.SubjectAlternativeName != null)
-                    hashCode = hashCode * 59 + this.SubjectAlternativeName.GetHashCode();
+                    hashCode = hashCode * 59 + this.SubjectAlternativeName.Aggregate(41, (h, s) => unchecked(h * 59 + (s == null ? 0 : s.GetHashCode())));
                 if (this.Thumbprint != null)
                     hashCode = hashCode * 59 + this.Thumbprint.GetHashCode();
                 if (this.ThumbprintAlgorithm != null)
