@@ -182,6 +182,10 @@ private bool _flagValue;
         {
             return false;
         }
+        if (input is ClassificationJsonWrapper)
+        {
+            return ((ClassificationJsonWrapper)input).Equals(this);
+        }
         // The set flags take no part here, so an object never assigned equals one assigned nulls.
         return
             (
@@ -246,7 +250,7 @@ private bool _flagValue;
     }
 }
 
-public class ClassificationJsonWrapper : Classification, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+public class ClassificationJsonWrapper : Classification, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Classification>
 {
     private readonly string _jsonString;
     /// <summary>
