@@ -413,9 +413,8 @@ private bool _flagVdsSpecs;
             }
             if (this.Hosts != null)
             {
-                // List hashes are reference hashes, so clusters Equal through SequenceEqual on
-                // distinct lists usually hash differently.
-                hashCode = (hashCode * 59) + this.Hosts.GetHashCode();
+                // List contents are hashed element by element, matching SequenceEqual in Equals.
+                hashCode = (hashCode * 59) + this.Hosts.Aggregate(0, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
             }
             if (this.Id != null)
             {
@@ -440,11 +439,11 @@ private bool _flagVdsSpecs;
             }
             if (this.Tags != null)
             {
-                hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                hashCode = (hashCode * 59) + this.Tags.Aggregate(0, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
             }
             if (this.VdsSpecs != null)
             {
-                hashCode = (hashCode * 59) + this.VdsSpecs.GetHashCode();
+                hashCode = (hashCode * 59) + this.VdsSpecs.Aggregate(0, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
             }
             return hashCode;
         }
