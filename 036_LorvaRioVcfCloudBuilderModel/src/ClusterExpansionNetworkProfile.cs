@@ -186,10 +186,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 			if (this.Name != null)
 				hashCode = hashCode * 59 + this.Name.GetHashCode();
 			
-			// List hash uses identity, so equal profiles built with separate lists usually hash
-			// differently.
+			// List hash combines each host switch config in list order, matching Equals.
 			if (this.NsxtHostSwitchConfigs != null)
-				hashCode = hashCode * 59 + this.NsxtHostSwitchConfigs.GetHashCode();
+				foreach (var config in this.NsxtHostSwitchConfigs)
+					hashCode = hashCode * 59 + (config != null ? config.GetHashCode() : 0);
 		
 			return hashCode;
 		}
