@@ -296,7 +296,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + LoadBalancerFqdn.GetHashCode();
                 // Hashcode for Nodes
                 if (Nodes != null)
-                    hashCode = hashCode * 59 + Nodes.GetHashCode();
+                    hashCode = Nodes.Aggregate(hashCode * 59, (h, n) => h * 59 + (n != null ? n.GetHashCode() : 0));
                 // Hashcode for _Version
                 if (_Version != null)
                     hashCode = hashCode * 59 + _Version.GetHashCode();
