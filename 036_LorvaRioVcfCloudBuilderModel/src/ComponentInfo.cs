@@ -129,7 +129,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             return
                 (
                     this.Details == input.Details ||
-                    (this.Details != null && this.Details.Equals(input.Details))
+                    (this.Details != null && this.Details.Equals((object)input.Details))
                 ) &&
                 (
                     this._Version == input._Version ||
