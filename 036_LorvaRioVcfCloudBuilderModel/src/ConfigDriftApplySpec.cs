@@ -104,13 +104,16 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list contributes its own hash, not its contents.
+            // The list contributes the hashes of its entries, in order.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.ReconciliationForResources != null)
                 {
-                    hashCode = (hashCode * 59) + this.ReconciliationForResources.GetHashCode();
+                    foreach (var item in this.ReconciliationForResources)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 return hashCode;
             }
