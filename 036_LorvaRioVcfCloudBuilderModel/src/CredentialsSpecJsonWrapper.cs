@@ -74,11 +74,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Case-sensitive hash of the raw string.
+        /// Case-insensitive hash of the raw string, matching Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return global::System.StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
