@@ -157,8 +157,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 int hashCode = 41;
                 if (this.Arguments != null)
                 {
-                    // This is the dictionary's own GetHashCode, not a hash over its entries.
-                    hashCode = (hashCode * 59) + this.Arguments.GetHashCode();
+                    // This is an order-independent hash over the dictionary's entries.
+                    int argumentsHash = 0;
+                    foreach (var entry in this.Arguments)
+                    {
+                        argumentsHash += (entry.Key.GetHashCode() * 31) ^ (entry.Value != null ? entry.Value.GetHashCode() : 0);
+                    }
+                    hashCode = (hashCode * 59) + argumentsHash;
                 }
                 if (this.Description != null)
                 {
