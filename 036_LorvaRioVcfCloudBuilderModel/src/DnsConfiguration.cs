@@ -58,9 +58,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.DnsServers != null) {
-                    // Hashed by list reference, so equal lists held in separate instances hash
-                    // apart.
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    // Hashed by each server in order, so equal lists held in separate instances
+                    // hash alike.
+                    foreach (var server in this.DnsServers) {
+                        hashCode = hashCode * 59 + (server == null ? 0 : server.GetHashCode());
+                    }
                 }
                 return hashCode;
             }
