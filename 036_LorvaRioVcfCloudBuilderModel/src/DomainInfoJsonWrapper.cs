@@ -89,8 +89,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, while Equals ignores case.
-            return _jsonString.GetHashCode();
+            // The hash ignores case, as Equals does.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         // The validation is only for required C# datatypes. Other datatypes (Map, Set, etc)
