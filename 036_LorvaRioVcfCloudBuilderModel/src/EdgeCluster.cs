@@ -242,9 +242,9 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 // Null reference fields are skipped, not hashed as zero. Which fields are present
                 // therefore changes how many multiply steps occur.
                 if (this.Clusters != null)
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.Clusters);
                 if (this.EdgeNodes != null)
-                    hashCode = hashCode * 59 + this.EdgeNodes.GetHashCode();
+                    hashCode = hashCode * 59 + SequenceHash(this.EdgeNodes);
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                     // Value fields are always folded in, with no null check.
@@ -255,6 +255,17 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                     hashCode = hashCode * 59 + this.NsxtCluster.GetHashCode();
                     hashCode = hashCode * 59 + this.SkipTepRoutabilityCheck.GetHashCode();
                 return hashCode;
+            }
+        }
+
+        private static int SequenceHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int hash = 41;
+                foreach (T item in list)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
+                return hash;
             }
         }
 
