@@ -241,14 +241,17 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-            // Seed 41, each non-null field folded as hash*59+field. List fields add reference
-            // hashes, so equal packs in separate instances rarely hash alike.
+            // Seed 41, each non-null field folded as hash*59+field. List fields fold in each
+            // item's hash in order, so equal packs in separate instances hash alike.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Arguments != null)
                 {
-                    hashCode = (hashCode * 59) + this.Arguments.GetHashCode();
+                    foreach (var item in this.Arguments)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 if (this.BundleName != null)
                 {
@@ -272,7 +275,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 }
                 if (this.StringArguments != null)
                 {
-                    hashCode = (hashCode * 59) + this.StringArguments.GetHashCode();
+                    foreach (var item in this.StringArguments)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 return hashCode;
             }
