@@ -172,9 +172,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
-                // Uses the list's own GetHashCode, not one built from its items.
+                // Built from the list's items in order, matching Equals.
                 if (this.Packages != null)
-                    hashCode = hashCode * 59 + this.Packages.GetHashCode();
+                    foreach (var package in this.Packages)
+                        hashCode = hashCode * 59 + (package == null ? 0 : package.GetHashCode());
                 return hashCode;
             }
         }
