@@ -686,19 +686,18 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                     hashCode = (hashCode * 59) + this.Hybrid.GetHashCode();
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
-                // The list contributes its own GetHashCode, not a combination of its elements'
-                // hashes.
+                // The list contributes a combination of its elements' hashes, in order.
                 if (this.IpAddresses != null)
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.IpAddresses);
                     hashCode = (hashCode * 59) + this.IsPrimary.GetHashCode();
                 if (this.Memory != null)
                     hashCode = (hashCode * 59) + this.Memory.GetHashCode();
                 if (this.Networkpool != null)
                     hashCode = (hashCode * 59) + this.Networkpool.GetHashCode();
                 if (this.Networks != null)
-                    hashCode = (hashCode * 59) + this.Networks.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.Networks);
                 if (this.PhysicalNics != null)
-                    hashCode = (hashCode * 59) + this.PhysicalNics.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.PhysicalNics);
                 if (this.SerialNumber != null)
                     hashCode = (hashCode * 59) + this.SerialNumber.GetHashCode();
                 if (this.SoftwareInfo != null)
@@ -712,10 +711,21 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 if (this.Storage != null)
                     hashCode = (hashCode * 59) + this.Storage.GetHashCode();
                 if (this.Tags != null)
-                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                    hashCode = (hashCode * 59) + ListHash(this.Tags);
                 return hashCode;
             }
         }
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 0;
+                foreach (T e in list)
+                    h = (h * 59) + (e == null ? 0 : e.GetHashCode());
+                return h;
+            }
+        }
+
         #region Operation Validation
         
         /// <summary>
