@@ -146,7 +146,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Raw-text variant of HostCriterion. Equality and hashing use the stored text only.
     /// </summary>
-    public class HostCriterionJsonWrapper : HostCriterion, IJsonWrapper
+    public class HostCriterionJsonWrapper : HostCriterion, IJsonWrapper, IEquatable<HostCriterion>
     {
         private readonly string _jsonString;
 
