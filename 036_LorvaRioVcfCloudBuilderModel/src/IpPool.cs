@@ -135,7 +135,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     ///  Json Wrapper for <see cref="IpPool" />
     /// </summary>
-    public class IpPoolJsonWrapper : IpPool, IJsonWrapper
+    public class IpPoolJsonWrapper : IpPool, IJsonWrapper, IEquatable<IpPool>
     {
         /// <summary>
         /// Holds the raw JSON text for the whole lifetime of the object.
