@@ -485,10 +485,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.DisplayScript.GetHashCode();
             if (this.DisplayVariant != null)
                 hashCode = hashCode * 59 + this.DisplayVariant.GetHashCode();
-            // List fields add their reference hash, so equal-content lists in two instances
-            // usually hash differently.
+            // List fields add a hash of their elements in order, matching the content comparison
+            // in Equals.
             if (this.ExtensionKeys != null)
-                hashCode = hashCode * 59 + this.ExtensionKeys.GetHashCode();
+                hashCode = hashCode * 59 + this.ExtensionKeys.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             if (this.Iso3Country != null)
                 hashCode = hashCode * 59 + this.Iso3Country.GetHashCode();
             if (this.Iso3Language != null)
@@ -498,9 +498,9 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             if (this.Script != null)
                 hashCode = hashCode * 59 + this.Script.GetHashCode();
             if (this.UnicodeLocaleAttributes != null)
-                hashCode = hashCode * 59 + this.UnicodeLocaleAttributes.GetHashCode();
+                hashCode = hashCode * 59 + this.UnicodeLocaleAttributes.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             if (this.UnicodeLocaleKeys != null)
-                hashCode = hashCode * 59 + this.UnicodeLocaleKeys.GetHashCode();
+                hashCode = hashCode * 59 + this.UnicodeLocaleKeys.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             if (this.Variant != null)
                 hashCode = hashCode * 59 + this.Variant.GetHashCode();
             return hashCode;
