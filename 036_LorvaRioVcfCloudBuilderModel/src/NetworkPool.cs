@@ -140,7 +140,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Mixes in Id, Name and the list's own hash, skipping nulls. With only Id set, hash i,
+            // Mixes in Id, Name and each network's hash in order, skipping nulls. With only Id set, hash i,
             // the result is 41 * 59 + i.
             int hashCode = 41;
             if (this.Id != null)
@@ -148,7 +148,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             if (this.Name != null)
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
             if (this.Networks != null)
-                hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                foreach (var network in this.Networks)
+                    hashCode = hashCode * 59 + (network != null ? network.GetHashCode() : 0);
             return hashCode;
         }
 
