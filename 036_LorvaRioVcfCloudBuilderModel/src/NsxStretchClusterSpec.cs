@@ -134,13 +134,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The lists contribute their reference hash, not their contents, so two instances
-                // that are equal element by element usually hash differently.
+                // The lists contribute a hash of their elements in order, so two instances
+                // that are equal element by element hash the same.
                 int hashCode = 41;
                 if (this.IpAddressPoolsSpec != null)
-                    hashCode = (hashCode * 59) + this.IpAddressPoolsSpec.GetHashCode();
+                    hashCode = (hashCode * 59) + this.IpAddressPoolsSpec.Aggregate(17, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 if (this.UplinkProfiles != null)
-                    hashCode = (hashCode * 59) + this.UplinkProfiles.GetHashCode();
+                    hashCode = (hashCode * 59) + this.UplinkProfiles.Aggregate(17, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }
@@ -252,7 +252,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash uses the text, unlike the list-reference hash in the base class.
+            // This hash uses the text, unlike the list-content hash in the base class.
             return _jsonString.GetHashCode();
         }
 
