@@ -275,9 +275,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
                     hashCode = hashCode * 59 + this.AsnPeer.GetHashCode();
                 if (this.BgpPeerPassword != null)
                     hashCode = hashCode * 59 + this.BgpPeerPassword.GetHashCode();
-                // Uses the list's own GetHashCode, not a combination of its elements' hash codes.
+                // Combines the hash codes of the list's elements, in order.
                 if (this.BgpPeers != null)
-                    hashCode = hashCode * 59 + this.BgpPeers.GetHashCode();
+                    foreach (var peer in this.BgpPeers)
+                        hashCode = hashCode * 59 + (peer == null ? 0 : peer.GetHashCode());
                 if (this.PeerIP != null)
                     hashCode = hashCode * 59 + this.PeerIP.GetHashCode();
                 if (this.UplinkInterfaceIP != null)
