@@ -97,10 +97,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets TotalUnits.
         /// </summary>
-        [global::System.Runtime.Serialization.DataMember(Name = @"totalUnits", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = @"totalUnits", EmitDefaultValue = true)]
         public virtual int TotalUnits { get { return _TotalUnits; } set { _TotalUnits = value; _flagTotalUnits = (value != null); } }
         /// <summary>
-        /// EmitDefaultValue is false on this member. This flag method still decides what
+        /// EmitDefaultValue is true on this member. This flag method still decides what
         /// Newtonsoft.Json writes.
         /// </summary>
         public bool ShouldSerializeTotalUnits() { return _flagTotalUnits; }
@@ -115,7 +115,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets UpgradedUnits.
         /// </summary>
-        [global::System.Runtime.Serialization.DataMember(Name = @"upgradedUnits", EmitDefaultValue = false)]
+        [global::System.Runtime.Serialization.DataMember(Name = @"upgradedUnits", EmitDefaultValue = true)]
         public virtual int UpgradedUnits { get { return _UpgradedUnits; } set { _UpgradedUnits = value; _flagUpgradedUnits = (value != null); } }
         public bool ShouldSerializeUpgradedUnits() { return _flagUpgradedUnits; }
 
@@ -224,10 +224,14 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 // Null reference members are skipped rather than hashed, so two instances that are
                 // both null there still get the same hash.
                 if (AvailableHardwareSupportManagers != null) {
-                    hashCode = (hashCode * 59) + AvailableHardwareSupportManagers.GetHashCode();
+                    foreach (var item in AvailableHardwareSupportManagers) {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 if (ConfiguredHardwareSupportManagers != null) {
-                    hashCode = (hashCode * 59) + ConfiguredHardwareSupportManagers.GetHashCode();
+                    foreach (var item in ConfiguredHardwareSupportManagers) {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 if (DomainId != null) {
                     hashCode = (hashCode * 59) + DomainId.GetHashCode();
