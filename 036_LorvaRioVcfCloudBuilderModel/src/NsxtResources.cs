@@ -262,17 +262,17 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         public override int GetHashCode()
         {
             // Starts at 41 and, for each non-null field in declaration order, multiplies by 59 and
-            // adds that field's hash, with unchecked overflow. For the two lists this is the list
-            // object's own GetHashCode, not a hash of their contents.
+            // adds that field's hash, with unchecked overflow. For the two lists this is a hash of
+            // their elements in order.
             int hashCode = 41;
                 if (this.BundleId != null)
                     hashCode = (hashCode * 59) + this.BundleId.GetHashCode();
                 if (this.DomainId != null)
                     hashCode = (hashCode * 59) + this.DomainId.GetHashCode();
                 if (this.NsxtEdgeClusters != null)
-                    hashCode = (hashCode * 59) + this.NsxtEdgeClusters.GetHashCode();
+                    hashCode = (hashCode * 59) + this.NsxtEdgeClusters.Aggregate(0, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 if (this.NsxtHostClusters != null)
-                    hashCode = (hashCode * 59) + this.NsxtHostClusters.GetHashCode();
+                    hashCode = (hashCode * 59) + this.NsxtHostClusters.Aggregate(0, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 if (this.NsxtManagerCluster != null)
                     hashCode = (hashCode * 59) + this.NsxtManagerCluster.GetHashCode();
                 if (this.NsxtUpgradeCoordinator != null)
