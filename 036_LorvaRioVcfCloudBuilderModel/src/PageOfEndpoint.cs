@@ -123,7 +123,7 @@ public class PageOfEndpoint : IEquatable<PageOfEndpoint>, IValidatableObject
         // with hash e gives 2419 + e.
         int hashCode = 41;
         if (this.Elements != null)
-            hashCode = hashCode * 59 + this.Elements.GetHashCode();
+            hashCode = hashCode * 59 + this.Elements.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
 
         if (this.PageMetadata != null)
             hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
