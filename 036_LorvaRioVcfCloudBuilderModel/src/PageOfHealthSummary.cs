@@ -105,7 +105,7 @@ public override Int32 GetHashCode()
         // 2419 + h.
         Int32 hashCode = 41;
         if (this.Elements != null)
-            hashCode = hashCode * 59 + this.Elements.GetHashCode();
+            hashCode = hashCode * 59 + this.Elements.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
         if (this.PageMetadata != null)
             hashCode = hashCode * 59 + this.PageMetadata.GetHashCode();
         return hashCode;
