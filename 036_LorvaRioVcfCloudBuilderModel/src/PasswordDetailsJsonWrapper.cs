@@ -66,7 +66,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         public override int GetHashCode()
         {
             // Throws if built with a null string.
-            return this._jsonString.GetHashCode();
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
