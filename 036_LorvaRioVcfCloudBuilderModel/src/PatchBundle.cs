@@ -132,9 +132,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 int hashCode = 41;
                     if (this.BundleElements != null)
                     {
-                        // Hashes the list reference, not the ids, so equal bundles with separate
-                        // lists can hash differently.
-                        hashCode = (hashCode * 59) + this.BundleElements.GetHashCode();
+                        // Hashes each element id in order, matching the ordered comparison in
+                        // Equals.
+                        foreach (var element in this.BundleElements)
+                        {
+                            hashCode = (hashCode * 59) + (element == null ? 0 : element.GetHashCode());
+                        }
                     }
                     if (this.BundleId != null)
                     {
