@@ -8,7 +8,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// This class is only used to wrap Json string. 
     /// None of the standard properties are used in any way. 
     /// </summary>
-    public class PhysicalNicJsonWrapper : PhysicalNic, IJsonWrapper
+    public class PhysicalNicJsonWrapper : PhysicalNic, IJsonWrapper, global::System.IEquatable<PhysicalNic>
     {
         private readonly string _jsonString;
         /// <summary>
