@@ -273,17 +273,17 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             {
                 int hashCode = 41;
                 if (this.ActiveUplinks != null)
-                    hashCode = (hashCode * 59) + this.ActiveUplinks.GetHashCode();
+                    hashCode = (hashCode * 59) + this.ActiveUplinks.Aggregate(17, (h, s) => (h * 31) + (s == null ? 0 : s.GetHashCode()));
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.PortBindingType != null)
                     hashCode = (hashCode * 59) + this.PortBindingType.GetHashCode();
                 if (this.StandbyUplinks != null)
-                    hashCode = (hashCode * 59) + this.StandbyUplinks.GetHashCode();
+                    hashCode = (hashCode * 59) + this.StandbyUplinks.Aggregate(17, (h, s) => (h * 31) + (s == null ? 0 : s.GetHashCode()));
                 if (this.TransportType != null)
                     hashCode = (hashCode * 59) + this.TransportType.GetHashCode();
-                // VlanId is always folded in. Uplink lists are folded in through List.GetHashCode,
-                // which depends on the list instance and not on its contents.
+                // VlanId is always folded in. Uplink lists are folded in element by element, in order,
+                // so the hash depends on their contents and not on the list instance.
                 hashCode = (hashCode * 59) + this.VlanId.GetHashCode();
                 return hashCode;
             }
