@@ -211,11 +211,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                     
                     if (this.ActiveUplinks != null)
                     {
-                        hashCode = (hashCode * 59) + this.ActiveUplinks.GetHashCode();
+                        hashCode = (hashCode * 59) + this.ActiveUplinks.Aggregate(0, (h, s) => unchecked((h * 31) + (s == null ? 0 : s.GetHashCode())));
                     }
                     if (this.StandByUplinks != null)
                     {
-                        hashCode = (hashCode * 59) + this.StandByUplinks.GetHashCode();
+                        hashCode = (hashCode * 59) + this.StandByUplinks.Aggregate(0, (h, s) => unchecked((h * 31) + (s == null ? 0 : s.GetHashCode())));
                     }
                     if (this.TeamingPolicy != null)
                     {
