@@ -164,7 +164,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                     }
                     if (this.Resources != null)
                     {
-                        hashCode = (hashCode * 59) + this.Resources.GetHashCode();
+                        foreach (var resource in this.Resources)
+                        {
+                            hashCode = (hashCode * 59) + (resource != null ? resource.GetHashCode() : 0);
+                        }
                     }
                     return hashCode;
             }
