@@ -17,7 +17,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// through a ProductNode reference. That includes serialization by the base ToJson, which is
     /// why ToJson is overridden to return the stored text.
     /// </summary>
-    public class ProductNodeJsonWrapper : ProductNode, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ProductNodeJsonWrapper : ProductNode, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ProductNode>
     {
         private readonly string _jsonString;
 
