@@ -331,14 +331,14 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			// Hashes the list references, not their contents, so two Releases that Equals calls
-			// equal can still hash differently when their lists are separate instances.
+			// Hashes list contents element by element, so two Releases that Equals calls equal
+			// hash alike even when their lists are separate instances.
 			unchecked { // Overflow is fine, just wrap
 				// Seed 41 and multiplier 59 fold fields in declaration order; a null field is
 				// skipped, not mixed in as zero.
 				int hash = 41;
 				if (this.Bom != null)
-					hash = hash * 59 + this.Bom.GetHashCode();
+					hash = hash * 59 + ListHash(this.Bom);
 				if (this.Description != null)
 					hash = hash * 59 + this.Description.GetHashCode();
 				if (this.Eol != null)
@@ -349,18 +349,27 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
 				if (this.NotApplicableReason != null)
 					hash = hash * 59 + this.NotApplicableReason.GetHashCode();
 				if (this.PatchBundles != null)
-					hash = hash * 59 + this.PatchBundles.GetHashCode();
+					hash = hash * 59 + ListHash(this.PatchBundles);
 				if (this.Product != null)
 					hash = hash * 59 + this.Product.GetHashCode();
 				if (this.ReleaseDate != null)
 					hash = hash * 59 + this.ReleaseDate.GetHashCode();
 				if (this.Sku != null)
-					hash = hash * 59 + this.Sku.GetHashCode();
+					hash = hash * 59 + ListHash(this.Sku);
 				if (this.Updates != null)
-					hash = hash * 59 + this.Updates.GetHashCode();
+					hash = hash * 59 + ListHash(this.Updates);
 				if (this._Version != null)
 					hash = hash * 59 + this._Version.GetHashCode();
 				return hash;
+			}
+		}
+
+		private static int ListHash<T>(global::System.Collections.Generic.List<T> list) {
+			unchecked {
+				int h = 17;
+				foreach (var item in list)
+					h = h * 31 + (item == null ? 0 : item.GetHashCode());
+				return h;
 			}
 		}
 
