@@ -198,11 +198,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             // Wraparound on overflow is intended for the hash mix.
             unchecked
             {
-                // Seed 41, multiplier 59, null fields skipped. For a list, List.GetHashCode is
-                // reference based, not based on its contents.
+                // Seed 41, multiplier 59, null fields skipped. For a list, the hash codes of its
+                // elements are mixed in order.
                 int hashCode = 41;
                 if (this.Credentials != null)
-                    hashCode = hashCode * 59 + this.Credentials.GetHashCode();
+                    foreach (var credential in this.Credentials)
+                        hashCode = hashCode * 59 + (credential == null ? 0 : credential.GetHashCode());
                 if (this.ResourceId != null)
                     hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
                 if (this.ResourceName != null)
