@@ -165,11 +165,12 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             // Overflow wraps around instead of throwing.
             unchecked
             {
-                // Seed 41, multiplier 59, nulls skipped. The list contributes its reference hash,
-                // not a hash of its contents.
+                // Seed 41, multiplier 59, nulls skipped. The list contributes a hash of its elements,
+                // in order.
                 int hashCode = 41;
                 if (this.Functionalities != null)
-                    hashCode = hashCode * 59 + this.Functionalities.GetHashCode();
+                    foreach (var item in this.Functionalities)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 if (this.ResourceId != null)
                     hashCode = hashCode * 59 + this.ResourceId.GetHashCode();
                 if (this.ResourceType != null)
