@@ -121,8 +121,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 
         public override int GetHashCode()
         {
-            // The hash comes from the wrapped string alone, and it is case-sensitive.
-            return this._jsonString.GetHashCode();
+            // The hash comes from the wrapped string alone, and it ignores case to match Equals.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate()
