@@ -383,9 +383,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
 					hashCode = hashCode * 59 + this.CreationTimestamp.GetHashCode();
 				if (this.Description != null)
 					hashCode = hashCode * 59 + this.Description.GetHashCode();
-				// This uses the list's own GetHashCode, not a hash of its elements.
+				// This hashes each element in order, matching the element-wise comparison in Equals.
 				if (this.Errors != null)
-					hashCode = hashCode * 59 + this.Errors.GetHashCode();
+					foreach (var error in this.Errors)
+						hashCode = hashCode * 59 + (error != null ? error.GetHashCode() : 0);
 				if (this.LocalizableDescriptionPack != null)
 					hashCode = hashCode * 59 + this.LocalizableDescriptionPack.GetHashCode();
 				if (this.LocalizableNamePack != null)
