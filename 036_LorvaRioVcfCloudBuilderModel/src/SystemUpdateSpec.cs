@@ -34,7 +34,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <summary>
         /// Gets or Sets MaxAllowedDomainsInSubscription
         /// </summary>
-        [DataMember(Name="maxAllowedDomainsInSubscription", EmitDefaultValue=false)]
+        [DataMember(Name="maxAllowedDomainsInSubscription", EmitDefaultValue=true)]
 
         public virtual int MaxAllowedDomainsInSubscription { 
             get{ return _MaxAllowedDomainsInSubscription;} 
