@@ -143,9 +143,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 int hashCode = 41;
                 if (this.DefaultErrorMessages != null)
                 {
-                    // This hashes the list reference, so two lists with the same messages usually
-                    // give different hashes even though Equals finds them equal.
-                    hashCode = (hashCode * 59) + this.DefaultErrorMessages.GetHashCode();
+                    // The messages are hashed in order, so lists that Equals finds equal give the same hash.
+                    foreach (var message in this.DefaultErrorMessages)
+                    {
+                        hashCode = (hashCode * 59) + (message == null ? 0 : message.GetHashCode());
+                    }
                 }
                 // Success is always mixed in. With a null list and Success true the result is
                 // 41*59 + true's hash.
