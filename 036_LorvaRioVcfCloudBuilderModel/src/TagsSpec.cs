@@ -94,10 +94,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         {
             int hashCode = 41;
 
-            // Hashes the list reference, not its items, so equal content in two separate lists
-            // gives different hashes.
+            // Hashes the list items in order, so equal content in two separate lists
+            // gives the same hash.
             if (this.TagIds != null)
-                hashCode = (hashCode * 59) + this.TagIds.GetHashCode();
+                foreach (var tagId in this.TagIds)
+                    hashCode = unchecked((hashCode * 59) + (tagId != null ? tagId.GetHashCode() : 0));
             return hashCode;
         }
 
