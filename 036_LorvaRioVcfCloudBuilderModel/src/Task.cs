@@ -463,10 +463,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 hashCode = (hashCode * 59) + this.CompletionTimestamp.GetHashCode();
             if (this.CreationTimestamp != null)
                 hashCode = (hashCode * 59) + this.CreationTimestamp.GetHashCode();
-            // List hashes are by reference, so tasks that Equals treats as equal but hold separate
-            // list instances usually hash differently.
+            // Lists fold in only their length, which stays consistent with the element-wise
+            // comparison in Equals across separate list instances.
             if (this.Errors != null)
-                hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                hashCode = (hashCode * 59) + this.Errors.Count;
             if (this.Id != null)
                 hashCode = (hashCode * 59) + this.Id.GetHashCode();
             // Bools are always folded in, so two tasks that differ only in IsCancellable hash
@@ -479,11 +479,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             if (this.ResolutionStatus != null)
                 hashCode = (hashCode * 59) + this.ResolutionStatus.GetHashCode();
             if (this.Resources != null)
-                hashCode = (hashCode * 59) + this.Resources.GetHashCode();
+                hashCode = (hashCode * 59) + this.Resources.Count;
             if (this.Status != null)
                 hashCode = (hashCode * 59) + this.Status.GetHashCode();
             if (this.SubTasks != null)
-                hashCode = (hashCode * 59) + this.SubTasks.GetHashCode();
+                hashCode = (hashCode * 59) + this.SubTasks.Count;
             if (this.Type != null)
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();
             hashCode = (hashCode * 59) + this.IsRetryable.GetHashCode();
