@@ -157,16 +157,16 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists add their reference hashes, so equal content in separate list instances
-            // usually gives different hashes.
+            // Lists add hashes of their elements in order, so equal content in separate list
+            // instances gives equal hashes.
             int hashCode = 41;
 
             if (this.ActiveUplinks != null)
-                hashCode = (hashCode * 59) + this.ActiveUplinks.GetHashCode();
+                hashCode = (hashCode * 59) + this.ActiveUplinks.Aggregate(17, (h, s) => (h * 31) + (s == null ? 0 : s.GetHashCode()));
             if (this.Policy != null)
                 hashCode = (hashCode * 59) + this.Policy.GetHashCode();
             if (this.StandByUplinks != null)
-                hashCode = (hashCode * 59) + this.StandByUplinks.GetHashCode();
+                hashCode = (hashCode * 59) + this.StandByUplinks.Aggregate(17, (h, s) => (h * 31) + (s == null ? 0 : s.GetHashCode()));
             return hashCode;
         }
 
