@@ -10,7 +10,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// Holds a raw TeamingSpec JSON string and hands it back unchanged.
     /// </summary>
-    public class TeamingSpecJsonWrapper : TeamingSpec, IJsonWrapper
+    public class TeamingSpecJsonWrapper : TeamingSpec, IJsonWrapper, IEquatable<TeamingSpec>
     {
         private readonly String _jsonString;
 
