@@ -86,8 +86,8 @@ public TemporaryNetworkJsonWrapper(string jsonString)
 
         }
         public override int GetHashCode() {
-            // Throws NullReferenceException if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            // Throws ArgumentNullException if the wrapper was built with a null string.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
         public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;
