@@ -180,8 +180,8 @@ public class Throwable:global::System.IEquatable<Throwable> , EvteTo.Binding.Ope
     /// Returns the hash code of the Throwable instance.
     /// </summary>
     public override int GetHashCode() {        
-        // Uses seed 41 and multiplier 59. The lists contribute their own List.GetHashCode, not a
-        // hash built from their elements.
+        // Uses seed 41 and multiplier 59. The lists contribute a hash built from their elements in
+        // order.
         int hashCode = 41;
     
         if (LocalizedMessage != null) {
@@ -193,11 +193,11 @@ public class Throwable:global::System.IEquatable<Throwable> , EvteTo.Binding.Ope
         }
         
         if (StackTrace != null) {
-            hashCode = hashCode * 59 + StackTrace.GetHashCode();
+            hashCode = hashCode * 59 + StackTrace.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         }
         
         if (Suppressed != null) {
-            hashCode = hashCode * 59 + Suppressed.GetHashCode();
+            hashCode = hashCode * 59 + Suppressed.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
         }
         
         return hashCode;
