@@ -249,7 +249,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
        /// <summary>
     /// VMNicInfoJsonWrapper
     /// </summary>
-        public class VMNicInfoJsonWrapper : VMNicInfo, IJsonWrapper
+        public class VMNicInfoJsonWrapper : VMNicInfo, IJsonWrapper, IEquatable<VMNicInfo>
     {
                 /// <summary>
                 /// Raw JSON kept verbatim for ToJson and GetJson; no parse or null check is done.
