@@ -146,7 +146,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// Wraps JSON text for VSANNetworkSpec; typed access through this type throws
     /// NotSupportedException.
     /// </summary>
-    public class VSANNetworkSpecJsonWrapper : VSANNetworkSpec, IJsonWrapper
+    public class VSANNetworkSpecJsonWrapper : VSANNetworkSpec, IJsonWrapper, global::System.IEquatable<VSANNetworkSpec>
     {
         private readonly string _jsonString;
 
