@@ -196,7 +196,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 int hashCode = 41;
                 if (this.DomainNames != null)
                 {
-                    hashCode = (hashCode * 59) + this.DomainNames.GetHashCode();
+                    hashCode = this.DomainNames.Aggregate(hashCode, (h, s) => (h * 59) + (s == null ? 0 : s.GetHashCode()));
                 }
                 if (this.Ldap != null)
                 {
