@@ -124,13 +124,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The hash uses the list's reference, so equal instances built from separate lists
-                // will almost never share a hash code.
+                // The hash combines each alias in order, matching the item-by-item comparison.
                 if (this.BundleComponentType != null)
                     hashCode = (hashCode * 59) + this.BundleComponentType.GetHashCode();
 
                 if (this.VersionAliases != null)
-                    hashCode = (hashCode * 59) + this.VersionAliases.GetHashCode();
+                    foreach (var alias in this.VersionAliases)
+                        hashCode = (hashCode * 59) + (alias == null ? 0 : alias.GetHashCode());
 
                 return hashCode;
             }
