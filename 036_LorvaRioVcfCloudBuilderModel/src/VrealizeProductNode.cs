@@ -256,14 +256,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
        /// <summary>
     /// VrealizeProductNodeJsonWrapper
     /// </summary>
-        public class VrealizeProductNodeJsonWrapper : VrealizeProductNode, IJsonWrapper
+        public class VrealizeProductNodeJsonWrapper : VrealizeProductNode, IJsonWrapper, IEquatable<VrealizeProductNode>
     {
         /// <summary>
-        /// Unlike the other wrapper members, this one is an override, so it throws even through a
-        /// VrealizeProductNode reference. Base members that read Type, such as
-        /// Equals(VrealizeProductNode) and GetHashCode, would throw for a wrapper passed in.
+        /// Like the other wrapper members, this hides with new, so it throws only through a
+        /// wrapper-typed reference. Base members that read Type see the base property.
         /// </summary>
-        public override TypeEnum? Type
+        public new TypeEnum? Type
         {
             get
             {
@@ -375,7 +374,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             {
                 return false;
             }
-            // This wrapper's own Equals never reads Type, so it avoids the throwing override; it
+            // This wrapper's own Equals never reads Type; it
             // compares the wrapped text case-insensitively with input.ToJson().
             return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
         }
@@ -386,8 +385,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is overridden so the base hash, which would read Type and throw, is never
-            // used. It is case-sensitive, unlike Equals, and throws on a null wrapped string.
+            // The hash is overridden so the wrapped string alone decides it.
+            // It is case-sensitive, unlike Equals, and throws on a null wrapped string.
             unchecked // Overflow is fine, just wrap
             {
                 // No need to check more as the class is only wrapper.
