@@ -246,9 +246,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                     hashCode = hashCode * 59 + this.LoadBalancerFqdn.GetHashCode();
                 if (this.LoadBalancerIp != null)
                     hashCode = hashCode * 59 + this.LoadBalancerIp.GetHashCode();
-                // This is the list's own hash, not a hash of its items.
+                // Each item is hashed in order, so equal contents give equal hashes.
                 if (this.Nodes != null)
-                    hashCode = hashCode * 59 + this.Nodes.GetHashCode();
+                    foreach (var node in this.Nodes)
+                        hashCode = hashCode * 59 + (node == null ? 0 : node.GetHashCode());
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this._Version != null)
