@@ -107,7 +107,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// RAID Level Configured for vSAN - 0 No Data Redundancy - 1 Mirroring Redundancy - 2 RAID 5/6 Redundancy
         /// </summary>
         /// <value>RAID Level Configured for vSAN - 0 No Data Redundancy - 1 Mirroring Redundancy - 2 RAID 5/6 Redundancy</value>
-        [DataMember(Name = "failuresToTolerate", EmitDefaultValue = false)]
+        [DataMember(Name = "failuresToTolerate", EmitDefaultValue = true)]
         public virtual int FailuresToTolerate
         {
             get { return _FailuresToTolerate; }
