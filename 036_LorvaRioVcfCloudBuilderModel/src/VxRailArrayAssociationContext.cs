@@ -144,7 +144,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
             {
                 int hashCode = 41;
                 if (this.ArrayAttributeIdsKeyValue != null)
-                    hashCode = (hashCode * 59) + this.ArrayAttributeIdsKeyValue.GetHashCode();
+                    hashCode = (hashCode * 59) + this.ArrayAttributeIdsKeyValue.Aggregate(0, (h, p) => unchecked(h + (p.Key.GetHashCode() ^ (p.Value == null ? 0 : p.Value.GetHashCode()))));
                 if (this.Parent != null)
                     hashCode = (hashCode * 59) + this.Parent.GetHashCode();
                 return hashCode;
