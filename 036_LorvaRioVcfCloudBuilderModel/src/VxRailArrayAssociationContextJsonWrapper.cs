@@ -9,7 +9,7 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
     /// <summary>
     /// A class that wraps a raw JSON into this type, so no need to do further serialization.
     /// </summary>
-    public class VxRailArrayAssociationContextJsonWrapper : VxRailArrayAssociationContext, IJsonWrapper
+    public class VxRailArrayAssociationContextJsonWrapper : VxRailArrayAssociationContext, IJsonWrapper, IEquatable<VxRailArrayAssociationContext>
     {
         /// <summary>
         /// Holds the JSON for a whole context, parent chain included, without parsing it.
