@@ -107,8 +107,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash despite the case-insensitive Equals; it throws on null.
-            return _jsonString.GetHashCode();
+            // Case-insensitive hash, matching the case-insensitive Equals; it throws on null.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate()
