@@ -92,8 +92,8 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null, and unlike Equals it respects case.
-            return _jsonString.GetHashCode();
+            // Throws if the wrapper was built with null, and like Equals it ignores case.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         /// <summary>
