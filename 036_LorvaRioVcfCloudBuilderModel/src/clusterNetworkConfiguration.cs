@@ -280,27 +280,27 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 int hashCode = 41;
                 if (this.HostDetails != null)
                 {
-                    hashCode = (hashCode * 59) + this.HostDetails.GetHashCode();
+                    hashCode = (hashCode * 59) + this.HostDetails.Aggregate(0, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 }
                 if (this.VdsConfigurations != null)
                 {
-                    hashCode = (hashCode * 59) + this.VdsConfigurations.GetHashCode();
+                    hashCode = (hashCode * 59) + this.VdsConfigurations.Aggregate(0, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 }
                 if (this.NonVcfCreatedVds != null)
                 {
-                    hashCode = (hashCode * 59) + this.NonVcfCreatedVds.GetHashCode();
+                    hashCode = (hashCode * 59) + this.NonVcfCreatedVds.Aggregate(0, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 }
                 if (this.IpAddressPools != null)
                 {
-                    hashCode = (hashCode * 59) + this.IpAddressPools.GetHashCode();
+                    hashCode = (hashCode * 59) + this.IpAddressPools.Aggregate(0, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 }
                 if (this.UplinkProfiles != null)
                 {
-                    hashCode = (hashCode * 59) + this.UplinkProfiles.GetHashCode();
+                    hashCode = (hashCode * 59) + this.UplinkProfiles.Aggregate(0, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 }
                 if (this.NetworkProfiles != null)
                 {
-                    hashCode = (hashCode * 59) + this.NetworkProfiles.GetHashCode();
+                    hashCode = (hashCode * 59) + this.NetworkProfiles.Aggregate(0, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 }
 
                 return hashCode;
