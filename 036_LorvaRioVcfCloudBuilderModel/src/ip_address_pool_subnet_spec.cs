@@ -177,9 +177,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 }
                 if (this.IpAddressPoolRanges != null)
                 {
-                    // Adds the list instance's reference-based hash, so equal subnets with
-                    // different range lists usually hash differently.
-                    hashCode = (hashCode * 59) + this.IpAddressPoolRanges.GetHashCode();
+                    // Combines the hashes of the list elements in order.
+                    foreach (var range in this.IpAddressPoolRanges)
+                    {
+                        hashCode = (hashCode * 59) + (range != null ? range.GetHashCode() : 0);
+                    }
                 }
                 return hashCode;
             }
