@@ -133,13 +133,13 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash uses the list references, not their contents, so two instances that are
-            // equal by value can hash differently.
+            // This hash uses the list lengths, so two instances that are equal by value
+            // always hash the same.
             int hashCode = 41;
             if (this.ResourceUpgradableErrors != null)
-                hashCode = (hashCode * 59) + this.ResourceUpgradableErrors.GetHashCode();
+                hashCode = (hashCode * 59) + this.ResourceUpgradableErrors.Count;
             if (this.Upgradables != null)
-                hashCode = (hashCode * 59) + this.Upgradables.GetHashCode();
+                hashCode = (hashCode * 59) + this.Upgradables.Count;
             return hashCode;
         }
     
