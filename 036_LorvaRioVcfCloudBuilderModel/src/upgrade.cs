@@ -281,11 +281,11 @@ namespace LorvaRio.Vcf.CloudBuilder.Model
                 hashCode = hashCode * 59 + this.ParallelUpgrade.GetHashCode();
                 if (this.ResourceType != null)
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
-                // List<T>.GetHashCode is the reference hash, while Equals uses SequenceEqual. Two
-                // instances with equal but distinct lists can compare equal yet hash differently,
-                // so dictionary and set lookups can miss them.
+                // List<T>.GetHashCode is the reference hash, while Equals uses SequenceEqual, so
+                // the elements are hashed in order instead of the list itself.
                 if (this.ResourceUpgradeSpecs != null)
-                    hashCode = hashCode * 59 + this.ResourceUpgradeSpecs.GetHashCode();
+                    foreach (var spec in this.ResourceUpgradeSpecs)
+                        hashCode = hashCode * 59 + (spec == null ? 0 : spec.GetHashCode());
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.TaskId != null)
