@@ -258,8 +258,8 @@ public class BaseImageVm : ViewBase{
            if (vlsi.IncompatibleReasons == null) {
                return null;
            }
-           // The cache is not refreshed by setIncompatibleReasons, so after that call this may
-           // return a helper around the old object.
+           // The cache is cleared by setIncompatibleReasons, so after that call this returns a
+           // helper around the new object.
            if (wrappedIncompatibleReasons == null) {
                wrappedIncompatibleReasons = new BaseImageVmService.BaseImageVmIncompatibleReasonsHelper(vlsi.IncompatibleReasons, prefix + "incompatibleReasons.", updates);
            }
@@ -267,6 +267,7 @@ public class BaseImageVm : ViewBase{
        }
        public void setIncompatibleReasons(BaseImageVmIncompatibleReasons value) {
            vlsi.IncompatibleReasons = value;
+           wrappedIncompatibleReasons = null;
            updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
        }
        /// <summary>
