@@ -343,8 +343,9 @@ namespace EvteTo.Hv
             /// </summary>
             public void setPendingComputeProfile(DesktopComputeProfileSpec value)
             {
-                // The cached wrappedPendingComputeProfile is left untouched by this setter.
+                // The cached wrappedPendingComputeProfile is cleared by this setter.
                 this.vlsi.PendingComputeProfile = value;
+                this.wrappedPendingComputeProfile = null;
                 this.updates[this.prefix + "pendingComputeProfile"] = this.vlsi.PendingComputeProfile;
             }
             /// <summary>
@@ -391,9 +392,10 @@ namespace EvteTo.Hv
             /// </summary>
             public void setPushImageSettings(DesktopPushImageSettings value)
             {
-                // Replacing the object here does not refresh wrappedPushImageSettings, even when
-                // it is called from setOperation.
+                // Replacing the object here clears wrappedPushImageSettings, also when it is
+                // called from setOperation.
                 this.vlsi.PushImageSettings = value;
+                this.wrappedPushImageSettings = null;
                 this.updates[this.prefix + "pushImageSettings"] = this.vlsi.PushImageSettings;
             }
             /// <summary>
