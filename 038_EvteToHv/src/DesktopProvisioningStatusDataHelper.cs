@@ -139,8 +139,9 @@ namespace EvteTo.Hv
             /// </summary>
             public void setInstantCloneProvisioningStatusData(DesktopInstantCloneDesktopProvisioningStatusData value)
             {
-                // Setting the raw object does not clear the cached nested helper.
+                // Setting the raw object clears the cached nested helper.
                 this.vlsi.InstantCloneProvisioningStatusData = value;
+                this.wrappedInstantCloneProvisioningStatusData = null;
                 // The nested object is recorded whole, so all of its fields are sent.
                 this.updates[this.prefix + "instantCloneProvisioningStatusData"] = this.vlsi.InstantCloneProvisioningStatusData;
             }
