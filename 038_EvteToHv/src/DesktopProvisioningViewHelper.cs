@@ -26,9 +26,10 @@ namespace EvteTo.Hv
             public void setVirtualCenterData(DesktopVirtualCenterData value)
             {
                 vlsi.VirtualCenterData = value;
-                // Records the whole new value under its key; the cached child helper is not
-                // replaced and may still point at the old object.
+                // Records the whole new value under its key; the cached child helper is
+                // dropped so it is rebuilt around the new object on next access.
                 updates[prefix+"virtualCenterData"] = vlsi.VirtualCenterData;
+                wrappedVirtualCenterData = null;
             }
     
             /// <summary>Used to set the field in helper</summary>
