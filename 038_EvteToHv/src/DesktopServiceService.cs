@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 using EvteTo.Binding.Wcf;
 using System.Runtime.Serialization.Json;
 using System.ServiceModel;
@@ -364,9 +365,10 @@ public class DesktopDisplayProtocolSettingsHelper {
       this.updates[prefix + "pcoipDisplaySettings"] = vlsi.PcoipDisplaySettings;
       wrappedPcoipDisplaySettings = value;
       // Point the adopted helper at this map so its later changes are recorded here and not in a
-      // map of its own. Its prefix is not changed, so a helper built with the one- or
-      // zero-argument constructor keeps writing keys with no "pcoipDisplaySettings." part.
+      // map of its own. Its prefix is set to this helper's prefix plus "pcoipDisplaySettings.",
+      // so its keys carry the nested path whichever constructor built it.
       wrappedPcoipDisplaySettings.setUpdates(updates);
+      typeof(DesktopService.DesktopPCoIPDisplaySettingsHelper).GetField("prefix", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(wrappedPcoipDisplaySettings, prefix + "pcoipDisplaySettings.");
    }
    
    [Obsolete]
