@@ -362,9 +362,10 @@ namespace EvteTo.Hv
          /// <param name="value">The value to set for the data property of this <see cref="EventDatabaseHealthInfo" /> instance.</param>
          public void setData(EventDatabaseHealthData value)
          {
-            // Setting a new data object does not reset the cached helper, which keeps wrapping the
-            // old object.
+            // Setting a new data object clears the cached helper, so the next helper wraps the new
+            // object.
             this.vlsi.Data = value;
+            this.wrappedData = null;
             updates[prefix + "data"] = this.vlsi.Data;
 
          }
@@ -407,8 +408,9 @@ namespace EvteTo.Hv
          /// <param name="value">The value to set for the eventStatistics property of this <see cref="EventDatabaseHealthInfo" /> instance.</param>
          public void setEventStatistics(EventStatistics value)
          {
-            // Replacing the statistics object leaves any cached helper wrapping the old one.
+            // Replacing the statistics object clears any cached helper, so the next one wraps the new object.
             this.vlsi.EventStatistics = value;
+            this.wrappedEventStatistics = null;
             updates[prefix + "eventStatistics"] = this.vlsi.EventStatistics;
 
          }
