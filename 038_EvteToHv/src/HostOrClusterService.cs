@@ -344,6 +344,7 @@ namespace EvteTo.Hv {
         
             public void setIncompatibleReasons(HostOrClusterIncompatibleReasons value) {
                 vlsi.IncompatibleReasons = value;
+                wrappedIncompatibleReasons = null;
                 // The whole object is recorded under one key, not field by field.
                 updates[prefix + "incompatibleReasons"] = vlsi.IncompatibleReasons;
             }
@@ -575,6 +576,7 @@ namespace EvteTo.Hv {
         
             public void setTreeContainer(HostOrClusterTreeContainer value) {
                 vlsi.TreeContainer = value;
+                wrappedTreeContainer = null;
                 updates[prefix + "treeContainer"] = vlsi.TreeContainer;
             }
             
@@ -604,6 +606,7 @@ namespace EvteTo.Hv {
         
             public void setInfo(HostOrClusterInfo value) {
                 vlsi.Info = value;
+                wrappedInfo = null;
                 updates[prefix + "info"] = vlsi.Info;
             }
             
