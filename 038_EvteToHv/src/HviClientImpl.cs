@@ -31,9 +31,13 @@ namespace EvteTo.Hv {
         public ViewApi.viewApiPortType ViewApiService { get; protected set; }
         public Services Services { get; protected set; }
 
+        private readonly string initialSessionSecret;
+
         private HviClientImpl(Uri uri, int timeout = DefaultTimeoutMs, string sessionSecret = null) {
             Services = new Services(this);
             ServiceUri = uri;
+            ServiceTimeout = timeout;
+            initialSessionSecret = sessionSecret;
         }
 
         /// <summary>
@@ -243,8 +247,8 @@ namespace EvteTo.Hv {
         public void Connect() {
             try {
                 ViewApiService = CreateClientChannel();
-                // Clears any earlier session cookie on the new channel.
-                SessionSecret = null;
+                // Sets the session secret given at construction, or clears any earlier session cookie on the new channel.
+                SessionSecret = initialSessionSecret;
                 // Order matters: a scheme must be chosen before generating, and generating does
                 // nothing when none was found.
                 SelectKeyExchangeScheme();
@@ -270,7 +274,7 @@ namespace EvteTo.Hv {
         private ViewApi.viewApiPortType CreateClientChannel() {
             var factory = new ClientFactory() {
                 Url = ServiceUri.ToString(),
-                Timeout = DefaultTimeoutMs,
+                Timeout = ServiceTimeout,
                 UseSystemProxy = this.UseSystemProxy,
                 UserAgent = this.UserAgent,
                 CertificateValidationHandler = CertificateValidationHandler,
