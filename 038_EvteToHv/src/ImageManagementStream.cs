@@ -84,7 +84,7 @@ namespace EvteTo.Hv
             ViewApi.ImageManagementStream_GetRequestType req = new ViewApi.ImageManagementStream_GetRequestType();
             req._this = (ViewApi.ManagedObjectReference)VIConvert.ToWsdlType(this.MoRef);
             req.id = (ViewApi.ImageManagementStreamId)VIConvert.ToWsdlType(id);
-            ViewApi.ImageManagementStream_GetResponse resp = ViewApiServiceProxy.ImageManagementStream_Get(new ViewApi.ImageManagementStream_GetRequest(req));
+            ViewApi.ImageManagementStream_GetResponse1 resp = ViewApiServiceProxy.ImageManagementStream_Get(new ViewApi.ImageManagementStream_GetRequest(req));
             result = (ImageManagementStreamInfo)VIConvert.ToVim(resp.ImageManagementStream_GetResponse.returnval);
          }
          catch (System.ServiceModel.FaultException ex)
