@@ -64,7 +64,7 @@ namespace EvteTo.Hv {
                 ViewApi.ImageManagementTag_GetRequestType requestType = new ViewApi.ImageManagementTag_GetRequestType();
                 requestType._this = (ViewApi.ManagedObjectReference)VIConvert.ToWsdlType(MoRef);
                 requestType.id = (ViewApi.ImageManagementTagId)VIConvert.ToWsdlType(id);                                 
-                ViewApi.ImageManagementTag_GetResponse resultResponse = ViewApiServiceProxy.ImageManagementTag_Get(new ViewApi.ImageManagementTag_GetRequest(requestType));
+                ViewApi.ImageManagementTag_GetResponse1 resultResponse = ViewApiServiceProxy.ImageManagementTag_Get(new ViewApi.ImageManagementTag_GetRequest(requestType));
                 // Unlike the array replies, this reads returnval from the response. The conversion
                 // result is returned as is, which may be null.
                 result = (EvteTo.Hv.ImageManagementTagInfo)VIConvert.ToVim(resultResponse.ImageManagementTag_GetResponse.returnval);
