@@ -89,7 +89,7 @@ public class ImageManagementVersion : ViewBase {
          requestType._this = (ViewApi.ManagedObjectReference)VIConvert.ToWsdlType(MoRef);
          requestType.id = (ViewApi.ImageManagementVersionId)VIConvert.ToWsdlType(id);
          ViewApi.ImageManagementVersion_GetRequest request = new ViewApi.ImageManagementVersion_GetRequest(requestType);
-         ViewApi.ImageManagementVersion_GetResponse response = ViewApiServiceProxy.ImageManagementVersion_Get(request);
+         ViewApi.ImageManagementVersion_GetResponse1 response = ViewApiServiceProxy.ImageManagementVersion_Get(request);
          result = (EvteTo.Hv.ImageManagementVersionInfo)EvteTo.Vim.VIConvert.ToVim(response.ImageManagementVersion_GetResponse.returnval);
       } catch (System.ServiceModel.FaultException fault_ex) {
           throw EvteTo.Hv.FaultUtility.HandleFault(fault_ex);
