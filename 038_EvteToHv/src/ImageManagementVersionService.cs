@@ -252,8 +252,8 @@ public class ImageManagementVersionService {
       }
 
       /// <summary>
-      /// Adopts the given helper's object as the base and points that helper at this helper's
-      /// change map, so its later setters are recorded here.
+      /// Adopts the given helper's object as the base; the nested helper then records into this
+      /// helper's change map under the base prefix.
       /// </summary>
       public void setBaseHelper(
                    ImageManagementVersionService.
@@ -261,7 +261,9 @@ public class ImageManagementVersionService {
                    value) {
          vlsi.Base = value.getDataObject();
          updates[prefix + "base"] = vlsi.Base;
-         this.wrappedBase = value;
+         this.wrappedBase = new ImageManagementVersionService.
+            ImageManagementVersionBaseHelper(vlsi.Base,
+                                    prefix + "base" + ".", updates);
          // Only changes made after this call are recorded here; entries already in the adopted
          // helper's map are left behind.
          this.wrappedBase.setUpdates(updates);
