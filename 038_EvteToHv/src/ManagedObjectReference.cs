@@ -51,11 +51,11 @@ namespace EvteTo.Hv {
          // When VC is 5.0, entity id may be in full path(/../vm/moref) format, extract moref from path.
          if (id.StartsWith("/")) {
             // A null id throws here on StartsWith. Slashes are trimmed from both ends before the
-            // search for '='.
+            // search for '/'.
             id = id.Trim("/".ToCharArray());
-            // Keeps only the text after the last '='. For example, "/a/b=vm-123/" becomes
-            // "vm-123". An '=' at index 0 is not stripped.
-            var pos = id.LastIndexOf("=");
+            // Keeps only the text after the last '/'. For example, "/a/b/vm-123/" becomes
+            // "vm-123". A '/' at index 0 is not stripped.
+            var pos = id.LastIndexOf("/");
             if (pos > 0) {
                id = id.Substring(pos + 1);
             }
