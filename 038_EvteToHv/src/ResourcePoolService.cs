@@ -212,6 +212,7 @@ namespace EvteTo.Hv
             /// @attribute required=false
             public void setResourcePoolData(EvteTo.Hv.ResourcePoolData value) {
                 this.vlsi.ResourcePoolData = value;
+                wrappedResourcePoolData = null;
                 // The whole nested object is recorded under prefix + "resourcePoolData". Setting
                 // it again overwrites that entry rather than adding another.
                 updates[prefix + "resourcePoolData"] = this.vlsi.ResourcePoolData;
