@@ -133,6 +133,7 @@ namespace EvteTo.Hv
             /// @attribute required=false
             public void setLogoffSettings(EvteTo.Hv.LogoffSettings value) {
                 this.vlsi.LogoffSettings = value;
+                wrappedLogoffSettings = null;
                 // The whole nested object is recorded under prefix + "logoffSettings", and a later
                 // set overwrites the entry.
                 updates[prefix + "logoffSettings"] = this.vlsi.LogoffSettings;
