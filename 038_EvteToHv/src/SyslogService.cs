@@ -296,15 +296,16 @@ namespace EvteTo.Hv {
       /// </summary>
       public void setFileData(SyslogFileData value) {
         vlsi.FileData = value;
+        wrappedFileData = null;
         updates[prefix + "fileData"] = vlsi.FileData;
       }
 
       public void setFileDataHelper(SyslogService.SyslogFileDataHelper value) {
         vlsi.FileData = value.getDataObject();
         updates[prefix + "fileData"] = vlsi.FileData;
-        wrappedFileData = value;
-        // The given helper is switched onto this map, so its later setter calls are collected
-        // here; its previous map is no longer used.
+        wrappedFileData = new SyslogService.SyslogFileDataHelper(vlsi.FileData, prefix + "fileData.", updates);
+        // The given helper keeps its own map; its later setter calls change the section object
+        // recorded above under "fileData".
         wrappedFileData.setUpdates(updates);
       }
 
@@ -320,6 +321,7 @@ namespace EvteTo.Hv {
 
       public void setUdpData(SyslogUDPData value) {
         vlsi.UdpData = value;
+        wrappedUdpData = null;
         updates[prefix + "udpData"] = vlsi.UdpData;
       }
 
@@ -329,7 +331,7 @@ namespace EvteTo.Hv {
       public void setUdpDataHelper(EvteTo.Hv.SyslogService.SyslogUDPDataHelper value) {
         vlsi.UdpData = value.getDataObject();
         updates[prefix + "udpData"] = vlsi.UdpData;
-        wrappedUdpData = value;
+        wrappedUdpData = new EvteTo.Hv.SyslogService.SyslogUDPDataHelper(vlsi.UdpData, prefix + "udpData.", updates);
         wrappedUdpData.setUpdates(updates);
       }
     }
