@@ -218,6 +218,7 @@ namespace EvteTo.Hv {
 
       public void setResult(TaskResult value) {
         vlsi.Result = value;
+        wrappedResult = null;
         updates[prefix + "result"] = vlsi.Result;
       }
 
