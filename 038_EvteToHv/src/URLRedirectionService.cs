@@ -566,9 +566,9 @@ namespace EvteTo.Hv
             vlsi.UrlRedirectionData = value.getDataObject();
             updates[prefix + "urlRedirectionData"] =  vlsi.UrlRedirectionData;
             wrappedUrlRedirectionData = value;
-            // Rebinds the given helper to this map, so its later setters feed this helper's
-            // update.
-            wrappedUrlRedirectionData.setUpdates(updates);
+            // Gives the given helper a map of its own. Its later changes edit the data object
+            // recorded above, so they are sent with it in the same change set.
+            wrappedUrlRedirectionData.setUpdates(null);
          }
       }
 
