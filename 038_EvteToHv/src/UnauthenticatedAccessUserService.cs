@@ -188,8 +188,8 @@ namespace EvteTo.Hv {
             if (vlsi.UserData == null) {
                return null;
             }
-            // After setUserData, a helper cached earlier still wraps the old UserData object,
-            // because setUserData does not reset wrappedUserData.
+            // setUserData resets wrappedUserData, so after it a new helper wraps the new UserData
+            // object.
             if (wrappedUserData == null) {
                // The nested helper shares this updates map and extends the prefix. With an empty
                // prefix, its keys look like "userData.description".
@@ -204,6 +204,7 @@ namespace EvteTo.Hv {
          ///</summary>
          public void setUserData(UnauthenticatedAccessUserData value) {
             vlsi.UserData = value;
+            wrappedUserData = null;
             // The whole nested object is recorded under a single "userData" key.
             updates[prefix + "userData"] = vlsi.UserData;
          }
