@@ -243,6 +243,7 @@ namespace EvteTo.Hv
             public void setBase(UserEntitlementBase value)
             {
                 this.vlsi.Base = value;
+                this.wrappedBase = null;
                 // The change is recorded under prefix + "base", for example "base" at the top
                 // level. Writing the same key again overwrites the earlier value, so only the last
                 // set is kept.
