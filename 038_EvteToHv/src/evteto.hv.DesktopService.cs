@@ -856,6 +856,7 @@ namespace EvteTo.Hv
             {
                 vlsi.PatternNamingSettings = value;
                 updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
+                this.wrappedPatternNamingSettings = null;
             }
 
             /// <summary>
