@@ -113,7 +113,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder
         {
             if (parameters == null)
             {
-                parameters = operationInfo.GetParameters()?.Select(p => new Parameter() { Type = p.ParameterType, Name = p.Name });
+                parameters = operationInfo.GetParameters()?.Select(p => new Parameter() { Type = p.ParameterType, Name = p.Name }).ToList();
                 if (parameters == null)
                 {
                     parameters = Enumerable.Empty<Parameter>();
