@@ -40,6 +40,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder
                 if (parameter.Type.IsAssignableFrom(Value.GetType()))
                 {
                     parameter.Value = Value;
+                    WriteObject(Operation);
                 }
                 else
                 {
