@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
         /// ConfirmImpact is High, so PowerShell's confirmation preference decides whether the user
         /// is prompted.
         /// </summary>
-        [Cmdlet(VerbsLifecycle.Invoke, "VcfDeleteDomain", ConfirmImpact = ConfirmImpact.High)]
+        [Cmdlet(VerbsLifecycle.Invoke, "VcfDeleteDomain", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.High)]
         [OutputType(typeof(LorvaRio.Vcf.CloudBuilder.Model.Task))]
         public class InvokeVcfDeleteDomain : EvteTo.Sdk.OpenApi.Cmdlets.OpenApiInvokeCmdlet<
             LorvaRio.Vcf.SddcManager.Api.DomainsApi, IAccessTokenConnection> {
@@ -22,6 +22,9 @@ namespace EvteTo.Sdk.Vcf.SddcManager.Api.DomainsApi {
             /// error, propagates to the caller.
             /// </summary>
             protected override void ProcessSingleServer(IAccessTokenConnection server) {
+                if (!ShouldProcess(Id, "Delete domain")) {
+                    return;
+                }
                 try {
                     ExecuteOperation(server);
                 } catch (EvteTo.Binding.OpenApi.Client.ApiException ex) when (ex.ErrorCode == 401) {
