@@ -352,7 +352,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
                 parameters = operationInfo.GetParameters()?.Select(p => new Parameter() {
                     Type = p.ParameterType,
                     Name = p.Name
-                });
+                }).ToList();
                 
                 if(parameters == null) {
                     parameters = Enumerable.Empty<Parameter>();
