@@ -632,7 +632,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
                     // Cuts the path at the first slash at or after the end of the typed text. For
                     // example, typing "/v1/vasa" finds the slash at index 18 of
                     // "/v1/vasa-providers/{id}" and yields "/v1/vasa-providers".
-                    var p = o.Path.IndexOf('/', pathFilter.Length);
+                    var p = o.Path.IndexOf('/', Math.Min(pathFilter.Length, o.Path.Length));
                     // A regex filter, or a path with no further slash, returns the full path
                     // because there is no segment to stop at.
                     return pathFilter.IsRegex() || p < 0 ? o.Path
