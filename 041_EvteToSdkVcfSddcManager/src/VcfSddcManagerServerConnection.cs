@@ -230,7 +230,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
                     {
                         // A 401 is raised here with code 401 so the caller's refresh-and-retry
                         // path can recognise it.
-                        throw new EvteTo.Binding.OpenApi.Client.ApiException(401, response.RequestMessage.ToString());
+                        throw new EvteTo.Binding.OpenApi.Client.ApiException(401, string.Format("{0} {1}", response.RequestMessage.Method, response.RequestMessage.RequestUri));
                     }
                     VcfSddcManagerServerConnection.ValidateHttpResponse(response);
                     // Deserialize 
