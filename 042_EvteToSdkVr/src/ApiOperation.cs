@@ -133,9 +133,9 @@ namespace EvteTo.Sdk.Vr
         {
             if (this.parameters == null)
             {
-                // Select is deferred, but its result is held in the field, so every later read
-                // enumerates it again and creates new Parameter objects.
-                parameters = this.operationInfo.GetParameters()?.Select(p => new Parameter() { Type = p.ParameterType, Name = p.Name });
+                // Select is deferred, so its result is materialized before it is held in the field,
+                // and every later read returns the same Parameter objects.
+                parameters = this.operationInfo.GetParameters()?.Select(p => new Parameter() { Type = p.ParameterType, Name = p.Name }).ToArray();
                 if (this.parameters == null)
                 {
                     this.parameters = Enumerable.Empty<Parameter>();
