@@ -649,7 +649,7 @@ namespace EvteTo.Sdk.Vr
             // ordinally by the default string comparer.
             return WrapCandidates(GetOperations().Where(o => 
                     StringUtils.Match(o.Path, pathFilter)
-                ).Select(o => { var p = o.Path.IndexOf('/', pathFilter.Length); if (p >= 0 && !StringUtils.IsRegex(pathFilter)) { return o.Path.Substring(0, p); } return o.Path; }).Distinct().Select(s => s).OrderBy(s => s));
+                ).Select(o => { var p = o.Path.IndexOf('/', Math.Min(pathFilter.Length, o.Path.Length)); if (p >= 0 && !StringUtils.IsRegex(pathFilter)) { return o.Path.Substring(0, p); } return o.Path; }).Distinct().Select(s => s).OrderBy(s => s));
         }
 
         /// <summary>
