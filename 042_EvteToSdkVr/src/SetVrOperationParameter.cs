@@ -43,6 +43,7 @@ namespace EvteTo.Sdk.Vr
                 if (parameter.Type.IsAssignableFrom(this.Value.GetType()))
                 {
                     parameter.Value = this.Value;
+                    this.WriteObject(this.Operation);
                 }
                 else
                 {
