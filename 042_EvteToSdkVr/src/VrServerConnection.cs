@@ -281,7 +281,14 @@ namespace EvteTo.Sdk.Vr
                 while (true)
                 {
                     ct.ThrowIfCancellationRequested();
-                    SendHttpRequest(httpClient, HttpMethod.Get, SessionUri, null, null, SessionId);
+                    try
+                    {
+                        SendHttpRequest(httpClient, HttpMethod.Get, SessionUri, null, null, SessionId);
+                    }
+                    catch (Exception)
+                    {
+                        // A failed request is retried on the next pass.
+                    }
                     // Wait before the next keep alive request.
                     Thread.Sleep(_keepAlivePeriodInMinutes * 60 * 1000);
                 }
