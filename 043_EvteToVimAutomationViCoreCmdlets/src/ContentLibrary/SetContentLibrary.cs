@@ -136,11 +136,11 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.ContentLibrary
             throw new ArgumentNullException("localContentLibrary");
 
          // Turning off authentication on a protected library requires a non-empty current
-         // password. A CurrentPassword that was never supplied is null, so "?.Length == 0" is
-         // false and the check passes; only an explicitly empty string is rejected here.
+         // password. A CurrentPassword that was never supplied (null) or is an empty string is
+         // rejected here.
          if (localContentLibrary.AuthenticationEnabled && DisableAuthentication)
          {
-            if (CurrentPassword?.Length == 0)
+            if (string.IsNullOrEmpty(CurrentPassword))
             {
                throw Sdk.Util10.ErrorHandling.ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
                                                  ExceptionHelper.NewInvalidArgument("ViCore_SetContentLibrary_ValidateLocalContentLibraryParameterList_ChangingAuthMethod",
@@ -153,7 +153,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.ContentLibrary
          // library this follows the same empty-password rule as above.
          if (localContentLibrary.Published && localContentLibrary.AuthenticationEnabled && !GetNullableSwitchValue(Published, nameof(Published)).GetValueOrDefault(true))
          {
-            if (CurrentPassword?.Length == 0)
+            if (string.IsNullOrEmpty(CurrentPassword))
             {
                throw Sdk.Util10.ErrorHandling.ExceptionHelper.MakeDistributedTerminatingError<InvalidArgument>(
                                                  ExceptionHelper.NewInvalidArgument("ViCore_SetContentLibrary_ValidateLocalContentLibraryParameterList_ChangingPublish",
