@@ -83,8 +83,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       protected override ConnectionDispatchHelper CreateConnectionDispatchHelper(
          WriteNonTerminatingErrorDelegate writeNonTerminatingErrorDelegate)
       {
-         // Broken connections are refused here, so only registered live connections reach DoWork.
-         return new ConnectionDispatchHelper(writeNonTerminatingErrorDelegate, allowBrokenConnections: false);
+         // Broken connections are let through, so DoWork can clean up servers whose session already dropped.
+         return new ConnectionDispatchHelper(writeNonTerminatingErrorDelegate, allowBrokenConnections: true);
       }
 
       /// <summary>
@@ -133,7 +133,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          {
             // The check reads the client's connectivity, not the server object's. An already
             // dropped session cannot log out, so it only leaves the default variables and its
-            // connection is unregistered. A non-terminating error is still reported.
+            // connection is unregistered. The non-terminating error is reported after that cleanup,
+            // so an error action of Stop does not skip it.
             if (!client.ConnectivityService.IsConnected)
             {
                // VIServer is already disconnected means that VICore.ProxyConnection is not connected, VICore.ProxyConnection was connected in 
@@ -142,9 +143,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
                //Only remove the server from default VIServer variables and unregister the connection if the connection is already disconnected. In this case only disconnect 
                //cmdlet works - since we don't need to perform logout action (indeed the logout calls SessionManager methods which require connectivity to the server, so they fail).
-               _messageHelper.WriteNonTerminatingError(ExceptionHelper.CreateClientSideException("Core_DisconnectVIServer_DoWork_ServerNotConnected", ErrorCategory.ConnectionError, serverInterop, null, typeof(InvalidState), ResourceHelper.ResourceService, null, serverInterop.Name));
                RemoveServerFromDefaultVIServerVariables(serverInterop);
                CoreServiceFactory.CoreService.ConnectionService.UnregisterConnection(client.ConnectionId);
+               _messageHelper.WriteNonTerminatingError(ExceptionHelper.CreateClientSideException("Core_DisconnectVIServer_DoWork_ServerNotConnected", ErrorCategory.ConnectionError, serverInterop, null, typeof(InvalidState), ResourceHelper.ResourceService, null, serverInterop.Name));
 
             }
             else
