@@ -67,9 +67,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
          VIObjectCoreInterop rootItem = GetRootItem(path, out itemRelativePath);
          if (rootItem != null && !String.IsNullOrEmpty(itemRelativePath.TrimEnd(Util10.VimProviderPath.PathDelimiter)))
          {
-            // Only files are asked for here. Anything left non-null that is not a DatastoreFile,
+            // Every item kind is asked for here. Anything left non-null that is not a DatastoreFile,
             // such as a folder or a datastore, counts as a container.
-            rootItem = GetItem((VIObjectInterop)rootItem, GetRootIventoryItemPath(), itemRelativePath, new[] { DatastoreItemType.DatastoreFile });
+            rootItem = GetItem((VIObjectInterop)rootItem, GetRootIventoryItemPath(), itemRelativePath);
          }
 
          return (rootItem != null && !(rootItem is DatastoreFile));
@@ -243,7 +243,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
          // collected first, and then the next level is appended after them.
          if (newParentList.Count > 0)
          {
-            result.AddRange(GetChildItems(newParentList, recurse, namesOnly));
+            result.AddRange(GetFilteredChildItems(newParentList, recurse, namesOnly, filter));
          }
 
          return result;
@@ -272,7 +272,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Provider.DatastoreProvider
             DatastorePathHelper.ParseDatastorePath(((DatastoreFolder)parent).DatastoreFullPath, out _datastoreName, out datastorePathRoot);
             // The relative path is joined under the folder's own path inside the datastore. The
             // result then names the item itself and not just the datastore root.
-            itemRelativePath = System.IO.Path.Combine(datastorePathRoot, itemRelativePath);
+            itemRelativePath = System.IO.Path.Combine(datastorePathRoot, itemRelativePath.TrimStart(VimProviderPath.PathDelimiter));
 
             // Make the resulting datastore path
             datastorePath = DatastorePathHelper.MakeDatastorePath(resultObject.Name, itemRelativePath);
