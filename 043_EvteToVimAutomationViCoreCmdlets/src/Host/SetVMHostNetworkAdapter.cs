@@ -602,7 +602,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
 
          if (PhysicalNic != null)
          {
-            if (AutoNegotiate.IsPresent)
+            if (AutoNegotiate.IsPresent || String.IsNullOrEmpty(_duplex))
             {
                // Null duplex and speed are how auto-negotiation is requested from the service. The
                // same nulls are sent when none of the three parameters is given.
@@ -613,7 +613,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Host
             {
                // Only "full" and "half" pass ValidateSet, so this maps full to true and half to
                // false. The setter already lowercased the value. _duplex is non-null here, because
-               // the check above forces a duplex to go with the speed.
+               // the branch above takes the case with no duplex given.
                physDuplex = (_duplex.ToLowerInvariant() == "full");
                physBitRatePerSec = BitRatePerSecMb;
             }
