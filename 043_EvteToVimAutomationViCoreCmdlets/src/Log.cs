@@ -130,7 +130,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
       /// <summary>
       /// Specifies whether to generate a zip file which contains multiple logs.
       /// </summary>
-      [Parameter(ParameterSetName = BUNDLE_SET)]
+      [Parameter(Mandatory = true, ParameterSetName = BUNDLE_SET)]
       public SwitchParameter Bundle
       {
          get { return _bundle; }
