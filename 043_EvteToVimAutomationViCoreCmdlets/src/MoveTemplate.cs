@@ -160,9 +160,9 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          base.TryValidateParameterList_OnBeginProcessing();
 
          Exception exception = null;
-         // The cast assumes Destination is already bound and belongs to this interop layer; if
-         // Destination is null here, the call throws before any message is shown.
-         if (!((EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop)_destination).GetClient().MoService.IsMoExisting(_destination.Id, out exception))
+         // The cast assumes Destination belongs to this interop layer; when Destination is not
+         // yet bound, the check is left to process record.
+         if (_destination != null && !((EvteTo.VimAutomation.ViCore.Interop.V1.VIObjectCoreInterop)_destination).GetClient().MoService.IsMoExisting(_destination.Id, out exception))
          {
             throw exception;
          }
