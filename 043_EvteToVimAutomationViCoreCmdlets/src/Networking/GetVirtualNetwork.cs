@@ -47,7 +47,7 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Networking
       {
          get
          {
-            return new[] { typeof (Folder), typeof (Datacenter) };
+            return new[] { typeof (Folder), typeof (Datacenter), typeof (Cluster), typeof (VMHost), typeof (ResourcePool), typeof (VApp) };
          }
       }
 
