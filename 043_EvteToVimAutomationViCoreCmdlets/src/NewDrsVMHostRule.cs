@@ -120,9 +120,12 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
       protected override bool TryValidateParameterListEx_OnProcessRecord()
       {
-         // The base result is ignored; only exceptions from the base or from ValidateGroups stop
-         // the record, and this override otherwise always reports success.
-         base.TryValidateParameterListEx_OnProcessRecord();
+         // A false base result stops the record, as do exceptions from the base or from
+         // ValidateGroups; otherwise this override reports success.
+         if (!base.TryValidateParameterListEx_OnProcessRecord())
+         {
+            return false;
+         }
 
          // Runs per record, after parameter binding, so VMGroup and VMHostGroup are expected to be
          // non-null here; a null group would fail with a null reference rather than a parameter
