@@ -221,7 +221,8 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
          base.BeginProcessing();
 
          // check if any parameter is specified
-         if (!_proxyPolicySpecified && 
+         if (!MyInvocation.ExpectingInput &&
+             !_proxyPolicySpecified && 
              !_defaultServerModeSpecified && 
              !_participateInCeip.HasValue && 
              !_ceipProxyPolicySpecified && 
