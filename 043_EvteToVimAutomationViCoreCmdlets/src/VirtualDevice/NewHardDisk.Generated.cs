@@ -569,12 +569,12 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.VirtualDevice
          bool faultyMessage = false;
 
          // A connection error only ends the command when it belongs to the datastore's server.
-         // Datastore is cast unconditionally here, so this branch assumes a datastore was bound.
+         // When no datastore was bound, the connection error is written as a non-terminating error.
          if (error is Sdk.Types.V1.ErrorHandling.VimException.ViServerConnectionException)
          {
             // ErrorCallback is called for each operation, regardless of the target. To filter out problems with other
             // connections, where the VMs are, we check the connection id.
-            shouldThrow |= DistinguishedName.GetConnectionDn(((VIObjectCore)Datastore).Uid) == error.ConnectionId;
+            shouldThrow |= Datastore != null && DistinguishedName.GetConnectionDn(((VIObjectCore)Datastore).Uid) == error.ConnectionId;
          }
          if (error is InvalidDatastore)
          {
