@@ -63,8 +63,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Alarm
       protected AlarmActionImpl(string uid, ActionType actionType, AlarmDefinition alarmDefinition,
          AlarmActionTrigger[] trigger)
       {
-         // This overload leaves the connection id null, so GetClient resolves through a null id.
+         // The connection is taken from the action's own uid.
          _uid = uid;
+         _connectionId = DistinguishedName.GetConnectionDn(uid);
          _actionType = actionType;
          _alarmDefinition = alarmDefinition;
          _trigger = trigger;
@@ -94,7 +95,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Alarm
          {
             new AlarmActionTriggerImpl(InventoryItemStatus.Green, InventoryItemStatus.Yellow, false)
          };
-         // The connection id is not stored by this overload, although it is used to build the uid.
+         // The connection id is stored by this overload and is also used to build the uid.
+         _connectionId = connectionId;
          _uid = uid;
       }
 
