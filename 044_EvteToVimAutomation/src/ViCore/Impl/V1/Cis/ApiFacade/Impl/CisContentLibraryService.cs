@@ -95,8 +95,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
 
             IEnumerable<string> ids = null;
             // With no name and no type the find spec would be empty, so the plain List call is
-            // used instead. That branch can return null, unlike the Find branch, which substitutes
-            // an empty sequence.
+            // used instead. Both branches substitute an empty sequence for a null result.
             if (findSpec.Get_Type() != null || findSpec.GetName() != null)
             {
                 var cisIds = LibraryService.Find(findSpec);
@@ -104,7 +103,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Cis.ApiFacade.Impl
             }
             else
             {
-                ids = LibraryService.List();
+                ids = LibraryService.List() ?? Enumerable.Empty<string>();
             }
 
             return ids;
