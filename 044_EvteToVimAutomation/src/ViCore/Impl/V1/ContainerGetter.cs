@@ -79,18 +79,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
                 Array.Find(parentList,
                     obj => InteropHelper.ConvertToStringId(obj.Obj) == viObject.Id);
             var directParentObject = GetDirectParentOfObject(objectContent, parentList);
-            var extensionDatas = ExtensionDataHelper.GetExtensionDataByObjectContent(client, objectContent);
             if (directParentObject != null)
             {
                 if (directParentObject.Obj.Type == "ComputeResource")
                 {
                     directParentObject = GetDirectParentOfObject(directParentObject, parentList);
                 }
+                var extensionDatas = ExtensionDataHelper.GetExtensionDataByObjectContent(client, directParentObject);
                 var objType = MoServiceImpl.GetTypeByObjectContent(directParentObject);
-                // The extension data passed here was fetched for the child object, not for the
-                // parent.
+                // The extension data passed here was fetched for the parent object.
                 parentMo = GetViObjectByContentAndType(directParentObject, objType, client,
-                    extensionDatas[InteropHelper.ConvertToStringId(objectContent.Obj)]);
+                    extensionDatas[InteropHelper.ConvertToStringId(directParentObject.Obj)]);
             }
 
             return parentMo;
