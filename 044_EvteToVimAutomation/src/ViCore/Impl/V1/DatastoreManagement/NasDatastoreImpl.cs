@@ -218,8 +218,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
 
         /// <summary>
         /// Maps the server security type to AuthenticationMethod. A "3.0" file system version, or
-        /// AUTH_SYS, gives NoneKerberos; SEC_KRB5 gives KerberosIntegrityChecking; anything else,
-        /// including null, gives None.
+        /// AUTH_SYS or a null security type, gives NoneKerberos; SEC_KRB5 gives
+        /// KerberosIntegrityChecking; anything else gives None.
         /// </summary>
         private AuthenticationMethod GetAuthenticationMethod(string securityType)
         {
@@ -236,7 +236,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.DatastoreManagement
             else
             {
                 // As per API doc: If the server does not provide the security type, it means that no security has been configured and the default value is AUTH_SYS
-                result = AuthenticationMethod.None;
+                result = securityType == null ? AuthenticationMethod.NoneKerberos : AuthenticationMethod.None;
             }
 
             return result;
