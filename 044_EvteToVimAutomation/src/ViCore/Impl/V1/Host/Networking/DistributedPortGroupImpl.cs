@@ -92,6 +92,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
          {
             // With no switch id there is nothing to link to, so this returns null and does not
             // query the server again on later reads.
+            Initialize();
             if (_virtualSwitch == null && !string.IsNullOrEmpty(_virtualSwitchId))
             {
                InitializeVirtualSwitch();
