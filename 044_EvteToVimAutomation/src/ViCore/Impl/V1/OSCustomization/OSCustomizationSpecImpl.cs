@@ -647,8 +647,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.OSCustomization
             spec.LicenseMode, spec.LicenseMaxConnections, spec.Type, (CustomizationSpecItem)spec.ExtensionData,
             spec.EncryptionKey, spec.CustomizationScript)
          { 
-            // CloneNicMapping enumerates its argument, so a source with a null NicMapping throws
-            // NullReferenceException here.
+            // CloneNicMapping returns null for a null argument, so a source with a null NicMapping
+            // gives a copy with a null NicMapping.
             NicMapping  = CloneNicMapping(((OSCustomizationSpecImpl)spec).NicMapping)
          };
       }
@@ -660,6 +660,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.OSCustomization
       /// </summary>
       private static CustomizationAdapterMapping[] CloneNicMapping(CustomizationAdapterMapping[] nicMapping)
       {
+         if (nicMapping == null)
+            return null;
          System.Collections.Generic.List<CustomizationAdapterMapping> cloneNicMapping = new System.Collections.Generic.List<CustomizationAdapterMapping>();
          foreach (CustomizationAdapterMapping item in nicMapping)
          {
