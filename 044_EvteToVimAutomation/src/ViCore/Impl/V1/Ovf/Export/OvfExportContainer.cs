@@ -62,8 +62,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Export
 
       public void WriteDescriptor(string descriptor, HttpNfcLeaseInfo leaseInfo)
       {
-         // CreateText truncates an existing descriptor even when force is false. Only disk files
-         // are checked for overwrite.
+         // Without force, an existing descriptor is not overwritten.
+         if (!_force && _descriptorFile.Exists)
+         {
+            throw ExceptionHelper.NewInvalidArgument(
+               "Client20_VappServiceImpl_ExportVApp_OvfDescriptorFileExists", _descriptorFile.FullName);
+         }
+
          using (var w = _descriptorFile.CreateText())
          {
             w.WriteLine(descriptor);
