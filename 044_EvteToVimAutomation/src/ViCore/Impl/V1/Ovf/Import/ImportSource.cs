@@ -420,7 +420,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
          using (var httpClient = HttpClientUtil.CreateHttpClient(validationHandler))
          {
             var message = new HttpRequestMessage(HttpMethod.Get, uri);
-            var response = httpClient.SendAsync(message).GetAwaiter().GetResult();
+            var response = httpClient.SendAsync(message, HttpCompletionOption.ResponseHeadersRead).GetAwaiter().GetResult();
             // A 404 maps to a null stream, and the caller turns that into
             // FileItemNotFoundException. Other failure statuses throw from
             // EnsureSuccessStatusCode.
@@ -569,9 +569,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Ovf.Import
          // 100-Continue could be problematic when doing PUT operations on Netfilc ( e.g. when importing in an SDDC ),
          // as in the typical scenario the request body is not actually read before sending the response.
          var request = new HttpRequestMessage(methodType, uploadUrl);
-         // Sends Expect: 100-continue, so the host can refuse the request before the body is
-         // streamed.
-         request.Headers.ExpectContinue = true;
+         // Does not send Expect: 100-continue, so the body is streamed without waiting for the
+         // host.
+         request.Headers.ExpectContinue = false;
 
          if (methodType == HttpMethod.Put)
          {
