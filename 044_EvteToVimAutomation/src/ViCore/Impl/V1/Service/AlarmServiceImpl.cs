@@ -1543,9 +1543,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var emailAction = alarmAction as EmailAction;
 
             sendEmailAction.Body = emailAction.Body != null ? emailAction.Body : String.Empty;
-            // A null To or Cc list, or an empty To list, leaves that field unset, except that a
-            // null Cc is turned into an empty string.
+            // A null or empty To or Cc list leaves that field as an empty string.
             sendEmailAction.Subject = emailAction.Subject;
+            sendEmailAction.CcList = string.Empty;
+            sendEmailAction.ToList = string.Empty;
 
             // Set up the Cc list properly and assign an empty string if null is passed
             if(emailAction.Cc == null)
@@ -1800,9 +1801,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                if (actionTransition.StartState == start && actionTransition.FinalState == end)
                {
-                  // The result of NewInvalidArgument is discarded here and nothing is thrown, so a
-                  // duplicate transition is still added below.
-                  ExceptionHelper.NewInvalidArgument(
+                  // Adding the same transition again raises an error.
+                  throw ExceptionHelper.NewInvalidArgument(
                      "Client20_AlarmServiceImpl_UpdateSpecAndGetResult_TriggerAlredyExists",
                      "StartStatus,EndStatus",
                      new string[] { start.ToString(), end.ToString() });
@@ -1935,7 +1935,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          for (int actionIndex = 0; actionIndex < assignedActionsTriggers.Count; actionIndex++)
          {
-            actionInterops.Add(GetAlarmActionInterop(assignedActionsTriggers[actionIndex], alarm));
+            var actionInterop = GetAlarmActionInterop(assignedActionsTriggers[actionIndex], alarm);
+            if (actionInterop != null)
+               actionInterops.Add(actionInterop);
          }
 
          // A spec can hold several triggering actions with identical settings, such as the same
