@@ -94,9 +94,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var key = hardwareVersion;
          var hostId = targetVMHost != null ? InteropHelper.ConvertToMoRef(targetVMHost.Id) : null;
 
-         // Clearing the host applies only when a hardware version is given on a direct ESX
-         // session; on other connections the host, if known, stays in the query.
-         if (_client.ConnectivityService.IsEsxSession() && hardwareVersion != null)
+         // Clearing the host applies on a direct ESX session; on other connections the host,
+         // if known, stays in the query.
+         if (_client.ConnectivityService.IsEsxSession())
          {
             // On direct ESX connection, we should not specify a host
             // because config option query fails for target host in stand alone prioduct
