@@ -445,7 +445,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          BaseImageInterop baseImage, AddOnInterop addOn, IEnumerable<ComponentInterop> components, PackageInterop package,
          string[] depotOverrides, bool depotOverridesSpecified)
       {
-         // All image-related Specified flags are set to true. A null base image, add-on, component
+         // The image-related Specified flags other than depot overrides are set to true. A null base image, add-on, component
          // list or package is therefore sent as an explicit value rather than treated as "not
          // given".
          SetClusterParameters param = new SetClusterParameters()
@@ -475,7 +475,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             VendorAddOnSpecified = true,
             ComponentsSpecified = true,
             FirmwareAddOnSpecified = true,
-            DepotOverridesSpecified = true
+            DepotOverridesSpecified = depotOverridesSpecified
          };
 
          return SetCluster(param);
