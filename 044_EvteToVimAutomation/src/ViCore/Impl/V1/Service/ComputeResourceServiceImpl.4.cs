@@ -375,7 +375,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                // A vendor-illegal EVC mode is reported as an EVC admission error that names the
                // cluster and the mode. Other EVC failures are reported as they arrive.
-               if (ex.InnerException is InvalidOperationException && ex.InnerException.InnerException.Message.Contains("EVCModeIllegalByVendor"))
+               if (ex.InnerException is InvalidOperationException && ex.InnerException.InnerException != null && ex.InnerException.InnerException.Message.Contains("EVCModeIllegalByVendor"))
                {
                   ex = new EVCAdmissionFailedCPUModelForMode(
                      "Client20_ComputeResourceServiceImpl_ExecuteUpdateClusterOperations_EVCModeNotSupported",
