@@ -200,10 +200,18 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (result != null && result.Length > 0 && result[0].PropSet != null && result[0].PropSet.Length > 0)
          {
-            // The values are read by position, HA first and DRS second, in the order they were
-            // requested.
-            haEnabled = (bool)result[0].PropSet[0].Val;
-            drsEnabled = (bool)result[0].PropSet[1].Val;
+            // The values are read by property name, since an unset property may be left out.
+            foreach (var prop in result[0].PropSet)
+            {
+               if (prop.Name == "configuration.dasConfig.enabled")
+               {
+                  haEnabled = (bool)prop.Val;
+               }
+               else if (prop.Name == "configuration.drsConfig.enabled")
+               {
+                  drsEnabled = (bool)prop.Val;
+               }
+            }
          }
       }
 
@@ -271,6 +279,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          IEnumerable<EvteTo.Vim.ClusterRuleInfo> clusterRules = GetClusterRuleInfo(cluster.Id);
          var clusterGroups = _client.ComputeResourceService.GetDrsClusterGroup(null, cluster, DrsClusterGroupType.VMGroup, null);
+         var clusterHostGroups = _client.ComputeResourceService.GetDrsClusterGroup(null, cluster, DrsClusterGroupType.VMHostGroup, null);
          var nameMatcher = Sdk.Util10Ps.CommonUtil.CreateMatcher(nameList);
 
          foreach (var rule in clusterRules)
@@ -302,7 +311,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                  cluster,
                                  GetVMHostRuleType(castedRuleInfo),
                                  (DrsClusterVMGroupInterop)clusterGroups.FirstOrDefault(group => group.Name == castedRuleInfo.VmGroupName),
-                                 (DrsClusterVMHostGroupInterop)clusterGroups.FirstOrDefault(group => group.Name == vmHostGroupName),
+                                 (DrsClusterVMHostGroupInterop)clusterHostGroups.FirstOrDefault(group => group.Name == vmHostGroupName),
                                  castedRuleInfo,
                                  _client);
                         }
