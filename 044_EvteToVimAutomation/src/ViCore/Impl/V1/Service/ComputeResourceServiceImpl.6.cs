@@ -429,7 +429,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             // Each rule becomes a separate remove entry keyed by the server key held in its
             // ExtensionData. All entries go in one reconfigure call.
-            foreach (var rule in rules)
+            foreach (var rule in ruleList)
             {
                 ClusterRuleSpec drsRuleSpec = new ClusterRuleSpec();
                 drsRuleSpec.Operation = ArrayUpdateOperation.remove;
@@ -507,7 +507,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             // Each rule becomes an edit entry built by ModifyRuleInfo. The same name, enabled,
             // type and group arguments are applied to every rule in the list.
-            foreach (var rule in rules)
+            foreach (var rule in ruleList)
             {
                 ClusterRuleSpec drsRuleSpec = new ClusterRuleSpec();
                 drsRuleSpec.Operation = ArrayUpdateOperation.edit;
