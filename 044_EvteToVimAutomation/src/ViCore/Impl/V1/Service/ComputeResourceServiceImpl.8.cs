@@ -116,12 +116,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          // Get the complete cluster group list on the cluster
          var clusterGroupNames = _client.ComputeResourceService.GetDrsClusterGroup(null,
-            cluster.ConvertToVersion<ClusterInterop>(), DrsClusterGroupType.vm, null).
+            cluster.ConvertToVersion<ClusterInterop>(), null, null).
             Select(clGroup => clGroup.Name).ToList();
 
          foreach (DrsClusterGroupInterop clusterGroup in groupsOnSingleCluster)
          {
-            // Only names found in the cluster's vm-type group list get a remove spec. Other names
+            // Only names found in the cluster's group list get a remove spec. Other names
             // are skipped without an error. If none match, an empty spec array is sent.
             if (clusterGroupNames.Contains(clusterGroup.Name))
             {
@@ -676,8 +676,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // There have to be at least two values to conflict
          if (antiAffinityVmIds.Count > 1)
          {
-            conflict = affinityVmIds.Contains(antiAffinityVmIds[0]) &&
-                       affinityVmIds.Contains(antiAffinityVmIds[1]);
+            conflict = antiAffinityVmIds.Count(vmId => affinityVmIds.Contains(vmId)) > 1;
          }
 
          return conflict;
