@@ -348,10 +348,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     foreach (var objContent in contentList)
                     {
                         bool stopSearching = false;
-                        var hostProp = Array.Find(objContent.PropSet,
+                        var hostProp = Array.Find(objContent.PropSet ?? new DynamicProperty[0],
                             new Predicate<DynamicProperty>(obj =>
                             { return (obj.Name == "host"); }));
 
+                        if (hostProp == null || hostProp.Val == null)
+                        {
+                            continue;
+                        }
                         var hosts = (ManagedObjectReference[])hostProp.Val;
                         for (int hostIndex = 0; hostIndex < hosts.Length; hostIndex++)
                         {
