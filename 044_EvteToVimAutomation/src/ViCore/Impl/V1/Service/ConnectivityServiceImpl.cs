@@ -752,9 +752,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             exceptions.Add(ex);
          }
 
-         // The lookup client is only dropped, not disposed. A stored lookup error is not cleared
+         // The lookup client is only dropped, not disposed. A stored lookup error is cleared
          // here.
          _lookupServiceClient = null;
+         _lookupServiceClientError = null;
          try
          {
             _internalVimService50?.Dispose();
