@@ -217,10 +217,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                     foreach (var view in vmViewList)
                     {
                         var vm = (EvteTo.Vim.VirtualMachine)view;
+                        if (vm.Config == null || vm.Config.InstanceUuid == null)
+                        {
+                            continue;
+                        }
                         foreach (var persistentId in persistentIdList)
                         {
                             // The comparison ignores case. A machine whose InstanceUuid is null
-                            // would throw here.
+                            // is skipped above.
                             if (vm.Config.InstanceUuid.ToLowerInvariant() == persistentId.ToLowerInvariant())
                             {
                                 partialResultIdList.Add(vm.MoRef.ConvertToStringId());
