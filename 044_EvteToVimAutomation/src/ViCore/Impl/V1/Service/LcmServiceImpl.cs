@@ -223,11 +223,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             IEnumerable<Tuple<evteto.esx.settings.hardware_support.ManagersTypes.HardwareSupportManagerInfo, evteto.esx.settings.hardware_support.managers.PackagesTypes.HardwareSupportPackageInfo>> packages = null;
 
+            hasWildcardName = true;
+
             try
             {
                // Packages are listed without any server-side filter. Name, version and category
-               // are all applied through MatchLcmImage, although name matching only happens if an
-               // earlier pass or a wildcard set hasWildcardName.
+               // are all applied through MatchLcmImage.
                packages = LcmDepotContentService.ListPackages();
             }
             catch (Exception e)
