@@ -176,6 +176,7 @@ namespace Ixdavan.Pririno.LogsUploader.Abstractions
 
     public class MultipartUploadAbortRequestModel
     {
+        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         [JsonProperty("bucket")]
         public BucketModel Bucket { get; set; }
 
