@@ -97,7 +97,7 @@ namespace LogCollectorService.Managers.Managers
 
                 cancellationToken.ThrowIfCancellationRequested();
 
-                var logFile = m_applianceLogCollector.DownloadFile(containersCollectionId, logFileInfo.LogFileId);
+                await using var logFile = m_applianceLogCollector.DownloadFile(containersCollectionId, logFileInfo.LogFileId);
                 // Rewinds the stream before copying, so the copy starts from the first byte.
                 logFile.Seek(0, SeekOrigin.Begin);
                 await using var fileStream = File.Create(filePath);
