@@ -2,6 +2,7 @@ using System.IO.Compression;
 using System.Net;
 using System.Net.Http.Json;
 using System.Text.Json.Nodes;
+using Ixdavan.Pririno.LogsUploader.Abstractions;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Xunit;
 
@@ -93,6 +94,13 @@ public class LogCollectorJobsTests : IClassFixture<LogCollectorEnvironment>
         Assert.False((bool)(await GetJsonAsync("v1/latestBundleAvailability"))["availableForUpload"]);
         var again = await PostJsonAsync("v1/uploadLatestBundleToIxdavanCloud", new JsonObject { ["caseNumber"] = 1234567, ["ixdavanCloud"] = "ZCC_EU" }, HttpStatusCode.BadRequest);
         Assert.Equal("BundleAlreadyUploaded", (string)again["errorCode"]);
+    }
+
+    [Fact]
+    public void MultipartCompletionSendsBucketAsString()
+    {
+        var body = JsonNode.Parse(Newtonsoft.Json.JsonConvert.SerializeObject(new MultipartUploadCompleteRequestModel { Bucket = BucketModel.EMEA }))!;
+        Assert.Equal("EMEA", (string)body["bucket"]);
     }
 
     [Fact]
