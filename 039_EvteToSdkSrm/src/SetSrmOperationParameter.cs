@@ -51,6 +51,7 @@ namespace EvteTo.Sdk.Srm
                     // The value is written to the Parameter object returned by the current
                     // enumeration of Operation.Parameters.
                     parameter.Value = this.Value;
+                    WriteObject(this.Operation);
                 }
                 else
                 {
