@@ -395,6 +395,7 @@ namespace EvteTo.Sdk.Vcf.SddcManager
                 if(parameter.Type.IsAssignableFrom(Value.GetType()))
                 {
                     parameter.Value = Value;
+                    WriteObject(Operation);
                 }
                 else
                 {
