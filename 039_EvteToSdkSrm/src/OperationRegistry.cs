@@ -2532,7 +2532,7 @@ namespace EvteTo.Sdk.Srm {
                         // example, filter "/pair" on "/pairings/{pairing_id}" gives index 9 and
                         // the candidate "/pairings". The length used is that of the escaped
                         // filter.
-                        var i = o.Path.IndexOf('/', pathFilter.Length);
+                        var i = o.Path.IndexOf('/', Math.Min(pathFilter.Length, o.Path.Length));
                         // A regex filter has no useful length to cut at, so the full path is
                         // offered. The full path is also offered when no later "/" exists, meaning
                         // the operation's last segment is reached.
