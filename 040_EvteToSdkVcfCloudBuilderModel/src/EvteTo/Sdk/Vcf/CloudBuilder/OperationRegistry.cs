@@ -119,7 +119,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder
             return WrapCandidates(GetOperations().Where(o => StringUtils.Match(o.Path, pathFilter)).Select(o => {
                 // The suggestion is cut at the next '/' after the typed length. Example: filter
                 // "/v1/sddcs/v" on "/v1/sddcs/validations/{id}" gives "/v1/sddcs/validations".
-                int _charsInPathFilter_ = o.Path.IndexOf('/', pathFilter.Length);
+                int _charsInPathFilter_ = o.Path.IndexOf('/', Math.Min(pathFilter.Length, o.Path.Length));
                 // A regex filter's length bears no relation to the matched path, and with no
                 // further '/' there is nothing to cut, so the full path is returned.
                 if (StringUtils.IsRegex(pathFilter) || _charsInPathFilter_ < 0)
