@@ -162,7 +162,7 @@ namespace EvteTo.Sdk.Srm {
                // 401 is checked before the generic validation so a wrong remote password gives a
                // readable message instead of a raw API error.
                if (response.StatusCode == HttpStatusCode.Unauthorized) {
-                  throw new Exception(incorrectUserOrPasswordRemote, new ApiException(401, response.RequestMessage.ToString()));
+                  throw new Exception(incorrectUserOrPasswordRemote, new ApiException(401, response.RequestMessage.RequestUri?.ToString()));
                }
                ValidateHttpResponse(response);
             }
@@ -350,7 +350,7 @@ namespace EvteTo.Sdk.Srm {
             using (var response = SendHttpRequest(httpClient, HttpMethod.Post, this.SessionUri, username, password)) {
                // 401 is mapped to a clear local login message before the generic status check.
                if (response.StatusCode == HttpStatusCode.Unauthorized) {
-                  throw new Exception(incorrectUserOrPasswordLocal, new ApiException(401, response.RequestMessage.ToString()));
+                  throw new Exception(incorrectUserOrPasswordLocal, new ApiException(401, response.RequestMessage.RequestUri?.ToString()));
                }
                ValidateHttpResponse(response);
                var json = JsonConvert.DeserializeObject<dynamic>(response.Content.ReadAsStringAsync().Result);
@@ -449,7 +449,7 @@ namespace EvteTo.Sdk.Srm {
             using (var response = SendHttpRequest(httpClient, HttpMethod.Get, this.ServerInfoUri, null, null, this.SessionId)) {
                 if (response.StatusCode == HttpStatusCode.Unauthorized)
                 {
-                    throw new ApiException(401, response.RequestMessage.ToString());
+                    throw new ApiException(401, response.RequestMessage.RequestUri?.ToString());
                 }
                 ValidateHttpResponse(response);
                 var json = JsonConvert.DeserializeObject<dynamic>(response.Content.ReadAsStringAsync().Result);
