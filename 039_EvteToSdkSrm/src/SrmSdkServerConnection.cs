@@ -379,7 +379,11 @@ namespace EvteTo.Sdk.Srm {
                 while (true) {
 
                     ct.ThrowIfCancellationRequested();
-                    SendHttpRequest(_httpClient, HttpMethod.Get, this.SessionUri, null, null, this.SessionId);
+                    try {
+                        SendHttpRequest(_httpClient, HttpMethod.Get, this.SessionUri, null, null, this.SessionId);
+                    } catch (Exception) {
+                        // A failed request is retried on the next pass.
+                    }
 
                     System.Threading.Thread.Sleep(_keepAlivePeriodInMinutes * 60 * 1000);
                 }
