@@ -55,5 +55,17 @@ Disconnect-VcfSddcManagerServer
             Assert.Equal("401 {\"errorCode\":\"UNAUTHORIZED\",\"message\":\"Invalid user name or password.\"}", Value(lines, "LOGIN"));
             Assert.Equal("404 Error calling GetHost: {\"errorCode\":\"NOT_FOUND\",\"message\":\"No host with id no-such-host.\"}", Value(lines, "MISSING"));
         }
+
+        [Fact]
+        public void An_operation_parameter_set_and_piped_to_invoke_reaches_the_call()
+        {
+            var lines = m_standIn.Run("EvteTo.Sdk.Vcf.SddcManager.dll", $@"
+$c = {Connect}
+$op = Get-VcfSddcManagerOperation -Name RefreshAccessToken
+'TOKEN=' + [bool](Set-VcfSddcManagerOperationParameter $op refreshToken $c.RefreshToken | Invoke-VcfSddcManagerOperation)
+Disconnect-VcfSddcManagerServer
+");
+            Assert.Equal("True", Value(lines, "TOKEN"));
+        }
     }
 }
