@@ -1023,6 +1023,7 @@ namespace EvteTo.Hv
             {
                 vlsi.PatternNamingSettings = value;
                 updates[prefix + "patternNamingSettings"] = vlsi.PatternNamingSettings;
+                this.wrappedPatternNamingSettings = null;
             }
 
             /// <summary>
