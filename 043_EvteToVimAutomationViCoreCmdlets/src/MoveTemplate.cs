@@ -170,8 +170,12 @@ namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands
 
       protected override bool TryValidateParameterListEx_OnProcessRecord()
       {
-         // The base result is ignored; this method always returns true unless it throws.
-         base.TryValidateParameterListEx_OnProcessRecord();
+         // A false base result stops the record, as does an exception; otherwise this method
+         // returns true.
+         if (!base.TryValidateParameterListEx_OnProcessRecord())
+         {
+            return false;
+         }
 
          if (_destination == null)
          {
