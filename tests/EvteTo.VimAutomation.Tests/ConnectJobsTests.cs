@@ -29,6 +29,20 @@ Disconnect-VIServer -Server $server -Confirm:$false
         }
 
         [Fact]
+        public void DisconnectClearsAServerWhoseSessionDropped()
+        {
+            // Disconnect() on the client is what the keep-alive check does when the server has dropped the session.
+            var output = m_host.Run($@"
+$server = {m_host.ConnectCommand}
+[EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory]::ViCoreService.ClientManager.GetClientByConnectionId($server.Id).ConnectivityService.Disconnect()
+try {{ Disconnect-VIServer -Server $server -Confirm:$false }} catch {{ ""error: $($_.Exception.Message)"" }}
+""after: [$($global:DefaultVIServer)] $(@($global:DefaultVIServers).Count)""");
+
+            Assert.Contains("error: The server '127.0.0.1' is not connected.", output);
+            Assert.Contains("after: [] 0", output);
+        }
+
+        [Fact]
         public void WrongPasswordGivesTheLoginError()
         {
             var output = m_host.Run($@"
