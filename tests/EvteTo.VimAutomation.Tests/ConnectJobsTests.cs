@@ -2,7 +2,7 @@ using Xunit;
 
 namespace EvteTo.VimAutomation.Tests
 {
-    /// <summary>The module's start: Connect-VIServer, Disconnect-VIServer and a cmdlet run without a connection.</summary>
+    /// <summary>The module's start: Connect-VIServer, Disconnect-VIServer, the toolkit configuration and a cmdlet run without a connection.</summary>
     public class ConnectJobsTests : IClassFixture<PwshHost>
     {
         private readonly PwshHost m_host;
@@ -40,6 +40,15 @@ try {{ Disconnect-VIServer -Server $server -Confirm:$false }} catch {{ ""error: 
 
             Assert.Contains("error: The server '127.0.0.1' is not connected.", output);
             Assert.Contains("after: [] 0", output);
+        }
+
+        [Fact]
+        public void ToolkitConfigurationTakesAPipedProxyPolicy()
+        {
+            var output = m_host.Run(@"
+try { 'NoProxy' | Set-PowerCLIConfiguration -WhatIf; ""piped: ok"" } catch { ""piped: $($_.Exception.Message)"" }");
+
+            Assert.Contains("piped: ok", output);
         }
 
         [Fact]
