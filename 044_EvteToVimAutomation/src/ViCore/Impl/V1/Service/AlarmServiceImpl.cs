@@ -1970,8 +1970,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var emailAction = (SendEmailAction)action;
 
             // Should ignore empty spaces if they are like ',,' instead of ', ,'
-            var normalizedToAddresses = String.Join("" + EMAIL_SEPARATOR, emailAction.ToList.Split(new char[] { EMAIL_SEPARATOR }, StringSplitOptions.RemoveEmptyEntries));
-            var normalizedCcAddresses = String.Join("" + EMAIL_SEPARATOR, emailAction.CcList.Split(new char[] { EMAIL_SEPARATOR }, StringSplitOptions.RemoveEmptyEntries));
+            var normalizedToAddresses = String.Join("" + EMAIL_SEPARATOR, (emailAction.ToList ?? string.Empty).Split(new char[] { EMAIL_SEPARATOR }, StringSplitOptions.RemoveEmptyEntries));
+            var normalizedCcAddresses = String.Join("" + EMAIL_SEPARATOR, (emailAction.CcList ?? string.Empty).Split(new char[] { EMAIL_SEPARATOR }, StringSplitOptions.RemoveEmptyEntries));
             // The action Uid carries this string hash, and later lookups recompute it from the
             // server copy. Any change to which fields feed the hash, or to their order, stops
             // existing Uids from matching their actions.
@@ -2021,8 +2021,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var emailActionImpl = new EmailActionImpl(
                DistinguishedName.AppendRdn(alarmDefinition.Uid, "SendEmailAction", GetHashCode(sendEmailAction)), alarmDefinition, null,
                sendEmailAction.Body,
-               sendEmailAction.CcList.Split(new char[] { EMAIL_SEPARATOR }, StringSplitOptions.RemoveEmptyEntries),
-               sendEmailAction.ToList.Split(new char[] { EMAIL_SEPARATOR }, StringSplitOptions.RemoveEmptyEntries),
+               (sendEmailAction.CcList ?? string.Empty).Split(new char[] { EMAIL_SEPARATOR }, StringSplitOptions.RemoveEmptyEntries),
+               (sendEmailAction.ToList ?? string.Empty).Split(new char[] { EMAIL_SEPARATOR }, StringSplitOptions.RemoveEmptyEntries),
                sendEmailAction.Subject);
 
             emailActionImpl.Trigger = GetAlarmActionTriggers(emailActionImpl, alarmTriggeringAction).ToArray();
