@@ -27,5 +27,17 @@ Get-AlarmDefinition -Name 'Ixdavan VRA connection lost' | Get-AlarmAction | % { 
 
             Assert.Contains("action: Email to ops@example.com cc 0", output);
         }
+
+        [Fact]
+        public void NewAlarmActionTriggerRefusesATransitionTheActionHas()
+        {
+            var output = RunConnected(@"
+$action = New-AlarmAction -AlarmDefinition (Get-AlarmDefinition -Name 'Host connection and power state') -Email -To ops@example.com -Subject down
+try { New-AlarmActionTrigger -AlarmAction $action -StartStatus Yellow -EndStatus Red } catch { ""again: $($_.Exception.Message)"" }
+Get-AlarmDefinition -Name 'Host connection and power state' | Get-AlarmAction | Get-AlarmActionTrigger | % { ""trigger: $($_.StartStatus) $($_.EndStatus)"" }");
+
+            Assert.Contains(output, line => line.StartsWith("again: "));
+            Assert.Equal(new[] { "trigger: Yellow Red" }, output.Where(line => line.StartsWith("trigger: ")));
+        }
     }
 }
