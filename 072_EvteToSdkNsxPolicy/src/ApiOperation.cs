@@ -132,10 +132,9 @@ namespace EvteTo.Sdk.Nsx.Policy
         {
             if (parameters == null)
             {
-                // Select is lazy, but the enumerable is stored and not materialised, so each
-                // enumeration makes new Parameter objects and values set on one enumeration are
-                // not seen by the next; keep this in mind before relying on set values persisting.
-                this.parameters = operationInfo.GetParameters()?.Select(p => new Parameter { Type = p.ParameterType, Name = p.Name });
+                // Select is lazy, so the result is materialised before it is stored; every
+                // enumeration then yields the same Parameter objects and set values persist.
+                this.parameters = operationInfo.GetParameters()?.Select(p => new Parameter { Type = p.ParameterType, Name = p.Name }).ToArray();
                 if (parameters == null)
                 {
                     parameters = Enumerable.Empty<Parameter>();
