@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy
                 {
                     // The search for the next '/' starts at the filter's length, so the cut
                     // assumes the filter is a literal prefix of the path.
-                    int i = o.Path.IndexOf('/', pathFilter.Length);
+                    int i = o.Path.IndexOf('/', Math.Min(pathFilter.Length, o.Path.Length));
                     // For a regex filter its length says nothing about position in the path, so
                     // the full path is returned.
                     if (StringUtils.IsRegex(pathFilter) || i < 0)
