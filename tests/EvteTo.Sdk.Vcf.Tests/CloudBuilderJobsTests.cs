@@ -62,5 +62,15 @@ try {{ Invoke-VcfCbGetBringupTaskByID -Id no-such-task }} catch {{ 'MISSING=' + 
             Assert.Equal("Error calling GetBringupAppInfo: {\"errorCode\":\"UNAUTHORIZED\",\"message\":\"Invalid user name or password.\"}", Value(lines, "LOGIN"));
             Assert.Equal("404 Error calling GetBringupTaskByID: {\"errorCode\":\"NOT_FOUND\",\"message\":\"No bring-up task with id no-such-task.\"}", Value(lines, "MISSING"));
         }
+
+        [Fact]
+        public void A_backup_schedule_at_midnight_keeps_hour_and_minute_zero_in_its_json()
+        {
+            var lines = m_standIn.Run("EvteTo.Sdk.Vcf.CloudBuilder.dll", @"
+$json = (Initialize-VcfCbBackupSchedule -Frequency DAILY -ResourceType SDDC_MANAGER -HourOfDay 0 -MinuteOfHour 0).ToJson() | ConvertFrom-Json
+'TIME=' + $json.hourOfDay + ':' + $json.minuteOfHour
+");
+            Assert.Equal("0:0", Value(lines, "TIME"));
+        }
     }
 }
