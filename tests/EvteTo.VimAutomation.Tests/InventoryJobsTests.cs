@@ -4,8 +4,8 @@ namespace EvteTo.VimAutomation.Tests
 {
     /// <summary>
     /// The inventory jobs against the stand-in's inventory (dc1 with host esx-1, datastore ds1, VMs Vm1 and Vm2): hosts,
-    /// folders, virtual disks and alarm definitions. Objects given by name (-Location vm, -VM Vm1) are looked up on the
-    /// connection.
+    /// folders, virtual disks, alarm definitions and their actions ("Ixdavan VRA connection lost" has an e-mail action
+    /// with no Cc list). Objects given by name (-Location vm, -VM Vm1) are looked up on the connection.
     /// </summary>
     public class InventoryJobsTests : IClassFixture<PwshHost>
     {
@@ -69,6 +69,27 @@ try { New-AlarmDefinition -Name 'Host disconnected' -Entity (Get-VMHost esx-1) -
 
             Assert.Contains("alarm: Host disconnected on esx-1 enabled True: esx-1 lost", output);
             Assert.Contains("again: The name 'Host disconnected' already exists.", output);
+        }
+
+        [Fact]
+        public void GetAlarmActionListsAnEmailActionWithoutCcList()
+        {
+            var output = RunConnected(@"
+Get-AlarmDefinition -Name 'Ixdavan VRA connection lost' | Get-AlarmAction | % { ""action: $($_.ActionType) to $($_.To) cc $(@($_.Cc).Count)"" }");
+
+            Assert.Contains("action: Email to ops@example.com cc 0", output);
+        }
+
+        [Fact]
+        public void NewAlarmActionTriggerRefusesATransitionTheActionHas()
+        {
+            var output = RunConnected(@"
+$action = New-AlarmAction -AlarmDefinition (Get-AlarmDefinition -Name 'Host connection and power state') -Email -To ops@example.com -Subject down
+try { New-AlarmActionTrigger -AlarmAction $action -StartStatus Yellow -EndStatus Red } catch { ""again: $($_.Exception.Message)"" }
+Get-AlarmDefinition -Name 'Host connection and power state' | Get-AlarmAction | Get-AlarmActionTrigger | % { ""trigger: $($_.StartStatus) $($_.EndStatus)"" }");
+
+            Assert.Contains(output, line => line.StartsWith("again: "));
+            Assert.Equal(new[] { "trigger: Yellow Red" }, output.Where(line => line.StartsWith("trigger: ")));
         }
     }
 }
