@@ -282,7 +282,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       }
 
       /// <summary>
-      /// Meant to reject a CHAP name or password when the effective CHAP type is missing or
+      /// Rejects a CHAP name or password when the effective CHAP type is missing or
       /// DoNotUse.
       /// </summary>
       private void TryValidateAuthenticationProperties(ChapType? chapType, string chapName, string chapPassword)
@@ -290,7 +290,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if ((chapType == null || chapType == ChapType.DoNotUse)
              && (!string.IsNullOrEmpty(chapName) || !string.IsNullOrEmpty(chapPassword)))
          {
-            ExceptionHelper.CreateClientSideException("Client20_StorageServiceImpl_TryValidateAuthenticationProperties_ChapDisabled",
+            throw ExceptionHelper.CreateClientSideException("Client20_StorageServiceImpl_TryValidateAuthenticationProperties_ChapDisabled",
                                                       Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.InvalidArgument,
                                                       resourceService: ResourceHelper.ResourceService,
                                                       connId: _client.ConnectionId,
