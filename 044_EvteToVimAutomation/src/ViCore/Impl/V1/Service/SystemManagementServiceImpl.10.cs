@@ -835,7 +835,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // how they were first written.
             if (vmHostRoute.Destination.ToString() == destination.ToString()
                && vmHostRoute.Gateway.ToString() == gateway.ToString()
-               && vmHostRoute.PrefixLength == prefixLength)
+               && (!prefixLength.HasValue || vmHostRoute.PrefixLength == prefixLength))
             {
                newVMHostRouteInterop = vmHostRoute;
                break;
