@@ -128,7 +128,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                _client.ConnectionId);
          }
 
-         hostSnmpSystem = new EvteTo.Vim.HostSnmpSystem(
+         hostSnmpSystem = hostSystem.ConfigManager.SnmpSystem == null ? null : new EvteTo.Vim.HostSnmpSystem(
             vimClient,
             hostSystem.ConfigManager.SnmpSystem);
 
