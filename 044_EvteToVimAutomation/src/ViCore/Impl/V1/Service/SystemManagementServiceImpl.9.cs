@@ -131,7 +131,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          // Appended after the existing port groups. Duplicate names are not checked, so the same
          // name can be added twice.
-         var profilesList = new List<VmPortGroupProfile>(vmPortGroupProfiles)
+         var profilesList = new List<VmPortGroupProfile>(vmPortGroupProfiles ?? new VmPortGroupProfile[0])
          {
             defaultVmPortGroupProfile
          };
