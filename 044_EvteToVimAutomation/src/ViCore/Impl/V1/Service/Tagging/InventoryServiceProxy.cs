@@ -191,9 +191,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Tagging
             }
             // We do adjust the reported uri and try to login with the new host
             this.InventoryServiceInfo.serviceUri = adjustedServiceUri;
-            // InitInventoryServiceClient builds a client only when the field is null. If a client
-            // already exists, the WCF endpoint keeps the old address and only the HTTP calls that
-            // read serviceUri use the new host.
+            // InitInventoryServiceClient builds a client only when the field is null, so an existing
+            // client is released first and the WCF endpoint is rebuilt for the new host.
+            if (_inventoryServiceClient != null)
+            {
+               ((IDisposable)_inventoryServiceClient).Dispose();
+               _inventoryServiceClient = null;
+            }
             InitInventoryServiceClient();
             // The same ticket is reused for this second login, and there is no further retry. If
             // this login fails, its exception goes to ConnectToIS and is wrapped there.
