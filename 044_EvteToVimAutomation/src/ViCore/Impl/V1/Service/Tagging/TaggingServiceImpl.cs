@@ -898,7 +898,7 @@ return
    if ($doc/fn:local-name(/*) = 'VirtualMachine') then
       <entity id='{{$doc/@qs:id}}' name='{{$doc/vim25:name/text()}}' xmlns=''>
          <additionalInfo>
-            <isTemplate>{{$doc/*/vim25:config/vim25:template/text()}}</isTemplate>
+            <isTemplate>{{$doc/vim25:config/vim25:template/text()}}</isTemplate>
          </additionalInfo>
          {{local:GetTagByObject($doc/@qs:id)}}
       </entity>
@@ -1651,10 +1651,11 @@ tagIdList, ServerGuid, entityType, advancedFilter);
                }
 
                // Only the first entity seen under a given uid is deferred. A later duplicate with
-               // the same uid drops to the else branch and is built through CreateSmartLazyEntity.
-               if (entityUid != null && !unresolvedEntities.ContainsKey(entityUid))
+               // the same uid is skipped, as it carries the same tags.
+               if (entityUid != null)
                {
-                  unresolvedEntities.Add(entityUid, entity);
+                  if (!unresolvedEntities.ContainsKey(entityUid))
+                     unresolvedEntities.Add(entityUid, entity);
                }
                else
                {
