@@ -292,7 +292,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                  InputPath = new ProfilePropertyPath
                                     {
                                        ProfilePath = deferredParameter.InputPath.ProfilePath,
-                                       PolicyId = deferredParameter.InputPath.PolicyId
+                                       PolicyId = deferredParameter.InputPath.PolicyId,
+                                       PolicyOptionId = deferredParameter.InputPath.PolicyOptionId,
+                                       ParameterId = deferredParameter.InputPath.ParameterId
                                     },
                                  Parameter = matches.ToArray()
                               });               
@@ -332,9 +334,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             foreach (var target in customizations.Customizations.UserInput)
             {
-               // All four path parts must match; the deferred list copies only ProfilePath and
-               // PolicyId, so entries whose answer-file input sets PolicyOptionId or ParameterId
-               // will not match.
+               // All four path parts must match; the deferred list copies all four from the
+               // required input path.
                if (target.InputPath.ProfilePath != pair.InputPath.ProfilePath ||
                     target.InputPath.PolicyId != pair.InputPath.PolicyId ||
                     target.InputPath.PolicyOptionId != pair.InputPath.PolicyOptionId ||
