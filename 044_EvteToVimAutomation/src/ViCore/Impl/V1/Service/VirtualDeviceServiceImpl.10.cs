@@ -31,8 +31,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
    {
       /// <summary>
       /// Returns an empty list for any device type not listed here. The casts assume UpcastList
-      /// returns a List, and any other result would throw InvalidCastException. CD drives ignore
-      /// idFilterList.
+      /// returns a List, and any other result would throw InvalidCastException.
       /// </summary>
       internal List<VirtualDeviceInterop> GetVirtualDeviceOfType(
          Type deviceType,
@@ -47,7 +46,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             devices =
                (List<VirtualDeviceInterop>)
                SdkUtil.UpcastList<CDDriveInterop, VirtualDeviceInterop>(
-                  GetVirtualCDDrive(parentUidList, dnFilterList, null, null));
+                  GetVirtualCDDrive(parentUidList, dnFilterList, null, idFilterList));
          }
          else if (deviceType == typeof (FloppyDriveInterop))
          {
