@@ -130,7 +130,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             reconfigRequest.Add(oldControllerRemoveSpec);
 
             //update disks to point to new new controller key
-            var diskKeys = currentController.Device;
+            var diskKeys = currentController.Device ?? new int[0];
 
             foreach (var key in diskKeys)
             {
