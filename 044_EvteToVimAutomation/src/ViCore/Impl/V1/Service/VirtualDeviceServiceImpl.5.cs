@@ -682,7 +682,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          //Get the destination datastore of the moved hard disk
          var destinationDatastore = GetDatastoreFromDatastorePath(
             destinationPath,
-            sourceDatacenterMoRefId);
+            destinationDatacenterMoRefId);
             
            return CreateHardDiskFromFile(
                 destinationDatastore.Id,
