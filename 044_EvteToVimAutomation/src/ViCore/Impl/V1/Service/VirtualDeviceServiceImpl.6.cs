@@ -228,6 +228,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                // With a helper VM, the disk's own VM must be powered off before the disk is
                // attached to the helper.
+               try
+               {
+                  hardDiskVmView.UpdateViewData("Runtime", "Name");
+               }
+               catch (Exception ex)
+               {
+                  throw _client.ErrorService.ConvertRawServerException(
+                     "Client20_VirtualDeviceServiceImpl_ResizeVirtualHardDisk_ViError", ex);
+               }
                SharedParameterHelper.VerifyVmPowerState(hardDiskVmView.Runtime.PowerState, PowerState.PoweredOff);
                vmView = UpdateHelperVMforGuestResize(helperVM, hardDisk, sizeKB, persistence, out virtualDisk);
             }
@@ -236,14 +245,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                vmView = hardDiskVmView;
                try
                {
-                  if (vmView.Config == null)
-                  {
-                     vmView.UpdateViewData("Guest", "Config.Hardware", "Name", "Runtime");
-                  }
-                  else
-                  {
-                     vmView.UpdateViewData("Guest");
-                  }
+                  vmView.UpdateViewData("Guest", "Config.Hardware", "Name", "Runtime");
                }
                catch (Exception ex)
                {
@@ -297,10 +299,17 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   }
                }
 
-               // Polls once a second until Tools is running and a guest ID is reported. The guest
-               // ID picks the resize script.
+               // Polls once a second, for at most toolsWaitSeconds (a negative value waits without
+               // limit), until Tools is running and a guest ID is reported. The guest ID picks the
+               // resize script.
+               var toolsWaitEnd = DateTime.UtcNow.AddSeconds(toolsWaitSeconds);
                while ((vmView.Guest.ToolsStatus == VirtualMachineToolsStatus.toolsNotRunning) || (string.IsNullOrEmpty(vmView.Guest.GuestId)))
                {
+                  if (toolsWaitSeconds >= 0 && DateTime.UtcNow >= toolsWaitEnd)
+                  {
+                     throw _client.ErrorService.ConvertRawServerException(
+                        "Client20_VirtualDeviceServiceImpl_ResizeVirtualHardDisk_ViError", new TimeoutException());
+                  }
                   Thread.Sleep(1000);
                   try
                   {
