@@ -334,12 +334,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
                     }
 
-                    // A USB device is never removed on its own: at most its controller is queued,
-                    // and only when this device is the controller's single attached device. When
-                    // the controller has other devices, nothing is queued for this USB device.
+                    // A USB device whose controller has no other attached devices is removed by
+                    // queuing its controller. When the controller has other devices, only this USB
+                    // device is queued.
                     if (deviceInterop is UsbDeviceInterop)
                     {
                         var controllers = GetVmDevicesOfType<VirtualUSBController>(vm);
+                        bool controllerQueued = false;
                         VirtualDeviceImpl deviceImpl = (VirtualDeviceImpl)deviceInterop;
                         foreach (VirtualUSBController con in controllers)
                         {
@@ -351,12 +352,20 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                     conSpecController.Operation = VirtualDeviceConfigSpecOperation.remove;
                                     conSpecController.Device = con;
                                     conSpecList.Add(conSpecController);
+                                    controllerQueued = true;
 
                                     break;
                                 }
                             }
                         }
-                        // we do not need to remove a USB device separately
+                        // we do not need to remove a USB device separately when its controller is removed
+                        if (!controllerQueued)
+                        {
+                            VirtualDeviceConfigSpec usbSpec = new VirtualDeviceConfigSpec();
+                            usbSpec.Operation = VirtualDeviceConfigSpecOperation.remove;
+                            usbSpec.Device = deviceImpl.VimConfig;
+                            conSpecList.Add(usbSpec);
+                        }
                         continue;
                     }
 
