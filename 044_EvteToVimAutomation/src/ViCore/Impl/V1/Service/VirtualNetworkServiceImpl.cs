@@ -286,12 +286,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
             if (idList != null && idList.Count > 0)
             {
-               results = Util10Ps.CommonUtil.FilterStream(stream, "Id", idList, returnOnFirstMatch: false);
+               results = Util10Ps.CommonUtil.FilterStream(results, "Id", idList, returnOnFirstMatch: false);
             }
 
             if (uidList != null && uidList.Count > 0)
             {
-               results = Util10Ps.CommonUtil.FilterStream(stream, "Uid", uidList, returnOnFirstMatch: true, nullAllowed: false);
+               results = Util10Ps.CommonUtil.FilterStream(results, "Uid", uidList, returnOnFirstMatch: true, nullAllowed: false);
             }
          }
          return results;
