@@ -400,11 +400,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
             };
             var profileSpecs = new VirtualMachineProfileSpec[] { profileSpec };
             spec.Profile = profileSpecs;
-            // spec.Disk is set only when backing info was created. If it is null, this loop
-            // throws, for example when a storage policy is used with a datastore cluster.
-            foreach (var diskLocatorSpec in spec.Disk)
+            // spec.Disk is set only when backing info was created. If it is null, only the VM
+            // profile is set, for example when a storage policy is used with a datastore cluster.
+            if (spec.Disk != null)
             {
-                diskLocatorSpec.Profile = profileSpecs;
+                foreach (var diskLocatorSpec in spec.Disk)
+                {
+                    diskLocatorSpec.Profile = profileSpecs;
+                }
             }
         }
 
@@ -521,7 +524,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
                 // and overwrites the port group backing.
                 if (networks.HasValue())
                 {
-                    var network = vmNetworks.Count > 1 ? vmNetworks[j] : vmNetworks[0];
+                    var network = vmNetworks.Count > 1 ? vmNetworks[Math.Min(j, vmNetworks.Count - 1)] : vmNetworks[0];
                     vmVirtualEthernetCard.Backing = GetBackingInfoForNetwork(network);
                 }
 
@@ -836,15 +839,16 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
             VMHostInterop destinationParentHost = null;
             ClusterInterop destinationParentCluster = null;            
             VIContainerInterop adjustedDestination = null;
-            // destinationParentCluster is still null at this call, so the DRS check in
-            // MoveVMThrowOnNotSupportedScenario never fires from here.
-            this.MoveVMThrowOnNotSupportedScenario(vm, destination, destinationParentCluster);
 
             if (destination != null)
             {
                 destinationParentCluster = destination is ClusterInterop ?
                     (ClusterInterop)destination :
                     ContainerGetter<ClusterInterop>.GetMoParentByType(destination);
+
+                // A host destination needs no DRS placement, so only other destinations are checked.
+                this.MoveVMThrowOnNotSupportedScenario(vm, destination,
+                    destination is VMHostInterop ? null : destinationParentCluster);
 
                 // if the parent cluster does not exist locally, initializes it
                 this._client.InventoryService.GetClusterStream(null, null, null, true, null, new VirtualMachineInterop[] { vm })
