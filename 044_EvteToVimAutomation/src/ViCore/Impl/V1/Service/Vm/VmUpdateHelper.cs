@@ -417,16 +417,15 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
            HAIsolationResponse? haIsolationResponse, DrsAutomationLevel? drsAutomationLevel,
            bool toTemplate, VMSwapfilePolicy? vmSwapfilePolicy, VMVersion? version)
         {
-            // Runs the update as a client-side task. Unlike the synchronous overload, a null
-            // version becomes the enum default instead of null, so this path always passes a
-            // version string.
+            // Runs the update as a client-side task. As in the synchronous overload, a null
+            // version maps to null, which skips the hardware upgrade.
             return EvteTo.VimAutomation.ViCore.Util10.Task.ClientSideTaskImpl.Run("UpgradeVM_Task", null,
                 (task, result) =>
                 {
                     return UpdateVm(vm, name, description, memorySize, cpuCount,
                           coresPerSocket, guestId, alternateGuestName, customization, allowNested,
                           isRequestedAsync, haRestartPriority, haIsolationResponse,
-                          drsAutomationLevel, toTemplate, vmSwapfilePolicy, VMVersionConverter.ConvertToString(version.GetValueOrDefault()));
+                          drsAutomationLevel, toTemplate, vmSwapfilePolicy, version.HasValue ? VMVersionConverter.ConvertToString(version.Value) : null);
                 });
         }
 
