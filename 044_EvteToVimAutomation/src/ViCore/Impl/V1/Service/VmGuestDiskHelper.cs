@@ -143,6 +143,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             {
                CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
             }
+            catch (Types.V1.ErrorHandling.NotFound ex)
+            {
+               CoreServiceFactory.CoreService.ErrorService.ProcessError(ex);
+            }
          }
 
          return result;
@@ -240,6 +244,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // Without guest info the machine is reported as not found.
             if (vmView.Guest == null)
                throw EvteTo.VimAutomation.ViCore.Util10.ExceptionHelper.NewNotFound("ViCore_VmGuestHardwareHelper_GetVmGuestDisk_ByVmList_NoGuestInfo", vmUid, "GuestInfo");
+
+            if (vmView.Guest.Disk == null)
+               return new List<GuestDiskInfo>();
 
             return vmView.Guest.Disk.ToList();
          }
