@@ -146,8 +146,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
               foreach (Vim.PropertyChange change in objectUpdate.ChangeSet)
               {
-                  // The two flags are reset for each property change. A VM completes only when a
-                  // single change reports both tools installed and tools running.
+                  // The two flags are reset for each property change. A VM completes when a
+                  // change reports tools running and does not report tools not installed.
                   bool? toolsRunning = null;
                   bool? toolsVersionStatus = null;
 
@@ -175,14 +175,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
                   // Get the id of the updated VM.
                   string objId = InteropHelper.ConvertToStringId(objectUpdate.Obj);
-                  // A change that sets neither flag also takes the else branch below. So a
-                  // running-status change on its own, with the version flag left null, removes the
-                  // VM as failed.
-                  if (toolsVersionStatus.HasValue && toolsVersionStatus.Value)
+                  // Only a change that reports tools not installed takes the else branch below.
+                  // Running tools imply installed tools, so a running-status change on its own
+                  // can complete the VM.
+                  if (toolsVersionStatus != false)
                   {
                       // Installed but not yet running leaves the VM in the remaining list so that
                       // a later update can complete it.
-                      if (toolsRunning.HasValue && toolsRunning.Value)
+                      if (toolsRunning == true)
                       {
                           // Find the matching VM, and move it to the completed list.
                           for (int i = 0; i < remainingVmList.Count; i++)
