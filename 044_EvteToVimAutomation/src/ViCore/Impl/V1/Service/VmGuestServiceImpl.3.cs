@@ -256,7 +256,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                client, newUid, newLicenseMode, newlicenseMaxConnections, 
                OSCustomizationSpecType.NonPersistent,
                null, null,
-               customizationScript);
+               customizationScript ?? spec.CustomizationScript);
             ((OSCustomizationSpecImpl)result).NicMapping = ((OSCustomizationSpecImpl)spec).NicMapping;
 
             // The registry entry is replaced only when the key `name` already exists. Otherwise
