@@ -309,7 +309,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             resultIdentity.Identification.DomainAdmin = domainAdminUsername;
          }
 
-         if (domainAdminPassword != null)
+         if (domainAdminPassword != null || (clearPasswords && resultIdentity.Identification.DomainAdminPassword != null))
          {
             CustomizationPassword domainPassword = CreatePassword(domainAdminPassword, isDomainAdminPasswordPlainText, publicKey, clearPasswords, encryptPasswords);
 
@@ -383,7 +383,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             resultIdentity.GuiUnattended.TimeZone = (int)timeZone;
          }
 
-         if (adminPassword != null)
+         if (adminPassword != null || (clearPasswords && resultIdentity.GuiUnattended.Password != null))
          {
             CustomizationPassword pswd = CreatePassword(adminPassword, isAdminPasswordPlainText, publicKey, clearPasswords, encryptPasswords);
             resultIdentity.GuiUnattended.Password = pswd;
