@@ -436,6 +436,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          // Positoin check is done in the function.
          nicMappingList = RemoveNicMapping(nicMappingList, mapping.Position);
+         ObjectVersionService.IncrementVersion(mapping.Id);
 
          if (((OSCustomizationNicMappingImpl)mapping).SpecType == ViTypes.OSCustomization.OSCustomizationSpecType.Persistent)
          {
