@@ -351,7 +351,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                      // The name is anchored at both ends so the pattern must match the whole entry
                      // name rather than a substring. The listing is repeated to get the entry as
                      // listed under its parent.
-                     GuestListFileInfo guestListFileInfo1 = guestFileManager.ListFilesInGuest(InteropHelper.ConvertToMoRef(vm.Id), guestAuthentication, sourceRootParent, null, null, "^" + fileName + "$");
+                     GuestListFileInfo guestListFileInfo1 = guestFileManager.ListFilesInGuest(InteropHelper.ConvertToMoRef(vm.Id), guestAuthentication, sourceRootParent, null, null, "^" + System.Text.RegularExpressions.Regex.Escape(fileName) + "$");
                      EnqueuePendingFiles("", guestListFileInfo1, filesToProcess);
                   }
                   else
