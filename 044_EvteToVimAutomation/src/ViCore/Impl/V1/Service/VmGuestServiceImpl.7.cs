@@ -364,6 +364,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                                 throw EvteTo.VimAutomation.Sdk.Util10.ErrorHandling.ExceptionHelper.CreateClientSideException("Client20_VmGuestServiceImpl_GetSSPIGuestAuthentication_OperationNotSupportedByGuest", Sdk.Types.V1.ErrorHandling.VimException.ErrorCategory.ResourceUnavailable, vmMoRef, vimEx, typeof(Sdk.Types.V1.ErrorHandling.VimException.VimException),
                                                                                    ResourceHelper.ResourceService, _client.ConnectionId);
                             }
+                            throw _client.ErrorService.ConvertRawServerException("Client20_VmGuestServiceImpl_GetGuestAuthentication_ViError", vimEx);
                         }
                     }
                     else
