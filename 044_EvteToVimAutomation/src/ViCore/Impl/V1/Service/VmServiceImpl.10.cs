@@ -309,7 +309,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             foreach (var info in autoStartPowerInfo)
             {
                // The name comes from the VMs found on this host, matched by string id.
-               var vmName = vMachines.Find(item => item.Id == InteropHelper.ConvertToStringId(info.Key)).Name;
+               var vmName = vMachines.Find(item => item.Id == InteropHelper.ConvertToStringId(info.Key))?.Name;
                policies.Add(AutoStartPowerInfoToVMStartPolicy(info, vmName, vmHost.Id, hostAutoStartDefaults));
             }
          }
