@@ -111,7 +111,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          // targetHost can still be null here, for example when the container is a cluster or
          // resource pool without an explicit host. The storage policy and encryption checks below
-         // dereference targetHost.Name, Version and Id, so those paths expect a host.
+         // use the host's details only when a host is known.
          var targetHost = vmHost ?? resourceContainer as VMHostInterop;
          int _floppyDevice = 1;
 
@@ -135,7 +135,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          if (storagePolicy != null)
          {
-            GetEncryptionHelper().ValidateStoragePolicy(storagePolicy, targetHost.Name);
+            GetEncryptionHelper().ValidateStoragePolicy(storagePolicy, targetHost?.Name);
          }
 
          // Encryption, whether by policy or by key provider, requires API 6.5 on both the
@@ -144,9 +144,12 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          {
             _client.ConnectivityService.TryValidateApiVersionSupported(6, 5);
 
-            ConnectivityServiceImpl.TryValidateApiVersionSupported(6, 5, null, targetHost.Version);
+            if (targetHost != null)
+            {
+               ConnectivityServiceImpl.TryValidateApiVersionSupported(6, 5, null, targetHost.Version);
+            }
 
-            CryptoKeyHelper.ValidateKeyProvider(keyProvider, targetHost.GetClient());
+            CryptoKeyHelper.ValidateKeyProvider(keyProvider, targetHost?.GetClient() ?? _client);
          }
 
          var targetComputeResource = _vmComputeResourceHelper.ResolveToComputeResource(resourceContainer);
@@ -158,7 +161,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          // kinds skip it.
          if (CryptoKeyHelper.IsStandardKeyProvider(keyProvider))
          {
-            GetEncryptionHelper().ValidateEncryptionNewVmRolePermission(targetResourcePoolId, targetHost.Id);
+            GetEncryptionHelper().ValidateEncryptionNewVmRolePermission(targetResourcePoolId, targetHost?.Id);
          }
 
          ValidateStorageDrsParameters(options, datastore);
