@@ -431,8 +431,8 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          cloneSpec.Config.Annotation = description;
 
-         // Unless storage is a datastore cluster, this step replaces Location.Disk, including any
-         // array set by InitDiskStorageFormat. A null hardDisks list leaves Disk null.
+         // Unless storage is a datastore cluster, this step fills Location.Disk when
+         // InitDiskStorageFormat set no array. A null hardDisks list then leaves Disk null.
          AddCryptoToVMCloneSpec(newClient, storage, hardDisks, cloneSpec, storagePolicy, isVmEncrypted, cryptoKeyId, profileSpecs, skipHardDisks);
 
          return cloneSpec;
@@ -475,7 +475,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          var vmConfigSpecHelper = new VmConfigSpecHelper(vimClient);
          // Non-VirtualDisk devices are dropped. Each locator copies the VM-level datastore, which
          // may be null, and keeps the disk's current backing.
-         cloneSpec.Location.Disk = hardDisks
+         cloneSpec.Location.Disk = !CommonUtil.IsEmpty(cloneSpec.Location.Disk) ? cloneSpec.Location.Disk : hardDisks
                                               ?.Where(d => d.ExtensionData is EvteTo.Vim.VirtualDisk)
                                               ?.Select(disk => new EvteTo.Vim.VirtualMachineRelocateSpecDiskLocator()
                                               {
