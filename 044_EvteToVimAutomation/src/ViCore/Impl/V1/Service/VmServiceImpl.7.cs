@@ -460,9 +460,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             // dvsplus is true only when a host is given and its API is older than 6.7. With no
             // host the comparison is false, but host.Id below still requires a host.
             var dvsplus = host?.GetClient().ConnectivityService.IsApiVersionSupported(6, 7) == false;
-            // The source VM's power state, datastores and devices are read through the target
+            // The source VM's power state, datastores and devices are read through the source
             // client to find the NICs whose backing is edited.
-            var propCollector = newClient.MoService.GetMoPropertyList(
+            var propCollector = _client.MoService.GetMoPropertyList(
                sourceVM.MoRef, VirtualMachineImpl.ClassInfo.TypeName,
                new[]
                {
