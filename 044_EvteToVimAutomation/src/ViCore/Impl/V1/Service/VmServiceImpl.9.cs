@@ -80,7 +80,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
          return new VmRelocationHelper(_client).MoveVm(vmToMove, uiDestination, destinationDatastore, diskStorageFormat, CmdletTaskNameListViCore.MOVE_VM,
             advancedOption?.ToList(), isRequestedAsync, vMotionPriority, network, networkAdapter, portGroup, inventoryLocation,
-            storagePolicy);
+            storagePolicy, destinationSslThumbprint, destinationSslThumbprintSpecified);
       }
 
       /// <summary>
