@@ -307,8 +307,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Task
             IsCancelable = info.GetCancelable();
             // Progress is scaled to a percentage from completed over total, for example 3 of 12
             // gives 25. Missing progress gives 0 of 1. Both operands come from the server as
-            // returned; a zero total is not guarded here.
-            _percentComplete = State == TaskState.Success ? 100 : (info.GetProgress()?.GetCompleted() ?? 0) * 100 / (info.GetProgress()?.GetTotal() ?? 1);
+            // returned; a zero total gives 0.
+            var total = info.GetProgress()?.GetTotal() ?? 1;
+            _percentComplete = State == TaskState.Success ? 100 : (total == 0 ? 0 : (info.GetProgress()?.GetCompleted() ?? 0) * 100 / total);
             // A missing start time becomes DateTime.MinValue because StartTime is not nullable;
             // the finish time stays null until the task ends.
             StartTime = (info.GetStartTime()?.LocalDateTime) ?? System.DateTime.MinValue;
