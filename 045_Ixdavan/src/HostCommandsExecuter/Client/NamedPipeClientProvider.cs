@@ -85,13 +85,27 @@ namespace Ixdavan.HostCommandsExecuter.Client
                 var socketAddress = new UnixDomainSocketEndPoint(namedPipePath);
                 clientSocket.Connect(socketAddress);
 
-                // Passing false means disposing the stream does not close the socket; the socket
-                // is held by the closure below.
-                var stream = new NetworkStream(clientSocket, false);
+                // The eager connection only checks that the service is reachable; it is not
+                // reused for requests.
+                clientSocket.Dispose();
 
-                // Every connection the handler asks for gets this same already connected stream,
-                // so all requests share one socket connection.
-                socketsHttpHandler.ConnectCallback = (context, token) => ValueTask.FromResult(stream as Stream);
+                // Every connection the handler asks for opens its own socket, which is closed
+                // when the returned stream is disposed.
+                socketsHttpHandler.ConnectCallback = async (context, token) =>
+                {
+                    var connectionSocket = new Socket(AddressFamily.Unix, SocketType.Stream, ProtocolType.IP);
+                    try
+                    {
+                        await connectionSocket.ConnectAsync(socketAddress, token);
+                    }
+                    catch
+                    {
+                        connectionSocket.Dispose();
+                        throw;
+                    }
+
+                    return new NetworkStream(connectionSocket, true);
+                };
             }
 
             var httpClient = new HttpClient(socketsHttpHandler);
