@@ -491,12 +491,13 @@ namespace Ixdavan.Infrastructure.DependencyInjection
                     ? builder.Named(entry.serviceName, entry.serviceType)
                     : builder.As(entry.serviceType);
 
-                // Interface interception is enabled on the shared builder once per entry, so the
-                // interceptor list applies to the whole component, not only to this service.
-                // Proxies are produced for interface services only.
+                // Interface interception is enabled on the shared builder once, with the first
+                // entry, so the interceptor list applies to the whole component, not only to this
+                // service. Proxies are produced for interface services only.
                 if (arrInterceptorNames != null)
                 {
                     tmp.EnableInterfaceInterceptors().InterceptedBy(arrInterceptorNames);
+                    arrInterceptorNames = null;
                 }
 
                 // Each service is recorded with the implementation type and false, which separates
