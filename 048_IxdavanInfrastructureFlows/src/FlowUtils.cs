@@ -40,6 +40,11 @@ namespace Ixdavan.Infrastructure.Flows
 
         public static T StateInputFromString<T>(string stateInputSerialized)
         {
+            if (stateInputSerialized == null)
+            {
+                return default(T);
+            }
+
             // Type names are written into the JSON and read back, so an input declared as object
             // or a base type comes back as its concrete type.
             return JsonConvert.DeserializeObject<T>(stateInputSerialized, new JsonSerializerSettings() { TypeNameHandling = TypeNameHandling.All });
