@@ -173,7 +173,8 @@ namespace Ixdavan.Infrastructure.Tasks
             {
                 m_logger.LogError(ex, $"Failed to change task record into a running state. {nameof(taskIdentifier)}: {taskIdentifier}");
                 // If the record cannot be moved to Running, the task body never runs; the finally
-                // below is not reached, so the execution entry stays registered.
+                // below is not reached, so the execution entry is removed here instead.
+                m_taskExecutionDataAccessor.Remove(taskIdentifier);
                 return;
             }
             m_logger.LogInformation($"{nameof(taskIdentifier)}: {taskIdentifier} started.");
