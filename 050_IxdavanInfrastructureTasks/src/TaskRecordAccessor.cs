@@ -119,6 +119,7 @@ namespace Ixdavan.Infrastructure.Tasks
             var changedStatus = false;
             await m_taskStorage.Update(taskIdentifier, taskRecordStorageObject =>
             {
+                changedStatus = false;
                 if (taskRecordStorageObject.Status == ZTaskStatus.Queued)
                 {
                     var taskRecordStorageObjectUpdated = taskRecordStorageObject.CopyAndUpdate(ZTaskStatus.Running);
@@ -182,6 +183,7 @@ namespace Ixdavan.Infrastructure.Tasks
             var specificTaskResultSerialized = TaskRecordAccessorHelper.ToSpecificTaskResultSerialized(specificTaskResult);
             await m_taskStorage.Update(taskIdentifier, taskRecordStorageObject =>
             {
+                changedStatus = false;
                 // Any status except Completed can complete, including Queued. A second completion
                 // returns false and keeps the first result.
                 if (AllowChangeToCompleted(taskRecordStorageObject.Status))
