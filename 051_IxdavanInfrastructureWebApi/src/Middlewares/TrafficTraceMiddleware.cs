@@ -32,10 +32,17 @@ namespace Ixdavan.Infrastructure.WebApi.Middlewares
                 // The response is written into memory so it can be read for the log, then copied
                 // to the real stream.
                 context.Response.Body = responseBody;
-                await m_next(context);
-                await FormatResponse(context.Response, requestId);
-                // Without this copy the client would receive an empty body.
-                await responseBody.CopyToAsync(originalBodyStream);
+                try
+                {
+                    await m_next(context);
+                    await FormatResponse(context.Response, requestId);
+                    // Without this copy the client would receive an empty body.
+                    await responseBody.CopyToAsync(originalBodyStream);
+                }
+                finally
+                {
+                    context.Response.Body = originalBodyStream;
+                }
             }
             else
             {
