@@ -18,7 +18,7 @@ public static class UnhandledException
             var stringBuilder = new StringBuilder();
             stringBuilder.AppendLine(message);
             stringBuilder.AppendLine();
-            stringBuilder.AppendLine(unHandledEx.ToString());
+            stringBuilder.AppendLine(unHandledEx.ExceptionObject.ToString());
             Console.WriteLine(stringBuilder.ToString());
         };
     }
