@@ -47,8 +47,9 @@ public sealed class StoragePropertiesProvider : IStoragePropertiesProvider
 
     private static IStorageProperties FromMap(Dictionary<string, string> map)
     {
-        // Keys are looked up with exact case, so each of these four keys must be present as
-        // written or a KeyNotFoundException is thrown.
+        // Keys are looked up ignoring case, but each of these four keys must be present or a
+        // KeyNotFoundException is thrown.
+        map = new Dictionary<string, string>(map, StringComparer.OrdinalIgnoreCase);
         var result = SqlServerPropertiesBuilder.CreateInstance()
             .WithTimeout(30)
             .WithDatabase(map["Initial Catalog"])
