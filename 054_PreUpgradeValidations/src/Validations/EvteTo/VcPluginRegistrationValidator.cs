@@ -41,8 +41,8 @@ public sealed class VcPluginRegistrationValidator : IUpgradeValidation
     private const int c_connectionAttempts = 30;
     private readonly PrivilegesRepository m_privilegesRepository;
     /// <summary>
-    /// Appended to on each CreateTaskResources call and never cleared, so a retried attempt
-    /// registers resources accumulated from earlier attempts.
+    /// Cleared and refilled on each CreateTaskResources call, so a retried attempt
+    /// registers only the resources built in that attempt.
     /// </summary>
     private readonly List<KeyValuePair<string, string>> m_taskResources;
     private List<string>? m_taskIds;
@@ -266,6 +266,7 @@ public sealed class VcPluginRegistrationValidator : IUpgradeValidation
     /// </summary>
     private void CreateTaskResources()
     {
+        m_taskResources.Clear();
         foreach (var taskKey in ExtensionTask.AllTasks.Keys)
         {
             ZCommandType remoteCommandName = CreateResourceCommand(taskKey, ZCommandType.CommandSiteType.RemoteSite);
