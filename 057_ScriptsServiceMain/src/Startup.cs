@@ -104,7 +104,7 @@ namespace ScriptsServiceMain
                 (url, method, exception) =>
                 {
                     var errorMessage =
-                        $@"Unknown error has occurred while requesting for method: {method}, url: {url}, error: {exception.Message}";
+                        $@"Unknown error has occurred while requesting for method: {method}, url: {url}";
                     return new { error = errorMessage };
                 });
             
