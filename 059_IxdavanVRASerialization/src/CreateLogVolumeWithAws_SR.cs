@@ -143,13 +143,13 @@ namespace Ixdavan.VRA.Serialization
 				if (diff_EvtetoDlp != 0)
 					return diff_EvtetoDlp;
 
-				if (i_EvtetoDlp) // no need to check other, it has the same falg value as this
-					return 0;
-				
+				if (!i_EvtetoDlp) // no need to check other, it has the same falg value as this
+				{
 				//EvtetoDlp
 				diff = this.EvtetoDlp.CompareTo(other.EvtetoDlp);
 				if (diff != 0)
 					return diff;
+				}
 			}
 
 			//AwsLogDiskParams
@@ -160,15 +160,15 @@ namespace Ixdavan.VRA.Serialization
 				if (diff_AwsLogDiskParams != 0)
 					return diff_AwsLogDiskParams;
 
-				// Returning 0 here when both params are null skips the unmap flag, so two
-				// instances differing only in that flag compare equal.
-				if (i_AwsLogDiskParams) // no need to check other, it has the same falg value as this
-					return 0;
-				
+				// When both params are null the contents are skipped and the unmap flag is
+				// still compared below.
+				if (!i_AwsLogDiskParams) // no need to check other, it has the same falg value as this
+				{
 				//AwsLogDiskParams
 				diff = this.AwsLogDiskParams.CompareTo(other.AwsLogDiskParams);
 				if (diff != 0)
 					return diff;
+				}
 			}
 			
 			//EvtetoIsUnmapAllowed
@@ -192,8 +192,7 @@ namespace Ixdavan.VRA.Serialization
 
 		public override int GetHashCode()
 		{
-			// The unmap flag is hashed even though CompareTo may skip it; equal objects then can
-			// hash differently.
+			// The unmap flag is hashed, as CompareTo always compares it.
 			return (0 +
 				VolumeIdentifier.GetHashCode() +
 				(EvtetoDlp == null ? 0 : EvtetoDlp.GetHashCode()) + //null is ok
