@@ -291,12 +291,11 @@ namespace Ixdavan.VRA.Serialization
 		}
 		
 		/// <summary>
-		/// Version can land anywhere in 0 to int.MaxValue - 1, so most results would be rejected on
-		/// deserialization.
+		/// Version is set to 1, the only existing version, so the result survives deserialization.
 		/// </summary>
 		public override void SetRandom(Random rand)
 		{
-			Version = rand.Next(0, int.MaxValue);
+			Version = 1;
 			V1.SetRandom(rand);
 		}
 
