@@ -151,13 +151,20 @@ namespace Ixdavan.VRA.Serialization
             return CompareTo(obj) == 0;
         }
         /// <summary>
-        /// The hash uses the dictionary instance, not its contents, so two instances that Equals
-        /// reports as equal can hash differently.
+        /// The hash uses the map's count and keys, independent of insertion order, so instances
+        /// that Equals reports as equal hash alike.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 0;
-            hash += VolumeMap.GetHashCode();
+            unchecked
+            {
+                hash += VolumeMap.Count;
+                foreach (var kvp in VolumeMap)
+                {
+                    hash += kvp.Key.GetHashCode();
+                }
+            }
             return hash;
         }
         public override string ToString()
