@@ -299,7 +299,7 @@ namespace UpgradeService.Engines
         private static bool IsBcBlockingUpgrade(string version, AvailableVersions availableVersions, IxdavanVersion target)
         {
             // No available versions means business compatibility is not applicable
-            if (availableVersions == null || availableVersions.SitePlatformVersions.Count == 0 || !IsVersionPublished(availableVersions, target.GetShortUpdateVersionString()))
+            if (availableVersions == null || availableVersions.SitePlatformVersions == null || availableVersions.SitePlatformVersions.Count == 0 || !IsVersionPublished(availableVersions, target.GetShortUpdateVersionString()))
                 return false;
 
             // If 'compatible versions' for deploymentVersionsData does not contain the Target version, then we have business compatibility issue
