@@ -144,12 +144,12 @@ public class MultipartDownloader : IMultipartDownloader, IDisposable
         var currentStart = 0L;
 
         // Ranges are inclusive and overlap by nothing: with size 10 and chunk 4 this gives 0-4,
-        // 5-9. A file of 0 or 1 byte yields no ranges.
-        while (fileSize - 1 > currentStart)
+        // 5-9. A file of 0 bytes yields no ranges.
+        while (currentStart < fileSize)
         {
             long end = Math.Min(currentStart + m_chunkSize, fileSize - 1);
             persistencyMap.Add(new Range { Start = currentStart, End = end }, false);
-            currentStart = Math.Min(currentStart + m_chunkSize + 1, fileSize - 1);
+            currentStart = currentStart + m_chunkSize + 1;
         }
 
         return persistencyMap;
