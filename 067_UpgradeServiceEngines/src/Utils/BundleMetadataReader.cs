@@ -2,6 +2,7 @@ using Microsoft.Extensions.Logging;
 using System;
 using System.IO;
 using System.IO.Abstractions;
+using System.Threading;
 using System.Threading.Tasks;
 using UpgradeService.Configuration.EnvVariables;
 using UpgradeService.Configuration.Tweaks;
@@ -30,6 +31,7 @@ namespace UpgradeService.Engines.Utils
         /// overwrite each other's json file.
         /// </summary>
         private readonly string m_extractionDirectory;
+        private static readonly SemaphoreSlim s_extractionLock = new SemaphoreSlim(1, 1);
 
         public BundleMetadataReader(
             ILogger<BundleMetadataReader> logger,
@@ -60,6 +62,7 @@ namespace UpgradeService.Engines.Utils
         /// </summary>
         public async Task<LocalBundleInfo> TryReadBundleMetadataAsync(string bundleFilePath)
         {
+            await s_extractionLock.WaitAsync();
             try
             {
                 string artifactsFilePath = await ExtractArtifactsFileFromBundle(bundleFilePath);
@@ -83,6 +86,10 @@ namespace UpgradeService.Engines.Utils
             {
                 m_logger.LogError(ex, "Failed to read metadata of bundle " + bundleFilePath);
                 return null;
+            }
+            finally
+            {
+                s_extractionLock.Release();
             }
         }
 
