@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.Threading.Tasks;
 
 namespace UpgradeService.Engines.Utils
 {
@@ -33,10 +34,10 @@ namespace UpgradeService.Engines.Utils
 
             // Both streams are read before waiting for exit, which prevents stdout from filling
             // its pipe and stalling the child.
+            Task<string> errorTask = Task.Run(() => m_processWrapper.GetProcessErrors(process));
             string output = m_processWrapper.GetProcessOutput(process);
-            // stderr is read only after stdout reaches end of stream, so a child writing a lot to
-            // stderr could still stall.
-            string error = m_processWrapper.GetProcessErrors(process);
+            // stderr is read concurrently with stdout, so neither pipe can fill and stall the child.
+            string error = errorTask.GetAwaiter().GetResult();
             // The timeout is in milliseconds; if it elapses, reading ExitCode throws because the
             // process has not exited.
             m_processWrapper.WaitForExit(process, 600000); // wait at most 10 minutes
