@@ -65,9 +65,9 @@ namespace UpgradeService.Engines.Validation
             // run stay together in the log.
             string logMessage = validated ? "Success" : "Unable";
             logMessage += $" to validate bundle {filePath} using key: {publicKeyPath}. ";
-            logMessage += $"Signature validation ExitCode: {result.ExitCode}";
-            logMessage += "Signature validation output: " + result.Output;
-            logMessage += "Signature validation errors: " + result.Errors;
+            logMessage += $"Signature validation ExitCode: {result?.ExitCode}";
+            logMessage += "Signature validation output: " + result?.Output;
+            logMessage += "Signature validation errors: " + result?.Errors;
             m_logger.LogInformation(logMessage);
             return (validated, result);
         }
@@ -78,8 +78,7 @@ namespace UpgradeService.Engines.Validation
         {
             m_logger.LogInformation("path:" + fileName + " args:" + command);
             ProcessResult processResult = m_processUtil.StartProcess(fileName, command);
-            // A null result counts as a failure, but Validate still reads result.ExitCode
-            // afterwards when it logs.
+            // A null result counts as a failure; Validate logs its fields null-safely afterwards.
             if (processResult == null || processResult.ExitCode != 0)
             {
                 return (false, processResult);
