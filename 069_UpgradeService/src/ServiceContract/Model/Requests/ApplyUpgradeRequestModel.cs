@@ -24,7 +24,7 @@ public class ApplyUpgradeRequestModel
     /// Gets or sets whether to perform a database backup before upgrading
     /// </summary>
     [DefaultValue(true)]
-    public bool DbBackup { get; set; }
+    public bool DbBackup { get; set; } = true;
 
     /// <summary>
     /// Gets or sets whether to automatically downgrade to the previously installed version if the upgrade fails
