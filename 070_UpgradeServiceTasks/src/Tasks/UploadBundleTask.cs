@@ -70,8 +70,9 @@ namespace UpgradeService.Tasks.Tasks
 
                 // TransferComplete is set on both paths so a waiter observing it never hangs.
                 // InnerException is set only on failure and stays null on success.
-                TransferComplete = true;
                 InnerException = ex;
+                System.Threading.Thread.MemoryBarrier();
+                TransferComplete = true;
                 return await Task.FromResult(TaskCompletionResult.Failed(ex.Message));
             }
 
