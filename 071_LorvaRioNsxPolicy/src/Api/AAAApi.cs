@@ -409,7 +409,7 @@ namespace LorvaRio.Nsx.Policy.Api
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
-                 "application/application/x-www-form-urlencoded"
+                 "application/x-www-form-urlencoded"
             };
             // Responses are accepted as JSON even though this operation returns no typed body.
             String[] _accepts = new String[] {
@@ -497,7 +497,7 @@ namespace LorvaRio.Nsx.Policy.Api
             EvteTo.Binding.OpenApi.Client.RequestOptions localVarRequestOptions = new EvteTo.Binding.OpenApi.Client.RequestOptions();
 
             String[] _contentTypes = new String[] {
-                 "application/application/x-www-form-urlencoded"
+                 "application/x-www-form-urlencoded"
             };
             // Accept is JSON, as in the sync form.
             String[] _accepts = new String[] {
