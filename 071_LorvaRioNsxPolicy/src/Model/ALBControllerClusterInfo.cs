@@ -319,10 +319,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ClusteringId.GetHashCode();
                 if (this.Error != null)
                     hashCode = hashCode * 59 + this.Error.GetHashCode();
-                // Reference hash of the list, so equal node lists usually give different hash
-                // codes.
+                // Hash of the list's elements, so equal node lists give equal hash codes.
                 if (this.Nodes != null)
-                    hashCode = hashCode * 59 + this.Nodes.GetHashCode();
+                    foreach (var node in this.Nodes)
+                        hashCode = hashCode * 59 + (node == null ? 0 : node.GetHashCode());
                 if (this.Reason != null)
                     hashCode = hashCode * 59 + this.Reason.GetHashCode();
                 if (this._Version != null)
