@@ -155,12 +155,13 @@ namespace LorvaRio.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.BackupServerConfig.GetHashCode();
                 if (this.ClusteringId != null)
                     hashCode = hashCode * 59 + this.ClusteringId.GetHashCode();
-                // Uses the list's reference hash, not its contents. Two instances that are equal
-                // by SequenceEqual with distinct lists usually hash differently.
+                // Uses the lists' contents in order, matching the SequenceEqual comparison.
                 if (this.DnsServers != null)
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    foreach (var s in this.DnsServers)
+                        hashCode = hashCode * 59 + (s == null ? 0 : s.GetHashCode());
                 if (this.NtpServers != null)
-                    hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                    foreach (var s in this.NtpServers)
+                        hashCode = hashCode * 59 + (s == null ? 0 : s.GetHashCode());
 
                 return hashCode;
             }
