@@ -215,9 +215,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Alg is always folded in, unset or not, because it cannot be null.
                 hashCode = hashCode * 59 + this.Alg.GetHashCode();
                 if (this.DestinationPorts != null)
-                    hashCode = hashCode * 59 + this.DestinationPorts.GetHashCode();
+                    foreach (var item in this.DestinationPorts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SourcePorts != null)
-                    hashCode = hashCode * 59 + this.SourcePorts.GetHashCode();
+                    foreach (var item in this.SourcePorts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
