@@ -70,8 +70,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Case-sensitive. Throws for a null string.
-            return _jsonString.GetHashCode();
+            // Case-insensitive, matching Equals. Throws for a null string.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         /// <summary>
