@@ -84,8 +84,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Case-sensitive, and throws on null.
-            return _jsonString.GetHashCode();
+            // Case-insensitive, matching Equals, and throws on null.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         /// <summary>
