@@ -279,13 +279,12 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Source is overridden rather than hidden, so unlike the other two properties it throws
-        /// even through an AddressBindingEntry reference, including when the base Equals or
-        /// GetHashCode reads it.
+        /// Source is overridden rather than hidden; its getter returns the unassigned base value,
+        /// so reading it through an AddressBindingEntry reference, as the base Equals does, works.
         /// </summary>
         public override SourceEnum? Source
         {
-            get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
+            get { return base.Source; }
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
 
