@@ -266,14 +266,14 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-                // Lists add their reference-based hash, so objects that are Equal with separate
-                // but identical lists usually hash differently.
+                // Lists add a hash of their elements in order, so objects that are Equal with
+                // separate but identical lists hash the same.
                 if (this.Apis != null)
-                    hashCode = hashCode * 59 + this.Apis.GetHashCode();
+                    hashCode = hashCode * 59 + this.Apis.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.Attributes != null)
-                    hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                    hashCode = hashCode * 59 + this.Attributes.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.EnumValues != null)
-                    hashCode = hashCode * 59 + this.EnumValues.GetHashCode();
+                    hashCode = hashCode * 59 + this.EnumValues.Aggregate(17, (h, s) => h * 31 + (s == null ? 0 : s.GetHashCode()));
                 if (this.FeatureName != null)
                     hashCode = hashCode * 59 + this.FeatureName.GetHashCode();
                 // State is always included, even when unset, in which case it contributes the hash
@@ -298,7 +298,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// <para>As a result, this class will have the same data format as AggregatedFeatureStateDetails, but the properties of this object will not be used for serialization/deserialization.</para>
     /// </summary>
     
-    public class AggregatedFeatureStateDetailsJsonWrapper : AggregatedFeatureStateDetails, IJsonWrapper
+    public class AggregatedFeatureStateDetailsJsonWrapper : AggregatedFeatureStateDetails, IJsonWrapper, IEquatable<AggregatedFeatureStateDetails>
     {
         readonly string _jsonString;
 
