@@ -284,9 +284,9 @@ namespace LorvaRio.Nsx.Policy.Model {
                     this.Payload.Equals(input.Payload))
                 ) && 
                 (
-                    this.ResourceType == input.ResourceType ||
-                    (this.ResourceType != null &&
-                    this.ResourceType.Equals(input.ResourceType))
+                    this._ResourceType == input._ResourceType ||
+                    (this._ResourceType != null &&
+                    this._ResourceType.Equals(input._ResourceType))
                 ) && 
                 (
                     this.TransportHeader == input.TransportHeader ||
@@ -294,9 +294,9 @@ namespace LorvaRio.Nsx.Policy.Model {
                     this.TransportHeader.Equals(input.TransportHeader))
                 ) && 
                 (
-                    this.TransportType == input.TransportType ||
-                    (this.TransportType != null &&
-                    this.TransportType.Equals(input.TransportType))
+                    this._TransportType == input._TransportType ||
+                    (this._TransportType != null &&
+                    this._TransportType.Equals(input._TransportType))
                 );
         }
 
