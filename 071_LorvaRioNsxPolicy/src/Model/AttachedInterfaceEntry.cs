@@ -198,7 +198,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.MigrateIntf.GetHashCode();
 
                 if (this.RoutingTable != null)
-                    hashCode = hashCode * 59 + this.RoutingTable.GetHashCode();
+                    foreach (var item in this.RoutingTable)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 return hashCode;
             }
