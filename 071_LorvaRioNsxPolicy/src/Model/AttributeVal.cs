@@ -206,10 +206,11 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
 
                 hashCode = (hashCode * 59) + Multivalue.GetHashCode();
-                // List<string> uses reference hashing, so two lists that SequenceEqual can hash
-                // differently, and equal objects may not share a hash code.
+                // Values is hashed element by element, so lists that SequenceEqual also hash
+                // alike, and equal objects share a hash code.
                 if (this.Values != null)
-                    hashCode = hashCode * 59 + this.Values.GetHashCode();
+                    foreach (var value in this.Values)
+                        hashCode = hashCode * 59 + (value != null ? value.GetHashCode() : 0);
                 return hashCode;
             }
         }
