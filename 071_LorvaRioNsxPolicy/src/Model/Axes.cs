@@ -255,20 +255,30 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hash = 41;
                 if (this.XLabel != null)
                     hash = hash * 59 + this.XLabel.GetHashCode();
-                // This uses the list's reference hash, not a hash of its contents. Two Axes that
-                // are equal by SequenceEqual can therefore hash differently, which matters if they
-                // are used as dictionary keys.
+                // Lists hash by their contents in order, so two Axes that are equal by
+                // SequenceEqual also hash the same.
                 if (this.XLabels != null)
-                    hash = hash * 59 + this.XLabels.GetHashCode();
+                    hash = hash * 59 + ListHash(this.XLabels);
                 if (this.YAxisUnitLabels != null)
-                    hash = hash * 59 + this.YAxisUnitLabels.GetHashCode();
+                    hash = hash * 59 + ListHash(this.YAxisUnitLabels);
                 if (this.YAxisUnits != null)
-                    hash = hash * 59 + this.YAxisUnits.GetHashCode();
+                    hash = hash * 59 + ListHash(this.YAxisUnits);
                 if (this.YLabel != null)
                     hash = hash * 59 + this.YLabel.GetHashCode();
                 if (this.YLabels != null)
-                    hash = hash * 59 + this.YLabels.GetHashCode();
+                    hash = hash * 59 + ListHash(this.YLabels);
                 return hash;
+            }
+        }
+
+        private static int ListHash<T>(List<T> list)
+        {
+            unchecked
+            {
+                int h = 17;
+                foreach (T item in list)
+                    h = h * 31 + (item == null ? 0 : item.GetHashCode());
+                return h;
             }
         }
 
