@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// Carries a raw AxisUnit JSON string. Unit is overridden, so it throws even through base-typed
     /// access. Condition is only hidden.
     /// </summary>
-    public class AxisUnitJsonWrapper : AxisUnit, IJsonWrapper
+    public class AxisUnitJsonWrapper : AxisUnit, IJsonWrapper, IEquatable<AxisUnit>
     {
         private readonly string _jsonString;
 
