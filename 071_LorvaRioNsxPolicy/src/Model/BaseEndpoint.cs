@@ -174,9 +174,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // ResourceType is always mixed in, even when unset, and then contributes the hash
                 // of 0.
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
-                // This hashes the list object itself, not its elements.
+                // This hashes the elements of the list in order.
                 if (this.TargetIps != null)
-                    hashCode = hashCode * 59 + this.TargetIps.GetHashCode();
+                    foreach (var ip in this.TargetIps)
+                        hashCode = hashCode * 59 + (ip == null ? 0 : ip.GetHashCode());
             return hashCode;
         }
         /// <summary>
