@@ -127,7 +127,8 @@ using LorvaRio.Nsx.Policy.Model;
             {
                 // A null list adds nothing, leaving the base hash unchanged.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }
