@@ -184,9 +184,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 // A null AddressFamily contributes 0 here instead of being skipped.
                 hashCode = hashCode * 59 + this.AddressFamily.GetHashCode();
                 if (this.InFilter != null)
-                    hashCode = hashCode * 59 + this.InFilter.GetHashCode();
+                    foreach (var item in this.InFilter)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OutFilter != null)
-                    hashCode = hashCode * 59 + this.OutFilter.GetHashCode();
+                    foreach (var item in this.OutFilter)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
