@@ -423,7 +423,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.MultipathRelax != null)
                     hashCode = hashCode * 59 + this.MultipathRelax.GetHashCode();
                 if (this.RouteAggregations != null)
-                    hashCode = hashCode * 59 + this.RouteAggregations.GetHashCode();
+                    foreach (var item in this.RouteAggregations)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }
