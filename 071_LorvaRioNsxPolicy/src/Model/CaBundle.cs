@@ -156,13 +156,14 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // List hashes are reference-based, so contents don't feed into the hash.
+            // List hashes use the certificate count and each not-after value, so equal lists hash alike.
             if (Certificates != null)
-                hashCode = hashCode * 59 + Certificates.GetHashCode();
+                hashCode = hashCode * 59 + Certificates.Count;
                 // Always folded in, since a long is never null.
                 hashCode = hashCode * 59 + EarliestNotAfter.GetHashCode();
             if (NotAfterList != null)
-                hashCode = hashCode * 59 + NotAfterList.GetHashCode();
+                foreach (var notAfter in NotAfterList)
+                    hashCode = hashCode * 59 + notAfter.GetHashCode();
             if (PemEncoded != null)
                 hashCode = hashCode * 59 + PemEncoded.GetHashCode();
             return hashCode;
