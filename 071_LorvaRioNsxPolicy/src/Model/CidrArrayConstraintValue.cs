@@ -108,9 +108,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // The list's own GetHashCode is used here, not a hash of its items.
+            // Each item is hashed in order, matching the item comparison used by Equals.
             if (this.Values != null)
-                hashCode = hashCode*59 + this.Values.GetHashCode();
+                foreach (var item in this.Values)
+                    hashCode = hashCode*59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
