@@ -153,6 +153,9 @@ namespace LorvaRio.Nsx.Policy.Model
             if (input == null)
                 return false;
 
+            if (this is CloudNativeDeploymentActionJsonWrapper || input is CloudNativeDeploymentActionJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+
             // Two unset instances compare equal, because both hold 0.
             return 
                 (
