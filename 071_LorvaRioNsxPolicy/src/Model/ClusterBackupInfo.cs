@@ -158,6 +158,9 @@ namespace LorvaRio.Nsx.Policy.Model
             if (input == null)
                 return false;
 
+            if (this is ClusterBackupInfoJsonWrapper || input is ClusterBackupInfoJsonWrapper)
+                return input.Equals((object)this);
+
             // All five fields must match. RestoreType is compared item by item in order, and a
             // null list never equals an empty one.
             return 
