@@ -88,11 +88,12 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the list reference, so two separate lists with the same contents usually hash
-            // differently.
+            // Hashes each item in order, so two separate lists with the same contents hash
+            // alike.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }
