@@ -439,8 +439,7 @@ namespace LorvaRio.Nsx.Policy.Model {
                     this.Tooltip.SequenceEqual(input.Tooltip)
                 ) && 
                 (
-                    this.Type == input.Type ||
-                    this.Type.Equals(input.Type)
+                    this._Type == input._Type
                 );
         }
 
