@@ -133,7 +133,7 @@ namespace LorvaRio.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.ComputeManagerId.GetHashCode();
 
                 if (this.Dvswitch != null)
-                    hashCode = hashCode * 59 + this.Dvswitch.GetHashCode();
+                    hashCode = hashCode * 59 + this.Dvswitch.Aggregate(0, (h, e) => unchecked(h * 59 + (e == null ? 0 : e.GetHashCode())));
 
                 return hashCode;
             }
