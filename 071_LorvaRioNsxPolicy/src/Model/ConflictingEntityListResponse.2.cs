@@ -77,8 +77,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// No property is compared: any two non-null instances count as equal, even when their
-        /// deserialized contents differ.
+        /// Each property is compared with object.Equals, so lists count as equal only when they are
+        /// the same instance or both null.
         /// </summary>
         public bool Equals(ConflictingEntityListResponse input)
         {
@@ -86,7 +86,11 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            return true;
+            return object.Equals(Example, input.Example) &&
+                object.Equals(FeatureCompabilityData, input.FeatureCompabilityData) &&
+                object.Equals(FeatureDescendants, input.FeatureDescendants) &&
+                object.Equals(FeatureSummary, input.FeatureSummary) &&
+                object.Equals(InfraDescendants, input.InfraDescendants);
         }
 
         /// <summary>
@@ -100,14 +104,13 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 283;
             hashCode = hashCode * 349 + this.GetType().Name.GetHashCode();
 
-            // There is no null check and no unchecked block: a null property throws
-            // NullReferenceException, and overflow throws only if the project enables checked
-            // arithmetic.
-            hashCode = hashCode * 661 + Example.GetHashCode();
-            hashCode = hashCode * 661 + FeatureCompabilityData.GetHashCode();
-            hashCode = hashCode * 661 + FeatureDescendants.GetHashCode();
-            hashCode = hashCode * 661 + FeatureSummary.GetHashCode();
-            hashCode = hashCode * 661 + InfraDescendants.GetHashCode();
+            // A null property contributes 0. There is no unchecked block, so overflow throws only if
+            // the project enables checked arithmetic.
+            hashCode = hashCode * 661 + (Example == null ? 0 : Example.GetHashCode());
+            hashCode = hashCode * 661 + (FeatureCompabilityData == null ? 0 : FeatureCompabilityData.GetHashCode());
+            hashCode = hashCode * 661 + (FeatureDescendants == null ? 0 : FeatureDescendants.GetHashCode());
+            hashCode = hashCode * 661 + (FeatureSummary == null ? 0 : FeatureSummary.GetHashCode());
+            hashCode = hashCode * 661 + (InfraDescendants == null ? 0 : InfraDescendants.GetHashCode());
 
             return hashCode;
         }
