@@ -193,11 +193,9 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// This property is an override, so the base Equals, GetHashCode and serializer also throw
-        /// when they reach it through a Constraint reference. The members below use "new" and throw
-        /// only through the wrapper type.
+        /// This property and the members below use "new" and throw only through the wrapper type.
         /// </summary>
-        public override System.Nullable<TargetOwnerTypeEnum> TargetOwnerType
+        public new System.Nullable<TargetOwnerTypeEnum> TargetOwnerType
         {
             get => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
