@@ -177,7 +177,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.KeystoreInfo != null)
                     hashCode = (hashCode * 59) + this.KeystoreInfo.GetHashCode();
                 if (this.Urls != null)
-                    hashCode = (hashCode * 59) + this.Urls.GetHashCode();
+                    foreach (var url in this.Urls)
+                        hashCode = (hashCode * 59) + (url == null ? 0 : url.GetHashCode());
                 return hashCode;
             }
         }
