@@ -104,7 +104,8 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.Tier0s != null)
-                    hashCode = (hashCode * 59) + this.Tier0s.GetHashCode();
+                    foreach (var tier0 in this.Tier0s)
+                        hashCode = (hashCode * 59) + (tier0 == null ? 0 : tier0.GetHashCode());
                 return hashCode;
             }
         }
