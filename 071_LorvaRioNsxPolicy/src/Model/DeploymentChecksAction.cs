@@ -92,6 +92,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(input.ToJson(), ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             return
                 (
                     Action == input.Action ||
