@@ -433,10 +433,11 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Discovers.GetHashCode();
                     hashCode = hashCode * 59 + this.Errors.GetHashCode();
                     hashCode = hashCode * 59 + this.Informs.GetHashCode();
-                // This hashes the list reference, not its contents, so lists that are equal by
-                // SequenceEqual can hash differently.
+                // This hashes the list contents item by item, so lists that are equal by
+                // SequenceEqual hash the same.
                 if (this.IpPoolStats != null)
-                    hashCode = hashCode * 59 + this.IpPoolStats.GetHashCode();
+                    foreach (var item in this.IpPoolStats)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                     hashCode = hashCode * 59 + this.Nacks.GetHashCode();
                     hashCode = hashCode * 59 + this.Offers.GetHashCode();
                     hashCode = hashCode * 59 + this.Releases.GetHashCode();
