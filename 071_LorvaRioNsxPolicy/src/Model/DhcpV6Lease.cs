@@ -296,8 +296,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     (this.ExpireTime != null && this.ExpireTime.Equals(input.ExpireTime))
                 ) &&
                 (
-                    this.IaType == input.IaType ||
-                    (this.IaType.Equals(input.IaType))
+                    this._IaType == input._IaType ||
+                    (this._IaType.Equals(input._IaType))
                 ) &&
                 (
                     this.Iaid == input.Iaid ||
