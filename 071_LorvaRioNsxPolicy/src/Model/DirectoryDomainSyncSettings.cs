@@ -212,10 +212,10 @@ namespace LorvaRio.Nsx.Policy.Model
             }
 
             // DeltaSyncInterval (long) minimum
-            if(_flagDeltaSyncInterval && this.DeltaSyncInterval < (long)5)
+            if(_flagDeltaSyncInterval && this.DeltaSyncInterval < (long)5 && this.DeltaSyncInterval != (long)-1)
             {
-                // Any explicitly set value from 0 to 4, including the -1 that the summary
-                // describes as disabling, is reported here, because the minimum is 5.
+                // Any explicitly set value below 5 is reported here, except the -1 that the
+                // summary describes as disabling, because the minimum is 5.
                 yield return new ValidationResult("Invalid value for DeltaSyncInterval, must be a value greater than or equal to 5.", new [] { "DeltaSyncInterval" });
             }
 
