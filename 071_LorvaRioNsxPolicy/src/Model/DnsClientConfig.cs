@@ -94,7 +94,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Seed 41, then times 59 plus each part, with wrapping.
                 int hashCode = 41;
                 if (this.DnsServerIps != null)
-                    hashCode = (hashCode * 59) + this.DnsServerIps.GetHashCode();
+                    foreach (var ip in this.DnsServerIps)
+                        hashCode = (hashCode * 59) + (ip == null ? 0 : ip.GetHashCode());
                 return hashCode;
             }
         }
