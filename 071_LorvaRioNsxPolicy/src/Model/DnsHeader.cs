@@ -192,6 +192,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // never equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
 
             // Address compares ordinally and case-sensitively, and two null addresses count as
             // equal. Nullable enums compare by value, so two unset enums are equal. The set flags
