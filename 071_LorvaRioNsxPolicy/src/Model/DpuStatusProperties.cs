@@ -230,10 +230,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.DpuAlias.GetHashCode();
                 if (this.DpuId != null)
                 hashCode = (hashCode * 59) + this.DpuId.GetHashCode();
-                // List.GetHashCode is the reference hash, so two lists with equal contents usually
-                // hash differently even though Equals treats them as equal.
+                // The load-average list is hashed element by element in order, matching Equals.
                 if (this.LoadAverage != null)
-                    hashCode = (hashCode * 59) + this.LoadAverage.GetHashCode();
+                    hashCode = this.LoadAverage.Aggregate(hashCode, (h, v) => (h * 59) + v.GetHashCode());
                 hashCode = (hashCode * 59) + this.MemCache.GetHashCode();
                 hashCode = (hashCode * 59) + this.MemTotal.GetHashCode();
                 hashCode = (hashCode * 59) + this.MemUsed.GetHashCode();
