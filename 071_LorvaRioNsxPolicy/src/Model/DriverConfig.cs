@@ -109,7 +109,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // included.
                 int hashCode = base.GetHashCode();
                 if (this.DriverInfo != null)
-                    hashCode = (hashCode * 59) + this.DriverInfo.GetHashCode();
+                    foreach (var item in this.DriverInfo)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
