@@ -213,7 +213,7 @@ namespace LorvaRio.Nsx.Policy.Model
                 // Null lists are skipped rather than hashed.
                 if (this.DatapathMemPoolsUsage != null)
                 {
-                    hashCode = (hashCode * 59) + this.DatapathMemPoolsUsage.GetHashCode();
+                    hashCode = (hashCode * 59) + this.DatapathMemPoolsUsage.Aggregate(0, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 }
                 if (this.HighestDatapathMemPoolUsage != null)
                 {
@@ -221,7 +221,7 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.HighestDatapathMemPoolUsageNames != null)
                 {
-                    hashCode = (hashCode * 59) + this.HighestDatapathMemPoolUsageNames.GetHashCode();
+                    hashCode = (hashCode * 59) + this.HighestDatapathMemPoolUsageNames.Aggregate(0, (h, e) => (h * 31) + (e == null ? 0 : e.GetHashCode()));
                 }
                 return hashCode;
             }
