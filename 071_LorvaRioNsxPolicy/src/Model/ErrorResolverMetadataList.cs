@@ -96,9 +96,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // The hash comes from the list reference, not its contents.
+            // The hash comes from the list contents, in order.
             if (this.Errors != null)
-                hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                foreach (var item in this.Errors)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
