@@ -108,9 +108,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.UserInputList != null)
                 {
-                    // This uses the list's reference hash, so two equal lists held in different
-                    // instances usually hash differently.
-                    hashCode = (hashCode * 59) + this.UserInputList.GetHashCode();
+                    // This combines the element hashes in order, so equal lists hash alike.
+                    foreach (var item in this.UserInputList)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 return hashCode;
             }
