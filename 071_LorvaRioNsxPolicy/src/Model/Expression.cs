@@ -86,7 +86,13 @@ namespace LorvaRio.Nsx.Policy.Model
             /// Enum IdentityGroupExpression for value: IdentityGroupExpression
             /// </summary>
             [EnumMember(Value = "IdentityGroupExpression")]
-            IdentityGroupExpression = 8
+            IdentityGroupExpression = 8,
+
+            /// <summary>
+            /// Enum GroupScopeExpression for value: GroupScopeExpression
+            /// </summary>
+            [EnumMember(Value = "GroupScopeExpression")]
+            GroupScopeExpression = 9
         }
 
         /// <summary>
