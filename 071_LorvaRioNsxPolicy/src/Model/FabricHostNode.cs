@@ -440,17 +440,17 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.ComputeCollectionId != null)
                     hashCode = hashCode * 59 + this.ComputeCollectionId.GetHashCode();
                 if (this.DiscoveredIpAddresses != null)
-                    hashCode = hashCode * 59 + this.DiscoveredIpAddresses.GetHashCode();
+                    hashCode = hashCode * 59 + this.DiscoveredIpAddresses.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.DiscoveredNodeId != null)
                     hashCode = hashCode * 59 + this.DiscoveredNodeId.GetHashCode();
                 if (this.Dpu != null)
-                    hashCode = hashCode * 59 + this.Dpu.GetHashCode();
+                    hashCode = hashCode * 59 + this.Dpu.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.Fqdn != null)
                     hashCode = hashCode * 59 + this.Fqdn.GetHashCode();
                 if (this.HostCredential != null)
                     hashCode = hashCode * 59 + this.HostCredential.GetHashCode();
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    hashCode = hashCode * 59 + this.IpAddresses.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 // A null MaintenanceModeState hashes to 0 through Nullable.GetHashCode, so no null
                 // check is needed here.
                 hashCode = hashCode * 59 + this.MaintenanceModeState.GetHashCode();
