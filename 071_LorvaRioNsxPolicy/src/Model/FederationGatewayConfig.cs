@@ -114,7 +114,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 // ids usually hash differently.
                 int hashCode = base.GetHashCode();
                 if (this.SiteAllocationIndices != null)
-                    hashCode = hashCode * 59 + this.SiteAllocationIndices.GetHashCode();
+                    foreach (SiteAllocationIndexForEdge item in this.SiteAllocationIndices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransitSegmentId != null)
                     hashCode = hashCode * 59 + this.TransitSegmentId.GetHashCode();
                 return hashCode;
