@@ -93,8 +93,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so wrappers equal under Equals can still hash differently.
-            return _jsonString.GetHashCode();
+            // Case-insensitive hash, matching the case-insensitive comparison in Equals.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         /// <summary>
