@@ -147,6 +147,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is FirewallConfigurationJsonWrapper)
+                return input.Equals((System.Object)this);
             // The base comparison runs twice and ResourceType is compared last. The result is true
             // only when all four Boolean flags, the resource type and the inherited state match.
             return base.Equals(input) && 
@@ -206,7 +208,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// <summary>
     /// Wrapper object for JSON string.  This object is used when the actual 'model' returned by the API server was a polymorphic type but there was no discriminator property in the response to use as a hint to deserialize the correct type.
     /// </summary>
-    public class FirewallConfigurationJsonWrapper : FirewallConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class FirewallConfigurationJsonWrapper : FirewallConfiguration, IEquatable<FirewallConfiguration>, EvteTo.Binding.OpenApi.Model.IJsonWrapper
     {
         private readonly String _jsonString;
         /// <summary>
