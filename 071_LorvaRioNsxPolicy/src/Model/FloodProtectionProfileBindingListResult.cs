@@ -106,7 +106,12 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // When Results is null nothing is mixed in, so the hash equals the base hash.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                {
+                    int listHash = 0;
+                    foreach (var item in this.Results)
+                        listHash = listHash * 59 + (item != null ? item.GetHashCode() : 0);
+                    hashCode = hashCode * 59 + listHash;
+                }
                 return hashCode;
             }
         }
