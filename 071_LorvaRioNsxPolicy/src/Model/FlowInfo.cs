@@ -217,9 +217,9 @@ namespace LorvaRio.Nsx.Policy.Model
                     this.CrossSiteFlowInfo.Equals(input.CrossSiteFlowInfo))
                 ) && 
                 (
-                    this.FlowType == input.FlowType ||
-                    (this.FlowType != null &&
-                    this.FlowType.Equals(input.FlowType))
+                    this._FlowType == input._FlowType ||
+                    (this._FlowType != null &&
+                    this._FlowType.Equals(input._FlowType))
                 ) && 
                 (
                     this.Id == input.Id ||
@@ -250,7 +250,7 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.QueueInfos != null)
-                    hashCode = hashCode * 59 + this.QueueInfos.GetHashCode();
+                    hashCode = hashCode * 59 + this.QueueInfos.Aggregate(0, (h, q) => h * 59 + (q == null ? 0 : q.GetHashCode()));
                 return hashCode;
             }
         }
