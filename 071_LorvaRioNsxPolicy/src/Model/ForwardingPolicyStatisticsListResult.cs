@@ -105,7 +105,7 @@ namespace LorvaRio.Nsx.Policy.Model
             // gives 2419 + h, and overflow wraps.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    hashCode = hashCode * 59 + this.Results.Aggregate(17, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
             return hashCode;
         }
 
