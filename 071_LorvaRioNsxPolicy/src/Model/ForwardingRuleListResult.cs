@@ -104,7 +104,7 @@ namespace LorvaRio.Nsx.Policy.Model
             // + h, wrapping on overflow.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    hashCode = hashCode * 59 + this.Results.Aggregate(0, (h, r) => unchecked(h * 31 + (r == null ? 0 : r.GetHashCode())));
             return hashCode;
         }
 
