@@ -770,10 +770,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DataStreamingFromSourceProgress.GetHashCode();
                 hashCode = hashCode * 59 + this.DataStreamingFromSourceStartTime.GetHashCode();
                 hashCode = hashCode * 59 + this.EndTime.GetHashCode();
-                // Lists add their reference hash, not a content hash, so two lists that Equals
-                // treats as equal can still give different hash codes.
+                // Lists add a hash of their elements in order, so two lists that Equals treats as
+                // equal give the same hash code.
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    hashCode = hashCode * 59 + this.Errors.Aggregate(0, (h, s) => unchecked(h * 31 + (s == null ? 0 : s.GetHashCode())));
                 if (this.FullSyncId != null)
                     hashCode = hashCode * 59 + this.FullSyncId.GetHashCode();
                 if (this.Reason != null)
@@ -790,7 +790,7 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.StartTime.GetHashCode();
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Warnings != null)
-                    hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                    hashCode = hashCode * 59 + this.Warnings.Aggregate(0, (h, s) => unchecked(h * 31 + (s == null ? 0 : s.GetHashCode())));
                 return hashCode;
             }
         }
