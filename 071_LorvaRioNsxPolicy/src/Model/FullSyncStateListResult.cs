@@ -115,10 +115,11 @@ namespace  LorvaRio.Nsx.Policy.Model
             // The base hash is taken first so that base ListResult fields contribute. Multiplying
             // by 59 mixes in each later term.
             int hashCode = base.GetHashCode();
-                // The list's own GetHashCode is used, which is reference-based for List<T>. Two
-                // lists with equal contents usually give different hashes.
+                // Each item's hash is mixed in, so lists with equal contents in the same order
+                // give equal hashes.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
