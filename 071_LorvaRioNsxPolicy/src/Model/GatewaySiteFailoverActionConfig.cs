@@ -148,7 +148,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.FromSitePath != null)
                     hashCode = hashCode * 59 + this.FromSitePath.GetHashCode();
                 if (this.ToPrimarySiteConfig != null)
-                    hashCode = hashCode * 59 + this.ToPrimarySiteConfig.GetHashCode();
+                    foreach (var item in this.ToPrimarySiteConfig)
+                        hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
             }
         }
