@@ -157,7 +157,7 @@ namespace LorvaRio.Nsx.Policy.Model
                     if (this.Code != null)
                     hashCode = (hashCode * 59) + this.Code.GetHashCode();
                     if (this.Values != null)
-                    hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Values.Aggregate(0, (h, v) => (h * 31) + (v == null ? 0 : v.GetHashCode()));
                 return hashCode;
             }
         }
