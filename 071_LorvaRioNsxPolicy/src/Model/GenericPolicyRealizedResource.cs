@@ -191,17 +191,19 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list parts go into the hash by reference, so the hash stays consistent with
-            // Equals only when the same list instances are shared.
+            // The list parts go into the hash element by element, in order, matching the
+            // element-wise comparison in Equals.
             int hashCode = base.GetHashCode();
             if (this.EnforcementPointPath != null)
                 hashCode = (hashCode * 59) + this.EnforcementPointPath.GetHashCode();
             if (this.EntityType != null)
                 hashCode = (hashCode * 59) + this.EntityType.GetHashCode();
             if (this.ExtendedAttributes != null)
-                hashCode = (hashCode * 59) + this.ExtendedAttributes.GetHashCode();
+                foreach (var item in this.ExtendedAttributes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.IntentPaths != null)
-                hashCode = (hashCode * 59) + this.IntentPaths.GetHashCode();
+                foreach (var item in this.IntentPaths)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.SitePath != null)
                 hashCode = (hashCode * 59) + this.SitePath.GetHashCode();
             return hashCode;
