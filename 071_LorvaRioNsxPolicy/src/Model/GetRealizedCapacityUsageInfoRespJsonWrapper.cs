@@ -196,6 +196,14 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (this is IJsonWrapper)
+            {
+                return this.Equals((object)input);
+            }
+            if (input is IJsonWrapper)
+            {
+                return input.Equals((object)this);
+            }
             // Nullable enums compare as equal when both are null. Calling Equals on a null
             // Nullable does not throw.
             return
