@@ -198,8 +198,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     this.CollectorPort.Equals(input.CollectorPort))
                 ) &&
                 (
-                    this.CollectorType == input.CollectorType ||
-                    this.CollectorType.Equals(input.CollectorType)
+                    this._CollectorType == input._CollectorType ||
+                    this._CollectorType.Equals(input._CollectorType)
                 );
         }
 
