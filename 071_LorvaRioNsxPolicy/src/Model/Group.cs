@@ -314,22 +314,22 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Each non-null list adds its reference hash after a multiply by 59, starting from the
+            // Each non-null list adds a hash of its elements after a multiply by 59, starting from the
             // base hash.
             int hashCode = base.GetHashCode();
             if (this.Expression != null)
             {
-                hashCode = (hashCode * 59) + this.Expression.GetHashCode();
+                hashCode = (hashCode * 59) + this.Expression.Aggregate(0, (h, e) => (h * 59) + (e == null ? 0 : e.GetHashCode()));
             }
 
             if (ExtendedExpression != null)
             {
-                hashCode = (hashCode * 59) + ExtendedExpression.GetHashCode();
+                hashCode = (hashCode * 59) + ExtendedExpression.Aggregate(0, (h, e) => (h * 59) + (e == null ? 0 : e.GetHashCode()));
             }
 
             if (GroupType != null)
             {
-                hashCode = (hashCode * 59) + GroupType.GetHashCode();
+                hashCode = (hashCode * 59) + GroupType.Aggregate(0, (h, e) => (h * 59) + e.GetHashCode());
             }
 
             // Reference and State are always mixed in; a null State hashes to 0.
