@@ -226,8 +226,9 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text. Throws if the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            // Case-insensitive hash of the text, as Equals ignores case. Throws if the wrapper was
+            // built with null.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate()
