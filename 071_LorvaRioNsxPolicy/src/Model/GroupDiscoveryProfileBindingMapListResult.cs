@@ -120,11 +120,14 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Reference hash of the list mixed into the base hash; a null list adds nothing.
+            // Element hashes of the list, in order, mixed into the base hash; a null list adds nothing.
             int hashCode = base.GetHashCode();
             if (Results != null)
             {
-                hashCode = (hashCode * 59) + Results.GetHashCode();
+                foreach (var item in Results)
+                {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
 
             return hashCode;
