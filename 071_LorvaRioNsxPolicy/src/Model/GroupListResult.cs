@@ -121,11 +121,14 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Reference hash of the list mixed into the base hash.
+            // Hash of each list element, in order, mixed into the base hash.
             int hashCode = base.GetHashCode();
             if (Results != null)
             {
-                hashCode = (hashCode * 59) + Results.GetHashCode();
+                foreach (var item in Results)
+                {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
 
             return hashCode;
