@@ -127,8 +127,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (Members != null)
                 {
-                    // Uses the list reference's hash, not the member strings.
-                    hashCode = (hashCode * 59) + Members.GetHashCode();
+                    // Combines the hashes of the member strings, in order.
+                    foreach (var member in Members)
+                    {
+                        hashCode = (hashCode * 59) + (member == null ? 0 : member.GetHashCode());
+                    }
                 }
 
                 return hashCode;
