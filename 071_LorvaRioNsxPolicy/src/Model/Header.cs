@@ -233,12 +233,12 @@ namespace LorvaRio.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Condition.GetHashCode();
                 // A null enum hashes to 0, so no null guard is needed here.
                 hashCode = hashCode * 59 + this.ContentAlignment.GetHashCode();
-                // This uses the list's reference hash, while Equals compares contents. Two equal
-                // Headers holding different list instances can hash differently.
+                // Each list hashes its elements in order, matching the content comparison in
+                // Equals.
                 if (this.SubHeaderWidgets != null)
-                    hashCode = hashCode * 59 + this.SubHeaderWidgets.GetHashCode();
+                    hashCode = hashCode * 59 + this.SubHeaderWidgets.Aggregate(17, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
                 if (this.SubHeaders != null)
-                    hashCode = hashCode * 59 + this.SubHeaders.GetHashCode();
+                    hashCode = hashCode * 59 + this.SubHeaders.Aggregate(17, (h, x) => h * 31 + (x == null ? 0 : x.GetHashCode()));
                 return hashCode;
             }
         }
