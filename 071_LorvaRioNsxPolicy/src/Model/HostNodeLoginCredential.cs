@@ -240,9 +240,9 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive and comes from the text alone. A null jsonString makes
-            // this throw.
-            return this._jsonString.GetHashCode();
+            // The hash ignores case, like Equals, and comes from the text alone. A null jsonString
+            // makes this throw.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 
         /// <summary>
