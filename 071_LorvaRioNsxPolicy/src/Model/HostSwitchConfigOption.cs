@@ -198,13 +198,13 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.HostSwitchId != null)
                     hashCode = hashCode * 59 + this.HostSwitchId.GetHashCode();
                 if (this.HostSwitchProfileIds != null)
-                    hashCode = hashCode * 59 + this.HostSwitchProfileIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.HostSwitchProfileIds.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 if (this.IpAssignmentSpec != null)
                     hashCode = hashCode * 59 + this.IpAssignmentSpec.GetHashCode();
                 if (this.Ipv6AssignmentSpec != null)
                     hashCode = hashCode * 59 + this.Ipv6AssignmentSpec.GetHashCode();
                 if (this.Uplinks != null)
-                    hashCode = hashCode * 59 + this.Uplinks.GetHashCode();
+                    hashCode = hashCode * 59 + this.Uplinks.Aggregate(17, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
                 return hashCode;
             }
         }
