@@ -238,8 +238,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
                 if (this.IdsProfiles != null)
                 {
-                    // Uses the list's reference hash, not its contents.
-                    hashCode = (hashCode * 59) + this.IdsProfiles.GetHashCode();
+                    // Folds in each entry in order, matching the sequence comparison in Equals.
+                    foreach (var item in this.IdsProfiles)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 // Folded in last, so changing the order of these steps changes every hash value.
                 hashCode = (hashCode * 59) + this.Oversubscription.GetHashCode();
