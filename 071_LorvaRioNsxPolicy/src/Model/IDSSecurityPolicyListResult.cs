@@ -107,8 +107,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    // Reference hash of the list, added only when it is not null.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // Hashes of the list's policies in order, added only when the list is not null.
+                    foreach (var item in this.Results)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 return hashCode;
             }
