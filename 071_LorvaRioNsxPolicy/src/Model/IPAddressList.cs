@@ -107,9 +107,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
             if (this.IpAddresses != null)
             {
-                // Lists hash by reference, so two equal address lists usually give different
-                // hashes.
-                hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                // Each address is hashed in order, so equal address lists give equal hashes.
+                foreach (string address in this.IpAddresses)
+                {
+                    hashCode = (hashCode * 59) + (address == null ? 0 : address.GetHashCode());
+                }
             }
             return hashCode;
         }
