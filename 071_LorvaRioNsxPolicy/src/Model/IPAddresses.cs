@@ -106,9 +106,12 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
             if (this._IpAddresses != null)
             {
-                // A reference-based list hash, so two objects that are equal by contents can still
-                // hash differently.
-                hashCode = (hashCode * 59) + this._IpAddresses.GetHashCode();
+                // A content-based list hash, so two objects that are equal by contents
+                // hash alike.
+                foreach (var item in this._IpAddresses)
+                {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
             return hashCode;
         }
