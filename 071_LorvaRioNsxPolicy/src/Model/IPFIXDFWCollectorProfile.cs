@@ -104,7 +104,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 // A null list adds nothing, so the hash stays equal to the base hash.
                 if (this.IpfixDfwCollectors != null)
-                    hashCode = hashCode * 59 + this.IpfixDfwCollectors.GetHashCode();
+                    foreach (var collector in this.IpfixDfwCollectors)
+                        hashCode = hashCode * 59 + (collector == null ? 0 : collector.GetHashCode());
                 return hashCode;
         }
 
