@@ -52,10 +52,10 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Hashes the raw text with case-sensitive string hashing, and throws if the text is null.
+        /// Hashes the raw text ignoring case, like Equals, and throws if the text is null.
         /// </summary>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 
         /// <summary>
