@@ -299,13 +299,14 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.LocalId.GetHashCode();
                 if (this.Scope != null)
                     hashCode = hashCode * 59 + this.Scope.GetHashCode();
-                // List hash codes are reference-based, so two lists that are equal by
-                // SequenceEqual can hash differently. Equal instances are therefore not guaranteed
-                // to share a hash code.
+                // List elements are hashed one by one, so two lists that are equal by
+                // SequenceEqual hash alike.
                 if (this.TrustCaPaths != null)
-                    hashCode = hashCode * 59 + this.TrustCaPaths.GetHashCode();
+                    foreach (var item in this.TrustCaPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TrustCrlPaths != null)
-                    hashCode = hashCode * 59 + this.TrustCrlPaths.GetHashCode();
+                    foreach (var item in this.TrustCrlPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
