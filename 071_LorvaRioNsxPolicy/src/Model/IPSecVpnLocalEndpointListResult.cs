@@ -108,10 +108,11 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // This hashes the list reference, not its contents. Two results with equal
-                // elements in separate list instances usually hash differently.
+                // This hashes the list contents in order, matching the element-wise comparison
+                // in Equals.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
