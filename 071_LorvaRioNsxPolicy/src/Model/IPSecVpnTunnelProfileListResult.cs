@@ -66,8 +66,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // Adds the list's own hash code, not one built from the profiles it contains.
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                // Adds a hash code built from the profiles it contains, in order.
+                foreach (var item in this.Results)
+                {
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                }
             }
             return hashCode;
         }
