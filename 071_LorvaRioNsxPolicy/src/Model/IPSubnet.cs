@@ -134,7 +134,8 @@ namespace LorvaRio.Nsx.Policy.Model {
 
                 // A null list contributes nothing to the hash.
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var ipAddress in this.IpAddresses)
+                        hashCode = hashCode * 59 + (ipAddress == null ? 0 : ipAddress.GetHashCode());
 
                 hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();
                 
