@@ -249,15 +249,15 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             unchecked
             {
-                // The lists contribute their reference hashes, not their contents.
+                // The lists contribute the hashes of their items, in order.
                 int hashCode = base.GetHashCode();
                 if (this.EventLogServers != null)
                 {
-                    hashCode = (hashCode * 59) + this.EventLogServers.GetHashCode();
+                    hashCode = (hashCode * 59) + this.EventLogServers.Aggregate(0, (h, s) => (h * 59) + (s == null ? 0 : s.GetHashCode()));
                 }
                 if (this.LdapServers != null)
                 {
-                    hashCode = (hashCode * 59) + this.LdapServers.GetHashCode();
+                    hashCode = (hashCode * 59) + this.LdapServers.Aggregate(0, (h, s) => (h * 59) + (s == null ? 0 : s.GetHashCode()));
                 }
                 if (this.Name != null)
                 {
