@@ -218,10 +218,9 @@ namespace LorvaRio.Nsx.Policy.Model
         /// Probe Result
         /// </summary>
         /// <value>Probe Result</value>
-        public override IdentitySourceLdapServerProbeResult.ResultEnum? Result {
-            // Unlike the hidden members, this is an override, so even a base-typed Result read or
-            // write throws on the wrapper. Base Equals, GetHashCode and ToJson on the wrapper
-            // would throw as well.
+        public new IdentitySourceLdapServerProbeResult.ResultEnum? Result {
+            // Like the other hidden members, this hides the base Result, so a base-typed Result
+            // read or write uses the base property and does not throw.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } 
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
@@ -289,7 +288,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
-            // Equality is text-only. The overridden Result is never read here, so nothing throws.
+            // Equality is text-only. The hidden Result is never read here, so nothing throws.
             return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
         }
 
