@@ -94,8 +94,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns></returns>
         public bool ShouldSerializeStatus()
         {
-            // Unlike the other members, Status is overridden by the wrapper, so calling this on a
-            // wrapper still just returns the unset flag.
+            // Like the other members, Status is only hidden by the wrapper, so calling this on a
+            // wrapper just returns the unset flag.
             return _flagStatus;
         }
         /// <summary>
@@ -214,10 +214,10 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
         
         /// <summary>
-        /// Status is a true override, so even base-typed access on a wrapper throws, unlike
-        /// StatusDetail below, which only hides.
+        /// Status is hidden with new, like StatusDetail below, so base-typed access on a wrapper
+        /// reaches the base property.
         /// </summary>
-        public override IdfwTransportNodeCondition.StatusEnum Status
+        public new IdfwTransportNodeCondition.StatusEnum Status
         {
             get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
