@@ -67,6 +67,11 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            var wrapper = (input as IdsProfileCriteriaJsonWrapper) ?? (this as IdsProfileCriteriaJsonWrapper);
+            if (wrapper != null)
+            {
+                return wrapper.Equals(ReferenceEquals(wrapper, input) ? this : input);
+            }
             // The enum is a value type, so both sides are always compared even when never set; an
             // unset type equals default(ResourceTypeEnum), 0.
             return ResourceType == input.ResourceType || ResourceType.Equals(input.ResourceType);
