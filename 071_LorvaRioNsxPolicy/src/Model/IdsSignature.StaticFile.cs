@@ -1134,8 +1134,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         if (this.Categories != null)
         {
-            // For lists this uses the list object's own GetHashCode, not its contents.
-            hashCode = (hashCode * 59) + this.Categories.GetHashCode();
+            // For lists this combines the hashes of the elements in order, not the list object itself.
+            hashCode = (hashCode * 59) + ListHash(this.Categories);
         }
         if (this.ClassType != null)
         {
@@ -1147,7 +1147,7 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         if (this.Cves != null)
         {
-            hashCode = (hashCode * 59) + this.Cves.GetHashCode();
+            hashCode = (hashCode * 59) + ListHash(this.Cves);
         }
             // This has no null check because calling GetHashCode on an empty Nullable returns 0,
             // so an unset Cvss still contributes the multiply by 59.
@@ -1185,7 +1185,7 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         if (this.MitreAttack != null)
         {
-            hashCode = (hashCode * 59) + this.MitreAttack.GetHashCode();
+            hashCode = (hashCode * 59) + ListHash(this.MitreAttack);
         }
         if (this.Name != null)
         {
@@ -1197,7 +1197,7 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         if (this.Policy != null)
         {
-            hashCode = (hashCode * 59) + this.Policy.GetHashCode();
+            hashCode = (hashCode * 59) + ListHash(this.Policy);
         }
         if (this.ProductAffected != null)
         {
@@ -1233,17 +1233,27 @@ namespace LorvaRio.Nsx.Policy.Model
         }
         if (this.Tag != null)
         {
-            hashCode = (hashCode * 59) + this.Tag.GetHashCode();
+            hashCode = (hashCode * 59) + ListHash(this.Tag);
         }
         if (this.Type != null)
         {
-            hashCode = (hashCode * 59) + this.Type.GetHashCode();
+            hashCode = (hashCode * 59) + ListHash(this.Type);
         }
         if (this.Urls != null)
         {
-            hashCode = (hashCode * 59) + this.Urls.GetHashCode();
+            hashCode = (hashCode * 59) + ListHash(this.Urls);
         }
         return hashCode;
+    }
+
+    private static int ListHash<T>(List<T> list)
+    {
+        int h = 0;
+        foreach (var item in list)
+        {
+            h = (h * 59) + (item == null ? 0 : item.GetHashCode());
+        }
+        return h;
     }
 
         /// <summary>
