@@ -95,9 +95,10 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (Results != null) {
-                // Uses the list's reference hash, not its contents, so two instances equal by
-                // SequenceEqual usually hash differently.
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (IdsSignature item in Results) {
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                }
             }
 
             return hashCode;
