@@ -131,7 +131,7 @@ namespace LorvaRio.Nsx.Policy.Model
                 // This guards only the next statement; despite its indentation, the PrefixLen line
                 // always runs.
                 if (this.IpAddresses != null)
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    foreach (var ip in this.IpAddresses) hashCode = (hashCode * 59) + (ip == null ? 0 : ip.GetHashCode());
                     hashCode = (hashCode * 59) + this.PrefixLen.GetHashCode();
                 // Two subnets with null lists and equal PrefixLen give the same code.
                 return hashCode;
