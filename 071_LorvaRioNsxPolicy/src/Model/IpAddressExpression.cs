@@ -119,8 +119,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.IpAddresses != null)
             {
-                // The list reference is hashed, not its items, so equal lists rarely share a hash.
-                hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                // Each address is hashed in order, matching the ordered comparison in Equals.
+                foreach (var item in this.IpAddresses)
+                {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
             return hashCode;
         }
