@@ -124,7 +124,10 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
             if (this.IpAddresses != null)
             {
-                hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                foreach (string address in this.IpAddresses)
+                {
+                    hashCode = (hashCode * 59) + (address == null ? 0 : address.GetHashCode());
+                }
             }
             // A nullable enum hashes to 0 when it is null, so no check is needed.
             hashCode = (hashCode * 59) + this.Source.GetHashCode();
