@@ -109,12 +109,13 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
 
-            // The base hash is seeded with inherited state. The list adds its reference hash, so
-            // equal objects with distinct lists may hash differently.
+            // The base hash is seeded with inherited state. The list adds its elements' hashes in
+            // order, so equal objects with distinct lists hash alike.
             int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             if (this.TransportTunnels != null)
-                hashCode = (hashCode * 59) + this.TransportTunnels.GetHashCode();
+                foreach (string tunnel in this.TransportTunnels)
+                    hashCode = (hashCode * 59) + (tunnel == null ? 0 : tunnel.GetHashCode());
             return hashCode;
         }
 
