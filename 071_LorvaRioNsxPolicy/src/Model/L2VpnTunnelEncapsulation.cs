@@ -181,7 +181,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// <summary>
     /// Wraps raw JSON text for this model and sends it unchanged.
     /// </summary>
-    public class L2VPNTunnelEncapsulationJsonWrapper : L2VPNTunnelEncapsulation, IJsonWrapper {
+    public class L2VPNTunnelEncapsulationJsonWrapper : L2VPNTunnelEncapsulation, IJsonWrapper, System.IEquatable<L2VPNTunnelEncapsulation> {
         private readonly string _jsonString;
         /// <summary>
         /// Only Protocol is virtual, so this one truly overrides, and the base Equals and
