@@ -479,7 +479,7 @@ namespace LorvaRio.Nsx.Policy.Model
             return _flagLocalAddress;
         }
         /// <summary>
-        /// Equality compares these strings in order, but the hash uses only the list reference.
+        /// Equality compares these strings in order, and the hash uses them in order as well.
         /// </summary>
         private List<string> _Passphrases;
         private bool _flagPassphrases;
@@ -698,15 +698,15 @@ namespace LorvaRio.Nsx.Policy.Model
                 // unset list give the same hash. For example, with only DhGroups null, the value
                 // goes straight from the base hash to the EnablePerfectForwardSecrecy step.
                 if (this.DhGroups != null)
-                    hashCode = hashCode * 59 + this.DhGroups.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.DhGroups);
                 // Bool and nullable fields are always folded in. A null IkeVersion hashes to 0, so
                 // the step still multiplies by 59.
                 hashCode = hashCode * 59 + this.EnablePerfectForwardSecrecy.GetHashCode();
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.IkeDigestAlgorithms != null)
-                    hashCode = hashCode * 59 + this.IkeDigestAlgorithms.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.IkeDigestAlgorithms);
                 if (this.IkeEncryptionAlgorithms != null)
-                    hashCode = hashCode * 59 + this.IkeEncryptionAlgorithms.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.IkeEncryptionAlgorithms);
                 // Calling GetHashCode on a null Nullable returns 0 rather than throwing, so no
                 // null check is needed here.
                 hashCode = hashCode * 59 + this.IkeVersion.GetHashCode();
@@ -714,18 +714,29 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.L3vpnSession.GetHashCode();
                 if (this.LocalAddress != null)
                     hashCode = hashCode * 59 + this.LocalAddress.GetHashCode();
-                // This hashes the list object itself, not its contents.
+                // This hashes the list contents in order, not the list object itself.
                 if (this.Passphrases != null)
-                    hashCode = hashCode * 59 + this.Passphrases.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.Passphrases);
                 if (this.RemotePrivateAddress != null)
                     hashCode = hashCode * 59 + this.RemotePrivateAddress.GetHashCode();
                 if (this.RemotePublicAddress != null)
                     hashCode = hashCode * 59 + this.RemotePublicAddress.GetHashCode();
                 if (this.TunnelDigestAlgorithms != null)
-                    hashCode = hashCode * 59 + this.TunnelDigestAlgorithms.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.TunnelDigestAlgorithms);
                 if (this.TunnelEncryptionAlgorithms != null)
-                    hashCode = hashCode * 59 + this.TunnelEncryptionAlgorithms.GetHashCode();
+                    hashCode = hashCode * 59 + ListHash(this.TunnelEncryptionAlgorithms);
                 return hashCode;
+            }
+        }
+
+        private static int ListHash<T>(IEnumerable<T> list)
+        {
+            unchecked
+            {
+                int h = 0;
+                foreach (var item in list)
+                    h = h * 59 + EqualityComparer<T>.Default.GetHashCode(item);
+                return h;
             }
         }
 
