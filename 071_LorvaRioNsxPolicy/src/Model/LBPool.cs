@@ -411,17 +411,17 @@ namespace LorvaRio.Nsx.Policy.Model {
             // example, a base hash of 3 followed by a field hash of 5 gives 3 * 59 + 5 = 182.
             // Overflow wraps around in an unchecked context.
             int hash = base.GetHashCode();
-            // List hashes are based on references, so equal pools with separate list instances can
-            // hash differently.
+            // List hashes are built from their elements, so equal pools with separate list instances
+            // hash the same.
             if (this.ActiveMonitorPaths != null)
-                hash = hash * 59 + this.ActiveMonitorPaths.GetHashCode();
+                hash = hash * 59 + this.ActiveMonitorPaths.Aggregate(17, (h, p) => h * 59 + (p == null ? 0 : p.GetHashCode()));
             
                 // A nullable value type with no value hashes to 0, so no null check is needed.
                 hash = hash * 59 + this.Algorithm.GetHashCode();
             if (this.MemberGroup != null)
                 hash = hash * 59 + this.MemberGroup.GetHashCode();
             if (this.Members != null)
-                hash = hash * 59 + this.Members.GetHashCode();
+                hash = hash * 59 + this.Members.Aggregate(17, (h, m) => h * 59 + (m == null ? 0 : m.GetHashCode()));
             
                 hash = hash * 59 + this.MinActiveMembers.GetHashCode();
             if (this.PassiveMonitorPath != null)
