@@ -389,12 +389,13 @@ namespace LorvaRio.Nsx.Policy.Model {
                         hashCode = (hashCode * 59) + this.PoolMemberUsagePercentage.GetHashCode();
                         hashCode = (hashCode * 59) + this.PoolSeverity.GetHashCode();
                         hashCode = (hashCode * 59) + this.PoolUsagePercentage.GetHashCode();
-                    // A list adds its reference hash, not one built from its items, so lists that
-                    // are equal by SequenceEqual can still hash differently.
+                    // A list adds a hash built from its items in order, matching SequenceEqual.
                     if (this.ServiceCounts != null)
-                        hashCode = (hashCode * 59) + this.ServiceCounts.GetHashCode();
+                        foreach (var item in this.ServiceCounts)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.ServiceUsages != null)
-                        hashCode = (hashCode * 59) + this.ServiceUsages.GetHashCode();
+                        foreach (var item in this.ServiceUsages)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                         hashCode = (hashCode * 59) + this.VirtualServerCapacity.GetHashCode();
                         hashCode = (hashCode * 59) + this.VirtualServerSeverity.GetHashCode();
                         hashCode = (hashCode * 59) + this.VirtualServerUsagePercentage.GetHashCode();
