@@ -256,10 +256,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                 
-                // This uses the list's own hash, so two lists with equal items in the same order
-                // can still hash differently.
+                // Each item's hash is mixed in order, so two lists with equal items in the same
+                // order hash alike.
                 if (this.Properties != null)
-                    hashCode = hashCode * 59 + this.Properties.GetHashCode();
+                    hashCode = this.Properties.Aggregate(hashCode, (h, p) => h * 59 + (p == null ? 0 : p.GetHashCode()));
                 
                 // A null SubType adds the hash of an empty nullable, which is zero. A set value
                 // adds its enum number, for example 2 for HORIZONTALLYALIGNED.
