@@ -365,9 +365,10 @@ namespace LorvaRio.Nsx.Policy.Model
                     // A null TimeoutType adds zero after the multiply. FAST adds 2.
                     hashCode = hashCode * 59 + this.TimeoutType.GetHashCode();
                     
-                    // This uses the list's reference hash, not a hash of its contents.
+                    // This combines the hash of each uplink in order.
                     if (this.Uplinks != null)
-                        hashCode = hashCode * 59 + this.Uplinks.GetHashCode();
+                        foreach (var uplink in this.Uplinks)
+                            hashCode = hashCode * 59 + (uplink == null ? 0 : uplink.GetHashCode());
                     
                 return hashCode;
             }
