@@ -427,11 +427,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // * 59 = 2419, and then the cipher's hash is added.
                 int hashCode = 41;
                     hashCode = (hashCode * 59) + this.Cipher.GetHashCode();
-                // This hashes the list's reference, while Equals compares the list's contents. Two
-                // equal objects holding different list instances can therefore get different hash
-                // codes.
+                // This hashes the list's contents in order, as Equals compares them.
                 if (this.CipherGroupLabels != null)
-                    hashCode = (hashCode * 59) + this.CipherGroupLabels.GetHashCode();
+                    foreach (var label in this.CipherGroupLabels)
+                        hashCode = (hashCode * 59) + label.GetHashCode();
                     hashCode = (hashCode * 59) + this.IsDefault.GetHashCode();
                     hashCode = (hashCode * 59) + this.IsSecure.GetHashCode();
                 return hashCode;
