@@ -517,7 +517,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
                 devChange.Operation = VirtualDeviceConfigSpecOperation.edit;
                 if (vmPortGroupList.HasValue())
                 {
-                    var portGroup = vmPortGroupList.Count > 1 ? vmPortGroupList[j] : vmPortGroupList[0];
+                    var portGroup = vmPortGroupList.Count > 1 ? vmPortGroupList[Math.Min(j, vmPortGroupList.Count - 1)] : vmPortGroupList[0];
                     vmVirtualEthernetCard.Backing = GetBackingInfoForPortgroup(portGroup);
                 }
                 // When both port groups and networks are given, the network backing is set second
