@@ -273,9 +273,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             resultIdentity.HostName = resultNaming;
          }
 
-         // Unlike the other fields, the script is always assigned, so a null script clears any
-         // script already stored.
-         resultIdentity.ScriptText = customizationScript;
+         // As with the other fields, a null script keeps the script already stored.
+         if (customizationScript != null)
+         {
+            resultIdentity.ScriptText = customizationScript;
+         }
          return resultIdentity;
       }
 
