@@ -140,6 +140,7 @@ namespace Ixdavan.Infrastructure.Tasks
             var changedStatus = false;
             await m_taskStorage.Update(taskIdentifier, taskRecordStorageObject =>
             {
+                changedStatus = false;
                 if (taskRecordStorageObject.Status == ZTaskStatus.Running)
                 {
                     var taskRecordStorageObjectUpdated = taskRecordStorageObject.CopyAndUpdate(ZTaskStatus.RequestedCancellation);
