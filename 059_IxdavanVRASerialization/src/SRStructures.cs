@@ -366,9 +366,9 @@ namespace Ixdavan.VRA.Serialization
         }
         public override void SetRandom(Random rand)
         {
-            // Version becomes any value from 0 to int.MaxValue - 1, so a randomized object usually
-            // cannot be read back, and Version 0 makes V1 inaccessible afterwards.
-            Version = rand.Next(0, int.MaxValue);
+            // Version is set to 1, the only existing version, so a randomized object can be read
+            // back.
+            Version = 1;
             V1.SetRandom(rand);
         }
         #endregion
