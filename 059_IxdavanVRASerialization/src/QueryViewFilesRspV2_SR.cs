@@ -162,7 +162,7 @@ public class QueryViewFilesRspV2_SR : BaseSerializable //implements IComparable,
   ///</summary>
   public override void SetRandom(Random rand)
   {
-    Version = rand.Next(0, Int32.MaxValue);
+    Version = 1;
     V1.SetRandom(rand);
   }
 }
