@@ -191,7 +191,7 @@ public class QueryViewFilesRspV2_V1_SR : BaseSerializable //implements IComparab
     r += ReturnCode.GetHashCode();
     r += ChunkSizeBytes.GetHashCode();
     r += FileLocationPrefix.GetHashCode();
-    r += ListOfChunks.GetHashCode();
+    r += ListOfChunks.Count;
     r += HasMoreFiles.GetHashCode();
     r += FirstUnpromotedOffsetBytes.GetHashCode();
     return r;
