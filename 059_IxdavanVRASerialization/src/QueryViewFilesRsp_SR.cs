@@ -181,7 +181,7 @@ public class QueryViewFilesRsp_SR : BaseSerializable //implements IComparable, I
     r += ReturnCode.GetHashCode();
     r += ChunkSizeBytes.GetHashCode();
     r += FileLocationPrefix.GetHashCode();
-    r += ListOfChunks.GetHashCode();
+    r += ListOfChunks.Count;
     return r;
   }
 
