@@ -52,6 +52,45 @@ public class FlowTests
         }
     }
 
+    private class GreetState : TargetStateBase<string>
+    {
+        private readonly List<string> m_log;
+        public bool Fail;
+
+        public GreetState(List<string> log)
+        {
+            m_log = log;
+        }
+
+        protected override void ExecuteImpl(string input)
+        {
+            if (Fail)
+            {
+                throw new InvalidOperationException("greet failed");
+            }
+
+            m_log.Add($"greet:{input ?? "nobody"}");
+        }
+    }
+
+    [Fact]
+    public void FlowStartedWithoutInputResumesAFailedStep()
+    {
+        var log = new List<string>();
+        var storage = new InMemoryFlowsStorage();
+        var executor = new FlowExecutor(NullLogger<FlowExecutor>.Instance, storage);
+        var greet = new GreetState(log) { Fail = true };
+        Flow BuildFlow() => new SequentialFlowBuilder("greeting").AddState(greet).Build();
+
+        Assert.Throws<InvalidOperationException>(() => executor.CreateAndExecuteFlow<string>(storage, BuildFlow(), null));
+        var stored = storage.GetAll().Single();
+
+        greet.Fail = false;
+        executor.ResumeFlow<string>(storage, stored.FlowId, BuildFlow());
+        Assert.Equal(new[] { "greet:nobody" }, log);
+        Assert.Empty(storage.GetAll());
+    }
+
     [Fact]
     public void SequentialFlowRunsItsStatesInOrderAndResumesAFailedStep()
     {
