@@ -5,6 +5,7 @@ using Ixdavan.Infrastructure.WebApi.Middlewares;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.TestHost;
+using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -30,5 +31,24 @@ public class ExceptionMiddlewareTests
         var body = JObject.Parse(await response.Content.ReadAsStringAsync());
         Assert.Equal("Unknown error has occurred while requesting for method: GET, url: http://localhost/boom", (string)body["Message"]);
         Assert.DoesNotContain("secret detail", body.ToString());
+    }
+
+    [Fact]
+    public async Task UnhandledExceptionBecomesA500ErrorResponseWhileTrafficIsTraced()
+    {
+        var builder = WebApplication.CreateBuilder();
+        builder.WebHost.UseTestServer();
+        builder.Logging.SetMinimumLevel(LogLevel.Trace).AddFilter("Microsoft", LogLevel.Warning);
+        await using var app = builder.Build();
+        app.ConfigureExceptionHandler(NullLogger.Instance);
+        app.UseMiddleware<TrafficTraceMiddleware>();
+        app.MapGet("/boom", (Func<string>)(() => throw new InvalidOperationException("secret detail")));
+        await app.StartAsync();
+
+        var response = await app.GetTestClient().GetAsync("/boom");
+
+        Assert.Equal(HttpStatusCode.InternalServerError, response.StatusCode);
+        var body = JObject.Parse(await response.Content.ReadAsStringAsync());
+        Assert.Equal("Unknown error has occurred while requesting for method: GET, url: http://localhost/boom", (string)body["Message"]);
     }
 }
