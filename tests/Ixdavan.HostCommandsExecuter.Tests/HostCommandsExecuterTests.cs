@@ -99,6 +99,24 @@ public class HostCommandsExecuterTests : IClassFixture<HostCommandsExecuterServe
     }
 
     [Fact]
+    public async Task ConcurrentCallsOnOneClient_EachGetTheirOwnAnswer()
+    {
+        var ids = new List<TaskIdentifier>();
+        for (var i = 0; i < 4; i++)
+        {
+            ids.Add(await m_client.UnsetProxySettingsAsync(TimeSpan.FromSeconds(60)));
+        }
+
+        for (var round = 0; round < 3; round++)
+        {
+            var calls = ids.Concat(ids).Select(id => (id, answer: Task.Run(() => m_client.GetTaskInfoAsync(id)))).ToList();
+            await Task.WhenAll(calls.Select(c => c.answer));
+
+            Assert.All(calls, c => Assert.Equal(c.id.Id, c.answer.Result.TaskId.Id));
+        }
+    }
+
+    [Fact]
     public async Task CommandWithOutput_ReturnsWhatTheScriptPrinted()
     {
         var id = await m_client.GetBootloaderFipsConfigurationAsync(TimeSpan.FromSeconds(60));
