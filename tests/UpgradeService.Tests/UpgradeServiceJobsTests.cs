@@ -90,6 +90,23 @@ public class UpgradeServiceJobsTests : IClassFixture<UpgradeServiceEnvironment>
     }
 
     [Fact]
+    public async Task MultipartDownloadKeepsTheLastByteOfTheFile()
+    {
+        // 11 bytes in inclusive ranges of chunk size 4: 0-4, 5-9 and a last range of one byte, 10-10.
+        byte[] content = Enumerable.Range(1, 11).Select(i => (byte)i).ToArray();
+        await m_env.S3PutAsync("ixdavan-bundles/multipart/eleven.bin", content);
+        string destination = Path.Combine(m_env.WorkDirectory, "eleven.bin");
+
+        using var downloader = m_env.Service.Services.GetRequiredService<IMultipartDownloaderFactory>().Create(new MultipartDownloadParameters
+        {
+            Url = $"{m_env.S3Url}/ixdavan-bundles/multipart/eleven.bin", Destination = destination, ChunkSize = 4, ParallelismRate = 2,
+        });
+        await downloader.DownloadAsync();
+
+        Assert.Equal(content, await File.ReadAllBytesAsync(destination));
+    }
+
+    [Fact]
     public async Task UploadedBundleIsStoredUnderItsSignaturesName()
     {
         byte[] bundle = UpgradeServiceEnvironment.Bundle("10.0.300.1");
