@@ -206,9 +206,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode*59 + this.Ipv6Address.GetHashCode();
             if (this.NodeId != null)
                 hashCode = hashCode*59 + this.NodeId.GetHashCode();
-            // The list's own GetHashCode is used, not a hash of its entries.
+            // The list's entries are hashed in order, matching the item comparison in Equals.
             if (this.RestoreType != null)
-                hashCode = hashCode*59 + this.RestoreType.GetHashCode();
+                foreach (var item in this.RestoreType)
+                    hashCode = hashCode*59 + item.GetHashCode();
             hashCode = hashCode*59 + this.Timestamp.GetHashCode();
             return hashCode;
         }
