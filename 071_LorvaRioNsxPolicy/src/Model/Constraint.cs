@@ -165,8 +165,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Lists are hashed by reference, so two lists that SequenceEqual calls equal can hash
-        /// differently, and equal Constraints can then give different hashes.
+        /// Lists are hashed by their elements in order, so lists that SequenceEqual calls equal
+        /// hash alike, and equal Constraints give equal hashes.
         /// </summary>
         public override int GetHashCode()
         {
@@ -174,7 +174,8 @@ namespace LorvaRio.Nsx.Policy.Model
             if (ConstraintExpression != null)
                 hashCode = hashCode * 59 + ConstraintExpression.GetHashCode();
             if (ConstraintExpressions != null)
-                hashCode = hashCode * 59 + ConstraintExpressions.GetHashCode();
+                foreach (var item in ConstraintExpressions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (Message != null)
                 hashCode = hashCode * 59 + Message.GetHashCode();
             if (Target != null)
@@ -182,7 +183,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null TargetOwnerType hashes to 0, so the step runs even when no value is set.
             hashCode = hashCode * 59 + TargetOwnerType.GetHashCode();
             if (Targets != null)
-                hashCode = hashCode * 59 + Targets.GetHashCode();
+                foreach (var item in Targets)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
