@@ -213,16 +213,17 @@ namespace LorvaRio.Nsx.Policy.Model {
 			    {
 		            hashCode = (hashCode * 59) + this.Example.GetHashCode();
 			    }
-		        // Lists contribute their reference hash, not a hash of their contents. So two
-		        // objects that are equal element by element usually get different hash codes, and
-		        // hash-based collections will not match them.
+		        // Lists contribute a hash of their elements in order, so two objects that are equal
+		        // element by element get the same hash code.
 		        if (this.FeatureCompabilityData != null)
 		        {
-		            hashCode = (hashCode * 59) + this.FeatureCompabilityData.GetHashCode();
+		            foreach (var item in this.FeatureCompabilityData)
+		                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 		        }
 		        if (this.FeatureDescendants != null)
 		        {
-		            hashCode = (hashCode * 59) + this.FeatureDescendants.GetHashCode();
+		            foreach (var item in this.FeatureDescendants)
+		                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 		        }
 			    if (this.FeatureSummary != null)
 			    {
@@ -230,7 +231,8 @@ namespace LorvaRio.Nsx.Policy.Model {
 			    }
 		        if (this.InfraDescendants != null)
 		        {
-		            hashCode = (hashCode * 59) + this.InfraDescendants.GetHashCode();
+		            foreach (var item in this.InfraDescendants)
+		                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 		        }
 	            return hashCode;
 	        }
