@@ -98,8 +98,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, inconsistent with the case-insensitive Equals.
-            return _jsonString.GetHashCode();
+            // Case-insensitive hash, consistent with the case-insensitive Equals.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
 
