@@ -433,9 +433,9 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals, and throws if the wrapper was
+            // Case-insensitive hash beside a case-insensitive Equals, and throws if the wrapper was
             // built with null.
-            return _jsonString.GetHashCode();
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         /// <summary>
