@@ -410,11 +410,11 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Case-sensitive hash, while Equals compares ignoring case.
+        /// Case-insensitive hash, as Equals compares ignoring case.
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         /// <summary>
