@@ -337,8 +337,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null text.
-            return _jsonString.GetHashCode();
+            // Ignores case, as Equals does. Throws if the wrapper was built with null text.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate()
