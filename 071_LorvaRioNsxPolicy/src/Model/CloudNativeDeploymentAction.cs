@@ -261,8 +261,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the stored text alone.
-            return this._jsonString.GetHashCode();
+            // The hash comes from the stored text alone, ignoring case as Equals does.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate()
