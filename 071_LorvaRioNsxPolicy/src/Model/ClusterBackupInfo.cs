@@ -316,8 +316,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends only on the stored text.
-            return this._jsonString.GetHashCode();
+            // The hash depends only on the stored text, ignoring case as Equals does.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate()
