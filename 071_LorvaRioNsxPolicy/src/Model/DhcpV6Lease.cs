@@ -330,12 +330,13 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Duid.GetHashCode();
             if (this.ExpireTime != null)
                 hashCode = hashCode * 59 + this.ExpireTime.GetHashCode();
-            // IaType and Iaid are always hashed; the address list adds its reference hash, so
-            // equal lists held in separate instances can give different hashes.
+            // IaType and Iaid are always hashed; the address list adds its element hashes in
+            // order, so equal lists held in separate instances give the same hash.
             hashCode = hashCode * 59 + this.IaType.GetHashCode();
             hashCode = hashCode * 59 + this.Iaid.GetHashCode();
             if (this.IpAddresses != null)
-                hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                foreach (var item in this.IpAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.LeaseTime != null)
                 hashCode = hashCode * 59 + this.LeaseTime.GetHashCode();
             if (this.StartTime != null)
