@@ -261,6 +261,13 @@ namespace LorvaRio.Nsx.Policy.Model
                 return false;
             }
 
+            // A wrapper's overridden GroupType and State throw, so a wrapper on either side
+            // compares by its JSON text, as the wrapper's own Equals does.
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
+
             // Base fields first. The nested checks that follow repeat the same base comparison, so
             // the order of field checks does not change the result.
             if (base.Equals(input))
@@ -371,8 +378,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             get
             {
-                // Because GroupType is overridden, any base code that reads it on a wrapper, such
-                // as Group.Equals or GetHashCode, throws.
+                // Because GroupType is overridden, any base code that reads it on a wrapper
+                // throws; Group.Equals therefore compares a wrapper by its JSON text.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -389,8 +396,7 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             get
             {
-                // Same for State: the base equality and hash paths read State and would throw on a
-                // wrapper.
+                // Same for State: base code that reads State on a wrapper throws.
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
 
@@ -489,8 +495,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike the case-insensitive Equals.
-            return _jsonString.GetHashCode();
+            // Case-insensitive hash, like the case-insensitive Equals.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate()
