@@ -212,8 +212,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash; throws if the text is null.
-            return _jsonString.GetHashCode();
+            // Case-insensitive hash, as Equals ignores case; throws if the text is null.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate()
