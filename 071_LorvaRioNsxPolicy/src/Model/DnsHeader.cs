@@ -316,8 +316,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive string hash, while Equals ignores case.
-            return _jsonString.GetHashCode();
+            // The hash ignores case, as Equals does.
+            return System.StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate()
