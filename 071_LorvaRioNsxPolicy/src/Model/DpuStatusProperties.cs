@@ -401,9 +401,9 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the exact string, while Equals ignores case. Two wrappers that
-            // differ only in case can therefore be equal yet hash differently.
-            return _jsonString.GetHashCode();
+            // The hash ignores case, as Equals does, so two wrappers that differ only in case are
+            // equal and hash alike.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         /// <summary>
