@@ -85,6 +85,30 @@ Disconnect-NsxServer
         }
 
         [Fact]
+        public void A_group_made_on_the_manager_with_a_project_scope_expression_is_listed_and_read()
+        {
+            using (var http = new HttpClient())
+            {
+                var request = new HttpRequestMessage(HttpMethod.Patch, $"http://127.0.0.1:{m_standIn.Port}/policy/api/v1/infra/domains/projects/groups/p1")
+                {
+                    Content = new StringContent("{\"display_name\":\"p1-members\",\"expression\":[{\"resource_type\":\"GroupScopeExpression\",\"scope_type\":\"PROJECT\",\"scope_path\":\"/orgs/default/projects/p1\"}]}", System.Text.Encoding.UTF8, "application/json"),
+                };
+                request.Headers.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Remote", Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(User + ":" + Password)));
+                Assert.True(http.Send(request).IsSuccessStatusCode);
+            }
+            var lines = m_standIn.Run($@"
+$c = {Connect}
+$list = Invoke-ListGroupForDomain -DomainId projects
+'LIST=' + $list.ResultCount + ' ' + $list.Results[0].DisplayName
+$e = (Invoke-ReadGroupForDomain -DomainId projects -GroupId p1).Expression[0]
+'READ=' + $e.GetType().Name + ' ' + $e.ResourceType + ' ' + $e.ScopeType + ' ' + $e.ScopePath
+Disconnect-NsxServer
+");
+            Assert.Equal("1 p1-members", Value(lines, "LIST"));
+            Assert.Equal("GroupScopeExpression GroupScopeExpression PROJECT /orgs/default/projects/p1", Value(lines, "READ"));
+        }
+
+        [Fact]
         public void Refused_calls_surface_as_the_modules_errors()
         {
             var lines = m_standIn.Run($@"
