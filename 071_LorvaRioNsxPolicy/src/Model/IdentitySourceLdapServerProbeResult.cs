@@ -182,9 +182,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Errors != null)
                 {
-                    // The list is hashed by reference, so equal but separate error lists usually
-                    // give different hashes.
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    // The errors are hashed in order, so equal but separate error lists give
+                    // equal hashes.
+                    foreach (var error in this.Errors)
+                        hashCode = hashCode * 59 + (error == null ? 0 : error.GetHashCode());
                 }
                 // A null Result still contributes, since a null nullable hashes to 0 rather than
                 // throwing.
