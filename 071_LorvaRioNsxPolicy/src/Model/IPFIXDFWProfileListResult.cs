@@ -85,11 +85,12 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null Results leaves the hash equal to the base hash. Otherwise the hash becomes h
-            // * 59 + the list's hash.
+            // A null Results leaves the hash equal to the base hash. Otherwise each profile's hash
+            // is folded in as h * 59 + x, in order.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 
