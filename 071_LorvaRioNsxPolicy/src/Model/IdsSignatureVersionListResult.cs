@@ -93,9 +93,10 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (Results != null) {
-                // Reference hash of the list, not its contents, so value-equal results can hash
-                // differently.
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                // Combines the hashes of the items in order, matching SequenceEqual in Equals.
+                foreach (var item in Results) {
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                }
             }
 
             return hashCode;
