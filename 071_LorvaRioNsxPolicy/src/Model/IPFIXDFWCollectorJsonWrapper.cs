@@ -55,11 +55,11 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// This hash comes from the case-sensitive string hash of the raw text. A null wrapped
-        /// string throws here.
+        /// This hash comes from the case-insensitive string hash of the raw text, like Equals. A
+        /// null wrapped string throws here.
         /// </summary>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 
         /// <summary>
