@@ -50,10 +50,11 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Uses the case-sensitive hash of the text, and throws if the wrapped string is null.
+        /// Uses the case-insensitive hash of the text, like Equals, and throws if the wrapped
+        /// string is null.
         /// </summary>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 
         /// <summary>
