@@ -48,10 +48,11 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Uses the case-sensitive string hash of the raw text, and throws if the text is null.
+        /// Uses the case-insensitive string hash of the raw text, like Equals, and throws if the
+        /// text is null.
         /// </summary>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 
         /// <summary>
