@@ -46,10 +46,11 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Uses the case-sensitive hash of the stored text, and throws if the text is null.
+        /// Uses the case-insensitive hash of the stored text, like Equals, and throws if the text
+        /// is null.
         /// </summary>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this._jsonString);
         }
 
         /// <summary>
