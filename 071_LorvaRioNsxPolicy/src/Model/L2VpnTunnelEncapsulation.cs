@@ -219,9 +219,9 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         public override int GetHashCode() {
-            // A null JSON string makes this throw NullReferenceException. Case-sensitive hashing
-            // can differ for values Equals accepts as equal.
-            return _jsonString.GetHashCode();
+            // A null JSON string makes this throw ArgumentNullException. The hash ignores case,
+            // like Equals.
+            return System.StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate() { yield break; }
