@@ -9,7 +9,7 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// <summary>
     /// Represents an instance of LorvaRio.Nsx.Policy.Model.LogicalPortOperationalStatus containing a JSON document.
     /// </summary>
-    public class LogicalPortOperationalStatusJsonWrapper : LogicalPortOperationalStatus, IJsonWrapper {
+    public class LogicalPortOperationalStatusJsonWrapper : LogicalPortOperationalStatus, IJsonWrapper, IEquatable<LogicalPortOperationalStatus> {
 
         /// <summary>
         /// Only this string is kept; the status, timestamp and identifier of the base type are
