@@ -96,11 +96,11 @@ namespace LorvaRio.Nsx.Policy.Model
 	            unchecked // Overflow is fine, just wrap
 	            {
 	                int hashCode = 41;
-	                // Hashes the list reference rather than its items, so two collections that are
-	                // equal by sequence usually get different hashes; avoid them as dictionary
-	                // keys.
+	                // Hashes the list items in order, so two collections that are equal by
+	                // sequence get the same hash.
 	                if (this.LoginLogoutEvents != null)
-	                    hashCode = hashCode * 59 + this.LoginLogoutEvents.GetHashCode();
+	                    foreach (var item in this.LoginLogoutEvents)
+	                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 	                return hashCode;
 	            }
 	        }
