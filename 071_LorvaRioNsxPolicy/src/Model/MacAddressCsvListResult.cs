@@ -141,7 +141,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
                 // A null Results adds nothing, so null and an unassigned list hash alike.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (MacTableCsvRecord item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
