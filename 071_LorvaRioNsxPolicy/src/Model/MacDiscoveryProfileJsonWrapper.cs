@@ -206,8 +206,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals. A null string throws.
-            return _jsonString.GetHashCode();
+            // Case-insensitive hash, like Equals. A null string throws.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         /// <summary>
