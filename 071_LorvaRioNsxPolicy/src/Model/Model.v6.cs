@@ -16,9 +16,9 @@ namespace LorvaRio.Nsx.Policy.Model
     /// </summary>
     [DataContract(Name = "ShaPluginProfile")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
-    [JsonSubtypes.KnownSubType(typeof(ShaDynamicPluginProfile), "ShaDynamicPluginProfile")]
-    [JsonSubtypes.KnownSubType(typeof(ShaPredefinedPluginProfile), "ShaPredefinedPluginProfile")]
-    [JsonSubtypes.KnownSubType(typeof(ShaSystemPluginProfile), "ShaSystemPluginProfile")]
+    [JsonSubtypes.KnownSubType(typeof(ShaDynamicPluginProfile), "DynamicPlugin")]
+    [JsonSubtypes.KnownSubType(typeof(ShaPredefinedPluginProfile), "PredefinedPlugin")]
+    [JsonSubtypes.KnownSubType(typeof(ShaSystemPluginProfile), "SystemPlugin")]
     public class ShaPluginProfile : PolicyConfigResource, IEquatable<ShaPluginProfile>
     {
 

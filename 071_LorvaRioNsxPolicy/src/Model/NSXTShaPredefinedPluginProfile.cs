@@ -15,6 +15,7 @@ namespace LorvaRio.Nsx.Policy.Model {
   /// </summary>
   [DataContract(Name = "ShaPredefinedPluginProfile")]
   [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+  [JsonSubtypes.KnownSubType(typeof(ShaPredefinedPluginProfile), "PredefinedPlugin")]
   public partial class ShaPredefinedPluginProfile : ShaPluginProfile, IEquatable<ShaPredefinedPluginProfile>, IValidatableObject {
 
 

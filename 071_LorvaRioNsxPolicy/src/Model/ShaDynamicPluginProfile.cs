@@ -12,6 +12,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// Shared Within Appliance (SHA) Dynamic Plugin Profile
     /// </summary>
     [JsonConverter(typeof(JsonSubTypes.JsonSubtypes), "resource_type")]
+    [JsonSubTypes.JsonSubtypes.KnownSubType(typeof(ShaDynamicPluginProfile), "DynamicPlugin")]
     [DataContract(Name = "ShaDynamicPluginProfile")]
     public class ShaDynamicPluginProfile : ShaPluginProfile, IEquatable<ShaDynamicPluginProfile>, IValidatableObject
     {

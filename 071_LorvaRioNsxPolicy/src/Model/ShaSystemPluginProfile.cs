@@ -16,6 +16,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
     [DataContract(Name = "ShaSystemPluginProfile")]
     [JsonConverter(typeof(JsonSubtypes), "resource_type")]
+    [JsonSubtypes.KnownSubType(typeof(ShaSystemPluginProfile), "SystemPlugin")]
     public class ShaSystemPluginProfile : ShaPluginProfile, IEquatable<ShaSystemPluginProfile> {
         /// <summary>
         /// Default constructor
