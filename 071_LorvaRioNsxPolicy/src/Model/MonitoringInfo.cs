@@ -148,9 +148,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 // With both lists null the hash is just the seed, 41.
                 int hashCode = 41;
                 if (Errors != null)
-                    hashCode = (hashCode * 59) + Errors.GetHashCode();
+                    hashCode = (hashCode * 59) + Errors.Aggregate(17, (h, e) => unchecked((h * 31) + (e == null ? 0 : e.GetHashCode())));
                 if (FlowInfo != null)
-                    hashCode = (hashCode * 59) + FlowInfo.GetHashCode();
+                    hashCode = (hashCode * 59) + FlowInfo.Aggregate(17, (h, f) => unchecked((h * 31) + (f == null ? 0 : f.GetHashCode())));
                 return hashCode;
             }
         }
