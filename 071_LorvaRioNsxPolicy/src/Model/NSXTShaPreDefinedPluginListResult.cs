@@ -102,10 +102,10 @@ namespace LorvaRio.Nsx.Policy.Model {
     public override int GetHashCode() {
       unchecked {
         int hashCode = base.GetHashCode();
-        // The list's reference hash is used, so equal lists held in separate instances generally
-        // hash differently.
+        // Each plugin's hash is combined in order, so equal lists held in separate instances
+        // hash alike.
         if (this.Results != null)
-          hashCode = hashCode * 59 + this.Results.GetHashCode();
+          hashCode = this.Results.Aggregate(hashCode, (h, p) => h * 59 + (p == null ? 0 : p.GetHashCode()));
 
         return hashCode;
       }
@@ -199,8 +199,8 @@ namespace LorvaRio.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // A null JSON string makes this throw NullReferenceException.
-      return _jsonString.GetHashCode();
+      // Ignores case, as Equals does. A null JSON string makes this throw.
+      return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
     }
 
     /// <summary>
