@@ -118,10 +118,11 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
-                // The list hash is reference-based, so equal pod lists can still produce different
+                // The list hash combines the element hashes, so equal pod lists produce equal
                 // hashes.
                 if (this.Pods != null)
-                    hashCode = (hashCode * 59) + this.Pods.GetHashCode();
+                    foreach (var pod in this.Pods)
+                        hashCode = (hashCode * 59) + (pod == null ? 0 : pod.GetHashCode());
                 return hashCode;
             }
         }
