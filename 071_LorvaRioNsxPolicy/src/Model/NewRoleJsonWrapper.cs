@@ -68,8 +68,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException for a null wrapped string.
-            return _jsonString.GetHashCode();
+            // Throws for a null wrapped string.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate()
