@@ -272,7 +272,8 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.InterfaceLabel.GetHashCode();
                 hashCode = hashCode * 59 + this.InterfaceType.GetHashCode();
                 if (this.Transports != null)
-                    hashCode = hashCode * 59 + this.Transports.GetHashCode();
+                    foreach (var transport in this.Transports)
+                        hashCode = hashCode * 59 + transport.GetHashCode();
                 hashCode = hashCode * 59 + this.UserConfigurable.GetHashCode();
                 return hashCode;
             }
