@@ -83,8 +83,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped text is null.
-            return _jsonString.GetHashCode();
+            // Throws when the wrapped text is null.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
         public override IEnumerable<IValidationResult> Validate()
