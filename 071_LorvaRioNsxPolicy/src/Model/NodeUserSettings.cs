@@ -111,8 +111,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public virtual string AuditUsername 
         {
             get { return _AuditUsername; }
-            // Assigning null marks the username as set, and Validate then passes that null to the
-            // pattern match.
+            // Assigning null marks the username as set, and Validate then skips the pattern match
+            // for that null.
             set { _AuditUsername = value; _flagAuditUsername = true; }
         }
         /// <summary>
@@ -276,7 +276,7 @@ namespace LorvaRio.Nsx.Policy.Model
             // The check runs only when AuditUsername was assigned, so an unset username is never
             // checked. The pattern requires at least one character, all in the 0x00 to 0x7F range,
             // so an empty string fails.
-            if (_flagAuditUsername && !regexAuditUsername.Match(this.AuditUsername).Success)
+            if (_flagAuditUsername && this.AuditUsername != null && !regexAuditUsername.Match(this.AuditUsername).Success)
             {
                 // Results are yielded lazily. Nothing is checked until the caller enumerates the
                 // sequence.
@@ -287,7 +287,7 @@ namespace LorvaRio.Nsx.Policy.Model
             Regex regexCliUsername = new Regex(@"^[\x00-\x7F]+$", RegexOptions.CultureInvariant);
             // Same rule as AuditUsername: checked only once the field is set, and it must hold one
             // or more characters in 0x00 to 0x7F.
-            if (_flagCliUsername && !regexCliUsername.Match(this.CliUsername).Success)
+            if (_flagCliUsername && this.CliUsername != null && !regexCliUsername.Match(this.CliUsername).Success)
             {
                 yield return new ValidationResult("Invalid value for CliUsername, must match a pattern of " + regexCliUsername, new [] { "CliUsername" });
             }
