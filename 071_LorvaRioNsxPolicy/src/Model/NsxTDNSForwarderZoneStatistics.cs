@@ -88,13 +88,15 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode() {
             unchecked// Overflow is fine, just wrap
             {
-                // Example: with only DomainNames set, the result is 41*59 = 2419 plus that list's
-                // hash.
+                // Example: with only DomainNames set, holding one name, the result is 41*59 = 2419
+                // plus that name's hash.
                 int hashCode = 41;
                 if (this.DomainNames != null)
-                    hashCode = (hashCode * 59) + this.DomainNames.GetHashCode();
+                    foreach (string name in this.DomainNames)
+                        hashCode = (hashCode * 59) + (name == null ? 0 : name.GetHashCode());
                 if (this.UpstreamStatistics != null)
-                    hashCode = (hashCode * 59) + this.UpstreamStatistics.GetHashCode();
+                    foreach (NsxTUpstreamServerStatistics item in this.UpstreamStatistics)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
