@@ -13,7 +13,7 @@ namespace LorvaRio.Nsx.Policy.Model
     /// <summary>
     /// Raw JSON holder for a status summary. None of the fields are parsed from the text.
     /// </summary>
-    public class NvdsUpgradeStatusSummaryJsonWrapper : NvdsUpgradeStatusSummary, IJsonWrapper
+    public class NvdsUpgradeStatusSummaryJsonWrapper : NvdsUpgradeStatusSummary, IJsonWrapper, IEquatable<NvdsUpgradeStatusSummary>
     {
         private readonly string _jsonString;
 
