@@ -108,10 +108,11 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // List<T>.GetHashCode is based on the list's identity, not its contents, so equal
-                // lists held in separate instances usually hash differently.
+                // The list's elements are hashed in order, so equal lists held in separate
+                // instances hash alike.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item != null ? item.GetHashCode() : 0);
                 return hashCode;
         }
 
