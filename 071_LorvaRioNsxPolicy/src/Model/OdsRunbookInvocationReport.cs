@@ -421,9 +421,10 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
 
-                // Uses the list's own GetHashCode, not a combination of its elements.
+                // Combines the hashes of the list's elements, matching the element-wise Equals.
                 if (this.StepDetails != null)
-                    hashCode = hashCode * 59 + this.StepDetails.GetHashCode();
+                    foreach (var stepDetail in this.StepDetails)
+                        hashCode = hashCode * 59 + (stepDetail == null ? 0 : stepDetail.GetHashCode());
 
                 if (this.SysInfo != null)
                     hashCode = hashCode * 59 + this.SysInfo.GetHashCode();
