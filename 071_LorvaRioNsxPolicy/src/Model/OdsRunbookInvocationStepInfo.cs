@@ -164,9 +164,10 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.ActionSummary != null)
                     hashCode = hashCode * 59 + this.ActionSummary.GetHashCode();
 
-                // Mixes in the list's own GetHashCode rather than one built from its strings.
+                // Mixes in a hash built from the list's strings, in order.
                 if (this.Artifacts != null)
-                    hashCode = hashCode * 59 + this.Artifacts.GetHashCode();
+                    foreach (var artifact in this.Artifacts)
+                        hashCode = hashCode * 59 + (artifact != null ? artifact.GetHashCode() : 0);
 
                 // StepId is an int, so its hash is the value itself and it needs no null check.
                 hashCode = hashCode * 59 + this.StepId.GetHashCode();
