@@ -14,8 +14,8 @@ using JsonSubTypes;
 namespace LorvaRio.Nsx.Policy.Model
 {
     /// <summary>
-    /// Holds a list of runbook settings. Equality and hashing ignore Results, so any two non-null
-    /// instances compare equal while their hash codes come from object identity.
+    /// Holds a list of runbook settings. Equality and hashing are based on the contents of
+    /// Results.
     /// </summary>
     public  class OdsRunbookSettingListResult 
     {
@@ -59,7 +59,8 @@ namespace LorvaRio.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            return true;
+            return this.Results == input.Results ||
+                (this.Results != null && input.Results != null && this.Results.SequenceEqual(input.Results));
         }
 
         /// <summary>
@@ -68,7 +69,14 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hashCode = 41;
+                if (this.Results != null)
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                return hashCode;
+            }
         }
 
 
