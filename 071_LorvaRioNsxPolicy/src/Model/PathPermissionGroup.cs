@@ -147,6 +147,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(PathPermissionGroup input) {
             if (input == null)
                 return false;
+            // A wrapper's overridden Operation throws, so a wrapper on either side compares by its
+            // JSON text, as the wrapper's own Equals does.
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The set-flags are not compared, so an unset property equals one explicitly set to
             // the same value. Two null ObjectPaths compare equal through ==.
