@@ -109,6 +109,24 @@ Disconnect-NsxServer
         }
 
         [Fact]
+        public void A_model_writes_the_fields_set_on_it_and_a_plugin_profile_reads_back_as_its_own_kind()
+        {
+            var lines = m_standIn.Run(@"
+$a = [LorvaRio.Nsx.Policy.Model.PktcapActionArgument]::new()
+$a.PktcapType = 'BIDIRECTIONAL'
+'CAPTURE=' + ($a.ToJson() -replace '\s', '')
+$p = Initialize-PortAttachment -Id vif-1 -Type CHILD -ContextId parent-vif
+$p.ContextType = 'PARENT'
+'ATTACHMENT=' + ($p.ToJson() -replace '\s', '')
+$d = Initialize-ShaDynamicPluginProfile -ResourceType DynamicPlugin -Enabled $true -PluginPath /plugins/p1 -Config c1
+'PLUGIN=' + [Newtonsoft.Json.JsonConvert]::DeserializeObject($d.ToJson(), [LorvaRio.Nsx.Policy.Model.ShaPluginProfile]).GetType().Name
+");
+            Assert.Equal("{\"pktcap_type\":\"BI_DIRECTIONAL\"}", Value(lines, "CAPTURE"));
+            Assert.Contains("\"context_type\":\"PARENT\"", Value(lines, "ATTACHMENT"));
+            Assert.Equal("ShaDynamicPluginProfile", Value(lines, "PLUGIN"));
+        }
+
+        [Fact]
         public void Refused_calls_surface_as_the_modules_errors()
         {
             var lines = m_standIn.Run($@"

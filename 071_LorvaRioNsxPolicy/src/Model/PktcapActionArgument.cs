@@ -51,14 +51,13 @@ namespace LorvaRio.Nsx.Policy.Model
         public virtual PktcapActionArgument.PktcapTypeEnum? PktcapType { get; set; }
 
         /// <summary>
-        /// Returns false as PktcapType should not be serialized given that it's read-only.
+        /// Returns true as PktcapType is required on API requests and should be serialized.
         /// </summary>
-        /// <returns>false (boolean)</returns>
+        /// <returns>true (boolean)</returns>
         public bool ShouldSerializePktcapType()
         {
-            // Always false, so pktcap_type is never written to JSON even though the property has a
-            // public setter. A value set in code is not sent.
-            return false;
+            // Always true, so pktcap_type is written to JSON and a value set in code is sent.
+            return true;
         }
         // Json Constructor
         [JsonConstructor]
@@ -259,7 +258,7 @@ namespace LorvaRio.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Compares raw text with the other object's ToJson, ignoring case. The other object's
-            // serialized form leaves out pktcap_type and dest_lport.
+            // serialized form leaves out dest_lport.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
         }
 
