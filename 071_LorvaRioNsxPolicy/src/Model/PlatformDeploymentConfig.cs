@@ -121,6 +121,8 @@ namespace LorvaRio.Nsx.Policy.Model {
 
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Equality needs the base fields, FormFactor and ServiceConfig to match. Nullable
             // equality treats two nulls as equal.

@@ -29,7 +29,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public override FormFactorEnum? FormFactor
         {
             // FormFactor is virtual in the base, so this override throws even when it is reached
-            // through a PlatformDeploymentConfig reference.
+            // through a PlatformDeploymentConfig reference; the base Equals compares a wrapper by
+            // its JSON text and does not read it.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
