@@ -86,9 +86,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash. Values that are equal under the case-insensitive Equals
-            // can still hash differently.
-            return _jsonString.GetHashCode();
+            // Case-insensitive string hash, consistent with the case-insensitive Equals.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(_jsonString);
         }
 
 
