@@ -117,9 +117,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 // Starting from the base hash ties inherited fields into this one.
                 int hashCode = base.GetHashCode();
-                // The list reference hash is used here, not its contents.
+                // Each rule's hash is folded in, so lists with equal contents hash alike.
                 if (this.Rules != null)
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (L3VpnRule rule in this.Rules)
+                        hashCode = (hashCode * 59) + (rule == null ? 0 : rule.GetHashCode());
                 return hashCode;
             }
         }
