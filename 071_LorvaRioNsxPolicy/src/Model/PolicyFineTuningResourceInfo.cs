@@ -150,10 +150,11 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The seed is 41, and each non-null field is mixed in with the multiplier 59; the list
-            // adds its own GetHashCode.
+            // adds the hash of each of its items in order.
             int hashCode = 41;
                 if (this.Fields != null)
-                    hashCode = (hashCode * 59) + this.Fields.GetHashCode();
+                    foreach (var item in this.Fields)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceName != null)
                     hashCode = (hashCode * 59) + this.ResourceName.GetHashCode();
                 return hashCode;
