@@ -77,9 +77,11 @@ namespace LorvaRio.Nsx.Policy.Model {
             unchecked {
                 int hashCode = base.GetHashCode();
                     if (this.Results != null) {
-                        // Hashes the list reference, so equal page contents in distinct lists
-                        // rarely hash the same.
-                        hashCode = hashCode * 59 + this.Results.GetHashCode();
+                        // Hashes each scheduler in order, matching the element-wise comparison
+                        // in Equals.
+                        foreach (var item in this.Results) {
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                        }
                     }
                 return hashCode;
             }
