@@ -113,11 +113,11 @@ namespace LorvaRio.Nsx.Policy.Model
             // Wrapping on overflow is allowed.
             unchecked // Overflow is fine, just wrap
             {
-                // The result is 41 when Clusters is null. Otherwise it is 2419 plus the list's
-                // hash.
+                // The result is 41 when Clusters is null. Otherwise it is 2419 plus a hash of the
+                // list's elements in order.
                 int hashCode = 41;
                 if (this.Clusters != null)
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    hashCode = hashCode * 59 + this.Clusters.Aggregate(17, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 return hashCode;
             }
         }
