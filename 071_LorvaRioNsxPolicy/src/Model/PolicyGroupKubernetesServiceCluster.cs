@@ -147,7 +147,7 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.ExternalId != null)
                     hashCode = hashCode * 59 + this.ExternalId.GetHashCode();
                 if (this.Namespaces != null)
-                    hashCode = hashCode * 59 + this.Namespaces.GetHashCode();
+                    hashCode = hashCode * 59 + this.Namespaces.Aggregate(17, (h, n) => h * 59 + (n == null ? 0 : n.GetHashCode()));
                 return hashCode;
             }
         }
