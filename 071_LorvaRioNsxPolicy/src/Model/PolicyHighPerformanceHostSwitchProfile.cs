@@ -128,13 +128,14 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list adds its reference hash, not a hash of its contents. Two equal instances
-            // holding distinct but equal lists can therefore hash differently.
+            // The list adds the hashes of its elements in order, matching the sequence comparison
+            // used by Equals.
             int hashCode = base.GetHashCode();
             if (this.AutoConfig != null)
                     hashCode = hashCode * 59 + this.AutoConfig.GetHashCode();
             if (this.HighPerformanceConfigs != null)
-                    hashCode = hashCode * 59 + this.HighPerformanceConfigs.GetHashCode();
+                    foreach (var item in this.HighPerformanceConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
