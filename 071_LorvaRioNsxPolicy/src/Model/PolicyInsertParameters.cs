@@ -136,6 +136,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // AnchorPath uses ordinal, case-sensitive string equality. Operation is compared as a
             // nullable value, where null equals null.
             return 

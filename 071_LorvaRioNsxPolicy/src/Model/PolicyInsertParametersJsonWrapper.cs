@@ -16,7 +16,8 @@ namespace LorvaRio.Nsx.Policy.Model {
 
         /// <summary>
         /// This is an override, so it throws even through a PolicyInsertParameters reference. The
-        /// base ToJson would fail on it, but the override below avoids that path.
+        /// base ToJson would fail on it, but the override below avoids that path, and the base
+        /// Equals compares a wrapper by its JSON text.
         /// </summary>
         public override OperationEnum? Operation { 
             get {
