@@ -84,8 +84,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (GatewayIpAddresses != null)
             {
-                // This hashes the list reference, not its items.
-                hashCode = (hashCode * 59) + GatewayIpAddresses.GetHashCode();
+                // This hashes the list items in order.
+                foreach (var item in GatewayIpAddresses)
+                {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
             return hashCode;
         }
