@@ -82,9 +82,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (LoadBalanceIngressIpAddresses != null)
             {
-                // This uses the reference hash of the list, so hashes can differ for lists that
-                // compare as equal.
-                hashCode = (hashCode * 59) + LoadBalanceIngressIpAddresses.GetHashCode();
+                // Each item is hashed in order, so lists that compare as equal hash alike.
+                foreach (var item in LoadBalanceIngressIpAddresses)
+                {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
             return hashCode;
         }
