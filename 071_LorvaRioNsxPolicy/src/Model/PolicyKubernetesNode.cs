@@ -82,8 +82,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (IpAddresses != null)
             {
-                // This is the list's identity hash, not its contents.
-                hashCode = (hashCode * 59) + IpAddresses.GetHashCode();
+                // Each address is hashed in order, matching Equals.
+                foreach (var ipAddress in IpAddresses)
+                {
+                    hashCode = (hashCode * 59) + (ipAddress == null ? 0 : ipAddress.GetHashCode());
+                }
             }
             return hashCode;
         }
