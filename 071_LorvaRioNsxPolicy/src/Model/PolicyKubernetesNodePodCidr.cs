@@ -81,8 +81,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (PodCidrs != null)
             {
-                // This hashes the list reference, not the CIDR values.
-                hashCode = (hashCode * 59) + PodCidrs.GetHashCode();
+                // This hashes the CIDR values in order.
+                foreach (var podCidr in PodCidrs)
+                {
+                    hashCode = (hashCode * 59) + (podCidr == null ? 0 : podCidr.GetHashCode());
+                }
             }
             return hashCode;
         }
