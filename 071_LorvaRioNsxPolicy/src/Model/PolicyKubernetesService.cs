@@ -153,22 +153,22 @@ namespace LorvaRio.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Continues from the base hash. Each list adds its reference hash, and Type adds its
+            // Continues from the base hash. Each list adds a hash of its elements, and Type adds its
             // string hash.
             int hashCode = base.GetHashCode();
             if (ClusterIps != null)
             {
-                hashCode = (hashCode * 59) + ClusterIps.GetHashCode();
+                hashCode = (hashCode * 59) + ClusterIps.Aggregate(0, (h, e) => (h * 59) + (e == null ? 0 : e.GetHashCode()));
             }
 
             if (LoadBalanceIngresses != null)
             {
-                hashCode = (hashCode * 59) + LoadBalanceIngresses.GetHashCode();
+                hashCode = (hashCode * 59) + LoadBalanceIngresses.Aggregate(0, (h, e) => (h * 59) + (e == null ? 0 : e.GetHashCode()));
             }
 
             if (NodePortLocalEndpoints != null)
             {
-                hashCode = (hashCode * 59) + NodePortLocalEndpoints.GetHashCode();
+                hashCode = (hashCode * 59) + NodePortLocalEndpoints.Aggregate(0, (h, e) => (h * 59) + (e == null ? 0 : e.GetHashCode()));
             }
 
             if (Type != null)
