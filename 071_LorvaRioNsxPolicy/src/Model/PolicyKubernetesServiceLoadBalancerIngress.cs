@@ -136,8 +136,7 @@ namespace LorvaRio.Nsx.Policy.Model
 			unchecked // Overflow is fine, just wrap
 			{
 				// Hash mixing starts at 41 and multiplies by 59 for each non-null field. Ports
-				// adds the list's reference hash, so two equal lists in separate instances can
-				// give different hash codes.
+				// adds the hash of each element in order, so equal lists give equal hash codes.
 				int hashCode = 41;
 				// Hostname (string) hash code
 				if (this.Hostname != null)
@@ -147,7 +146,8 @@ namespace LorvaRio.Nsx.Policy.Model
 					hashCode = (hashCode * 59) + this.LoadBalancerIngressIp.GetHashCode();
 				// Ports (List<PolicyKubernetesServiceLoadBalancerIngressPortStatus>) hash code
 				if (this.Ports != null)
-					hashCode = (hashCode * 59) + this.Ports.GetHashCode();
+					foreach (var port in this.Ports)
+						hashCode = (hashCode * 59) + (port == null ? 0 : port.GetHashCode());
 				return hashCode;
 			}
 		}
