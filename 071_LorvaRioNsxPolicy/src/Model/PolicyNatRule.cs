@@ -497,10 +497,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.FirewallMatch.GetHashCode();
                 hashCode = (hashCode * 59) + this.Logging.GetHashCode();
                 hashCode = (hashCode * 59) + this.PolicyBasedVpnMode.GetHashCode();
-                // This uses the List's reference hash, not its contents. Two rules with equal
-                // Scope lists in separate instances can therefore produce different hash codes.
+                // Scope is hashed by its contents in order, matching the element-wise comparison
+                // in Equals.
                 if (this.Scope != null)
-                    hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                    foreach (var s in this.Scope)
+                        hashCode = (hashCode * 59) + (s != null ? s.GetHashCode() : 0);
                 hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
                 if (this.Service != null)
                     hashCode = (hashCode * 59) + this.Service.GetHashCode();
