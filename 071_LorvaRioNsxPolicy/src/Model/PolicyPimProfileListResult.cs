@@ -117,9 +117,11 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 if (this.Results != null)
                 {
-                    // Hashes the list reference, not its contents, so equal results can hash
-                    // differently.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // Hashes the list contents in order, matching the element-wise Equals.
+                    foreach (var item in this.Results)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
             }
             return hashCode;
