@@ -406,12 +406,13 @@ namespace LorvaRio.Nsx.Policy.Model
                     // A null PrefixOperator hashes to 0, so it still advances the running value;
                     // for example 41 * 59 + 0 = 2419.
                     hashCode = (hashCode * 59) + this.PrefixOperator.GetHashCode();
-                // These hash list references, not items, so lists with equal items usually give
-                // different hashes.
+                // These hash list items in order, so lists with equal items give equal hashes.
                 if (this.RouteAdvertisementTypes != null)
-                        hashCode = hashCode * 59 + this.RouteAdvertisementTypes.GetHashCode();
+                        foreach (var item in this.RouteAdvertisementTypes)
+                            hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Subnets != null)
-                        hashCode = hashCode * 59 + this.Subnets.GetHashCode();
+                        foreach (var item in this.Subnets)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
         }
 
