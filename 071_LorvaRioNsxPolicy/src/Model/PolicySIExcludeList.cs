@@ -107,7 +107,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // Seeded from the base hash. A null Members is skipped.
             int hashCode = base.GetHashCode();
             if (this.Members != null)
-                hashCode = hashCode * 59 + this.Members.GetHashCode();
+                foreach (var member in this.Members)
+                    hashCode = hashCode * 59 + (member == null ? 0 : member.GetHashCode());
             return hashCode;
         }
 
