@@ -217,7 +217,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // reference fields are skipped rather than hashed.
             int hashCode = base.GetHashCode();
             if (this.Attributes != null)
-                hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                foreach (var attribute in this.Attributes)
+                    hashCode = hashCode * 59 + (attribute == null ? 0 : attribute.GetHashCode());
             // A null nullable enum hashes to 0, so an unset RedirectionAction still adds a step to
             // the hash.
             hashCode = hashCode * 59 + this.RedirectionAction.GetHashCode();
