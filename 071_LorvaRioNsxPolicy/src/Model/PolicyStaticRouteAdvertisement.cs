@@ -134,9 +134,9 @@ namespace LorvaRio.Nsx.Policy.Model
             // skipped.
             int hashCode = 41;
             if (this.AdvertisementRules != null)
-                hashCode = hashCode * 59 + this.AdvertisementRules.GetHashCode();
+                hashCode = hashCode * 59 + this.AdvertisementRules.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             if (this.InFilterPrefixList != null)
-                hashCode = hashCode * 59 + this.InFilterPrefixList.GetHashCode();
+                hashCode = hashCode * 59 + this.InFilterPrefixList.Aggregate(0, (h, e) => h * 31 + (e == null ? 0 : e.GetHashCode()));
             return hashCode;
         }
 
