@@ -202,7 +202,8 @@ namespace LorvaRio.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.Datatype.GetHashCode();
             hashCode = hashCode * 59 + this.Key.GetHashCode();
             if (this.Value != null)
-                hashCode = hashCode * 59 + this.Value.GetHashCode();
+                foreach (string item in this.Value)
+                    hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
             return hashCode;
         }
 
