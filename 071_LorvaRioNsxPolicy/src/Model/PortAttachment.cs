@@ -23,6 +23,8 @@ namespace LorvaRio.Nsx.Policy.Model
       /// </summary>
       private PortAttachment.AllocateAddressesEnum? _AllocateAddresses;
       private bool _flagAllocateAddresses;
+      private PortAttachment.ContextTypeEnum? _ContextType;
+      private bool _flagContextType;
       private PortAttachment.HyperbusModeEnum? _HyperbusMode;
       private bool _flagHyperbusMode;
       private PortAttachment.TypeEnum? _Type;
@@ -86,9 +88,13 @@ namespace LorvaRio.Nsx.Policy.Model
       [DataMember(Name = "context_type", EmitDefaultValue=true)]
       public virtual PortAttachment.ContextTypeEnum? ContextType
       {
-         // ContextType is a plain auto-property with no flag, unlike the other members.
-         get;
-         set;
+         // ContextType is paired with a flag, like the other members.
+         get { return _ContextType; }
+         set
+         {
+            _ContextType = value;
+            _flagContextType = true;
+         }
       }
       /// <summary>
       /// Determine if an attachment is child/parent of context
@@ -102,9 +108,9 @@ namespace LorvaRio.Nsx.Policy.Model
       /// <returns>true if ContextType is set</returns>
       public bool ShouldSerializeContextType()
       {
-        // This always returns false, so context_type is never written by ToJson, whatever value is
-        // held. ContextType still takes part in Equals and GetHashCode.
-        return false;
+        // Returns the flag, so context_type is written by ToJson only once assigned.
+        // ContextType also takes part in Equals and GetHashCode.
+        return _flagContextType;
       }
       /// <summary>
       /// Hyperbus mode of a DHCP static binding attached ports. This attribute is applicable only for attachment type = STATIC and not for other attachment types
