@@ -99,11 +99,11 @@ public PrefixList() { }
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash, then adds the list reference rather than its
-                // contents.
+                // Starts from the base hash, then adds each entry of the list in order.
                 int hashCode = base.GetHashCode();
                 if (this.Prefixes != null)
-                    hashCode = hashCode * 59 + this.Prefixes.GetHashCode();
+                    foreach (var entry in this.Prefixes)
+                        hashCode = hashCode * 59 + (entry == null ? 0 : entry.GetHashCode());
                 return hashCode;
             }
         }
