@@ -92,11 +92,12 @@ public PrefixListResult() { }
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash, so the inherited fields count. Results adds only its
-                // list reference.
+                // Starts from the base hash, so the inherited fields count. Results adds the hash
+                // of each of its items in order.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
