@@ -295,13 +295,16 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.DedicatedResources.GetHashCode();
                 hashCode = (hashCode * 59) + this.Default.GetHashCode();
                 if (this.ExternalIpv4Blocks != null)
-                    hashCode = (hashCode * 59) + this.ExternalIpv4Blocks.GetHashCode();
+                    foreach (var item in this.ExternalIpv4Blocks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ShortId != null)
                     hashCode = (hashCode * 59) + this.ShortId.GetHashCode();
                 if (this.SiteInfos != null)
-                    hashCode = (hashCode * 59) + this.SiteInfos.GetHashCode();
+                    foreach (var item in this.SiteInfos)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Tier0s != null)
-                    hashCode = (hashCode * 59) + this.Tier0s.GetHashCode();
+                    foreach (var item in this.Tier0s)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
