@@ -478,10 +478,11 @@ namespace LorvaRio.Nsx.Policy.Model {
           hashCode = hashCode * 59 + this.LabelValueSeparator.GetHashCode();
         if (this.Navigation != null)
           hashCode = hashCode * 59 + this.Navigation.GetHashCode();
-        // This uses the list's reference hash, while Equals compares list contents. Two equal
-        // items can therefore hash differently when their lists are separate instances.
+        // Each list element is folded in, in order, matching the element-by-element comparison
+        // in Equals.
         if (this.RenderConfiguration != null)
-          hashCode = hashCode * 59 + this.RenderConfiguration.GetHashCode();
+          foreach (var renderConfigurationItem in this.RenderConfiguration)
+            hashCode = hashCode * 59 + (renderConfigurationItem != null ? renderConfigurationItem.GetHashCode() : 0);
         hashCode = hashCode * 59 + this.Rowspan.GetHashCode();
         hashCode = hashCode * 59 + this.Separator.GetHashCode();
         hashCode = hashCode * 59 + this.Span.GetHashCode();
