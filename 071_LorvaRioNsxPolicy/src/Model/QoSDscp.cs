@@ -117,6 +117,8 @@ namespace LorvaRio.Nsx.Policy.Model {
     public bool Equals(QoSDscp input) {
       if (input == null)
         return false;
+      if (input is IJsonWrapper || this is IJsonWrapper)
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
       // Nullable values are equal when both are null, or when both have values and those values
       // are equal.
