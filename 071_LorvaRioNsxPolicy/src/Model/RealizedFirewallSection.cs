@@ -173,10 +173,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 // 593, because a long below 2^31 hashes to itself.
                 hashCode = hashCode * 59 + this.RuleCount.GetHashCode();
                 // A null Rules list leaves the hash unchanged, so null and an absent list hash the
-                // same. A non-null list adds its own object hash, not a hash of its contents.
+                // same. A non-null list adds the hash of each of its elements in order.
                 if (this.Rules != null)
                 {
-                    hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                    foreach (var rule in this.Rules)
+                        hashCode = hashCode * 59 + (rule != null ? rule.GetHashCode() : 0);
                 }
                 // A null SectionType adds 0 here, because Nullable.GetHashCode returns 0 when no
                 // value is present.
