@@ -179,22 +179,21 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // Null lists are skipped. Non-null lists add their reference hashes, not hashes of
-                // their contents.
+                // Null lists are skipped. Non-null lists add a hash built from their elements in order.
                 if (this.LogicalPorts != null)
                 {
-                    hashCode = hashCode * 59 + this.LogicalPorts.GetHashCode();
+                    hashCode = hashCode * 59 + this.LogicalPorts.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 }
                 if (this.LogicalSwitches != null)
                 {
-                    hashCode = hashCode * 59 + this.LogicalSwitches.GetHashCode();
+                    hashCode = hashCode * 59 + this.LogicalSwitches.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 }
                 // Worked example: with a running hash of 2 and MemberCount 4, this gives 2 * 59 +
                 // 4 = 122.
                 hashCode = hashCode * 59 + this.MemberCount.GetHashCode();
                 if (this.VirtualMachines != null)
                 {
-                    hashCode = hashCode * 59 + this.VirtualMachines.GetHashCode();
+                    hashCode = hashCode * 59 + this.VirtualMachines.Aggregate(0, (h, item) => h * 59 + (item == null ? 0 : item.GetHashCode()));
                 }
                 return hashCode;
             }
