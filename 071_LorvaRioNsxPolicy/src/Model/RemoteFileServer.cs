@@ -62,7 +62,7 @@ namespace LorvaRio.Nsx.Policy.Model {
         [DataMember(Name="directory_path", IsRequired=true, EmitDefaultValue=true)]
         public virtual string DirectoryPath {
             get { return _DirectoryPath; }
-            // Assigning null sets the flag, which makes Validate run the pattern on a null path.
+            // Assigning null sets the flag, which makes Validate report a null path as invalid.
             set { _DirectoryPath = value; _flagDirectoryPath = true; }
         }
         /// <summary>
@@ -192,8 +192,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             Regex regexDirectoryPath = new Regex(@"^/[\w\-.\+~/]+$", RegexOptions.CultureInvariant);
             // Only checked when the path was assigned. The path must begin with "/" and hold at
             // least one more character from word characters, "-", ".", "+", "~" and "/"; "/upload"
-            // passes, "upload" and "/" fail. A null path that was assigned throws in Regex.Match.
-            if (_flagDirectoryPath && !regexDirectoryPath.Match(DirectoryPath).Success) {
+            // passes, "upload" and "/" fail. A null path that was assigned fails as well.
+            if (_flagDirectoryPath && (DirectoryPath == null || !regexDirectoryPath.Match(DirectoryPath).Success)) {
                 yield return new ValidationResult("Invalid value for DirectoryPath, must match a pattern of " + regexDirectoryPath, new [] { "DirectoryPath" });
             }
 
