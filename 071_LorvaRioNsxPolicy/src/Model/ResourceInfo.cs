@@ -129,11 +129,11 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The list adds its reference hash, not a hash of its contents, so two lists that
-                // compare equal by sequence usually hash differently.
+                // The list adds a hash of its contents in order, so two lists that compare equal
+                // by sequence hash the same.
                 int hashCode = 41;
                 if (this.ResourceIds != null)
-                    hashCode = hashCode * 59 + this.ResourceIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.ResourceIds.Aggregate(0, (h, s) => unchecked(h * 31 + (s == null ? 0 : s.GetHashCode())));
                 if (this.ResourceType != null)
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 return hashCode;
