@@ -119,9 +119,9 @@ namespace LorvaRio.Nsx.Policy.Model {
         public virtual IEnumerable<IValidationResult> Validate() {
             // _Role (string) pattern
             Regex regex_Role = new Regex(@"^[_a-z0-9-]+$", RegexOptions.CultureInvariant);
-            // Setting _Role to null sets the flag, and Regex.Match then throws
-            // ArgumentNullException rather than yielding a result.
-            if (_flag_Role && !regex_Role.Match(this._Role).Success) {
+            // Setting _Role to null sets the flag, and a null value is
+            // reported as not matching the pattern.
+            if (_flag_Role && (this._Role == null || !regex_Role.Match(this._Role).Success)) {
                 yield return new ValidationResult("Invalid value for _Role, must match a pattern of " + regex_Role, new[] { "_Role" });
             }
             yield break;
