@@ -297,9 +297,9 @@ namespace LorvaRio.Nsx.Policy.Model {
                     // returns 0 when it has no value.
                     hashCode = (hashCode * 59) + this.PrefixOperator.GetHashCode();
                 if (this.RouteAdvertisementTypes != null)
-                    hashCode = (hashCode * 59) + this.RouteAdvertisementTypes.GetHashCode();
+                    hashCode = (hashCode * 59) + this.RouteAdvertisementTypes.Aggregate(17, (h, t) => unchecked((h * 31) + t.GetHashCode()));
                 if (this.Subnets != null)
-                    hashCode = (hashCode * 59) + this.Subnets.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Subnets.Aggregate(17, (h, s) => unchecked((h * 31) + (s != null ? s.GetHashCode() : 0)));
                 return hashCode;
             }
         }
