@@ -186,7 +186,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 // A null list is skipped rather than hashed, so null contributes nothing to the
                 // value.
                 if (this.TunnelInterfaces != null)
-                    hashCode = (hashCode * 59) + this.TunnelInterfaces.GetHashCode();
+                    foreach (var item in this.TunnelInterfaces)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
