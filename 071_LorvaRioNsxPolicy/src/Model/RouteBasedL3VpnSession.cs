@@ -260,7 +260,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.RoutingConfigPath != null)
                     hashCode = (hashCode * 59) + this.RoutingConfigPath.GetHashCode();
                 if (this.TunnelSubnets != null)
-                    hashCode = (hashCode * 59) + this.TunnelSubnets.GetHashCode();
+                    foreach (var subnet in this.TunnelSubnets)
+                        hashCode = (hashCode * 59) + (subnet == null ? 0 : subnet.GetHashCode());
                 return hashCode;
             }
         }
