@@ -249,13 +249,14 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
                 if (this.CommunityListMatches != null)
                 {
-                    // Lists hash by reference while Equals compares contents, so two equal entries
-                    // with separate lists usually hash differently.
-                    hashCode = (hashCode * 59) + this.CommunityListMatches.GetHashCode();
+                    // Lists hash by their items in order, matching the comparison in Equals.
+                    foreach (var item in this.CommunityListMatches)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.PrefixListMatches != null)
                 {
-                    hashCode = (hashCode * 59) + this.PrefixListMatches.GetHashCode();
+                    foreach (var item in this.PrefixListMatches)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Set != null)
                 {
