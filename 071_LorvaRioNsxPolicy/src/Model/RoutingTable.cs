@@ -209,10 +209,11 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.EdgeNode.GetHashCode();
                 if (this.ErrorMessage != null)
                     hashCode = (hashCode * 59) + this.ErrorMessage.GetHashCode();
-                // The list's reference hash is used here, not a hash of its contents. Two tables
-                // that are equal but hold different list instances therefore hash differently.
+                // The list is hashed by its contents, in order, so that tables which are equal
+                // but hold different list instances hash the same.
                 if (this.RouteEntries != null)
-                    hashCode = (hashCode * 59) + this.RouteEntries.GetHashCode();
+                    foreach (var entry in this.RouteEntries)
+                        hashCode = (hashCode * 59) + (entry == null ? 0 : entry.GetHashCode());
             
             // A null Status hashes as 0, the same as when the field is left out entirely.
             hashCode = (hashCode * 59) + Status.GetHashCode();
