@@ -122,10 +122,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-                // The list's reference hash is used here, so equal objects that hold different
-                // list instances hash differently.
+                // The list's elements are hashed in order, matching the ordered comparison in Equals.
                 if (this.MulticastRanges != null)
-                    hashCode = (hashCode * 59) + this.MulticastRanges.GetHashCode();
+                    foreach (string range in this.MulticastRanges)
+                        hashCode = (hashCode * 59) + (range == null ? 0 : range.GetHashCode());
                 if (this.RpAddress != null)
                     hashCode = (hashCode * 59) + this.RpAddress.GetHashCode();
             return hashCode;
