@@ -123,9 +123,12 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Features != null)
                 {
-                    // This is the reference hash of the list, so item-wise equal lists can give
-                    // different hashes.
-                    hashCode = (hashCode * 59) + this.Features.GetHashCode();
+                    // Each item's hash is combined in list order, matching the item-wise comparison
+                    // in Equals.
+                    foreach (var feature in this.Features)
+                    {
+                        hashCode = (hashCode * 59) + (feature != null ? feature.GetHashCode() : 0);
+                    }
                 }
 
                 return hashCode;
