@@ -111,10 +111,11 @@ namespace LorvaRio.Nsx.Policy.Model
             // Folds each set field as hash * 59 + fieldHash. Overflow wraps because C# arithmetic
             // is unchecked by default. Example: base 10 and list hash 3 give 10 * 59 + 3 = 593.
             int hashCode = base.GetHashCode();
-                // The list's own GetHashCode is reference-based, so two lists with equal content
-                // contribute different values.
+                // Each element's hash is folded in order, so two lists with equal content
+                // contribute the same value.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
             return hashCode;
         }
