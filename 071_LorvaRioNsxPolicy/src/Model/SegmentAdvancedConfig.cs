@@ -236,8 +236,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             return _LocalEgressRoutingPolicies;
         }
         set {
-            // The list is kept by reference. Equals compares it element by element, but
-            // GetHashCode uses the list object's own hash.
+            // The list is kept by reference. Equals and GetHashCode both use its elements in
+            // order.
             _LocalEgressRoutingPolicies = value;
             _flagLocalEgressRoutingPolicies = true;
         }
@@ -521,12 +521,12 @@ namespace LorvaRio.Nsx.Policy.Model {
                 // Null reference fields are skipped rather than mixed in as 0, so the number of
                 // steps depends on which fields are null.
                 if (this.AddressPoolPaths != null)
-                    hashCode = hashCode * 59 + this.AddressPoolPaths.GetHashCode();
+                    hashCode = hashCode * 59 + this.AddressPoolPaths.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                     hashCode = hashCode * 59 + this.Hybrid.GetHashCode();
                     hashCode = hashCode * 59 + this.InterRouter.GetHashCode();
                     hashCode = hashCode * 59 + this.LocalEgress.GetHashCode();
                 if (this.LocalEgressRoutingPolicies != null)
-                    hashCode = hashCode * 59 + this.LocalEgressRoutingPolicies.GetHashCode();
+                    hashCode = hashCode * 59 + this.LocalEgressRoutingPolicies.Aggregate(0, (h, e) => h * 59 + (e == null ? 0 : e.GetHashCode()));
                     hashCode = hashCode * 59 + this.Multicast.GetHashCode();
                 if (this.NdraProfilePath != null)
                     hashCode = hashCode * 59 + this.NdraProfilePath.GetHashCode();
