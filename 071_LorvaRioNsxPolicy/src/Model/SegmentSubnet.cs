@@ -180,7 +180,9 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.DhcpConfig.GetHashCode();
             }
             if (this.DhcpRanges != null) {
-                hashCode = (hashCode * 59) + this.DhcpRanges.GetHashCode();
+                foreach (var item in this.DhcpRanges) {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
             if (this.GatewayAddress != null) {
                 hashCode = (hashCode * 59) + this.GatewayAddress.GetHashCode();
