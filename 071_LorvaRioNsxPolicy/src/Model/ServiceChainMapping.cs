@@ -53,11 +53,11 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Direction is never serialized, whether or not it was set.
+        /// Direction is serialized only when it was set.
         /// </summary>
         public bool ShouldSerializeDirection()
         {
-            return false;
+            return _Direction != null;
         }
 
         /// <summary>
