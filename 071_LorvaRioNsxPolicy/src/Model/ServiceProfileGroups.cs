@@ -91,7 +91,7 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.Groups != null)
-                    hashCode = hashCode * 59 + this.Groups.GetHashCode();
+                    hashCode = hashCode * 59 + this.Groups.Aggregate(17, (h, g) => h * 31 + (g == null ? 0 : g.GetHashCode()));
                 return hashCode;
             }
         }
