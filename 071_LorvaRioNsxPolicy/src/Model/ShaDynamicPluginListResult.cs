@@ -124,7 +124,10 @@ namespace LorvaRio.Nsx.Policy.Model
             if (this.Results != null)
             {
                 // For example, 7*59+3 = 416. Overflow wraps unless checked arithmetic is on.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
 
             return hashCode;
