@@ -288,9 +288,9 @@ namespace LorvaRio.Nsx.Policy.Model
             // parameter ShaEsxObsrvSegmentStatsFileDumpMonitorConfig.SegmentList is optional and has a regular expression pattern of ^\[([0-9]+(,[0-9]+){0,9})?\]$.
             // SegmentList (string) pattern
             Regex regexSegmentList = new Regex(@"^\[([0-9]+(,[0-9]+){0,9})?\]$", RegexOptions.CultureInvariant);
-            // If SegmentList was explicitly set to null, Regex.Match throws ArgumentNullException
-            // here instead of producing a validation result.
-            if (_flagSegmentList && false == regexSegmentList.Match(this.SegmentList).Success)
+            // If SegmentList was explicitly set to null, it is treated as absent and the pattern
+            // is not checked.
+            if (_flagSegmentList && this.SegmentList != null && false == regexSegmentList.Match(this.SegmentList).Success)
             {
                 // The message includes the pattern, because Regex.ToString returns the pattern
                 // text.
