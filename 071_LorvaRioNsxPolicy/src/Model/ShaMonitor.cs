@@ -51,11 +51,10 @@ namespace LorvaRio.Nsx.Policy.Model
         [DataMember(Name = "resource_type", IsRequired = true, EmitDefaultValue = true)]
         public virtual ShaMonitor.ResourceTypeEnum ResourceType {get; set;}
         /// <summary>
-        /// Even though resource_type is marked required, it is never emitted by this class. The
-        /// subtype converter reads it on input only, so ToJson output cannot be used to pick a
-        /// subtype on a round trip.
+        /// resource_type is required and is always emitted, so the subtype converter can use
+        /// ToJson output to pick a subtype on a round trip.
         /// </summary>
-        public bool ShouldSerializeResourceType() { return false; }
+        public bool ShouldSerializeResourceType() { return true; }
 
         /// <summary>
         /// Node Types supported by this monitor
@@ -201,8 +200,8 @@ namespace LorvaRio.Nsx.Policy.Model
         /// </summary>
         /// <exclude/> 
         public override string ToJson() {
-            // Because every ShouldSerialize method here returns false, this output holds only what
-            // the base class chooses to emit.
+            // Apart from resource_type, every ShouldSerialize method here returns false, so this
+            // output holds resource_type plus what the base class chooses to emit.
             return Newtonsoft.Json.JsonConvert.SerializeObject(this, Formatting.Indented);
         }
         /// <summary>
