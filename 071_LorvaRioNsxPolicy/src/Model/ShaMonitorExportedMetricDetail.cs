@@ -124,6 +124,9 @@ namespace LorvaRio.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Two lists match when they are the same reference, including both null, or when their
             // items match in order. A null list never equals an empty one.
             return 
