@@ -91,10 +91,10 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
-            // The hash is based on the list reference, so it can differ for objects that compare
-            // equal.
+            // The hash is based on the list elements, so objects that compare equal hash alike.
             if (Results != null)
-            hashCode = hashCode * 59 + this.Results.GetHashCode();
+            foreach (var item in this.Results)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
