@@ -146,14 +146,14 @@ namespace LorvaRio.Nsx.Policy.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The list's own GetHashCode is reference based, so two equal objects holding
-            // different list instances can hash differently; it is not safe to use these objects
+            // Lists are hashed element by element, so equal objects holding different list
+            // instances hash the same; it is not safe to use these objects
             // as dictionary keys after the lists change.
             int hashCode = base.GetHashCode();
             if (ResourceObjects != null)
-            hashCode = hashCode * 59 + this.ResourceObjects.GetHashCode();
+            foreach (var item in this.ResourceObjects) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (ShareSharedWith != null)
-            hashCode = hashCode * 59 + this.ShareSharedWith.GetHashCode();
+            foreach (var item in this.ShareSharedWith) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (ShareSharingStrategy != null)
                 hashCode = hashCode * 59 + this.ShareSharingStrategy.GetHashCode();
             return hashCode;
