@@ -172,6 +172,12 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (this is SiteOffBoardingStateJsonWrapper thisWrapper) {
+                return thisWrapper.Equals(input);
+            }
+            if (input is SiteOffBoardingStateJsonWrapper inputWrapper) {
+                return inputWrapper.Equals(this);
+            }
             // The base comparison is repeated before each member, and each repeat returns the same
             // result as the first. Status uses Nullable equality, so null equals null and null
             // never equals a value.
