@@ -242,7 +242,9 @@ namespace LorvaRio.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.PeerId.GetHashCode();
                 }
                 if (this.TunnelInterfaces != null) {
-                    hashCode = (hashCode * 59) + this.TunnelInterfaces.GetHashCode();
+                    foreach (var tunnelInterface in this.TunnelInterfaces) {
+                        hashCode = (hashCode * 59) + (tunnelInterface == null ? 0 : tunnelInterface.GetHashCode());
+                    }
                 }
                 return hashCode;
             }
