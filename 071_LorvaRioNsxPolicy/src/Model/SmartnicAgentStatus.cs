@@ -95,6 +95,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Two null lists compare equal, but a null list never equals an empty one. List
             // contents compare in order through SequenceEqual.
             return 
@@ -123,9 +127,11 @@ namespace LorvaRio.Nsx.Policy.Model
             }
             if (this.Statuses != null)
             {
-                // List.GetHashCode is reference based, so two instances that Equals calls equal
-                // can still hash differently when their lists are distinct objects.
-                hashCode = (hashCode * 59) + this.Statuses.GetHashCode();
+                // Element hashes are combined in order, matching the SequenceEqual comparison in Equals.
+                foreach (var item in this.Statuses)
+                {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
             return hashCode;
         }
