@@ -92,9 +92,11 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
             if (this.SoftwareModules != null)
             {
-                // Hashes the list reference, not its items, so equal results built from separate
-                // lists usually hash differently.
-                hashCode = (hashCode * 59) + this.SoftwareModules.GetHashCode();
+                // Hashes the items in order, so equal results built from separate lists hash alike.
+                foreach (var module in this.SoftwareModules)
+                {
+                    hashCode = (hashCode * 59) + (module == null ? 0 : module.GetHashCode());
+                }
             }
             return hashCode;
         }
