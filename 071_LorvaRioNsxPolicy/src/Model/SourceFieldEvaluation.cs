@@ -156,9 +156,12 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Expected != null)
             {
-                // Uses the list reference, so equal Expected lists held in separate objects give
-                // different hashes.
-                hashCode = (hashCode * 59) + this.Expected.GetHashCode();
+                // Mixes in each element in order, so equal Expected lists held in separate objects
+                // give equal hashes.
+                foreach (var item in this.Expected)
+                {
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                }
             }
             if (this.FieldPointer != null)
             {
