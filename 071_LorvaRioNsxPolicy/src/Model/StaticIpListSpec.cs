@@ -183,7 +183,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 if (this.DefaultGateway != null)
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
                 if (this.IpList != null)
-                    hashCode = hashCode * 59 + this.IpList.GetHashCode();
+                    foreach (var ip in this.IpList)
+                        hashCode = hashCode * 59 + (ip != null ? ip.GetHashCode() : 0);
                 if (this.SubnetMask != null)
                     hashCode = hashCode * 59 + this.SubnetMask.GetHashCode();
                 return hashCode;
