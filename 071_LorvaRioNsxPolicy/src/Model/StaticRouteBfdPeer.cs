@@ -275,14 +275,19 @@ namespace LorvaRio.Nsx.Policy.Model
 
          if (this.Scope != null)
          {
-            // List.GetHashCode is the reference hash. Two separate lists with the same items give
-            // different hashes even though Equals compares their elements.
-            hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+            // The items are folded in order, matching the element comparison in Equals.
+            foreach (var item in this.Scope)
+            {
+               hashCode = (hashCode * 59) + (item != null ? item.GetHashCode() : 0);
+            }
          }
 
          if (this.SourceAddresses != null)
          {
-            hashCode = (hashCode * 59) + this.SourceAddresses.GetHashCode();
+            foreach (var item in this.SourceAddresses)
+            {
+               hashCode = (hashCode * 59) + (item != null ? item.GetHashCode() : 0);
+            }
          }
 
          return hashCode;
