@@ -195,8 +195,11 @@ namespace LorvaRio.Nsx.Policy.Model
 
          if (this.NextHops != null)
          {
-            // The list's reference hash is used here, not one built from the next hops themselves.
-            hashCode = (hashCode * 59) + this.NextHops.GetHashCode();
+            // The hash is built from the next hops themselves, in order, not from the list's reference.
+            foreach (var nextHop in this.NextHops)
+            {
+               hashCode = (hashCode * 59) + (nextHop != null ? nextHop.GetHashCode() : 0);
+            }
          }
 
          return hashCode;
