@@ -93,11 +93,13 @@ public class SubjectAltNames : System.IEquatable<SubjectAltNames>, IValidatableO
     public override int GetHashCode() {
         unchecked {
             int hashCode = 41;
-            // Hashes the list references, not their items.
+            // Hashes the list items in order, matching Equals.
             if (this.DnsNames != null)
-                hashCode = hashCode * 59 + this.DnsNames.GetHashCode();
+                foreach (var item in this.DnsNames)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.IpAddresses != null)
-                hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                foreach (var item in this.IpAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
     }    
