@@ -122,10 +122,11 @@ public class SubjectPublicKeyHash : System.IEquatable<SubjectPublicKeyHash>, IVa
     public override int GetHashCode() {
         unchecked {
             int hashCode = 41;
-            // Hashes the list reference, so equal lists from separate instances differ in their
+            // Hashes each list entry in order, so equal lists from separate instances share their
             // hash.
             if (this.PublicKeySha256Hashes != null)
-                hashCode = hashCode * 59 + this.PublicKeySha256Hashes.GetHashCode();
+                foreach (var item in this.PublicKeySha256Hashes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Subject != null)
                 hashCode = hashCode * 59 + this.Subject.GetHashCode();
             return hashCode;
