@@ -211,6 +211,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(TagBulkOperationStatus input)
         {
             if (input == null) return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Status is a non-nullable enum, so it is always compared by value. Lists follow the
             // same order-sensitive, null-versus-empty rule as the other types.
             return
@@ -248,11 +250,13 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 var hashCode = 41;
                 if (this.ApplyTo != null)
-                    hashCode = hashCode * 59 + this.ApplyTo.GetHashCode();
+                    foreach (var item in this.ApplyTo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Path != null)
                     hashCode = hashCode * 59 + this.Path.GetHashCode();
                 if (this.RemoveFrom != null)
-                    hashCode = hashCode * 59 + this.RemoveFrom.GetHashCode();
+                    foreach (var item in this.RemoveFrom)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Status is always mixed in, unlike the reference fields. With every other field
                 // null and Status Running (2), the hash is 41 * 59 + 2 = 2421.
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
@@ -278,8 +282,8 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// Unlike the other properties here, Status is overridden, not hidden. It therefore throws
-        /// even through a TagBulkOperationStatus reference, including from the base Equals,
-        /// GetHashCode and the serializer.
+        /// even through a TagBulkOperationStatus reference, including from the base GetHashCode
+        /// and the serializer.
         /// </summary>
         public override StatusEnum Status
         {
