@@ -111,8 +111,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Ipv6Status is a list; equality compares it item by item, while the hash code uses the
-        /// list reference.
+        /// Ipv6Status is a list; equality compares it item by item, and the hash code uses its
+        /// items too.
         /// </summary>
         [DataMember(Name = "ipv6_status", EmitDefaultValue = true)]
         public virtual List<IPv6Status> Ipv6Status {
@@ -272,9 +272,10 @@ namespace LorvaRio.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.EvpnRdPerEdgeMappings.GetHashCode();
             }
             if (this.Ipv6Status != null) {
-                // Uses the list reference, not its contents, so two lists that are equal by their
-                // items can still hash differently.
-                hashCode = hashCode * 59 + this.Ipv6Status.GetHashCode();
+                // Uses the list contents, so two lists that are equal by their items hash the same.
+                foreach (var item in this.Ipv6Status) {
+                    hashCode = hashCode * 59 + (item != null ? item.GetHashCode() : 0);
+                }
             }
             if (this.Tier0State != null) {
                 hashCode = hashCode * 59 + this.Tier0State.GetHashCode();
