@@ -500,6 +500,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Each field is compared by value. Nullable enums and nullable ints are equal when
             // both are null. Lists are equal when they are the same reference, both null, or
             // contain the same elements in the same order. A null list is not equal to an empty
@@ -615,12 +619,18 @@ namespace LorvaRio.Nsx.Policy.Model
             }
             if (this.IgmpLocalJoinGroups != null)
             {
-                // This mixes in the hash of the list object itself, not a hash of its elements.
-                hashCode = hashCode * 59 + this.IgmpLocalJoinGroups.GetHashCode();
+                // This mixes in the hash of each element of the list, in order.
+                foreach (string item in this.IgmpLocalJoinGroups)
+                {
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                }
             }
             if (this.Ipv6ProfilePaths != null)
             {
-                hashCode = hashCode * 59 + this.Ipv6ProfilePaths.GetHashCode();
+                foreach (string item in this.Ipv6ProfilePaths)
+                {
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                }
             }
             if (this.LsId != null)
             {
@@ -638,7 +648,10 @@ namespace LorvaRio.Nsx.Policy.Model
             }
             if (this.ProxyArpFilters != null)
             {
-                hashCode = hashCode * 59 + this.ProxyArpFilters.GetHashCode();
+                foreach (string item in this.ProxyArpFilters)
+                {
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+                }
             }
             if (this.SegmentPath != null)
             {
