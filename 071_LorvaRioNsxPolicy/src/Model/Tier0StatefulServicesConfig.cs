@@ -135,6 +135,8 @@ namespace LorvaRio.Nsx.Policy.Model
     {
       if (input == null)
         return false;
+      if (input is IJsonWrapper || this is IJsonWrapper)
+        return String.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
       // Compares values only. A deliberate false equals an unassigned false, and null policies
       // equal each other.
       return 
