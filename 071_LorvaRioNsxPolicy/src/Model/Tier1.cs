@@ -748,6 +748,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Every clause re-evaluates base.Equals(input), so the inherited fields must match
             // before any field of this type is considered. The flags that track which fields were
@@ -838,7 +840,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // A null reference field is skipped instead of adding a zero. A null field and a
                 // field whose hash is 0 therefore give the same result.
                 if (this.DhcpConfigPaths != null)
-                    hashCode = (hashCode * 59) + this.DhcpConfigPaths.GetHashCode();
+                    foreach (var item in this.DhcpConfigPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.DisableFirewall.GetHashCode();
                 hashCode = (hashCode * 59) + this.EnableStandbyRelocation.GetHashCode();
                 // A null nullable enum hashes to 0 without throwing, so no null check is needed
@@ -851,14 +854,17 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.IntersiteConfig != null)
                     hashCode = (hashCode * 59) + this.IntersiteConfig.GetHashCode();
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = (hashCode * 59) + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.PoolAllocation.GetHashCode();
                 if (this.QosProfile != null)
                     hashCode = (hashCode * 59) + this.QosProfile.GetHashCode();
                 if (this.RouteAdvertisementRules != null)
-                    hashCode = (hashCode * 59) + this.RouteAdvertisementRules.GetHashCode();
+                    foreach (var item in this.RouteAdvertisementRules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.RouteAdvertisementTypes != null)
-                    hashCode = (hashCode * 59) + this.RouteAdvertisementTypes.GetHashCode();
+                    foreach (var item in this.RouteAdvertisementTypes)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.Tier0Path != null)
                     hashCode = (hashCode * 59) + this.Tier0Path.GetHashCode();
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();
@@ -908,7 +914,7 @@ namespace LorvaRio.Nsx.Policy.Model
         public override FailoverModeEnum? FailoverMode
         {
             // This is an override, so any access through a Tier1 reference also throws. That
-            // includes the base Equals, GetHashCode and serializer calls that read it.
+            // includes the base GetHashCode and serializer calls that read it.
             get { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
             set { throw new System.NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
         }
