@@ -645,6 +645,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Each list is compared element by element and in order, so the same cipher suites in
             // a different order are unequal. When only one side's list is null, the lists are
             // unequal. Nullable enums compare by value, and null equals null. The set-flags are
@@ -740,7 +742,7 @@ namespace LorvaRio.Nsx.Policy.Model
                 // A null list is skipped rather than mixed in as zero, so null and an absent
                 // contribution hash the same.
                 if (this.ClientCipherSuite != null)
-                    hashCode = (hashCode * 59) + this.ClientCipherSuite.GetHashCode();
+                    hashCode = (hashCode * 59) + this.ClientCipherSuite.Aggregate(0, (h, e) => (h * 59) + e.GetHashCode());
                 // Calling GetHashCode on an empty nullable returns 0 without throwing, so no null
                 // check is needed for the enum properties.
                 hashCode = (hashCode * 59) + this.ClientMaxTlsVersion.GetHashCode();
@@ -751,9 +753,9 @@ namespace LorvaRio.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.DefaultCertKey.GetHashCode();
                 hashCode = (hashCode * 59) + this.OcspMustStaple.GetHashCode();
                 if (this.ServerCertsKey != null)
-                    hashCode = (hashCode * 59) + this.ServerCertsKey.GetHashCode();
+                    hashCode = (hashCode * 59) + this.ServerCertsKey.Aggregate(0, (h, e) => (h * 59) + (e == null ? 0 : e.GetHashCode()));
                 if (this.ServerCipherSuite != null)
-                    hashCode = (hashCode * 59) + this.ServerCipherSuite.GetHashCode();
+                    hashCode = (hashCode * 59) + this.ServerCipherSuite.Aggregate(0, (h, e) => (h * 59) + e.GetHashCode());
                 hashCode = (hashCode * 59) + this.ServerMaxTlsVersion.GetHashCode();
                 hashCode = (hashCode * 59) + this.ServerMinTlsVersion.GetHashCode();
                 hashCode = (hashCode * 59) + this.TlsConfigSetting.GetHashCode();
