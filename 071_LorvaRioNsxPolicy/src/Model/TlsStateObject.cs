@@ -202,10 +202,11 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // The list's own hash is reference based, so two instances that Equals calls equal can
-            // hash differently when their lists are distinct objects.
+            // Each list item is hashed in order, so two instances that Equals calls equal hash
+            // alike even when their lists are distinct objects.
             if (this.FailureReasons != null)
-                hashCode = hashCode * 59 + this.FailureReasons.GetHashCode();
+                foreach (string reason in this.FailureReasons)
+                    hashCode = hashCode * 59 + (reason == null ? 0 : reason.GetHashCode());
             if (this.Fqdn != null)
                 hashCode = hashCode * 59 + this.Fqdn.GetHashCode();
                 // A nullable enum with no value hashes to zero, so this term is added even when
