@@ -12,7 +12,7 @@ namespace LorvaRio.Nsx.Policy.Model {
     ///<summary>
     /// Intermediate class to wrap TraceResult to Json string.
     ///</summary>
-    public class TraceResultJsonWrapper : TraceResult, IJsonWrapper {
+    public class TraceResultJsonWrapper : TraceResult, IJsonWrapper, IEquatable<TraceResult> {
         /// <summary>
         /// This holds the raw JSON exactly as it was given. It backs ToJson, GetJson, Equals and
         /// GetHashCode, and it is never parsed.
