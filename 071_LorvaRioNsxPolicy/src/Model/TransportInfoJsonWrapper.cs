@@ -21,9 +21,9 @@ namespace LorvaRio.Nsx.Policy.Model {
         /// IP protocol field.
         /// </summary>
         /// <value>IP protocol field.</value>
-        public override ProtocolEnum? Protocol {
-            // Because this is an override, reading Protocol through a TransportInfo reference also
-            // throws. That includes base Equals and GetHashCode.
+        public new ProtocolEnum? Protocol {
+            // Hidden with "new" like the port and Spi properties, so reading Protocol through a
+            // TransportInfo reference returns the base field instead of throwing.
             get {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
             }
