@@ -132,6 +132,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             return 
                 base.Equals(input) && 
                 (
@@ -157,8 +161,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Starts from the base hash. The TunnelAddress list adds its reference hash, not its
-        /// contents.
+        /// Starts from the base hash. The TunnelAddress list adds the hash of each address in
+        /// order.
         /// </summary>
         public override int GetHashCode()
         {
@@ -169,7 +173,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.TunnelAddress != null)
-                    hashCode = hashCode * 59 + this.TunnelAddress.GetHashCode();
+                    foreach (var item in this.TunnelAddress)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
