@@ -115,8 +115,8 @@ namespace LorvaRio.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The subnet list adds its reference hash, so equal addresses holding separate lists may
-        /// hash differently.
+        /// The subnet list adds the hash of each element in order, so equal addresses holding
+        /// separate lists hash alike.
         /// </summary>
         public override int GetHashCode()
         {
@@ -128,7 +128,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.SourceAddress != null)
                     hashCode = hashCode * 59 + this.SourceAddress.GetHashCode();
                 if (this.TunnelInterfaceSubnet != null)
-                    hashCode = hashCode * 59 + this.TunnelInterfaceSubnet.GetHashCode();
+                    foreach (var item in this.TunnelInterfaceSubnet)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 return hashCode;
             }
         }
