@@ -120,7 +120,7 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             int hashCode = 41;
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    hashCode = this.IpAddresses.Aggregate(hashCode, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
                 // PrefixLength is always hashed, even if it was never set, so an unset value
                 // hashes the same as 0.
                 hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();
