@@ -132,7 +132,8 @@ namespace LorvaRio.Nsx.Policy.Model
 			unchecked {
 				int hashCode = 41;
 				if (this.IpAddresses != null)
-					hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+					foreach (String ip in this.IpAddresses)
+						hashCode = hashCode * 59 + (ip == null ? 0 : ip.GetHashCode());
 				hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();
 				return hashCode;
 			}
