@@ -101,6 +101,10 @@ namespace LorvaRio.Nsx.Policy.Model
 		public bool Equals(TunnelTrafficStatistics input) {
 			if (input == null)
 				return false;
+			// A wrapper's overridden ResourceType throws, so a wrapper on either side compares by
+			// its JSON text, as the wrapper's own Equals does.
+			if (input is IJsonWrapper || this is IJsonWrapper)
+				return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
 			// Only ResourceType is compared, and subtype fields are ignored. A
 			// GreTunnelTrafficStatistics compares equal to any instance with the same ResourceType
