@@ -319,11 +319,11 @@ namespace LorvaRio.Nsx.Policy.Model {
             // null nullable enum contributes 0.
             int hashCode = base.GetHashCode();
                 if (this.Groups != null)
-                    hashCode = hashCode * 59 + this.Groups.GetHashCode();
+                    hashCode = hashCode * 59 + this.Groups.Aggregate(0, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
                 if (this.ProtectedSite != null)
                     hashCode = hashCode * 59 + this.ProtectedSite.GetHashCode();
                 if (this.RecoverySites != null)
-                    hashCode = hashCode * 59 + this.RecoverySites.GetHashCode();
+                    hashCode = hashCode * 59 + this.RecoverySites.Aggregate(0, (h, s) => h * 59 + (s == null ? 0 : s.GetHashCode()));
                 hashCode = hashCode * 59 + this.ReplicationType.GetHashCode();
                 if (this.TagDelayDeleteTime != null)
                     hashCode = hashCode * 59 + this.TagDelayDeleteTime.GetHashCode();
