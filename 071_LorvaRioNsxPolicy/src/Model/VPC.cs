@@ -444,6 +444,10 @@ namespace LorvaRio.Nsx.Policy.Model
             // and the property values only, never on the set flags.
             if (input == null)
                 return false;
+            // A wrapper's overridden IpAddressType throws, so a wrapper on either side compares by
+            // its JSON text, as the wrapper's own Equals does.
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
 
             // Repeating base.Equals for each property does not change the result. Reference types
             // match when both are null or Equals holds; lists match when both are null or hold the
