@@ -387,9 +387,11 @@ namespace LorvaRio.Nsx.Policy.Model
                 if (this.DataCenterId != null)
                     hashCode = hashCode * 59 + this.DataCenterId.GetHashCode();
                 if (this.StatusDetails != null)
-                    hashCode = hashCode * 59 + this.StatusDetails.GetHashCode();
+                    foreach (var item in this.StatusDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeId != null)
-                    hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
+                    foreach (var item in this.TransportNodeId)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VdsConfig != null)
                     hashCode = hashCode * 59 + this.VdsConfig.GetHashCode();
                 if (this.VdsName != null)
@@ -399,7 +401,8 @@ namespace LorvaRio.Nsx.Policy.Model
                 // context.
                 hashCode = hashCode * 59 + this.VdsStatus.GetHashCode();
                 if (this.Vmknic != null)
-                    hashCode = hashCode * 59 + this.Vmknic.GetHashCode();
+                    foreach (var item in this.Vmknic)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 
