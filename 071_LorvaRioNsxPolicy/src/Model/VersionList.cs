@@ -105,7 +105,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                 // Begins from the base hash so inherited fields take part.
                 int hashCode = base.GetHashCode();
                     if (this.AcceptableVersions != null)
-                        hashCode = hashCode * 59 + this.AcceptableVersions.GetHashCode();
+                        foreach (var version in this.AcceptableVersions)
+                            hashCode = hashCode * 59 + (version == null ? 0 : version.GetHashCode());
                     return hashCode;
                 }
         }
