@@ -306,9 +306,12 @@ namespace LorvaRio.Nsx.Policy.Model
             hashCode = hashCode * 59 + Weight.GetHashCode();
             if (Widgets != null)
             {
-                    // This uses the list's reference hash and not its contents, so two lists that
-                    // SequenceEqual treats as equal can still give different hash codes.
-                    hashCode = hashCode * 59 + Widgets.GetHashCode();
+                    // This uses the list's contents in order, so two lists that SequenceEqual
+                    // treats as equal give the same hash code.
+                    foreach (WidgetItem widget in Widgets)
+                    {
+                        hashCode = hashCode * 59 + (widget != null ? widget.GetHashCode() : 0);
+                    }
             }
             return hashCode;
         }
