@@ -165,14 +165,16 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Starts from the base hash so fields inherited from Resource feed into the result.
-            // Example: base 7 with one list hashing to 3 gives 7 * 59 + 3 = 416.
+            // Example: base 7 with one session hashing to 3 gives 7 * 59 + 3 = 416.
             int result = base.GetHashCode();
             // A null list leaves the running value unchanged, so a null and an unset list hash the
             // same.
             if (this.ActiveSessions != null)
-                result = result * 59 + this.ActiveSessions.GetHashCode();
+                foreach (var item in this.ActiveSessions)
+                    result = result * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ArchivedSessions != null)
-                result = result * 59 + this.ArchivedSessions.GetHashCode();
+                foreach (var item in this.ArchivedSessions)
+                    result = result * 59 + (item == null ? 0 : item.GetHashCode());
             return result;
         }
 
