@@ -219,6 +219,10 @@ namespace LorvaRio.Nsx.Policy.Model {
             // compares unequal rather than throwing.
             if (input == null)
                 return false;
+            // A wrapper's overridden AccessMode throws, so a wrapper on either side compares by its
+            // JSON text, as the wrapper's own Equals does.
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The base comparison is repeated before each field. The result is the same as
             // checking it once.
