@@ -657,7 +657,7 @@ namespace LorvaRio.Nsx.Policy.Model
             // characters; letters, digits and inner hyphens only; each label starts and ends with
             // a letter or digit. For example, "node-01.lab" passes, while "-node", "node-" and
             // "a..b" fail. The check is skipped entirely while Hostname has never been set.
-            if (_flagHostname && false == RegexHostname.Match(this.Hostname).Success)
+            if (_flagHostname && false == RegexHostname.Match(this.Hostname ?? string.Empty).Success)
             {
                 yield return new ValidationResult("Invalid value for Hostname, must match a pattern of " + RegexHostname, new [] { "Hostname" });
             }
