@@ -188,6 +188,9 @@ namespace LorvaRio.Nsx.Policy.Model
             if (input == null)
                 return false;
 
+            if (input is DpuInfoJsonWrapper)
+                return input.Equals((object)this);
+
             // Compares every read-only field, State included, even though none of them is
             // serialized.
             return 
