@@ -212,11 +212,11 @@ namespace LorvaRio.Nsx.Policy.Model
             // result is 41*59+h = 2419+h. With nothing set, it stays 41.
             int hashCode = 41;
                 if (DeploymentSpecs != null)
-                    hashCode = hashCode * 59 + DeploymentSpecs.GetHashCode();
+                    hashCode = hashCode * 59 + DeploymentSpecs.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 if (DeploymentTemplate != null)
-                    hashCode = hashCode * 59 + DeploymentTemplate.GetHashCode();
+                    hashCode = hashCode * 59 + DeploymentTemplate.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 if (NicMetadataList != null)
-                    hashCode = hashCode * 59 + NicMetadataList.GetHashCode();
+                    hashCode = hashCode * 59 + NicMetadataList.Aggregate(17, (h, e) => unchecked(h * 31 + (e == null ? 0 : e.GetHashCode())));
                 if (SvmVersion != null)
                     hashCode = hashCode * 59 + SvmVersion.GetHashCode();
             return hashCode;
