@@ -137,7 +137,9 @@ namespace LorvaRio.Nsx.Policy.Model {
                 }
                 hashCode = (hashCode * 59) + Enabled.GetHashCode();
                 if (TransportTunnels != null) {
-                    hashCode = (hashCode * 59) + TransportTunnels.GetHashCode();
+                    foreach (var tunnel in TransportTunnels) {
+                        hashCode = (hashCode * 59) + (tunnel == null ? 0 : tunnel.GetHashCode());
+                    }
                 }
                 return hashCode;
             }
