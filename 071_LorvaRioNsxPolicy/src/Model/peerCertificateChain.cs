@@ -122,10 +122,10 @@ namespace LorvaRio.Nsx.Policy.Model
         public override int GetHashCode()
         {
                 // 41, then hash * 59 for each non-null field, Details first and then PemEncoded.
-                // Details adds the list's own GetHashCode, not its contents.
+                // Details adds a hash of its items, taken in order.
                 int hashCode = 41;
                 if (this.Details != null)
-                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                    hashCode = hashCode * 59 + this.Details.Aggregate(17, (h, d) => h * 31 + (d == null ? 0 : d.GetHashCode()));
                 if (this.PemEncoded != null)
                     hashCode = hashCode * 59 + this.PemEncoded.GetHashCode();
                 return hashCode;
