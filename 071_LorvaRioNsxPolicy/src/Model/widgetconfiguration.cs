@@ -126,14 +126,14 @@ namespace LorvaRio.Nsx.Policy.Model
 
 
         ///<summary>
-        /// Returns false as ResourceType should not be serialized given that it's read-only.
+        /// Returns true as ResourceType is the required discriminator and should be serialized.
         ///</summary>
-        ///<returns>false (boolean)</returns>
+        ///<returns>true (boolean)</returns>
         public bool ShouldSerializeResourceType()
         {
-            // Always false, so this serializer never writes "resource_type" from this property. On
+            // Always true, so this serializer writes "resource_type" from this property. On
             // read, the subtype is still chosen from the JSON field by the class-level converter.
-            return false;
+            return true;
         }
         /// <summary>
         /// Initializes a new instance of the <see cref="WidgetConfiguration" /> class.
@@ -939,11 +939,17 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.Datasources != null)
                 {
-                    hashCode = (hashCode * 59) + this.Datasources.GetHashCode();
+                    foreach (var item in this.Datasources)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 if (this.DefaultFilterValue != null)
                 {
-                    hashCode = (hashCode * 59) + this.DefaultFilterValue.GetHashCode();
+                    foreach (var item in this.DefaultFilterValue)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 if (this.DisplayName != null)
                 {
@@ -967,7 +973,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.Filters != null)
                 {
-                    hashCode = (hashCode * 59) + this.Filters.GetHashCode();
+                    foreach (var item in this.Filters)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 if (this.Footer != null)
                 {
@@ -975,7 +984,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.Icons != null)
                 {
-                    hashCode = (hashCode * 59) + this.Icons.GetHashCode();
+                    foreach (var item in this.Icons)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 if (this.IsDrilldown != null)
                 {
@@ -987,7 +999,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 }
                 if (this.PlotConfigs != null)
                 {
-                    hashCode = (hashCode * 59) + this.PlotConfigs.GetHashCode();
+                    foreach (var item in this.PlotConfigs)
+                    {
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
+                    }
                 }
                 // Members are folded in a fixed order. Reordering these blocks changes every hash
                 // value, but equal objects still match each other.
