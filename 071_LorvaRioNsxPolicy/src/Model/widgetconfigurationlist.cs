@@ -96,9 +96,12 @@ namespace LorvaRio.Nsx.Policy.Model
             int hashCode = 41;
                 if (this.Widgetconfigurations != null)
                 {
-                    // Adds the list object's own GetHashCode, using the same * 59 folding as the
+                    // Adds each item's GetHashCode in order, using the same * 59 folding as the
                     // widget types.
-                    hashCode = (hashCode * 59) + this.Widgetconfigurations.GetHashCode();
+                    foreach (var item in this.Widgetconfigurations)
+                    {
+                        hashCode = unchecked((hashCode * 59) + (item == null ? 0 : item.GetHashCode()));
+                    }
                 }
                 return hashCode;
         }
