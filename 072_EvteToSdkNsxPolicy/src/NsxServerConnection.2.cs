@@ -133,7 +133,7 @@ namespace EvteTo.Sdk.Nsx.Policy {
         private void GetServerVersion(HttpClient httpClient, Uri server) {
             // Check if the server version can be retrieved.
             try {
-                if (ProductVersion != null && ProductVersion.Equals("2")) {
+                if (ProductVersion == null || ProductVersion.Equals("2")) {
                     var url = server;
                     var uriBuilder = new UriBuilder(url);
                     uriBuilder.Path = "/api/v1/node/version";

@@ -1,5 +1,6 @@
-// Stand-in of the NSX manager's Policy REST API (see Program.cs): session sign-in, and tier-1 segments, domain
-// groups and security policies kept in memory under /policy/api/v1, with the manager's error body on refusals.
+// Stand-in of the NSX manager's Policy REST API (see Program.cs): session sign-in, the node version, and tier-1
+// segments, domain groups and security policies kept in memory under /policy/api/v1, with the manager's error body
+// on refusals.
 using System.Collections.Concurrent;
 using System.Text;
 using System.Text.Json.Nodes;
@@ -49,6 +50,10 @@ public static class NsxManagerEndpoints
             }
             return Results.Ok();
         });
+
+        app.MapGet("/api/v1/node/version", (HttpContext context) => SignedIn(context, sessions, user, password)
+            ? Results.Json(new JsonObject { ["node_version"] = "4.1.0.0", ["product_version"] = "4.1.0.0.0" })
+            : Error(StatusCodes.Status403Forbidden, 98, "The credentials were incorrect or the account specified has been locked."));
 
         app.Map(ApiRoot + "/{**path}", async (HttpContext context, string path) =>
         {

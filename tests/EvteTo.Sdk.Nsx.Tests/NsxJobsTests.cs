@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Tests
         {
             var lines = m_standIn.Run($@"
 $c = {Connect}
-'CONNECTED=' + $c.IsConnected + ' ' + $c.ServerUri
+'CONNECTED=' + $c.IsConnected + ' ' + $c.ServerUri + ' ' + $c.ProductVersion
 Invoke-PatchSegment -Tier1Id t1 -SegmentId web -Segment (Initialize-Segment -DisplayName web-segment -Description 'web tier')
 $list = Invoke-ListSegments -Tier1Id t1
 'LIST=' + $list.ResultCount + ' ' + $list.Results[0].DisplayName
@@ -37,7 +37,7 @@ Disconnect-NsxServer
 'DISCONNECTED=' + $c.IsConnected
 try {{ Invoke-ListSegments -Tier1Id t1 }} catch {{ 'NOTCONNECTED=' + $_.Exception.Message }}
 ");
-            Assert.Equal($"True http://127.0.0.1:{m_standIn.Port}/policy/api/v1", Value(lines, "CONNECTED"));
+            Assert.Equal($"True http://127.0.0.1:{m_standIn.Port}/policy/api/v1 4.1.0.0.0", Value(lines, "CONNECTED"));
             Assert.Equal("1 web-segment", Value(lines, "LIST"));
             Assert.Equal("web tier /infra/tier-1s/t1/segments/web", Value(lines, "READ"));
             Assert.Equal("/infra/tier-1s/t1/segments/web Success 0", Value(lines, "STATE"));
