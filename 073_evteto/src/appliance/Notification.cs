@@ -122,13 +122,12 @@ public sealed class Notification : evteto.vapi.bindings.IStaticStructure {
     /// {evteto.vapi.data.StructValue</para> struct value}.
     /// </summary>
     public evteto.vapi.data.StructValue _GetDataValue() {
-        // Each key must match the definition's field name. The id type is passed without a cast,
-        // unlike the other fields.
+        // Each key must match the definition's field name. The id type is passed without a cast.
         __origStructValue.SetField("id", evteto.vapi.bindings.BindingsUtil.ToDataValue(id, _GetType().GetField("id")));
-        // time and resolution go through optional types and may be null. message is written as a
-        // plain struct type.
+        // time and resolution go through optional types and may be null. message is passed
+        // without a cast too, as its field type is a reference to the message struct.
         __origStructValue.SetField("time", evteto.vapi.bindings.BindingsUtil.ToDataValue(time, (evteto.vapi.bindings.type.OptionalType) _GetType().GetField("time")));
-        __origStructValue.SetField("message", evteto.vapi.bindings.BindingsUtil.ToDataValue(message, (evteto.vapi.bindings.type.StructType) _GetType().GetField("message")));
+        __origStructValue.SetField("message", evteto.vapi.bindings.BindingsUtil.ToDataValue(message, _GetType().GetField("message")));
         __origStructValue.SetField("resolution", evteto.vapi.bindings.BindingsUtil.ToDataValue(resolution, (evteto.vapi.bindings.type.OptionalType) _GetType().GetField("resolution")));
         return __origStructValue;
     }

@@ -106,9 +106,9 @@ public sealed class Notifications : evteto.vapi.bindings.IStaticStructure {
     public evteto.vapi.data.StructValue _GetDataValue() {
         // Each key must match the definition's field name. Every field is written on each call,
         // into the same StructValue.
-        __origStructValue.SetField("info", evteto.vapi.bindings.BindingsUtil.ToDataValue(info, (evteto.vapi.bindings.type.ListType) _GetType().GetField("info")));
-        __origStructValue.SetField("warnings", evteto.vapi.bindings.BindingsUtil.ToDataValue(warnings, (evteto.vapi.bindings.type.ListType) _GetType().GetField("warnings")));
-        __origStructValue.SetField("errors", evteto.vapi.bindings.BindingsUtil.ToDataValue(errors, (evteto.vapi.bindings.type.ListType) _GetType().GetField("errors")));
+        __origStructValue.SetField("info", evteto.vapi.bindings.BindingsUtil.ToDataValue(info, _GetType().GetField("info")));
+        __origStructValue.SetField("warnings", evteto.vapi.bindings.BindingsUtil.ToDataValue(warnings, _GetType().GetField("warnings")));
+        __origStructValue.SetField("errors", evteto.vapi.bindings.BindingsUtil.ToDataValue(errors, _GetType().GetField("errors")));
         return __origStructValue;
     }
 
