@@ -1,9 +1,11 @@
 using System.Net;
 using System.Net.Sockets;
 using Microsoft.AspNetCore.Builder;
+using evteto.appliance.techpreview.localaccounts;
 using evteto.cis.tagging;
 using evteto.content;
 using evteto.vapi.bindings;
+using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 using Xunit;
 
@@ -112,5 +114,18 @@ public sealed class VapiJobsTests : IAsyncLifetime
         libraries.Create(null, library);
         var exists = Assert.Throws<evteto.vapi.std.errors.AlreadyExists>(() => libraries.Create(null, library));
         Assert.Equal("ALREADY_EXISTS", exists.GetErrorType());
+    }
+
+    [Fact]
+    public void LocalAccountRole_Operator_GoesOnTheWireAsOperator()
+    {
+        var user = new UserTypes.UserConfig();
+        user.SetRole(UserTypes.UserRole.operator_);
+        Assert.Equal("operator", ((StringValue)user._GetDataValue().GetField("role")).Value);
+
+        var reply = new StructValue(UserDefinitions.userConfigGet.Value.Name);
+        reply.SetField("role", new StringValue("operator"));
+        var read = BindingsUtil.ToBindingsObject<UserTypes.UserConfigGet>(reply, UserDefinitions.userConfigGet.Value);
+        Assert.Same(UserTypes.UserRole.operator_, read.GetRole());
     }
 }

@@ -173,10 +173,10 @@ public class UserTypes {
         }
         public static readonly UserRole admin = new UserRole("admin", Values.admin);
         /// <summary>
-        /// The name handed to the base is "operator_" including the trailing underscore. That exact
+        /// The name handed to the base is "operator" without the trailing underscore. That exact
         /// string is what this constant carries as its name.
         /// </summary>
-        public static readonly UserRole operator_ = new UserRole("operator_", Values.operator_);
+        public static readonly UserRole operator_ = new UserRole("operator", Values.operator_);
         public static readonly UserRole superAdmin = new UserRole("superAdmin", Values.superAdmin);
 
         private UserRole(string name, Values enumValue) : base(name) {
