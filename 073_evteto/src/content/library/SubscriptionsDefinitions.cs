@@ -78,6 +78,7 @@ namespace evteto.content.library {
             _v0.Add("CREATE_NEW", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("new_subscribed_library", false)});
             _v0.Add("USE_EXISTING", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("subscribed_library", false)});
             validators.Add(new evteto.vapi.data.UnionValidator("target", _v0));
+            _v0 = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
             // A "location" of REMOTE requires the vcenter field. That field is optional in the
             // field map, so only this rule makes it mandatory.
             _v0.Add("REMOTE", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("vcenter", false)});
