@@ -58,7 +58,7 @@ public class UpdateSessionDefinitions {
     public static readonly Lazy<evteto.vapi.bindings.type.StructType> listInput = new Lazy<evteto.vapi.bindings.type.StructType>(() => {
         Dictionary<String, evteto.vapi.bindings.type.IType> fields = new Dictionary<String, evteto.vapi.bindings.type.IType>();
         // library_item_id is optional, so a list call may carry no identifier at all.
-        fields.Add("library_item_id", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.IdType("com.evteto.content.library.item.UpdateSession")));
+        fields.Add("library_item_id", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.IdType("com.evteto.content.library.Item")));
         List<evteto.vapi.data.ConstraintValidator> validators = null;
         return new evteto.vapi.bindings.type.StructType("operation-input", fields, typeof(evteto.vapi.data.StructValue), validators, false, null);
     }
