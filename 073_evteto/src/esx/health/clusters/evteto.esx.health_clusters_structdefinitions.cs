@@ -38,10 +38,10 @@ namespace evteto.esx.health.clusters
                     }
                 },
             };
-            // Both validators receive this same dictionary object, which gains QUICK_PATCH and WCP
-            // only after the perspective validator is built. Moving these lines changes what the
-            // dictionary holds at that point.
+            // The maintenance_mode_type validator receives its own dictionary, holding QUICK_PATCH
+            // and WCP, built after the perspective validator.
             constraintValidatorList.Add(new UnionValidator("perspective", unionCases));
+            unionCases = new Dictionary<string, List<UnionValidator.FieldData>>();
             // QUICK_PATCH lists memory_reservation and upgrade_actions with the flag true, and WCP
             // lists none.
             unionCases.Add("QUICK_PATCH", new List<UnionValidator.FieldData>(){
