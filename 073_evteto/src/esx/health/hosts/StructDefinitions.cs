@@ -71,6 +71,7 @@ public class StructDefinitions {
         cases.Add("FINALIZE", new List<evteto.vapi.data.UnionValidator.FieldData>());
         // The perspective field is the discriminator for this validator.
         validators.Add(new evteto.vapi.data.UnionValidator("perspective", cases));
+        cases = new Dictionary<string, List<evteto.vapi.data.UnionValidator.FieldData>>();
         // QUICK_PATCH ties memory_reservation and upgrade_actions to that value of
         // maintenance_mode_type.
         cases.Add("QUICK_PATCH", new List<evteto.vapi.data.UnionValidator.FieldData> {
