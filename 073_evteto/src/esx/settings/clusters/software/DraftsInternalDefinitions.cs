@@ -63,15 +63,15 @@ public class DraftsInternalDefinitions {
         structFields.Add("software_spec", new OptionalType(new StringType()));
           {
             // The union ties each source_type value to the one field that carries its source: PULL
-            // to location, PUSH to file_id, JSON_STRING to software_spec. Only software_spec is
-            // registered with the flag set to true.
+            // to location, PUSH to file_id, JSON_STRING to software_spec. Each field is
+            // registered with the flag set to false.
             var fieldsByCaseValue = new Dictionary<String, List<UnionValidator.FieldData>>();
                        fieldsByCaseValue.Add("PULL", new List<UnionValidator.FieldData>{
                     new UnionValidator.FieldData("location", false)});
               fieldsByCaseValue.Add("PUSH", new List<UnionValidator.FieldData>{
                     new UnionValidator.FieldData("file_id", false)});
               fieldsByCaseValue.Add("JSON_STRING", new List<UnionValidator.FieldData>{
-                    new UnionValidator.FieldData("software_spec", true)});
+                    new UnionValidator.FieldData("software_spec", false)});
               structValidators.Add(new UnionValidator("source_type", fieldsByCaseValue));
         }
         return new StructType("com.evteto.esx.settings.clusters.software.drafts_internal.import_spec", structFields, typeof(DraftsInternalTypes.ImportSpec), structValidators, false, new List<String>());
