@@ -65,9 +65,9 @@ namespace evteto.esx.settings.clusters.software.solutions.nsx {
         public static Lazy<StructType> applyInput =
             new Lazy<StructType>(() => {
                 var fields = new Dictionary<String, IType>();
-                // The "cluster" parameter is typed with the solution identifier rather than a
-                // cluster identifier; callers must pass values matching this declared type.
-                fields.Add("cluster", new IdType("com.evteto.esx.settings.solution"));
+                // The "cluster" parameter is typed with the cluster identifier; callers must pass
+                // values matching this declared type.
+                fields.Add("cluster", new IdType("ClusterComputeResource"));
                 fields.Add("spec", new TypeReferenceImpl(new Lazy<IType>(() => applySpec.Value)));
                 List<ConstraintValidator> validators = null;
                 // Operation input is bound to a raw StructValue rather than a typed class, and
