@@ -54,6 +54,7 @@ namespace evteto.esx.settings.clusters.vms {
                 validatorsDict.Add("REMOTE_FILE", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("url", false), new UnionValidator.FieldData("ssl_certificate_validation", false)});
                 validatorsDict.Add("LOCAL_FILE", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("url", false)});
                 validators.Add(new UnionValidator("location_type", validatorsDict));
+                validatorsDict = new Dictionary<string, List<UnionValidator.FieldData>>();
                 // Under ENABLED, certificate is listed with the flag true. DISABLED lists no
                 // fields.
                 validatorsDict.Add("ENABLED", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("certificate", true)});
@@ -147,6 +148,7 @@ namespace evteto.esx.settings.clusters.vms {
                 validatorsDict.Add("EVERY_HOST_PINNED", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("host_solution_spec", false)});
                 validatorsDict.Add("CLUSTER_VM_SET", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("cluster_solution_spec", false)});
                 validators.Add(new UnionValidator("deployment_type", validatorsDict));
+                validatorsDict = new Dictionary<string, List<UnionValidator.FieldData>>();
                 // With the PROFILE policy, vm_storage_profiles is listed for that case. DEFAULT
                 // lists no fields.
                 validatorsDict.Add("PROFILE", new List<UnionValidator.FieldData>{new UnionValidator.FieldData("vm_storage_profiles", false)});
