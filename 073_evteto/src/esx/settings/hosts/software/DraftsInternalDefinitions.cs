@@ -74,10 +74,10 @@ info.Value)));
             // PULL.
             toCheck.Add("PUSH", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData> {
                             new evteto.vapi.data.UnionValidator.FieldData("file_id", false)});
-            // Unlike the other two cases, software_spec is passed true, so a JSON_STRING spec is
-            // held to a different rule for its one field than PULL and PUSH are for theirs.
+            // Like the other two cases, software_spec is passed false, so a JSON_STRING spec is
+            // held to the same rule for its one field as PULL and PUSH are for theirs.
             toCheck.Add("JSON_STRING", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData> {
-                            new evteto.vapi.data.UnionValidator.FieldData("software_spec", true)});
+                            new evteto.vapi.data.UnionValidator.FieldData("software_spec", false)});
             validators.Add(new UnionValidator("source_type", toCheck));
             return new StructType(
                 "com.evteto.esx.settings.hosts.software.drafts_internal.import_spec", fields, typeof(evteto.esx.settings.hosts.software.DraftsInternalTypes.ImportSpec), validators, false, new System.Collections.Generic.List<string>());
