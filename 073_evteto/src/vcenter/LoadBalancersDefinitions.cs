@@ -74,7 +74,7 @@ public class LoadBalancersDefinitions {
         });
         createResult = new Lazy<StructType>(() => {
             Dictionary<String, IType> fields = new Dictionary<String, IType>();
-            fields.Add("load_balancer", new IdType("ClusterComputeResource"));
+            fields.Add("load_balancer", new IdType("com.evteto.vcenter.LoadBalancer"));
             List<ConstraintValidator> validators = null;
             return new StructType(
                 "com.evteto.vcenter.load_balancers.create_result", fields,
