@@ -25,9 +25,9 @@ public class SigningCertificateDefinitions {
         public static Lazy<evteto.vapi.bindings.type.StructType> setSpec = new Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
             fields.Add("signing_cert_chain", new TypeReferenceImpl(new Lazy<IType>(() => { return evteto.vcenter.certificate_management.StructDefinitions.x509CertChain.Value; })));
-            // private_key is a plain string with no validator, so this shape does not check its
+            // private_key is a secret with no validator, so this shape does not check its
             // format.
-            fields.Add("private_key", new StringType());
+            fields.Add("private_key", new SecretType());
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.vcenter.certificate_management.vcenter.signing_certificate.set_spec", fields, typeof(evteto.vcenter.certificate_management.vcenter.SigningCertificateTypes.SetSpec), validators, false, new List<string>());
         });
