@@ -66,17 +66,18 @@ public class ProvidersDefinitions {
         fieldsInfo.Add("federation_type", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.EnumType(typeof(evteto.vcenter.identity.FederationType))));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validatorsInfo = null;
         validatorsInfo = new System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>(2);
-        // One dictionary instance is handed to both UnionValidators below, the one for config_tag
-        // and the one for idm_protocol. Because of this, every key in it has to be unique across
-        // both discriminators. A second Add with a key that is already present makes
+        // Each of the two UnionValidators below, the one for config_tag and the one for
+        // idm_protocol, is handed its own dictionary instance. Within one dictionary every key has
+        // to be unique. A second Add with a key that is already present makes
         // Dictionary.Add throw ArgumentException. That exception would fail the lazy initializer,
         // so the info type could not be built at all.
         System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> mapInfo = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
         mapInfo.Add("Oauth2", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("oauth2", false)});
         mapInfo.Add("Oidc", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("oidc", false)});
         // The config_tag validator is constructed at this point. The idm_protocol keys are then
-        // added afterwards into the same dictionary object that this validator was given.
+        // added afterwards into a new dictionary object of their own.
         validatorsInfo.Add(new evteto.vapi.data.UnionValidator("config_tag", mapInfo));
+        mapInfo = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
         // REST, SCIM and SCIM2_0 all point at idm_endpoints. This means three protocol values
         // share the same dependent field.
         mapInfo.Add("REST", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("idm_endpoints", false)});
@@ -115,14 +116,15 @@ public class ProvidersDefinitions {
         fieldsCreateSpec.Add("federation_type", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.EnumType(typeof(evteto.vcenter.identity.FederationType))));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validatorsCreateSpec = null;
         validatorsCreateSpec = new System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>(2);
-        // This is the same shared-map pattern as in info. The config_tag and idm_protocol keys
-        // live in one dictionary, so they must never collide.
+        // This is the same map pattern as in info. The config_tag and idm_protocol keys live in
+        // separate dictionaries.
         System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> mapCreateSpec = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
         mapCreateSpec.Add("Oauth2", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("oauth2", false)});
         mapCreateSpec.Add("Oidc", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("oidc", false)});
-        // The config_tag validator is added before the idm_protocol keys are inserted into the
-        // shared map.
+        // The config_tag validator is added before the idm_protocol keys are inserted into a
+        // new map.
         validatorsCreateSpec.Add(new evteto.vapi.data.UnionValidator("config_tag", mapCreateSpec));
+        mapCreateSpec = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
         mapCreateSpec.Add("REST", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("idm_endpoints", false)});
         mapCreateSpec.Add("SCIM", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("idm_endpoints", false)});
         mapCreateSpec.Add("SCIM2_0", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("idm_endpoints", false)});
@@ -160,14 +162,15 @@ public class ProvidersDefinitions {
         fieldsUpdateSpec.Add("federation_type", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.EnumType(typeof(evteto.vcenter.identity.FederationType))));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validatorsUpdateSpec = null;
         validatorsUpdateSpec = new System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>(2);
-        // This is the same shared union map as in info and the create spec. Its keys must stay
-        // distinct across both discriminators.
+        // This is the same union map layout as in info and the create spec. Each discriminator
+        // gets its own map.
         System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> mapUpdateSpec = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
         mapUpdateSpec.Add("Oauth2", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("oauth2", false)});
         mapUpdateSpec.Add("Oidc", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("oidc", false)});
-        // The config_tag validator is added before the idm_protocol keys are inserted into the
-        // shared map.
+        // The config_tag validator is added before the idm_protocol keys are inserted into a
+        // new map.
         validatorsUpdateSpec.Add(new evteto.vapi.data.UnionValidator("config_tag", mapUpdateSpec));
+        mapUpdateSpec = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
         mapUpdateSpec.Add("REST", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("idm_endpoints", false)});
         mapUpdateSpec.Add("SCIM", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("idm_endpoints", false)});
         mapUpdateSpec.Add("SCIM2_0", new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>() {new evteto.vapi.data.UnionValidator.FieldData("idm_endpoints", false)});
