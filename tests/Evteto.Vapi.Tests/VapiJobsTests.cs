@@ -128,4 +128,12 @@ public sealed class VapiJobsTests : IAsyncLifetime
         var read = BindingsUtil.ToBindingsObject<UserTypes.UserConfigGet>(reply, UserDefinitions.userConfigGet.Value);
         Assert.Same(UserTypes.UserRole.operator_, read.GetRole());
     }
+
+    [Fact]
+    public void OidcProfileSpec_ClientSecret_IsMaskedWhenPrinted()
+    {
+        var spec = new evteto.vcenter.identity.broker.tenants.ProvidersTypes.OidcProfileSpec();
+        spec.SetClientSecret("s3cret");
+        Assert.DoesNotContain("s3cret", spec.ToString());
+    }
 }

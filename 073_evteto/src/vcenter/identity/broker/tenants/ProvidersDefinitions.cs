@@ -79,8 +79,8 @@ public class ProvidersDefinitions {
             // type.
             fields.Add("port", new OptionalType(new IntegerType()));
             fields.Add("username", new StringType());
-            // SecretType marks the password as secret, unlike client_secret in oidcProfileSpec
-            // below, which is declared as a plain string.
+            // SecretType marks the password as secret, as it does client_secret in
+            // oidcProfileSpec below.
             fields.Add("password", new SecretType());
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.vcenter.identity.broker.tenants.providers.external_vidb_spec", fields, typeof(ProvidersTypes.ExternalVidbSpec), validators, false, new List<string>());
@@ -107,7 +107,7 @@ public class ProvidersDefinitions {
             new Lazy<StructType>(() => {
             Dictionary<String, evteto.vapi.bindings.type.IType> fields = new Dictionary<String, evteto.vapi.bindings.type.IType>();
             fields.Add("client_id", new StringType());
-            fields.Add("client_secret", new StringType());
+            fields.Add("client_secret", new SecretType());
             fields.Add("discovery_endpoint", new UriType());
             List<ConstraintValidator> validators = null;
             return new StructType("com.evteto.vcenter.identity.broker.tenants.providers.oidc_profile_spec", fields, typeof(ProvidersTypes.OidcProfileSpec), validators, false, new List<string>());
