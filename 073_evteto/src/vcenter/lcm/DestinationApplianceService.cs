@@ -21,7 +21,7 @@ public sealed class DestinationApplianceService : evteto.vapi.bindings.IStaticSt
     private evteto.vcenter.lcm.Ssh ssh;
 
     /// <summary>
-    /// Shared wire value, refreshed on each _GetDataValue call.
+    /// Stored wire value, refreshed on each _GetDataValue call.
     /// </summary>
     private readonly evteto.vapi.data.StructValue __origStructValue;
 
@@ -97,7 +97,9 @@ public sealed class DestinationApplianceService : evteto.vapi.bindings.IStaticSt
         // the builder requires it.
         __origStructValue.SetField("rhttpproxy", evteto.vapi.bindings.BindingsUtil.ToDataValue(rhttpproxy, _GetType().GetField("rhttpproxy")));
         __origStructValue.SetField("ssh", evteto.vapi.bindings.BindingsUtil.ToDataValue(ssh, _GetType().GetField("ssh")));
-        return __origStructValue;
+        evteto.vapi.data.StructValue result = CreateEmptyStructValue();
+        foreach (var field in __origStructValue.GetFields()) result.SetField(field.Key, field.Value);
+        return result;
     }
 
     /// <exclude/>
