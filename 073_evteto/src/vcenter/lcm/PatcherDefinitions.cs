@@ -103,7 +103,7 @@ public class PatcherDefinitions {
             { "result", new OptionalType(new TypeReferenceImpl(new Lazy<IType>(() => StructDefinitions.notifications.Value))) },
         };
         // The status field selects which optional fields must be set: IN_PROGRESS requires only
-        // start_time, SUCCESS and FAILED also require end_time and result, and NOT_FOUND requires
+        // start_time, SUCCESS and FAILED also require end_time, FAILED also result, NOT_FOUND needs
         // none. The boolean in each FieldData marks the field as optional (true) or required
         // (false), so start_time must be present for every status except NOT_FOUND.
         var validators = new List<ConstraintValidator>() {
@@ -114,13 +114,13 @@ public class PatcherDefinitions {
                         }},
                         { "SUCCESS", new List<UnionValidator.FieldData>() {
                         new UnionValidator.FieldData("start_time", false),
-                        new UnionValidator.FieldData("end_time", true),
+                        new UnionValidator.FieldData("end_time", false),
                         new UnionValidator.FieldData("result", true),
                         }},
                         { "FAILED", new List<UnionValidator.FieldData>() {
                         new UnionValidator.FieldData("start_time", false),
-                        new UnionValidator.FieldData("end_time", true),
-                        new UnionValidator.FieldData("result", true),
+                        new UnionValidator.FieldData("end_time", false),
+                        new UnionValidator.FieldData("result", false),
                         }},
                         { "NOT_FOUND", new List<UnionValidator.FieldData>() {
                         }},
