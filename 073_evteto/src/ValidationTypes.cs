@@ -336,11 +336,12 @@ public class ValidationTypes {
     }
 
     /// <summary>
-    /// Standalone host target, identified only by its connection.
+    /// Standalone host target: its connection and, optionally, the inventory that places it.
     /// </summary>
     public sealed class ApplianceNameEsx : evteto.vapi.bindings.IStaticStructure {
 
         private Connection connection;
+        private ValidationTypes.ApplianceNameEsxInventory inventory;
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
         public ApplianceNameEsx() : this(CreateEmptyStructValue()) {
@@ -360,6 +361,13 @@ public class ValidationTypes {
         public void SetConnection(Connection connection) {
             this.connection = connection;
         }
+        public ValidationTypes.ApplianceNameEsxInventory GetInventory() {
+            return this.inventory;
+        }
+
+        public void SetInventory(ValidationTypes.ApplianceNameEsxInventory inventory) {
+            this.inventory = inventory;
+        }
 
         public evteto.vapi.bindings.type.StructType _GetType() {
             return ValidationDefinitions.applianceNameEsx.Value;
@@ -369,6 +377,10 @@ public class ValidationTypes {
             __origStructValue.SetField(
                 "connection",
                 evteto.vapi.bindings.BindingsUtil.ToDataValue(this.connection, ((evteto.vapi.bindings.type.StructType)this._GetType()).GetField("connection"))
+            );
+            __origStructValue.SetField(
+                "inventory",
+                evteto.vapi.bindings.BindingsUtil.ToDataValue(this.inventory, ((evteto.vapi.bindings.type.StructType)this._GetType()).GetField("inventory"))
             );
             return __origStructValue;
         }
@@ -419,8 +431,7 @@ public class ValidationTypes {
     }
 
     /// <summary>
-    /// Inventory for a standalone host holds a single resource pool path. No member shown in this
-    /// file references it.
+    /// Inventory for a standalone host holds a single resource pool path.
     /// </summary>
     public sealed class ApplianceNameEsxInventory : evteto.vapi.bindings.IStaticStructure {
 

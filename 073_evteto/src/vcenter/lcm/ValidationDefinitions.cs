@@ -58,6 +58,7 @@ namespace evteto.vcenter.lcm {
                 // The connection definition comes from StructDefinitions in this namespace. The
                 // vCenter variant below uses the same one.
                 fields.Add("connection", new evteto.vapi.bindings.type.TypeReferenceImpl(new global::System.Lazy<evteto.vapi.bindings.type.IType>(() => StructDefinitions.connection.Value)));
+                fields.Add("inventory", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.TypeReferenceImpl(new global::System.Lazy<evteto.vapi.bindings.type.IType>(() => ValidationDefinitions.applianceNameEsxInventory.Value))));
                 var validators = default(global::System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>);
                 var structType = new evteto.vapi.bindings.type.StructType("com.evteto.vcenter.lcm.validation.appliance_name_esx", fields, typeof(ValidationTypes.ApplianceNameEsx), 
                 validators, false, new System.Collections.Generic.List<string>{});
