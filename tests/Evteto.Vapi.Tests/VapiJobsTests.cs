@@ -130,6 +130,20 @@ public sealed class VapiJobsTests : IAsyncLifetime
     }
 
     [Fact]
+    public void Union_specs_that_set_the_fields_of_their_case_validate()
+    {
+        var check = new evteto.vcenter.namespace_management.cns.ResourceCheckerTypes.ResourceCheckSpec();
+        check.SetOperation(evteto.vcenter.namespace_management.cns.ResourceCheckerTypes.ResourceCheckOperationType.ValueOf("ENTER_MAINTENANCE_MODE"));
+        check.SetHost("host-1");
+        check._Validate();
+        var nic = new evteto.vcenter.vm.hardware.EthernetTypes.CreateSpec();
+        nic.SetType(evteto.vcenter.vm.hardware.EthernetTypes.EmulationType.VMXNET3);
+        nic.SetUptCompatibilityEnabled(true);
+        nic.SetMacType(evteto.vcenter.vm.hardware.EthernetTypes.MacAddressType.GENERATED);
+        nic._Validate();
+    }
+
+    [Fact]
     public void OidcProfileSpec_ClientSecret_IsMaskedWhenPrinted()
     {
         var spec = new evteto.vcenter.identity.broker.tenants.ProvidersTypes.OidcProfileSpec();

@@ -43,10 +43,10 @@ namespace evteto.vcenter.namespace_management.cns {
                 List<ConstraintValidator> validators = null;
                 validators = new List<ConstraintValidator>(1);
                 Dictionary<string,  List<UnionValidator.FieldData>> operation_map = new Dictionary<string,  List<UnionValidator.FieldData>>();
-                // Only the EnterMaintenanceMode value of operation has an entry here, which ties
+                // Only the ENTER_MAINTENANCE_MODE value of operation has an entry here, which ties
                 // host and action to that case. Any new operation value that carries its own
                 // fields needs its own entry.
-                operation_map.Add("EnterMaintenanceMode", new List<UnionValidator.FieldData>() {new UnionValidator.FieldData("host", false),new UnionValidator.FieldData("action", true)});
+                operation_map.Add("ENTER_MAINTENANCE_MODE", new List<UnionValidator.FieldData>() {new UnionValidator.FieldData("host", false),new UnionValidator.FieldData("action", true)});
                 validators.Add(new UnionValidator("operation", operation_map));
                 return new StructType("com.evteto.vcenter.namespace_management.cns.resource_checker.resource_check_spec",
                     fields, typeof(ResourceCheckerTypes.ResourceCheckSpec), validators, false, new List<string>());
