@@ -84,9 +84,10 @@ namespace evteto.vcenter.ovf
                     new global::evteto.vapi.data.UnionValidator.FieldData("content_library", true)
                 });
             validators.Add(new global::evteto.vapi.data.UnionValidator("target_type", cases));
-            // These cases are added to the same dictionary object the first validator was built
-            // with. OVF_TARGET and OVA_TARGET list no fields, so neither makes any extra field
+            // These cases go into a new dictionary of their own for the second validator.
+            // OVF_TARGET and OVA_TARGET list no fields, so neither makes any extra field
             // required.
+            cases = new Dictionary<string, List<global::evteto.vapi.data.UnionValidator.FieldData>>();
             cases.Add("OVF_TARGET", new List<global::evteto.vapi.data.UnionValidator.FieldData>());
             cases.Add("OVA_TARGET", new List<global::evteto.vapi.data.UnionValidator.FieldData>());
             // The second validator switches on target_content_type instead of target_type.
