@@ -67,6 +67,7 @@ namespace evteto.vcenter.ovf {
                 // fields.
                 cases.Add("CONTENT_LIBRARY_SOURCE", Case(Field("content_library_item", false)));
                 validators.Add(new UnionValidator("source_type", cases));
+                cases = new Dictionary<string, List<UnionValidator.FieldData>>();
                 cases.Add("OVF_SOURCE", Case(Field("push_source_ovf_option", true)));
                 cases.Add("OVA_SOURCE", Case());
                 validators.Add(new UnionValidator("push_source_content_type", cases));
