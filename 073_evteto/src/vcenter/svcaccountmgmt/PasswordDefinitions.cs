@@ -68,7 +68,7 @@ public static Lazy<StructType> resultSpec =
         // Field names here are the wire names; renaming them breaks the mapping to ResultSpec.
         var fields = new Dictionary<String, IType>(){
             {"status", new EnumType(typeof(evteto.vcenter.svcaccountmgmt.PasswordTypes.PasswordStatus))},
-            {"valid_upto", new  evteto.vapi.bindings.type.IntegerType()},
+            {"valid_upto", new  evteto.vapi.bindings.type.OptionalType(new  evteto.vapi.bindings.type.IntegerType())},
             };
 
         List<ConstraintValidator> validators = null;
