@@ -52,6 +52,7 @@ namespace evteto.vcenter.vm {
                     map0.Add("NEVER", new List<UnionValidator.FieldData>() {});
                 ;
                     validators.Add(new UnionValidator("upgrade_policy", map0));
+                    map0 = new Dictionary<string, List<UnionValidator.FieldData>>();
                     // upgrade_error is tied only to FAILED; the other statuses carry no extra
                     // field.
                     map0.Add("FAILED", new List<UnionValidator.FieldData>() {
