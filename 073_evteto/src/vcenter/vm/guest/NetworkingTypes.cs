@@ -68,8 +68,8 @@ public class NetworkingTypes{
             }
         }
         /// <summary>
-        /// Backing struct value. _GetDataValue writes the current fields into this same instance
-        /// rather than into a copy, and ToString and _HasTypeNameOf read it directly.
+        /// Backing struct value. _GetDataValue writes the current fields into a copy of it
+        /// rather than into this one, and ToString and _HasTypeNameOf read it directly.
         /// </summary>
         private readonly evteto.vapi.data.StructValue __origStructValue;
 
@@ -139,12 +139,14 @@ public class NetworkingTypes{
             // These are the wire names, "dns_values" and "dns". Each value is converted with the
             // type looked up under the same name, so a name must match the struct definition
             // exactly.
-            __origStructValue.SetField("dns_values", evteto.vapi.bindings.BindingsUtil.ToDataValue(dnsValues , _GetType().GetField("dns_values")));
-            __origStructValue.SetField("dns", evteto.vapi.bindings.BindingsUtil.ToDataValue(dns , _GetType().GetField("dns")));
+            evteto.vapi.data.StructValue structValue = CreateEmptyStructValue();
+            foreach (var field in __origStructValue.GetFields()) structValue.SetField(field.Key, field.Value);
+            structValue.SetField("dns_values", evteto.vapi.bindings.BindingsUtil.ToDataValue(dnsValues , _GetType().GetField("dns_values")));
+            structValue.SetField("dns", evteto.vapi.bindings.BindingsUtil.ToDataValue(dns , _GetType().GetField("dns")));
             
-            // Returns the mutated original. Repeated calls overwrite the same fields, and a caller
-            // holding an earlier result sees the later values.
-            return __origStructValue;
+            // Returns a new struct value on each call, so a caller holding an earlier result
+            // keeps the values it was given.
+            return structValue;
         }
         
         public void _Validate() {
