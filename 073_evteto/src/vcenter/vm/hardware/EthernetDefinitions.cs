@@ -162,8 +162,8 @@ validators.Add((evteto.vapi.data.ConstraintValidator)new UnionValidator((System.
               members.Add("start_connected", new OptionalType(new BooleanType()));
               members.Add("allow_guest_control", new OptionalType(new BooleanType()));
               System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validators = null;
-// Two validators are built here, one keyed on type and one keyed on mac_type, and both are given
-// the same _unionFields dictionary.
+// Two validators are built here, one keyed on type and one keyed on mac_type, and each is given
+// its own case dictionary.
 validators = new System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator>(2);
 System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>> _unionFields = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
 _unionFields.Add((System.String) ("VMXNET3"), new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>(){new evteto.vapi.data.UnionValidator.FieldData((System.String)("upt_compatibility_enabled"), (System.Boolean)(true)), new evteto.vapi.data.UnionValidator.FieldData((System.String)("upt_v2_compatibility_enabled"), (System.Boolean)(true))});
@@ -173,6 +173,7 @@ _unionFields.Add((System.String) ("PCNET32"), new System.Collections.Generic.Lis
 _unionFields.Add((System.String) ("VMXNET"), new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>());
 _unionFields.Add((System.String) ("VMXNET2"), new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>());
 validators.Add((evteto.vapi.data.ConstraintValidator)new UnionValidator((System.String)("type"),_unionFields));
+_unionFields = new System.Collections.Generic.Dictionary<System.String, System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>>();
 // Under mac_type, only MANUAL ties mac_address to the value. GENERATED and ASSIGNED tie no fields.
 _unionFields.Add((System.String) ("MANUAL"), new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>(){new evteto.vapi.data.UnionValidator.FieldData((System.String)("mac_address"), (System.Boolean)(false))});
 _unionFields.Add((System.String) ("GENERATED"), new System.Collections.Generic.List<evteto.vapi.data.UnionValidator.FieldData>());
