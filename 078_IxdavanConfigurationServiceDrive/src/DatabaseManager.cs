@@ -49,9 +49,20 @@ public class DatabaseManager : IDatabaseManager
         // the wait, whatever the provider's own timeout does.
         var pingThread = new Thread(() =>
         {
-            IStorageProperties props = m_storageFactory.CreateStorageProperties(settings.ServerAddress, settings.Username,
-                settings.Password, "master", c_connectionTimeout);
-            available = props.Provider.Ping();
+            try
+            {
+                IStorageProperties props = m_storageFactory.CreateStorageProperties(settings.ServerAddress, settings.Username,
+                    settings.Password, "master", c_connectionTimeout);
+                available = props.Provider.Ping();
+            }
+            catch (ThreadInterruptedException)
+            {
+                m_logger.LogInformation("Ping thread was interrupted");
+            }
+            catch (Exception exception)
+            {
+                m_logger.LogInformation(exception, $"Ping to server {settings.ServerAddress} has failed");
+            }
         });
 
         m_logger.LogInformation($"Trying to ping server {settings.ServerAddress}");

@@ -81,6 +81,8 @@ namespace Ixdavan.ConfigurationService.Database.Tests
             listener.Stop();
             IStorageProperties unreachable = m_fixture.StorageFactory.CreateStorageProperties($"127.0.0.1,{closedPort}", "sa", "standin", "zvm", 5);
             Assert.False(m_fixture.DatabaseManager.CanConnect(unreachable, CancellationToken.None));
+            IStorageProperties localDb = m_fixture.StorageFactory.CreateStorageProperties("(localdb)\\MSSQLLocalDB", "sa", "standin", "zvm", 5);
+            Assert.False(m_fixture.DatabaseManager.CanConnect(localDb, CancellationToken.None));
         }
 
         [Fact]
