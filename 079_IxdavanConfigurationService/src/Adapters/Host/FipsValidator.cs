@@ -161,17 +161,17 @@ public class FipsValidator : IFipsValidator
     {
         // Null settings or null database settings count as non-internal, because null differs from
         // Internal.
-        var isNonInternalDb = configurationSettings?.DatabaseSettings?.Location != DatabaseLocation.Internal;
+        var isInternalDb = configurationSettings?.DatabaseSettings?.Location == DatabaseLocation.Internal;
         // True only for EvteTo platform settings with IsVaio false. Other platform types or null
         // give false, so they skip this check.
         var isNotVaioServerSetting = configurationSettings?.PlatformSettings as EvtetoPlatformSettings is { IsVaio: false };
         // The combined case is checked first so that it gets its own exception; the single checks
         // after it apply only when exactly one condition holds.
-        if (isNonInternalDb && isNotVaioServerSetting)
+        if (isInternalDb && isNotVaioServerSetting)
         {
             throw FipsValidationException.FipsCannotBeEnabledForNonVaioAndInternalDb;
         }
-        if (isNonInternalDb)
+        if (isInternalDb)
         {
             throw FipsValidationException.FipsCanBeEnabledOnExternalDatabaseOnly;
         }
