@@ -2,6 +2,7 @@ using System.Net;
 using System.Net.Http.Json;
 using System.Net.Sockets;
 using System.Text.Json.Nodes;
+using Ixdavan.ConfigurationService.Driven.Adapters.Database.Factories;
 using Ixdavan.ConfigurationService.Driven.Ports.Site;
 using Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Services;
 using Ixdavan.ConfigurationService.Driving.Ports.Settings.Common;
@@ -39,6 +40,8 @@ public class SettingsFlowsTests
         Assert.Equal("Internal", (string)settings["database"]["location"]);
         Assert.Equal(HttpStatusCode.OK, (await m_client.SendAsync(new HttpRequestMessage(HttpMethod.Head, "v1/settings"))).StatusCode);
         Assert.Contains("zvm_db", m_environment.InternalDatabaseServer.Databases());
+        var zvmDb = new SqlServerStorageFactory().CreateStorageProperties($"127.0.0.1,{m_environment.InternalDatabaseServer.Port}", "sa", "standin", "zvm_db", 30);
+        Assert.Equal(9081L, Convert.ToInt64(zvmDb.ExecuteSelectQuery("SELECT [TcpPort] FROM [ZvmCommunicationSettingsStorageObject]").Single()[0]));
         Assert.True(File.Exists(Path.Combine(m_environment.Host.ContainersControlFolder, "zvm.pid")));
         File.Delete(Path.Combine(m_environment.Host.ContainersControlFolder, "zvm.up"));
         await m_environment.Service.Services.GetServices<IHostedService>().OfType<ZvmStarterHostedService>().Single().StartAsync(CancellationToken.None);

@@ -40,7 +40,7 @@ namespace Ixdavan.ConfigurationService.App.Flows.Steps.Site
                 c_localhostIpAddress,
                 c_zvmHttpPort,
                 c_zvmHttpsPort,
-                c_vbaTcpPort,
+                c_zvmTcpPort,
                 c_zvmServicesPort,
                 c_vbaTcpPort);
 
