@@ -50,7 +50,7 @@ public class ScriptsProvider : IScriptsProvider
                     await stream.CopyToAsync(fileStream);
                 }
 
-                await CommandExecution.ExecuteBashCommandAsync($"chmod 777 {filePath}");
+                await CommandExecution.ExecuteBashCommandAsync($"chmod 755 {filePath}");
 
                 filesPaths.Add(filePath);
                 if (path == scriptMetadata.EntryPoint)
