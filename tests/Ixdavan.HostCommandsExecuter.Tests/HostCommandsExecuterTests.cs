@@ -3,6 +3,7 @@ using Microsoft.AspNetCore.Builder;
 using Ixdavan.HostCommandExecuter.DataModel.DataModels;
 using Ixdavan.HostCommandExecuter.DataModel.Enums;
 using Ixdavan.HostCommandsExecuter.Client;
+using Ixdavan.HostCommandsExecuter.ScriptsEngine.Utils;
 using Ixdavan.HostCommandsExecuter.Server;
 using Xunit;
 using TaskStatus = Ixdavan.HostCommandExecuter.DataModel.DataModels.TaskStatus;
@@ -150,6 +151,12 @@ public class HostCommandsExecuterTests : IClassFixture<HostCommandsExecuterServe
         Assert.Equal(TaskStatus.TimedOut, info.Status);
         await Task.Delay(TimeSpan.FromSeconds(6));
         Assert.DoesNotContain(m_server.ToolCalls(), c => c.StartsWith("reboot"));
+    }
+
+    [Fact]
+    public async Task BashCommandWritingMoreThanAPipeHolds_EndsBeforeItsTimeout()
+    {
+        Assert.Equal(0, await CommandExecution.ExecuteBashCommandAsync("head -c 200000 /dev/zero; head -c 200000 /dev/zero >&2", 5_000));
     }
 
     [Fact]

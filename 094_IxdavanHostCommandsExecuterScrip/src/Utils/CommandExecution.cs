@@ -21,12 +21,16 @@ public class CommandExecution
 
         var commandProcess = Process.Start(processStartInfo);
 
+        // Read the output and error output while the process runs
+        var outputTask = commandProcess.StandardOutput.ReadToEndAsync();
+        var errorTask = commandProcess.StandardError.ReadToEndAsync();
+
         // Set a timeout for the process to complete
         await commandProcess.WaitForExitAsync().WaitAsync(TimeSpan.FromMilliseconds(timeoutMilliseconds));
 
-        // Read the output and error output
-        await commandProcess.StandardOutput.ReadToEndAsync();
-        await commandProcess.StandardError.ReadToEndAsync();
+        // Wait for the output and error output to be fully read
+        await outputTask;
+        await errorTask;
         return commandProcess.ExitCode;
     }
 }
