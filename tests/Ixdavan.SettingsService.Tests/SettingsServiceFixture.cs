@@ -89,6 +89,8 @@ public sealed class SettingsServiceFixture : IAsyncLifetime
         env["ARTIFACTS_FILE_PATH"] = Path.Combine(m_folder, "artifacts.json");
         env["STORAGE_PROPERTIES_FOLDER"] = Path.Combine(m_folder, "storage");
         env["ANALYTICS_ENABLED"] = "false";
+        env["VAULT_TOKEN_TIME_TO_LIVE_SEC"] = "8";
+        env["VAULT_TOKEN_CHECK_CLIENT_INTERVAL_SEC"] = "1";
         env["ZKEYCLOAK_SCHEME"] = "http";
         env["ZKEYCLOAK_SERVERNAME"] = "127.0.0.1";
         env["ZKEYCLOAK_PORT"] = KeycloakPort.ToString();

@@ -144,6 +144,22 @@ public class SettingsServiceTests : IClassFixture<SettingsServiceFixture>
         Assert.Null((await m_fixture.Internal.GetFromJsonAsync<JsonObject>("internal/v1/management/settingsConfig"))["secretsStore"]);
     }
 
+    [Fact]
+    public async Task VaultWithLdap_KeepsItsTokenAfterAFailedTokenConfiguration()
+    {
+        await SeedSmtpCredentialsAsync();
+        var ldap = new { vaultAddress = m_fixture.VaultAddress, authenticationType = 1, ldapAuthenticationParameters = new { userName = SettingsServiceFixture.LdapUser, password = SettingsServiceFixture.LdapPassword } };
+        Assert.Equal(HttpStatusCode.OK, (await m_fixture.Internal.PutAsJsonAsync("internal/v1/management/settingsConfig", new { secretsStore = new { secretsTarget = 1, hashiCorpVaultConfig = ldap } })).StatusCode);
+        var unreachable = new { vaultAddress = "http://127.0.0.1:1", authenticationType = 2, tokenAuthenticationParameters = new { token = "t" } };
+        Assert.Equal(HttpStatusCode.BadRequest, (await m_fixture.Internal.PutAsJsonAsync("internal/v1/management/settingsConfig", new { secretsStore = new { secretsTarget = 1, hashiCorpVaultConfig = unreachable } })).StatusCode);
+
+        // Past the token's 8 s lifetime: only renewal keeps the vault readable.
+        await Task.Delay(TimeSpan.FromSeconds(10));
+        var secrets = await m_fixture.Internal.GetFromJsonAsync<JsonArray>("internal/v1/settings?section=SmtpCredentials&instanceId=mail-1");
+        Assert.Equal("smtp-password", Find(secrets, "Password")["secretValue"].GetValue<string>());
+        await m_fixture.Internal.DeleteAsync("internal/v1/management/settingsConfig");
+    }
+
     private async Task SeedSmtpCredentialsAsync()
     {
         var seed = await m_fixture.Vault.PostAsJsonAsync($"{m_fixture.VaultAddress}/v1/ixdavan/data/SmtpCredentials/mail-1",

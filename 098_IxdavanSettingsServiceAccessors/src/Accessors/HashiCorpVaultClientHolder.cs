@@ -237,6 +237,7 @@ internal class HashiCorpVaultClientHolder : IHashiCorpVaultClientHolder, IDispos
         if (vaultConfiguration?.UseVault == true)
         {
             vaultClient = CreateVaultClient(vaultConfiguration.Address, vaultConfiguration.AuthenticationType, vaultConfiguration.UserName, vaultConfiguration.Password);
+            m_isRenewTokenNeeded = vaultConfiguration.AuthenticationType == AuthenticationType.LDAP;
             m_logger.LogInformation("Vault client created");
             try
             {
@@ -266,14 +267,10 @@ internal class HashiCorpVaultClientHolder : IHashiCorpVaultClientHolder, IDispos
         if (authenticationType == AuthenticationType.LDAP)
         {
             authenticationMethod = new LDAPAuthMethodInfo(userName, password) as IAuthMethodInfo;
-            // This flag is shared holder state, so the last client built decides whether the timer
-            // renews tokens.
-            m_isRenewTokenNeeded = true;
         }
         else if (authenticationType == AuthenticationType.Token)
         {
             authenticationMethod = new TokenAuthMethodInfo(password) as IAuthMethodInfo;
-            m_isRenewTokenNeeded = false;
         }
         else
         {
