@@ -65,6 +65,8 @@ public sealed class SettingsServiceFixture : IAsyncLifetime
         Viewer = await NewClientAsync(PublicPort, "viewer", "viewer");
     }
 
+    public void RunSql(string sql) => m_sqlServer.RunScript("settings", sql);
+
     private void StartService()
     {
         Directory.CreateDirectory(Path.Combine(m_folder, "secrets"));

@@ -49,6 +49,17 @@ public class SettingsServiceTests : IClassFixture<SettingsServiceFixture>
     }
 
     [Fact]
+    public async Task StoredInstancesOfOneSetting_KeepSettingsReadableAndWritable()
+    {
+        m_fixture.RunSql("INSERT INTO settings.SettingStorageObject (Id, Fullname, Value, ModifiedTimestamp, parent) VALUES " +
+            "(NEWID(), 'General.SmtpPort.mail-1', '25', SYSUTCDATETIME(), NEWID()), (NEWID(), 'General.SmtpPort.mail-2', '587', SYSUTCDATETIME(), NEWID())");
+
+        Assert.Equal(HttpStatusCode.OK, (await m_fixture.Internal.GetAsync("internal/v1/settings?section=General")).StatusCode);
+        var set = await m_fixture.Internal.PutAsJsonAsync("internal/v1/settings", new[] { Setting("General", "SessionTimeoutMinutes", "60") });
+        Assert.Equal(HttpStatusCode.OK, set.StatusCode);
+    }
+
+    [Fact]
     public async Task ApisAnswerOnlyOnTheirOwnPort_AndVersionsAreReported()
     {
         var publicOnInternal = await m_fixture.Internal.GetAsync("v1/settings?section=General");

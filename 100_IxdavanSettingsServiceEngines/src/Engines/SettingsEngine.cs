@@ -59,10 +59,11 @@ namespace Ixdavan.SettingsService.Engines.Engines
             // reads storage.
             if (!(modifiedFromUser.Count > 0 && modifiedFromUser.Values.All(o => definitions[o.GetSettingKey().GetSettingKeyWithoutInstance()].ParameterType == ParameterType.Secret)))
             {
-                // Storage keys are stripped of their instance here, while FillSettingsAsync keys
-                // storage items with the instance. ToDictionary throws if two stored items share a
-                // section and name across instances.
-                modifiedFromStorage = (await m_settingsAccessor.GetAllStorageSettingsAsync()).ToDictionary(m => m.GetSettingKey().GetSettingKeyWithoutInstance());
+                // Storage items carry no instance, so stored items that share a section and name
+                // across instances give one key; the first of them is taken.
+                modifiedFromStorage = (await m_settingsAccessor.GetAllStorageSettingsAsync())
+                    .GroupBy(m => m.GetSettingKey().GetSettingKeyWithoutInstance())
+                    .ToDictionary(g => g.Key, g => g.First());
             }
 
             var itemsList = CreateSettingsItemsDictionary(definitions, modifiedFromStorage, modifiedFromUser);
@@ -181,7 +182,7 @@ namespace Ixdavan.SettingsService.Engines.Engines
             }
 
             var collection = await m_settingsAccessor.GetAllStorageSettingsAsync();
-            var settingsStorage = collection.ToDictionary(item => item.GetSettingKey());
+            var settingsStorage = collection.GroupBy(item => item.GetSettingKey()).ToDictionary(g => g.Key, g => g.First());
             settingItems.ForEach(setting =>
             {
                 if (settingsStorage.ContainsKey(setting.GetSettingKey()))
