@@ -32,7 +32,14 @@ namespace Ixdavan.SwaggerService
         {
             while (!stoppingToken.IsCancellationRequested)
             {
-                CheckServicesHealth();
+                try
+                {
+                    CheckServicesHealth();
+                }
+                catch (Exception ex)
+                {
+                    m_logger.LogError(ex, "Refreshing the service list failed");
+                }
                 // The delay observes the stopping token, so shutdown ends the wait instead of
                 // sleeping out the interval.
                 await Task.Delay(TimeSpan.FromMinutes(m_healthCheckIntervalMinutes), stoppingToken);
