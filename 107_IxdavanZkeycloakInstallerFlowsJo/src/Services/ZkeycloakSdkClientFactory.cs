@@ -21,7 +21,7 @@ internal class ZkeycloakSdkClientFactory(
     private readonly string m_masterRealmName = applicationConfiguration.MasterRealm;
     private readonly HttpClient m_httpClient = new(new HttpClientHandler
     {
-        ServerCertificateCustomValidationCallback = (_, _, _, _) => true
+        ServerCertificateCustomValidationCallback = (_, _, _, errors) => errors == System.Net.Security.SslPolicyErrors.None
     });
 
     /// <inheritdoc/>
@@ -32,7 +32,7 @@ internal class ZkeycloakSdkClientFactory(
             return new ZkeycloakSdkClient(
                 zkeycloakUrl: m_zkeycloakUrl,
                 m_httpClient,
-                disableCertificateValidation: true,
+                disableCertificateValidation: false,
                 sslProtocols: System.Security.Authentication.SslProtocols.None,
                 zkeycloakRealmInfo: new ZkeycloakRealmInfo(realmName));
         }
@@ -40,6 +40,6 @@ internal class ZkeycloakSdkClientFactory(
         return new ZkeycloakMasterSdkClient(
             zkeycloakUrl: m_zkeycloakUrl,
             m_httpClient,
-            disableCertificateValidation: true);
+            disableCertificateValidation: false);
     }
 }
