@@ -76,6 +76,7 @@ namespace Ixdavan.Zsa.LogCollection.LinuxAgent
             catch (Exception e)
             {
                 m_logger.LogError(e, "");
+                throw;
             }
         }
 

@@ -34,6 +34,13 @@ public class LinuxAgentJobsTests : IClassFixture<LinuxAgentEnvironment>
     }
 
     [Fact]
+    public async Task OnePass_ThatFails_ExitsNonZero()
+    {
+        var agent = m_environment.StartAgent(m_environment.KeyPath, LinuxAgentEnvironment.GetFreePort(), "ExitAfterFirstLoop", "ZVM_PORT=99999");
+        Assert.True(0 != await agent.WaitForExitAsync(s_passTimeout), agent.Output);
+    }
+
+    [Fact]
     public async Task Health_Answers_WhileTheAgentRuns()
     {
         int port = LinuxAgentEnvironment.GetFreePort();
