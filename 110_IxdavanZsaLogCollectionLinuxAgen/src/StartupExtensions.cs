@@ -48,7 +48,7 @@ namespace Ixdavan.Zsa.LogCollection.LinuxAgent
 
         private static void ThrowIfAppConfigIsMissing()
         {
-            string exePath = new Uri(GetExecutingAssembly().CodeBase).AbsolutePath;
+            string exePath = GetExecutingAssembly().Location;
             s_logger.Info($"Running in {exePath}");
 
             string appConfigPath = Path.Combine(Path.GetDirectoryName(exePath), "App.config");
