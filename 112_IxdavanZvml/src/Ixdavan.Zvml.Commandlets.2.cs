@@ -64,7 +64,7 @@ namespace Ixdavan.Zvml
                 }
 
                 // --- Path Definition ---
-                string urlStringTemplate = $"/v1/tasks?{(startedBeforeDate.HasValue? $"startedBeforeDate={((DateTime)startedBeforeDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture)}":string.Empty)}&{(startedAfterDate.HasValue? $"startedAfterDate={((DateTime)startedAfterDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture)}":string.Empty)}&{(completedBeforeDate.HasValue? $"completedBeforeDate={((DateTime)completedBeforeDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture)}":string.Empty)}&{(completedAfterDate.HasValue? $"completedAfterDate={((DateTime)completedAfterDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture)}":string.Empty)}&{(string.IsNullOrEmpty(type)? string.Empty :$"type={System.Uri.EscapeDataString(type)}")}&{(string.IsNullOrEmpty(status)? string.Empty :$"status={System.Uri.EscapeDataString(status)}")}";
+                string urlStringTemplate = $"/v1/tasks?{(startedBeforeDate.HasValue? $"startedBeforeDate={System.Uri.EscapeDataString(((DateTime)startedBeforeDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}&{(startedAfterDate.HasValue? $"startedAfterDate={System.Uri.EscapeDataString(((DateTime)startedAfterDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}&{(completedBeforeDate.HasValue? $"completedBeforeDate={System.Uri.EscapeDataString(((DateTime)completedBeforeDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}&{(completedAfterDate.HasValue? $"completedAfterDate={System.Uri.EscapeDataString(((DateTime)completedAfterDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}&{(string.IsNullOrEmpty(type)? string.Empty :$"type={System.Uri.EscapeDataString(type)}")}&{(string.IsNullOrEmpty(status)? string.Empty :$"status={System.Uri.EscapeDataString(status)}")}";
                 // replace URI parameters with values from identity
                 var urlString = System.Text.RegularExpressions.Regex.Replace(urlStringTemplate, @"\?&*$|&*$|(\?)&+|(&)&+","$1$2");
                 // Every query slot is written with an ampersand whether or not it has a value, and
@@ -154,7 +154,7 @@ namespace Ixdavan.Zvml
                 // Constant Path: /v1/vpgs/{vpgIdentifier}/checkpoints
 
                 // --- Path Definition ---
-                string urlStringTemplate = $"/v1/vpgs/{System.Uri.EscapeDataString(vpgIdentifier)}/checkpoints?{(startDate.HasValue? $"startDate={((DateTime)startDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture)}":string.Empty)}&{(endDate.HasValue? $"endDate={((DateTime)endDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture)}":string.Empty)}";
+                string urlStringTemplate = $"/v1/vpgs/{System.Uri.EscapeDataString(vpgIdentifier)}/checkpoints?{(startDate.HasValue? $"startDate={System.Uri.EscapeDataString(((DateTime)startDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}&{(endDate.HasValue? $"endDate={System.Uri.EscapeDataString(((DateTime)endDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}";
                 // replace URI parameters with values from identity
                 var urlString = System.Text.RegularExpressions.Regex.Replace(urlStringTemplate, @"\?&*$|&*$|(\?)&+|(&)&+","$1$2");
                 // vpgIdentifier is escaped as a single path segment, so a slash inside it cannot
@@ -248,7 +248,7 @@ namespace Ixdavan.Zvml
                 string vpgIdentifier = _match.Groups["vpgIdentifier"].Value;
 
                 // --- Path Definition ---
-                string urlStringTemplate = $"/v1/vpgs/{vpgIdentifier}/checkpoints?{(startDate.HasValue? $"startDate={((DateTime)startDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture)}":string.Empty)}&{(endDate.HasValue? $"endDate={((DateTime)endDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture)}":string.Empty)}";
+                string urlStringTemplate = $"/v1/vpgs/{vpgIdentifier}/checkpoints?{(startDate.HasValue? $"startDate={System.Uri.EscapeDataString(((DateTime)startDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}&{(endDate.HasValue? $"endDate={System.Uri.EscapeDataString(((DateTime)endDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}";
                 // replace URI parameters with values from identity
                 var urlString = System.Text.RegularExpressions.Regex.Replace(urlStringTemplate, @"\?&*$|&*$|(\?)&+|(&)&+","$1$2");
                 // The unset date slots are removed by the Replace in the same way as in
@@ -329,11 +329,11 @@ namespace Ixdavan.Zvml
                 // Constant Path: /v1/vms/{vmIdentifier}/pointsInTime
 
                 // --- Path Definition ---
-                string urlStringTemplate = $"/v1/vms/{System.Uri.EscapeDataString(vmIdentifier)}/pointsInTime?";
+                string urlStringTemplate = $"/v1/vms/{System.Uri.EscapeDataString(vmIdentifier)}/pointsInTime?{(startDate.HasValue? $"startDate={System.Uri.EscapeDataString(((DateTime)startDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}&{(endDate.HasValue? $"endDate={System.Uri.EscapeDataString(((DateTime)endDate).ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK",System.Globalization.CultureInfo.InvariantCulture))}":string.Empty)}";
                 // replace URI parameters with values from identity
                 var urlString = System.Text.RegularExpressions.Regex.Replace(urlStringTemplate, @"\?&*$|&*$|(\?)&+|(&)&+","$1$2");
-                // The template ends in a bare "?", which the Replace removes, so the URL is
-                // "/v1/vms/{escaped id}/pointsInTime". A null vmIdentifier makes EscapeDataString
+                // The unset date slots are removed by the Replace, so with neither date set the URL
+                // is "/v1/vms/{escaped id}/pointsInTime". A null vmIdentifier makes EscapeDataString
                 // throw before this point.
                 await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.URLCreated, urlString).ConfigureAwait(false);
                 // cancellation can be requested by the event handlers.
