@@ -30,18 +30,16 @@ namespace Ixdavan.Zvml
                 var _response = default (HttpResponseMessage);
                 try
                 {
-                    // The send starts before BeforeCall is signalled, so a listener that cancels
-                    // on BeforeCall cannot stop the request from reaching the service. It only
-                    // stops this method from waiting for the reply.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after BeforeCall is signalled, so a listener that
+                    // cancels on BeforeCall stops the request from reaching the service.
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener . Token . IsCancellationRequested)
                     {
                         // Returning here leaves _response null, so the Finally signal below
-                        // reports no response even though one may still arrive.
+                        // reports no response.
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener . Token . IsCancellationRequested)
                     {
@@ -101,13 +99,12 @@ namespace Ixdavan.Zvml
                 var _response = default (HttpResponseMessage);
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener . Token . IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener . Token . IsCancellationRequested)
                     {
@@ -277,13 +274,12 @@ namespace Ixdavan.Zvml
                 var _response = default (HttpResponseMessage);
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener . Token . IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener . Token . IsCancellationRequested)
                     {
@@ -443,14 +439,12 @@ namespace Ixdavan.Zvml
                 var _response = default (HttpResponseMessage);
                 try
                 {
-                    // The request and its body are already being sent when BeforeCall fires.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener . Token . IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener . Token . IsCancellationRequested)
                     {
@@ -635,15 +629,14 @@ namespace Ixdavan.Zvml
                 var _response = default (HttpResponseMessage);
                 try
                 {
-                    // The send is already in flight when BeforeCall fires, so cancelling then does
-                    // not stop the host change.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after BeforeCall fires, so cancelling then stops the
+                    // host change.
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener . Token . IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener . Token . IsCancellationRequested)
                     {
