@@ -288,9 +288,9 @@ namespace Ixdavan.Zvml
                 // "/v1/alerts?level=x". With no filters the result is just "/v1/alerts".
                 var pathAndQuery = Regex.Replace(
                     "/v1/alerts?"
-                    + (startDate.HasValue ? "startDate=" + startDate?.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture) : string.Empty)
+                    + (startDate.HasValue ? "startDate=" + Uri.EscapeDataString(startDate?.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture)) : string.Empty)
                     + "&"
-                    + (endDate.HasValue ? "endDate=" + endDate?.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture) : string.Empty)
+                    + (endDate.HasValue ? "endDate=" + Uri.EscapeDataString(endDate?.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture)) : string.Empty)
                     + "&"
                     + (string.IsNullOrEmpty(vpgIdentifier) ? string.Empty : "vpgIdentifier=" + Uri.EscapeDataString(vpgIdentifier))
                     + "&"
@@ -355,9 +355,9 @@ namespace Ixdavan.Zvml
 
                 var pathAndQuery = Regex.Replace(
                     "/v1/alerts?"
-                    + (startDate.HasValue ? "startDate=" + startDate?.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture) : string.Empty)
+                    + (startDate.HasValue ? "startDate=" + Uri.EscapeDataString(startDate?.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture)) : string.Empty)
                     + "&"
-                    + (endDate.HasValue ? "endDate=" + endDate?.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture) : string.Empty)
+                    + (endDate.HasValue ? "endDate=" + Uri.EscapeDataString(endDate?.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture)) : string.Empty)
                     + "&"
                     + (string.IsNullOrEmpty(vpgIdentifier) ? string.Empty : "vpgIdentifier=" + Uri.EscapeDataString(vpgIdentifier))
                     + "&"

@@ -61,8 +61,10 @@ public static class ZvmlEndpoints
             .Where(t => type == null || (string)t["type"] == type)
             .Where(t => status == null || t["status"]["state"].ToString() == status))));
         v1.MapGet("/tasks/{id}", (string id) => Locked(() => Found(site.Tasks.FirstOrDefault(t => LinkId(t) == id))));
-        v1.MapGet("/alerts", (string level, bool? isDismissed) => Locked(() => Results.Json(site.Alerts
+        v1.MapGet("/alerts", (string level, bool? isDismissed, DateTimeOffset? startDate, DateTimeOffset? endDate) => Locked(() => Results.Json(site.Alerts
             .Where(a => level == null || (string)a["level"] == level)
+            .Where(a => startDate == null || DateTimeOffset.Parse((string)a["turnedOn"]) >= startDate)
+            .Where(a => endDate == null || DateTimeOffset.Parse((string)a["turnedOn"]) <= endDate)
             .Where(a => isDismissed == null || (bool)a["isDismissed"] == isDismissed))));
         v1.MapGet("/events", (string vpgIdentifier) => Locked(() => Results.Json(site.Events
             .Where(e => vpgIdentifier == null || e["relatedEntities"]["vpgs"].AsArray().Any(l => (string)l["identifier"] == vpgIdentifier)))));

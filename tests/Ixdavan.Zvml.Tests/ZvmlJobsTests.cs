@@ -69,6 +69,15 @@ public class ZvmlJobsTests
     }
 
     [Fact]
+    public async Task Alerts_are_read_between_two_local_dates()
+    {
+        string output = await m_standIns.RunAsync(c_connect +
+            "\"alerts: $((Get-ZvmAlert_Get -StartDate (Get-Date).AddDays(-1) -EndDate (Get-Date).AddDays(1)).HelpIdentifier)\"\n");
+
+        Assert.Contains("alerts: VPG0009", output);
+    }
+
+    [Fact]
     public async Task A_failover_test_starts_and_stops()
     {
         string output = await m_standIns.RunAsync(c_connect +
