@@ -90,10 +90,10 @@ namespace Ixdavan.Zvml{
 				{
 					throw new Exception("Invalid identity for URI '/v1/vms/{vmIdentifier}/pointsInTime'");
 				}
-				string vmIdentifier = _match.Groups["vmIdentifier"].Value;
+				string vmIdentifier = Uri.UnescapeDataString(_match.Groups["vmIdentifier"].Value);
 
-				// Delegates to the direct overload, so the matched identifier is escaped once more
-				// there and existing percent-escapes get re-encoded.
+				// Delegates to the direct overload. The matched identifier is unescaped first, so
+				// it is escaped only once there.
 				await PointsInTime(vmIdentifier , vpgIdentifier , startDate, endDate, onOk, eventListener, sender);
 			}	
 		}
