@@ -140,8 +140,13 @@ namespace Ixdavan.Zvml.Models
         {
             if (destinationType == typeof(System.Collections.IDictionary))
             {
-                // The source comes back unchanged and is never turned into a dictionary.
-                return sourceValue;
+                // The public properties of the source are copied into a new dictionary.
+                var result = new System.Collections.Hashtable();
+                foreach (var property in global::System.Management.Automation.PSObject.AsPSObject(sourceValue).Properties)
+                {
+                    result[property.Name] = property.Value;
+                }
+                return result;
             }
             throw new System.InvalidCastException("Unable to convert source to destinationType");
         }
