@@ -5,7 +5,7 @@ namespace Ixdavan.Zvml.Models
 
     /// <summary>Model Interface for BflrMountDataApi.</summary>
     [System.ComponentModel.TypeConverter(typeof(BflrMountDataApiTypeConverter))]
-    public interface IBflrMountDataApi
+    public partial interface IBflrMountDataApi
 
         : Ixdavan.Zvml.Runtime.IJsonSerializable
     {
@@ -72,7 +72,7 @@ namespace Ixdavan.Zvml.Models
         string VpgIdentifier { get; set; }
     }
     /// <summary>Model Interface for BflrMountDataApi.</summary>
-    internal interface IBflrMountDataApiInternal
+    internal partial interface IBflrMountDataApiInternal
     {
 
         /// <summary>
