@@ -6,7 +6,7 @@ namespace Ixdavan.Zvml.Models
     /// Recovery compute resources report   
     /// </summary>  
     [TypeConverter(typeof(RecoveryComputeResourceReportApiTypeConverter))]
-    public interface IRecoveryComputeResourceReportApi : Ixdavan.Zvml.Runtime.IJsonSerializable
+    public partial interface IRecoveryComputeResourceReportApi : Ixdavan.Zvml.Runtime.IJsonSerializable
     {
         /// <summary>
         /// The cluster's name
