@@ -110,7 +110,7 @@ namespace Ixdavan.Zvml.Models
         /// <param name="destinationType">The Type to be converted to.</param>
         /// <returns>the converted object.</returns>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", Justification="This method optimizes using OfType<T> to guard against null values anyway.")]
-        public override object ConvertFrom(object sourceValue, global::System.Type destinationType)
+        public object ConvertFrom(object sourceValue, global::System.Type destinationType)
         {
             // Delegates to the four-argument overload with no format provider and case-sensitive
             // matching, neither of which is used.
@@ -126,7 +126,7 @@ namespace Ixdavan.Zvml.Models
         /// <param name="ignoreCase">not used by this TypeConverter.</param>
         /// <returns>the converted object.</returns>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods", Justification="This method optimizes using OfType<T> to guard against null values anyway.")]
-        public object ConvertFrom(object sourceValue, global::System.Type destinationType, global::System.IFormatProvider formatProvider, bool ignoreCase)
+        public override object ConvertFrom(object sourceValue, global::System.Type destinationType, global::System.IFormatProvider formatProvider, bool ignoreCase)
         {
             // Null input or target gives null rather than an exception.
             if ((null == destinationType) || (null == sourceValue) )
@@ -192,5 +192,7 @@ namespace Ixdavan.Zvml.Models
             // Any other source type, such as a number, gives null rather than an exception.
             return null;
         }
+
+        public override object ConvertTo(object sourceValue, global::System.Type destinationType, global::System.IFormatProvider formatProvider, bool ignoreCase) => null;
     }
 }
