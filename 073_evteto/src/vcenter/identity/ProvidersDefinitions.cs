@@ -212,7 +212,7 @@ public class ProvidersDefinitions {
         fieldsOauth2Info.Add("public_key_uri", new evteto.vapi.bindings.type.UriType());
         fieldsOauth2Info.Add("logout_uri", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.UriType()));
         fieldsOauth2Info.Add("client_id", new evteto.vapi.bindings.type.StringType());
-        fieldsOauth2Info.Add("client_secret", new evteto.vapi.bindings.type.StringType());
+        fieldsOauth2Info.Add("client_secret", new evteto.vapi.bindings.type.SecretType());
         // claim_map is a map of maps: string to string to list of strings. Each inner map has the
         // same shape as auth_query_params.
         fieldsOauth2Info.Add("claim_map", new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.StringType()))));
@@ -234,7 +234,7 @@ public class ProvidersDefinitions {
         fieldsOauth2CreateSpec.Add("public_key_uri", new evteto.vapi.bindings.type.UriType());
         fieldsOauth2CreateSpec.Add("logout_uri", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.UriType()));
         fieldsOauth2CreateSpec.Add("client_id", new evteto.vapi.bindings.type.StringType());
-        fieldsOauth2CreateSpec.Add("client_secret", new evteto.vapi.bindings.type.StringType());
+        fieldsOauth2CreateSpec.Add("client_secret", new evteto.vapi.bindings.type.SecretType());
         fieldsOauth2CreateSpec.Add("claim_map", new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.StringType()))));
         fieldsOauth2CreateSpec.Add("issuer", new evteto.vapi.bindings.type.StringType());
         fieldsOauth2CreateSpec.Add("authentication_method", new evteto.vapi.bindings.type.EnumType(typeof(evteto.vcenter.identity.ProvidersTypes.Oauth2AuthenticationMethod)));
@@ -254,7 +254,7 @@ public class ProvidersDefinitions {
         fieldsOauth2UpdateSpec.Add("public_key_uri", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.UriType()));
         fieldsOauth2UpdateSpec.Add("logout_uri", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.UriType()));
         fieldsOauth2UpdateSpec.Add("client_id", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.StringType()));
-        fieldsOauth2UpdateSpec.Add("client_secret", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.StringType()));
+        fieldsOauth2UpdateSpec.Add("client_secret", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.SecretType()));
         fieldsOauth2UpdateSpec.Add("claim_map", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.StringType())))));
         fieldsOauth2UpdateSpec.Add("issuer", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.StringType()));
         fieldsOauth2UpdateSpec.Add("authentication_method", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.EnumType(typeof(evteto.vcenter.identity.ProvidersTypes.Oauth2AuthenticationMethod))));
@@ -291,7 +291,7 @@ public class ProvidersDefinitions {
         fieldsOidcInfo.Add("public_key_uri", new evteto.vapi.bindings.type.UriType());
         fieldsOidcInfo.Add("logout_uri", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.UriType()));
         fieldsOidcInfo.Add("client_id", new evteto.vapi.bindings.type.StringType());
-        fieldsOidcInfo.Add("client_secret", new evteto.vapi.bindings.type.StringType());
+        fieldsOidcInfo.Add("client_secret", new evteto.vapi.bindings.type.SecretType());
         fieldsOidcInfo.Add("claim_map", new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.StringType()))));
         fieldsOidcInfo.Add("issuer", new evteto.vapi.bindings.type.StringType());
         // OIDC info reuses the Oauth2AuthenticationMethod enum. No separate OIDC enum is used.
@@ -310,7 +310,7 @@ public class ProvidersDefinitions {
         System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType> fieldsOidcCreateSpec = new System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType>();
         fieldsOidcCreateSpec.Add("discovery_endpoint", new evteto.vapi.bindings.type.UriType());
         fieldsOidcCreateSpec.Add("client_id", new evteto.vapi.bindings.type.StringType());
-        fieldsOidcCreateSpec.Add("client_secret", new evteto.vapi.bindings.type.StringType());
+        fieldsOidcCreateSpec.Add("client_secret", new evteto.vapi.bindings.type.SecretType());
         fieldsOidcCreateSpec.Add("claim_map", new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.StringType()))));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validatorsOidcCreateSpec = null;
         return new evteto.vapi.bindings.type.StructType(
@@ -324,7 +324,7 @@ public class ProvidersDefinitions {
         System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType> fieldsOidcUpdateSpec = new System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType>();
         fieldsOidcUpdateSpec.Add("discovery_endpoint", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.UriType()));
         fieldsOidcUpdateSpec.Add("client_id", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.StringType()));
-        fieldsOidcUpdateSpec.Add("client_secret", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.StringType()));
+        fieldsOidcUpdateSpec.Add("client_secret", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.SecretType()));
         fieldsOidcUpdateSpec.Add("claim_map", new evteto.vapi.bindings.type.OptionalType(new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.MapType(new evteto.vapi.bindings.type.StringType(), new evteto.vapi.bindings.type.ListType(new evteto.vapi.bindings.type.StringType())))));
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validatorsOidcUpdateSpec = null;
         return new evteto.vapi.bindings.type.StructType(
@@ -338,8 +338,7 @@ public class ProvidersDefinitions {
     public static System.Lazy<evteto.vapi.bindings.type.StructType> activeDirectoryOverLdap = new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
         System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType> fieldsActiveDirectoryOverLdap = new System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType>();
         fieldsActiveDirectoryOverLdap.Add("user_name", new evteto.vapi.bindings.type.StringType());
-        // password uses SecretType, while the OAuth client_secret fields elsewhere in this file
-        // use StringType.
+        // password uses SecretType, as do the OAuth client_secret fields elsewhere in this file.
         fieldsActiveDirectoryOverLdap.Add("password", new evteto.vapi.bindings.type.SecretType());
         fieldsActiveDirectoryOverLdap.Add("users_base_dn", new evteto.vapi.bindings.type.StringType());
         fieldsActiveDirectoryOverLdap.Add("groups_base_dn", new evteto.vapi.bindings.type.StringType());
@@ -396,7 +395,7 @@ public class ProvidersDefinitions {
     public static System.Lazy<evteto.vapi.bindings.type.StructType> oauth2ClientSecret = new System.Lazy<evteto.vapi.bindings.type.StructType>(() => {
         System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType> fieldsOauth2ClientSecret = new System.Collections.Generic.Dictionary<string, evteto.vapi.bindings.type.IType>();
         fieldsOauth2ClientSecret.Add("client_id", new evteto.vapi.bindings.type.StringType());
-        fieldsOauth2ClientSecret.Add("client_secret", new evteto.vapi.bindings.type.StringType());
+        fieldsOauth2ClientSecret.Add("client_secret", new evteto.vapi.bindings.type.SecretType());
         System.Collections.Generic.List<evteto.vapi.data.ConstraintValidator> validatorsOauth2ClientSecret = null;
         return new evteto.vapi.bindings.type.StructType(
             "com.evteto.vcenter.identity.providers.oauth2_client_secret", fieldsOauth2ClientSecret, typeof(ProvidersTypes.Oauth2ClientSecret), validatorsOauth2ClientSecret, false, new System.Collections.Generic.List<string>());
