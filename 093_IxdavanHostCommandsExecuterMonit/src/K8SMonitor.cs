@@ -111,13 +111,15 @@ namespace Ixdavan.HostCommandsExecuter.Monitoring
 
             var process = new Process { StartInfo = processStartInfo };
             process.Start();
+            var output = process.StandardOutput.ReadToEndAsync();
+            process.BeginErrorReadLine();
             // WaitAsync throws TimeoutException if the process runs past 20 seconds; it reaches
             // the catch in Start and ends monitoring.
             await process.WaitForExitAsync().WaitAsync(TimeSpan.FromSeconds(20));
             ProcessOutput processOutput = new ProcessOutput
             {
                 ExitCode = process.ExitCode,
-                Output = await process.StandardOutput.ReadToEndAsync()
+                Output = await output
             };
 
             return processOutput;
