@@ -34,7 +34,7 @@ namespace Ixdavan.Zvml
                 // removes. Dates use InvariantCulture so digits and separators do not follow the
                 // user's culture. The "K" specifier writes "Z" for a Utc kind, an offset such as
                 // "+02:00" for Local, and nothing for Unspecified.
-                var pathAndQuery = $"/v1/vms/{System.Uri.EscapeDataString(vmIdentifier)}/pointsInTime?" + ( string.IsNullOrEmpty(vpgIdentifier) ? string.Empty : $"vpgIdentifier={System.Uri.EscapeDataString(vpgIdentifier)}") + "&" + ( !startDate.HasValue ? string.Empty : $"startDate={ startDate?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture) }") + "&" + ( !endDate.HasValue ? string.Empty : $"endDate={ endDate?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture) }");
+                var pathAndQuery = $"/v1/vms/{System.Uri.EscapeDataString(vmIdentifier)}/pointsInTime?" + ( string.IsNullOrEmpty(vpgIdentifier) ? string.Empty : $"vpgIdentifier={System.Uri.EscapeDataString(vpgIdentifier)}") + "&" + ( !startDate.HasValue ? string.Empty : $"startDate={ System.Uri.EscapeDataString(startDate?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture)) }") + "&" + ( !endDate.HasValue ? string.Empty : $"endDate={ System.Uri.EscapeDataString(endDate?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture)) }");
                 // Collapses the separators left by omitted parameters. With only endDate,
                 // "?&&endDate=X" becomes "?endDate=X". With only vpgIdentifier, the trailing "&&"
                 // is dropped. With no parameters, the whole "?&&" is removed, leaving a bare path.
@@ -93,7 +93,7 @@ namespace Ixdavan.Zvml
                 var vmIdentifier = match.Groups["vmIdentifier"].Value;
                 // Builds the same query as PointsInTime_Get, with the same separator cleanup and
                 // date format.
-                var pathAndQuery = $"/v1/vms/{vmIdentifier}/pointsInTime?" + ( string.IsNullOrEmpty(vpgIdentifier) ? string.Empty : $"vpgIdentifier={System.Uri.EscapeDataString(vpgIdentifier)}") + "&" + ( !startDate.HasValue ? string.Empty : $"startDate={ startDate?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture) }") + "&" + ( !endDate.HasValue ? string.Empty : $"endDate={ endDate?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture) }");
+                var pathAndQuery = $"/v1/vms/{vmIdentifier}/pointsInTime?" + ( string.IsNullOrEmpty(vpgIdentifier) ? string.Empty : $"vpgIdentifier={System.Uri.EscapeDataString(vpgIdentifier)}") + "&" + ( !startDate.HasValue ? string.Empty : $"startDate={ System.Uri.EscapeDataString(startDate?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture)) }") + "&" + ( !endDate.HasValue ? string.Empty : $"endDate={ System.Uri.EscapeDataString(endDate?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture)) }");
                 // Removes the "&" runs left by omitted parameters, as in PointsInTime_Get.
                 pathAndQuery = Regex.Replace(pathAndQuery, @"\?&*$|&*$|(\?)&+|(&)&+", @"$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
@@ -126,7 +126,7 @@ namespace Ixdavan.Zvml
                 // With no dateTime, the cleanup below strips the trailing "?" and the path is sent
                 // without a query. The date uses the same invariant format as the points-in-time
                 // query.
-                var pathAndQuery = "/v1/serverDateTime/dateTimeArgument?" + ( !dateTime.HasValue ? string.Empty : $"dateTime={ dateTime?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture) }");
+                var pathAndQuery = "/v1/serverDateTime/dateTimeArgument?" + ( !dateTime.HasValue ? string.Empty : $"dateTime={ System.Uri.EscapeDataString(dateTime?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture)) }");
                 // Only the lone "?" case can occur here, because this query never has more than
                 // one parameter.
                 pathAndQuery = Regex.Replace(pathAndQuery, @"\?&*$|&*$|(\?)&+|(&)&+", @"$1$2");
@@ -169,7 +169,7 @@ namespace Ixdavan.Zvml
                 }
                 // Builds the same query as SystemDateTimeService_Post, with the date omitted when
                 // it is null.
-                var pathAndQuery = "/v1/serverDateTime/dateTimeArgument?" + ( !dateTime.HasValue ? string.Empty : $"dateTime={ dateTime?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture) }");
+                var pathAndQuery = "/v1/serverDateTime/dateTimeArgument?" + ( !dateTime.HasValue ? string.Empty : $"dateTime={ System.Uri.EscapeDataString(dateTime?.ToString(@"yyyy'-'MM'-'dd'T'HH':'mm':'ss.fffffffK", CultureInfo.InvariantCulture)) }");
                 pathAndQuery = Regex.Replace(pathAndQuery, @"\?&*$|&*$|(\?)&+|(&)&+", @"$1$2");
                 await eventListener.Signal("URLCreated", pathAndQuery);
                 if ( eventListener.Token.IsCancellationRequested ) return;
