@@ -167,18 +167,16 @@ namespace Ixdavan.Zvml
                 var _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // The send starts before the BeforeCall signal is awaited, so the listener is
-                    // notified while the request may already be in flight. If the listener cancels
-                    // at that signal, control jumps to the end without awaiting sendTask. In that
-                    // case _response stays null, and only the request is disposed.
-                    var sendTask = sender.SendAsync( request, eventListener );
+                    // The send starts only after the BeforeCall signal. If the listener cancels at
+                    // that signal, control jumps to the end before the send. In that case
+                    // _response stays null, and only the request is disposed.
                     
                     await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "BeforeCall", request );if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
                     
                     // Exceptions from the pipeline, such as transport failures or cancellation
                     // raised by the sender, surface here. They propagate after the finally block
                     // has signalled and disposed.
-                    _response = await sendTask; 
+                    _response = await sender.SendAsync( request, eventListener ); 
 
                     await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "ResponseCreated", _response );if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
 
@@ -385,11 +383,10 @@ namespace Ixdavan.Zvml
                 var _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    var sendTask = sender.SendAsync( request, eventListener );
                     
                     await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "BeforeCall", request );if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
                     
-                    _response = await sendTask; 
+                    _response = await sender.SendAsync( request, eventListener ); 
 
                     await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "ResponseCreated", _response );if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
 
@@ -578,11 +575,10 @@ namespace Ixdavan.Zvml
                 var _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    var sendTask = sender.SendAsync( request, eventListener );
                     
                     await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "BeforeCall", request );if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
                     
-                    _response = await sendTask; 
+                    _response = await sender.SendAsync( request, eventListener ); 
 
                     await Ixdavan.Zvml.Runtime.Extensions.Signal( eventListener, "ResponseCreated", _response );if( eventListener.Token.IsCancellationRequested ) { goto _end_processing; }
 

@@ -33,12 +33,10 @@ namespace Ixdavan.Zvml {
             {
                 System.Net.Http.HttpResponseMessage _response = default(System.Net.Http.HttpResponseMessage);
                 try {
-                    // The send is started before the BeforeCall signal is awaited, so the request
-                    // is already in flight while listeners handle that event; the signal cannot
-                    // alter or hold back what is sent.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after the BeforeCall signal is awaited, so a listener
+                    // that cancels on that event holds back the request.
                     await eventListener.Signal("BeforeCall", request);
-                    // Cancelling at this point returns without awaiting sendTask, so _response is
+                    // Cancelling at this point returns before the send, so _response is
                     // still null when the finally block runs.
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -47,7 +45,7 @@ namespace Ixdavan.Zvml {
 
                     // Faults from the sender, such as network or timeout errors, surface here and
                     // pass straight to the caller after the finally block has run.
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -229,14 +227,13 @@ namespace Ixdavan.Zvml {
             {
                 System.Net.Http.HttpResponseMessage _response = default(System.Net.Http.HttpResponseMessage);
                 try {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -414,14 +411,13 @@ namespace Ixdavan.Zvml {
             {
                 System.Net.Http.HttpResponseMessage _response = default(System.Net.Http.HttpResponseMessage);
                 try {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -594,14 +590,13 @@ namespace Ixdavan.Zvml {
             {
                 System.Net.Http.HttpResponseMessage _response = default(System.Net.Http.HttpResponseMessage);
                 try {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -704,14 +699,13 @@ namespace Ixdavan.Zvml {
             {
                 System.Net.Http.HttpResponseMessage _response = default(System.Net.Http.HttpResponseMessage);
                 try {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {

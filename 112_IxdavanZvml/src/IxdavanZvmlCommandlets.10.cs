@@ -90,10 +90,9 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try {
                     // make the call
-                    var sendTask = sender.SendAsync(request, eventListener);
-                    // The send has already started when BeforeCall is signalled. A cancellation at
-                    // the next check returns without awaiting sendTask, and the finally block then
-                    // disposes the request.
+                    // The send starts only after BeforeCall is signalled. A cancellation at the
+                    // next check returns before the send, and the finally block then disposes the
+                    // request.
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
         
                     //cancellation point 1 - before main request
@@ -102,7 +101,7 @@ namespace Ixdavan.Zvml
                         return ;
                     }
         
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
         
                     //cancellation point 2 - after main request
@@ -218,7 +217,6 @@ internal async Task GetRecoveryReport_Call( global::System.Net.Http.HttpRequestM
                 HttpResponseMessage _response = null;
                 try {
                     // make the call
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
         
                     //cancellation point 1 - before main request
@@ -227,7 +225,7 @@ internal async Task GetRecoveryReport_Call( global::System.Net.Http.HttpRequestM
                         return ;
                     }
         
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
         
                     //cancellation point 2 - after main request
@@ -370,7 +368,6 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
                 HttpResponseMessage _response = null;
                 try {
                     // make the call
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
         
                     //cancellation point 1 - before main request
@@ -379,7 +376,7 @@ internal async Task GetRepositoryById_Call( global::System.Net.Http.HttpRequestM
                         return ;
                     }
         
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
         
                     //cancellation point 2 - after main request

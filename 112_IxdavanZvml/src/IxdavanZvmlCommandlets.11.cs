@@ -20,15 +20,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send is started before BeforeCall is signalled, so the request is
-                    // already in flight while the listener runs; returning on cancellation here
-                    // does not stop the task, it only skips awaiting it.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after BeforeCall is signalled, so returning on
+                    // cancellation here stops the request from being sent.
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request );
                     // Every cancellation return still runs the finally block, so Finally is
                     // signalled and the request is disposed even when no response was read.
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -182,10 +180,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -261,10 +258,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -331,10 +327,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response );
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;

@@ -170,11 +170,9 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // make the call
                 HttpResponseMessage _response = null;
                 try {
-                    // The send is started before "BeforeCall" is signalled, so the request is
-                    // already in flight when listeners see it. Returning on cancellation here
-                    // leaves sendTask unobserved, and the finally block still disposes the
-                    // request.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after "BeforeCall" is signalled, so returning on
+                    // cancellation here stops the request from being sent, and the finally block
+                    // still disposes the request.
                     
                     await eventListener.Signal("BeforeCall",request);
                     if (eventListener.Token.IsCancellationRequested )
@@ -184,7 +182,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
 
 // _response is assigned only after the await completes, so if the send throws, the finally block
 // signals with a null response.
-_response = await sendTask ;
+_response = await sender.SendAsync(request, eventListener) ;
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested )
@@ -399,9 +397,6 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // make the call
                 HttpResponseMessage _response = null;
                 try {
-                    // The same ordering as the site list call applies: the send starts first, then
-                    // "BeforeCall" is signalled.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     
                     await eventListener.Signal("BeforeCall",request);
                     if (eventListener.Token.IsCancellationRequested )
@@ -409,7 +404,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                         return ;
                     }
 
-_response = await sendTask ;
+_response = await sender.SendAsync(request, eventListener) ;
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested )
@@ -611,7 +606,6 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // make the call
                 HttpResponseMessage _response = null;
                 try {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     
                     await eventListener.Signal("BeforeCall",request);
                     if (eventListener.Token.IsCancellationRequested )
@@ -619,7 +613,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                         return ;
                     }
 
-_response = await sendTask ;
+_response = await sender.SendAsync(request, eventListener) ;
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested )
@@ -844,7 +838,6 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                 // make the call
                 HttpResponseMessage _response = null;
                 try {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     
                     await eventListener.Signal("BeforeCall",request);
                     if (eventListener.Token.IsCancellationRequested )
@@ -852,7 +845,7 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
                         return ;
                     }
 
-_response = await sendTask ;
+_response = await sender.SendAsync(request, eventListener) ;
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested )

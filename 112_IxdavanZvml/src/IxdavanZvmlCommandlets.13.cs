@@ -153,14 +153,12 @@ namespace Ixdavan.Zvml
             
             try {
             
-                // The send is started before BeforeCall is signalled, so the request is already in
-                // flight when listeners see BeforeCall. A cancellation noticed there returns
-                // without awaiting sendTask, and the finally block then disposes the request and a
+                // The send starts only after BeforeCall is signalled. A cancellation noticed there
+                // returns before the send, and the finally block then disposes the request and a
                 // null response.
-                var sendTask = sender.SendAsync(  request, eventListener );
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request).ConfigureAwait(false); if( eventListener.Token.IsCancellationRequested ) { return ; }
 
-                _response = await sendTask;
+                _response = await sender.SendAsync(  request, eventListener );
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response).ConfigureAwait(false); if( eventListener.Token.IsCancellationRequested ) { return ; }
 
 
@@ -382,12 +380,9 @@ namespace Ixdavan.Zvml
             
             try {
             
-                // The send task is created before BeforeCall is signalled, so it is already
-                // running when listeners see that event.
-                var sendTask = sender.SendAsync(  request, eventListener );
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request).ConfigureAwait(false); if( eventListener.Token.IsCancellationRequested ) { return ; }
 
-                _response = await sendTask;
+                _response = await sender.SendAsync(  request, eventListener );
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response).ConfigureAwait(false); if( eventListener.Token.IsCancellationRequested ) { return ; }
 
 
@@ -552,12 +547,9 @@ namespace Ixdavan.Zvml
             
             try {
             
-                // The send task is created before BeforeCall is signalled, so it is already
-                // running when listeners see that event.
-                var sendTask = sender.SendAsync(  request, eventListener );
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request).ConfigureAwait(false); if( eventListener.Token.IsCancellationRequested ) { return ; }
 
-                _response = await sendTask;
+                _response = await sender.SendAsync(  request, eventListener );
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response).ConfigureAwait(false); if( eventListener.Token.IsCancellationRequested ) { return ; }
 
 
@@ -679,12 +671,9 @@ namespace Ixdavan.Zvml
             
             try {
             
-                // As with the list calls, the send starts before BeforeCall is signalled, and a
-                // cancellation at that point skips awaiting it.
-                var sendTask = sender.SendAsync(  request, eventListener );
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request).ConfigureAwait(false); if( eventListener.Token.IsCancellationRequested ) { return ; }
 
-                _response = await sendTask;
+                _response = await sender.SendAsync(  request, eventListener );
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response).ConfigureAwait(false); if( eventListener.Token.IsCancellationRequested ) { return ; }
 
 

@@ -171,10 +171,8 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send is started before the "BeforeCall" signal is awaited, so the
-                    // request may already be in flight when the listener hears of it; returning on
-                    // cancellation below does not stop the send already started.
-                    var sendTask = sender.SendAsync( request, eventListener );
+                    // The send starts only after the "BeforeCall" signal is awaited, so returning
+                    // on cancellation below stops the request from being sent.
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -183,7 +181,7 @@ namespace Ixdavan.Zvml
 
                     // Awaiting here is where transport failures surface; they propagate to the
                     // caller after the finally block has signalled and disposed.
-                    _response  =  await sendTask;
+                    _response  =  await sender.SendAsync( request, eventListener );
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -365,14 +363,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    var sendTask = sender.SendAsync( request, eventListener );
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     };
 
-                    _response  =  await sendTask;
+                    _response  =  await sender.SendAsync( request, eventListener );
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -543,14 +540,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    var sendTask = sender.SendAsync( request, eventListener );
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     };
 
-                    _response  =  await sendTask;
+                    _response  =  await sender.SendAsync( request, eventListener );
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {

@@ -30,20 +30,18 @@ namespace Ixdavan.Zvml
                 var _response = default(System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // set up continuations
-                    var sendTask = sender.SendAsync(request,eventListener);
 
                     // apply 'BeforeCall'
                     await eventListener.Signal("BeforeCall",request);
-                    // The send task was started just above, before BeforeCall is signalled. A
-                    // listener that cancels here returns without awaiting that task.
+                    // The send starts only below, after BeforeCall is signalled, so a listener that
+                    // cancels here stops the request.
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
 
                     // SEND THE REQUEST!
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request,eventListener);
 
 
                     // apply 'ResponseCreated'
@@ -294,20 +292,16 @@ namespace Ixdavan.Zvml
                 var _response = default(System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // set up continuations
-                    var sendTask = sender.SendAsync(request,eventListener);
 
                     // apply 'BeforeCall'
                     await eventListener.Signal("BeforeCall",request);
-                    // The send is already under way when this check runs. Cancelling here only
-                    // stops the method from waiting for the result.
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
 
                     // SEND THE REQUEST!
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request,eventListener);
 
 
                     // apply 'ResponseCreated'
@@ -556,19 +550,16 @@ namespace Ixdavan.Zvml
                 var _response = default(System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // set up continuations
-                    var sendTask = sender.SendAsync(request,eventListener);
 
                     // apply 'BeforeCall'
                     await eventListener.Signal("BeforeCall",request);
-                    // The send is already in flight when this check runs.
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
 
                     // SEND THE REQUEST!
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request,eventListener);
 
 
                     // apply 'ResponseCreated'
@@ -800,19 +791,16 @@ namespace Ixdavan.Zvml
                 var _response = default(System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // set up continuations
-                    var sendTask = sender.SendAsync(request,eventListener);
 
                     // apply 'BeforeCall'
                     await eventListener.Signal("BeforeCall",request);
-                    // The send has already started when this check runs.
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
 
                     // SEND THE REQUEST!
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request,eventListener);
 
 
                     // apply 'ResponseCreated'

@@ -185,10 +185,8 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                    // The send is started before "BeforeCall" is signalled, so the request is
-                    // already in flight while listeners run; returning on cancellation here leaves
-                    // sendTask unawaited.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after "BeforeCall" is signalled, so returning on
+                    // cancellation here stops the request.
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -196,7 +194,7 @@ namespace Ixdavan.Zvml
                     }
                     // Cancellation is checked after each signal so a listener can stop the
                     // operation at each stage; an early return skips onOk without throwing.
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -312,13 +310,12 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -417,13 +414,12 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {

@@ -145,13 +145,11 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send is started before the BeforeCall signal, so the request is already
-                    // in flight when listeners see it. A cancel at that signal returns without
-                    // awaiting sendTask.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after the BeforeCall signal, so a cancel at that signal
+                    // stops the request.
                     await eventListener.Signal("BeforeCall", request); if( eventListener.Token.IsCancellationRequested ) { return; }
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     // A cancel at this point returns without dispatching, but the finally block
                     // still signals Finally and disposes the response.
                     await eventListener.Signal("ResponseCreated", _response); if( eventListener.Token.IsCancellationRequested ) { return; }
@@ -243,12 +241,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send starts before BeforeCall fires. A cancel at that signal leaves the
-                    // task unawaited.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request); if( eventListener.Token.IsCancellationRequested ) { return; }
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response); if( eventListener.Token.IsCancellationRequested ) { return; }
                     string _contentType = _response.Content.Headers.ContentType?.MediaType;
                     switch( _response.StatusCode )
@@ -394,12 +389,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send starts before BeforeCall fires, so a cancel there returns without
-                    // awaiting the response.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request); if( eventListener.Token.IsCancellationRequested ) { return; }
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response); if( eventListener.Token.IsCancellationRequested ) { return; }
                     string _contentType = _response.Content.Headers.ContentType?.MediaType;
                     switch( _response.StatusCode )
@@ -495,11 +487,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The request is already sent when BeforeCall fires.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request); if( eventListener.Token.IsCancellationRequested ) { return; }
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response); if( eventListener.Token.IsCancellationRequested ) { return; }
                     string _contentType = _response.Content.Headers.ContentType?.MediaType;
                     switch( _response.StatusCode )

@@ -21,10 +21,8 @@ namespace Ixdavan.Zvml
         HttpResponseMessage _response = null;
         try
         {
-          // The send is started before the "BeforeCall" signal is awaited, so the request is
-          // already in flight when listeners see it; cancelling at that point returns early but
-          // does not stop the send that was started.
-          var sendTask = sender.SendAsync(request, eventListener);
+          // The send starts only after the "BeforeCall" signal is awaited, so cancelling at that
+          // point returns early and stops the request.
           await eventListener.Signal("BeforeCall", request);
           if (eventListener.Token.IsCancellationRequested)
           {
@@ -34,7 +32,7 @@ namespace Ixdavan.Zvml
           // On every early return after this point the finally block still signals "Finally" and
           // disposes both the response and the request, so callers must not reuse the request
           // object after this method.
-          _response = await sendTask;
+          _response = await sender.SendAsync(request, eventListener);
           await eventListener.Signal("ResponseCreated", _response);
           if (eventListener.Token.IsCancellationRequested)
           {
@@ -68,8 +66,8 @@ namespace Ixdavan.Zvml
         }
         finally {
           // "Finally" is signalled before disposal so listeners can still inspect the request and
-          // response; _response is null here when the send failed or cancellation came before it
-          // was awaited.
+          // response; _response is null here when the send failed or cancellation came before the
+          // send.
           await eventListener.Signal("Finally", request, _response);
           _response?.Dispose();
           request?.Dispose();
@@ -148,14 +146,13 @@ namespace Ixdavan.Zvml
         HttpResponseMessage _response = null;
         try
         {
-          var sendTask = sender.SendAsync(request, eventListener);
           await eventListener.Signal("BeforeCall", request);
           if (eventListener.Token.IsCancellationRequested)
           {
             return;
           }
           
-          _response = await sendTask;
+          _response = await sender.SendAsync(request, eventListener);
           await eventListener.Signal("ResponseCreated", _response);
           if (eventListener.Token.IsCancellationRequested)
           {
@@ -241,14 +238,13 @@ namespace Ixdavan.Zvml
         HttpResponseMessage _response = null;
         try
         {
-          var sendTask = sender.SendAsync(request, eventListener);
           await eventListener.Signal("BeforeCall", request);
           if (eventListener.Token.IsCancellationRequested)
           {
             return;
           }
           
-          _response = await sendTask;
+          _response = await sender.SendAsync(request, eventListener);
           await eventListener.Signal("ResponseCreated", _response);
           if (eventListener.Token.IsCancellationRequested)
           {
@@ -334,14 +330,13 @@ namespace Ixdavan.Zvml
         HttpResponseMessage _response = null;
         try
         {
-          var sendTask = sender.SendAsync(request, eventListener);
           await eventListener.Signal("BeforeCall", request);
           if (eventListener.Token.IsCancellationRequested)
           {
             return;
           }
           
-          _response = await sendTask;
+          _response = await sender.SendAsync(request, eventListener);
           await eventListener.Signal("ResponseCreated", _response);
           if (eventListener.Token.IsCancellationRequested)
           {
@@ -470,14 +465,13 @@ namespace Ixdavan.Zvml
         HttpResponseMessage _response = null;
         try
         {
-          var sendTask = sender.SendAsync(request, eventListener);
           await eventListener.Signal("BeforeCall", request);
           if (eventListener.Token.IsCancellationRequested)
           {
             return;
           }
           
-          _response = await sendTask;
+          _response = await sender.SendAsync(request, eventListener);
           await eventListener.Signal("ResponseCreated", _response);
           if (eventListener.Token.IsCancellationRequested)
           {

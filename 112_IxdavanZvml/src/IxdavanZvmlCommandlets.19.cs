@@ -21,15 +21,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send starts before BeforeCall is signalled, so the request is already in
-                    // flight when the listener sees it. A cancellation return on the next line
-                    // leaves sendTask unawaited and _response null.
-                    global::System.Threading.Tasks.Task<global::System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request, eventListener );
+                    // The send starts only after BeforeCall is signalled, so a cancellation return
+                    // on the next line stops the request and leaves _response null.
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                     if(eventListener.Token.IsCancellationRequested) { return ; }
                     // Awaiting here surfaces any transport exception from the sender. The finally
                     // block still runs, with _response left null.
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener );
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                     if(eventListener.Token.IsCancellationRequested) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -88,10 +86,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    global::System.Threading.Tasks.Task<global::System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request, eventListener );
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                     if(eventListener.Token.IsCancellationRequested) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener );
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                     if(eventListener.Token.IsCancellationRequested) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -248,11 +245,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The request is in flight before BeforeCall is signalled.
-                    global::System.Threading.Tasks.Task<global::System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request, eventListener );
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                     if(eventListener.Token.IsCancellationRequested) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener );
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                     if(eventListener.Token.IsCancellationRequested) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -392,12 +387,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send begins before BeforeCall, so cancelling after that signal does not
-                    // stop the request already sent.
-                    global::System.Threading.Tasks.Task<global::System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request, eventListener );
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                     if(eventListener.Token.IsCancellationRequested) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener );
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                     if(eventListener.Token.IsCancellationRequested) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -537,12 +529,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send is started before the listener is told, so BeforeCall observes a
-                    // request already under way.
-                    global::System.Threading.Tasks.Task<global::System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request, eventListener );
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                     if(eventListener.Token.IsCancellationRequested) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener );
                     await eventListener.Signal( global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                     if(eventListener.Token.IsCancellationRequested) { return ; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;

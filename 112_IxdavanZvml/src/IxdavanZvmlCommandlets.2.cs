@@ -222,21 +222,20 @@ using( NoSynchronizationContext )
 {
             var _response = default(global::System.Net.Http.HttpResponseMessage);
             try {
-                // The send task is started before the "BeforeCall" signal, so the request is
-                // already in flight while listeners handle that event.
-                var sendTask = sender.SendAsync(request, eventListener);
+                // The send starts only after the "BeforeCall" signal, so a listener that cancels
+                // on that event stops the request.
                 await eventListener.Signal("BeforeCall", request);
 
                 if (eventListener.Token.IsCancellationRequested)
                 {
-                    // A cancellation here returns without awaiting the send task. No status code
+                    // A cancellation here returns before the send. No status code
                     // is examined and onOk is never called.
                     return ;
                 }
 
                 // Any exception from the sender surfaces here. The finally block still runs, with
                 // _response still null.
-                _response = await sendTask;
+                _response = await sender.SendAsync(request, eventListener);
                 await eventListener.Signal("ResponseCreated", _response);
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -458,8 +457,6 @@ using( NoSynchronizationContext )
 {
             var _response = default(global::System.Net.Http.HttpResponseMessage);
             try {
-                // The send starts before "BeforeCall" is signalled, as in the other _Call methods.
-                var sendTask = sender.SendAsync(request, eventListener);
                 await eventListener.Signal("BeforeCall", request);
 
                 if (eventListener.Token.IsCancellationRequested)
@@ -467,7 +464,7 @@ using( NoSynchronizationContext )
                     return ;
                 }
 
-                _response = await sendTask;
+                _response = await sender.SendAsync(request, eventListener);
                 await eventListener.Signal("ResponseCreated", _response);
                 if (eventListener.Token.IsCancellationRequested)
                 {
@@ -671,9 +668,6 @@ using( NoSynchronizationContext )
 {
             var _response = default(global::System.Net.Http.HttpResponseMessage);
             try {
-                // Starting the send before the "BeforeCall" signal means the request may already
-                // be on the wire when listeners react.
-                var sendTask = sender.SendAsync(request, eventListener);
                 await eventListener.Signal("BeforeCall", request);
 
                 if (eventListener.Token.IsCancellationRequested)
@@ -681,7 +675,7 @@ using( NoSynchronizationContext )
                     return ;
                 }
 
-                _response = await sendTask;
+                _response = await sender.SendAsync(request, eventListener);
                 await eventListener.Signal("ResponseCreated", _response);
                 if (eventListener.Token.IsCancellationRequested)
                 {

@@ -153,17 +153,15 @@ namespace Ixdavan.Zvml {
 			{
 				HttpResponseMessage _response = null;
 				try {
-					// The send starts before the BeforeCall signal and its cancellation check, so
-					// cancelling at that point returns without awaiting a request that is already
-					// in flight; the finally block still disposes the request and finds _response
-					// null.
-					var sendTask = sender.SendAsync(request, eventListener);
+					// The send starts only after the BeforeCall signal and its cancellation check, so
+					// cancelling at that point stops the request; the finally block still disposes
+					// the request and finds _response null.
 					await eventListener.Signal("BeforeCall", request);
 					if (eventListener.Token.IsCancellationRequested) {
 						return;
 					}
 					// make the call...
-					_response = await sendTask;
+					_response = await sender.SendAsync(request, eventListener);
 					await eventListener.Signal("ResponseCreated", _response);
 					if (eventListener.Token.IsCancellationRequested) {
 						return;
@@ -196,7 +194,7 @@ namespace Ixdavan.Zvml {
 				finally {
 					// Finally is signalled on every exit, including early returns for cancellation
 					// and thrown errors; _response is null if the send failed or was never
-					// awaited.
+					// made.
 					await eventListener.Signal("Finally", request, _response);
 					if( _response != null ){ _response.Dispose();}
 					if( request != null ){ request.Dispose();}
@@ -327,13 +325,12 @@ namespace Ixdavan.Zvml {
 			{
 				HttpResponseMessage _response = null;
 				try {
-					var sendTask = sender.SendAsync(request, eventListener);
 					await eventListener.Signal("BeforeCall", request);
 					if (eventListener.Token.IsCancellationRequested) {
 						return;
 					}
 					// make the call...
-					_response = await sendTask;
+					_response = await sender.SendAsync(request, eventListener);
 					await eventListener.Signal("ResponseCreated", _response);
 					if (eventListener.Token.IsCancellationRequested) {
 						return;
@@ -486,13 +483,12 @@ namespace Ixdavan.Zvml {
 			{
 				HttpResponseMessage _response = null;
 				try {
-					var sendTask = sender.SendAsync(request, eventListener);
 					await eventListener.Signal("BeforeCall", request);
 					if (eventListener.Token.IsCancellationRequested) {
 						return;
 					}
 					// make the call...
-					_response = await sendTask;
+					_response = await sender.SendAsync(request, eventListener);
 					await eventListener.Signal("ResponseCreated", _response);
 					if (eventListener.Token.IsCancellationRequested) {
 						return;
@@ -647,13 +643,12 @@ namespace Ixdavan.Zvml {
 			{
 				HttpResponseMessage _response = null;
 				try {
-					var sendTask = sender.SendAsync(request, eventListener);
 					await eventListener.Signal("BeforeCall", request);
 					if (eventListener.Token.IsCancellationRequested) {
 						return;
 					}
 					// make the call...
-					_response = await sendTask;
+					_response = await sender.SendAsync(request, eventListener);
 					await eventListener.Signal("ResponseCreated", _response);
 					if (eventListener.Token.IsCancellationRequested) {
 						return;

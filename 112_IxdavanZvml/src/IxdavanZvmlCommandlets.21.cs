@@ -242,10 +242,8 @@ namespace Ixdavan.Zvml
                 try
 
                 {
-                    // The send is started before the "BeforeCall" signal, so listeners see a
-                    // request that is already in flight. A cancellation noticed here returns
-                    // without awaiting the task, and the finally block still runs.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after the "BeforeCall" signal, so a cancellation
+                    // noticed here stops the request, and the finally block still runs.
                     await eventListener.Signal("BeforeCall", request);
                     // Returning here skips response handling, but the finally block still signals
                     // "Finally" with a null response and disposes the request.
@@ -255,7 +253,7 @@ namespace Ixdavan.Zvml
                     }
 
                     // waiting for response
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response );
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -517,10 +515,8 @@ namespace Ixdavan.Zvml
                 try
 
                 {
-                    // The send is started before the "BeforeCall" signal, so listeners see a
-                    // request that is already in flight. A cancellation noticed here returns
-                    // without awaiting the task, and the finally block still runs.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after the "BeforeCall" signal, so a cancellation
+                    // noticed here stops the request, and the finally block still runs.
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -528,7 +524,7 @@ namespace Ixdavan.Zvml
                     }
 
                     // waiting for response
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response );
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -678,9 +674,6 @@ namespace Ixdavan.Zvml
                 try
 
                 {
-                    // The send starts before "BeforeCall" is signalled. A cancellation seen after
-                    // the signal returns without awaiting the send.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -688,7 +681,7 @@ namespace Ixdavan.Zvml
                     }
 
                     // waiting for response
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response );
                     if (eventListener.Token.IsCancellationRequested)
                     {

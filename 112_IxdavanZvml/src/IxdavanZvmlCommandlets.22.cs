@@ -129,17 +129,15 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send is started before the BeforeCall signal and awaited only
-                    // afterwards, so the request may already be in flight while the listener runs.
-                    // Cancelling at BeforeCall returns without awaiting sendTask.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after the BeforeCall signal, so cancelling at BeforeCall
+                    // stops the request.
                     await eventListener.Signal("BeforeCall", request);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if( eventListener.Token.IsCancellationRequested )
                     {
@@ -323,16 +321,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // Same ordering as the other calls: the send is started first, then the
-                    // BeforeCall signal runs while the request may already be in flight.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if( eventListener.Token.IsCancellationRequested )
                     {
@@ -432,15 +427,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send is started before the BeforeCall signal is awaited.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if( eventListener.Token.IsCancellationRequested )
                     {
@@ -599,15 +592,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The request may be in flight before the listener's BeforeCall handler runs.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if( eventListener.Token.IsCancellationRequested )
                     {
@@ -751,15 +742,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send starts before the BeforeCall listener runs.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if( eventListener.Token.IsCancellationRequested )
                     {
@@ -902,15 +891,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The request may already be sent when BeforeCall is signalled.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if( eventListener.Token.IsCancellationRequested )
                     {

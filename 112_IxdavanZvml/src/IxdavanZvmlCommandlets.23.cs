@@ -87,10 +87,8 @@ namespace Ixdavan.Zvml {
             using( NoSynchronizationContext) {
                 HttpResponseMessage _response = null;
                 try {
-                    // The send is started before "BeforeCall" is signalled, so the request may
-                    // already be on the wire when the listener sees it. Returning on cancellation
-                    // below stops waiting for the response; it does not stop the send.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after "BeforeCall" is signalled, so returning on
+                    // cancellation below stops the request.
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -98,7 +96,7 @@ namespace Ixdavan.Zvml {
                     }
                     // Awaiting here surfaces any transport failure from the sender. The finally
                     // block still signals "Finally" with a null response.
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -307,17 +305,12 @@ namespace Ixdavan.Zvml {
             using( NoSynchronizationContext) {
                 HttpResponseMessage _response = null;
                 try {
-                    // The send starts before the listener is told, the same as in GetVpg_Call. Any
-                    // cancellation after this point only abandons the wait for the response.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    // The awaited task here is the one started before "BeforeCall". It is not a
-                    // second send.
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -465,13 +458,12 @@ namespace Ixdavan.Zvml {
             using( NoSynchronizationContext) {
                 HttpResponseMessage _response = null;
                 try {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {

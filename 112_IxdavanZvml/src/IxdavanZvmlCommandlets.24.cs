@@ -112,17 +112,15 @@ namespace Ixdavan.Zvml
                 // whatever exists, including when the send itself throws.
                 var _response = default(HttpResponseMessage);
                 try {
-                    // The send is started before BeforeCall is signalled, so the request may
-                    // already be in flight when listeners see that event, and a cancellation seen
-                    // right after it does not stop the send already started.
-                    var sendTask = sender.SendAsync(request, eventListener );
+                    // The send starts only after BeforeCall is signalled, so a cancellation seen
+                    // right after it stops the request.
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener );
                     // Cancelling after the response arrives returns without calling onOk; the
                     // finally block still runs and disposes the response.
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
@@ -324,16 +322,13 @@ namespace Ixdavan.Zvml
                 // Null until the send completes, so the finally block can handle a failed send.
                 var _response = default(HttpResponseMessage);
                 try {
-                    // The send begins before BeforeCall is raised; a listener cancelling on that
-                    // event does not abort the send already under way.
-                    var sendTask = sender.SendAsync(request, eventListener );
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener );
                     // A cancel after this point returns without invoking onOk; the response is
                     // still disposed.
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
@@ -459,15 +454,13 @@ namespace Ixdavan.Zvml
                 // Null until the send completes, so the finally block handles a failed send.
                 var _response = default(HttpResponseMessage);
                 try {
-                    // The send starts before BeforeCall is signalled.
-                    var sendTask = sender.SendAsync(request, eventListener );
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener );
                     // Cancelling here skips onOk but still runs the finally block.
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
@@ -586,16 +579,13 @@ namespace Ixdavan.Zvml
                 // Null until the send completes, so finally can handle a failed send.
                 var _response = default(HttpResponseMessage);
                 try {
-                    // The send begins before BeforeCall; cancelling at that event does not stop
-                    // it.
-                    var sendTask = sender.SendAsync(request, eventListener );
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener );
                     // Cancelling after this skips onOk.
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
@@ -725,15 +715,13 @@ namespace Ixdavan.Zvml
                 // Null until the send completes, so finally can handle failure.
                 var _response = default(HttpResponseMessage);
                 try {
-                    // The send starts before BeforeCall is signalled.
-                    var sendTask = sender.SendAsync(request, eventListener );
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     // check for cancellation
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener );
                     // Cancelling here skips onOk but still disposes the response.
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 

@@ -30,7 +30,6 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try {
                     // make the call
-                    var sendTask = sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("BeforeCall", request);
 
@@ -43,7 +42,7 @@ namespace Ixdavan.Zvml
 
                     // Any exception from the send reaches the caller unchanged, after the finally
                     // block has signalled and disposed.
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     // acknowledge: that the response was created
                     await eventListener.Signal("ResponseCreated", _response);
@@ -223,7 +222,6 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try {
                     // make the call
-                    var sendTask = sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("BeforeCall", request);
 
@@ -232,7 +230,7 @@ namespace Ixdavan.Zvml
                         return ;// Stop the call, as permission is set so
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     // acknowledge: that the response was created
                     await eventListener.Signal("ResponseCreated", _response);
@@ -350,7 +348,6 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try {
                     // make the call
-                    var sendTask = sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("BeforeCall", request);
 
@@ -359,7 +356,7 @@ namespace Ixdavan.Zvml
                         return ;// Stop the call, as permission is set so
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     // acknowledge: that the response was created
                     await eventListener.Signal("ResponseCreated", _response);
@@ -525,7 +522,6 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try {
                     // make the call
-                    var sendTask = sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("BeforeCall", request);
 
@@ -534,7 +530,7 @@ namespace Ixdavan.Zvml
                         return ;// Stop the call, as permission is set so
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     // acknowledge: that the response was created
                     await eventListener.Signal("ResponseCreated", _response);
@@ -743,7 +739,6 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try {
                     // make the call
-                    var sendTask = sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("BeforeCall", request);
 
@@ -752,7 +747,7 @@ namespace Ixdavan.Zvml
                         return ;// Stop the call, as permission is set so
                     }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     // acknowledge: that the response was created
                     await eventListener.Signal("ResponseCreated", _response);

@@ -25,10 +25,8 @@ namespace Ixdavan.Zvml
                 // make the call
                 HttpResponseMessage _response = null;
                 try {
-                    // The send is started before "BeforeCall" is signalled, so a listener that
-                    // cancels at that point does not stop a request already in flight; it only
-                    // stops this method from awaiting and handling the response.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after "BeforeCall" is signalled, so a listener that
+                    // cancels at that point stops the request.
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -36,7 +34,7 @@ namespace Ixdavan.Zvml
                         // "Finally" with a null response and disposes the request.
                         return ;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
@@ -73,7 +71,7 @@ namespace Ixdavan.Zvml
                 } finally {
                     // "Finally" is signalled before disposal so listeners can still inspect
                     // request and response; the response is null when the send failed or
-                    // cancellation came before it was awaited.
+                    // cancellation came before the send.
                     await eventListener.Signal("Finally", request , _response );
                     _response?.Dispose();
                     // This method owns the request and disposes it on every path, so callers must
@@ -197,13 +195,12 @@ namespace Ixdavan.Zvml
                 // make the call
                 HttpResponseMessage _response = null;
                 try {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
@@ -346,13 +343,12 @@ namespace Ixdavan.Zvml
                 // make the call
                 HttpResponseMessage _response = null;
                 try {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
@@ -454,13 +450,12 @@ namespace Ixdavan.Zvml
                 // make the call
                 HttpResponseMessage _response = null;
                 try {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
@@ -557,13 +552,12 @@ namespace Ixdavan.Zvml
                 // make the call
                 HttpResponseMessage _response = null;
                 try {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)

@@ -26,20 +26,17 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default;
                 try
                 {
-                        // The send starts before "BeforeCall" is signalled, so the request is
-                        // already in flight while listeners handle that event. Cancelling at the
-                        // next check only stops this method from waiting; it does not recall the
-                        // request.
-                        var sendTask = sender.SendAsync(request, eventListener);
+                        // The send starts only after "BeforeCall" is signalled, so cancelling at
+                        // the next check stops the request.
                         await eventListener.Signal("BeforeCall", request);
-                        // On cancel it returns without awaiting sendTask. The finally block still
+                        // On cancel it returns before the send. The finally block still
                         // runs and signals "Finally" with a null response.
                         if( eventListener.Token.IsCancellationRequested )
                         {
                             return;
                         }
 
-                        _response = await sendTask;
+                        _response = await sender.SendAsync(request, eventListener);
                         await eventListener.Signal("ResponseCreated", _response);
                         if( eventListener.Token.IsCancellationRequested )
                         {
@@ -256,15 +253,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default;
                 try
                 {
-                        // The request is already in flight when "BeforeCall" is signalled.
-                        var sendTask = sender.SendAsync(request, eventListener);
                         await eventListener.Signal("BeforeCall", request);
                         if( eventListener.Token.IsCancellationRequested )
                         {
                             return;
                         }
 
-                        _response = await sendTask;
+                        _response = await sender.SendAsync(request, eventListener);
                         await eventListener.Signal("ResponseCreated", _response);
                         if( eventListener.Token.IsCancellationRequested )
                         {
@@ -447,14 +442,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default;
                 try
                 {
-                        var sendTask = sender.SendAsync(request, eventListener);
                         await eventListener.Signal("BeforeCall", request);
                         if( eventListener.Token.IsCancellationRequested )
                         {
                             return;
                         }
 
-                        _response = await sendTask;
+                        _response = await sender.SendAsync(request, eventListener);
                         await eventListener.Signal("ResponseCreated", _response);
                         if( eventListener.Token.IsCancellationRequested )
                         {
@@ -635,14 +629,13 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default;
                 try
                 {
-                        var sendTask = sender.SendAsync(request, eventListener);
                         await eventListener.Signal("BeforeCall", request);
                         if( eventListener.Token.IsCancellationRequested )
                         {
                             return;
                         }
 
-                        _response = await sendTask;
+                        _response = await sender.SendAsync(request, eventListener);
                         await eventListener.Signal("ResponseCreated", _response);
                         if( eventListener.Token.IsCancellationRequested )
                         {

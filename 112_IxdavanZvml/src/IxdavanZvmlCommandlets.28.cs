@@ -87,18 +87,16 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
             {
             global::System.Net.Http.HttpResponseMessage _response = null;
             try {
-                // The send starts before BeforeCall is signalled, so the request is already in
-                // flight while listeners run. A cancellation return after this point only skips
-                // handling the response.
-                var sendTask = sender.SendAsync(request, eventListener);
+                // The send starts only after BeforeCall is signalled, so a cancellation return
+                // after this point stops the request.
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
                 }
-                // Awaiting sendTask here brings any transport exception out inside the try, so the
+                // Awaiting the send here brings any transport exception out inside the try, so the
                 // finally block still runs.
-                _response = await sendTask;
+                _response = await sender.SendAsync(request, eventListener);
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
@@ -319,15 +317,14 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
             {
             global::System.Net.Http.HttpResponseMessage _response = null;
             try {
-                // The send is already running when BeforeCall fires, so listeners cannot change
+                // The send starts only after BeforeCall fires, so listeners can still change
                 // the request at this point.
-                var sendTask = sender.SendAsync(request, eventListener);
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
                 }
-                _response = await sendTask;
+                _response = await sender.SendAsync(request, eventListener);
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
@@ -490,14 +487,12 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
             {
             global::System.Net.Http.HttpResponseMessage _response = null;
             try {
-                // The same order holds here: send first, then the BeforeCall signal.
-                var sendTask = sender.SendAsync(request, eventListener);
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
                 }
-                _response = await sendTask;
+                _response = await sender.SendAsync(request, eventListener);
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
@@ -621,15 +616,12 @@ await AddTokenHeaderAsync(request).ConfigureAwait(false);
             {
             global::System.Net.Http.HttpResponseMessage _response = null;
             try {
-                // The send starts before BeforeCall, so a cancellation afterwards does not stop
-                // the request.
-                var sendTask = sender.SendAsync(request, eventListener);
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall , request );
                 if ( eventListener.Token.IsCancellationRequested )
                 {
                     return ;
                 }
-                _response = await sendTask;
+                _response = await sender.SendAsync(request, eventListener);
                 await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated , _response );
                 if ( eventListener.Token.IsCancellationRequested )
                 {

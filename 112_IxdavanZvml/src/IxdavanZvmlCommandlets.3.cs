@@ -16,14 +16,12 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = default(System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // The send starts here, before BeforeCall is signalled, so listeners see the
-                    // request already in flight. If cancellation is seen on the next check, the
-                    // method returns without awaiting sendTask, and the finally block still
-                    // disposes the request.
-                    System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after BeforeCall is signalled. If cancellation is seen
+                    // on the next check, the method returns before the send, and the finally block
+                    // still disposes the request.
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested) { return; }
-                    _response = await sendTask;  // response
+                    _response = await sender.SendAsync(request, eventListener);  // response
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return; }
                     var _contentType = (_response.Content.Headers.ContentType != null) ? _response.Content.Headers.ContentType.MediaType : null;
@@ -91,10 +89,9 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = default(System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request, eventListener);
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested) { return; }
-                    _response = await sendTask;  // response
+                    _response = await sender.SendAsync(request, eventListener);  // response
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return; }
                     var _contentType = (_response.Content.Headers.ContentType != null) ? _response.Content.Headers.ContentType.MediaType : null;
@@ -208,10 +205,9 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = default(System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request, eventListener);
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested) { return; }
-                    _response = await sendTask;  // response
+                    _response = await sender.SendAsync(request, eventListener);  // response
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return; }
                     var _contentType = (_response.Content.Headers.ContentType != null) ? _response.Content.Headers.ContentType.MediaType : null;
@@ -290,10 +286,9 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = default(System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request, eventListener);
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested) { return; }
-                    _response = await sendTask;  // response
+                    _response = await sender.SendAsync(request, eventListener);  // response
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return; }
                     var _contentType = (_response.Content.Headers.ContentType != null) ? _response.Content.Headers.ContentType.MediaType : null;
@@ -395,10 +390,9 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = default(System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request, eventListener);
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested) { return; }
-                    _response = await sendTask;  // response
+                    _response = await sender.SendAsync(request, eventListener);  // response
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return; }
                     var _contentType = (_response.Content.Headers.ContentType != null) ? _response.Content.Headers.ContentType.MediaType : null;
@@ -478,10 +472,9 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = default(System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    System.Threading.Tasks.Task<System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request, eventListener);
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested) { return; }
-                    _response = await sendTask;  // response
+                    _response = await sender.SendAsync(request, eventListener);  // response
                     await Ixdavan.Zvml.Runtime.Extensions.Signal(eventListener, @"ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return; }
                     var _contentType = (_response.Content.Headers.ContentType != null) ? _response.Content.Headers.ContentType.MediaType : null;

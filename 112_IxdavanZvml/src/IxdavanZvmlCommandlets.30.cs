@@ -301,16 +301,14 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // Create a task that completes when the send is done
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
                     // Returning here still runs the finally block, which disposes the request
-                    // while sendTask may still be using it, and reports a null response.
+                    // and reports a null response.
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
                     // Awaiting here surfaces any exception from the sender; the finally block
                     // still signals Finally and disposes the request.
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
@@ -537,12 +535,10 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // Create a task that completes when the send is done
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
@@ -833,12 +829,10 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // Create a task that completes when the send is done
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
@@ -1120,12 +1114,10 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // Create a task that completes when the send is done
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
                     if( eventListener.Token.IsCancellationRequested ) { return ; }
 

@@ -29,10 +29,8 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try
                 {
-                    // The send is started before "BeforeCall" is signalled, so the request is
-                    // already in flight while listeners run. A cancellation seen here only stops
-                    // this method from waiting; the finally block still signals and disposes.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after "BeforeCall" is signalled, so a cancellation seen
+                    // here stops the request; the finally block still signals and disposes.
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -40,7 +38,7 @@ namespace Ixdavan.Zvml
                     }
                     // The response is only assigned once the send completes, so an exception from
                     // the send leaves it null and the finally block passes null to "Finally".
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
@@ -260,13 +258,12 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try
                 {
-                    var sendTask = sender.SendAsync(request,eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request,eventListener);
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
@@ -383,13 +380,12 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
@@ -500,13 +496,12 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
@@ -671,13 +666,12 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try
                 {
-                    var sendTask = sender.SendAsync(request,eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request,eventListener);
 
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)

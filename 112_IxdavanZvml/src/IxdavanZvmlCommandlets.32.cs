@@ -411,16 +411,14 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try
                 {
-                    // The send starts before BeforeCall is signalled. A cancel at that point
-                    // returns without awaiting the send, and the finally block still disposes the
-                    // request.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after BeforeCall is signalled. A cancel at that point
+                    // returns before the send, and the finally block still disposes the request.
                     await eventListener.Signal(Events.BeforeCall, request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Events.ResponseCreated, _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {

@@ -92,17 +92,16 @@ namespace Ixdavan.Zvml
 
                 try
                 {
-                    // The send starts before the "BeforeCall" signal is awaited, so cancelling at
-                    // that point returns without awaiting the send task; the request is still
-                    // disposed in the finally block.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after the "BeforeCall" signal is awaited, so cancelling
+                    // at that point stops the request; the request is still disposed in the finally
+                    // block.
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -241,14 +240,13 @@ namespace Ixdavan.Zvml
 
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -456,14 +454,13 @@ namespace Ixdavan.Zvml
 
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -655,14 +652,13 @@ namespace Ixdavan.Zvml
 
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -790,14 +786,13 @@ namespace Ixdavan.Zvml
 
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
                     // make the call
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {

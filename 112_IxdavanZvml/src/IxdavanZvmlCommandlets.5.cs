@@ -178,13 +178,11 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                    // The send starts before the BeforeCall signal, so the request is already in
-                    // flight while listeners run. A cancellation seen next returns without
-                    // awaiting sendTask.
-                    var sendTask = sender.SendAsync(_request, eventListener);
+                    // The send starts only after the BeforeCall signal, so a cancellation seen next
+                    // stops the request.
                     await eventListener.Signal("BeforeCall", _request);
                     if (eventListener.Token.IsCancellationRequested) { return; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(_request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -289,12 +287,9 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                    // The send starts before the BeforeCall signal, so the request is in flight
-                    // while listeners run. A cancellation seen next leaves sendTask unawaited.
-                    var sendTask = sender.SendAsync(_request, eventListener);
                     await eventListener.Signal("BeforeCall", _request);
                     if (eventListener.Token.IsCancellationRequested) { return; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(_request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -366,12 +361,9 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                    // The send starts before the BeforeCall signal, so the request is in flight
-                    // while listeners run. A cancellation seen next leaves sendTask unawaited.
-                    var sendTask = sender.SendAsync(_request, eventListener);
                     await eventListener.Signal("BeforeCall", _request);
                     if (eventListener.Token.IsCancellationRequested) { return; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(_request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -440,12 +432,9 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                    // The send starts before the BeforeCall signal, so the request is in flight
-                    // while listeners run. A cancellation seen next leaves sendTask unawaited.
-                    var sendTask = sender.SendAsync(_request, eventListener);
                     await eventListener.Signal("BeforeCall", _request);
                     if (eventListener.Token.IsCancellationRequested) { return; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(_request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -522,12 +511,9 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                    // The send starts before the BeforeCall signal, so the request is in flight
-                    // while listeners run. A cancellation seen next leaves sendTask unawaited.
-                    var sendTask = sender.SendAsync(_request, eventListener);
                     await eventListener.Signal("BeforeCall", _request);
                     if (eventListener.Token.IsCancellationRequested) { return; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(_request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return; }
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;

@@ -143,16 +143,14 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // The send starts before BeforeCall is signalled, so the request is already in
-                    // flight when listeners see that event. If cancellation is seen right after,
-                    // the method returns without awaiting sendTask. _response stays null, so the
+                    // The send starts only after BeforeCall is signalled. If cancellation is seen
+                    // right after, the method returns before the send. _response stays null, so the
                     // finally block disposes only the request.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request);   if (eventListener.Token.IsCancellationRequested) return;
 
                     // Errors from the transport come out of this await, go through the finally
                     // block, and then reach the caller.
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);   if (eventListener.Token.IsCancellationRequested) return;
 
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -331,12 +329,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // The send starts before the BeforeCall signal. Cancelling at that signal
-                    // returns without awaiting the response, and the finally block still runs.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request);   if (eventListener.Token.IsCancellationRequested) return;
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);   if (eventListener.Token.IsCancellationRequested) return;
 
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;
@@ -502,12 +497,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // The send starts before the BeforeCall signal. Cancelling at that signal
-                    // skips awaiting the response.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.BeforeCall, request);   if (eventListener.Token.IsCancellationRequested) return;
 
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(global::Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);   if (eventListener.Token.IsCancellationRequested) return;
 
                     var _contentType = _response.Content.Headers.ContentType?.MediaType;

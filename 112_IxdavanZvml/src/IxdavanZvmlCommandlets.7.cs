@@ -30,11 +30,9 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // The send starts before the BeforeCall signal is raised, so the request is
-                    // already in flight when listeners see it. If cancellation is then observed,
-                    // this method returns without awaiting sendTask, _response stays null, and
-                    // only the request is disposed in the finally block.
-                    global::System.Threading.Tasks.Task<global::System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request,eventListener);
+                    // The send starts only after the BeforeCall signal is raised. If cancellation
+                    // is then observed, this method returns before the send, _response stays null,
+                    // and only the request is disposed in the finally block.
                     await eventListener.Signal("BeforeCall", request).ConfigureAwait(false);
                     // Cancellation is checked after every signal, so a listener can stop the call
                     // by cancelling its token while handling the event.
@@ -44,7 +42,7 @@ namespace Ixdavan.Zvml
                     }
                     // Awaiting the send here rethrows any transport failure. The finally block
                     // still runs and disposes the request.
-                    _response = await sendTask.ConfigureAwait(false);
+                    _response = await sender.SendAsync(request,eventListener).ConfigureAwait(false);
                     await eventListener.Signal("ResponseCreated",_response).ConfigureAwait(false);
                     if( eventListener.Token.IsCancellationRequested )
                     {
@@ -179,15 +177,12 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // The request is sent before the BeforeCall signal, matching the other _Call
-                    // methods.
-                    global::System.Threading.Tasks.Task<global::System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request,eventListener);
                     await eventListener.Signal("BeforeCall", request).ConfigureAwait(false);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
-                    _response = await sendTask.ConfigureAwait(false);
+                    _response = await sender.SendAsync(request,eventListener).ConfigureAwait(false);
                     await eventListener.Signal("ResponseCreated",_response).ConfigureAwait(false);
                     if( eventListener.Token.IsCancellationRequested )
                     {
@@ -296,14 +291,12 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // The send starts before BeforeCall is raised.
-                    global::System.Threading.Tasks.Task<global::System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request,eventListener);
                     await eventListener.Signal("BeforeCall", request).ConfigureAwait(false);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
-                    _response = await sendTask.ConfigureAwait(false);
+                    _response = await sender.SendAsync(request,eventListener).ConfigureAwait(false);
                     await eventListener.Signal("ResponseCreated",_response).ConfigureAwait(false);
                     if( eventListener.Token.IsCancellationRequested )
                     {
@@ -412,13 +405,12 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    global::System.Threading.Tasks.Task<global::System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request,eventListener);
                     await eventListener.Signal("BeforeCall", request).ConfigureAwait(false);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
-                    _response = await sendTask.ConfigureAwait(false);
+                    _response = await sender.SendAsync(request,eventListener).ConfigureAwait(false);
                     await eventListener.Signal("ResponseCreated",_response).ConfigureAwait(false);
                     if( eventListener.Token.IsCancellationRequested )
                     {
@@ -521,13 +513,12 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    global::System.Threading.Tasks.Task<global::System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request,eventListener);
                     await eventListener.Signal("BeforeCall", request).ConfigureAwait(false);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
-                    _response = await sendTask.ConfigureAwait(false);
+                    _response = await sender.SendAsync(request,eventListener).ConfigureAwait(false);
                     await eventListener.Signal("ResponseCreated",_response).ConfigureAwait(false);
                     if( eventListener.Token.IsCancellationRequested )
                     {
@@ -696,15 +687,12 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response = default(global::System.Net.Http.HttpResponseMessage);
                 try
                 {
-                    // The request is in flight before BeforeCall fires. An early cancellation
-                    // return does not await this task.
-                    global::System.Threading.Tasks.Task<global::System.Net.Http.HttpResponseMessage> sendTask = sender.SendAsync(request,eventListener);
                     await eventListener.Signal("BeforeCall", request).ConfigureAwait(false);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
-                    _response = await sendTask.ConfigureAwait(false);
+                    _response = await sender.SendAsync(request,eventListener).ConfigureAwait(false);
                     await eventListener.Signal("ResponseCreated",_response).ConfigureAwait(false);
                     if( eventListener.Token.IsCancellationRequested )
                     {

@@ -149,10 +149,8 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response =  null;
                 try
                 {
-                    // The send is started before the "BeforeCall" signal, so the request may
-                    // already be in flight when listeners see it. A cancellation detected right
-                    // after that signal returns without awaiting sendTask.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after the "BeforeCall" signal, so a cancellation
+                    // detected right after that signal stops the request.
                     await eventListener.Signal("BeforeCall", request);
                     if( eventListener.Token.IsCancellationRequested )
                     {
@@ -162,7 +160,7 @@ namespace Ixdavan.Zvml
                     }
                     // A transport failure surfaces from this await, and the finally block then
                     // signals with a null response.
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -269,14 +267,12 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response =  null;
                 try
                 {
-                    // As in the other calls, the send begins before "BeforeCall" is raised.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -440,15 +436,12 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response =  null;
                 try
                 {
-                    // The send starts before the "BeforeCall" signal. An early return after that
-                    // signal leaves the send unawaited while the request is disposed.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -611,13 +604,12 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response =  null;
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {
@@ -720,15 +712,14 @@ namespace Ixdavan.Zvml
                 global::System.Net.Http.HttpResponseMessage _response =  null;
                 try
                 {
-                    // The send for the token request starts before "BeforeCall" is raised, so a
-                    // cancellation seen afterwards may not stop the POST from reaching the server.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send for the token request starts only after "BeforeCall" is raised, so a
+                    // cancellation seen then stops the POST from reaching the server.
                     await eventListener.Signal("BeforeCall", request);
                     if( eventListener.Token.IsCancellationRequested )
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested)
                     {

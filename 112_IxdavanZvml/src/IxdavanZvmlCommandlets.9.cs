@@ -160,14 +160,12 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try
                 {
-                    // The send is started before the "BeforeCall" signal is awaited, so the
-                    // request is already in flight when listeners see it. Cancelling at this point
-                    // returns without awaiting sendTask. _response stays null, so the finally
+                    // The send starts only after the "BeforeCall" signal is awaited. Cancelling at
+                    // this point returns before the send. _response stays null, so the finally
                     // block disposes only the request.
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return ; }
 
@@ -261,10 +259,9 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return ; }
 
@@ -357,10 +354,9 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return ; }
 
@@ -491,10 +487,9 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = default(HttpResponseMessage);
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     if (eventListener.Token.IsCancellationRequested) { return ; }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     if (eventListener.Token.IsCancellationRequested) { return ; }
 

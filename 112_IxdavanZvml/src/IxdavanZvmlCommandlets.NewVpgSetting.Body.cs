@@ -91,13 +91,11 @@ namespace Ixdavan.Zvml{
 				// not reuse the request after this call.
 				try
 				{
-					// cache the sendTask so we can signal events
-                    var sendTask = sender.SendAsync(request, eventListener); // SendAsync implementations MUST no throw under ANY circumstances.
-					// The send is started before this signal and awaited after it, so BeforeCall
-					// fires while the request is already in flight.
+					// The send starts only after this signal and its check, so BeforeCall fires
+					// before the request is sent.
 					await eventListener.Signal("BeforeCall", request);
 					if( eventListener.Token.IsCancellationRequested ) { return; }
-					_response = await sendTask;
+					_response = await sender.SendAsync(request, eventListener); // SendAsync implementations MUST no throw under ANY circumstances.
 					await eventListener.Signal("ResponseCreated", _response);
 					if( eventListener.Token.IsCancellationRequested ) { return; }
 

@@ -144,11 +144,9 @@ namespace Ixdavan.Zvml{
 				// cancellation and exceptions.
 				try
 				{
-					// cache the sendTask so we can signal events
-                    var sendTask = sender.SendAsync(request, eventListener); // SendAsync implementations MUST no throw under ANY circumstances.
 					await eventListener.Signal("BeforeCall", request);
 					if( eventListener.Token.IsCancellationRequested ) { return; }
-					_response = await sendTask;
+					_response = await sender.SendAsync(request, eventListener); // SendAsync implementations MUST no throw under ANY circumstances.
 					await eventListener.Signal("ResponseCreated", _response);
 					if( eventListener.Token.IsCancellationRequested ) { return; }
 

@@ -188,13 +188,12 @@ namespace Ixdavan.Zvml
             HttpResponseMessage response = null;
             try
             {
-                var sendTask = sender.SendAsync(request, eventListener);
                 await eventListener.Signal(Events.BeforeCall, request);
                 if (eventListener.Token.IsCancellationRequested)
                 {
                     return;
                 }
-                response = await sendTask;
+                response = await sender.SendAsync(request, eventListener);
                 await eventListener.Signal(Events.ResponseCreated, response);
                 if (eventListener.Token.IsCancellationRequested)
                 {

@@ -167,9 +167,8 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                    // Sending starts before the BeforeCall signal, so listeners see the request
-                    // while it is already in flight.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // Sending starts only after the BeforeCall signal, so listeners see the request
+                    // before it is sent.
                     await eventListener.Signal("BeforeCall", request);
                     // Cancellation may have happened
                     if(eventListener.Token.IsCancellationRequested)
@@ -177,7 +176,7 @@ namespace Ixdavan.Zvml
                         return ;
                     }
                     // Send failures surface here as exceptions, and the finally block still runs.
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     // Cancellation may have happened
                     if(eventListener.Token.IsCancellationRequested)
@@ -220,7 +219,7 @@ namespace Ixdavan.Zvml
                     // messages.
                     await eventListener.Signal("Finally", request, _response);
                     // The null-conditional is needed because _response stays null when sending
-                    // threw or was never awaited.
+                    // threw or never started.
                     _response?.Dispose();
                     request?.Dispose();
                 }
@@ -324,14 +323,13 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                var sendTask = sender.SendAsync(request, eventListener);
                 await eventListener.Signal("BeforeCall", request);
                 // Cancellation may have happened
                 if(eventListener.Token.IsCancellationRequested)
                 {
                     return ;
                 }
-                _response = await sendTask;
+                _response = await sender.SendAsync(request, eventListener);
                 await eventListener.Signal("ResponseCreated", _response);
                 // Cancellation may have happened
                 if(eventListener.Token.IsCancellationRequested)
@@ -386,14 +384,13 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     // Cancellation may have happened
                     if(eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     // Cancellation may have happened
                     if(eventListener.Token.IsCancellationRequested)
@@ -517,14 +514,13 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                var sendTask = sender.SendAsync(request, eventListener);
                 await eventListener.Signal("BeforeCall", request);
                 // Cancellation may have happened
                 if(eventListener.Token.IsCancellationRequested)
                 {
                     return ;
                 }
-                _response = await sendTask;
+                _response = await sender.SendAsync(request, eventListener);
                 await eventListener.Signal("ResponseCreated", _response);
                 // Cancellation may have happened
                 if(eventListener.Token.IsCancellationRequested)
@@ -623,14 +619,13 @@ namespace Ixdavan.Zvml
                 HttpResponseMessage _response = null;
                 try
                 {
-                    var sendTask = sender.SendAsync(request, eventListener);
                     await eventListener.Signal("BeforeCall", request);
                     // Cancellation may have happened
                     if(eventListener.Token.IsCancellationRequested)
                     {
                         return ;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal("ResponseCreated", _response);
                     // Cancellation may have happened
                     if(eventListener.Token.IsCancellationRequested)

@@ -122,16 +122,15 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // SendAsync is started before BeforeCall is signalled. A cancellation seen at
-                    // the next check leaves sendTask unawaited and _response null.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // SendAsync starts only after BeforeCall is signalled. A cancellation seen at
+                    // the next check stops the request and leaves _response null.
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     if (eventListener.Token.IsCancellationRequested)

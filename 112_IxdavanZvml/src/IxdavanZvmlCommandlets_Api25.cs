@@ -85,16 +85,15 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // BeforeCall is signalled with the send already in flight. A cancellation at
-                    // the next check leaves sendTask unawaited.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // BeforeCall is signalled before the send starts. A cancellation at the next
+                    // check stops the request.
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     if (eventListener.Token.IsCancellationRequested)

@@ -142,16 +142,15 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send is started first and BeforeCall is signalled while it is running. A
-                    // cancellation at the next check returns without awaiting it.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // BeforeCall is signalled first and the send starts only after it. A
+                    // cancellation at the next check returns before the send.
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     if (eventListener.Token.IsCancellationRequested)

@@ -147,17 +147,15 @@ namespace Ixdavan.Zvml
                 System.Net.Http.HttpResponseMessage _response = null;
                 try
                 {
-                    // The send starts before BeforeCall is signalled, so the listener sees that
-                    // event with the request already in flight. A cancellation at the next check
-                    // returns without awaiting sendTask.
-                    var sendTask = sender.SendAsync(request, eventListener);
+                    // The send starts only after BeforeCall is signalled, so a cancellation at the
+                    // next check returns before the request is sent.
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.BeforeCall, request);
 
                     if (eventListener.Token.IsCancellationRequested)
                     {
                         return;
                     }
-                    _response = await sendTask;
+                    _response = await sender.SendAsync(request, eventListener);
                     await eventListener.Signal(Ixdavan.Zvml.Runtime.Events.ResponseCreated, _response);
 
                     if (eventListener.Token.IsCancellationRequested)
