@@ -1,28 +1,14 @@
+using EvteTo.VimAutomation.Sdk.Interop.V1;
+
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData
 {
    /// <summary>
-   /// Lists the possible tags of ApiVirtualMachine properties.
+   /// Tags that control how an API data property is used for output.
    /// </summary>
    internal enum ApiDataPropertyTag
    {
-      /// <summary>
-      /// Another query is required
-      /// </summary>
-      SideQueryRequired,
-
-      /// <summary>
-      /// Can change during the lifetime of the object
-      /// </summary>
-      LateBinding,
-
-      /// <summary>
-      /// Filtered according to the current session version.
-      /// </summary>
-      SessionPartial,
-
-      /// <summary>
-      /// Fetched only for specific output formats.
-      /// </summary>
-      FormatPartial
+      Unknown,
+      Print,      // Indicates that a property should be printed for any output that displays the object
+      Async       // Indicates that the property should not be considered for sync print command. Use property only for async management.
    }
 }
