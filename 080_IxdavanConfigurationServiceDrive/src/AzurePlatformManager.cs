@@ -173,10 +173,10 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Platform.Azure
         {
             // Snapshots and restore point collections are removed concurrently. Wait rethrows a
             // failure from either one wrapped in an AggregateException.
-            var task1 = Task.Run(() => RemoveSnapshots(removeLogVolumeDirectoryRequestModel));
-            var task2 = Task.Run(() => RemoveRestorePointCollections(removeLogVolumeDirectoryRequestModel.StorageProperties));
+            var removeSnapshotsTask = Task.Run(() => RemoveSnapshots(removeLogVolumeDirectoryRequestModel));
+            var removeRestorePointCollectionsTask = Task.Run(() => RemoveRestorePointCollections(removeLogVolumeDirectoryRequestModel.StorageProperties));
 
-            Task.WhenAll(task1, task2).Wait();
+            Task.WhenAll(removeSnapshotsTask, removeRestorePointCollectionsTask).Wait();
         }
         
         private void RemoveRestorePointCollections(IStorageProperties storageProperties)
