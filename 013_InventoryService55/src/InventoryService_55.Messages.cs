@@ -1,6 +1,5 @@
-// The message classes and client of the inventory service contract above (DataservicePortType). They were
-// generated from the service description together with that file, which no longer holds them; written here
-// from the contract and from the calls in 044 (InventoryServiceProxy, TaggingServiceImpl, TagCategoryImpl).
+// The message classes and client of the inventory service contract (DataservicePortType), written from the
+// contract and from the calls that InventoryServiceProxy, TaggingServiceImpl and TagCategoryImpl make.
 // Operations the product never calls keep empty messages.
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.InventoryService_55 {
     using System.ServiceModel;
