@@ -77,23 +77,23 @@ namespace Ixdavan.SettingsService.Engines.Validations
                                                                 differsCurrentRelatedSetting);
 
                 case ValidationType.ContextMatchesValue:
-                    var differsCurrentDefinition2 = validationDefinition as ContextMatchesValueDefinition;
+                    var matchesValueDefinition = validationDefinition as ContextMatchesValueDefinition;
                     // Packs the related section, name and required value into one item, so its key
                     // also serves to look up the current setting.
-                    var differsCurrentRelatedSetting2 = new SettingItem
+                    var requiredRelatedSetting = new SettingItem
                                                   {
-                                                      Section = differsCurrentDefinition2.RelatedSettingSection,
-                                                      Name = differsCurrentDefinition2.RelatedSettingName,
-                                                      Value = differsCurrentDefinition2.RelatedSettingRequiredValue
+                                                      Section = matchesValueDefinition.RelatedSettingSection,
+                                                      Name = matchesValueDefinition.RelatedSettingName,
+                                                      Value = matchesValueDefinition.RelatedSettingRequiredValue
                                                   };
 
                     // The lookup uses the same key, so the constructor's key-equality check passes
                     // for items built here.
-                    SettingItem existingSettingItem = settingsView.Items[differsCurrentRelatedSetting2.GetSettingKey()];
+                    SettingItem existingSettingItem = settingsView.Items[requiredRelatedSetting.GetSettingKey()];
                     
                     return new ContextMatchesValueValidation( setting,
                                                               validationDefinition.ErrorMessage,
-                                                              differsCurrentRelatedSetting2,
+                                                              requiredRelatedSetting,
                                                               existingSettingItem );
                     
 
