@@ -1,200 +1,232 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Runtime.Serialization;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Model.Validation;
-using LorvaRio.Vcf.CloudBuilder.Model;
-
-namespace LorvaRio.Vcf.CloudBuilder.Model {
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using EvteTo.Binding.OpenApi.Model;
+namespace LorvaRio.Vcf.CloudBuilder.Model
+{
     /// <summary>
-    /// CredentialExpirationCheck
+    /// The contract name "CredentialsExpirationCheck" differs from the class name. It is the name
+    /// used on the wire, so keep it when renaming the class.
     /// </summary>
-    [DataContract(Name = "CredentialExpirationCheck")]
-    public class CredentialExpirationCheck : IEquatable<CredentialExpirationCheck>, IValidatableObject {
+    [DataContract(Name = "CredentialsExpirationCheck")]
+    
+    public class CredentialExpirationCheck :  global::System.IEquatable<CredentialExpirationCheck>, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
+    {
+        /// <summary>
+        /// Each value has a matching flag that records whether its setter was ever called.
+        /// ShouldSerialize reads the flag so that only fields explicitly assigned go into the JSON.
+        /// </summary>
+        private string _CompletionTimestamp;
+        private bool _flagCompletionTimestamp;
+        private string _CreationTimestamp;
+        private bool _flagCreationTimestamp;
+        private global::System.Collections.Generic.List<Error> _Errors;
+        private bool _flagErrors;
+        private ExpirationDetails _Expiry;
+        private bool _flagExpiry;
+        private string _Id;
+        private bool _flagId;
+        private AuthenticatedResource _Resource;
+        private bool _flagResource;
+        private string _Username;
+        private bool _flagUsername;
+        
         /// <summary>
         /// Initializes a new instance of the <see cref="CredentialExpirationCheck" /> class.
         /// </summary>
         [JsonConstructorAttribute]
-        public CredentialExpirationCheck() {
+        
+        public CredentialExpirationCheck()
+        {
+            // Initialize is an empty hook called from the constructor. The constructor is the one
+            // Newtonsoft.Json uses when deserializing.
+            this.Initialize();
         }
 
+        public void Initialize(){}
         /// <summary>
         /// Gets or Sets CompletionTimestamp
         /// </summary>
+        
         [DataMember(Name = "completionTimestamp", EmitDefaultValue = false)]
-        public virtual string CompletionTimestamp {
-            get {
-                return _CompletionTimestamp;
-            }
-            set {
+        public virtual string CompletionTimestamp
+        {
+            get { return _CompletionTimestamp; }
+            // The flag is set even when the value is null. With EmitDefaultValue = false,
+            // Newtonsoft.Json still drops a null value, so assigning null behaves like never
+            // assigning.
+            set 
+            {
                 _CompletionTimestamp = value;
                 _flagCompletionTimestamp = true;
             }
         }
-        private string _CompletionTimestamp;
-        private bool _flagCompletionTimestamp;
 
-        /// <summary>
-        /// Returns true if CompletionTimestamp has been set and should be serialized.
-        /// </summary>
-        /// <returns>true if set (boolean)</returns>
-        public bool ShouldSerializeCompletionTimestamp() {
-            return _flagCompletionTimestamp;
-        }
-
+        
         /// <summary>
         /// Gets or Sets CreationTimestamp
         /// </summary>
+        
         [DataMember(Name = "creationTimestamp", EmitDefaultValue = false)]
-        public virtual string CreationTimestamp {
-            get {
-                return _CreationTimestamp;
-            }
-            set {
+        public virtual string CreationTimestamp
+        {
+            get { return _CreationTimestamp; }
+            set 
+            {
                 _CreationTimestamp = value;
                 _flagCreationTimestamp = true;
             }
         }
-        private string _CreationTimestamp;
-        private bool _flagCreationTimestamp;
 
-        /// <summary>
-        /// Returns true if CreationTimestamp has been set and should be serialized.
-        /// </summary>
-        /// <returns>true if set (boolean)</returns>
-        public bool ShouldSerializeCreationTimestamp() {
-            return _flagCreationTimestamp;
-        }
-
+        
         /// <summary>
         /// Gets or Sets Errors
         /// </summary>
+        
         [DataMember(Name = "errors", EmitDefaultValue = false)]
-        public virtual List<Error> Errors {
-            get {
-                return _Errors;
-            }
-            // Assigning null still flags Errors as set, so "errors": null is written.
-            set {
+        public virtual global::System.Collections.Generic.List<Error> Errors
+        {
+            get { return _Errors; }
+            set 
+            {
                 _Errors = value;
                 _flagErrors = true;
             }
         }
-        private List<Error> _Errors;
-        private bool _flagErrors;
 
-        /// <summary>
-        /// Returns true if Errors has been set and should be serialized.
-        /// </summary>
-        /// <returns>true if set (boolean)</returns>
-        public bool ShouldSerializeErrors() {
-            return _flagErrors;
-        }
-
+        
         /// <summary>
         /// Gets or Sets Expiry
         /// </summary>
+        
         [DataMember(Name = "expiry", EmitDefaultValue = false)]
-        public virtual ExpirationDetails Expiry {
-            get {
-                return _Expiry;
-            }
-            set {
+        public virtual ExpirationDetails Expiry
+        {
+            get { return _Expiry; }
+            set 
+            {
                 _Expiry = value;
                 _flagExpiry = true;
             }
         }
-        private ExpirationDetails _Expiry;
-        private bool _flagExpiry;
 
-        /// <summary>
-        /// Returns true if Expiry has been set and should be serialized.
-        /// </summary>
-        /// <returns>true if set (boolean)</returns>
-        public bool ShouldSerializeExpiry() {
-            return _flagExpiry;
-        }
-
+        
         /// <summary>
         /// Gets or Sets Id
         /// </summary>
+        
         [DataMember(Name = "id", EmitDefaultValue = false)]
-        public virtual string Id {
-            get {
-                return _Id;
-            }
-            set {
+        public virtual string Id
+        {
+            get { return _Id; }
+            set 
+            {
                 _Id = value;
                 _flagId = true;
             }
         }
-        private string _Id;
-        private bool _flagId;
 
-        /// <summary>
-        /// Returns true if Id has been set and should be serialized.
-        /// </summary>
-        /// <returns>true if set (boolean)</returns>
-        public bool ShouldSerializeId() {
-            return _flagId;
-        }
-
+        
         /// <summary>
         /// Gets or Sets Resource
         /// </summary>
+        
         [DataMember(Name = "resource", EmitDefaultValue = false)]
-        public virtual AuthenticatedResource Resource {
-            get {
-                return _Resource;
-            }
-            set {
+        public virtual AuthenticatedResource Resource
+        {
+            get { return _Resource; }
+            set 
+            {
                 _Resource = value;
                 _flagResource = true;
             }
         }
-        private AuthenticatedResource _Resource;
-        private bool _flagResource;
 
-        /// <summary>
-        /// Returns true if Resource has been set and should be serialized.
-        /// </summary>
-        /// <returns>true if set (boolean)</returns>
-        public bool ShouldSerializeResource() {
-            return _flagResource;
-        }
-
+        
         /// <summary>
         /// Gets or Sets Username
         /// </summary>
+        
         [DataMember(Name = "username", EmitDefaultValue = false)]
-        public virtual string Username {
-            get {
-                return _Username;
-            }
-            set {
+        public virtual string Username
+        {
+            get { return _Username; }
+            set 
+            {
                 _Username = value;
                 _flagUsername = true;
             }
         }
-        private string _Username;
-        private bool _flagUsername;
 
         /// <summary>
-        /// Returns true if Username has been set and should be serialized.
+        /// Gets or Sets isSet for CompletionTimestamp - checks if we should include it while serializing or not
         /// </summary>
-        /// <returns>true if set (boolean)</returns>
-        public bool ShouldSerializeUsername() {
+        /// <returns></returns>
+        public bool ShouldSerializeCompletionTimestamp()
+        {
+            return _flagCompletionTimestamp;
+        }
+        /// <summary>
+        /// Gets or Sets isSet for CreationTimestamp - checks if we should include it while serializing or not
+        /// </summary>
+        /// <returns></returns>
+        public bool ShouldSerializeCreationTimestamp()
+        {
+            return _flagCreationTimestamp;
+        }
+        /// <summary>
+        /// Gets or Sets isSet for Errors - checks if we should include it while serializing or not
+        /// </summary>
+        /// <returns></returns>
+        public bool ShouldSerializeErrors()
+        {
+            return _flagErrors;
+        }
+
+        /// <summary>
+        /// Gets or Sets isSet for Expiry - checks if we should include it while serializing or not
+        /// </summary>
+        /// <returns></returns>
+        public bool ShouldSerializeExpiry()
+        {
+            return _flagExpiry;
+        }
+
+        /// <summary>
+        /// Gets or Sets isSet for Id - checks if we should include it while serializing or not
+        /// </summary>
+        /// <returns></returns>
+        public bool ShouldSerializeId()
+        {
+            return _flagId;
+        }
+
+        /// <summary>
+        /// Gets or Sets isSet for Resource - checks if we should include it while serializing or not
+        /// </summary>
+        /// <returns></returns>
+        public bool ShouldSerializeResource()
+        {
+            return _flagResource;
+        }
+
+        /// <summary>
+        /// Gets or Sets isSet for Username - checks if we should include it while serializing or not
+        /// </summary>
+        /// <returns></returns>
+        public bool ShouldSerializeUsername()
+        {
             return _flagUsername;
         }
 
         /// <summary>
-        /// Returns the JSON representation of the object
+        /// Returns the JSON string presentation of the object
         /// </summary>
-        /// <remarks>The JSON representation of the object</remarks>
-        /// <returns>JSON Representation</returns>
-        public virtual string ToJson() {
-            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject((object)this, Newtonsoft.Json.Formatting.Indented);
         }
 
         /// <summary>
@@ -202,91 +234,85 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// </summary>
         /// <param name="input">Object to be compared</param>
         /// <returns>Boolean</returns>
-        public override bool Equals(object input) {
+        public override bool Equals(object input)
+        {
             return this.Equals(input as CredentialExpirationCheck);
         }
 
         /// <summary>
-        /// Returns true if Class objects are equal
+        /// Returns true if CredentialExpirationCheck instances are equal
         /// </summary>
-        /// <param name="input">Object to be compared</param>
+        /// <param name="input">Instance of CredentialExpirationCheck to be compared</param>
         /// <returns>Boolean</returns>
-        public bool Equals(CredentialExpirationCheck input) {
-            if (input == null) {
+        public bool Equals(CredentialExpirationCheck input)
+        {
+            if (input == null)
                 return false;
-            }
-
-            return (
+            
+            return 
                 (
                     this.CompletionTimestamp == input.CompletionTimestamp ||
                     (this.CompletionTimestamp != null &&
-                    this.CompletionTimestamp.Equals(input.CompletionTimestamp))
-                ) &&
+                       this.CompletionTimestamp.Equals(input.CompletionTimestamp))
+                ) && 
                 (
                     this.CreationTimestamp == input.CreationTimestamp ||
                     (this.CreationTimestamp != null &&
-                    this.CreationTimestamp.Equals(input.CreationTimestamp))
-                ) &&
+                       this.CreationTimestamp.Equals(input.CreationTimestamp))
+                ) && 
                 (
                     this.Errors == input.Errors ||
                     (this.Errors != null &&
-                    input.Errors != null &&
-                    this.Errors.SequenceEqual(input.Errors))
-                ) &&
+                     input.Errors != null &&
+                     this.Errors.SequenceEqual(input.Errors))
+                ) && 
                 (
                     this.Expiry == input.Expiry ||
                     (this.Expiry != null &&
-                    this.Expiry.Equals(input.Expiry))
-                ) &&
+                       this.Expiry.Equals(input.Expiry))
+                ) && 
                 (
                     this.Id == input.Id ||
                     (this.Id != null &&
-                    this.Id.Equals(input.Id))
-                ) &&
+                       this.Id.Equals(input.Id))
+                ) && 
                 (
                     this.Resource == input.Resource ||
                     (this.Resource != null &&
-                    this.Resource.Equals(input.Resource))
-                ) &&
+                       this.Resource.Equals(input.Resource))
+                ) && 
                 (
                     this.Username == input.Username ||
                     (this.Username != null &&
-                    this.Username.Equals(input.Username))
+                       this.Username.Equals(input.Username))
                 )
-            );
+            ;
         }
 
         /// <summary>
-        /// Gets the hash code
+        /// <see cref="global::System.Object.GetHashCode()">System.Object.GetHashCode()</see>
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() {
+        public override int GetHashCode()
+        {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                if (this.CompletionTimestamp != null) {
-                    hashCode = (hashCode * 59) + this.CompletionTimestamp.GetHashCode();
-                }
-                if (this.CreationTimestamp != null) {
-                    hashCode = (hashCode * 59) + this.CreationTimestamp.GetHashCode();
-                }
-                // Errors contributes the list object's own GetHashCode, not a value computed from
-                // its items.
-                if (this.Errors != null) {
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
-                }
-                if (this.Expiry != null) {
-                    hashCode = (hashCode * 59) + this.Expiry.GetHashCode();
-                }
-                if (this.Id != null) {
-                    hashCode = (hashCode * 59) + this.Id.GetHashCode();
-                }
-                if (this.Resource != null) {
-                    hashCode = (hashCode * 59) + this.Resource.GetHashCode();
-                }
-                if (this.Username != null) {
-                    hashCode = (hashCode * 59) + this.Username.GetHashCode();
-                }
+                if (this.CompletionTimestamp != null)
+                    hashCode = hashCode * 59 + this.CompletionTimestamp.GetHashCode();
+                if (this.CreationTimestamp != null)
+                    hashCode = hashCode * 59 + this.CreationTimestamp.GetHashCode();
+                // The list adds its reference hash, not a hash of its elements.
+                if (this.Errors != null)
+                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                if (this.Expiry != null)
+                    hashCode = hashCode * 59 + this.Expiry.GetHashCode();
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.Resource != null)
+                    hashCode = hashCode * 59 + this.Resource.GetHashCode();
+                if (this.Username != null)
+                    hashCode = hashCode * 59 + this.Username.GetHashCode();
                 return hashCode;
             }
         }
@@ -295,8 +321,10 @@ namespace LorvaRio.Vcf.CloudBuilder.Model {
         /// To validate all properties of the instance
         /// </summary>
         /// <returns>Validation Result</returns>
-        public virtual IEnumerable<IValidationResult> Validate() {
+        public virtual global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
+        {
             yield break;
         }
     }
+
 }
