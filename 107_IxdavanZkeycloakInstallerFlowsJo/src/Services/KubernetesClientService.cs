@@ -84,9 +84,8 @@ internal class KubernetesClientService : IKubernetesClientService
             throw new Exception(msg);
         }
 
-        var responseContent1 = await response.Content.ReadAsStringAsync();
-        var result = ReadGetSecretContent(responseContent1);
-        return result;
+        var secretContent = await response.Content.ReadAsStringAsync();
+        return ReadGetSecretContent(secretContent);
     }
 
     private async Task<HttpResponseMessage> SendRequestAsync(HttpMethod httpMethod, string url, StringContent? content)
@@ -102,8 +101,7 @@ internal class KubernetesClientService : IKubernetesClientService
             }
         };
 
-        var response = await m_httpClient.SendAsync(request);
-        return response;
+        return await m_httpClient.SendAsync(request);
     }
 
     private async Task<string> GenerateSecretUrlAsync(string secretName)
@@ -124,8 +122,7 @@ internal class KubernetesClientService : IKubernetesClientService
         {
             EncodedData = encodedData
         };
-        var content = new StringContent(JsonSerializer.Serialize(dto), Encoding.UTF8, "application/merge-patch+json");
-        return content;
+        return new StringContent(JsonSerializer.Serialize(dto), Encoding.UTF8, "application/merge-patch+json");
     }
 
     private static Dictionary<string, string> ReadGetSecretContent(string responseContent)

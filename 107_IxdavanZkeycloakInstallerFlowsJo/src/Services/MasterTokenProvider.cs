@@ -42,10 +42,10 @@ internal class MasterTokenProvider : IMasterTokenProvider
                 "Bootstrap user can only be used during installation and is deleted when the process completes");
         }
 
-        DateTime? tempExpiration = m_userToken?.ExpireTime;
+        DateTime? expireTime = m_userToken?.ExpireTime;
         const int thirtySeconds = 30;
-        var isExpired = tempExpiration > DateTime.UtcNow.AddSeconds(thirtySeconds);
-        if (isExpired)
+        var isStillValid = expireTime > DateTime.UtcNow.AddSeconds(thirtySeconds);
+        if (isStillValid)
         {
             return m_userToken!;
         }
@@ -64,10 +64,10 @@ internal class MasterTokenProvider : IMasterTokenProvider
 
     public async Task<ZkeycloakToken> GetServiceAccountToken()
     {
-        DateTime? tempExpiration = m_serviceAccountToken?.ExpireTime;
+        DateTime? expireTime = m_serviceAccountToken?.ExpireTime;
         const int thirtySeconds = 30;
-        var isExpired = tempExpiration > DateTime.UtcNow.AddSeconds(thirtySeconds);
-        if (isExpired)
+        var isStillValid = expireTime > DateTime.UtcNow.AddSeconds(thirtySeconds);
+        if (isStillValid)
         {
             return m_serviceAccountToken!;
         }

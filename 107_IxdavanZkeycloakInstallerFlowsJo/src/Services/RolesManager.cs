@@ -63,8 +63,6 @@ public class RolesManager : IRolesManager
         m_logger.LogInformation($"Getting '{roleName}' client role, under {zkeycloakClient.Name} client");
 
         var token = await m_masterTokenProvider.GetServiceAccountToken();
-        ZkeycloakRole zkeycloakRoles = await zkeycloakSdkClient.Roles.GetClientRoleByNameAsync(roleName, zkeycloakClient, token);
-
-        return zkeycloakRoles;
+        return await zkeycloakSdkClient.Roles.GetClientRoleByNameAsync(roleName, zkeycloakClient, token);
     }
 }
