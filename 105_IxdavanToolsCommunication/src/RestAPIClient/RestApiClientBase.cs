@@ -209,9 +209,9 @@ namespace Ixdavan.Tools.Communication.RestAPIClient
 
                 ErrorResponseDto errResponse = SerializationUtils.DeserializeObject<ErrorResponseDto>(responseString, isDataContractSerialization);
                 // If the body parses to null, the exception has a null message.
-                Exception ex1 = new Exception(errResponse?.Message);
-                m_logger.LogError(ex1, @"IxdavanRestApiException " + ex1.Message);
-                return ex1;
+                Exception errorResponseException = new Exception(errResponse?.Message);
+                m_logger.LogError(errorResponseException, @"IxdavanRestApiException " + errorResponseException.Message);
+                return errorResponseException;
             }
             catch (Exception e)
             {

@@ -39,8 +39,7 @@ namespace Ixdavan.Tools.Communication.RestAPIClient
         {
             // Unlike deserialization, this uses the default settings, so null members are written
             // out.
-            string result = JsonConvert.SerializeObject(obj);
-            return result;
+            return JsonConvert.SerializeObject(obj);
         }
 
         public static T DeserializeStringUsingJson<T>(string objString)
@@ -54,8 +53,7 @@ namespace Ixdavan.Tools.Communication.RestAPIClient
 
         private static DataContractJsonSerializerSettings GetDataContractJsonSerializerSettings()
         {
-            DataContractJsonSerializerSettings serializerSettings = new DataContractJsonSerializerSettings();
-            return serializerSettings;
+            return new DataContractJsonSerializerSettings();
         }
         
         public static string SerializeDataContractToJson(System.Type objType, object obj)
@@ -66,8 +64,7 @@ namespace Ixdavan.Tools.Communication.RestAPIClient
                 DataContractJsonSerializer serializer = new DataContractJsonSerializer(objType, serializerSettings);
                 serializer.WriteObject(memoryStream, obj);
                 // The serializer writes UTF-8, so the bytes decode back to the same text.
-                string result = Encoding.UTF8.GetString(memoryStream.ToArray());
-                return result;
+                return Encoding.UTF8.GetString(memoryStream.ToArray());
             }
         }
 

@@ -79,8 +79,7 @@ namespace Ixdavan.Tools.Communication.RestAPIClient
                 return null;
             }
 
-            string fileContent = File.ReadAllText(filepath);
-            return fileContent;
+            return File.ReadAllText(filepath);
         }
     }
 }

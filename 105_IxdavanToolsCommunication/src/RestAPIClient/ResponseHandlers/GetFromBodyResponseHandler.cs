@@ -18,15 +18,12 @@ namespace Ixdavan.Tools.Communication.RestAPIClient.ResponseHandlers
         public async Task<string> ExtractResponseDataAsync(HttpResponseMessage response)
         {
             // On error statuses the body is still read, so it can be parsed as an error message.
-            string responseString = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-            
-            return responseString;
+            return await response.Content.ReadAsStringAsync().ConfigureAwait(false);
         }
 
         public T ConvertResponseData(string responseData)
         {
-            T responseObject = SerializationUtils.DeserializeObject<T>(responseData, m_isDataContractDeserialization);
-            return responseObject;
+            return SerializationUtils.DeserializeObject<T>(responseData, m_isDataContractDeserialization);
         }
     }
 }
