@@ -111,8 +111,8 @@ namespace Ixdavan.Zsa.LogCollection.LinuxAgent
                     { "client_assertion", token },
             };
 
-            var res = await m_accessTokenUrl.PostUrlEncodedAsync(parameters, cancellationToken).ReceiveJson<Dictionary<string, object>>();
-            var accessToken = res["access_token"].ToString();
+            var tokenResponse = await m_accessTokenUrl.PostUrlEncodedAsync(parameters, cancellationToken).ReceiveJson<Dictionary<string, object>>();
+            var accessToken = tokenResponse["access_token"].ToString();
             return accessToken;
         }
 

@@ -28,8 +28,7 @@ public class LinuxApiSessionKey : IApiSessionKey
     {
         var sessionId = await RetrieveSessionIdAsync();
 
-        var result = await action(sessionId);
-        return result;
+        return await action(sessionId);
     }
 
     public async Task<string> RetrieveSessionIdAsync()
