@@ -21,18 +21,14 @@ namespace Ixdavan.ConfigurationService.Driven.Adapters.Containers
         {
             // POSTs to the readiness endpoint and returns its boolean body; what the two false
             // flags control is defined by the base class.
-            var response = await PostAsync<bool>("GuiServices/v1/VisualQueryProvider/IsReady", null, false, false).ConfigureAwait(false);
-
-            return response;
+            return await PostAsync<bool>("GuiServices/v1/VisualQueryProvider/IsReady", null, false, false).ConfigureAwait(false);
         }
 
         public async Task<List<VraApi>> GetVras()
         {
             // Fetches the VRA list from the v1 endpoint; the result is whatever the base client
             // deserializes.
-            var response = await GetAsync<List<VraApi>>("v1/vras").ConfigureAwait(false);
-
-            return response;
+            return await GetAsync<List<VraApi>>("v1/vras").ConfigureAwait(false);
         }
     }
 }

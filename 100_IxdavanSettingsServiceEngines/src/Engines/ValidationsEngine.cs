@@ -174,9 +174,7 @@ namespace Ixdavan.SettingsService.Engines.Engines
 
         private IValidation GenerateInstantiationTypeValidation(ModifiedSettingItem setting, SettingDefinition definition)
         {
-            IValidation validation = m_validationsFactory.CreateInstantiationTypeValidation(setting, definition);
-
-            return validation;
+            return m_validationsFactory.CreateInstantiationTypeValidation(setting, definition);
         }
     }
 }

@@ -92,8 +92,7 @@ namespace Ixdavan.SwaggerService.Provider
 
                 IServiceVersionsClient client = new ServiceVersionsClient(m_loggerFactory.CreateLogger<ServiceVersionsClient>(), 
                     serverConfig, keyCloakConfig, RetrySettings.Default);
-                var versions = await client.GetApiVersionsAsync();
-                return versions;
+                return await client.GetApiVersionsAsync();
             }
         }
 
