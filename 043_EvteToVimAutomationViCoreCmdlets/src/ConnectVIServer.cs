@@ -1,4 +1,4 @@
-// 043's Connect-VIServer, the start of the module: no first-commit file holds it, but its texts are 043's
+// 043's Connect-VIServer, the start of the module; its texts are 043's
 // resources (Core_ConnectViServer_*, Core_GetViServer_*). Written from Disconnect-VIServer, the session's
 // default-server variables and 044's ClientManagerImpl.ConnectViServer, which does the login.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// 043's Get-VMHost worker that no first-commit file holds (GetVMHost.CreateWorker makes it): one connection's
+// 043's Get-VMHost worker (GetVMHost.CreateWorker makes it): one connection's
 // hosts, from the containers given (Location) or the whole inventory, filtered by name, id and state.
 using System.Collections.Generic;
 using System.Linq;

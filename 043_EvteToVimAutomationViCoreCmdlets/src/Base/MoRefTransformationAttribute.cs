@@ -1,4 +1,4 @@
-// 043's own transformation attributes that no first-commit file holds, written from the parameters that carry them.
+// 043's own transformation attributes, written from the parameters that carry them.
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;

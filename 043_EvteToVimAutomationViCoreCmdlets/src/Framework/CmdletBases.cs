@@ -1,4 +1,4 @@
-// 043's own cmdlet bases that no first-commit file holds, written from the cmdlets that derive from them.
+// 043's own cmdlet bases, written from the cmdlets that derive from them.
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;

@@ -1,4 +1,4 @@
-// 043's own tagging cmdlet base that no first-commit file holds, written from the cmdlets that derive from it.
+// 043's own tagging cmdlet base, written from the cmdlets that derive from it.
 using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;
 
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.Tagging

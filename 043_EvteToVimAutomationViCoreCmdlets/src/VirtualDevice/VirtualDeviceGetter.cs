@@ -1,4 +1,4 @@
-// 043's own virtual device cmdlet bases that no first-commit file holds, written from the cmdlets that derive from them.
+// 043's own virtual device cmdlet bases, written from the cmdlets that derive from them.
 using System.Management.Automation;
 using EvteTo.VimAutomation.Sdk.Util10Ps.BaseCmdlet;
 using BaseCmdlet = EvteTo.VimAutomation.ViCore.Util10Ps.BaseCmdlet.BaseCmdlet;

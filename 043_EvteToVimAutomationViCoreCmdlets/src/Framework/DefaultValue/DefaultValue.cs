@@ -1,4 +1,4 @@
-// 043's own default-value placeholders that no first-commit file holds, written from DefaultType.cs and the
+// 043's own default-value placeholders, written from DefaultType.cs and the
 // cmdlets that use them: an omitted object parameter holds one of these until the cmdlet resolves it from the
 // context (the current location, the default server).
 using System;

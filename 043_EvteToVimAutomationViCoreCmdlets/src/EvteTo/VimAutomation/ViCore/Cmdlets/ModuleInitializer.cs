@@ -1,4 +1,4 @@
-// The start of the module (missing from the first commit: nothing in 043/044 creates the core services). When
+// The start of the module (nothing else in 043/044 creates the core services). When
 // pwsh imports the cmdlets assembly it creates the core services, 044's ViCore service and initializes 044's
 // component, which registers its connection, task and object providers and loads the toolkit settings.
 using System.Linq;

@@ -1,4 +1,4 @@
-// Namespaces of 043 that its files import and no first-commit file declares a type in.
+// Namespaces of 043 that its files import and no other file declares a type in.
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Commands.AutomationClient { internal static class _NamespaceAnchor { } }
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Services { internal static class _NamespaceAnchor { } }
 namespace EvteTo.VimAutomation.ViCore.Cmdlets.Utils { internal static class _NamespaceAnchor { } }

@@ -1,4 +1,4 @@
-// 043's own resource lookup that no first-commit file holds (the cmdlets call ResourceHelper.ResourceService),
+// 043's own resource lookup (the cmdlets call ResourceHelper.ResourceService),
 // made like 044's ResourceHelper over 043's Strings resources.
 using System.Reflection;
 using EvteTo.VimAutomation.Sdk.Util10;

@@ -1,4 +1,4 @@
-// 044's own members of OSCustomizationSpecImpl that no first-commit file holds: the password setters and the
+// 044's own members of OSCustomizationSpecImpl: the password setters and the
 // default license mode that VmGuestServiceImpl uses when it fills a spec. Written from those callers.
 
 namespace EvteTo.VimAutomation.ViCore.Impl.V1.OSCustomization

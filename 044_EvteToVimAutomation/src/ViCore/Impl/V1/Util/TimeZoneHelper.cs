@@ -1,4 +1,4 @@
-// 044's own helper that no first-commit file holds: the Windows time zone indexes a sysprep customization spec
+// 044's own helper: the Windows time zone indexes a sysprep customization spec
 // stores (GuiUnattended.TimeZone) and their names. Written from its callers in VmGuestServiceImpl and the
 // Common_TimeZoneHelper_* resource names; the index table is the published Windows time zone index list.
 

@@ -1,4 +1,4 @@
-// 044's own virtual device objects that no first-commit file holds: the wrappers VirtualDeviceServiceImpl builds
+// 044's own virtual device objects: the wrappers VirtualDeviceServiceImpl builds
 // around the server's device data (hard disks, network adapters, controllers, drives, pass-through devices).
 // Written from their callers in 044: each keeps the server object it came from (VimConfig), the id of the VM or
 // host it belongs to, and the client connection it was read through.

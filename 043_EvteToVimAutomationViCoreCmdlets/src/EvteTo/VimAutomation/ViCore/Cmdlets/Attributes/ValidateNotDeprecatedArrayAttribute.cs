@@ -1,4 +1,4 @@
-// 043's own parameter attributes that no first-commit file holds, written from the parameters that carry them
+// 043's own parameter attributes, written from the parameters that carry them
 // and the texts of 043's resources.
 using System;
 using System.Management.Automation;

@@ -1,4 +1,4 @@
-// 043's own inventory provider drive base that no first-commit file holds, written from DatastoreDriveInfo.
+// 043's own inventory provider drive base, written from DatastoreDriveInfo.
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.VimAutomation.ViCore.Interop.V1;

@@ -1,4 +1,4 @@
-// 043's datastore provider pieces that no first-commit file holds, written from DatastoreDriveInfo and
+// 043's datastore provider pieces, written from DatastoreDriveInfo and
 // Copy-DatastoreItem: the inventory and datastore look-ups behind a datastore drive's paths, and the provider object
 // that downloads, uploads and copies datastore items for a cmdlet. No provider class of 043 registers a drive yet.
 using System;

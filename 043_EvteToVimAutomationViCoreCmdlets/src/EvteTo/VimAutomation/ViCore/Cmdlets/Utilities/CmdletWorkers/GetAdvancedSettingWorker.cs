@@ -1,4 +1,4 @@
-// 043's workers that no first-commit file holds (Get-AdvancedSetting and Get-OSCustomizationNicMapping make them in
+// 043's workers (Get-AdvancedSetting and Get-OSCustomizationNicMapping make them in
 // CreateWorker), the helper behind Get-VIObjectByVIView, and the rule refresh of Set-DrsVMHostRule: written from their
 // callers and the 044 services they call.
 using System.Collections.Generic;

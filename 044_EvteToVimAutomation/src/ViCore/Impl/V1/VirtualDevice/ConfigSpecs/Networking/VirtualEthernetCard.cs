@@ -1,4 +1,4 @@
-// 044's own network adapter spec helpers that no first-commit file holds: the device changes that add new
+// 044's own network adapter spec helpers: the device changes that add new
 // network adapters or point existing ones at another network. Written from their callers in 044
 // (VirtualDeviceServiceImpl, VmServiceImpl).
 
