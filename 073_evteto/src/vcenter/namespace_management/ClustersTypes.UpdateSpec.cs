@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The structure members of ClustersTypes.UpdateSpec that its ClustersTypes.6.cs piece lacks (missing from the first
+// The structure members of ClustersTypes.UpdateSpec that its ClustersTypes.NSXVPCClusterNetworkSetSpecToUpdateSpec.cs piece lacks (missing from the first
 // commit), written from ClustersDefinitions.updateSpec.
 namespace evteto.vcenter.namespace_management {
     public partial class ClustersTypes {

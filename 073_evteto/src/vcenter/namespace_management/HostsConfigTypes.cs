@@ -1,174 +1,178 @@
 using System;
-
 using evteto.vapi.bindings;
+using evteto.vapi.bindings.type;
+using evteto.vapi.data;
 
 namespace evteto.vcenter.namespace_management {
-    /**
-     * <p>The {@code HostsConfig} module provides classes and interfaces that can
-     * be used to retrieve vCenter hosts config. *
-     */
+    /// <summary>
+    /// Holds structures of the hosts config service. Their type definitions come from
+    /// HostsConfigDefinitions, not from this class.
+    /// </summary>
     public class HostsConfigTypes {
 
-        /**
-         * <p>The {@code com.evteto.vcenter.namespace_management.hosts_config.Info}
-         * class describes response containing hosts config for vCenter Server.</p>
-         */
-        public sealed class Info : evteto.vapi.bindings.IStaticStructure, evteto.vapi.bindings.IStructure {
+
+        ///<summary>
+        /// The {@term structure} {@name HostsConfigTypes.Info} contains the
+        /// supervisor information.
+        ///</summary>
+        public sealed class Info : evteto.vapi.bindings.IStaticStructure {
+
             /// <summary>
-            /// Plain bools, so a fresh Info reports false for both until they are set. A false from
-            /// the service and a false from an unset field look the same.
+            /// Field values live here until _GetDataValue copies them into __origStructValue. The
+            /// setters never touch that struct value. Both flags start false.
             /// </summary>
             private bool namespacesSupported;
             private bool namespacesLicensed;
+
             /// <summary>
-            /// Serialization target reused on every _GetDataValue call. The reference never
-            /// changes.
+            /// This is the single struct value the instance writes into for its whole life. Every
+            /// _GetDataValue call updates and returns this same object.
             /// </summary>
             private readonly evteto.vapi.data.StructValue __origStructValue;
 
-            /**
-             * <p>Constructs an empty {@code Info}</p>
-             */
-            public Info() : this(CreateEmptyStructValue()) 
-            {
-            }
+            public Info() : this(CreateEmptyStructValue()) { }
 
-            /**
-             * <p>Cast the {@code com.evteto.vapi.data.StructValue} to {@code Info}.</p>
-             */
-            private Info(evteto.vapi.data.StructValue origStructValue) {
-                // Every member that reads __origStructValue relies on this check having passed.
+            ///<summary>
+            /// Internal constructor called from binding runtime when the
+            /// structure value is known.
+            ///
+            /// @param origStructValue represents the actual value associated
+            /// with the structure instance
+            ///</summary>
+            private Info(StructValue origStructValue) {
+                // A null value is rejected here, so the later SetField calls always have a backing
+                // value to write into.
                 if (origStructValue == null) {
                     throw new System.NullReferenceException();
                 }
                 this.__origStructValue = origStructValue;
             }
 
-
-            /**
-             * <p>Returns a boolean indicating whether vCenter has a ESX host with
-             * namespaces Support or not.</p>
-             * @return System.Boolean
-             */ 
+            ///<summary>
+            /// @return true if supervisor is supported.
+            ///</summary>
             public bool GetNamespacesSupported() {
                 return namespacesSupported;
             }
 
-            /**
-             * <p>Sets a boolean indicating whether vCenter has a ESX host with
-             * namespaces Support or not.</p>
-             *
-             * It is optional to call this method. but RI does not set any of the
-             * fields. In order for RI to return any information about a particular
-             * field, the caller need to call Set<FieldName> for that field. Exceptions
-             * are type fields, in this case, request need not to call Set method for
-             * the type.
-             * 
-             * @param namespacesSupported namespacesSupported
-             */ 
             public void SetNamespacesSupported(bool namespacesSupported) {
                 this.namespacesSupported = namespacesSupported;
             }
 
-            /**
-             * <p>Returns a boolean indicating whether vCenter namespace feature is
-             * licensed or not.</p>
-             * @return System.Boolean
-             */ 
+            ///<summary>
+            /// @return true if supervisor licensed.
+            ///</summary>
             public bool GetNamespacesLicensed() {
                 return namespacesLicensed;
             }
 
-            /**
-             * <p>Sets a boolean indicating whether vCenter namespace feature is
-             * licensed or not.</p>
-             *
-             * It is optional to call this method. but RI does not set any of the
-             * fields. In order for RI to return any information about a particular
-             * field, the caller need to call Set<FieldName> for that field. Exceptions
-             * are type fields, in this case, request need not to call Set method for
-             * the type.
-             * 
-             * @param namespacesLicensed namespacesLicensed
-             */ 
             public void SetNamespacesLicensed(bool namespacesLicensed) {
                 this.namespacesLicensed = namespacesLicensed;
             }
 
-            /**
-             * <p>Returns the data definition for this structure.</p>
-             * @returns com.evteto.vapi.bindings.type.StructType
-             * @see StructType
-             */
-            public evteto.vapi.bindings.type.StructType _GetType() {
+            ///<summary>
+            /// Return the IDL type associated with the current instance of the
+            /// {@name HostsConfigTypes.Info} structure
+            ///
+            /// @return Type instance representing the IDL type
+            ///         {@name HostsConfigTypes.Info}
+            ///</summary>
+            public StructType _GetType() {
                 return HostsConfigDefinitions.info.Value;
             }
 
-            /**
-             * <p>Returns the value of this structure.</p>
-             * @returns com.evteto.vapi.data.StructValue
-             * @see StructValue
-             */
-            public evteto.vapi.data.StructValue _GetDataValue() {
-                // Overwrites both fields of the same StructValue on each call and returns that
-                // instance. The keys must match HostsConfigDefinitions.info.
-                __origStructValue.SetField("namespaces_supported", BindingsUtil.ToDataValue(namespacesSupported, _GetType().GetField("namespaces_supported")));
-
-                __origStructValue.SetField("namespaces_licensed", BindingsUtil.ToDataValue(namespacesLicensed, _GetType().GetField("namespaces_licensed")));
+            ///<summary>
+            /// Return the underlying value associated with the current instance
+            /// of this structure
+            ///
+            /// @return {@name StructValue} instance
+            /// representing the actual value associated with the current instance
+            /// of this structure
+            ///</summary>
+            public StructValue _GetDataValue() {
+                // This updates the held value in place rather than building a new one. A caller
+                // keeping an earlier result will see later setter changes once this runs again.
+                __origStructValue.SetField("namespaces_supported", BindingsUtil.ToDataValue(this.namespacesSupported, this._GetType().GetField("namespaces_supported")));
+                __origStructValue.SetField("namespaces_licensed", BindingsUtil.ToDataValue(this.namespacesLicensed, this._GetType().GetField("namespaces_licensed")));
                 return __origStructValue;
             }
 
             public void _Validate() {
-                // Refreshes from the backing fields first, so the current setter values are what
-                // gets validated.
-                _GetType().Validate(_GetDataValue());
+                // The struct value is refreshed first, so validation checks the current flags and
+                // not those from an earlier call.
+                this._GetType().Validate(this._GetDataValue());
             }
 
-            /**
-             * <p>This method checks if the structure has a field of type equal to
-             * that of the parameter.</p>
-             * @param  System.Type
-             * @returns boolean
-             */
-            public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
+            public bool _HasTypeNameOf<T>() where T: IStructure {
+                // This checks the held struct value's name, which starts as the Info definition's
+                // name.
                 return BindingsUtil.HasTypeNameOf<T>(__origStructValue);
             }
 
-            /**
-             * <p> This method tries to cast the structure to an instance of the
-             * parameter.</p>
-             * @param  System.Type class type to which structure has to cast.
-             * @returns Structure
-             * @throws System.InvalidCastException if it is not possible to cast the
-             * structure to supplied type.
-             */
-            public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-                return BindingsUtil.ConvertTo<T>((evteto.vapi.bindings.IStructure)this);
+            public T _ConvertTo<T>() where T: IStructure {
+                return BindingsUtil.ConvertTo<T>(this);
             }
 
             /// <summary>
-            /// Equals and GetHashCode must stay paired so that equal Info objects produce equal
-            /// hash codes.
+            /// Equals and GetHashCode both go through BindingsUtil. Change them together so that
+            /// equal instances keep equal hash codes.
             /// </summary>
             public override bool Equals(Object obj) {
-                return BindingsUtil.AreEqual((evteto.vapi.bindings.IStaticStructure)this, obj);
+                return BindingsUtil.AreEqual(this, obj);
             }
 
             public override int GetHashCode() {
-                return BindingsUtil.ComputeHashCode((evteto.vapi.bindings.IStaticStructure)this);
+                return BindingsUtil.ComputeHashCode(this);
             }
 
-            public override String ToString() {
-                return BindingsUtil.ConvertToString((evteto.vapi.bindings.IStaticStructure)this, __origStructValue);
+            public override string ToString() {
+                return BindingsUtil.ConvertToString(this, __origStructValue);
             }
 
             /// <summary>
-            /// Tags the new value with the info type name before any field is set.
+            /// Return a default value for this structure
             /// </summary>
-            private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-                return new evteto.vapi.data.StructValue(HostsConfigDefinitions.info.Value.Name);
+            /// <returns>
+            /// Returns a structure value with default values for all the fields
+            /// </returns>
+            private static StructValue CreateEmptyStructValue() {
+                // This carries only the type name. The fields are added the first time
+                // _GetDataValue runs.
+                return new StructValue(HostsConfigDefinitions.info.Value.Name);
             }
-        }
-    }
 
+            /// <summary>
+            /// Builder class to create instance of structure {@term structure} {@name HostsConfigTypes.Info}
+            /// </summary>
+            public sealed class Builder {
+                /// <summary>
+                /// Both flags must be given up front, so a builder has no partly set state.
+                /// </summary>
+                public Builder(bool namespacesSupported, bool namespacesLicensed) {
+                    this.namespacesSupported = namespacesSupported;
+                    this.namespacesLicensed = namespacesLicensed;
+                }
+
+                private bool namespacesSupported;
+                private bool namespacesLicensed;
+
+                /// <summary>
+                /// Return an instance of {@term structure} {@name HostsConfigTypes.Info} with values set by the builder.
+                /// </summary>
+                /// <returns>
+                /// An instance of {@term structure} {@name HostsConfigTypes.Info} created by the builder.
+                /// </returns>
+                public Info Build() {
+                    // Each Build call makes a new Info, so instances built from the same builder
+                    // share no state.
+                    var __res = new Info();
+
+                    __res.SetNamespacesSupported(this.namespacesSupported);
+                    __res.SetNamespacesLicensed(this.namespacesLicensed);
+
+                    return __res;
+                }
+            }
+        } //Info
+    } //HostsConfigTypes
 }

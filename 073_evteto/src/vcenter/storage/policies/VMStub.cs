@@ -8,8 +8,7 @@ using evteto.vapi.data;
 using evteto.vapi.protocol.client;
 
 namespace evteto.vcenter.storage.policies {
-namespace compliance {
-    using Dictionary = System.Collections.Generic.Dictionary<System.String, evteto.vcenter.storage.policies.compliance.VMTypes.Info>;
+    using Dictionary = System.Collections.Generic.Dictionary<System.String, evteto.vcenter.storage.policies.VMTypes.Info>;
 
     /// The ``VM`` class provides methods to check the entity's compliance status
     /// with respect
@@ -20,7 +19,7 @@ namespace compliance {
         /// </param>
         /// <param name="typeConverter">
         /// </param>
-        public VMStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.TypeConverter typeConverter, evteto.vapi.bindings.IStubConfiguration config) : base(iApiProvider, typeConverter, new evteto.vapi.core.InterfaceIdentifier("com.evteto.vcenter.storage.policies.compliance.VM"), config) {
+        public VMStub(evteto.vapi.core.IApiProvider iApiProvider, evteto.vapi.bindings.TypeConverter typeConverter, evteto.vapi.bindings.IStubConfiguration config) : base(iApiProvider, typeConverter, new evteto.vapi.core.InterfaceIdentifier("com.evteto.vcenter.storage.policies.VM"), config) {
         }
         
         /// <param name="iApiProvider">
@@ -34,28 +33,28 @@ namespace compliance {
         /// 
         /// When clients pass a value of the class {@link FilterSpec} in the
         /// argument {@link VM#list#filter} that is set to the identifier of the
-        /// given storage policy, the method returns information about the
-        /// compliance results of vm(s) associated with the given storage policy. If
-        /// the
+        ///  given storage policy, the method returns information about the
+        /// compliance results of vm(s) associated with the given storage policy.
+        ///  If the
         /// ``filter`` is null or empty, then information about all the vm(s)
         /// associated with the given storage policy are returned.
-        /// @param filter {@link FilterSpec} identifier for the storage policy.
+        /// @param policy {@link FilterSpec} identifier for the storage policy.
         /// @return List of information about the compliance results of vm(s)
-        /// associated with the given storage policy as a map containing :class:`str`
-        /// and
-        /// {@link Info} entries. The key in the {@link Dictionary} is the virtual
-        /// machine identifier.
-        /// @throws com.evteto.vapi.std.errors.InvalidArgument if the storage policy
-        /// identified by {@link FilterSpec#policy} does not exist in the system or
-        /// the policy
+        /// associated with the
+        /// given storage policy as a map containing :class:`str` and {@link Info}
+        /// entries.
+        /// The key in the {@link Dictionary} is the virtual machine identifier.
+        /// @throws com.evteto.vapi.std.errors.InvalidArgument if the storage
+        /// policy identified
+        /// by {@link FilterSpec#policy} does not exist in the system or the policy
         ///     identifier is not set in the {@link FilterSpec}.
         /// @throws com.evteto.vapi.std.errors.Unauthenticated if there no user
         /// session.
         /// @throws com.evteto.vapi.std.errors.Unauthorized
-        public Dictionary List(VMTypes.FilterSpec filter) {
-            // Passes no progress callback and no invocation config, so both blocking overloads
-            // share one request path.
-            return List(filter, null, null);
+        public Dictionary List(string policy) {
+            // Delegates with no progress callback and no invocation config. The policy identifier
+            // is the only input.
+            return List(policy, null, null);
         }
 
         /// Retrieves relevant compliance information for vm(s) associated with a
@@ -64,20 +63,20 @@ namespace compliance {
         /// 
         /// When clients pass a value of the class {@link FilterSpec} in the
         /// argument {@link VM#list#filter} that is set to the identifier of the
-        /// given storage policy, the method returns information about the
-        /// compliance results of vm(s) associated with the given storage policy. If
-        /// the
+        ///  given storage policy, the method returns information about the
+        /// compliance results of vm(s) associated with the given storage policy.
+        ///  If the
         /// ``filter`` is null or empty, then information about all the vm(s)
         /// associated with the given storage policy are returned.
-        /// @param filter {@link FilterSpec} identifier for the storage policy.
+        /// @param policy {@link FilterSpec} identifier for the storage policy.
         /// @return List of information about the compliance results of vm(s)
-        /// associated with the given storage policy as a map containing :class:`str`
-        /// and
-        /// {@link Info} entries. The key in the {@link Dictionary} is the virtual
-        /// machine identifier.
-        /// @throws com.evteto.vapi.std.errors.InvalidArgument if the storage policy
-        /// identified by {@link FilterSpec#policy} does not exist in the system or
-        /// the policy
+        /// associated with the
+        /// given storage policy as a map containing :class:`str` and {@link Info}
+        /// entries.
+        /// The key in the {@link Dictionary} is the virtual machine identifier.
+        /// @throws com.evteto.vapi.std.errors.InvalidArgument if the storage
+        /// policy identified
+        /// by {@link FilterSpec#policy} does not exist in the system or the policy
         ///     identifier is not set in the {@link FilterSpec}.
         /// @throws com.evteto.vapi.std.errors.Unauthenticated if there no user
         /// session.
@@ -98,34 +97,29 @@ namespace compliance {
         /// </exception>
         /// <exception cref="evteto.vapi.bindings.Unauthorized">
         /// </exception>
-        public Dictionary List(VMTypes.FilterSpec filter, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-            // The input is built against listInput, so any field added below must be one that
-            // struct type declares.
+        public Dictionary List(string policy, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+            // VMDefinitions here is looked up from the evteto.vcenter.storage.policies namespace,
+            // not the nested compliance one. Its listInput must declare a "policy" field.
             StructValueBuilder inputValue = new StructValueBuilder(VMDefinitions.listInput.Value, converter);
-            // "filter" is the only field listInput declares. The FilterSpec is turned into a data
-            // value through the stub's converter.
-            inputValue.AddStructField("filter", filter);
-            // "list" ties the call to listDef, and interfaceId is the compliance VM identifier
-            // given to the base constructor. The output type lets the runtime turn the reply into
-            // a map keyed by virtual machine identifier. The error types listed here are the
-            // failures the runtime is told to expect from a reply. They cover more than the three
-            // named above, including service unavailable, unsupported and unable to allocate
-            // resource. Each one is wrapped lazily, so its definition is resolved only when it is
-            // used. The invocation config is passed before progress here, which is the reverse of
-            // this method's parameter order.
+            // The policy is sent as a plain string identifier, not wrapped in a FilterSpec.
+            inputValue.AddStructField("policy", policy);
+            // interfaceId is the policies VM identifier set in the constructor, not the compliance
+            // one. So this call targets a different service interface from the compliance stub,
+            // even though the method name "list" is the same. Unlike the compliance stub, its
+            // error list includes not found and leaves out invalid argument and unsupported. The
+            // invocation config again comes before progress.
             return InvokeMethod<Dictionary>(
                 new MethodIdentifier(interfaceId, "list"),
                 inputValue,
                 VMDefinitions.listInput.Value,
                 VMDefinitions.listOutput.Value,
                 new System.Collections.Generic.List<IType>(){
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value)),
                     new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
                 }, _invocationConfig, _progress);
         }
 
@@ -136,17 +130,16 @@ namespace compliance {
         /// 
         /// When clients pass a value of the class {@link FilterSpec} in the
         /// argument {@link VM#list#filter} that is set to the identifier of the
-        /// given storage policy, the method returns information about the
-        /// compliance results of vm(s) associated with the given storage policy. If
-        /// the
+        ///  given storage policy, the method returns information about the
+        /// compliance results of vm(s) associated with the given storage policy.
+        ///  If the
         /// ``filter`` is null or empty, then information about all the vm(s)
         /// associated with the given storage policy are returned.
-        /// @param filter {@link FilterSpec} identifier for the storage policy.
+        /// @param policy {@link FilterSpec} identifier for the storage policy.
         /// @return com.evteto.vapi.std.Task
-        public System.Threading.Tasks.Task<Dictionary> ListAsync(VMTypes.FilterSpec filter) {
-            // Same defaults as the blocking overload: no progress callback and no invocation
-            // config.
-            return ListAsync(filter, null, null);
+        public System.Threading.Tasks.Task<Dictionary> ListAsync(string policy) {
+            // Async counterpart of the policy-only overload, with the same defaults.
+            return ListAsync(policy, null, null);
         }
 
 
@@ -156,12 +149,12 @@ namespace compliance {
         /// 
         /// When clients pass a value of the class {@link FilterSpec} in the
         /// argument {@link VM#list#filter} that is set to the identifier of the
-        /// given storage policy, the method returns information about the
-        /// compliance results of vm(s) associated with the given storage policy. If
-        /// the
+        ///  given storage policy, the method returns information about the
+        /// compliance results of vm(s) associated with the given storage policy.
+        ///  If the
         /// ``filter`` is null or empty, then information about all the vm(s)
         /// associated with the given storage policy are returned.
-        /// @param filter {@link FilterSpec} identifier for the storage policy.
+        /// @param policy {@link FilterSpec} identifier for the storage policy.
         /// @return com.evteto.vapi.std.Task
         /// <param name="_invocationConfig">
         /// </param>
@@ -179,29 +172,26 @@ namespace compliance {
         /// </exception>
         /// <exception cref="evteto.vapi.bindings.Unauthorized">
         /// </exception>
-        public System.Threading.Tasks.Task<Dictionary> ListAsync(VMTypes.FilterSpec filter, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
-            // The request is built just as in the blocking List, so a change to the input here
-            // must be made there too.
+        public System.Threading.Tasks.Task<Dictionary> ListAsync(string policy, System.Action<evteto.vapi.std.Progress> _progress, evteto.vapi.bindings.client.InvocationConfig _invocationConfig) {
+            // Must build the same input as the blocking List above, with the "policy" field kept
+            // in step with it.
             StructValueBuilder inputValue = new StructValueBuilder(VMDefinitions.listInput.Value, converter);
-            // The field name has to stay "filter" to match listInput.
-            inputValue.AddStructField("filter", filter);
-            // Keep this error list identical to the blocking List so both paths expect the same
-            // failures. As above, the invocation config comes before progress in this call.
+            inputValue.AddStructField("policy", policy);
+            // Keep this error list in the same order and content as the blocking version so both
+            // calls expect the same failures.
             return InvokeMethodAsync<Dictionary>(
                 new MethodIdentifier(interfaceId, "list"),
                 inputValue,
                 VMDefinitions.listInput.Value,
                 VMDefinitions.listOutput.Value,
                 new System.Collections.Generic.List<IType>(){
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.invalidArgument.Value)),
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.notFound.Value)),
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value)),
                     new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthenticated.Value)),
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value)),
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unsupported.Value)),
-                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unableToAllocateResource.Value))
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.serviceUnavailable.Value)),
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.error.Value)),
+                    new TypeReferenceImpl(new System.Lazy<IType>(() => evteto.vapi.std.errors.StructDefinitions.unauthorized.Value))
                 }, _invocationConfig, _progress);
         }
     }
-}
 }

@@ -1,269 +1,277 @@
+using System;
+using System.Collections.Generic;
+
+using evteto.vapi.bindings;
+
+
+
+using vapiBindings = evteto.vapi.bindings;
+using vapiCore = evteto.vapi.bindings;
+using vapiData = evteto.vapi.data;
+using vapiTypes = evteto.vapi.bindings.type;
+
 namespace evteto.appliance.vcenter.settings.v1.config.components.managementcluster {
-   using System;
-   using System.Collections.Generic;
+using evteto.appliance.vcenter.settings.v1.config.components.managementcluster;
 
-   using evteto.vapi.bindings;
-   using evteto.vapi.bindings.type;
-   using evteto.vapi.data;
-   using evteto.vapi.core;
 
- 
 
-    /// <summary>
-    /// The <c>Cluster</c> class defines the cluster managed by ESXi on which
-    /// the appliance will be deployed.
-    /// </summary>
-    public sealed class Cluster : evteto.vapi.bindings.IStaticStructure {
+/// <summary>
+/// Each definition is Lazy and refers to others through a Lazy type reference. A definition may
+/// therefore name one declared further down, such as drsConfig below, and the referenced type is
+/// resolved only on first use.
+/// </summary>
+public class StructDefinitions {
 
-        /// <summary>
-        /// name and parentPath are the two values the Builder constructor demands. drs and
-        /// managementResourcepools may stay null when a Cluster is built that way.
-        /// </summary>
-        private string name;
-        private string parentPath;
-        private DrsConfig drs;
-        /// <summary>
-        /// The list is held by reference. The setter stores the caller's list and the getter hands
-        /// back the same one, so edits made through either reach this instance and the next
-        /// _GetDataValue.
-        /// </summary>
-        private List<ResourcePool> managementResourcepools;
-        private readonly evteto.vapi.data.StructValue __origStructValue;
 
-        /// <summary>
-        /// Default constructor of Cluster.
-        /// </summary>
-        public Cluster() : this(CreateEmptyStructValue()) {
-        }
+    /**
+     * Captures the DataDefinition of the
+     * <tt>managementcluster.management_cluster</tt> type. This holds for each field of the
+     * structure, its type and name along with annotations that specify
+     * validation rules for the field. Validations like, the type
+     * reference of a field, string length, regular expression that should
+     * match string fields, if the field is optional or cannot be null etc.
+     */
+    public static Lazy<vapiTypes.StructType> managementCluster =
+        new Lazy<vapiTypes.StructType>(
+            () => {Dictionary<string, vapiTypes.IType> fields =
+                new Dictionary<string, vapiTypes.IType>();
+            // Every management_cluster field is optional. The cluster definition below requires
+            // name and parent_path.
+            fields["name"] = new vapiTypes.OptionalType(new vapiTypes.StringType());
+            fields["parent_path"] = new vapiTypes.OptionalType(new vapiTypes.StringType());
+            // drs is optional here and in cluster. When present, it must match drs_config, where
+            // only enabled is required.
+            fields["drs"] = new vapiTypes.OptionalType(new vapiTypes.TypeReferenceImpl(
+                                new Lazy<vapiTypes.IType>(
+                                    () => drsConfig.Value)));
+            // These lists are optional. An absent list and an empty list are different values.
+            fields["management_resourcepools"] = new vapiTypes.OptionalType(new vapiTypes.ListType(new vapiTypes.TypeReferenceImpl(
+                                new Lazy<vapiTypes.IType>(
+                                    () => resourcePool.Value))));
+            fields["clusters"] = new vapiTypes.OptionalType(new vapiTypes.ListType(new vapiTypes.TypeReferenceImpl(
+                                new Lazy<vapiTypes.IType>(
+                                    () => cluster.Value))));
+            // No validators means no cross-field rules, only the per-field type checks.
+            List<vapiData.ConstraintValidator> validators = null;
+            // The type name and the bound class link the generic structure to ManagementCluster
+            // for conversion in both directions. Each binding class reads this name from the
+            // definition when it creates an empty struct value.
+            return new vapiTypes.StructType(
+                "com.evteto.appliance.vcenter.settings.v1.config.components.managementcluster.management_cluster", 
+                fields,
+                typeof(ManagementCluster), 
+                validators,
+                false, 
+                new List<string>());
+        });
 
-        /// <summary>
-        /// Constructor.
-        /// </summary>
-    /// <param name="origStructValue">VMODL 2 Struct</param>
-    Cluster(evteto.vapi.data.StructValue origStructValue) {
-            // _GetDataValue, _HasTypeNameOf and ToString all read __origStructValue, so a null one
-            // is refused at construction.
-            if (origStructValue == null) {
-                throw new System.NullReferenceException();
-            }
-            __origStructValue = origStructValue;
-        }
+    /**
+     * Captures the DataDefinition of the
+     * <tt>managementcluster.cluster</tt> type. This holds for each field of the
+     * structure, its type and name along with annotations that specify
+     * validation rules for the field. Validations like, the type
+     * reference of a field, string length, regular expression that should
+     * match string fields, if the field is optional or cannot be null etc.
+     */
+    public static Lazy<vapiTypes.StructType> cluster =
+        new Lazy<vapiTypes.StructType>(
+            () => {Dictionary<string, vapiTypes.IType> fields =
+                new Dictionary<string, vapiTypes.IType>();
+            // Unlike management_cluster, a cluster entry must carry both name and parent_path.
+            fields["name"] = new vapiTypes.StringType();
+            fields["parent_path"] = new vapiTypes.StringType();
+            fields["drs"] = new vapiTypes.OptionalType(new vapiTypes.TypeReferenceImpl(
+                                new Lazy<vapiTypes.IType>(
+                                    () => drsConfig.Value)));
+            fields["management_resourcepools"] = new vapiTypes.OptionalType(new vapiTypes.ListType(new vapiTypes.TypeReferenceImpl(
+                                new Lazy<vapiTypes.IType>(
+                                    () => resourcePool.Value))));
+            List<vapiData.ConstraintValidator> validators = null;
+            return new vapiTypes.StructType(
+                "com.evteto.appliance.vcenter.settings.v1.config.components.managementcluster.cluster", 
+                fields,
+                typeof(Cluster), 
+                validators,
+                false, 
+                new List<string>());
+        });
 
-    /// <summary>
-    /// Gets Name associated with the field. Name of the cluster (Example: Datacenter/host/Cluster1).
-    /// </summary>
-    public string GetName()
-    {
-            return name;
-        }
+    /**
+     * Captures the DataDefinition of the
+     * <tt>managementcluster.drs_config</tt> type. This holds for each field of the
+     * structure, its type and name along with annotations that specify
+     * validation rules for the field. Validations like, the type
+     * reference of a field, string length, regular expression that should
+     * match string fields, if the field is optional or cannot be null etc.
+     */
+    public static Lazy<vapiTypes.StructType> drsConfig =
+        new Lazy<vapiTypes.StructType>(
+            () => {Dictionary<string, vapiTypes.IType> fields =
+                new Dictionary<string, vapiTypes.IType>();
+            // enabled is required. The three DRS tuning fields may be absent.
+            fields["enabled"] = new vapiTypes.BooleanType();
+            // The allowed automation levels are the values of DrsConfig.DrsBehaviorInfo.
+            fields["automation_level"] = new vapiTypes.OptionalType(new vapiTypes.EnumType(typeof(DrsConfig.DrsBehaviorInfo)));
+            // migration_threshold is a plain optional integer with no range rule here.
+            fields["migration_threshold"] = new vapiTypes.OptionalType(new vapiTypes.IntegerType());
+            fields["virtual_machine_automation"] = new vapiTypes.OptionalType(new vapiTypes.BooleanType());
+            List<vapiData.ConstraintValidator> validators = null;
+            return new vapiTypes.StructType(
+                "com.evteto.appliance.vcenter.settings.v1.config.components.managementcluster.drs_config", 
+                fields,
+                typeof(DrsConfig), 
+                validators,
+                false, 
+                new List<string>());
+        });
 
-        /// <summary>
-    /// Sets the value associated with Name
-    /// </summary>
-    /// <param name="name"> New value of the field.</param>
-    public void SetName(string name)
-    {
-            this.name = name;
-        }
+    /**
+     * Captures the DataDefinition of the
+     * <tt>managementcluster.resource_pool</tt> type. This holds for each field of the
+     * structure, its type and name along with annotations that specify
+     * validation rules for the field. Validations like, the type
+     * reference of a field, string length, regular expression that should
+     * match string fields, if the field is optional or cannot be null etc.
+     */
+    public static Lazy<vapiTypes.StructType> resourcePool =
+        new Lazy<vapiTypes.StructType>(
+            () => {Dictionary<string, vapiTypes.IType> fields =
+                new Dictionary<string, vapiTypes.IType>();
+            // A resource pool needs name, parent_path and config. Its vm list is optional.
+            fields["name"] = new vapiTypes.StringType();
+            fields["parent_path"] = new vapiTypes.StringType();
+            fields["config"] = new vapiTypes.TypeReferenceImpl(
+                                new Lazy<vapiTypes.IType>(
+                                    () => resourceConfigSpec.Value));
+            fields["vm"] = new vapiTypes.OptionalType(new vapiTypes.ListType(new vapiTypes.TypeReferenceImpl(
+                                new Lazy<vapiTypes.IType>(
+                                    () => managementVirtualMachine.Value))));
+            List<vapiData.ConstraintValidator> validators = null;
+            return new vapiTypes.StructType(
+                "com.evteto.appliance.vcenter.settings.v1.config.components.managementcluster.resource_pool", 
+                fields,
+                typeof(ResourcePool), 
+                validators,
+                false, 
+                new List<string>());
+        });
 
-        /// <summary>
-    /// Gets ParentPath associated with the field. Parent path of the cluster (Example: Datacenter/host).
-    /// </summary>
-    public string GetParentPath()
-    {
-            return parentPath;
-        }
+    /**
+     * Captures the DataDefinition of the
+     * <tt>managementcluster.management_virtual_machine</tt> type. This holds for each field of the
+     * structure, its type and name along with annotations that specify
+     * validation rules for the field. Validations like, the type
+     * reference of a field, string length, regular expression that should
+     * match string fields, if the field is optional or cannot be null etc.
+     */
+    public static Lazy<vapiTypes.StructType> managementVirtualMachine =
+        new Lazy<vapiTypes.StructType>(
+            () => {Dictionary<string, vapiTypes.IType> fields =
+                new Dictionary<string, vapiTypes.IType>();
+            fields["name"] = new vapiTypes.StringType();
+            fields["mo_id"] = new vapiTypes.OptionalType(new vapiTypes.StringType());
+            // vm_type is required and limited to ManagementVirtualMachine.ManagementVMType. mo_id
+            // may be absent.
+            fields["vm_type"] = new vapiTypes.EnumType(typeof(ManagementVirtualMachine.ManagementVMType));
+            fields["parent_path"] = new vapiTypes.StringType();
+            // A virtual machine may omit resource_config. A resource pool must always have one.
+            fields["resource_config"] = new vapiTypes.OptionalType(new vapiTypes.TypeReferenceImpl(
+                                new Lazy<vapiTypes.IType>(
+                                    () => resourceConfigSpec.Value)));
+            List<vapiData.ConstraintValidator> validators = null;
+            return new vapiTypes.StructType(
+                "com.evteto.appliance.vcenter.settings.v1.config.components.managementcluster.management_virtual_machine", 
+                fields,
+                typeof(ManagementVirtualMachine), 
+                validators,
+                false, 
+                new List<string>());
+        });
 
-        /// <summary>
-    /// Sets the value associated with ParentPath
-    /// </summary>
-    /// <param name="parentPath"> New value of the field.</param>
-    public void SetParentPath(string parentPath)
-    {
-            this.parentPath = parentPath;
-        }
+    /**
+     * Captures the DataDefinition of the
+     * <tt>managementcluster.resource_config_spec</tt> type. This holds for each field of the
+     * structure, its type and name along with annotations that specify
+     * validation rules for the field. Validations like, the type
+     * reference of a field, string length, regular expression that should
+     * match string fields, if the field is optional or cannot be null etc.
+     */
+    public static Lazy<vapiTypes.StructType> resourceConfigSpec =
+        new Lazy<vapiTypes.StructType>(
+            () => {Dictionary<string, vapiTypes.IType> fields =
+                new Dictionary<string, vapiTypes.IType>();
+            // CPU and memory share one allocation definition, so both require the same four
+            // fields.
+            fields["cpu_allocation"] = new vapiTypes.TypeReferenceImpl(
+                                new Lazy<vapiTypes.IType>(
+                                    () => resourceAllocationInfo.Value));
+            fields["memory_allocation"] = new vapiTypes.TypeReferenceImpl(
+                                new Lazy<vapiTypes.IType>(
+                                    () => resourceAllocationInfo.Value));
+            List<vapiData.ConstraintValidator> validators = null;
+            return new vapiTypes.StructType(
+                "com.evteto.appliance.vcenter.settings.v1.config.components.managementcluster.resource_config_spec", 
+                fields,
+                typeof(ResourceConfigSpec), 
+                validators,
+                false, 
+                new List<string>());
+        });
 
-        /// <summary>
-    /// Gets Drs associated with the field. The DRS configuration of the cluster.
-    /// </summary>
-    public DrsConfig GetDrs()
-    {
-            return drs;
-        }
+    /**
+     * Captures the DataDefinition of the
+     * <tt>managementcluster.resource_allocation_info</tt> type. This holds for each field of the
+     * structure, its type and name along with annotations that specify
+     * validation rules for the field. Validations like, the type
+     * reference of a field, string length, regular expression that should
+     * match string fields, if the field is optional or cannot be null etc.
+     */
+    public static Lazy<vapiTypes.StructType> resourceAllocationInfo =
+        new Lazy<vapiTypes.StructType>(
+            () => {Dictionary<string, vapiTypes.IType> fields =
+                new Dictionary<string, vapiTypes.IType>();
+            // All four allocation fields are required. Reservation and limit are plain integers
+            // with no range or ordering rule between them.
+            fields["reservation"] = new vapiTypes.IntegerType();
+            fields["expandable_reservation"] = new vapiTypes.BooleanType();
+            fields["limit"] = new vapiTypes.IntegerType();
+            fields["shares"] = new vapiTypes.TypeReferenceImpl(
+                                new Lazy<vapiTypes.IType>(
+                                    () => shares.Value));
+            List<vapiData.ConstraintValidator> validators = null;
+            return new vapiTypes.StructType(
+                "com.evteto.appliance.vcenter.settings.v1.config.components.managementcluster.resource_allocation_info", 
+                fields,
+                typeof(ResourceAllocationInfo), 
+                validators,
+                false, 
+                new List<string>());
+        });
 
-        /// <summary>
-    /// Sets the value associated with Drs
-    /// </summary>
-    /// <param name="drs"> New value of the field.</param>
-    public void SetDrs(DrsConfig drs)
-    {
-            this.drs = drs;
-        }
-
-        /// <summary>
-    /// Gets ManagementResourcepools associated with the field. The resource pools of the cluster, on top of which the appliance will be deployed.
-    /// </summary>
-    public List<ResourcePool> GetManagementResourcepools()
-    {
-            return managementResourcepools;
-        }
-
-        /// <summary>
-    /// Sets the value associated with ManagementResourcepools
-    /// </summary>
-    /// <param name="managementResourcepools"> New value of the field.</param>
-    public void SetManagementResourcepools(List<ResourcePool> managementResourcepools)
-    {
-            this.managementResourcepools = managementResourcepools;
-        }
-
-        /// <summary>
-        /// Return the IDL type associated with this structure type. </summary>
-        /// <returns> IDL type for this instance</returns>
-        public evteto.vapi.bindings.type.StructType _GetType() {
-            // StructDefinitions.cluster supplies the field names used in _GetDataValue below, and
-            // the strings there must match its keys.
-            return StructDefinitions.cluster.Value;
-        }
-
-        /// <summary>
-        /// Return the VMODL2 data value for this structure </summary>
-        /// <returns> VMODL 2 data value for the structure </returns>
-        public evteto.vapi.data.StructValue _GetDataValue() {
-            // Serialize this into the existing instance of the structValue
-            __origStructValue.SetField("name", evteto.vapi.bindings.BindingsUtil.ToDataValue(name,
-                    _GetType().GetField("name")));
-            __origStructValue.SetField("parent_path", evteto.vapi.bindings.BindingsUtil.ToDataValue(parentPath,
-                    _GetType().GetField("parent_path")));
-            // The nested DrsConfig and each ResourcePool in the list go through
-            // BindingsUtil.ToDataValue with the declared field type. Nothing is converted until
-            // this method runs.
-            __origStructValue.SetField("drs", evteto.vapi.bindings.BindingsUtil.ToDataValue(drs,
-                    _GetType().GetField("drs")));
-            __origStructValue.SetField("management_resourcepools", evteto.vapi.bindings.BindingsUtil.ToDataValue(managementResourcepools,
-                    _GetType().GetField("management_resourcepools")));
-            // This returns the instance's own struct value, not a copy, and a later _GetDataValue
-            // call rewrites its fields.
-            return __origStructValue;
-        }
-
-        /// <summary>
-        /// Validates the constraints on the current instance.
-        /// </summary>
-        public void _Validate() {
-            // Validating first serializes, so it also overwrites __origStructValue with the
-            // current field values.
-            _GetType().Validate(_GetDataValue());
-        }
-
-        /// <summary>
-        /// Check whether the current instance is convertible to the given
-        /// TypeName.</summary>
-        /// <typeparam name="T">class implementing evteto.vapi.bindings.IStructure</typeparam>
-        /// <returns>true, if the current instance can be converted, false otherwise.</returns>
-        public bool _HasTypeNameOf<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.HasTypeNameOf<T>(__origStructValue);
-        }
-
-        /// <summary>
-        /// Convert the current instance to given TypeName.</summary>
-        /// <typeparam name="T">class implementing evteto.vapi.bindings.IStructure</typeparam>
-        /// <returns>Instance of given TypeName</returns>
-        public T _ConvertTo<T>() where T : evteto.vapi.bindings.IStructure {
-            return evteto.vapi.bindings.BindingsUtil.ConvertTo<T>(this);
-        }
-
-        /// <summary>
-        /// <para>Compares the specified <c>Object</c> with this <c>Cluster</c>
-        /// for equality.</para>
-        /// </summary>
-        /// <param name="obj">the <c>Object</c> to be compared</param>
-        /// <returns> true if the specified <c>Object</c> is equal to this
-        /// <c>Cluster</c></returns>
-        public override bool Equals(object obj) {
-            // Equals and GetHashCode both delegate to BindingsUtil and must be changed together so
-            // that equal clusters keep equal hash codes.
-            return evteto.vapi.bindings.BindingsUtil.AreEqual(this, obj);
-        }
-
-        /// <summary>
-        /// <para>Creates a suitable hash code for this <c>Cluster</c>.</para>
-        /// </summary>
-        /// <returns>a hash code value for this <c>Cluster</c>.</returns>
-        public override int GetHashCode() {
-            return evteto.vapi.bindings.BindingsUtil.ComputeHashCode(this);
-        }
-
-        /// <summary>
-        /// <para>Returns a <c>String</c> representation of this
-        /// <c>Cluster</c>.</para>
-        /// </summary>
-        /// <returns>String representation of this <c>Cluster</c></returns>
-        public override string ToString() {
-            return evteto.vapi.bindings.BindingsUtil.ConvertToString(this, __origStructValue);
-        }
-
-        /// <summary>
-    /// Create an Empty StructValue
-    /// </summary>
-    private static evteto.vapi.data.StructValue CreateEmptyStructValue() {
-            return new evteto.vapi.data.StructValue(StructDefinitions.cluster.Value.Name);
-    }
-
-    /// <summary>
-    /// The <c>Builder</c> class provides methods to construct a structure
-    /// instance.
-    ///</summary>
-    public sealed class Builder {
-
-        private string name;
-        private string parentPath;
-        private DrsConfig drs;
-        private List<ResourcePool> managementResourcepools;
-
-        /// <summary>
-    /// Initialize the Builder for Cluster </summary>
-    /// <param name="name">Name of the cluster (Example: Datacenter/host/Cluster1).</param>
-    /// <param name="parentPath">Parent path of the cluster (Example: Datacenter/host).</param>
-    public Builder(string name, string parentPath ) {
-        // Neither argument is checked for null or empty; both go to Build unchanged.
-        this.name = name;
-        this.parentPath = parentPath;
-    
-    }        /// <summary>
-        /// Set the value for Drs.
-        ///</summary>
-        ///<param name="drs"> New value of the field.</param>
-    public Cluster.Builder SetDrs(DrsConfig drs) {
-        this.drs = drs;
-        return this;
-        }
-
-        /// <summary>
-        /// Set the value for ManagementResourcepools.
-        ///</summary>
-        ///<param name="managementResourcepools"> New value of the field.</param>
-    public Cluster.Builder SetManagementResourcepools(List<ResourcePool> managementResourcepools) {
-        // This stores the caller's list without copying it. The built Cluster gets the same list,
-        // so changes to it after Build reach that Cluster.
-        this.managementResourcepools = managementResourcepools;
-        return this;
-        }
-
-        /// <summary>
-        /// Build the instance for the structure</summary>
-        /// <returns>A new <c>Cluster</c> instance</returns>
-        public Cluster Build() {
-            // Each Build starts from a fresh empty struct value, so clusters built by one builder
-            // share no struct value, though they may share the resource pool list.
-            Cluster cluster = new Cluster();
-                cluster.SetName(name);
-                cluster.SetParentPath(parentPath);
-                // drs and the resource pool list stay null unless their setters were called.
-                cluster.SetDrs(drs);
-                cluster.SetManagementResourcepools(managementResourcepools);
-            return cluster;
-        }
-    }
-  }
+    /**
+     * Captures the DataDefinition of the
+     * <tt>managementcluster.shares</tt> type. This holds for each field of the
+     * structure, its type and name along with annotations that specify
+     * validation rules for the field. Validations like, the type
+     * reference of a field, string length, regular expression that should
+     * match string fields, if the field is optional or cannot be null etc.
+     */
+    public static Lazy<vapiTypes.StructType> shares =
+        new Lazy<vapiTypes.StructType>(
+            () => {Dictionary<string, vapiTypes.IType> fields =
+                new Dictionary<string, vapiTypes.IType>();
+            // level must be a Shares.Level value, and shares is required whatever the level is.
+            // The Shares class always supplies a number, 0 if it was never set.
+            fields["level"] = new vapiTypes.EnumType(typeof(Shares.Level));
+            fields["shares"] = new vapiTypes.IntegerType();
+            List<vapiData.ConstraintValidator> validators = null;
+            return new vapiTypes.StructType(
+                "com.evteto.appliance.vcenter.settings.v1.config.components.managementcluster.shares", 
+                fields,
+                typeof(Shares), 
+                validators,
+                false, 
+                new List<string>());
+        });
 }
+} //namespace
