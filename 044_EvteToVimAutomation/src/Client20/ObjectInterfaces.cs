@@ -1,5 +1,3 @@
-// Types this part uses and no file of it held: written from their callers in this part.
-
 using System;
 using System.Collections.Generic;
 using System.Management.Automation;

@@ -1,4 +1,3 @@
-// Types this part uses and no file of it held: written from their callers in this part.
 // The host management objects the system management service returns (modules, services, SNMP agent and trap
 // targets, firmware, patches, routes, firewall policy and exceptions, time zones): each carries the values the
 // service read from the host, and its uid sits under the host's uid.

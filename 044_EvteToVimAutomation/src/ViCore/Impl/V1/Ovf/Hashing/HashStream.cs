@@ -1,4 +1,3 @@
-// Types this part uses and no file of it held: written from their callers in this part.
 // The OVF package checks of import and export: streams that hash what passes through them, the package manifest
 // (.mf) and the package certificate (.cert).
 

@@ -1,4 +1,3 @@
-// Types this part uses and no file of it held: written from their callers in this part.
 // The OVF import sources (an .ovf file with the files beside it, an .ova archive) and the streams that read the
 // package items, whole or in chunks ("name.000000000", "name.000000001", ...), from disk, the web or the archive.
 

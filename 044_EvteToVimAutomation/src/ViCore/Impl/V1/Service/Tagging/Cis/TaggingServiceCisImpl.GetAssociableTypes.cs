@@ -1,5 +1,3 @@
-// Types this part uses and no file of it held: written from their callers in this part.
-
 using System.Linq;
 using EvteTo.VimAutomation.ViCore.Impl.V1.Tagging.Cis;
 using evteto.cis.data;
