@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the TimesyncTypes structures (missing from the first commit).
+// Structure definitions of the TimesyncTypes structures.
 namespace evteto.appliance {
     public class TimesyncDefinitions {
 

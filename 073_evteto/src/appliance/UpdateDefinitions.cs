@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Update bindings (missing from the first commit), written from the
+// Type and operation definitions of the Update bindings, written from the
 // UpdateTypes structures and the UpdateStub calls that use them.
 namespace evteto.appliance {
     public class UpdateDefinitions {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the ChangeLogTypes structures (missing from the first commit).
+// Structure definitions of the ChangeLogTypes structures.
 namespace evteto.cdc {
     public class ChangeLogDefinitions {
         public static Lazy<StructType> changeList = new Lazy<StructType>(() => {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Session bindings (missing from the first commit), written from the
+// Type and operation definitions of the Session bindings, written from the
 // SessionTypes structures and the SessionStub calls that use them.
 namespace evteto.cis {
     public class SessionDefinitions {

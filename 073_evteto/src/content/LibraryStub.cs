@@ -1,4 +1,4 @@
-// Client stub of the library service "com.evteto.content.library" (missing from the first commit), written from the
+// Client stub of the library service "com.evteto.content.library", written from the
 // Library contract and LibraryDefinitions, in the form of the other stubs.
 using System;
 using System.Collections.Generic;

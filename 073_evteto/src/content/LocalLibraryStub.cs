@@ -1,4 +1,4 @@
-// Client stub of the local library service "com.evteto.content.local_library" (missing from the first commit), written from the LocalLibrary contract and LocalLibraryDefinitions.
+// Client stub of the local library service "com.evteto.content.local_library", written from the LocalLibrary contract and LocalLibraryDefinitions.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,4 +1,4 @@
-// Types of the security policies service (missing from the first commit), named by the SecurityPolicies contract.
+// Types of the security policies service, named by the SecurityPolicies contract.
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;
@@ -7,7 +7,7 @@ using evteto.vapi.data;
 
 namespace evteto.content {
     /// <summary>
-    /// Types of the security policies service (missing from the first commit); SecurityPolicies.List
+    /// Types of the security policies service; SecurityPolicies.List
     /// returns Info records.
     /// </summary>
     public class SecurityPoliciesTypes {

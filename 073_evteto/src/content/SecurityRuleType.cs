@@ -1,4 +1,4 @@
-// Open enumeration of content security rules (missing from the first commit); no caller names a value.
+// Open enumeration of content security rules; no caller names a value.
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;

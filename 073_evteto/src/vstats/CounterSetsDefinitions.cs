@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the CounterSetsTypes structures (missing from the first commit).
+// Structure definitions of the CounterSetsTypes structures.
 namespace evteto.vstats {
     public class CounterSetsDefinitions {
         public static Lazy<StructType> info = new Lazy<StructType>(() => {

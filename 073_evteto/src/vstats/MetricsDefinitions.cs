@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the MetricsTypes structures (missing from the first commit).
+// Structure definitions of the MetricsTypes structures.
 namespace evteto.vstats {
     public class MetricsDefinitions {
         public static Lazy<StructType> summary = new Lazy<StructType>(() => {

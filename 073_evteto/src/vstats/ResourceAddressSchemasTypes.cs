@@ -5,7 +5,7 @@ using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
 namespace evteto.vstats {
-    // The ResourceAddressSchemasTypes structures (missing from the first commit), written from ResourceAddressSchemasDefinitions.cs.
+    // The ResourceAddressSchemasTypes structures, written from ResourceAddressSchemasDefinitions.cs.
     public class ResourceAddressSchemasTypes {
         public sealed class ResourceIdDefinition : IStaticStructure {
             private string key;

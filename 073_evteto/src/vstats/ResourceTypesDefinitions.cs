@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the ResourceTypesTypes structures (missing from the first commit).
+// Structure definitions of the ResourceTypesTypes structures.
 namespace evteto.vstats {
     public class ResourceTypesDefinitions {
         public static Lazy<StructType> summary = new Lazy<StructType>(() => {

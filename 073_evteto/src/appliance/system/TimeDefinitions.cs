@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Time bindings (missing from the first commit), written from the
+// Type and operation definitions of the Time bindings, written from the
 // TimeTypes structures and the TimeStub calls that use them.
 namespace evteto.appliance.system {
     public class TimeDefinitions {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Staged bindings (missing from the first commit), written from the
+// Type and operation definitions of the Staged bindings, written from the
 // StagedTypes structures and the StagedStub calls that use them.
 namespace evteto.appliance.update {
     public class StagedDefinitions {

@@ -1,5 +1,5 @@
-// Wire shapes of the category service "com.evteto.cis.tagging.category" (missing from the first
-// commit), written from CategoryTypes, CategoryModel and the Category contract, alike TagDefinitions.
+// Wire shapes of the category service "com.evteto.cis.tagging.category", written from
+// CategoryTypes, CategoryModel and the Category contract, alike TagDefinitions.
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings.type;

@@ -1,4 +1,4 @@
-// Binding class CategoryModel (missing from the first commit), written from its struct definition and its callers.
+// Binding class CategoryModel, written from its struct definition and its callers.
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;

@@ -1,4 +1,4 @@
-// Client stub of the category service "com.evteto.cis.tagging.category" (missing from the first commit), written from the Category contract and CategoryDefinitions.
+// Client stub of the category service "com.evteto.cis.tagging.category", written from the Category contract and CategoryDefinitions.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,4 +1,4 @@
-// Client stub of the tag association service "com.evteto.cis.tagging.tag_association" (missing from the first commit),
+// Client stub of the tag association service "com.evteto.cis.tagging.tag_association",
 // written from the TagAssociation contract and TagAssociationDefinitions, in the form of CategoryStub.
 using System;
 using System.Collections.Generic;

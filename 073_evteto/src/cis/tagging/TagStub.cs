@@ -1,4 +1,4 @@
-// Client stub of the tag service "com.evteto.cis.tagging.tag" (missing from the first commit), written from the Tag contract and TagDefinitions.
+// Client stub of the tag service "com.evteto.cis.tagging.tag", written from the Tag contract and TagDefinitions.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

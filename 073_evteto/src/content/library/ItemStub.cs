@@ -1,4 +1,4 @@
-// Client stub of the library item service "com.evteto.content.library.item" (missing from the first commit), written
+// Client stub of the library item service "com.evteto.content.library.item", written
 // from the Item contract and ItemDefinitions, in the form of the other stubs.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Binding class StorageBacking (missing from the first commit), written from its struct definition and its callers.
+// Binding class StorageBacking, written from its struct definition and its callers.
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the HostdTypes structures (missing from the first commit).
+// Structure definitions of the HostdTypes structures.
 namespace evteto.esx.debugging {
     public class HostdDefinitions {
         public static Lazy<StructType> commandResult = new Lazy<StructType>(() => {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ConnectionSpec structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The ConnectionSpec structure, written from its definition in StructDefinitions.cs.
 namespace evteto.esx.health {
     public sealed class ConnectionSpec : IStaticStructure {
         private string hostname;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The SoftwareSpec structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The SoftwareSpec structure, written from its definition in StructDefinitions.cs.
 namespace evteto.esx.hosts {
     public sealed class SoftwareSpec : IStaticStructure {
         private BaseImageSpec baseImage;

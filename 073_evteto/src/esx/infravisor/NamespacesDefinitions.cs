@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the NamespacesTypes structures (missing from the first commit).
+// Structure definitions of the NamespacesTypes structures.
 namespace evteto.esx.infravisor {
     public class NamespacesDefinitions {
         public static Lazy<StructType> listResult = new Lazy<StructType>(() => {

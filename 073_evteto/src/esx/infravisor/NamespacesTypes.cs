@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The NamespacesTypes structures (missing from the first commit). The Namespaces service has only its interface
+// The NamespacesTypes structures. The Namespaces service has only its interface
 // here and no file names the structures' fields, so each carries the fields it is given in its StructValue unchanged.
 namespace evteto.esx.infravisor {
     public class NamespacesTypes {

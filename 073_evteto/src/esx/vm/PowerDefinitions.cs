@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Power bindings (missing from the first commit), written from the
+// Type and operation definitions of the Power bindings, written from the
 // PowerTypes structures and the PowerStub calls that use them.
 namespace evteto.esx.vm {
     public class PowerDefinitions {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The SourceCreateSpec structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The SourceCreateSpec structure, written from its definition in StructDefinitions.cs.
 namespace evteto.vapi.metadata {
     public sealed class SourceCreateSpec : IStaticStructure {
         private string description;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The SourceType enumeration (missing from the first commit), named by StructDefinitions.cs.
+// The SourceType enumeration, named by StructDefinitions.cs.
 namespace evteto.vapi.metadata {
     public sealed class SourceType : ApiEnumeration<evteto.vapi.metadata.SourceType> {
         public enum Values {

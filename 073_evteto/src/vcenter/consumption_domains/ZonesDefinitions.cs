@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Zones bindings (missing from the first commit), written from the
+// Type and operation definitions of the Zones bindings, written from the
 // ZonesTypes structures and the ZonesStub calls that use them.
 namespace evteto.vcenter.consumption_domains {
     public class ZonesDefinitions {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The CloudConfiguration structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The CloudConfiguration structure, written from its definition in StructDefinitions.cs.
 namespace evteto.vcenter.guest {
     public sealed class CloudConfiguration : IStaticStructure {
         private evteto.vcenter.guest.CloudConfiguration.Type type;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ConfigurationSpec structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The ConfigurationSpec structure, written from its definition in StructDefinitions.cs.
 namespace evteto.vcenter.guest {
     public sealed class ConfigurationSpec : IStaticStructure {
         private evteto.vcenter.guest.WindowsConfiguration windowsConfig;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The UserData structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The UserData structure, written from its definition in StructDefinitions.cs.
 namespace evteto.vcenter.guest {
     public sealed class UserData : IStaticStructure {
         private evteto.vcenter.guest.HostnameGenerator computerName;

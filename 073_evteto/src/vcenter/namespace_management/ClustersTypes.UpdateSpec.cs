@@ -4,8 +4,8 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The structure members of ClustersTypes.UpdateSpec that its ClustersTypes.NSXVPCClusterNetworkSetSpecToUpdateSpec.cs piece lacks (missing from the first
-// commit), written from ClustersDefinitions.updateSpec.
+// The structure members of ClustersTypes.UpdateSpec that its ClustersTypes.NSXVPCClusterNetworkSetSpecToUpdateSpec.cs piece lacks,
+// written from ClustersDefinitions.updateSpec.
 namespace evteto.vcenter.namespace_management {
     public partial class ClustersTypes {
         public sealed partial class UpdateSpec {

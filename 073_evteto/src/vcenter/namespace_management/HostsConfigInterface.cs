@@ -1,4 +1,4 @@
-// Service interface of HostsConfigStub (missing from the first commit), written from the stub's methods.
+// Service interface of HostsConfigStub, written from the stub's methods.
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;

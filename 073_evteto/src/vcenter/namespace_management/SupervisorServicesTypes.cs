@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The SupervisorServicesTypes structures (missing from the first commit), written from SupervisorServicesDefinitions.cs.
+// The SupervisorServicesTypes structures, written from SupervisorServicesDefinitions.cs.
 namespace evteto.vcenter.namespace_management {
     public class SupervisorServicesTypes {
         public sealed class CreateSpec : IStaticStructure {

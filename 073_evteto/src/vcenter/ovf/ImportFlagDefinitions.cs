@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the ImportFlag bindings (missing from the first commit), written from the
+// Type and operation definitions of the ImportFlag bindings, written from the
 // ImportFlagTypes structures and the ImportFlagStub calls that use them.
 namespace evteto.vcenter.ovf {
     public class ImportFlagDefinitions {

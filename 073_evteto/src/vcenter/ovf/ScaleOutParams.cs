@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ScaleOutParams structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The ScaleOutParams structure, written from its definition in StructDefinitions.cs.
 namespace evteto.vcenter.ovf {
     public sealed class ScaleOutParams : IStaticStructure {
         private List<evteto.vcenter.ovf.ScaleOutGroup> groups;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The UnknownSection structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The UnknownSection structure, written from its definition in StructDefinitions.cs.
 namespace evteto.vcenter.ovf {
     public sealed class UnknownSection : IStaticStructure {
         private string tag;

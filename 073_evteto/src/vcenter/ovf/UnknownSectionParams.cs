@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The UnknownSectionParams structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The UnknownSectionParams structure, written from its definition in StructDefinitions.cs.
 namespace evteto.vcenter.ovf {
     public sealed class UnknownSectionParams : IStaticStructure {
         private List<evteto.vcenter.ovf.UnknownSection> unknownSections;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The VcenterGuestCustomizationParams structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The VcenterGuestCustomizationParams structure, written from its definition in StructDefinitions.cs.
 namespace evteto.vcenter.ovf {
     public sealed class VcenterGuestCustomizationParams : IStaticStructure {
         private List<string> virtualSystems;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the AboutTypes structures (missing from the first commit).
+// Structure definitions of the AboutTypes structures.
 namespace evteto.vcenter.phm {
     public class AboutDefinitions {
         public static Lazy<StructType> info = new Lazy<StructType>(() => {

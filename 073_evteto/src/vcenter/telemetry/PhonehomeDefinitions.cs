@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the PhonehomeTypes structures (missing from the first commit).
+// Structure definitions of the PhonehomeTypes structures.
 namespace evteto.vcenter.telemetry {
     public class PhonehomeDefinitions {
         public static Lazy<StructType> pushSpec = new Lazy<StructType>(() => {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the License bindings (missing from the first commit), written from the
+// Type and operation definitions of the License bindings, written from the
 // LicenseTypes structures and the LicenseStub calls that use them.
 namespace evteto.vcenter.vcha {
     public class LicenseDefinitions {

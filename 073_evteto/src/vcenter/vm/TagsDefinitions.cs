@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Tags bindings (missing from the first commit), written from the
+// Type and operation definitions of the Tags bindings, written from the
 // TagsTypes structures and the TagsStub calls that use them.
 namespace evteto.vcenter.vm {
     public class TagsDefinitions {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the Ipv4Types structures (missing from the first commit).
+// Structure definitions of the Ipv4Types structures.
 namespace evteto.appliance.networking.interfaces {
     public class Ipv4Definitions {
         public static Lazy<StructType> config = new Lazy<StructType>(() => {

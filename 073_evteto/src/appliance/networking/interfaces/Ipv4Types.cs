@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The Ipv4Types structures (missing from the first commit). The Ipv4 service has only its interface
+// The Ipv4Types structures. The Ipv4 service has only its interface
 // here and no file names the structures' fields, so each carries the fields it is given in its StructValue unchanged.
 namespace evteto.appliance.networking.interfaces {
     public class Ipv4Types {

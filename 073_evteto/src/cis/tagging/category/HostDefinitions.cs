@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the HostTypes structures (missing from the first commit).
+// Structure definitions of the HostTypes structures.
 namespace evteto.cis.tagging.category {
     public class HostDefinitions {
         public static Lazy<StructType> summary = new Lazy<StructType>(() => {

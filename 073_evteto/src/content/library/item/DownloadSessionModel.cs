@@ -1,4 +1,4 @@
-// Binding of com.evteto.content.library.item.download_session_model (missing from the first commit), from its struct definition; State holds the values its callers name.
+// Binding of com.evteto.content.library.item.download_session_model, from its struct definition; State holds the values its callers name.
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;

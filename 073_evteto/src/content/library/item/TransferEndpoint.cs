@@ -1,4 +1,4 @@
-// Binding of com.evteto.content.library.item.transfer_endpoint (missing from the first commit), from its struct definition.
+// Binding of com.evteto.content.library.item.transfer_endpoint, from its struct definition.
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;

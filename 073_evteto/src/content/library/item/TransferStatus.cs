@@ -1,4 +1,4 @@
-// Status of a file transfer (missing from the first commit); its callers name READY and ERROR.
+// Status of a file transfer; its callers name READY and ERROR.
 using System;
 using System.Collections.Generic;
 using evteto.vapi.bindings;

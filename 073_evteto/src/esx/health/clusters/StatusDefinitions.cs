@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Status bindings (missing from the first commit), written from the
+// Type and operation definitions of the Status bindings, written from the
 // StatusTypes structures and the StatusStub calls that use them.
 namespace evteto.esx.health.clusters {
     public class StatusDefinitions {

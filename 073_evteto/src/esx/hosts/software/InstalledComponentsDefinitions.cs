@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the InstalledComponentsTypes structures (missing from the first commit).
+// Structure definitions of the InstalledComponentsTypes structures.
 namespace evteto.esx.hosts.software {
     public class InstalledComponentsDefinitions {
         public static Lazy<StructType> installedComponentInfo = new Lazy<StructType>(() => {

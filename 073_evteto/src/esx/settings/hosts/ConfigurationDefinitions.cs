@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the ConfigurationTypes structures (missing from the first commit).
+// Structure definitions of the ConfigurationTypes structures.
 namespace evteto.esx.settings.hosts {
     public class ConfigurationDefinitions {
         public static Lazy<StructType> extractResult = new Lazy<StructType>(() => {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ConfigurationTypes structures (missing from the first commit). The Configuration service has only its interface
+// The ConfigurationTypes structures. The Configuration service has only its interface
 // here and no file names the structures' fields, so each carries the fields it is given in its StructValue unchanged.
 namespace evteto.esx.settings.hosts {
     public class ConfigurationTypes {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ComponentData structure (missing from the first commit). Nothing in the files names its fields, so it carries
+// The ComponentData structure. Nothing in the files names its fields, so it carries
 // the fields it is given in its StructValue unchanged.
 namespace evteto.vapi.metadata.authentication {
     public sealed class ComponentData : IStaticStructure {

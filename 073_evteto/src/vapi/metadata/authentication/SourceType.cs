@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The SourceType enumeration (missing from the first commit), in the form of evteto.vapi.metadata.cli.SourceType.
+// The SourceType enumeration, in the form of evteto.vapi.metadata.cli.SourceType.
 namespace evteto.vapi.metadata.authentication {
     public sealed class SourceType : ApiEnumeration<evteto.vapi.metadata.authentication.SourceType> {
         public enum Values {

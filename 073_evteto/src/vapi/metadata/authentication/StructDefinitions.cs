@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of this package (missing from the first commit), written from the binding classes that use them.
+// Structure definitions of this package, written from the binding classes that use them.
 namespace evteto.vapi.metadata.authentication {
     public class StructDefinitions {
         public static Lazy<StructType> componentData = new Lazy<StructType>(() => {

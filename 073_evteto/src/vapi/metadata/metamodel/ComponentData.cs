@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ComponentData structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The ComponentData structure, written from its definition in StructDefinitions.cs.
 namespace evteto.vapi.metadata.metamodel {
     public sealed class ComponentData : IStaticStructure {
         private evteto.vapi.metadata.metamodel.ComponentInfo info;

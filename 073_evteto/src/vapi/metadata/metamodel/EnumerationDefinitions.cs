@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Enumeration bindings (missing from the first commit), written from the
+// Type and operation definitions of the Enumeration bindings, written from the
 // EnumerationTypes structures and the EnumerationStub calls that use them.
 namespace evteto.vapi.metadata.metamodel {
     public class EnumerationDefinitions {

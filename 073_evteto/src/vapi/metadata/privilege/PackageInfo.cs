@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The PackageInfo structure (missing from the first commit). Nothing in the files names its fields, so it carries
+// The PackageInfo structure. Nothing in the files names its fields, so it carries
 // the fields it is given in its StructValue unchanged.
 namespace evteto.vapi.metadata.privilege {
     public sealed class PackageInfo : IStaticStructure {

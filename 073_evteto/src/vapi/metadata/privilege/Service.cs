@@ -1,4 +1,4 @@
-// Service interface of ServiceStub (missing from the first commit), written from the stub's methods.
+// Service interface of ServiceStub, written from the stub's methods.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The SourceTypes structures (missing from the first commit), written from SourceDefinitions.cs.
+// The SourceTypes structures, written from SourceDefinitions.cs.
 namespace evteto.vapi.metadata.privilege {
     public class SourceTypes {
         public sealed class Info : IStaticStructure {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Service bindings (missing from the first commit), written from the
+// Type and operation definitions of the Service bindings, written from the
 // ServiceTypes structures and the ServiceStub calls that use them.
 namespace evteto.vapi.metadata.routing {
     public class ServiceDefinitions {

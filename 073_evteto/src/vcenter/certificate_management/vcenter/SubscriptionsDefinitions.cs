@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Subscriptions bindings (missing from the first commit), written from the
+// Type and operation definitions of the Subscriptions bindings, written from the
 // SubscriptionsTypes structures and the SubscriptionsStub calls that use them.
 namespace evteto.vcenter.certificate_management.vcenter {
     public class SubscriptionsDefinitions {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Health bindings (missing from the first commit), written from the
+// Type and operation definitions of the Health bindings, written from the
 // HealthTypes structures and the HealthStub calls that use them.
 namespace evteto.vcenter.content.registries {
     public class HealthDefinitions {

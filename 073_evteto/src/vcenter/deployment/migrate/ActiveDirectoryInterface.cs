@@ -1,4 +1,4 @@
-// Service interface of ActiveDirectoryStub (missing from the first commit), written from the stub's methods.
+// Service interface of ActiveDirectoryStub, written from the stub's methods.
 using System;
 using System.Collections.Generic;
 using evteto.vcenter.deployment.migrate;

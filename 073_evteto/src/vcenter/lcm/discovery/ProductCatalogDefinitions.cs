@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the ProductCatalog bindings (missing from the first commit), written from the
+// Type and operation definitions of the ProductCatalog bindings, written from the
 // ProductCatalogTypes structures and the ProductCatalogStub calls that use them.
 namespace evteto.vcenter.lcm.discovery {
     public class ProductCatalogDefinitions {

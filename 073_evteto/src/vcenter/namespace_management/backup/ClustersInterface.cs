@@ -1,4 +1,4 @@
-// Service interface of ClustersStub (missing from the first commit), written from the stub's methods.
+// Service interface of ClustersStub, written from the stub's methods.
 
 
 namespace evteto.vcenter.namespace_management.backup {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the SupportedVersionTypes structures (missing from the first commit).
+// Structure definitions of the SupportedVersionTypes structures.
 namespace evteto.vcenter.nsx.deployment {
     public class SupportedVersionDefinitions {
         public static Lazy<StructType> info = new Lazy<StructType>(() => {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The SupportedVersionTypes structures (missing from the first commit). The SupportedVersion service has only its interface
+// The SupportedVersionTypes structures. The SupportedVersion service has only its interface
 // here and no file names the structures' fields, so each carries the fields it is given in its StructValue unchanged.
 namespace evteto.vcenter.nsx.deployment {
     public class SupportedVersionTypes {

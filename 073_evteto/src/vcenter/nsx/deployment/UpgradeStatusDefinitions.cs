@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the UpgradeStatus bindings (missing from the first commit), written from the
+// Type and operation definitions of the UpgradeStatus bindings, written from the
 // UpgradeStatusTypes structures and the UpgradeStatusStub calls that use them.
 namespace evteto.vcenter.nsx.deployment {
     public class UpgradeStatusDefinitions {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ConnectionCreateSpec structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The ConnectionCreateSpec structure, written from its definition in StructDefinitions.cs.
 namespace evteto.vcenter.vm.hardware {
     public sealed class ConnectionCreateSpec : IStaticStructure {
         private bool? startConnected;

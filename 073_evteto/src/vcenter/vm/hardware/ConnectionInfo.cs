@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ConnectionInfo structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The ConnectionInfo structure, written from its definition in StructDefinitions.cs.
 namespace evteto.vcenter.vm.hardware {
     public sealed class ConnectionInfo : IStaticStructure {
         private evteto.vcenter.vm.hardware.ConnectionState state;

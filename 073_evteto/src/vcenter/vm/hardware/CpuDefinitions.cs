@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the CpuTypes structures (missing from the first commit).
+// Structure definitions of the CpuTypes structures.
 namespace evteto.vcenter.vm.hardware {
     public class CpuDefinitions {
         public static Lazy<StructType> info = new Lazy<StructType>(() => {

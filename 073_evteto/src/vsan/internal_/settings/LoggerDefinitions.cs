@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Logger bindings (missing from the first commit), written from the
+// Type and operation definitions of the Logger bindings, written from the
 // LoggerTypes structures and the LoggerStub calls that use them.
 namespace evteto.vsan.internal_.settings {
     public class LoggerDefinitions {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the ContainersTypes structures (missing from the first commit).
+// Structure definitions of the ContainersTypes structures.
 namespace evteto.vsan.internal_.vasa {
     public class ContainersDefinitions {
         public static Lazy<StructType> filterSpec = new Lazy<StructType>(() => {

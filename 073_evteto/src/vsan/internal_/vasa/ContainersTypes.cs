@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ContainersTypes structures (missing from the first commit). The Containers service has only its interface
+// The ContainersTypes structures. The Containers service has only its interface
 // here and no file names the structures' fields, so each carries the fields it is given in its StructValue unchanged.
 namespace evteto.vsan.internal_.vasa {
     public class ContainersTypes {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the SchemaTypes structures (missing from the first commit).
+// Structure definitions of the SchemaTypes structures.
 namespace evteto.cis.data.provider.metadata {
     public class SchemaDefinitions {
         public static Lazy<StructType> schemaInfo = new Lazy<StructType>(() => {

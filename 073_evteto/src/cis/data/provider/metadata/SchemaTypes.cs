@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The SchemaTypes structures (missing from the first commit). The Schema service has only its interface
+// The SchemaTypes structures. The Schema service has only its interface
 // here and no file names the structures' fields, so each carries the fields it is given in its StructValue unchanged.
 namespace evteto.cis.data.provider.metadata {
     public class SchemaTypes {

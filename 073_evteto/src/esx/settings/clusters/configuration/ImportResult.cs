@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ImportResult structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The ImportResult structure, written from its definition in StructDefinitions.cs.
 namespace evteto.esx.settings.clusters.configuration {
     public sealed class ImportResult : IStaticStructure {
         private ImportResult.Status status;

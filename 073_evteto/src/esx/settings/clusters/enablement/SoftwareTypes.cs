@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The SoftwareTypes structures (missing from the first commit), written from SoftwareDefinitions.cs.
+// The SoftwareTypes structures, written from SoftwareDefinitions.cs.
 namespace evteto.esx.settings.clusters.enablement {
     public class SoftwareTypes {
         public sealed class Info : IStaticStructure {

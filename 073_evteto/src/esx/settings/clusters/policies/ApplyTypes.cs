@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ApplyTypes structures (missing from the first commit), written from ApplyDefinitions.cs.
+// The ApplyTypes structures, written from ApplyDefinitions.cs.
 namespace evteto.esx.settings.clusters.policies {
     public class ApplyTypes {
         public sealed class FailureAction : IStaticStructure {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The CommitsTypes structures (missing from the first commit), written from CommitsDefinitions.cs.
+// The CommitsTypes structures, written from CommitsDefinitions.cs.
 namespace evteto.esx.settings.clusters.software {
     public class CommitsTypes {
         public sealed class Info : IStaticStructure {

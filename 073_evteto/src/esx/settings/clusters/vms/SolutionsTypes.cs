@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The SolutionsTypes structures (missing from the first commit), written from SolutionsDefinitions.cs.
+// The SolutionsTypes structures, written from SolutionsDefinitions.cs.
 namespace evteto.esx.settings.clusters.vms {
     public class SolutionsTypes {
         public sealed class ValidateResult : IStaticStructure {

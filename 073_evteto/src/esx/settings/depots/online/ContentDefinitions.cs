@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the ContentTypes structures (missing from the first commit).
+// Structure definitions of the ContentTypes structures.
 namespace evteto.esx.settings.depots.online {
     public class ContentDefinitions {
         public static Lazy<StructType> info = new Lazy<StructType>(() => {

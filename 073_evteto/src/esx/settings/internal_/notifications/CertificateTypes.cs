@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The CertificateTypes structures (missing from the first commit), written from CertificateDefinitions.cs.
+// The CertificateTypes structures, written from CertificateDefinitions.cs.
 namespace evteto.esx.settings.internal_.notifications {
     public class CertificateTypes {
         public sealed class TLSCertChange : IStaticStructure {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Hidden bindings (missing from the first commit), written from the
+// Type and operation definitions of the Hidden bindings, written from the
 // HiddenTypes structures and the HiddenStub calls that use them.
 namespace evteto.vapi.metadata.metamodel.service {
     public class HiddenDefinitions {

@@ -1,4 +1,4 @@
-// Service interface of OperationStub (missing from the first commit), written from the stub's methods.
+// Service interface of OperationStub, written from the stub's methods.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Operation bindings (missing from the first commit), written from the
+// Type and operation definitions of the Operation bindings, written from the
 // OperationTypes structures and the OperationStub calls that use them.
 namespace evteto.vapi.metadata.metamodel.service {
     public class OperationDefinitions {

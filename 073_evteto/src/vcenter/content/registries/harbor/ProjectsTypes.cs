@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ProjectsTypes structures (missing from the first commit), written from ProjectsDefinitions.cs.
+// The ProjectsTypes structures, written from ProjectsDefinitions.cs.
 namespace evteto.vcenter.content.registries.harbor {
     public class ProjectsTypes {
         public sealed class CreateSpec : IStaticStructure {

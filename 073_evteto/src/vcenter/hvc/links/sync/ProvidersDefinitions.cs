@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Providers bindings (missing from the first commit), written from the
+// Type and operation definitions of the Providers bindings, written from the
 // ProvidersTypes structures and the ProvidersStub calls that use them.
 namespace evteto.vcenter.hvc.links.sync {
     public class ProvidersDefinitions {

@@ -194,7 +194,7 @@ namespace evteto.vcenter.lcm.deployment.common {
         public StructDefinitions() {
         }
 
-        // question (missing from the first commit), written from the Question binding class.
+        // question, written from the Question binding class.
         public static Lazy<StructType> question = new Lazy<StructType>(() => {
             var fields = new Dictionary<string, IType>();
             fields.Add("data_item", new StringType());

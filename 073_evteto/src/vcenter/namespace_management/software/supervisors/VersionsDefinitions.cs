@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Versions bindings (missing from the first commit), written from the
+// Type and operation definitions of the Versions bindings, written from the
 // VersionsTypes structures and the VersionsStub calls that use them.
 namespace evteto.vcenter.namespace_management.software.supervisors {
     public class VersionsDefinitions {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the Interfaces bindings (missing from the first commit), written from the
+// Type and operation definitions of the Interfaces bindings, written from the
 // InterfacesTypes structures and the InterfacesStub calls that use them.
 namespace evteto.vcenter.vm.guest.networking {
     public class InterfacesDefinitions {

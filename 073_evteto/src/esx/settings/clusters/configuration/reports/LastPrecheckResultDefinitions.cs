@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the LastPrecheckResult bindings (missing from the first commit), written from the
+// Type and operation definitions of the LastPrecheckResult bindings, written from the
 // LastPrecheckResultTypes structures and the LastPrecheckResultStub calls that use them.
 namespace evteto.esx.settings.clusters.configuration.reports {
     public class LastPrecheckResultDefinitions {

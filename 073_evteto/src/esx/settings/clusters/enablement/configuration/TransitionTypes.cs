@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The TransitionTypes structures (missing from the first commit), written from TransitionDefinitions.cs.
+// The TransitionTypes structures, written from TransitionDefinitions.cs.
 namespace evteto.esx.settings.clusters.enablement.configuration {
     public class TransitionTypes {
         public sealed class Hints : IStaticStructure {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ResetInfoTypes structures (missing from the first commit), written from ResetInfoDefinitions.cs.
+// The ResetInfoTypes structures, written from ResetInfoDefinitions.cs.
 namespace evteto.esx.settings.clusters.policies.apply {
     public class ResetInfoTypes {
         public sealed class FailureAction : IStaticStructure {

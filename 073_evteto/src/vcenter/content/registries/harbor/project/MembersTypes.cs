@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The MembersTypes structures (missing from the first commit), written from MembersDefinitions.cs.
+// The MembersTypes structures, written from MembersDefinitions.cs.
 namespace evteto.vcenter.content.registries.harbor.project {
     public class MembersTypes {
         public sealed class Summary : IStaticStructure {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the BaseImage bindings (missing from the first commit), written from the
+// Type and operation definitions of the BaseImage bindings, written from the
 // BaseImageTypes structures and the BaseImageStub calls that use them.
 namespace evteto.esx.settings.clusters.software.alternative_images.software {
     public class BaseImageDefinitions {

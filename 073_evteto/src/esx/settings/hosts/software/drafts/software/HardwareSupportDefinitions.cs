@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the HardwareSupport bindings (missing from the first commit), written from the
+// Type and operation definitions of the HardwareSupport bindings, written from the
 // HardwareSupportTypes structures and the HardwareSupportStub calls that use them.
 namespace evteto.esx.settings.hosts.software.drafts.software {
     public class HardwareSupportDefinitions {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Type and operation definitions of the BaseImages bindings (missing from the first commit), written from the
+// Type and operation definitions of the BaseImages bindings, written from the
 // BaseImagesTypes structures and the BaseImagesStub calls that use them.
 namespace evteto.vcenter.trusted_infrastructure.trust_authority_clusters.attestation.os.esx {
     public class BaseImagesDefinitions {

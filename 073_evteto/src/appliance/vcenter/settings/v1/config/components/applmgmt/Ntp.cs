@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The Ntp structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The Ntp structure, written from its definition in StructDefinitions.cs.
 namespace evteto.appliance.vcenter.settings.v1.config.components.applmgmt {
     public sealed class Ntp : IStaticStructure {
         private List<string> servers;

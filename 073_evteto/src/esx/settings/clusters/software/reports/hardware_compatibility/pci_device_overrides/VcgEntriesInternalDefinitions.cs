@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of the VcgEntriesInternalTypes structures (missing from the first commit).
+// Structure definitions of the VcgEntriesInternalTypes structures.
 namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility.pci_device_overrides {
     public class VcgEntriesInternalDefinitions {
         public static Lazy<StructType> info = new Lazy<StructType>(() => {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The VcgEntriesInternalTypes structures (missing from the first commit). The VcgEntriesInternal service has only its interface
+// The VcgEntriesInternalTypes structures. The VcgEntriesInternal service has only its interface
 // here and no file names the structures' fields, so each carries the fields it is given in its StructValue unchanged.
 namespace evteto.esx.settings.clusters.software.reports.hardware_compatibility.pci_device_overrides {
     public class VcgEntriesInternalTypes {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The AdditionalOptions structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The AdditionalOptions structure, written from its definition in StructDefinitions.cs.
 namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster.drs {
     public sealed class AdditionalOptions : IStaticStructure {
         private List<evteto.vapi.data.StructValue> advancedOptions;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The DependencyRule structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The DependencyRule structure, written from its definition in StructDefinitions.cs.
 namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster.drs {
     public sealed class DependencyRule : IStaticStructure {
         private Status status;

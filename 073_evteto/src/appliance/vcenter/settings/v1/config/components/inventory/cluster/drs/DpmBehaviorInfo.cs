@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The DpmBehaviorInfo enumeration (missing from the first commit), named by StructDefinitions.cs.
+// The DpmBehaviorInfo enumeration, named by StructDefinitions.cs.
 namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster.drs {
     public sealed class DpmBehaviorInfo : ApiEnumeration<evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster.drs.DpmBehaviorInfo> {
         public enum Values {

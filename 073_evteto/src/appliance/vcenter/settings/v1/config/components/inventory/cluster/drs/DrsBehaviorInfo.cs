@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The DrsBehaviorInfo enumeration (missing from the first commit), named by StructDefinitions.cs.
+// The DrsBehaviorInfo enumeration, named by StructDefinitions.cs.
 namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster.drs {
     public sealed class DrsBehaviorInfo : ApiEnumeration<evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster.drs.DrsBehaviorInfo> {
         public enum Values {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The DrsConfig structure (missing from the first commit), written from its definition in StructDefinitions.cs.
+// The DrsConfig structure, written from its definition in StructDefinitions.cs.
 namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster.drs {
     public sealed class DrsConfig : IStaticStructure {
         private bool? enabled;

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// Structure definitions of this package (missing from the first commit), written from the binding classes that use them.
+// Structure definitions of this package, written from the binding classes that use them.
 namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster.ha {
     public class StructDefinitions {
         public static Lazy<StructType> admissionControl = new Lazy<StructType>(() => {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The VmToolsMonitoringSettings structure (missing from the first commit). Nothing in the files names its fields, so it carries
+// The VmToolsMonitoringSettings structure. Nothing in the files names its fields, so it carries
 // the fields it is given in its StructValue unchanged.
 namespace evteto.appliance.vcenter.settings.v1.config.components.inventory.cluster.ha {
     public sealed class VmToolsMonitoringSettings : IStaticStructure {
