@@ -69,13 +69,12 @@ namespace Ixdavan.Zvml
         private async Task AddTokenHeaderAsync(HttpRequestMessage request)
         {
             string token = await GetOrRefreshTokenAsync().ConfigureAwait(false);
-            string authHeader = $"Bearer {token}";
-            request.Headers.Add(TOKEN_HEADER_NAME, authHeader);
+            request.Headers.Add(TOKEN_HEADER_NAME, $"{AUTHORIZATION_TYPE} {token}");
         }
 
         private void AddTriggeredByHeader(HttpRequestMessage request)
         {
-            request.Headers.Add(TRIGGERED_BY_HEADER_HANE, TRIGGERED_BY_HEADER_VALUE);
+            request.Headers.Add(TRIGGERED_BY_HEADER_NAME, TRIGGERED_BY_HEADER_VALUE);
         }
 
         private void AddEnumAsStringHeader(HttpRequestMessage request)

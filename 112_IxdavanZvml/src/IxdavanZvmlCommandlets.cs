@@ -23,7 +23,7 @@ namespace Ixdavan.Zvml
         private const string TOKEN_HEADER_NAME = "Authorization";
         private const string SERIALIZE_ENUM_AS_STRING_HEADER_NAME = "x-ixdavan-enum-as-string";
         private const string SERIALIZE_ENUM_AS_STRING_HEADER_VALUE = "true";
-        private const string TRIGGERED_BY_HEADER_HANE = "ixdavan-triggered-by";
+        private const string TRIGGERED_BY_HEADER_NAME = "ixdavan-triggered-by";
         private const string TRIGGERED_BY_HEADER_VALUE = "PowershellAutorest";
         private const string REFRESH_TOKEN_PATH_TEMPLATE = "https://{0}:{1}/auth/realms/ixdavan/protocol/openid-connect/token";
 
