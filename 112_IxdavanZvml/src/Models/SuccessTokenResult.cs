@@ -107,11 +107,11 @@ namespace Ixdavan.Zvml.Models
         {
             // When the before-hook sets this flag, the constructor returns at once. Every field
             // then stays null, and AfterDeserializeFromJson is not called.
-            bool returnNow335 = false;
+            bool returnNow = false;
             // The hook takes json by ref and may replace it, even with null. The reads below use
             // json?. so a null object leaves every field unchanged instead of throwing.
-            BeforeDeserializeFromJson(ref json, ref returnNow335);
-            if (returnNow335)
+            BeforeDeserializeFromJson(ref json, ref returnNow);
+            if (returnNow)
             {
                 return;
             }
@@ -144,12 +144,12 @@ namespace Ixdavan.Zvml.Models
             // A null container is replaced by a fresh object. ToJsonString relies on this by
             // passing null.
             container = container ?? new Ixdavan.Zvml.Runtime.Json.JsonObject();
-            bool returnNow337 = false;
+            bool returnNow = false;
             // The hook may swap the container, change the mode or request an early return. On
             // early return the container goes back exactly as the hook left it. If the hook set it
             // to null, the return value is null.
-            BeforeToJson(ref container, ref serializationMode, ref returnNow337);
-            if (returnNow337)
+            BeforeToJson(ref container, ref serializationMode, ref returnNow);
+            if (returnNow)
             {
                 return container;
             }
@@ -193,9 +193,9 @@ namespace Ixdavan.Zvml.Models
         {
             // As with JSON, an early return from the before-hook leaves every property null and
             // skips AfterDeserializeDictionary.
-            bool returnNow339 = false;
-            BeforeDeserializeFromDictionary(ref content, ref returnNow339);
-            if (returnNow339)
+            bool returnNow = false;
+            BeforeDeserializeFromDictionary(ref content, ref returnNow);
+            if (returnNow)
             {
                 return;
             }
@@ -234,9 +234,9 @@ namespace Ixdavan.Zvml.Models
         {
             // An early return from the before-hook leaves every property null and skips
             // AfterDeserializePSObject.
-            bool returnNow341 = false;
-            BeforeDeserializePSObject(ref content, ref returnNow341);
-            if (returnNow341)
+            bool returnNow = false;
+            BeforeDeserializePSObject(ref content, ref returnNow);
+            if (returnNow)
             {
                 return;
             }

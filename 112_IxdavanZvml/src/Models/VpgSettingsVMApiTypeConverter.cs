@@ -20,9 +20,9 @@ public class VpgSettingsVMApiTypeConverter : PSTypeConverter
     {
         if (sourceValue == null) return true;
 
-        var soureType = sourceValue.GetType();
-        if (typeof(PSObject).IsAssignableFrom(soureType)) return true;
-        if (typeof(IDictionary).IsAssignableFrom(soureType)) return true;
+        var sourceType = sourceValue.GetType();
+        if (typeof(PSObject).IsAssignableFrom(sourceType)) return true;
+        if (typeof(IDictionary).IsAssignableFrom(sourceType)) return true;
 
         try
         {
@@ -57,22 +57,22 @@ public class VpgSettingsVMApiTypeConverter : PSTypeConverter
     {
         if (sourceValue == null) return null;
 
-        Type soureType = sourceValue.GetType();
-        if (typeof(IVpgSettingsVMApi).IsAssignableFrom(soureType)) return sourceValue;
+        Type sourceType = sourceValue.GetType();
+        if (typeof(IVpgSettingsVMApi).IsAssignableFrom(sourceType)) return sourceValue;
 
         try
         {
             // Strings parse directly, anything else goes through ToJsonString; on any failure the
             // shell-object and table paths are tried.
-            return ((dynamic)VpgSettingsVMApi.FromJsonString((dynamic)(typeof(string).IsAssignableFrom(soureType) ? sourceValue : ((dynamic)sourceValue).ToJsonString())));
+            return ((dynamic)VpgSettingsVMApi.FromJsonString((dynamic)(typeof(string).IsAssignableFrom(sourceType) ? sourceValue : ((dynamic)sourceValue).ToJsonString())));
         } catch { }
 
-        if (typeof(PSObject).IsAssignableFrom(soureType))
+        if (typeof(PSObject).IsAssignableFrom(sourceType))
         {
             return ((dynamic)VpgSettingsVMApi.DeserializeFromPSObject(sourceValue));
         }
 
-        if (typeof(IDictionary).IsAssignableFrom(soureType))
+        if (typeof(IDictionary).IsAssignableFrom(sourceType))
         {
             return ((dynamic)VpgSettingsVMApi.DeserializeFromDictionary(sourceValue));
         }

@@ -127,17 +127,17 @@ namespace Ixdavan.Zvml.Models
            // an empty list.
            if (null != _vmsAllocations)
             {
-                global::Ixdavan.Zvml.Runtime.Json.XNodeArray fromline_207_31 = new global::Ixdavan.Zvml.Runtime.Json.XNodeArray();
-                foreach( var fromline_207_31item in _vmsAllocations )
+                global::Ixdavan.Zvml.Runtime.Json.XNodeArray vmsAllocationsArray = new global::Ixdavan.Zvml.Runtime.Json.XNodeArray();
+                foreach( var vmsAllocation in _vmsAllocations )
                 {
                     // AddIf skips null results, so a null item in _vmsAllocations is left out of
                     // the JSON array; a round trip of [a, null, b] gives a two-element array.
-                    global::Ixdavan.Zvml.Runtime.Extensions.AddIf(((global::Ixdavan.Zvml.Runtime.IJsonSerializable)fromline_207_31item)?.ToJson(null, serializationMode) ,(v) => fromline_207_31.Add(v));
+                    global::Ixdavan.Zvml.Runtime.Extensions.AddIf(((global::Ixdavan.Zvml.Runtime.IJsonSerializable)vmsAllocation)?.ToJson(null, serializationMode) ,(v) => vmsAllocationsArray.Add(v));
                 }
                 // The key is written in camelCase to match what the JSON constructor reads; the
                 // dictionary and PSObject constructors read the PascalCase "VmsAllocations"
                 // instead.
-                container.Add("vmsAllocations", fromline_207_31 );
+                container.Add("vmsAllocations", vmsAllocationsArray );
             }
 
            return container;
