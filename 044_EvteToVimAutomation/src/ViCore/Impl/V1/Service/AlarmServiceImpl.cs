@@ -393,9 +393,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
             var groupAlarmAction = (GroupAlarmAction)alarmSpec.Action;
             // The group array is rebuilt rather than resized, because .NET arrays have a fixed
             // length.
-            var tmpGroupArray = new List<EvteTo.Vim.AlarmAction>(groupAlarmAction.Action);
-            tmpGroupArray.Add(triggeringAction);
-            groupAlarmAction.Action = tmpGroupArray.ToArray();
+            var groupActions = new List<EvteTo.Vim.AlarmAction>(groupAlarmAction.Action);
+            groupActions.Add(triggeringAction);
+            groupAlarmAction.Action = groupActions.ToArray();
          }
          else if (alarmSpec.Action is AlarmTriggeringAction)
          {

@@ -340,11 +340,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                bool? rulesetRunning = null;
                // No break here, so when several services share the key the last one wins; with no
                // match running stays null.
-               foreach (var item2 in serviceArray)
+               foreach (var hostService in serviceArray)
                {
-                  if (item2.Key == item.Service)
+                  if (hostService.Key == item.Service)
                   {
-                     rulesetRunning = item2.Running;
+                     rulesetRunning = hostService.Running;
                   }
                }
 

@@ -509,7 +509,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
         {
            EvteTo.VimAutomation.ViCore.Interop.V1.Task.TaskInterop task;
 
-           var temp = new VirtualMachine(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(template.Id
+           var templateVm = new VirtualMachine(_client.ConnectivityService.ViNetClient, InteropHelper.ConvertToMoRef(template.Id
              ));
 
            if (deleteFromDisk)
@@ -522,7 +522,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
 
               try
               {
-                 ManagedObjectReference deleteTaskMoRef = temp.Destroy_Task();
+                 ManagedObjectReference deleteTaskMoRef = templateVm.Destroy_Task();
                  task = _client.TaskService.GetTaskById(_client.MoService.MoRefToUid(deleteTaskMoRef, "Task"),
                      taskInfoProviderRemoveTemplate);
               }
@@ -536,7 +536,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
            {
               try
               {
-                 temp.UnregisterVM();
+                 templateVm.UnregisterVM();
               }
               catch (Exception ex)
               {

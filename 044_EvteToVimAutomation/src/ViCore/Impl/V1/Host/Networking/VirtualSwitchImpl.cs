@@ -76,7 +76,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Host.Networking
             {
                 if (_networkSystemId == null)
                 {
-                    var unused = HostPortGroup;
+                    _ = HostPortGroup;
                 }
                 return _networkSystemId;
             }

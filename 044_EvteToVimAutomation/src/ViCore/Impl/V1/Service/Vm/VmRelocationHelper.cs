@@ -1129,14 +1129,14 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service.Vm
                 {
                     // Only the storage changes here. Host, pool, networks and policy are all
                     // passed as null, and the thumbprint flag is false.
-                    var task2 = RelocateVm(objectToMove, null, destinationStorage, null, 
+                    var relocateTask = RelocateVm(objectToMove, null, destinationStorage, null, 
                         diskStorageFormat, cmdletTaskName, isRequestedAsync, advancedOptions,
                         priority, null, null, null, null, null, null, false);
 
                     // wait for any errors and then make the ClinetSideTask coplete to return a result
                     using (ErrorCallbackScope.CreateTerminatingScope())
                     {
-                        this._client.TaskService.WaitForTask(task2, CoreUtil10.ExceptionHelper.ErrorReportingProgressCallback);
+                        this._client.TaskService.WaitForTask(relocateTask, CoreUtil10.ExceptionHelper.ErrorReportingProgressCallback);
                     }
                 }
             }

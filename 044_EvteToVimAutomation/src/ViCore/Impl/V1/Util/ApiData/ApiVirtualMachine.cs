@@ -32,13 +32,13 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData
         internal static string[] GetPrintProperties(ApiVersion supportedApiVersion, ApiPropertyData[]
             excludeProperties = null)
         {
-            var tmp = _propertyList.Values
+            var properties = _propertyList.Values
                                    .AsEnumerable()
                                    .FilterByApiVersion(supportedApiVersion)
                                    .FilterByTag(ApiDataPropertyTag.Print)
                                    .Exclude(excludeProperties);
 
-            return tmp.PropertyNames();
+            return properties.PropertyNames();
         }
 
         /// <summary>
@@ -47,11 +47,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData
         /// </summary>
         internal static string[] GetAsyncProperties(ApiVersion supportedApiVersion)
         {
-            var tmp = _propertyList.Values.AsEnumerable()
+            var properties = _propertyList.Values.AsEnumerable()
                                    .FilterByApiVersion(supportedApiVersion)
                                    .FilterByTag(ApiDataPropertyTag.Async);
 
-            return tmp.PropertyNames();
+            return properties.PropertyNames();
         }
 
         /// <summary>
@@ -61,11 +61,11 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Util.ApiData
         internal static string[] GetFilterProperties(ApiVersion supportedApiVersion, ApiPropertyData[]
             outputApiPropertyNames)
         {
-            var tmp = _propertyList.Values.AsEnumerable()
+            var properties = _propertyList.Values.AsEnumerable()
                                    .FilterByApiVersion(supportedApiVersion)
                                    .IntersectWith(outputApiPropertyNames);
 
-            return tmp.PropertyNames();
+            return properties.PropertyNames();
         }
 
         #endregion
