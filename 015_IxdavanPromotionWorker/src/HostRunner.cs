@@ -151,8 +151,7 @@ namespace Ixdavan.PromotionWorker
                 .AddEnvironmentVariables(true)
                 .Build();
 
-            var configPath = builder.GetConfigPath();
-            return configPath;
+            return builder.GetConfigPath();
         }
 
         private NLogLoggingConfiguration GetNLogLoggingConfiguration()

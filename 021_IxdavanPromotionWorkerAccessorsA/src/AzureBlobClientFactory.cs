@@ -22,11 +22,9 @@ internal class AzureBlobClientFactory : AzureClientFactoryBase, IAzureBlobClient
 
         if (UseManagedIdentity)
         {
-            var client = new AzureBlobClient(blobUrl, ManagedIdentityCredential, logger, ResetCredentialCallback);
-            return client;
+            return new AzureBlobClient(blobUrl, ManagedIdentityCredential, logger, ResetCredentialCallback);
         }
 
-        var sharedKeyClient = new AzureBlobClient(blobUrl, new(StorageAccountName, StorageAccountKey), logger);
-        return sharedKeyClient;
+        return new AzureBlobClient(blobUrl, new(StorageAccountName, StorageAccountKey), logger);
     }
 }

@@ -19,11 +19,9 @@ internal class AzurePageBlobClientFactory : AzureClientFactoryBase, IAzurePageBl
 
         if (UseManagedIdentity)
         {
-            var client = new AzurePageBlobClient(blobEndpoint, ManagedIdentityCredential, logger, ResetCredentialCallback);
-            return client;
+            return new AzurePageBlobClient(blobEndpoint, ManagedIdentityCredential, logger, ResetCredentialCallback);
         }
 
-        var sharedKeyClient = new AzurePageBlobClient(blobEndpoint, new(StorageAccountName, StorageAccountKey), logger);
-        return sharedKeyClient;
+        return new AzurePageBlobClient(blobEndpoint, new(StorageAccountName, StorageAccountKey), logger);
     }
 }
