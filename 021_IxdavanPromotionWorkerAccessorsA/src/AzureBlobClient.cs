@@ -41,14 +41,14 @@ internal class AzureBlobClient : IAzureBlobClient
         {
             blobDownloadInfo = await m_client.DownloadAsync(new HttpRange((long)offset, (long)contentLength), cancellationToken: cancellationToken);
         }
-        catch (RequestFailedException x)
+        catch (RequestFailedException ex)
         {
             // A 401 is treated as an expired managed-identity token: the credential is reset and
             // the download is tried exactly once more. A second failure propagates to the outer
             // retry. Shared-key clients have no callback and rethrow at once.
-            if (x.Status == 401 && m_resetCredentialCallback != null)
+            if (ex.Status == 401 && m_resetCredentialCallback != null)
             {
-                m_logger.LogWarning(x, "Managed identity token is expired - resetting token");
+                m_logger.LogWarning(ex, "Managed identity token is expired - resetting token");
                 m_resetCredentialCallback();
                 blobDownloadInfo = await m_client.DownloadAsync(new HttpRange((long)offset, (long)contentLength), cancellationToken: cancellationToken);
             }
