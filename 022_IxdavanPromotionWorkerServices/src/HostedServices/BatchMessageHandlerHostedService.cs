@@ -128,7 +128,7 @@ public class BatchMessageHandlerHostedService : BackgroundService
     {
         m_logger.LogInformation("Start work unit source connection verification");
 
-        var logExceptionDefferTime = default(DateTime);
+        var logExceptionDeferTime = default(DateTime);
         var isWorkUnitSourceConnectionEstablished = false;
 
         while (!stoppingToken.IsCancellationRequested && !isWorkUnitSourceConnectionEstablished)
@@ -142,16 +142,16 @@ public class BatchMessageHandlerHostedService : BackgroundService
             {
                 // The first failure is logged at information level, then errors repeat at most
                 // every two minutes, which keeps a long outage from flooding the logs.
-                if (logExceptionDefferTime == default)
+                if (logExceptionDeferTime == default)
                 {
                     m_logger.LogInformation(ex, ex.Message);
-                    logExceptionDefferTime = GetLogExceptionDefferTime();
+                    logExceptionDeferTime = GetLogExceptionDeferTime();
                 }
 
-                if (m_clock.UtcNow > logExceptionDefferTime)
+                if (m_clock.UtcNow > logExceptionDeferTime)
                 {
                     m_logger.LogError(ex, ex.Message);
-                    logExceptionDefferTime = GetLogExceptionDefferTime();
+                    logExceptionDeferTime = GetLogExceptionDeferTime();
                 }
             }
 
@@ -169,7 +169,7 @@ public class BatchMessageHandlerHostedService : BackgroundService
         return Random.Shared.Next(m_minWaitMilliseconds, m_maxWaitMilliseconds);
     }
 
-    private DateTime GetLogExceptionDefferTime()
+    private DateTime GetLogExceptionDeferTime()
     {
         return m_clock.UtcNow.AddMinutes(c_logExceptionDelayMinutes);
     }
