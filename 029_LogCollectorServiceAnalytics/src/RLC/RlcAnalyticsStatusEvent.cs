@@ -11,8 +11,8 @@ public class RlcAnalyticsStatusEvent : RlcAnalyticsEvent
     /// These dictionaries are shared by every event instance, so a consumer that modifies them
     /// changes all later events.
     /// </summary>
-    private static readonly Dictionary<string, string> _enabledDimentionDictionary = new Dictionary<string, string>() {{"RlcStatus", "RlcEnabled"}};
-    private static readonly Dictionary<string, string> _disabledDimentionDictionary = new Dictionary<string, string>() {{"RlcStatus", "RlcDisabled"}};
+    private static readonly Dictionary<string, string> _enabledDimensionDictionary = new Dictionary<string, string>() {{"RlcStatus", "RlcEnabled"}};
+    private static readonly Dictionary<string, string> _disabledDimensionDictionary = new Dictionary<string, string>() {{"RlcStatus", "RlcDisabled"}};
     private static readonly Dictionary<string, long> _emptyMetricsDictionary = new Dictionary<string, long>();
 
     private RlcAnalyticsStatusEvent(string eventName, Dictionary<string, string> dimension, Dictionary<string, long> metrics) :
@@ -27,7 +27,7 @@ public class RlcAnalyticsStatusEvent : RlcAnalyticsEvent
     {
         get
         {
-            return new RlcAnalyticsStatusEvent("RlcStatusChanged", _enabledDimentionDictionary, _emptyMetricsDictionary);
+            return new RlcAnalyticsStatusEvent("RlcStatusChanged", _enabledDimensionDictionary, _emptyMetricsDictionary);
         }
     }
 
@@ -35,7 +35,7 @@ public class RlcAnalyticsStatusEvent : RlcAnalyticsEvent
     {
         get
         {
-            return new RlcAnalyticsStatusEvent("RlcStatusChanged", _disabledDimentionDictionary, _emptyMetricsDictionary);
+            return new RlcAnalyticsStatusEvent("RlcStatusChanged", _disabledDimensionDictionary, _emptyMetricsDictionary);
         }
     }
 }
