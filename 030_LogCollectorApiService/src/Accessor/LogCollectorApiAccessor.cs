@@ -72,16 +72,12 @@ namespace LogCollectorApiService.Accessor
 
         public async Task<LogCollectionIdentifier> CollectLogsAsync(LogCollectionApiRequest logCollectionApiRequest)
         {
-            LogCollectionIdentifier zvmLogCollectionIdentifier = await m_logCollectorApiServiceClient.CollectLogs(logCollectionApiRequest);
-
-            return zvmLogCollectionIdentifier;
+            return await m_logCollectorApiServiceClient.CollectLogs(logCollectionApiRequest);
         }
 
         public async Task<LogCollectionProgressResult> GetZvmLogCollectionProgress(LogCollectionIdentifier zvmLogCollectionIdentifier)
         {
-            LogCollectionProgressResult logCollectionProgress = await m_logCollectorApiServiceClient.GetLogCollectionProgress(zvmLogCollectionIdentifier);
-
-            return logCollectionProgress;
+            return await m_logCollectorApiServiceClient.GetLogCollectionProgress(zvmLogCollectionIdentifier);
         }
 
         public async Task ForceAbortRunningCollection()

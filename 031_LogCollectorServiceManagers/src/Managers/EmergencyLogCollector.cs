@@ -78,8 +78,7 @@ namespace LogCollectorService.Managers.Managers
             var timeSpan = logsApiRequestRequest.EndTime.Subtract(logsApiRequestRequest.StartTime);
             // The frame is built from the end time and the duration. If EndTime is before
             // StartTime, the span is negative.
-            var logCollectionTimeFrame = new Ixdavan.Infra.DataStructures.Time.TimeFrame(logsApiRequestRequest.EndTime, timeSpan);
-            return logCollectionTimeFrame;
+            return new Ixdavan.Infra.DataStructures.Time.TimeFrame(logsApiRequestRequest.EndTime, timeSpan);
         }
 
         private string CollectEmergencyLogsFromLocalMachine(

@@ -512,8 +512,7 @@ namespace LogCollectorService.Managers.Utils
             // For example, Number 42 zipped gives "log.00042.csv.zip", and unzipped gives
             // "log.00042.csv".
             string logFileName = string.Format("log.{0:D5}.csv{1}", logFileId.Number, logFileId.IsZipped ? ".zip" : string.Empty);
-            string logFilePath = Path.Combine(zvmLogsDir, logFileName);
-            return logFilePath;
+            return Path.Combine(zvmLogsDir, logFileName);
         }
 
         #endregion Privates

@@ -87,8 +87,7 @@ public class ApplianceLogCollector
     public FileStream DownloadFile(Guid collectionId, Guid fileId)
     {
         var executor = new DownloadFileExecutor(FileSystem, Repository);
-        var fileStream = executor.DownloadFile(collectionId, fileId);
-        return fileStream;
+        return executor.DownloadFile(collectionId, fileId);
     }
 
     public void FinishCollecting(Guid collectionId)
