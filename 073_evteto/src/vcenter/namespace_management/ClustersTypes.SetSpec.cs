@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// ClustersTypes.SetSpec (ClustersTypes.java.cs holds its builder's methods),
+// ClustersTypes.SetSpec (ClustersTypes.SetSpecBuilder.cs holds its builder's methods),
 // written from ClustersDefinitions.setSpec.
 namespace evteto.vcenter.namespace_management {
     public partial class ClustersTypes {

@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The ConfigurationTypes structures, written from configuration.mkc.cs.
+// The ConfigurationTypes structures, written from ConfigurationDefinitions.cs.
 namespace evteto.esx.settings.internal_ {
     public class ConfigurationTypes {
         public sealed class Info : IStaticStructure {

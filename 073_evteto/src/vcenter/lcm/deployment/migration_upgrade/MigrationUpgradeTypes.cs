@@ -4,7 +4,7 @@ using evteto.vapi.bindings;
 using evteto.vapi.bindings.type;
 using evteto.vapi.data;
 
-// The MigrationUpgradeTypes structures, written from evteto.vapi.client.bindings.extended.cs.
+// The MigrationUpgradeTypes structures, written from StatusDefinitions.cs.
 namespace evteto.vcenter.lcm.deployment.migration_upgrade {
     public class MigrationUpgradeTypes {
         public sealed class PausePolicy : ApiEnumeration<evteto.vcenter.lcm.deployment.migration_upgrade.MigrationUpgradeTypes.PausePolicy> {
