@@ -79,7 +79,7 @@ namespace LogCollectorService.Managers.Utils
             m_logger.LogInformation("called for {0}", description);
             try
             {
-                var results = InvokeInterruptable(func);
+                var results = InvokeInterruptible(func);
                 m_logger.LogInformation("finished successfully: {0}", description);
                 return results;
             }
@@ -270,7 +270,7 @@ namespace LogCollectorService.Managers.Utils
             File.SetLastAccessTime(outputPath, File.GetLastAccessTime(inputPath));
         }
 
-        private TResult InvokeInterruptable<TResult>(Func<TResult> func)
+        private TResult InvokeInterruptible<TResult>(Func<TResult> func)
         {
 
             // LongRunning gives a dedicated thread, so lowering its priority does not affect pool
