@@ -144,9 +144,7 @@ public class TasksManager : ITasksManager
         var uploadContext = m_loggerFactory.CreateLogger<UploadLatestBundleToS3Task>();
         var task = new UploadLatestBundleToS3Task(uploadContext,
             m_s3Uploader, m_mapper, uploadBundleInfo);
-        var addedTaskId = await m_taskManager.AddTask(task);
-
-        return addedTaskId;
+        return await m_taskManager.AddTask(task);
     }
 
     public async Task CancelTask(TaskIdentifier taskId)
@@ -183,11 +181,11 @@ public class TasksManager : ITasksManager
     /// </summary>
     public async Task ValidateNoTaskIsRunning()
     {
-        var t = await GetActiveTask();
-        if (t is not null)
+        var activeTask = await GetActiveTask();
+        if (activeTask is not null)
         {
-            m_logger.LogWarning($"A task is already in progress. {t.TaskRecord.TaskIdentifier}");
-            throw new TaskAlreadyInProgressException(t.TaskRecord.TaskIdentifier);
+            m_logger.LogWarning($"A task is already in progress. {activeTask.TaskRecord.TaskIdentifier}");
+            throw new TaskAlreadyInProgressException(activeTask.TaskRecord.TaskIdentifier);
         }
     }
 }
