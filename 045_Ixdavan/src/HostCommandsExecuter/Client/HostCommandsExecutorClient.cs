@@ -376,8 +376,7 @@ namespace Ixdavan.HostCommandsExecuter.Client
 
             // StartTask is called before the task wrapper is created, so a failure throws here and
             // no faulted task is returned.
-            var res = m_taskServiceClient.StartTask(task);
-            return Task.FromResult(res);
+            return Task.FromResult(m_taskServiceClient.StartTask(task));
         }
         public Task<TaskIdentifier> UnsetProxySettingsAsync(TimeSpan timeout)
         {
@@ -389,8 +388,7 @@ namespace Ixdavan.HostCommandsExecuter.Client
                 Parameters = new List<KeyValuePair<string, string>>(),
             };
 
-            var res = m_taskServiceClient.StartTask(task);
-            return Task.FromResult(res);
+            return Task.FromResult(m_taskServiceClient.StartTask(task));
         }
 
         public Task<TaskIdentifier> InstallDbManagementHelmAsync(TimeSpan timeout)

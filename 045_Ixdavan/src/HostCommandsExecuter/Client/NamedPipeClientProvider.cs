@@ -70,8 +70,7 @@ namespace Ixdavan.HostCommandsExecuter.Client
             };
 
             WebApiBroker broker = GetWebApiBroker(namedPipePath, timeoutInSeconds);
-            var remoteJobsServiceClient = WebApiClientBuilder.GetClient<ITasksService>(broker, url, serviceName, messageInspectors);
-            return remoteJobsServiceClient;
+            return WebApiClientBuilder.GetClient<ITasksService>(broker, url, serviceName, messageInspectors);
         }
 
         private static WebApiBroker GetWebApiBroker(string namedPipePath, int timeoutInSeconds)
@@ -112,8 +111,7 @@ namespace Ixdavan.HostCommandsExecuter.Client
             // One timeout covers each whole request, including reading the reply; the default is
             // 100 seconds.
             httpClient.Timeout = TimeSpan.FromSeconds(timeoutInSeconds);
-            var broker = new WebApiBroker(httpClient);
-            return broker;
+            return new WebApiBroker(httpClient);
         }
     }
 }

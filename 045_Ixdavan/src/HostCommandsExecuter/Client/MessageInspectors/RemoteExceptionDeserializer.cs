@@ -88,12 +88,10 @@ namespace Ixdavan.HostCommandsExecuter.Client.MessageInspectors
             {
                 // exceptionData is null when deserializing failed, hence the null conditional.
                 string message = exceptionData?.Message ?? c_unexpectedServerError;
-                var defaultException = new IxdavanException(message);
-                return defaultException;
+                return new IxdavanException(message);
             }
 
-            var remoteException = GetRemoteExceptionSafe(exceptionData);
-            return remoteException;
+            return GetRemoteExceptionSafe(exceptionData);
         }
 
         private static Exception GetRemoteExceptionSafe(RemoteExceptionData exceptionData)
