@@ -111,8 +111,7 @@ namespace Ixdavan.Infrastructure.Analytics
                     GoogleAnalyticsClientSettings analyticsClientSettings = new GoogleAnalyticsClientSettings(measurementId, clientName, apiSecret, isDefault);
                     var throttlingSettings = GetGoogleAnalyticsThrottlingSettings(maxNumberOfEventsToSendPerThrottlingEpoch, throttlingEpochTimeInHours, highPriorityOnlyThresholdInPercentOutOfMaxNumberOfEvents);
                     bool analyticsTracePayloadEnabled = m_analyticsConfiguration.AnalyticsTracePayloadEnabled;
-                    IGoogleAnalyticsClient googleAnalyticsClient = m_analyticsClientControllerFactory.Create(analyticsClientSettings, throttlingSettings, this, new HttpClient(), analyticsTracePayloadEnabled);
-                    return googleAnalyticsClient;
+                    return m_analyticsClientControllerFactory.Create(analyticsClientSettings, throttlingSettings, this, new HttpClient(), analyticsTracePayloadEnabled);
                 };
 
             // Register, Unregister, Start, Stop, PendingTelemetries and IsEnabledNewEvents use the
@@ -252,8 +251,7 @@ namespace Ixdavan.Infrastructure.Analytics
                 highPriorityOnlyThresholdInPercentOutOfMaxNumberOfEvents = m_analyticsConfiguration.HighPriorityOnlyThresholdInPercentOutOfMaxNumberOfEvents;
             }
 
-            IGoogleAnalyticsThrottlingSettings throttlingSettings = new GoogleAnalyticsThrottlingSettings(maxNumberOfEventsToSendPerEpoch.Value, throttlingEpochDurationInHours.Value, highPriorityOnlyThresholdInPercentOutOfMaxNumberOfEvents.Value);
-            return throttlingSettings;
+            return new GoogleAnalyticsThrottlingSettings(maxNumberOfEventsToSendPerEpoch.Value, throttlingEpochDurationInHours.Value, highPriorityOnlyThresholdInPercentOutOfMaxNumberOfEvents.Value);
         }
 
         #region Disposable
