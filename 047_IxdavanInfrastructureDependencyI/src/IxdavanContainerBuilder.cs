@@ -376,7 +376,7 @@ namespace Ixdavan.Infrastructure.DependencyInjection
             where TService : class
         {
             // A named registration is exposed only as a keyed service, not as the plain TService.
-            global::Autofac.Builder.IRegistrationBuilder<TService, global::Autofac.Builder.SimpleActivatorData, global::Autofac.Builder.SingleRegistrationStyle> tmp = serviceName != null
+            global::Autofac.Builder.IRegistrationBuilder<TService, global::Autofac.Builder.SimpleActivatorData, global::Autofac.Builder.SingleRegistrationStyle> serviceRegistration = serviceName != null
                 ? registrationBuilder.Named<TService>(serviceName)
                 : registrationBuilder.As<TService>();
 
@@ -384,24 +384,24 @@ namespace Ixdavan.Infrastructure.DependencyInjection
             // interface interception, but with no named interceptors.
             if (interceptorNames != null)
             {
-                return tmp.EnableInterfaceInterceptors().InterceptedBy(interceptorNames.ToArray());
+                return serviceRegistration.EnableInterfaceInterceptors().InterceptedBy(interceptorNames.ToArray());
             }
 
-            return tmp;
+            return serviceRegistration;
         }
 
         private global::Autofac.Builder.IRegistrationBuilder<object, global::Autofac.Builder.SimpleActivatorData, global::Autofac.Builder.SingleRegistrationStyle> RegistrationBuilder(Type serviceType, string serviceName, global::Autofac.Builder.IRegistrationBuilder<object, global::Autofac.Builder.SimpleActivatorData, global::Autofac.Builder.SingleRegistrationStyle> registrationBuilder, IEnumerable<string> interceptorNames = null)
         {
-            global::Autofac.Builder.IRegistrationBuilder<object, global::Autofac.Builder.SimpleActivatorData, global::Autofac.Builder.SingleRegistrationStyle> tmp = serviceName != null
+            global::Autofac.Builder.IRegistrationBuilder<object, global::Autofac.Builder.SimpleActivatorData, global::Autofac.Builder.SingleRegistrationStyle> serviceRegistration = serviceName != null
                 ? registrationBuilder.Named(serviceName, serviceType)
                 : registrationBuilder.As(serviceType);
 
             if (interceptorNames != null)
             {
-                return tmp.EnableInterfaceInterceptors().InterceptedBy(interceptorNames.ToArray());
+                return serviceRegistration.EnableInterfaceInterceptors().InterceptedBy(interceptorNames.ToArray());
             }
 
-            return tmp;
+            return serviceRegistration;
         }
 
         /// <summary>
@@ -487,7 +487,7 @@ namespace Ixdavan.Infrastructure.DependencyInjection
 
                 // A non-null name makes the service available only by that name. An unnamed
                 // resolution of the same type will not find it, and the reverse also holds.
-                global::Autofac.Builder.IRegistrationBuilder<object, TActivatorData, TRegisterStyle> tmp = entry.serviceName != null
+                global::Autofac.Builder.IRegistrationBuilder<object, TActivatorData, TRegisterStyle> serviceRegistration = entry.serviceName != null
                     ? builder.Named(entry.serviceName, entry.serviceType)
                     : builder.As(entry.serviceType);
 
@@ -496,7 +496,7 @@ namespace Ixdavan.Infrastructure.DependencyInjection
                 // service. Proxies are produced for interface services only.
                 if (arrInterceptorNames != null)
                 {
-                    tmp.EnableInterfaceInterceptors().InterceptedBy(arrInterceptorNames);
+                    serviceRegistration.EnableInterfaceInterceptors().InterceptedBy(arrInterceptorNames);
                     arrInterceptorNames = null;
                 }
 
