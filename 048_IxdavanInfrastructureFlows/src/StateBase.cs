@@ -33,8 +33,8 @@ namespace Ixdavan.Infrastructure.Flows
 
         public FlowStateResult Execute(TInput input)
         {
-            var retVal = ExecuteImpl(input);
-            return ContinueBasedOnNextState(retVal);
+            var nextStateInput = ExecuteImpl(input);
+            return ContinueBasedOnNextState(nextStateInput);
         }
 
         private FlowStateResult ContinueBasedOnNextState(object nextStateInput)
