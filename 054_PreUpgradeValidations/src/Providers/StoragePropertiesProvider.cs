@@ -66,8 +66,7 @@ public sealed class StoragePropertiesProvider : IStoragePropertiesProvider
         var storageFolder = m_configuration.StorageFolder;
         m_logger.LogInformation("{StorageFolder}", storageFolder);
         // Reads the file only after the data protection paths are set.
-        var storageProperties = PersistentStorageProperties.Read(storageFolder);
-        return storageProperties;
+        return PersistentStorageProperties.Read(storageFolder);
     }
 
     private void InitDataProtectionForService()

@@ -85,9 +85,7 @@ namespace PreUpgradeValidations.Validations.Site
 
             // Compatibility is decided by the stored API version together with the storage
             // properties.
-            var isCompatible = ZvmUpgraderComptibilityList.IsZvmVersionUpgradeCompatible(zvmVersion, m_databaseAccessor.StorageProperties);
-            
-            return isCompatible;
+            return ZvmUpgraderComptibilityList.IsZvmVersionUpgradeCompatible(zvmVersion, m_databaseAccessor.StorageProperties);
         }
 
         private void VerifyVraCompatible()
