@@ -149,7 +149,7 @@ public class FeTweaksApiServiceClient : IFeTweakApiService
         var sb = new StringBuilder("{").AppendLine();
         for (int i = 0; i < tweaks.Count(); i++)
         {
-            sb.AppendLine(ConvertTweakToJasonString(tweaks[i], i == tweaks.Count - 1));
+            sb.AppendLine(ConvertTweakToJsonString(tweaks[i], i == tweaks.Count - 1));
         }
 
         sb.Append('}');
@@ -191,12 +191,12 @@ public class FeTweaksApiServiceClient : IFeTweakApiService
         // Splits at the first colon only, so values holding colons stay whole, e.g. "t_x": "a:b",
         // gives name t_x and raw value "a:b".
         var split = tweak.Split(":", 2);
-        var lable = split[0].Trim().Trim('"');
+        var label = split[0].Trim().Trim('"');
         var name = split[1].Trim().Trim(',');
         var type = GetTweakType(name);
         return new FeTweak
         {
-            Name = lable,
+            Name = label,
             Value = ReadTweakValue(name),
             Type = type
         };
@@ -231,7 +231,7 @@ public class FeTweaksApiServiceClient : IFeTweakApiService
         return value.ToLower().Equals("true") || value.ToLower().Equals("false") ? "bool" : "int";
     }
 
-    private string ConvertTweakToJasonString(FeTweak tweak, bool isLastTweak)
+    private string ConvertTweakToJsonString(FeTweak tweak, bool isLastTweak)
     {
         // Throws KeyNotFoundException for a name missing from the definitions, so every stored
         // tweak must have a definition.
