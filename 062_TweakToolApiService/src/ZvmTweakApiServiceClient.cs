@@ -63,10 +63,10 @@ public class ZvmTweakApiServiceClient : RestApiClientBase, IZvmTweakApiService
 
     public async Task<bool> ValidateTweak(TweakDetailsApi tweakDetailsApi)
     {
-        var isValid = await PostAsync<TweakValidationApiResponce>("v1/tweaks/ValidateTweak", tweakDetailsApi).ConfigureAwait(false);
-        if (!isValid.IsValid)
+        var validationResponse = await PostAsync<TweakValidationApiResponce>("v1/tweaks/ValidateTweak", tweakDetailsApi).ConfigureAwait(false);
+        if (!validationResponse.IsValid)
         {
-            throw new InvalidTweakException(isValid.ErrorMessage);
+            throw new InvalidTweakException(validationResponse.ErrorMessage);
         }
 
         // Blocks on an async call within an async method to fetch the tweak's obsolete flag.
@@ -76,7 +76,7 @@ public class ZvmTweakApiServiceClient : RestApiClientBase, IZvmTweakApiService
         {
             throw new ObsoleteTweakException("tweak " + tweakDetailsApi.Name + " is obsolete");
         }   
-        return isValid.IsValid;
+        return validationResponse.IsValid;
     }
 
     private ZvmTweak ConvertToTweak(ZvmTweakDetailsApiDto tweakDetailsApiDto) => m_mapper.Map<ZvmTweak>(tweakDetailsApiDto);
