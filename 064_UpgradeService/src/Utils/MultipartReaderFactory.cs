@@ -15,8 +15,7 @@ namespace UpgradeService.Utils
             MediaTypeHeaderValue mediaType = MediaTypeHeaderValue.Parse(request.ContentType);
             // The boundary may be quoted in the header and is compared unquoted.
             string boundary = HeaderUtilities.RemoveQuotes(mediaType.Boundary).Value;
-            MultipartReader reader = new(boundary, stream);
-            return reader;
+            return new MultipartReader(boundary, stream);
         }
     }
 }
