@@ -27,7 +27,7 @@ public class MultipartDownloader : IMultipartDownloader, IDisposable
     private readonly IPersistencyRepository m_repository;
     private readonly ILogger<MultipartDownloader> m_logger;
     private readonly TimeSpan c_retryDelay = TimeSpan.FromSeconds(5);
-    private const string c_defaultFilenameForDownlaod = "download.bin";
+    private const string c_defaultFilenameForDownload = "download.bin";
     private const int c_retiesCount = 3;
 
     private CancellationTokenSource m_cancellation = new();
@@ -40,7 +40,7 @@ public class MultipartDownloader : IMultipartDownloader, IDisposable
         // Zero means unset: chunk size falls back to 800 MiB and parallelism to 5.
         m_chunkSize = parameters.ChunkSize == 0 ? 800L * 1024L * 1024L : parameters.ChunkSize;
         m_parallelismRate = parameters.ParallelismRate == 0 ? 5 : parameters.ParallelismRate;
-        m_resultPath = string.IsNullOrEmpty(parameters.Destination) ? c_defaultFilenameForDownlaod : parameters.Destination;
+        m_resultPath = string.IsNullOrEmpty(parameters.Destination) ? c_defaultFilenameForDownload : parameters.Destination;
         // The status file sits next to the result, e.g. "download.bin" gives
         // "download.bin.download-status.json".
         m_repository = new FileBasedPersistencyRepository(m_resultPath + ".download-status.json");
@@ -76,8 +76,8 @@ public class MultipartDownloader : IMultipartDownloader, IDisposable
                 && !TryGetNameFromUrl(fileUrl, out filename))
             {
                 m_logger.LogWarning(
-                    $"Could not obtain filename for {fileUrl}. Will use default {c_defaultFilenameForDownlaod}");
-                filename = c_defaultFilenameForDownlaod;
+                    $"Could not obtain filename for {fileUrl}. Will use default {c_defaultFilenameForDownload}");
+                filename = c_defaultFilenameForDownload;
             }
 
             if (response.Content.Headers.ContentLength.HasValue)
