@@ -135,8 +135,7 @@ namespace UpgradeService.Engines.Utils
             // caller from blocking.
             ProcessResult result = await Task.Run(() =>
             {
-                ProcessResult result = m_processUtil.StartProcess(mainBinary, cmdArgs);
-                return result;
+                return m_processUtil.StartProcess(mainBinary, cmdArgs);
             });
 
             if (result.ExitCode != 0)

@@ -75,8 +75,7 @@ namespace UpgradeService.Engines.Validation
         {
             PgpSignature signature = ComposePgpSignature(signaturePath, publicKeyPath);
             ReadFileIntoSignature(filePath, signature);
-            bool verified = signature.Verify();
-            return verified;
+            return signature.Verify();
         }
 
         private void ReadFileIntoSignature(string filePath, PgpSignature signature)
