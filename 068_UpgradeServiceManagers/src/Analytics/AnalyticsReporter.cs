@@ -74,8 +74,8 @@ namespace UpgradeService.Managers.Analytics
 
             var eventType = EventName.UpgradeStarted;
             // Start and completion events write an empty error description to the file.
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, "");
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, "");
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_upgradeStartedName)
                 .SetMetadata(m_metadata, m_metadata.UpgradeStartTime)
                 .SendTo(AnalyticsReporterConstants.c_clientName);
@@ -88,8 +88,8 @@ namespace UpgradeService.Managers.Analytics
         public void UpgradeCompleted(DateTime timeStamp)
         {
             var eventType = EventName.UpgradeCompleted;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, "");
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, "");
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_upgradeCompletedName)
                 .SetMetadata(m_metadata, timeStamp)
                 .SetDuration(timeStamp, m_metadata.UpgradeStartTime, AnalyticsReporterConstants.c_upgradeDurationName)
@@ -102,8 +102,8 @@ namespace UpgradeService.Managers.Analytics
         public void UpgradeFailed(DateTime timeStamp, string errorDescription)
         {
             var eventType = EventName.UpgradeFailed;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, errorDescription);
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, errorDescription);
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_upgradeFailedName)
                 .SetMetadata(m_metadata, timeStamp)
                 .SetDuration(timeStamp, m_metadata.UpgradeStartTime, AnalyticsReporterConstants.c_upgradeDurationName)
@@ -116,8 +116,8 @@ namespace UpgradeService.Managers.Analytics
             // Rollback durations are measured from this time, not from the upgrade start.
             m_metadata = m_metadata with { RollbackStartTime = timeStamp };
             var eventType = EventName.RollbackStarted;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, "");
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, "");
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_rollbackStartedName)
                 .SetMetadata(m_metadata, m_metadata.RollbackStartTime)
                 .SendTo(AnalyticsReporterConstants.c_clientName);
@@ -126,8 +126,8 @@ namespace UpgradeService.Managers.Analytics
         public void RollbackCompleted(DateTime timeStamp)
         {
             var eventType = EventName.RollbackCompleted;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, "");
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, "");
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_rollbackCompletedName)
                 .SetMetadata(m_metadata, timeStamp)
                 .SetDuration(timeStamp, m_metadata.RollbackStartTime, AnalyticsReporterConstants.c_rollbackDurationName)
@@ -137,8 +137,8 @@ namespace UpgradeService.Managers.Analytics
         public void RollbackFailed(DateTime timeStamp, string errorDescription)
         {
             var eventType = EventName.RollbackFailed;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, errorDescription);
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, errorDescription);
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_rollbackFailedName)
                 .SetMetadata(m_metadata, timeStamp)
                 .SetDuration(timeStamp, m_metadata.RollbackStartTime, AnalyticsReporterConstants.c_rollbackDurationName)
@@ -177,8 +177,8 @@ namespace UpgradeService.Managers.Analytics
             // upload durations don't overwrite one another.
             m_metadata = m_metadata with { DownloadBundleStartTime = timeStamp };
             var eventType = EventName.DownloadBundleStarted;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, "");
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, "");
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_downloadStartedName)
                 .SetMetadata(m_metadata, m_metadata.DownloadBundleStartTime)
                 .SendTo(AnalyticsReporterConstants.c_clientName);
@@ -187,8 +187,8 @@ namespace UpgradeService.Managers.Analytics
         public void DownloadBundleFinished(DateTime timeStamp)
         {
             var eventType = EventName.DownloadBundleCompleted;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, "");
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, "");
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_downloadCompletedName)
                 .SetMetadata(m_metadata, timeStamp)
                 .SetDuration(timeStamp, m_metadata.DownloadBundleStartTime, AnalyticsReporterConstants.c_downloadBundleDurationName)
@@ -198,8 +198,8 @@ namespace UpgradeService.Managers.Analytics
         public void DownloadBundleFailed(DateTime timeStamp, string errorDescription)
         {
             var eventType = EventName.DownloadBundleFailed;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, errorDescription);
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, errorDescription);
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_downloadFailedName)
                 .SetMetadata(m_metadata, timeStamp)
                 .SetDuration(timeStamp, m_metadata.DownloadBundleStartTime, AnalyticsReporterConstants.c_downloadBundleDurationName)
@@ -214,8 +214,8 @@ namespace UpgradeService.Managers.Analytics
         {
             m_metadata = m_metadata with { DownloadBundleFromURLStartTime = timeStamp };
             var eventType = EventName.DownloadBundleFromURLStarted;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, "");
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, "");
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_downloadUrlStartedName)
                 .SetMetadata(m_metadata, m_metadata.DownloadBundleFromURLStartTime)
                 .SendTo(AnalyticsReporterConstants.c_clientName);
@@ -224,8 +224,8 @@ namespace UpgradeService.Managers.Analytics
         public void DownloadBundleFromURLFinished(DateTime timeStamp)
         {
             var eventType = EventName.DownloadBundleFromURLCompleted;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, "");
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, "");
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_downloadUrlCompletedName)
                 .SetMetadata(m_metadata, timeStamp)
                 .SetDuration(timeStamp, m_metadata.DownloadBundleFromURLStartTime, AnalyticsReporterConstants.c_downloadBundleFromUrlDurationName)
@@ -235,8 +235,8 @@ namespace UpgradeService.Managers.Analytics
         public void DownloadBundleFromURLFailed(DateTime timeStamp, string errorDescription)
         {
             var eventType = EventName.DownloadBundleFromURLFailed;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, errorDescription);
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, errorDescription);
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_downloadUrlFailedName)
                 .SetMetadata(m_metadata, timeStamp)
                 .SetDuration(timeStamp, m_metadata.DownloadBundleFromURLStartTime, AnalyticsReporterConstants.c_downloadBundleFromUrlDurationName)
@@ -251,8 +251,8 @@ namespace UpgradeService.Managers.Analytics
         {
             m_metadata = m_metadata with { UploadBundleStartTime = timeStamp };
             var eventType = EventName.UploadBundleStarted;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, "");
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, "");
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_uploadStartedName)
                 .SetMetadata(m_metadata, m_metadata.UploadBundleStartTime)
                 .SendTo(AnalyticsReporterConstants.c_clientName);
@@ -261,8 +261,8 @@ namespace UpgradeService.Managers.Analytics
         public void UploadBundleFinished(DateTime timeStamp)
         {
             var eventType = EventName.UploadBundleCompleted;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, "");
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, "");
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_uploadCompletedName)
                 .SetMetadata(m_metadata, timeStamp)
                 .SetDuration(timeStamp, m_metadata.UploadBundleStartTime, AnalyticsReporterConstants.c_uploadBundleDurationName)
@@ -272,8 +272,8 @@ namespace UpgradeService.Managers.Analytics
         public void UploadBundleFailed(DateTime timeStamp, string errorDescription)
         {
             var eventType = EventName.UploadBundleFailed;
-            UpgradeStatistics eventType1 = new(timeStamp, eventType, m_metadata, errorDescription);
-            m_analyticsFileAppender.AppendEventToFile(eventType1);
+            UpgradeStatistics statistics = new(timeStamp, eventType, m_metadata, errorDescription);
+            m_analyticsFileAppender.AppendEventToFile(statistics);
             CreateEvent(AnalyticsReporterConstants.c_uploadFailedName)
                 .SetMetadata(m_metadata, timeStamp)
                 .SetDuration(timeStamp, m_metadata.UploadBundleStartTime, AnalyticsReporterConstants.c_uploadBundleDurationName)

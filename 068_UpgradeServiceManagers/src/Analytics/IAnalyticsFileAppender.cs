@@ -5,6 +5,6 @@ namespace UpgradeService.Managers.Analytics
     /// </summary>
     public interface IAnalyticsFileAppender
     {
-        void AppendEventToFile(UpgradeStatistics upgradeStatics);
+        void AppendEventToFile(UpgradeStatistics upgradeStatistics);
     }
 }
