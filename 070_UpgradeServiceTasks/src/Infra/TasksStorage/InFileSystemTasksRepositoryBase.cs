@@ -144,9 +144,7 @@ namespace UpgradeService.Tasks.Infra.TasksStorage
             var pathsToTry = new[] {m_repositoryPath, m_repositoryPathForCompleted};
 
             // Returns 0, 1 or 2, one for each directory that held a file for the identifier.
-            var recordsDeleted = pathsToTry.Count(repoPath => TryDeleteFromRepository(repoPath, identifier));
-
-            return recordsDeleted;
+            return pathsToTry.Count(repoPath => TryDeleteFromRepository(repoPath, identifier));
         }
 
         private bool TryDeleteFromRepository(string repositoryPath, string identifier)
