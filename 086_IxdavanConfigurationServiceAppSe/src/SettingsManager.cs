@@ -123,17 +123,16 @@ public class SettingsManager : ISettingsManager
             return databaseSettings;
         }
 
-        DatabaseSettings databaseSettingsWithoutSecretInfo = CreateDatabaseSettingsWithoutSecrets(databaseSettings);
-        return databaseSettingsWithoutSecretInfo;
+        return CreateDatabaseSettingsWithoutSecrets(databaseSettings);
     }
 
     private Driving.Ports.Settings.Common.IPlatformSettings GetPlatformSettings(DatabaseSettings databaseSettings, bool isExternalSecretsVaultEnabled)
     {
         IRepositoryFactory repositoryFactory = m_databaseSettingsAccessor.GetRepositoryFactory(m_repositoryFactoryFactory);
-        Driving.Ports.Settings.Common.IPlatformSettings? platformSettingsTask;
+        Driving.Ports.Settings.Common.IPlatformSettings? platformSettings;
         try
         {
-            platformSettingsTask = m_platformSettingsAccessor.GetOrDefaultPlatformSettings(repositoryFactory);
+            platformSettings = m_platformSettingsAccessor.GetOrDefaultPlatformSettings(repositoryFactory);
         }
         catch (Exception exception)
         {
@@ -143,7 +142,7 @@ public class SettingsManager : ISettingsManager
             throw new DatabaseConnectivityException(databaseSettings);
         }
 
-        if (platformSettingsTask == null)
+        if (platformSettings == null)
         {
             m_logger.LogWarning("Database is configured, but platform is not configured.");
             // A database without platform settings is treated the same as an unreachable one, so
@@ -153,13 +152,12 @@ public class SettingsManager : ISettingsManager
 
         if (!isExternalSecretsVaultEnabled)
         {
-            return platformSettingsTask;
+            return platformSettings;
         }
 
         // Secrets are stripped only when the external vault is enabled; otherwise the stored
         // platform settings are returned unchanged.
-        Driving.Ports.Settings.Common.IPlatformSettings platformSettingsWithSecretsRemoved = platformSettingsTask.CreatePlatformSettingsWithoutSecrets();
-        return platformSettingsWithSecretsRemoved;
+        return platformSettings.CreatePlatformSettingsWithoutSecrets();
     }
 
     private DatabaseSettings CreateDatabaseSettingsWithoutSecrets(DatabaseSettings databaseSettings)
@@ -204,8 +202,7 @@ public class SettingsManager : ISettingsManager
             throw new SecretsStoreConnectivityException(CreateSecretsStoreSettingsWithoutSecretInfo(secretsStoreSettings));
         }
 
-        SecretsStoreSettings secretsStoreSettingsWithoutSecretInfo = CreateSecretsStoreSettingsWithoutSecretInfo(secretsStoreSettings);
-        return secretsStoreSettingsWithoutSecretInfo;
+        return CreateSecretsStoreSettingsWithoutSecretInfo(secretsStoreSettings);
     }
 
     private void CheckSecretsStoreConnectivity() => m_secretsStoreAccessor.CheckSecretsStoreConnectivity();
