@@ -197,8 +197,7 @@ namespace Ixdavan.SettingsService.Managers.Analytics
         {
             // Only the setting's Name goes into the message. The section is already the dictionary
             // key.
-            var message = $"{validationResult.SettingKey.Name}:{validationResult.ErrorMessage}";
-            return message;
+            return $"{validationResult.SettingKey.Name}:{validationResult.ErrorMessage}";
         }
 
 

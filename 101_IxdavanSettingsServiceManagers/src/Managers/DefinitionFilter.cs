@@ -46,8 +46,6 @@ public class DefinitionFilter(IDefinitionsAccessor definitionsAccessor, IValidat
             .Select(v => v.SettingKey)
             .ToHashSet();
 
-        var filteredList = settingDefinitions.Where(s => !inaccessibleSettings.Contains(s.GetSettingKey())).ToList();
-
-        return filteredList;
+        return settingDefinitions.Where(s => !inaccessibleSettings.Contains(s.GetSettingKey())).ToList();
     }
 }

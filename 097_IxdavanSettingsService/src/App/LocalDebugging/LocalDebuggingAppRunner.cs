@@ -62,9 +62,7 @@ namespace Ixdavan.SettingsService.App.LocalDebugging
             IIxdavanMapperBuilder ixdavanMapperBuilder = new IxdavanMapperBuilder();
             ixdavanMapperBuilder.AddConfiguration(new MappingConfiguration());
 
-            var ixdavanMapper = ixdavanMapperBuilder.Build();
-
-            return ixdavanMapper;
+            return ixdavanMapperBuilder.Build();
         }
 
         protected override void RunWebHosts(string[] args)

@@ -43,9 +43,7 @@ namespace Ixdavan.SettingsService.App.StartupConfigurators
             IIxdavanMapperBuilder ixdavanMapperBuilder = new IxdavanMapperBuilder();
             ixdavanMapperBuilder.AddConfiguration(new MappingConfiguration());
 
-            var ixdavanMapper = ixdavanMapperBuilder.Build();
-
-            return ixdavanMapper;
+            return ixdavanMapperBuilder.Build();
         }
     }
 }
