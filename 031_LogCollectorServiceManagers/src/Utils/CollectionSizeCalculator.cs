@@ -36,13 +36,13 @@ namespace LogCollectorService.Managers.Utils
 
             var sitesToCollectFrom = collectionApiRequest.SitesToCollectFrom;
             {
-                collectionSize += (int)(sitesToCollectFrom.Count * collectionTime * zvmLogRatePerHour);
+                collectionSize += sitesToCollectFrom.Count * collectionTime * zvmLogRatePerHour;
             }
             if (collectionApiRequest.VraList != null)
             {
                 var numberOfVras = VraHostInfoConverter(collectionApiRequest.VraList).Values.Sum(lst => lst.Count);
                 // VRAs use the ZVM hourly rate, which equals the VRA rate at 9 MB.
-                collectionSize += (int)(numberOfVras * collectionTime * zvmLogRatePerHour);
+                collectionSize += numberOfVras * collectionTime * zvmLogRatePerHour;
             }
             if (collectionApiRequest.Hosts != null && collectionApiRequest.Hosts.Any())
             {

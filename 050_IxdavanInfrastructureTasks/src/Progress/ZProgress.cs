@@ -133,7 +133,7 @@ namespace Ixdavan.Infrastructure.Tasks.Progress
                     if (result)
                     {
                         child = new ZProgress(childValueInParent, maxValue, minValue);
-                        (child as IZProgressNotifier).ProgressChangedEvent += OnChildProgressChanged;
+                        child.ProgressChangedEvent += OnChildProgressChanged;
                         // Each child has a fresh random Id, so this never replaces an existing
                         // entry.
                         m_children[child.Id] = child;

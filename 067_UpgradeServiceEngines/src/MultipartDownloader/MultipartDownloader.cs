@@ -85,7 +85,7 @@ public class MultipartDownloader : IMultipartDownloader, IDisposable
                 return new DownloadFileMetadata
                 {
                     Filename = filename,
-                    FileSizeBytes = (long)response.Content.Headers.ContentLength.Value
+                    FileSizeBytes = response.Content.Headers.ContentLength.Value
                 };
             }
 

@@ -86,7 +86,7 @@ namespace PreUpgradeValidations.Validations.EvteTo
             // This throws when the vCenter connection cannot be set up, so the later steps never
             // run without a connected proxy.
             m_vCenterProxy = InitAndGetVcenterProxy();
-            var vcenterQualifiedNameProxy = new VCenterQualifiedNameProxy(m_vCenterProxy.GetConnector() as IVCenterConnector);
+            var vcenterQualifiedNameProxy = new VCenterQualifiedNameProxy(m_vCenterProxy.GetConnector());
             var vCenterEntitiesQualifiedNamesFetcher = new IdentifierMapperEntitiesQualifiedNamesFetcher(vcenterQualifiedNameProxy);
             var identifierMapperQualifiedNamesBuilderFromVc = new IdentifierMapperQualifiedNamesBuilder(m_vCenterProxy, vCenterEntitiesQualifiedNamesFetcher);
             var identifierMapperRepound = m_databaseAccessor.Repositories.IdentifierMapperRepository;
