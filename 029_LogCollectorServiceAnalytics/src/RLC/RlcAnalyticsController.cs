@@ -35,7 +35,7 @@ public class RlcAnalyticsController : IRlcAnalyticsController
     private const string c_apiSecret = "<API_SECRET>";
     private const string c_applicationId = "LogCollector.Service";
     private const int c_maxPendingEvents = 1000;
-    private const string c_siteIdentefier = "SiteId";
+    private const string c_siteIdentifier = "SiteId";
     private const string c_eventLabel = "EventLabel";
     private const string c_eventValue = "EventValue";
 
@@ -61,25 +61,25 @@ public class RlcAnalyticsController : IRlcAnalyticsController
         {
             // EventValue is always 1 for these events; the outcome is carried in the dimensions
             // instead.
-            var tempAnalyticsEvent = m_telemetryBuilderCreator.CreateEvent(c_eventName, c_clientName)
+            var analyticsEvent = m_telemetryBuilderCreator.CreateEvent(c_eventName, c_clientName)
                     .SetCategory(c_eventCategory)
                     .AddParameter(c_eventLabel, rlcEvent.EventLabel)
-                    .AddParameter(c_siteIdentefier, GetSiteIdentifier())
+                    .AddParameter(c_siteIdentifier, GetSiteIdentifier())
                     .AddParameter(c_eventValue, 1L);
 
             // Dimension and metric keys are added after the fixed parameters; a key equal to one
             // already added is passed to the builder a second time.
             foreach(var keyValue in rlcEvent.Dimension)
             {
-                tempAnalyticsEvent.AddParameter(keyValue.Key, keyValue.Value);
+                analyticsEvent.AddParameter(keyValue.Key, keyValue.Value);
             }
 
             foreach(var keyValue in rlcEvent.Metrics)
             {
-                tempAnalyticsEvent.AddParameter(keyValue.Key, keyValue.Value);
+                analyticsEvent.AddParameter(keyValue.Key, keyValue.Value);
             }                    
 
-            tempAnalyticsEvent.SendTo(c_clientName); 
+            analyticsEvent.SendTo(c_clientName); 
 
         }
         catch (Exception ex)
