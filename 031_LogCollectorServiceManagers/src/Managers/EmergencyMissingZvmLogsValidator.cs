@@ -56,10 +56,10 @@ namespace LogCollectorService.Managers.Managers
 
                 // The window overlaps if its end or its start falls inside the file span, or if
                 // the whole span lies inside the window.
-                bool middleIncludes = files.First().CreationTimeUtc <= timeFrame.EndTime && timeFrame.EndTime <= files.Last().LastWriteTimeUtc;
-                bool endIncluded = files.First().CreationTimeUtc <= timeFrame.StartTime && timeFrame.StartTime <= files.Last().LastWriteTimeUtc;
-                bool bothIncluded = (timeFrame.StartTime <= files.First().CreationTimeUtc) && (files.Last().LastWriteTimeUtc <= timeFrame.EndTime);
-                var result = middleIncludes || endIncluded || bothIncluded;
+                bool frameEndInsideLogs = files.First().CreationTimeUtc <= timeFrame.EndTime && timeFrame.EndTime <= files.Last().LastWriteTimeUtc;
+                bool frameStartInsideLogs = files.First().CreationTimeUtc <= timeFrame.StartTime && timeFrame.StartTime <= files.Last().LastWriteTimeUtc;
+                bool logsInsideFrame = (timeFrame.StartTime <= files.First().CreationTimeUtc) && (files.Last().LastWriteTimeUtc <= timeFrame.EndTime);
+                var result = frameEndInsideLogs || frameStartInsideLogs || logsInsideFrame;
 
                 m_logger.LogInformation($"DoLogsExistInTimeFrame for {path} : {result}");
                 
