@@ -30,8 +30,8 @@ namespace LogCollectorService.Managers.Interfaces
         void DeleteDirectory(string dirName);
         void DeleteOldLogsCollections(string bundlesLogPath);
         void MoveFile(string filePath, string destinationDirectory);
-        void MoveFileWithRootPremissions(string filePath, string destinationDirectory);
-        void DeleteFileWithRootPremissions(string filePath);
+        void MoveFileWithRootPermissions(string filePath, string destinationDirectory);
+        void DeleteFileWithRootPermissions(string filePath);
         /// <summary>
         /// Keeps only the VPGs that belong to the given sites.
         /// </summary>

@@ -206,7 +206,7 @@ namespace LogCollectorService.Managers.Managers
                     "Failed to Delete  old bundle , trying to move with sudo bash command...");
                 // Only access-denied failures fall back to root. Errors from that call propagate
                 // unlogged.
-                m_logCollectionUtils.MoveFileWithRootPremissions(sourceFilePath, destFilePath);
+                m_logCollectionUtils.MoveFileWithRootPermissions(sourceFilePath, destFilePath);
             }
             catch (Exception e)
             {
@@ -229,7 +229,7 @@ namespace LogCollectorService.Managers.Managers
                 catch (UnauthorizedAccessException e)
                 {
                     m_logger.LogWarning(e, "Removing old bundle " + oldBundle + " failed, trying to delete with sudo bash command...");
-                    m_logCollectionUtils.DeleteFileWithRootPremissions(oldBundle);
+                    m_logCollectionUtils.DeleteFileWithRootPermissions(oldBundle);
                 }
                 catch (Exception e)
                 {

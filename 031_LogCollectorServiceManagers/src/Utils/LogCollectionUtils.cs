@@ -185,7 +185,7 @@ namespace LogCollectorService.Managers.Utils
                                                      sites.Contains(protectionGroupInfo.TargetSiteId)).ToList();
         }
 
-        public void MoveFileWithRootPremissions(string sourceFilePath, string destFilePath)
+        public void MoveFileWithRootPermissions(string sourceFilePath, string destFilePath)
         {
             // Both paths are single-quoted so spaces and shell metacharacters stay literal, and
             // "--" stops a leading dash being read as an option.
@@ -193,7 +193,7 @@ namespace LogCollectorService.Managers.Utils
             ExecuteCommand(moveFile);
         }
 
-        public void DeleteFileWithRootPremissions(string filePath)
+        public void DeleteFileWithRootPermissions(string filePath)
         {
             var command = $@"sudo rm -f -- {QuoteForShell(filePath)}";
             ExecuteCommand(command);
