@@ -141,8 +141,8 @@ public class TasksManager : ITasksManager
         // task record behind.
         m_serviceValidator.ValidateLatestBundleAvailableForUpload();
         m_serviceValidator.ValidateUploadBundleInfoModel(uploadBundleInfo);
-        var uploadContext = m_loggerFactory.CreateLogger<UploadLatestBundleToS3Task>();
-        var task = new UploadLatestBundleToS3Task(uploadContext,
+        var uploadTaskLogger = m_loggerFactory.CreateLogger<UploadLatestBundleToS3Task>();
+        var task = new UploadLatestBundleToS3Task(uploadTaskLogger,
             m_s3Uploader, m_mapper, uploadBundleInfo);
         return await m_taskManager.AddTask(task);
     }
