@@ -33,7 +33,7 @@ public sealed class VaioMaintenanceModeAcceptedValidator : IUpgradeValidation
         // Must run first, since the check depends on the IO filter flag read here.
         InitializeRepositories();
 
-        ValidateMainiatanceModeAccpetedinVaio();
+        ValidateMaintenanceModeAcceptedInVaio();
     }
     
     private void InitializeRepositories()
@@ -43,7 +43,7 @@ public sealed class VaioMaintenanceModeAcceptedValidator : IUpgradeValidation
         m_isVaio = vCenterSettings.UseVaio;
     }
     
-    private void ValidateMainiatanceModeAccpetedinVaio()
+    private void ValidateMaintenanceModeAcceptedInVaio()
     {
         // The context may be null; the null-conditional reads below then treat both flags as
         // unset.

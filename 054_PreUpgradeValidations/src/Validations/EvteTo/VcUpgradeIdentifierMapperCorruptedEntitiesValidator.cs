@@ -89,10 +89,10 @@ namespace PreUpgradeValidations.Validations.EvteTo
             var vcenterQualifiedNameProxy = new VCenterQualifiedNameProxy(m_vCenterProxy.GetConnector());
             var vCenterEntitiesQualifiedNamesFetcher = new IdentifierMapperEntitiesQualifiedNamesFetcher(vcenterQualifiedNameProxy);
             var identifierMapperQualifiedNamesBuilderFromVc = new IdentifierMapperQualifiedNamesBuilder(m_vCenterProxy, vCenterEntitiesQualifiedNamesFetcher);
-            var identifierMapperRepound = m_databaseAccessor.Repositories.IdentifierMapperRepository;
+            var identifierMapperRepository = m_databaseAccessor.Repositories.IdentifierMapperRepository;
 
-            m_identifierMapperValidator = new IdentifierMapperValidator(identifierMapperRepound, identifierMapperQualifiedNamesBuilderFromVc);
-            m_qualifiedNameFixer = new IdentifierMapperQualifiedNameFixer(m_vCenterProxy, identifierMapperRepound, vCenterEntitiesQualifiedNamesFetcher);
+            m_identifierMapperValidator = new IdentifierMapperValidator(identifierMapperRepository, identifierMapperQualifiedNamesBuilderFromVc);
+            m_qualifiedNameFixer = new IdentifierMapperQualifiedNameFixer(m_vCenterProxy, identifierMapperRepository, vCenterEntitiesQualifiedNamesFetcher);
         }
 
         /// <summary>
