@@ -205,9 +205,9 @@ namespace TweaksTool
             // The scope=openid query is added so that the Swagger UI login asks for an OpenID
             // Connect token.
             const string zkeycloakAuthUrl = $"{c_zkeycloakRelativeAuthUrl}?scope=openid";
-            var zkeycloackUri = new Uri(zkeycloakAuthUrl, UriKind.Relative);
+            var zkeycloakUri = new Uri(zkeycloakAuthUrl, UriKind.Relative);
 
-            ConfigureSwaggerSecurity.ConigureSwaggerAuthorizationWithOAuth2(options, zkeycloackUri);
+            ConfigureSwaggerSecurity.ConigureSwaggerAuthorizationWithOAuth2(options, zkeycloakUri);
         }
 
         private void ConfigureAuthentication(IServiceCollection services)
