@@ -28,7 +28,7 @@ public class MultipartDownloader : IMultipartDownloader, IDisposable
     private readonly ILogger<MultipartDownloader> m_logger;
     private readonly TimeSpan c_retryDelay = TimeSpan.FromSeconds(5);
     private const string c_defaultFilenameForDownload = "download.bin";
-    private const int c_retiesCount = 3;
+    private const int c_retriesCount = 3;
 
     private CancellationTokenSource m_cancellation = new();
 
@@ -185,7 +185,7 @@ public class MultipartDownloader : IMultipartDownloader, IDisposable
 
         var counter = 0;
 
-        while (counter < c_retiesCount && !downloaded)
+        while (counter < c_retriesCount && !downloaded)
         {
             // ExceptionDispatchInfo can't be used with await inside catch block
             // so keep the inner exception temporarily here and rethrow it after the retry delay
