@@ -131,18 +131,18 @@ public abstract class BundleDownloaderBase : IBundleDownloader
     private void ValidateEnoughFreeSpace()
     {
         string bundleFileName = string.Empty;
-        long requiredSpage = 0;
+        long requiredSpace = 0;
         try
         {
             bundleFileName = GetBundleFileName();
-            requiredSpage = ConvertBytesToMB(GetRequiredDiskSpaceInBytes());
+            requiredSpace = ConvertBytesToMB(GetRequiredDiskSpaceInBytes());
         }
         catch (Exception ex) { HandleUnableToObtainBundleMetadata(ex); }
 
         m_logger.LogInformation("Validating enough free space for download bundle and upgrade, bundle file name is " + bundleFileName);
         try
         {
-            m_diskSpaceValidator.ValidateEnoughDiskSpace(requiredSpage);
+            m_diskSpaceValidator.ValidateEnoughDiskSpace(requiredSpace);
         }
         catch (NotEnoughDiskSpaceForUpgradeException ex)
         {
