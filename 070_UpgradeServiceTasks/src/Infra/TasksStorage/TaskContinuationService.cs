@@ -33,7 +33,7 @@ namespace UpgradeService.Tasks.Infra.TasksStorage
         {
             try
             {
-                await ScanAndContinueUpgradeTaskskAsyncImpl();
+                await ScanAndContinueUpgradeTasksAsyncImpl();
             }
             catch (Exception e)
             {
@@ -41,7 +41,7 @@ namespace UpgradeService.Tasks.Infra.TasksStorage
             }
         }
 
-        private async Task ScanAndContinueUpgradeTaskskAsyncImpl()
+        private async Task ScanAndContinueUpgradeTasksAsyncImpl()
         {
             var uncompletedTasks = GetUncompletedTasks();
 
