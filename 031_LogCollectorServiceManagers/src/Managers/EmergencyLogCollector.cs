@@ -41,7 +41,7 @@ namespace LogCollectorService.Managers.Managers
         private const long VBA_COLLECT_WEIGHT = 10;
         private const long BW_COLLECT_WEIGHT = 10;
         private const long TRANSMITTER_COLLECT_WEIGHT = 10;
-        private const long ZIP_WIRGHT = 10;
+        private const long ZIP_WEIGHT = 10;
 
         public EmergencyLogCollector(
                 ILogger<EmergencyLogCollector> logger,
@@ -152,7 +152,7 @@ namespace LogCollectorService.Managers.Managers
                 cancellationToken.ThrowIfCancellationRequested();
                 
                 m_logger.LogInformation("Start zipping bundle");
-                progress.TryAddChild(ZIP_WIRGHT, out stepProgress);
+                progress.TryAddChild(ZIP_WEIGHT, out stepProgress);
                 // The zip callback gives an absolute percent. The delta from the current value is
                 // added, so the child's total follows the percent given.
                 ZipDirectoryUtils.ZipDirectory(m_emergencyCollectionDirPath, tmpBundlePath, -1, progressPercent => stepProgress.TryAddValue(progressPercent - stepProgress.Value, null));
