@@ -22,7 +22,7 @@ namespace LogCollectorService.Managers.Managers
         private const string c_collectionContainersRootDirName = "Containers Logs";
         private const long CONTAINERS_LOGS_PREPARATION_TIMEOUT = 10000;
         private const long SECONDS_IN_MILLISECONDS = 1000;
-        private const int POOLING_INTERVAL = 1000;
+        private const int POLLING_INTERVAL = 1000;
         private const int PROGRESS_100_PERCENTAGE = 100;
         
         private readonly IApplianceLogCollector m_applianceLogCollector;
@@ -70,7 +70,7 @@ namespace LogCollectorService.Managers.Managers
                 {
                     throw new TimeoutException($"Timeout of {CONTAINERS_LOGS_PREPARATION_TIMEOUT/SECONDS_IN_MILLISECONDS}sec to finish creating containers logs collection request'");
                 }
-                await Task.Delay(POOLING_INTERVAL, cancellationToken);
+                await Task.Delay(POLLING_INTERVAL, cancellationToken);
             }
             return containersCollectionId;
         }
