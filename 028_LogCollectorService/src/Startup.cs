@@ -240,7 +240,7 @@ public class Startup
             $"{c_zkeycloakRelativeAuthUrl}?scope=openid";
 
         var uri = new Uri(authorizationUrl, UriKind.Relative);
-        options.ConigureSwaggerAuthorizationWithOAuth2(uri);
+        options.ConfigureSwaggerAuthorizationWithOAuth2(uri);
     }
 
     private void ConfigureAuthentication(IServiceCollection services)
@@ -285,7 +285,7 @@ public class Startup
     private static void ConfigureSwaggerUI(SwaggerUIOptions options)
     {
         const string oidcClientId = "ixdavan-client";
-        options.ConigureSwaggerUIWithOAuth2(oidcClientId, "ixdavan");
+        options.ConfigureSwaggerUIWithOAuth2(oidcClientId, "ixdavan");
     }
 
     private void ConfigureRoutes(IApplicationBuilder app)

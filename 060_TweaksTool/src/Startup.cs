@@ -207,7 +207,7 @@ namespace TweaksTool
             const string zkeycloakAuthUrl = $"{c_zkeycloakRelativeAuthUrl}?scope=openid";
             var zkeycloakUri = new Uri(zkeycloakAuthUrl, UriKind.Relative);
 
-            ConfigureSwaggerSecurity.ConigureSwaggerAuthorizationWithOAuth2(options, zkeycloakUri);
+            ConfigureSwaggerSecurity.ConfigureSwaggerAuthorizationWithOAuth2(options, zkeycloakUri);
         }
 
         private void ConfigureAuthentication(IServiceCollection services)
@@ -246,7 +246,7 @@ namespace TweaksTool
 
         private static void ConfigureSwaggerUI(SwaggerUIOptions options)
         {
-            ConfigureSwaggerSecurity.ConigureSwaggerUIWithOAuth2(options, "ixdavan-client", "ixdavan");
+            ConfigureSwaggerSecurity.ConfigureSwaggerUIWithOAuth2(options, "ixdavan-client", "ixdavan");
         }
 
         private void ConfigureRoutes(IApplicationBuilder app)

@@ -226,7 +226,7 @@ namespace UpgradeService
         {
             string url = c_zkeycloakRelativeAuthUrl + "?scope=openid";
             Uri relativeUrl = new Uri(url, UriKind.Relative);
-            ConfigureSwaggerSecurity.ConigureSwaggerAuthorizationWithOAuth2(options, relativeUrl);
+            ConfigureSwaggerSecurity.ConfigureSwaggerAuthorizationWithOAuth2(options, relativeUrl);
         }
 
         private void ConfigureAuthentication(IServiceCollection services)
@@ -272,7 +272,7 @@ namespace UpgradeService
 
         private static void ConfigureSwaggerUI(SwaggerUIOptions options)
         {
-            ConfigureSwaggerSecurity.ConigureSwaggerUIWithOAuth2(options, "ixdavan-client", "ixdavan");
+            ConfigureSwaggerSecurity.ConfigureSwaggerUIWithOAuth2(options, "ixdavan-client", "ixdavan");
         }
 
         private void ConfigureRoutes(IApplicationBuilder app)

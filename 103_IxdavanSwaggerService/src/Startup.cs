@@ -54,7 +54,7 @@ namespace Ixdavan.SwaggerService
         private static void ConfigureSwaggerUIAuthentication(SwaggerUIOptions options)
         {
             // The two strings are the OAuth2 client id and realm passed to the shared helper.
-            ConfigureSwaggerSecurity.ConigureSwaggerUIWithOAuth2(options, "ixdavan-client", "ixdavan");
+            ConfigureSwaggerSecurity.ConfigureSwaggerUIWithOAuth2(options, "ixdavan-client", "ixdavan");
         }
     }
 }

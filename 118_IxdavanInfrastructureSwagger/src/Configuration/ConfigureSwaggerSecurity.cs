@@ -20,7 +20,7 @@ namespace Ixdavan.Infrastructure.Swagger.Configuration
         /// Declares the OAuth2 scheme with the given authorization URL (a relative URL resolves
         /// against the host that serves the UI) and requires it for every operation.
         /// </summary>
-        public static void ConigureSwaggerAuthorizationWithOAuth2(this SwaggerGenOptions options, Uri authorizationUrl)
+        public static void ConfigureSwaggerAuthorizationWithOAuth2(this SwaggerGenOptions options, Uri authorizationUrl)
         {
             options.AddSecurityDefinition(c_oauth2SchemeName, new OpenApiSecurityScheme
             {
@@ -47,7 +47,7 @@ namespace Ixdavan.Infrastructure.Swagger.Configuration
             });
         }
 
-        public static void ConigureSwaggerUIWithOAuth2(this SwaggerUIOptions options, string clientId, string realm)
+        public static void ConfigureSwaggerUIWithOAuth2(this SwaggerUIOptions options, string clientId, string realm)
         {
             options.OAuthClientId(clientId);
             options.OAuthRealm(realm);

@@ -56,7 +56,7 @@ namespace Ixdavan.SettingsService.App.StartupConfigurators
             // Relative, so the browser resolves the sign-in URL against the host that served the
             // UI.
             var swaggerRelativeUri = new Uri(swaggerRelativeEndpointUrl, UriKind.Relative);
-            options.ConigureSwaggerAuthorizationWithOAuth2(swaggerRelativeUri);
+            options.ConfigureSwaggerAuthorizationWithOAuth2(swaggerRelativeUri);
         }
 
         public static IApplicationBuilder UseSwaggerApi(
@@ -97,7 +97,7 @@ namespace Ixdavan.SettingsService.App.StartupConfigurators
 
         private static void ConfigureSwaggerUI(SwaggerUIOptions options)
         {
-            options.ConigureSwaggerUIWithOAuth2("ixdavan-client", "ixdavan");
+            options.ConfigureSwaggerUIWithOAuth2("ixdavan-client", "ixdavan");
         }
     }
 }

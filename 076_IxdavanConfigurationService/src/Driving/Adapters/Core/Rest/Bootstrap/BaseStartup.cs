@@ -269,7 +269,7 @@ namespace Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Bootstrap
 
         private static void ConfigureSwaggerUI(Swashbuckle.AspNetCore.SwaggerUI.SwaggerUIOptions options)
         {
-            options.ConigureSwaggerUIWithOAuth2("ixdavan-client", "ixdavan");
+            options.ConfigureSwaggerUIWithOAuth2("ixdavan-client", "ixdavan");
         }
 
         /// <summary>
@@ -318,7 +318,7 @@ namespace Ixdavan.ConfigurationService.Driving.Adapters.Core.Rest.Bootstrap
             // The URL is relative, so Swagger UI resolves it against the host that serves the
             // page.
             var zkeycloakAuthUrl = new Uri(c_zkeycloakRelativeAuthUrl+"?scope=openid", UriKind.Relative);
-            options.ConigureSwaggerAuthorizationWithOAuth2(zkeycloakAuthUrl);
+            options.ConfigureSwaggerAuthorizationWithOAuth2(zkeycloakAuthUrl);
         }
         
         private void ConfigureRoutes(IApplicationBuilder app)
