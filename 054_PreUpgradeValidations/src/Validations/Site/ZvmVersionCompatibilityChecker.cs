@@ -85,7 +85,7 @@ namespace PreUpgradeValidations.Validations.Site
 
             // Compatibility is decided by the stored API version together with the storage
             // properties.
-            return ZvmUpgraderComptibilityList.IsZvmVersionUpgradeCompatible(zvmVersion, m_databaseAccessor.StorageProperties);
+            return ZvmUpgraderCompatibilityList.IsZvmVersionUpgradeCompatible(zvmVersion, m_databaseAccessor.StorageProperties);
         }
 
         private void VerifyVraCompatible()

@@ -7,7 +7,7 @@ namespace Ixdavan.Storage.Configuration.Zvm
     /// <summary>
     /// The versions this version's upgrader takes a site's database from: the API versions it still supports.
     /// </summary>
-    public static class ZvmUpgraderComptibilityList
+    public static class ZvmUpgraderCompatibilityList
     {
         public static bool IsZvmVersionUpgradeCompatible(ZvmApiVersion zvmApiVersion, IStorageProperties storageProperties)
         {
