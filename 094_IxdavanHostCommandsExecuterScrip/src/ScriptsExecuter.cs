@@ -19,19 +19,19 @@ public class ScriptsExecuter : IScriptsExecuter
         m_scriptsProvider = scriptsProvider;
     }
 
-    public async Task<int> RunScriptAsync(ScriptName scriptName, string parameters, TimeSpan timeout, bool logOutput, Func<string, string> logFilter)
+    public async Task<int> RunScriptAsync(ScriptName scriptName, IReadOnlyList<string> parameters, TimeSpan timeout, bool logOutput, Func<string, string> logFilter)
     {
         return (await RunScriptInternalAsync(scriptName, parameters, timeout, logOutput, logFilter)).StatusCode;
     }
 
-    public Task<ScriptOutput> RunScriptWithOutputAsync(ScriptName scriptName, string parameters, TimeSpan timeout, Func<string, string> logFilter)
+    public Task<ScriptOutput> RunScriptWithOutputAsync(ScriptName scriptName, IReadOnlyList<string> parameters, TimeSpan timeout, Func<string, string> logFilter)
     {
         return RunScriptInternalAsync(scriptName, parameters, timeout, true, logFilter);
     }
     
     private async Task<ScriptOutput> RunScriptInternalAsync(
         ScriptName scriptName, 
-        string parameters, 
+        IReadOnlyList<string> parameters, 
         TimeSpan timeout, 
         bool logOutput,
         Func<string, string> logFilter)
@@ -85,7 +85,7 @@ public class ScriptsExecuter : IScriptsExecuter
 
     private static Process CreateProcess(
         string scriptEntrypoint, 
-        string parameters, 
+        IReadOnlyList<string> parameters, 
         bool logOutput,
         Func<string, string> logFilter,
         List<string> output,
@@ -102,8 +102,13 @@ public class ScriptsExecuter : IScriptsExecuter
             UseShellExecute = false,
             CreateNoWindow = true,
             WorkingDirectory = directory,
-            Arguments = $"-c \"{scriptEntrypoint} {parameters}\""
+            // bash runs the script with each parameter as an argument of its own, never as shell text.
+            ArgumentList = { "-c", "\"$0\" \"$@\"", scriptEntrypoint }
         };
+        foreach (var parameter in parameters)
+        {
+            processStartInfo.ArgumentList.Add(parameter);
+        }
 
         var process = new Process { StartInfo = processStartInfo };
         process.OutputDataReceived += (sender, args) =>

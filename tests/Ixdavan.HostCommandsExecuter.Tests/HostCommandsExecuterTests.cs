@@ -100,6 +100,20 @@ public class HostCommandsExecuterTests : IClassFixture<HostCommandsExecuterServe
     }
 
     [Fact]
+    public async Task PasswordsWithQuotesAndDollars_ReachTheScriptsUnchanged()
+    {
+        const string password = "pa\"ss $word";
+        var setVault = await m_client.SetVaultConfigurationAsync(true, 2, "vault-user", password, "https://vault:8200", TimeSpan.FromSeconds(60));
+        Assert.Equal(TaskStatus.Completed, (await WaitAsync(setVault)).Status);
+        var setAdmin = await m_client.SetApplicationAdminPasswordAsync(password, TimeSpan.FromSeconds(60));
+        Assert.Equal(TaskStatus.Completed, (await WaitAsync(setAdmin)).Status);
+
+        var calls = m_server.ToolCalls();
+        Assert.Contains(calls, c => c.Contains("patch secret vault-configuration") && c.Contains("\"password\": \"pa\\\"ss $word\""));
+        Assert.Contains(calls, c => c.Contains("patch secret application-admin") && c.Contains("\"password\": \"pa\\\"ss $word\""));
+    }
+
+    [Fact]
     public async Task ConcurrentCallsOnOneClient_EachGetTheirOwnAnswer()
     {
         var ids = new List<TaskIdentifier>();

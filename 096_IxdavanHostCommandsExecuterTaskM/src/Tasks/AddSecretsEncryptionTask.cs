@@ -32,7 +32,7 @@ public class AddSecretsEncryptionTask : IxdavanTask<HostCommandsTaskMetadata>
         m_logger.Info("Add Secrets Encryption");
         // The last delegate returns each entry unchanged, because no secret is passed to this
         // script that would need masking.
-        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunAddSecretsEncryption, string.Empty, m_timeout, true, entry => entry);
+        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunAddSecretsEncryption, [], m_timeout, true, entry => entry);
         TaskMetadata.ReturnCode = returnCode;
         // Only exit code 0 counts as success; any other code, negative ones included, becomes a
         // failure naming that code.

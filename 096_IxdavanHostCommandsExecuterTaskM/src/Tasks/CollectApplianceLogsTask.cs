@@ -35,7 +35,7 @@ public class CollectApplianceLogsTask : IxdavanTask<HostCommandsTaskMetadata>
     {
         m_logger.Info("Collecting Appliance Logs");
         var returnCode = await
-            m_scriptsExecuter.RunScriptAsync(ScriptName.CollectLogLocally, string.Empty, m_timeout, true, entry => entry);
+            m_scriptsExecuter.RunScriptAsync(ScriptName.CollectLogLocally, [], m_timeout, true, entry => entry);
         // The code is stored before the result is built, so it is recorded for failures as well.
         TaskMetadata.ReturnCode = returnCode;
         return returnCode == 0 ? TaskCompletionResult.Success() : TaskCompletionResult.Failed($"Script completed code {returnCode}");

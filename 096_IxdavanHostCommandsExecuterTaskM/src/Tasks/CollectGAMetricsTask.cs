@@ -5,8 +5,7 @@ using Ixdavan.Infrastructure.Tasks.Abstractions;
 namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks;
 
 /// <summary>
-/// Collects GA metrics by running the script named GetAddLocalHostToTHD with an empty argument
-/// string.
+/// Collects GA metrics by running the script named GetAddLocalHostToTHD with no arguments.
 /// </summary>
 public class CollectGAMetricsTask : IxdavanTask<HostCommandsTaskMetadata>
 {
@@ -29,7 +28,7 @@ public class CollectGAMetricsTask : IxdavanTask<HostCommandsTaskMetadata>
         m_logger.Info("Collecting GA Metrics");
         // The identity delegate leaves output entries as they are, since there is no secret to
         // hide.
-        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.GetAddLocalHostToTHD, "", m_scriptTimeout, true, entry => entry);
+        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.GetAddLocalHostToTHD, [], m_scriptTimeout, true, entry => entry);
         TaskMetadata.ReturnCode = returnCode;
         // A nonzero exit code fails the task, and the failure message carries that code.
         return returnCode == 0 ? TaskCompletionResult.Success() : TaskCompletionResult.Failed($"Script completed code {returnCode}");

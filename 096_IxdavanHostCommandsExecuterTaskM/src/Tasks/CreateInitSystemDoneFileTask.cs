@@ -29,9 +29,8 @@ public class CreateInitSystemDoneFileTask : IxdavanTask<HostCommandsTaskMetadata
     public override async Task<TaskCompletionResult> ExecuteAsync(TaskContext taskContext)
     {
         m_logger.Info("Creating Init System Done File");
-        // An empty argument string is passed, and the identity delegate keeps output entries
-        // unchanged.
-        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.CreateInitSystemDoneFile, "", m_scriptTimeout, true, entry => entry);
+        // No arguments are passed, and the identity delegate keeps output entries unchanged.
+        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.CreateInitSystemDoneFile, [], m_scriptTimeout, true, entry => entry);
         TaskMetadata.ReturnCode = returnCode;
         // Only code 0 is success; the same code is also kept in TaskMetadata.ReturnCode for
         // callers to read.

@@ -30,7 +30,7 @@ public class DeleteInitializationServiceTask : IxdavanTask<HostCommandsTaskMetad
         m_logger.Info("initialize keycloak DB");
         // The timeout given to the constructor bounds the script run, and output entries pass
         // through unchanged.
-        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.DeleteInitializationService, string.Empty, m_timeSpan, true, entry => entry);
+        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.DeleteInitializationService, [], m_timeSpan, true, entry => entry);
         TaskMetadata.ReturnCode = returnCode;
         // The exit code is stored before branching, so callers can read it whether the task
         // succeeds or fails.

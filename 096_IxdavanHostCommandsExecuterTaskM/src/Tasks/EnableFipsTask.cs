@@ -29,7 +29,7 @@ public class EnableFipsTask : IxdavanTask<HostCommandsTaskMetadata>
     {
         m_logger.Info("Enabling FIPS");
         var returnCode = await
-            m_scriptsExecuter.RunScriptAsync(ScriptName.EnableFips, string.Empty, m_timeout, true, entry => entry);
+            m_scriptsExecuter.RunScriptAsync(ScriptName.EnableFips, [], m_timeout, true, entry => entry);
         TaskMetadata.ReturnCode = returnCode;
         // Any nonzero code fails the task, and the failure message includes the code.
         return returnCode == 0 ? TaskCompletionResult.Success() : TaskCompletionResult.Failed($"Script completed code {returnCode}");

@@ -29,7 +29,7 @@ public class GetBootloaderFipsConfigurationTask : IxdavanTask<HostCommandsTaskMe
     {
         // The output variant is used because callers need the text; its call takes no boolean
         // flag.
-        var scriptOutput = await m_scriptsExecuter.RunScriptWithOutputAsync(ScriptName.GetFipsDesiredConfig, "", m_timeout, entry => entry);
+        var scriptOutput = await m_scriptsExecuter.RunScriptWithOutputAsync(ScriptName.GetFipsDesiredConfig, [], m_timeout, entry => entry);
         TaskMetadata.ReturnCode = scriptOutput.StatusCode;
         // Output and error text are attached only on success; a failure carries just the exit
         // code.

@@ -29,7 +29,7 @@ public class GetNetworkConfigurationTask : IxdavanTask<HostCommandsTaskMetadata>
         m_logger.Info("Get network configuration");
         // RunScriptWithOutputAsync captures both the output and error streams, so they can be
         // returned on success.
-        var scriptOutput = await m_scriptsExecuter.RunScriptWithOutputAsync(ScriptName.GetNetworkConfiguration, "", m_scriptTimeout, entry => entry);
+        var scriptOutput = await m_scriptsExecuter.RunScriptWithOutputAsync(ScriptName.GetNetworkConfiguration, [], m_scriptTimeout, entry => entry);
         TaskMetadata.ReturnCode = scriptOutput.StatusCode;
         // With code 0 both streams are returned, stderr included. Any other code drops them and
         // reports only the code.

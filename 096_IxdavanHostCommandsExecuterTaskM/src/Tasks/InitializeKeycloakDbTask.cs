@@ -33,7 +33,7 @@ public class InitializeKeycloakDbTask : IxdavanTask<HostCommandsTaskMetadata>
     {
         m_logger.Info("initialize keycloak DB");
         // A null password becomes an empty argument.
-        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunInitializeKeycloakDb, m_initializeKeycloakDb.Password ?? "", m_timeSpan, true,
+        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunInitializeKeycloakDb, [m_initializeKeycloakDb.Password ?? ""], m_timeSpan, true,
             entry => string.IsNullOrEmpty(m_initializeKeycloakDb.Password) ? entry : entry.Replace(m_initializeKeycloakDb.Password, "*****"));
         TaskMetadata.ReturnCode = returnCode;
         // Only exit code 0 is success.

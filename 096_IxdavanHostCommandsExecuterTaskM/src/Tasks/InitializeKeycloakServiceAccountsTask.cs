@@ -30,7 +30,7 @@ public class InitializeKeycloakServiceAccountsTask : IxdavanTask<HostCommandsTas
         // TaskName is logged directly, so renaming the task also changes this log line.
         m_logger.Info(TaskName);
         // No secret is passed, so output entries are not masked.
-        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunInitializeKeycloakServicesAccounts, string.Empty, m_timeout, true, entry => entry);
+        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunInitializeKeycloakServicesAccounts, [], m_timeout, true, entry => entry);
         TaskMetadata.ReturnCode = returnCode;
         // A nonzero code fails the task, and the message includes the code.
         return returnCode == 0 ? TaskCompletionResult.Success() : TaskCompletionResult.Failed($"Script completed code {returnCode}");

@@ -33,7 +33,7 @@ public class InitializeKeycloakTruststoreTask : IxdavanTask<HostCommandsTaskMeta
     {
         m_logger.Info("Initialize keycloak truststore");
         // A null password becomes an empty argument, so the script always gets a non-null string.
-        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunInitializeKeycloakTruststore, m_initializeKeycloakTruststore.Password ?? "", m_timeSpan, true,
+        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunInitializeKeycloakTruststore, [m_initializeKeycloakTruststore.Password ?? ""], m_timeSpan, true,
             entry => string.IsNullOrEmpty(m_initializeKeycloakTruststore.Password) ? entry : entry.Replace(m_initializeKeycloakTruststore.Password, "*****"));
         TaskMetadata.ReturnCode = returnCode;
         // Only code 0 is success; the code is kept in TaskMetadata in both cases.

@@ -33,7 +33,7 @@ public class InitializeZvmDbTask : IxdavanTask<HostCommandsTaskMetadata>
     {
         m_logger.Info("Initialize ZVM DB");
         // A null password is passed as an empty string rather than null.
-        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunInitializeZvmDb, m_initializeZvmDb.Password ?? "", m_timeSpan, true,
+        var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunInitializeZvmDb, [m_initializeZvmDb.Password ?? ""], m_timeSpan, true,
             entry => string.IsNullOrEmpty(m_initializeZvmDb.Password) ? entry : entry.Replace(m_initializeZvmDb.Password, "*****"));
         TaskMetadata.ReturnCode = returnCode;
         // Exit code 0 is success, and any other code fails the task.

@@ -28,7 +28,7 @@ public class InstallDbManagementHelmTask : IxdavanTask<HostCommandsTaskMetadata>
     {
         m_logger.Info("Installing Db Management Helm");
         var returnCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunInstallDbManagementHelm,
-            $"{m_scriptTimeout.Minutes}",m_scriptTimeout, true, entry => entry);
+            [$"{m_scriptTimeout.Minutes}"],m_scriptTimeout, true, entry => entry);
         TaskMetadata.ReturnCode = returnCode;
         // Only exit code 0 is success.
         return returnCode == 0 ? TaskCompletionResult.Success() : TaskCompletionResult.Failed($"Script completed code {returnCode}");

@@ -33,7 +33,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
             m_logger.Info($"Installing Settings Service Helm");
             // The script argument is the minutes component of the timeout, not its total, so a
             // 1h30m timeout passes "30". The last argument passes each entry through unchanged.
-            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.InstallSettingsServiceHelm, $"{m_scriptTimeout.Minutes}", m_scriptTimeout, true, (entry) => { return entry; });
+            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.InstallSettingsServiceHelm, [$"{m_scriptTimeout.Minutes}"], m_scriptTimeout, true, (entry) => { return entry; });
             // The exit code is recorded before the check, so it is kept for failed runs as well as
             // successful ones.
             TaskMetadata.ReturnCode = result;

@@ -30,7 +30,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
             m_logger.Info($"Installing Zvm Helm");
             // The script argument is the minutes component of the timeout, not its total, so a
             // 1h30m timeout passes "30". The last argument passes each input through unchanged.
-            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.InstallZvmHelm, $"{m_scriptTimeout.Minutes}", m_scriptTimeout, true, (input) => { return input; });
+            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.InstallZvmHelm, [$"{m_scriptTimeout.Minutes}"], m_scriptTimeout, true, (input) => { return input; });
             // The exit code is recorded before the check, so it is kept for failed runs as well as
             // successful ones.
             TaskMetadata.ReturnCode = result;

@@ -36,7 +36,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
             m_logger.Info($"Load Keycloak Certificates");
             // Uses the output-capturing run so that stdout and stderr are available to build the
             // failure detail.
-            ScriptOutput result = await m_scriptsExecuter.RunScriptWithOutputAsync(ScriptName.LoadKeycloakCertificates, string.Empty, m_timeout, (entry) => { return entry; });
+            ScriptOutput result = await m_scriptsExecuter.RunScriptWithOutputAsync(ScriptName.LoadKeycloakCertificates, [], m_timeout, (entry) => { return entry; });
             TaskMetadata.ReturnCode = result.StatusCode;
 
             if (result.StatusCode != (int)ScriptResult.Success)

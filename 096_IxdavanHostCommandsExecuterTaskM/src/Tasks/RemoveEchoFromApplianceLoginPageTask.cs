@@ -28,7 +28,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
         public override async Task<TaskCompletionResult> ExecuteAsync(TaskContext taskContext)
         {
             m_logger.Info($"Start removing echo from appliance Login-Page");
-            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.RemoveEchoFromApplianceLoginPage, string.Empty, m_timeout, true, (entry) => { return entry; });
+            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.RemoveEchoFromApplianceLoginPage, [], m_timeout, true, (entry) => { return entry; });
             // The exit code is recorded before the check, so it is kept for failed runs as well as
             // successful ones.
             TaskMetadata.ReturnCode = result;

@@ -33,7 +33,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
             m_logger.Info($"Replace Ingress Certificate");
             // Uses the output-capturing run so that stdout and stderr are available to build the
             // failure detail.
-            ScriptOutput result = await m_scriptsExecuter.RunScriptWithOutputAsync(ScriptName.ReplaceIngressCertificate, string.Empty, m_timeout, (entry) => { return entry; });
+            ScriptOutput result = await m_scriptsExecuter.RunScriptWithOutputAsync(ScriptName.ReplaceIngressCertificate, [], m_timeout, (entry) => { return entry; });
             TaskMetadata.ReturnCode = result.StatusCode;
 
             if (result.StatusCode != (int)ScriptResult.Success)

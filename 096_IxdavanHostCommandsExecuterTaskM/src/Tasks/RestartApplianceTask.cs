@@ -33,7 +33,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
         public override async Task<TaskCompletionResult> ExecuteAsync(TaskContext taskContext)
         {
             m_logger.Info($"Running Fix Script");
-            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.RestartAppliance, "", m_timeout, true, (entry) => { return entry; });
+            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.RestartAppliance, [], m_timeout, true, (entry) => { return entry; });
             // The exit code is recorded before the check, so it is kept for failed runs as well as
             // successful ones.
             TaskMetadata.ReturnCode = result;

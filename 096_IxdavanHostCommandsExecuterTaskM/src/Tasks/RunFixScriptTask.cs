@@ -28,7 +28,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
         {
             m_logger.Info($"Running Fix Script");
             // The last argument passes each entry through unchanged.
-            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunFixScript, "", m_scriptTimeout, true, (entry) => { return entry; });
+            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.RunFixScript, [], m_scriptTimeout, true, (entry) => { return entry; });
             // The exit code is recorded before the check, so it is kept for failed runs as well as
             // successful ones.
             TaskMetadata.ReturnCode = result;

@@ -34,7 +34,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
         public override async Task<TaskCompletionResult> ExecuteAsync(TaskContext taskContext)
         {
             m_logger.Info($"Schedule ZVM start after reboot");
-            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.ZvmStartAfterReboot, "", m_timeout, true, (entry) => { return entry; });
+            int result = await m_scriptsExecuter.RunScriptAsync(ScriptName.ZvmStartAfterReboot, [], m_timeout, true, (entry) => { return entry; });
 
             // Any exit code other than the success code is reported as a failure that includes the
             // code.

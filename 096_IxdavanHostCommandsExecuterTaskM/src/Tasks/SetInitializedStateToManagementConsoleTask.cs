@@ -31,7 +31,7 @@ namespace Ixdavan.HostCommandsExecuter.TaskManager.Tasks
             m_logger.Info("Set initialization state to management console...");
 
             int completionCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.SetInitializedStateToManagementConsoleScript,
-                string.Empty, m_timeout, cleanupDescription: entry => { return entry; });
+                [], m_timeout, cleanupDescription: entry => { return entry; });
 
             TaskMetadata.ReturnCode = completionCode;
             if (completionCode != 0)

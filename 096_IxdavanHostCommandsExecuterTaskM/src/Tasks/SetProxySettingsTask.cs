@@ -42,20 +42,15 @@ public class
     }
     private async Task<TaskCompletionResult> GetValue()
     {
-        string arguments = " -a 'set'";
-        arguments += " -h " + QuoteArgument(m_proxyInfo.Http);
-        arguments += " -s " + QuoteArgument(m_proxyInfo.Https);
-        arguments += " -n " + QuoteArgument(m_proxyInfo.NoProxy);
+        string[] arguments = ["-a", "set",
+            "-h", m_proxyInfo.Http ?? string.Empty,
+            "-s", m_proxyInfo.Https ?? string.Empty,
+            "-n", m_proxyInfo.NoProxy ?? string.Empty];
 
         int completionCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.ProxySettingsScript, arguments, m_timeout, cleanupDescription: entry => entry);
         TaskMetadata.ReturnCode = completionCode;
         return completionCode == 0
             ? TaskCompletionResult.Success()
             : TaskCompletionResult.Failed($"Script completed code {completionCode}");
-    }
-
-    private static string QuoteArgument(string value)
-    {
-        return "'" + (value ?? string.Empty).Replace("'", "'\\''") + "'";
     }
 }

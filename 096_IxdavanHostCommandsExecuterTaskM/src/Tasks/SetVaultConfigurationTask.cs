@@ -32,7 +32,7 @@ public class SetVaultConfigurationTask : IxdavanTask<HostCommandsTaskMetadata>
         m_logger.Info("Setting vault configuration");
 
         int completionCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.SetVaultConfigurationScript,
-                $"\\\"{m_vaultConfiguration.UseVault}\\\" \\\"{m_vaultConfiguration.AuthenticationType}\\\" \\\"{m_vaultConfiguration.UserName}\\\" \\\"{m_vaultConfiguration.Password}\\\" \\\"{m_vaultConfiguration.Address}\\\"",
+                [$"{m_vaultConfiguration.UseVault}", $"{m_vaultConfiguration.AuthenticationType}", $"{m_vaultConfiguration.UserName}", $"{m_vaultConfiguration.Password}", $"{m_vaultConfiguration.Address}"],
                 m_timeout, 
                 cleanupDescription: (entry) =>
                 {

@@ -39,7 +39,7 @@ public class
     }
     private async Task<TaskCompletionResult> GetValue()
     {
-        int completionCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.ProxySettingsScript, " -a 'unset'", m_timeout, cleanupDescription: entry => entry);
+        int completionCode = await m_scriptsExecuter.RunScriptAsync(ScriptName.ProxySettingsScript, ["-a", "unset"], m_timeout, cleanupDescription: entry => entry);
         TaskMetadata.ReturnCode = completionCode;
         return completionCode == 0 
             ? TaskCompletionResult.Success() 
