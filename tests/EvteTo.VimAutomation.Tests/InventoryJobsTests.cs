@@ -45,6 +45,29 @@ try { New-Folder -Name f1 -Location vm } catch { ""again: $($_.Exception.Message
         }
 
         [Fact]
+        public void NewClusterWithEvcAndCryptoArgumentsAsksTheServer()
+        {
+            RunConnected(@"
+$client = [EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory]::ViCoreService.ClientManager.GetClientByConnectionId($global:DefaultVIServer.Id)
+try { $client.ComputeResourceService.NewCluster('c1', (Get-VMHost esx-1).Parent, $null, $null, $null, $null, $null, $null, $null, $null, $null, $null, $null, [NullString]::Value, $null) } catch { ""error: $($_.Exception.Message)"" }");
+
+            Assert.Contains(m_host.VcenterLog(), line => line.EndsWith(" CreateClusterEx"));
+        }
+
+        [Fact]
+        public void GetVMHostAsksForCryptoStateOnlyFromApi65()
+        {
+            var output = RunConnected(@"
+$impl = [EvteTo.VimAutomation.ViCore.Impl.V1.VimClient].Assembly.GetType('EvteTo.VimAutomation.ViCore.Impl.V1.Inventory.VMHostImpl')
+$classInfo = $impl.GetProperty('ClassInfo', [Reflection.BindingFlags]'NonPublic,Static').GetValue($null)
+""6.0: $($classInfo.GetPropertiesByApiVersion('V2_5,V2_5_U2,V4_0,V4_1,V5_0,V5_5,V6_0') -contains 'runtime.cryptoState')""
+""6.5: $($classInfo.GetPropertiesByApiVersion('V2_5,V2_5_U2,V4_0,V4_1,V5_0,V5_5,V6_0,V6_5') -contains 'runtime.cryptoState')""");
+
+            Assert.Contains("6.0: False", output);
+            Assert.Contains("6.5: True", output);
+        }
+
+        [Fact]
         public void GetHardDiskListsTheDisksOfTheVms()
         {
             var output = RunConnected(@"

@@ -57,10 +57,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Inventory
             InteropApiVersion.NotApplicable);
          s_classInfo.Properties.Add("runtime.powerState",
             InteropApiVersion.NotApplicable);
-         // This property is requested only from API version 4.0 onward. On older servers
+         // This property is requested only from API version 6.5 onward. On older servers
          // cryptoState stays null.
          s_classInfo.Properties.Add("runtime.cryptoState",
-            InteropApiVersion.V4_0);
+            InteropApiVersion.V6_5);
          s_classInfo.Properties.Add("runtime.inMaintenanceMode",
             InteropApiVersion.NotApplicable);
          s_classInfo.Properties.Add("configManager.datastoreSystem",

@@ -586,7 +586,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
       {
          return NewCluster(name, location, haEnabled, haAdmissionControlEnabled, haFailoverLevel, drsEnabled,
                            drsAutomationLevel, haRestartPriority, haIsolationResponse, vmSwapfilePolicy,
-                           vsanEnabled, vsanEsaEnabled, diskClaimMode, evcMode, cryptoMode);
+                           vsanEnabled, vsanEsaEnabled, diskClaimMode, evcMode, cryptoMode, null, null);
       }
    #endregion
    }
