@@ -458,7 +458,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
          if (networks.HasValue() || portgroups.HasValue())
          {
             // dvsplus is true only when a host is given and its API is older than 6.7. With no
-            // host the comparison is false, but host.Id below still requires a host.
+            // host the comparison is false and no host id is passed to the builder.
             var dvsplus = host?.GetClient().ConnectivityService.IsApiVersionSupported(6, 7) == false;
             // The source VM's power state, datastores and devices are read through the source
             // client to find the NICs whose backing is edited.
@@ -471,7 +471,7 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1.Service
                   "config.hardware.device"
                });
             var networkBackingInfo = NetworkBackingInfoBuilder.FromNamesOrPortGroups(
-                       networks, portgroups, configTarget, host.Id, _client.ConnectionId,
+                       networks, portgroups, configTarget, host?.Id, _client.ConnectionId,
                        _client.ConnectivityService.IsEsxSession()).Build();
             deviceChangeList.AddRange(VirtualEthernetCard.CreateEditingNicSpecList(
                      networkBackingInfo,
