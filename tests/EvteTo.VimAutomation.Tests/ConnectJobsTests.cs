@@ -52,6 +52,22 @@ try { 'NoProxy' | Set-PowerCLIConfiguration -WhatIf; ""piped: ok"" } catch { ""p
         }
 
         [Fact]
+        public void FailedDescriptionFetchIsTriedAgain()
+        {
+            // The stand-in offers neither a task manager nor the options' definitions, so every fetch fails.
+            var output = m_host.Run($@"
+$server = {m_host.ConnectCommand}
+$data = [EvteTo.VimAutomation.ViCore.Interop.V1.ViCoreServiceFactory]::ViCoreService.ClientManager.GetClientByConnectionId($server.Id).StaticDataService
+foreach ($i in 1, 2) {{
+    try {{ ""task ${{i}}: [$($data.GetTaskDescription('Folder.createCluster'))]"" }} catch {{ ""task ${{i}}: failed"" }}
+    try {{ ""option ${{i}}: [$($data.GetVIServerOptionDescription('config.vpxd.hostPasswordLength'))]"" }} catch {{ ""option ${{i}}: failed"" }}
+}}");
+
+            Assert.Equal(new[] { "task 1: failed", "option 1: failed", "task 2: failed", "option 2: failed" },
+                output.Where(line => line.StartsWith("task ") || line.StartsWith("option ")));
+        }
+
+        [Fact]
         public void WrongPasswordGivesTheLoginError()
         {
             var output = m_host.Run($@"

@@ -109,10 +109,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
                 if (_taskDescriptionList != null)
                     return;
 
-                // The dictionary is assigned before the server call, so a failed fetch leaves it
-                // empty and cached for good. Later lookups then return "" without trying again.
-                _taskDescriptionList = new Dictionary<string, ElementDescription>();
-
                 VimNetClient vimClient = _client.ConnectivityService.ViNetClient;
                 TaskManager taskManager = new TaskManager(vimClient, vimClient.ServiceContent.TaskManager);
                 try
@@ -123,6 +119,10 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
                 {
                     throw _client.ErrorService.ConvertRawServerException("Client20_StaticDataServiceImpl_PopulateTaskDescriptionDictionary_VIError", ex);
                 }
+
+                // The dictionary is assigned only after the server call succeeds, so a failed
+                // fetch is tried again on the next lookup.
+                _taskDescriptionList = new Dictionary<string, ElementDescription>();
 
                 if (taskManager.Description != null && taskManager.Description.MethodInfo != null)
                 {
@@ -148,10 +148,6 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
                 if (_optionDefinitionList != null)
                     return;
 
-                // As with tasks, a failed fetch caches an empty dictionary, and later lookups
-                // return "" or null.
-                _optionDefinitionList = new Dictionary<string, OptionDef>();
-
                 VimNetClient vimClient = _client.ConnectivityService.ViNetClient;
                 OptionManager optionManager = new OptionManager(vimClient, vimClient.ServiceContent.Setting);
                 try
@@ -162,6 +158,9 @@ namespace EvteTo.VimAutomation.ViCore.Impl.V1
                 {
                     throw _client.ErrorService.ConvertRawServerException("Client20_StaticDataServiceImpl_PopulateOptionDefinitionDictionary_VIError", ex);
                 }
+
+                // As with tasks, a failed fetch caches nothing and is tried again.
+                _optionDefinitionList = new Dictionary<string, OptionDef>();
 
                 if (optionManager.SupportedOption != null)
                 {
