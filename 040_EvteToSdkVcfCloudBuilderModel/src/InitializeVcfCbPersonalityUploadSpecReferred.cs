@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
     public class InitializeVcfCbPersonalityUploadSpecReferred : PSCmdlet
     {
         /// <summary>
-        /// ClusterId and VCenterId are mandatory, so PowerShell requires them before ProcessRecord
+        /// ClusterId and V_CenterId are mandatory, so PowerShell requires them before ProcessRecord
         /// runs and their flags are always set there.
         /// </summary>
         private global::System.String _ClusterId;
@@ -24,8 +24,9 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         private bool _VCenterIdSpecified;
 
         /// <summary>
-        /// VcenterId differs from VCenterId only in case. It has its own field and flag and is
-        /// copied to a separate model property.
+        /// VcenterId differs from VCenterId only in case. PowerShell parameter names are
+        /// case-insensitive, so VCenterId is exposed as V_CenterId; VcenterId has its own field and
+        /// flag and is copied to a separate model property.
         /// </summary>
         private global::System.String _VcenterId;
         private bool _VcenterIdSpecified;
@@ -44,7 +45,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         /// <para type="description">vCenter Id for the vCenter selected in the job for VCF bring-up.</para>
         /// </summary>
         [Parameter(Mandatory = true)]
-        public global::System.String VCenterId
+        public global::System.String V_CenterId
         {
             get { return _VCenterId; }
             set { _VCenterId = value; _VCenterIdSpecified = true; }
@@ -61,7 +62,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
         }
 
         /// <summary>
-        /// Copies ClusterId and VCenterId, then VcenterId only if it was bound. Validation follows,
+        /// Copies ClusterId and V_CenterId, then VcenterId only if it was bound. Validation follows,
         /// and the object is written only if no errors come back.
         /// </summary>
         protected override void ProcessRecord()
@@ -72,7 +73,7 @@ namespace EvteTo.Sdk.Vcf.CloudBuilder.Model
                 o.ClusterId = ClusterId;
             }
             if (_VCenterIdSpecified) {
-                o.VCenterId = VCenterId;
+                o.VCenterId = V_CenterId;
             }
             if (_VcenterIdSpecified) {
                 o.VcenterId = VcenterId;

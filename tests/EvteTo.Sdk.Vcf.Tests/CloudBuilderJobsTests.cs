@@ -72,5 +72,16 @@ $json = (Initialize-VcfCbBackupSchedule -Frequency DAILY -ResourceType SDDC_MANA
 ");
             Assert.Equal("0:0", Value(lines, "TIME"));
         }
+
+        [Fact]
+        public void A_referred_personality_spec_keeps_both_vcenter_ids_in_its_json()
+        {
+            var lines = m_standIn.Run("EvteTo.Sdk.Vcf.CloudBuilder.dll", @"
+$referred = Initialize-VcfCbPersonalityUploadSpecReferred -ClusterId c1 -V_CenterId vc-1 -VcenterId vc-2
+$json = (Initialize-VcfCbPersonalityUploadSpec -UploadMode REFERRED -UploadSpecReferredMode $referred).ToJson() | ConvertFrom-Json -AsHashtable
+'IDS=' + $json.uploadSpecReferredMode['clusterId'] + ' ' + $json.uploadSpecReferredMode['vCenterId'] + ' ' + $json.uploadSpecReferredMode['vcenterId']
+");
+            Assert.Equal("c1 vc-1 vc-2", Value(lines, "IDS"));
+        }
     }
 }
