@@ -97,6 +97,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // For nullable enums, == treats null as equal to null and null as unequal to any
             // value, so the Equals fallback adds nothing.
             return 
@@ -139,8 +143,7 @@ namespace LorvaRio.Nsx.Policy.Model
         /// <summary>
         /// Because the base property is virtual, this is a real override, unlike the other wrappers
         /// that hide their base property with "new". Even through a DhcpHeader reference, touching
-        /// OpCode throws. That includes the base Equals and GetHashCode when another object
-        /// compares itself against a wrapper.
+        /// OpCode throws, so the base Equals compares a wrapper by its JSON text.
         /// </summary>
         public override DhcpHeader.OpCodeEnum? OpCode
         {

@@ -141,6 +141,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // A null IpAddress equals only another null. Status treats two nulls as equal.
             // TransportNode lists compare element by element, in order, and null differs from
             // empty.

@@ -15,8 +15,8 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Status is virtual, so this throws through an IPv6DADStatus reference too, including in
-        /// base Equals and GetHashCode.
+        /// Status is virtual, so this throws through an IPv6DADStatus reference too; the base
+        /// Equals therefore compares a wrapper by its JSON text.
         /// </summary>
         public override IPv6DADStatus.StatusEnum? Status
         {

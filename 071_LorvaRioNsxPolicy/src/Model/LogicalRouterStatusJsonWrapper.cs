@@ -15,9 +15,9 @@ namespace LorvaRio.Nsx.Policy.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Because this overrides a virtual member, the base Equals and GetHashCode would also
-        /// throw if they ran on this object. Equals and GetHashCode are therefore overridden below
-        /// to use only the text.
+        /// Because this overrides a virtual member, the base GetHashCode would also throw if it
+        /// ran on this object, and the base Equals compares a wrapper by its text. Equals and
+        /// GetHashCode are therefore overridden below to use only the text.
         /// </summary>
         public override LogicalRouterStatus.LocaleOperationModeEnum? LocaleOperationMode
         {
