@@ -110,9 +110,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    // Adds the list's reference hash when Results is not null; a null list leaves
-                    // the hash unchanged.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    // A null list leaves the hash unchanged; otherwise the items' hashes are combined
+                    // in order, matching SequenceEqual in Equals.
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }

@@ -104,10 +104,12 @@ namespace LorvaRio.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // A null list leaves the hash unchanged. A non-null list adds its reference hash.
+                // A null list leaves the hash unchanged; otherwise the items' hashes are combined
+                // in order, matching SequenceEqual in Equals.
                 if (this.Evaluations != null)
                 {
-                    hashCode = hashCode * 59 + this.Evaluations.GetHashCode();
+                    foreach (var item in this.Evaluations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 return hashCode;
             }
