@@ -322,6 +322,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             
             // Strings are compared ordinally and case-sensitively; the server lists are compared
             // element by element in order, so the same servers in a different order are not equal.

@@ -91,6 +91,9 @@ namespace LorvaRio.Nsx.Policy.Model
           if (input == null) {
             return false;
           }
+          if (input is IJsonWrapper || this is IJsonWrapper) {
+            return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          }
           // PlacementType is a non-nullable enum, so the first comparison already decides; the
           // Equals call adds nothing and cannot meet a null.
           return 

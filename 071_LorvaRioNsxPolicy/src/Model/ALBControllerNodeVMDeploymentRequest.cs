@@ -204,6 +204,9 @@ namespace LorvaRio.Nsx.Policy.Model
           if (input == null) {
             return false;
           }
+          if (input is IJsonWrapper || this is IJsonWrapper) {
+            return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          }
           // Base equality is repeated before each field but adds no condition. The nested config
           // uses its own Equals, so a JSON wrapper there is compared by its raw text.
           return base.Equals((ManagedResource)input) && 

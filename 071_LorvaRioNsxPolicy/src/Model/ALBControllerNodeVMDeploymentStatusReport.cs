@@ -132,6 +132,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(ALBControllerNodeVMDeploymentStatusReport input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares values only; the serialize flags take no part. An instance whose
             // FailureCode was never set equals one where FailureCode was explicitly set to 0.

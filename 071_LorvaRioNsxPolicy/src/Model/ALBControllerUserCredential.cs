@@ -117,6 +117,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(ALBControllerUserCredential input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Password takes part in equality, so credentials differing only in password are
             // unequal.

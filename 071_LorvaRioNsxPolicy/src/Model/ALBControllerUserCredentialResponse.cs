@@ -88,6 +88,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(ALBControllerUserCredentialResponse input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Enum values compare directly, so 0 on both sides, meaning never set, counts as
             // equal.

@@ -180,6 +180,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Alg is compared by value with no null case. The lists match when they are the same
             // instance or both are non-null with equal elements in order, and null is not equal to

@@ -157,6 +157,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Both sides are nullable enums, and == already covers null versus null. Equals on a
             // null Nullable returns false against a value and does not throw.
             return base.Equals(input) &&

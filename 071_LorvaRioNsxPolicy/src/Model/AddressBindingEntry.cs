@@ -192,6 +192,10 @@ namespace LorvaRio.Nsx.Policy.Model {
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // For the long and nullable fields, == already decides the result; the != null branch
             // only covers a case == has already settled. Binding relies on
             // PacketAddressClassifier.Equals.

@@ -90,6 +90,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(AggregateTunnelTrafficStatistics input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // An enum is never null, so the null checks always pass and this reduces to comparing
             // the enum values.
             return 

@@ -226,6 +226,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Each list compares element by element in order. A null list only equals null, and an
             // empty list differs from null.

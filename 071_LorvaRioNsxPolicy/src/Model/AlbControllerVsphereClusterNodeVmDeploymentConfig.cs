@@ -392,6 +392,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null argument gives false, never an exception.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Strings and the enum match when both are null or Equals holds. Lists match when they
             // are the same instance or both are non-null with equal elements in the same order, so

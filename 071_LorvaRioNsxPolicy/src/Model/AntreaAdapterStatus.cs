@@ -99,6 +99,8 @@ namespace LorvaRio.Nsx.Policy.Model
 		{
 			if (input == null)
 				return false;
+			if (input is IJsonWrapper || this is IJsonWrapper)
+				return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
 			// Two null Conditions lists count as equal, and two non-null lists must hold equal
 			// items in the same order. A null list and an empty list are not equal.

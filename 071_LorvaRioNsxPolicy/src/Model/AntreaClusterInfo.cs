@@ -205,6 +205,8 @@ namespace LorvaRio.Nsx.Policy.Model
 		{
 			if (input == null)
 				return false;
+			if (input is IJsonWrapper || this is IJsonWrapper)
+				return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
 			// base.Equals(input) is repeated between the field checks. It is the same call each
 			// time, so only its first result matters. Nested children are compared with their own

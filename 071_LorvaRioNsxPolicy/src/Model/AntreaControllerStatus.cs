@@ -116,6 +116,8 @@ namespace LorvaRio.Nsx.Policy.Model
 		{
 			if (input == null)
 				return false;
+			if (input is IJsonWrapper || this is IJsonWrapper)
+				return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
 			// Conditions match only in the same order, and a null list never equals an empty one.
 			// ConnectedAgentNum is compared as a plain int.

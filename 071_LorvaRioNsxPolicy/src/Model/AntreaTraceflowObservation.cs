@@ -162,6 +162,10 @@ namespace LorvaRio.Nsx.Policy.Model {
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Each field is compared with == first, so two null strings or two null nullable enums
             // count as equal. The Equals call after it only runs when the values differ.
             return 

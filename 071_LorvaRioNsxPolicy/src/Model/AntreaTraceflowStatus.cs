@@ -120,6 +120,10 @@ namespace LorvaRio.Nsx.Policy.Model {
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Two nulls count as equal for each field. Reason is compared with case-sensitive
             // ordinal string equality.
             return 

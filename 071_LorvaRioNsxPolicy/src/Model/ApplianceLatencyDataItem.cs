@@ -416,6 +416,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // equals one with RttAvg explicitly set to 0, although their JSON differs.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // For strings and the nullable Status, the == test covers the case where both are
             // null. The Equals call after it is reached only when this side is non-null.

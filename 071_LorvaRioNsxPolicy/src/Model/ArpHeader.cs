@@ -78,6 +78,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(ArpHeader input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Null-safe string comparison: two nulls match through ==, and a single null on this
             // side fails the second clause.

@@ -249,6 +249,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // gives false.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Fields are compared by value and the set-flags are ignored, so an unset field and
             // one set to its default compare equal.

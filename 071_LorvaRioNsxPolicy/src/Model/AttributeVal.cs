@@ -162,6 +162,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // DataType, Multivalue and Values are compared even though they are never sent, so
             // objects read from the server may differ on them.

@@ -258,6 +258,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Compares values only and ignores the set-flags. An unset EndTime (0) therefore
             // equals one explicitly set to 0, even though the two serialize differently.
             return 

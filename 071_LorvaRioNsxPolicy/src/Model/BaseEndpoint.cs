@@ -147,6 +147,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // ResourceType is a value type, so no null check is needed. TargetIps matches when
             // both lists are the same reference or both are null. Otherwise both must be non-null

@@ -184,6 +184,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // For the nullable enums, == already covers both-null and equal values. The Equals
             // fallback on a null Nullable returns false against a value without throwing.

@@ -662,6 +662,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
 
             // Lists are compared element by element with SequenceEqual, so order matters. Two null
             // lists are equal, but a null list and an empty list are not. Nullable and value

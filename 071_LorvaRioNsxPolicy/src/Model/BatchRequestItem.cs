@@ -145,6 +145,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Body is compared with its own Equals, so two separate but equivalent JSON bodies may
             // still compare unequal.

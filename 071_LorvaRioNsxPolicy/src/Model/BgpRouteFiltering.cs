@@ -210,6 +210,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // The Enabled and MaximumRoutes null checks are always true for value types, so these
             // parts reduce to ==. The set flags are not compared, so an unset 0 equals an explicit
             // 0.

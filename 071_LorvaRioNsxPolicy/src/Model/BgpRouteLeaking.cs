@@ -150,6 +150,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Lists count as equal when both are null, the same instance, or hold the same strings
             // in the same order. Null and empty lists are not equal.
             return 

@@ -230,6 +230,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // DeploymentConfig equality uses the base Equals, which looks only at placement_type.
             // vm_id also takes part, so a sent request and the returned one can differ here.

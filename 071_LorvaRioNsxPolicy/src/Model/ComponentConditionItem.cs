@@ -243,6 +243,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // All five fields must match. Nullable enums and strings treat two nulls as equal. The
             // strings are compared case-sensitively.
             return 

@@ -224,6 +224,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             
             // Each member matches if both are null or reference-equal, or if this side is non-null
             // and Equals the other. Lists match by SequenceEqual, so element order counts, and a

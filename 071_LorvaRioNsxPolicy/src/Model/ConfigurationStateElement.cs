@@ -806,6 +806,10 @@ namespace LorvaRio.Nsx.Policy.Model {
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // FailureCode is a long and cannot be null. State is a nullable enum, so State.Equals
             // handles the null case without throwing. The string fields compare ordinally and
             // case-sensitively.

@@ -89,6 +89,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // "==" on the nullable enum already handles both-null; a null on only one side yields
             // false.
             return 

@@ -62,6 +62,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(ConstraintExpression input)
         {
             if (input == null) return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             return
                 base.Equals(input) && 
                 ( ResourceType == input.ResourceType

@@ -199,6 +199,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Strings are compared ordinally, and either side may be null. Interval is compared
             // even though it is never serialized, so two instances whose JSON is the same can

@@ -172,6 +172,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Nullable enums compare by value, so two nulls are equal and a null never equals a
             // set value; the string check covers both null through the reference test.

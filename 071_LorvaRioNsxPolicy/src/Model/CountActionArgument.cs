@@ -146,6 +146,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // CountType compares by nullable value; DestLport and ReverseFilter fall back to their
             // own Equals when not the same reference.

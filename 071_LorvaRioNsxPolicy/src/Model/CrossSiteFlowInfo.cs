@@ -200,6 +200,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Fields are compared by value only. The set-flags are ignored, so an unset long and
             // an explicit 0 compare equal.
             return 

@@ -90,6 +90,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Nullable enum equality already treats two nulls as equal, so the == check alone
             // decides the result here.
             return

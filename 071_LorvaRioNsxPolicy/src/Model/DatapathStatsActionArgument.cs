@@ -140,6 +140,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Nullable enum equality: two nulls match through ==, and Equals on a null nullable
             // returns false against a value without throwing.
             return 

@@ -102,6 +102,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Lists match only with the same elements in the same order; a null list never equals
             // an empty one.
             return 

@@ -100,6 +100,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Both the PolicyConfigResource fields and ResourceType must match.
             if (base.Equals((PolicyConfigResource) input))
             {

@@ -149,6 +149,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // All five fields must match. Two null error messages count as equal through the
             // reference check, and the long and nullable-enum fields compare by value.

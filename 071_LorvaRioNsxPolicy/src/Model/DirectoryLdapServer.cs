@@ -232,6 +232,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // Equals(object) and compares unequal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals(input) is evaluated once per field; it is repeated but does not change
             // the result, since && stops at the first false.

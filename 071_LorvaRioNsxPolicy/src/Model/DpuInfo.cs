@@ -188,8 +188,8 @@ namespace LorvaRio.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            if (input is DpuInfoJsonWrapper)
-                return input.Equals((object)this);
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares every read-only field, State included, even though none of them is
             // serialized.
@@ -305,8 +305,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public new string Vendor { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } } 
         /// <summary>
         /// State alone is overridden, not hidden, because it is virtual with a public setter.
-        /// Reading it through a DpuInfo reference also throws, including inside the base Equals and
-        /// GetHashCode.
+        /// Reading it through a DpuInfo reference also throws, including inside the base
+        /// GetHashCode; the base Equals compares a wrapper by its JSON text.
         /// </summary>
         public override StateEnum? State { get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); } } 
 

@@ -127,6 +127,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Address is compared by reference first, which covers both-null, then by string
             // value. ResourceType is a value type, so the == test already decides the result.
             return

@@ -144,6 +144,8 @@ namespace LorvaRio.Nsx.Policy.Model {
 	public bool Equals(EvpnConfig input) {
 		if (input == null)
 			return false;
+		if (input is IJsonWrapper || this is IJsonWrapper)
+			return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
 		// All three fields must match, and base.Equals must be true as well.
 		return base.Equals(input) && 

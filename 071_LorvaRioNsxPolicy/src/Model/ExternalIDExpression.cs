@@ -128,6 +128,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The lists are equal when they are the same reference, or both non-null with the same
             // items in the same order. A null list and an empty list differ.
             return base.Equals(input) &&

@@ -144,6 +144,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Details is compared element by element in order, so two lists with the same entries
             // in a different order are not equal; a null list equals only another null list.
             return 

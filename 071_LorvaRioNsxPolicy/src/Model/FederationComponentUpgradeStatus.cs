@@ -179,6 +179,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         public bool Equals(FederationComponentUpgradeStatus input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Two null strings or two null lists count as equal. Lists must match element by
             // element and in the same order, so the same node summaries in a different order make

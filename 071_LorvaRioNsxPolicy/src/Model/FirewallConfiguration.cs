@@ -147,8 +147,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            if (input is FirewallConfigurationJsonWrapper)
-                return input.Equals((System.Object)this);
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // The base comparison runs twice and ResourceType is compared last. The result is true
             // only when all four Boolean flags, the resource type and the inherited state match.
             return base.Equals(input) && 

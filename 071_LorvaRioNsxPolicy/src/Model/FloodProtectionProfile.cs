@@ -155,6 +155,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // base.Equals is repeated before each field. The result is true only when the
             // inherited state, the four limits and ResourceType are all equal.
             return base.Equals(input) && 

@@ -672,6 +672,10 @@ namespace LorvaRio.Nsx.Policy.Model
                 // set to its default compare equal.
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Lists compare element by element in order, so ["a","b"] differs from ["b","a"], and
             // null equals only null, not an empty list.
             return 

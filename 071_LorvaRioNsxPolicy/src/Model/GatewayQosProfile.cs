@@ -204,6 +204,8 @@ namespace  LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // All four values must match along with the base fields. Flags are ignored, so an
             // unset 0 equals an assigned 0. Two null ExcessAction values compare equal.

@@ -404,6 +404,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares values only, never the set flags. An unset 0 equals an explicitly set 0
             // even though only one of them would be serialized. base.Equals is evaluated again

@@ -147,6 +147,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null input is never equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Check base object equality 
             if (!base.Equals((PolicyConfigResource)input))

@@ -127,6 +127,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null input is never equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Description is compared by ordinal string equality, and Value by nullable equality,
             // where two nulls are equal.
             return 

@@ -358,6 +358,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // NodeStatuses compares element-wise through GmNodeStatus.Equals, so order matters,
             // and a null list does not equal an empty one.
             return

@@ -440,6 +440,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // differs.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Lists compare element by element and in order, so the same colours in a different
             // order are not equal. A null list equals only another null list, never an empty one.

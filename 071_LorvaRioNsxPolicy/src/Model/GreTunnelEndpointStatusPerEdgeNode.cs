@@ -461,6 +461,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // test alone decides. The nullable enums compare equal when both are null.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Every field, counters and timestamps included, must match. Two snapshots of the same
             // endpoint taken at different times are therefore unequal.
             return 

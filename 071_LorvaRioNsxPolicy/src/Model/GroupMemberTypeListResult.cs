@@ -263,6 +263,8 @@ namespace LorvaRio.Nsx.Policy.Model {
     public bool Equals(GroupMemberTypeListResult input) {
       if (input == null)
         return false;
+      if (input is IJsonWrapper || this is IJsonWrapper)
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
       // The first test already covers value equality for a long. Results compare in order, element
       // by element.

@@ -114,6 +114,8 @@ namespace LorvaRio.Nsx.Policy.Model {
     public bool Equals(GroupScopeExpression input) {
       if (input == null)
         return false;
+      if (input is IJsonWrapper || this is IJsonWrapper)
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
       // Compares the base Expression first, then ScopePath as a case-sensitive string, then
       // ScopeType.

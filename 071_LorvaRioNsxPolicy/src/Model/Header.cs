@@ -189,6 +189,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // not to this overload.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Each clause treats two nulls as equal. The list clauses compare element by element
             // in order, so the same items in a different order are not equal.

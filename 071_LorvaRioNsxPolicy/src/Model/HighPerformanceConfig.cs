@@ -165,6 +165,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(HighPerformanceConfig input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Lists match only in order and element by element. The params elements compare by
             // their Key and Value.

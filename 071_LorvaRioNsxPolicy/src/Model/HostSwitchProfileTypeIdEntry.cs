@@ -129,6 +129,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(HostSwitchProfileTypeIdEntry input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // The nullable Key is compared with a lifted == operator: two nulls are equal, and a
             // null never equals a set Key. Value is compared ordinally and case-sensitively.
             return 

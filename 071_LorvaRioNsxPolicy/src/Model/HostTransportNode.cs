@@ -231,6 +231,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals is repeated before each member. All the calls give the same result, so
             // only the first affects the outcome, and the duplicates only cost time.

@@ -164,6 +164,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // && binds tighter than ||, so in the IcmpType and Protocol groups the repeated
             // base.Equals applies only to the == side; the right-hand Equals can succeed on its
             // own, but the leading base.Equals has already gated the whole result.

@@ -367,6 +367,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Lists compare by element order, so [GROUP14, GROUP2] differs from [GROUP2, GROUP14];
             // the assignment flags are not compared.

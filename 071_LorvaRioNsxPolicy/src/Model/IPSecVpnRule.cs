@@ -247,6 +247,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Action takes part in equality despite never being serialized. The != null checks on
             // Enabled and Logged are always true, because these are non-nullable bools, so only

@@ -222,6 +222,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
              // The flags take no part in equality, so an unassigned property and one set to its
              // default value compare equal. base.Equals repeats before each clause; the result is
              // the same as checking it once.

@@ -588,6 +588,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
              // Strings are compared ordinally and case-sensitively here, unlike the
              // case-insensitive comparison in the wrappers.
              return 

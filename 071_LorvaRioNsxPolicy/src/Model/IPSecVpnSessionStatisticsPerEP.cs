@@ -81,6 +81,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // ResourceType is a non-nullable enum, so the null branch never decides this clause.
             // The result rests on the == test.
             return base.Equals((PolicyRuntimeInfoPerEP)input) &&

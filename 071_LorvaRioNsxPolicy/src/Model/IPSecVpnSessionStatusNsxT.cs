@@ -249,6 +249,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Each base.Equals(input) conjunct repeats the same base comparison; while the base
             // check holds, only the per-field comparisons can change the result.

@@ -252,6 +252,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Nullable DfPolicy values compare by value, so two nulls are equal. List fields
             // compare element by element and in order.
             return base.Equals(input) && ( 

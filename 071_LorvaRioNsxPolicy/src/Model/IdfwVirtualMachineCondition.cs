@@ -146,6 +146,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The second Status test repeats the first, since enum equality by == and by Equals
             // agree. StatusDetail is compared case-sensitively, and null only matches null.

@@ -153,6 +153,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The repeated base comparison gives the same result each time and only adds work; the
             // result depends on the base fields and all five properties.
             return base.Equals((PolicyConfigResource)input) &&

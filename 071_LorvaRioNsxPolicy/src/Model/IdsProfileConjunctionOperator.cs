@@ -65,6 +65,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             return base.Equals((IdsProfileCriteria)input) &&
                 (Operator == input.Operator || Operator.Equals(input.Operator));
         }

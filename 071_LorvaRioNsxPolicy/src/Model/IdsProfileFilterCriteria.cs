@@ -83,6 +83,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The repeated base.Equals gives the same result each time; the result depends on the
             // resource type, the filter name and the value list.
             return base.Equals((IdsProfileCriteria)input) &&

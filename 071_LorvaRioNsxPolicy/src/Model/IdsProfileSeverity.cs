@@ -83,6 +83,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // IgnoreSignatures compares in order; null and empty lists are unequal.
             return base.Equals((PolicyConfigResource)input) &&
                 (IgnoreSignatures == input.IgnoreSignatures ||

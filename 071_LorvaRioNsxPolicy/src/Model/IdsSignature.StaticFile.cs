@@ -918,6 +918,10 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             return false;
         }
+        if (input is IJsonWrapper || this is IJsonWrapper)
+        {
+            return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        }
         // Strings are compared by value, and two nulls count as equal. Lists are compared element
         // by element and in order. A null list and an empty list are not equal, and [a, b] does
         // not equal [b, a]. The set-flags are not compared, so a field that was never set equals

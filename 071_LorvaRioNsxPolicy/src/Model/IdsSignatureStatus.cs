@@ -172,6 +172,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
 
             // base.Equals is repeated before each field; the result is the same as checking it
             // once.

@@ -133,6 +133,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(IpAddressPoolSubnet input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Equality ignores the set flags. An instance that was never set equals one explicitly
             // set to the defaults.
             return base.Equals(input) && 

@@ -120,6 +120,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(IpAssignmentSpec input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Only ResourceType is compared at this level, so two different subtypes with equal
             // resource types compare equal here.
             return 

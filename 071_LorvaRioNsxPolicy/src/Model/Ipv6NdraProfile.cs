@@ -235,6 +235,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Each base.Equals call repeats the same comparison of the inherited fields, so it
             // only matters once.
             return base.Equals(input) && 

@@ -175,6 +175,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The base comparison runs before each field group; after the first call it is
             // repeated, so the result depends only on the first.
             return base.Equals((PolicyConfigResource)input) &&

@@ -19,7 +19,7 @@ namespace LorvaRio.Nsx.Policy.Model
 
         /// <summary>
         /// As an override, the throw also applies through an L3VpnRule reference, so the base
-        /// GetHashCode or Equals would throw on a wrapper.
+        /// GetHashCode would throw on a wrapper; the base Equals compares a wrapper by its text.
         /// </summary>
         public override System.Nullable<ActionEnum> Action
         {

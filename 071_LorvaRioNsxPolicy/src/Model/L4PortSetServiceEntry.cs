@@ -140,6 +140,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             return Equals(this.DestinationPorts, input.DestinationPorts) && Equals(this.L4Protocol, input.L4Protocol) && Equals(this.SourcePorts, input.SourcePorts);
         }
 

@@ -271,6 +271,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Every field takes part, including the flagless values, so two entries compare equal
             // even if one had a field assigned and the other only holds the same default. Lists
             // compare element by element in order; both null also counts as equal.

@@ -206,6 +206,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // EntryCount takes part in equality, so a profile received from the server can differ
             // from one built locally that holds the same entries.
             return base.Equals(input)  &&  

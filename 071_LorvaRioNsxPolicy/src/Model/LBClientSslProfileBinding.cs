@@ -281,6 +281,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Lists compare element by element in order: ["a","b"] and ["b","a"] are unequal,
             // while two null lists are equal. A null list never equals an empty one.
             return 

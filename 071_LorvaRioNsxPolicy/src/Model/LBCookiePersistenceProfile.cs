@@ -248,6 +248,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             return Equals(this.CookieMode, input.CookieMode) && Equals(this.CookieDomain, input.CookieDomain) && Equals(this.CookieFallback, input.CookieFallback) && Equals(this.CookieGarble, input.CookieGarble) && Equals(this.CookieHttponly, input.CookieHttponly) && Equals(this.CookieName, input.CookieName) && Equals(this.CookiePath, input.CookiePath) && Equals(this.CookieSecure, input.CookieSecure) && Equals(this.CookieTime, input.CookieTime);
         }
 

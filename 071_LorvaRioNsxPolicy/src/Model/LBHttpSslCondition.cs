@@ -148,6 +148,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             return Equals(this.ClientSupportedSslCiphers, input.ClientSupportedSslCiphers) && Equals(this.SessionReused, input.SessionReused) && Equals(this.UsedProtocol, input.UsedProtocol) && Equals(this.UsedSslCipher, input.UsedSslCipher);
         }
 

@@ -161,6 +161,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The repeated base.Equals calls give the same result each time. The set flags are
             // ignored, so an unset false equals an explicit false.
             return base.Equals(input) && 

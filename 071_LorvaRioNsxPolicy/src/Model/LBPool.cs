@@ -339,6 +339,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals is evaluated again before each field. It returns the same result every
             // time, so only the first call affects the outcome.

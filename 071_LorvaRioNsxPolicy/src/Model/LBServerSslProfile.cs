@@ -475,6 +475,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals is repeated before each field, giving the same result each time; a null
             // list equals only another null list, and lists must hold the same items in the same

@@ -323,6 +323,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The base fields must match first. Every scalar here is compared by value, and the
             // two nullable enums count as equal when both are absent.

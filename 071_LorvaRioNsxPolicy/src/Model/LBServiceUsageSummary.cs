@@ -301,6 +301,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // For value-type fields, == decides on its own and the Equals fallback adds nothing.
             // The lists compare element by element with SequenceEqual, in order.

@@ -214,6 +214,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
            // Each reference field counts as equal when both sides hold the same reference
            // (including both null) or when Equals on this side's value says so. Properties is

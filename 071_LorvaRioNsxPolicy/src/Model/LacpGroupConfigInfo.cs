@@ -308,6 +308,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares values only, never the set flags, so an unset field equals one explicitly
             // set to null or 0. Strings use ordinal, case-sensitive equality. Lists must hold the

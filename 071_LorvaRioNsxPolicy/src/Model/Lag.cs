@@ -304,6 +304,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
            // All fields take part, including the read-only Id and Uplinks. Two objects that
            // serialize the same can still be unequal if only one came from a response. Uplinks

@@ -391,6 +391,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // where every field was explicitly set to its default.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             return 
                 (

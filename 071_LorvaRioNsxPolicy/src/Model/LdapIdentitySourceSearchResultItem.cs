@@ -196,6 +196,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Strings compare ordinally and case-sensitively here, so "Admin" and "admin" make
             // unequal items even though the wrapper class compares JSON ignoring case.

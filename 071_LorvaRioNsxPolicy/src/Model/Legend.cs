@@ -420,6 +420,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Flags are ignored, so an unset DisplayCount equals one set to false, and an unset
             // MinLegendsDisplayCount equals one set to 0, although they serialize differently.

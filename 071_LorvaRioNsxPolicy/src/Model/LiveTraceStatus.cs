@@ -290,6 +290,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // base.Equals is evaluated again before each field; the result is unchanged, and any
             // base field difference short-circuits the whole comparison.
             return base.Equals(input) && 

@@ -367,6 +367,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // Null input is unequal rather than an error.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // base.Equals is evaluated again before each field; the result matches a single call,
             // so removing the repeats would not change the outcome.
             return 

@@ -328,6 +328,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null input is never equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares current values only. Assignment flags are ignored, so an unset false equals
             // an explicit false.

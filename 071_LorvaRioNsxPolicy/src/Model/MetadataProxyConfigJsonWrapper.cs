@@ -994,6 +994,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals is evaluated twice. The result is the same as evaluating it once,
             // because the operands are combined with && and have no side effects shown.

@@ -174,6 +174,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                  return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                 return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Nullable Equals treats two nulls as equal. The lists are compared element by element
             // in order, so the same items in a different order are not equal.

@@ -248,6 +248,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Strings compare by value. Lists are equal when both are the same reference or both
             // are null, or when they hold equal elements in the same order. A null list never
             // equals an empty list.

@@ -228,6 +228,8 @@ namespace LorvaRio.Nsx.Policy.Model {
     public bool Equals(ShaPredefinedPlugin input) {
       if (input == null)
         return false;
+      if (input is IJsonWrapper || this is IJsonWrapper)
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
       // Lists are compared element by element with SequenceEqual, so two lists with the same items
       // in the same order are equal. A null list equals only another null list.

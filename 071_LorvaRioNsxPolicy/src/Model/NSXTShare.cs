@@ -133,6 +133,8 @@ namespace LorvaRio.Nsx.Policy.Model {
     public bool Equals(Share input) {
       if (input == null)
         return false;
+      if (input is IJsonWrapper || this is IJsonWrapper)
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
       // Share paths are compared in order, so the same paths listed in a different order make two
       // shares unequal.

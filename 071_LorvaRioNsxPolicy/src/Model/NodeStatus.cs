@@ -124,6 +124,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             return Equals(this.HostNodeDeploymentStatus, input.HostNodeDeploymentStatus) && Equals(this.LcpConnectivityStatus, input.LcpConnectivityStatus) && Equals(this.MaintenanceMode, input.MaintenanceMode) && Equals(this.MpaConnectivityStatus, input.MpaConnectivityStatus);
         }
 

@@ -445,6 +445,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null argument returns false rather than throwing.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // All fields must match, and base.Equals is evaluated again before each field. Scalar
             // fields compare by value. Nested objects use their own Equals. Lists must be both

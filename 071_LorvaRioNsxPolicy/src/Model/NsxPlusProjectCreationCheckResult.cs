@@ -232,6 +232,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
           // Each property is compared null-safely: two nulls are equal, and null against a value
           // is unequal. Strings compare ordinally and case-sensitively, and ProjectStatus compares
           // the underlying enum value. The flags play no part, so a never-set property equals one

@@ -172,6 +172,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Lists are equal when they are the same reference or both non-null with the same
             // elements in the same order. A null list and an empty list compare unequal, and so do

@@ -190,6 +190,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // StateDetails compares element by element in order: ["a","b"] and ["b","a"] differ,
             // and null differs from an empty list. The nullable OverallState treats two nulls as

@@ -250,6 +250,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The flags are not compared, so an object with a member explicitly set to its default
             // equals one where that member was never set. base.Equals is re-evaluated before each

@@ -234,6 +234,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // All inherited fields must match as well. The reference check on each property covers
             // the case where both sides are null.
             return base.Equals(input) &&

@@ -318,6 +318,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // per-property checks below, not from a reference shortcut.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares every data property, including those that are never serialized. Two reports
             // that produce the same JSON can therefore still be unequal. Strings compare ordinally

@@ -195,6 +195,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Nullable enum equality treats two unset values as equal and an unset value as
             // unequal to any set one. Compares only the two enum properties.

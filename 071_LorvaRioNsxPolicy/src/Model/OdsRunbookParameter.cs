@@ -210,6 +210,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares only the six base properties. Two parameters of different subtypes whose
             // base fields match compare equal here. Strings compare ordinally and

@@ -127,6 +127,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // For the nullable ValueType, Equals treats two nulls as equal, so it never throws
             // when the value is null.
             var result = 

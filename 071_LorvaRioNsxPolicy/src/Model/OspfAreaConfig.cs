@@ -167,6 +167,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(OspfAreaConfig input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals is evaluated up to three times with the same result; AreaId and AreaType
             // comparisons are exact, and Authentication uses its own value equality.

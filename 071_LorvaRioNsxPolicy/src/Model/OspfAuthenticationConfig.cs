@@ -171,6 +171,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(OspfAuthenticationConfig input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // KeyId equality is exact; Mode and SecretKey treat both-null as equal, and secret
             // comparison is ordinal and case-sensitive.

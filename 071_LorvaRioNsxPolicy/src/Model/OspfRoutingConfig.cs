@@ -220,6 +220,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // Null input is never equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The set flags take no part in equality: an unset false equals an explicit false.
             return

@@ -216,6 +216,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Lists compare element by element with SequenceEqual, so order matters and two null
             // lists count as equal while a null list and an empty one do not.
             return 

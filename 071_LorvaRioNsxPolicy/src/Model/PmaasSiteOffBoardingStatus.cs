@@ -153,6 +153,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(PmaasSiteOffBoardingStatus input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals is repeated before each field; the repeats add no new check and can be
             // removed without changing the result.

@@ -287,6 +287,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Lists compare element by element with SequenceEqual, so order matters. Two null
             // lists are equal, but a null list never equals an empty one. The set flags play no
             // part, so an unset field equals one explicitly set to null.

@@ -441,6 +441,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // default compare equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
 
             // Scalars are compared by value, while lists compare item by item in order, so [a, b]

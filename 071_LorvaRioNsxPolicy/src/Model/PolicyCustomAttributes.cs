@@ -276,6 +276,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // base.Equals is repeated before each field. The result is the same as calling it
             // once, because the chain stops at the first false.
             return base.Equals(input) && (

@@ -98,6 +98,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The path is compared with ordinal string equality. ResourceType is a non-nullable
             // enum, so the == test alone decides it.
             return (

@@ -121,6 +121,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // base.Equals is evaluated again before each field; the repeats do not change the
             // result, since && stops at the first false.
             return base.Equals(input) &&

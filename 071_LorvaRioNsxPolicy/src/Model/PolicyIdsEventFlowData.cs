@@ -372,6 +372,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // A nullable enum's Equals does not throw when it has no value, so the enum terms need
             // no null guard. Two null values compare equal.

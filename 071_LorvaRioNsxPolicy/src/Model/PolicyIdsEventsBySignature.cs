@@ -273,6 +273,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Value-type fields are compared directly. String fields need the null guard before
             // calling Equals, and two null strings already pass through the == check.

@@ -254,6 +254,9 @@ namespace LorvaRio.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper) {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Strings are compared ordinally and case-sensitively. Ints and bools are compared by
             // value. NetworkType is compared as a nullable, where null equals null. Unset and
             // explicitly defaulted fields compare equal.

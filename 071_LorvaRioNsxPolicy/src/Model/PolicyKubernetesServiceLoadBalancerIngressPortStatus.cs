@@ -111,6 +111,8 @@ namespace LorvaRio.Nsx.Policy.Model
 		{
 		if (input == null)
 			return false;
+		if (input is IJsonWrapper || this is IJsonWrapper)
+			return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 		// Port is compared by value, so an unset Port and a Port set to 0 count as equal. Protocol
 		// matches when both are null or both hold the same member.
 		return 

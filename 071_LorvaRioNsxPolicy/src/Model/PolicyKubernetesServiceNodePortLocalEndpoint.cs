@@ -124,6 +124,8 @@ namespace LorvaRio.Nsx.Policy.Model
 		{
 		if (input == null)
 			return false;
+		if (input is IJsonWrapper || this is IJsonWrapper)
+			return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 		// All three fields must match. For each, two nulls count as equal.
 		return 
 			(

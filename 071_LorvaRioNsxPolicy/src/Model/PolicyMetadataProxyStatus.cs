@@ -129,6 +129,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The error message uses case-sensitive equality, and the status is compared by value.
             // Transport nodes must match item by item in order, and a null list does not equal an

@@ -416,6 +416,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // yields null.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The set-flags are not compared, so two rules whose values match are equal even if
             // one would serialize more keys. Scope is compared element by element in order. The

@@ -417,6 +417,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // Guards the member accesses below. A null input is never equal to this instance.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The base comparison is evaluated again before each member; && stops at the first
             // mismatch. Lists compare element by element through SequenceEqual, so two separate

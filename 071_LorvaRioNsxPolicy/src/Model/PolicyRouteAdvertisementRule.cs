@@ -358,6 +358,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // Null never equals an instance.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             
             // The assignment flags take no part, so a rule with Action never set equals one whose
             // Action was set to the same underlying value. Lists must match item by item in order;

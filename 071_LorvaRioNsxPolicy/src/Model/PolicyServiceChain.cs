@@ -250,6 +250,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // base.Equals is repeated before every field; the repeats do not change the result.
             // Nullable enums are equal when both are null, and lists are equal when the same list
             // instance is on both sides or when their elements match in order.

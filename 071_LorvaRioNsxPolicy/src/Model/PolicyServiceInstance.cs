@@ -587,6 +587,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Base equality is repeated before each field; the result is unchanged, and the first
             // false stops further checks. Attributes compares element by element, while a null

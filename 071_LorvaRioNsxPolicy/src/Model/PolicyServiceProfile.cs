@@ -178,6 +178,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // The base resource fields and all four fields here must match. Lists are compared
             // element by element in order, so the same attributes in another order are unequal,
             // and a null list equals only a null list.

@@ -407,6 +407,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null argument is never equal to this object.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Lists compare element by element in order. A null list and an empty list are not
             // equal, and ["1","2"] differs from ["2","1"]. Enum and bool members compare by value.

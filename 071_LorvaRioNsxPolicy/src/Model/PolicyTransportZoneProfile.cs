@@ -144,6 +144,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null argument is never equal to this object.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // BfdConfig compares by its own Equals, with two nulls counting as equal. The profile
             // type compares by value.

@@ -235,6 +235,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Compares every field in turn. The repeated base.Equals calls give the same result
             // each time, so only the first one matters. Lists must match in order.
             return 

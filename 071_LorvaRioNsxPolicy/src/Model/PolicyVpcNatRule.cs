@@ -279,6 +279,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(PolicyVpcNatRule input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Base equality repeats before each field but adds nothing; all eight fields must
             // match.

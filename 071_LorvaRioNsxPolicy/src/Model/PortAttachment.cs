@@ -328,6 +328,8 @@ namespace LorvaRio.Nsx.Policy.Model
       {
          if (input == null)
             return false;
+         if (input is IJsonWrapper || this is IJsonWrapper)
+            return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
          // Equality compares values only, never the set flags, so an unset property and one
          // explicitly set to null compare equal. For nullable enums, == is true when both sides

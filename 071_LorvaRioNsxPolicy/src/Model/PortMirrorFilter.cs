@@ -177,6 +177,8 @@ namespace LorvaRio.Nsx.Policy.Model
       {
          if (input == null)
             return false;
+         if (input is IJsonWrapper || this is IJsonWrapper)
+            return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
          // Every field must match. The IP fields rely on IPAddresses.Equals, and the port strings
          // compare ordinally and with case sensitivity.

@@ -179,6 +179,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // separately.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares the base-class state and then each field. Two nulls match through ==, and a
             // null compared with a value does not. The set-flags are not part of the comparison.

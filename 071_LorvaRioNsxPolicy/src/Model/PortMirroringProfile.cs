@@ -456,6 +456,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Each field is compared in turn. Two nulls match, and a null compared with a value
             // does not. The filter lists are compared element by element in order, so a null list

@@ -150,6 +150,8 @@ public PrefixEntry() { }
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Ge and Le are compared by value whether or not they were set, so an unset 0 equals
             // an explicitly set 0.

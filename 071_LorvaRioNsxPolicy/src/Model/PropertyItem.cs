@@ -386,6 +386,8 @@ namespace LorvaRio.Nsx.Policy.Model {
       // item with Heading assigned false equals one where Heading was never assigned.
       if (input == null)
         return false;
+      if (input is IJsonWrapper || this is IJsonWrapper)
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
       // Strings compare ordinally and case-sensitively. RenderConfiguration compares element by
       // element, in order. Two null lists are equal, but a null list is not equal to an empty one.

@@ -130,6 +130,8 @@ namespace LorvaRio.Nsx.Policy.Model {
     public bool Equals(QoSBaseRateLimiter input) {
       if (input == null)
         return false;
+      if (input is IJsonWrapper || this is IJsonWrapper)
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
       // Only Enabled and ResourceType are compared. Members that subclasses add are ignored unless
       // those subclasses override Equals.

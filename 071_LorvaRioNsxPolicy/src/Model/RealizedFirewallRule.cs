@@ -194,6 +194,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // For nullable enums, `==` already treats two nulls as equal. Equals is reached only
             // when they differ and returns false, so it adds nothing.

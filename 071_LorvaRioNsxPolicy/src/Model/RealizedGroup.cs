@@ -117,6 +117,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // ResourceType is a non-nullable enum, so the == operator alone settles the
             // comparison. An unset value compares as 0.

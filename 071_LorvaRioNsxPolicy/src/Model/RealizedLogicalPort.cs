@@ -125,6 +125,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The base check is repeated before each field group. The first part of this test
             // covers two nulls or the same reference. A null on only one side compares as unequal.

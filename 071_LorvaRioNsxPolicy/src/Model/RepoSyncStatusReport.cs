@@ -163,6 +163,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The numeric and enum fields compare by value. Strings compare ordinally, and two
             // nulls are equal. The set flags play no part in equality.

@@ -132,6 +132,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // base.Equals is evaluated twice, which costs time but does not change the result;
             // OperationTypes must match in order.
             return base.Equals(input) &&

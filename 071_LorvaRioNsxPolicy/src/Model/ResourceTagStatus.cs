@@ -141,6 +141,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(ResourceTagStatus input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             
             // Equality ignores the set flags: an unset field and one explicitly set to null or the
             // default compare equal even though their JSON differs.

@@ -235,6 +235,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // There is no base class here, so only these five fields decide equality.
             // PrefixOperator compares as a nullable: null equals only null. Both lists must match

@@ -166,6 +166,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // RouteEntries is compared item by item and in order through RoutingEntry.Equals. A
             // null list equals only another null list; it does not equal an empty one.

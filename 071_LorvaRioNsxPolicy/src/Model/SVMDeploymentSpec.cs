@@ -248,6 +248,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares values only and ignores the set flags, so an unset property and one
             // explicitly set to the same value compare equal even though their JSON differs.

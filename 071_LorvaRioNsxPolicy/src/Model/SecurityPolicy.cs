@@ -315,6 +315,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // compares unequal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Lists match when they are the same reference, or when both are non-null with equal
             // elements in the same order. A null list never matches an empty one. The set flags

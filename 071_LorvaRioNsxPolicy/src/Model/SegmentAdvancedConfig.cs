@@ -432,6 +432,8 @@ namespace LorvaRio.Nsx.Policy.Model {
                // field.
                if (input == null) 
                    return false;
+               if (input is IJsonWrapper || this is IJsonWrapper)
+                   return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
                 // base.Equals is repeated before each field. The result is the same as checking it
                 // once, because && stops at the first false. Lists must hold equal elements in the

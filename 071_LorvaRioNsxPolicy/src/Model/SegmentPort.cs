@@ -258,6 +258,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Each list is compared element by element in order, with null unequal to empty. Each
             // scalar is compared by value. base.Equals is evaluated again before each field, which

@@ -113,6 +113,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // There is no base class here, so only the three fields decide equality. The lists
             // must match element by element in order, and a null list does not equal an empty one.

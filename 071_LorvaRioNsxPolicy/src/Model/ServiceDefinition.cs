@@ -391,6 +391,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // A null argument compares unequal and never throws.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Lists compare element by element in order, so [NGFW, HCX] and [HCX, NGFW] are
             // unequal. Two null lists compare equal, and a null list never equals an empty one.

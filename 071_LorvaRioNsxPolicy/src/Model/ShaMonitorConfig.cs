@@ -129,6 +129,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(ShaMonitorConfig input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Only the values are compared; the set flags are ignored, so an unset Enable and
             // Enable=false compare equal even though they serialize differently.

@@ -140,6 +140,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(ShaSubMonitorConfig input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The first operand of each pair already decides the result, and the Equals fallback
             // can never change it. Both fields are value types and are never null.

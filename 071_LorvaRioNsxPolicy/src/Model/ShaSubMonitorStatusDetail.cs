@@ -177,6 +177,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(ShaSubMonitorStatusDetail input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Nullable enums compare with lifted ==, so two nulls are equal and a null never
             // equals a value; the Equals fallback only repeats that result.

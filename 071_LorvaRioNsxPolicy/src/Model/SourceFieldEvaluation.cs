@@ -126,6 +126,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // base.Equals runs first, so an Evaluation-level mismatch ends the comparison before
             // the local fields are checked.
             return base.Equals(input) && 

@@ -620,6 +620,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Every field must match, including the read-only PortgroupTransportZoneId. Lists
             // compare element by element in order, and a null list never equals an empty one. Set

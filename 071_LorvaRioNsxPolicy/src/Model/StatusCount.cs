@@ -252,6 +252,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
            // Every field must match. DownPnics compares element by element in order, and a null
            // list equals only another null list. A null Status equals only another null Status.

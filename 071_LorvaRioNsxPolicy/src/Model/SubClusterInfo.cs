@@ -107,6 +107,8 @@ public bool ShouldSerializeSubClusterType() {
     public bool Equals(SubClusterInfo input) {
         if (input == null)
             return false;
+        if (input is IJsonWrapper || this is IJsonWrapper)
+            return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
         // The node IDs must match in the same order; both being null counts as equal.
         return 

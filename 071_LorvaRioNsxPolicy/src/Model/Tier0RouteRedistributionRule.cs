@@ -313,6 +313,8 @@ namespace LorvaRio.Nsx.Policy.Model
       // A null input is never equal, even to a rule whose properties are all null.
       if (input == null)
         return false;
+      if (input is IJsonWrapper || this is IJsonWrapper)
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
       // Lists are equal when they are the same reference, both null, or equal element by element
       // in the same order. So [BGP, OSPF] differs from [OSPF, BGP], duplicates count, and null
       // differs from an empty list. The assignment flags take no part, so an unassigned property

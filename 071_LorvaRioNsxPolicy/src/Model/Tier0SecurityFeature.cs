@@ -104,6 +104,8 @@ namespace LorvaRio.Nsx.Policy.Model
     {
       if (input == null)
         return false;
+      if (input is IJsonWrapper || this is IJsonWrapper)
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
       // Base equality must hold first. Feature is then compared by value, and whether it was
       // assigned plays no part.
       return base.Equals(input) && 

@@ -294,6 +294,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // The set flags are ignored; equality is by value only.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The inherited fields are compared through base.Equals, which is re-evaluated before
             // each group. Mtu is a plain int, so 0 on an unset instance equals an explicit 0.

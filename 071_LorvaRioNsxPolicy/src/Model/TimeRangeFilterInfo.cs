@@ -139,6 +139,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares the three fields by value. Two nulls count as equal, and string comparison
             // is ordinal and case-sensitive. The assignment flags take no part, so "unset" and

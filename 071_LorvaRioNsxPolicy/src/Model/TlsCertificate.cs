@@ -215,6 +215,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Requires the inherited fields to be equal, then compares each own field. Two nulls
             // count as equal, and lists are compared element by element in order, using each

@@ -206,6 +206,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Inherited fields must be equal, and each own field must match. Two nulls count as
             // equal, and the two revocation lists are compared element by element in order. The

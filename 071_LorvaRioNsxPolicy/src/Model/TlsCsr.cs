@@ -202,6 +202,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(TlsCsr input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals is repeated before each property, which does not change the result but
             // repeats the base comparison.

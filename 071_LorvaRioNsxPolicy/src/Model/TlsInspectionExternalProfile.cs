@@ -715,6 +715,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Equality compares current values, not the set flags, so a field never assigned
             // equals one explicitly set to null. Cipher suite lists are compared in order with

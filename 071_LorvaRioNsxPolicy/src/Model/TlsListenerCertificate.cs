@@ -151,6 +151,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Reference equality covers two nulls; otherwise Certificate equality is delegated to
             // X509Certificate.Equals. Thumbprint takes part even though it is never serialized.

@@ -207,6 +207,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // The repeated base.Equals calls give the same result each time; a cross-list
             // difference in either Crls or TrustedCaBundles, including element order, makes the

@@ -139,6 +139,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // TraceType and DestLport are compared even though they are never serialized, so two
             // objects can have equal JSON yet compare unequal.

@@ -320,6 +320,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // throwing.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Two null lists count as equal through the reference test. If only one list is null,
             // the result is false. Otherwise the items are compared in order with SequenceEqual.

@@ -711,6 +711,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // would throw.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Every field is compared, including the read-only ones that are never serialized. For
             // the value-typed fields the null checks are always true and reduce to plain equality.

@@ -166,6 +166,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // A null argument is unequal rather than an error.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals is repeated before every field; the result is the same as one call, and
             // && stops at the first mismatch. The == checks cover two nulls, and for nullable

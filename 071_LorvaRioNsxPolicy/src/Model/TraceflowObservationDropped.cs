@@ -620,6 +620,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // A null argument is unequal rather than an error.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // base.Equals is repeated before each field without changing the result. For long and
             // nullable enums the == check already decides each field, and for strings it also

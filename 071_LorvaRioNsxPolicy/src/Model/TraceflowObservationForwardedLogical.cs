@@ -636,6 +636,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // Null never equals an instance, which keeps Equals(null) from throwing.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Base members and every field here must match. Value-type members compare by value.
             // Reference members count as equal when both are null or when Equals holds.

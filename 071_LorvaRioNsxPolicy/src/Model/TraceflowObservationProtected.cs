@@ -130,6 +130,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(TraceflowObservationProtected input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             return 
                 base.Equals(input) && 

@@ -379,6 +379,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(TraceflowObservationReceivedLogical input)
         {
             if (input == null) return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // base.Equals is repeated before each field; repeats give the same result, so the
             // check is one base comparison plus a field-by-field comparison. Strings compare by
             // ordinal value, and two nulls count as equal.

@@ -136,6 +136,8 @@ namespace LorvaRio.Nsx.Policy.Model
         public bool Equals(TraceflowObservationReplicationLogical input)
         {
             if (input == null) return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // base.Equals is repeated before each field without changing the result. Strings
             // compare by ordinal value, and two nulls count as equal.
             return base.Equals(input) && 

@@ -271,6 +271,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // base.Equals(input) is repeated between the field checks. The result is the same as a
             // single call, but each repeat runs the base comparison again. List fields compare
             // element by element with SequenceEqual, so order matters: the same items in a

@@ -602,6 +602,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Each reference-type field calls that type's own Equals. The long fields are plain
             // value comparisons; the Equals after == only repeats the same check.
             return 

@@ -103,6 +103,8 @@ namespace LorvaRio.Nsx.Policy.Model
 		public bool Equals(TunnelStatus input) {
 			if (input == null)
 				return false;
+			if (input is IJsonWrapper || this is IJsonWrapper)
+				return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
 			// Compares only ResourceType, so the set flag plays no part. An instance that was
 			// never assigned equals another never-assigned instance.

@@ -274,6 +274,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // equal.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Lists are compared element by element and in order. Two null lists are equal, but
             // null and an empty list are not. The nullable enums compare equal when both are null.

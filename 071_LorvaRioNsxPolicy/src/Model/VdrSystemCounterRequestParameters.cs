@@ -97,6 +97,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         public bool Equals(VdrSystemCounterRequestParameters input) {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
     
             // Source is a non-nullable enum, so the first comparison already decides the result
             // and the Equals call only repeats it.

@@ -320,6 +320,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Strings compare ordinally and case-sensitively. Lists compare element by element in
             // order, so the same ids in a different order are unequal. Null matches only null. The
             // serialize flags are not compared, so an unassigned property equals one explicitly

@@ -116,8 +116,8 @@ namespace LorvaRio.Nsx.Policy.Model {
             // All three fields must match; a null Type equals only another null Type.
             if (input == null)
                 return false;
-            if (input is VidmInfoJsonWrapper)
-                return ((VidmInfoJsonWrapper)input).Equals(this);
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
     
             return 
                 (

@@ -442,6 +442,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // DiscoveredResource fields are compared first, then every field here, including the
             // read-only OwnerVmType and Uptv2Enabled. Strings use ordinal equality, and the list

@@ -252,6 +252,8 @@ namespace LorvaRio.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // There is no base comparison. Every field compares by value, with strings compared
             // ordinally and case-sensitively, and both null counts as equal.

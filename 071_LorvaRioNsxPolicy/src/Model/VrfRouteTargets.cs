@@ -162,6 +162,10 @@ namespace LorvaRio.Nsx.Policy.Model
       {
         return false;
       }
+      if (input is IJsonWrapper || this is IJsonWrapper)
+      {
+        return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      }
       return 
       (
         this.AddressFamily == input.AddressFamily ||

@@ -475,6 +475,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Null input is never equal. Strings use ordinal Equals, and two nulls match through
             // the == branch. Lists match when both are the same reference, both are null, or both

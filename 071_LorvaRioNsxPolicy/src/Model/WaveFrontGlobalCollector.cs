@@ -79,6 +79,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Ports count as equal when both are null or both hold the same number; base fields
             // must match as well.
             return base.Equals(input) && 

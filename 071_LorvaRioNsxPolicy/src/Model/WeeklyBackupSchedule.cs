@@ -113,6 +113,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
             // Lists must hold the same days in the same order, so [1,3] and [3,1] are unequal.
             // Calling base.Equals three times gives the same result as calling it once.
             return base.Equals(input) && 

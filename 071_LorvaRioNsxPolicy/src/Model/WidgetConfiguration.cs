@@ -806,6 +806,10 @@ namespace LorvaRio.Nsx.Policy.Model
             {
                 return false;
             }
+            if (input is IJsonWrapper || this is IJsonWrapper)
+            {
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            }
             // Each field matches if both references are equal, or both are non-null and equal.
             // Lists compare element by element in order through SequenceEqual, so a null list and
             // an empty list differ, and [a, b] differs from [b, a]. The "set" flags are not

@@ -277,6 +277,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Equality compares values only, not the set flags, so an unset Rowspan and one
             // explicitly set to 0 are equal even though only the second is serialized.

@@ -38,6 +38,8 @@ namespace LorvaRio.Nsx.Policy.Model
             // returning false. An instance is never equal to null.
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // All members must match, and the first mismatch ends the chain early. For strings the
             // "==" test passes when both are null or hold the same text. The Equals fallback

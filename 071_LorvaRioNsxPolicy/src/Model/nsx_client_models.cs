@@ -262,6 +262,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Value equality over all six fields, without the set-flags. An unset field and one
             // explicitly set to its default compare equal, even though only one of them
@@ -1101,6 +1103,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Combines the PolicyConfigResource equality with a comparison of each local field.
             // Nullable enums are equal when both are null or hold the same value.
@@ -1462,6 +1466,8 @@ namespace LorvaRio.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
+            if (input is IJsonWrapper || this is IJsonWrapper)
+                return string.Compare(this.ToJson(), input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
 
             // Compares the deserialized values even though neither is serialized. Two instances
             // with equal ToJson output can still be unequal.
