@@ -149,6 +149,28 @@ public class UpgradeServiceJobsTests : IClassFixture<UpgradeServiceEnvironment>
     }
 
     [Fact]
+    public async Task UpgradeWhoseBackupFailsOnTheHostEndsFailed()
+    {
+        Environment.SetEnvironmentVariable("HOST_STANDIN_FAILING_SCRIPT", "BackupAppliance.bash");
+        try
+        {
+            await RestartAsync("failed-backup");
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("HOST_STANDIN_FAILING_SCRIPT", null);
+        }
+        await UploadAsync(UpgradeServiceEnvironment.Bundle("10.0.100.5"));
+
+        string id = await StartAsync(m_env.Client.PostAsJsonAsync("v1/applyUpgrade", new { version = UpgradeServiceEnvironment.Version, platform = "vc" }));
+        JsonNode task = await m_env.WaitForTaskAsync(id, s_taskTimeout);
+
+        Assert.True(CompletionStatus(task) == "Failed", task.ToJsonString());
+        Assert.Contains("Failed to run host command BackupAppliance", task.ToJsonString());
+        Assert.DoesNotContain("UpgradeOS", m_env.HostChannelLines());
+    }
+
+    [Fact]
     public async Task UpgradeInterruptedByRestartIsResumedByTheContinuationService()
     {
         await RestartAsync("before-restart");

@@ -128,7 +128,7 @@ namespace UpgradeService.Tasks.Tasks
                     TaskCompletionResult.Failed(
                         ex.Message,
                         new SpecificUpgradeTaskResult(
-                            TaskCompletionStatusModel.ValidationFailed)));
+                            TaskCompletionStatusModel.Failed)));
             }
         }
     }
